@@ -1,0 +1,953 @@
+using System;
+using System.Runtime.InteropServices;
+
+namespace Aspose.WrpGen.Generic
+{
+	static class PyApiList_8A028265 /* System.Byte[] */
+	{
+
+		/// <summary>
+		/// This selects the callback table for this element type. List and sequence variants of the
+		/// same type use different offsets, for example 11 here and 27 for the sequence byte block.
+		/// </summary>
+		const int mTypePyApiOffset = 11;
+
+		const int GetItemOffset = 0;
+
+		/// <summary>
+		/// The StdCall convention and the parameter order must match the native function exactly.
+		/// The status is returned, and the value comes back through the out pointers.
+		/// </summary>
+		[UnmanagedFunctionPointer(CallingConvention.StdCall)]
+		unsafe delegate int GetItemDelegate(/*int*/System.IntPtr listId
+			, /*int*/int index
+			, /*pybuffer**/IntPtr argOutView_0
+			, /*python_Bytes_t**/Interop.PyBytesArg* argOut_0
+		);
+		/// <summary>
+		/// The callback is looked up on first use, by table offset and slot. Each class's
+		/// mTypePyApiOffset must match the slot layout the host exposes, or the delegate signature
+		/// will not match the native function.
+		/// </summary>
+		static Lazy<GetItemDelegate> GetItemField = new Lazy<GetItemDelegate>(() 
+			=> Interop.ExchangeHost.GetPyGenericCallback<GetItemDelegate>(mTypePyApiOffset, GetItemOffset));
+
+		/// <summary>
+		/// Reads one byte block by index. It returns the native status unchanged: 0 gives the
+		/// bytes, and any other value gives null.
+		/// </summary>
+		internal static unsafe int GetItem(IntPtr listId, int index, out byte[] value)
+		{
+			IntPtr argOutView_0 = IntPtr.Zero;
+			var szBufferIn = Interop.VariantMarshaler.PyGetSizeOf.Value();
+			// The buffer is on the stack and is valid only until GetItem returns.
+			byte* pbufferIn = stackalloc byte[szBufferIn];
+			argOutView_0 = new IntPtr(pbufferIn);
+			// The buffer must be initialised before the native call writes into it.
+			Interop.VariantMarshaler.PyCreatePyBuffer.Value(argOutView_0);
+			Interop.PyBytesArg argOut_0;
+			// Zeroing leaves IsAllocated at 0 if the native side never writes the struct, so the
+			// release below is then skipped.
+			argOut_0 = default(Interop.PyBytesArg);
+			var funcResult = GetItemField.Value(listId, index, argOutView_0, &argOut_0);
+			if (funcResult == 0)
+      {
+        value = Interop.GenericMarshaler.ToBytes(&argOut_0);
+      }
+			else
+			{
+				value = null;
+			}
+			// The view is released only when the native side marked the bytes as allocated, and
+			// this check runs whether or not the call succeeded. It comes after ToBytes so the
+			// conversion reads while the view is still held, and before the return so the view is
+			// released while the stack buffer is still live.
+			if (1 == argOut_0.IsAllocated) { Interop.VariantMarshaler.PyReleasePyBufferView.Value(argOutView_0); }
+			return funcResult;
+		}
+	}
+
+	static class PyApiList_A4A29720 /* System.Int32 */
+	{
+
+		const int mTypePyApiOffset = 15;
+
+		const int GetItemOffset = 0;
+
+		[UnmanagedFunctionPointer(CallingConvention.StdCall)]
+		unsafe delegate int GetItemDelegate(/*int*/System.IntPtr listId
+			, /*int*/int index
+			, /*int**/int* argOut_0
+		);
+		static Lazy<GetItemDelegate> GetItemField = new Lazy<GetItemDelegate>(() 
+			=> Interop.ExchangeHost.GetPyGenericCallback<GetItemDelegate>(mTypePyApiOffset, GetItemOffset));
+
+		/// <summary>
+		/// Reads one int by index. A nonzero status gives 0, so callers must check the status to
+		/// tell a failure from a stored zero.
+		/// </summary>
+		internal static unsafe int GetItem(IntPtr listId, int index, out int value)
+		{
+			int argOut_0 = 0;
+			var funcResult = GetItemField.Value(listId, index, &argOut_0);
+			if (funcResult == 0)
+			{
+				value = argOut_0;
+				return funcResult;
+			}
+			value = 0;
+			return funcResult;
+		}
+	}
+
+	static class PyApiList_A6D8D2A5 /* System.Char */
+	{
+
+		const int mTypePyApiOffset = 12;
+
+		const int GetItemOffset = 0;
+
+		[UnmanagedFunctionPointer(CallingConvention.StdCall)]
+		unsafe delegate int GetItemDelegate(/*int*/System.IntPtr listId
+			, /*int*/int index
+			, /*wchar16_t**/System.UInt16* argOut_0
+		);
+		static Lazy<GetItemDelegate> GetItemField = new Lazy<GetItemDelegate>(() 
+			=> Interop.ExchangeHost.GetPyGenericCallback<GetItemDelegate>(mTypePyApiOffset, GetItemOffset));
+
+		/// <summary>
+		/// Reads one UTF-16 code unit by index. A nonzero status gives '\0', and the status is
+		/// returned unchanged.
+		/// </summary>
+		internal static unsafe int GetItem(IntPtr listId, int index, out char value)
+		{
+			UInt16 argOut_0 = 0;
+			var funcResult = GetItemField.Value(listId, index, &argOut_0);
+			if (funcResult == 0)
+			{
+				// Every UInt16 value fits in a char, so this conversion never throws.
+				value = System.Convert.ToChar(argOut_0);
+				return funcResult;
+			}
+			value = '\0';
+			return funcResult;
+		}
+	}
+
+	static class PyApiList_B0CA1BE1 /* Aspose.Slides.ISensitivityLabel */
+	{
+
+		const int mTypePyApiOffset = 5;
+
+		const int GetItemOffset = 0;
+
+		[UnmanagedFunctionPointer(CallingConvention.StdCall)]
+		unsafe delegate int GetItemDelegate(/*int*/System.IntPtr listId
+			, /*int*/int index
+			, /*VARIANT**/Interop.VariantArg* argOut_0
+		);
+		static Lazy<GetItemDelegate> GetItemField = new Lazy<GetItemDelegate>(() 
+			=> Interop.ExchangeHost.GetPyGenericCallback<GetItemDelegate>(mTypePyApiOffset, GetItemOffset));
+
+		/// <summary>
+		/// Reads one sensitivity label by index. The cast throws if the variant holds another type,
+		/// and a nonzero status gives null.
+		/// </summary>
+		internal static unsafe int GetItem(IntPtr listId, int index, out Aspose.Slides.ISensitivityLabel value)
+		{
+			Interop.VariantArg argOut_0;
+			argOut_0 = default(Interop.VariantArg);
+			var funcResult = GetItemField.Value(listId, index, &argOut_0);
+			if (funcResult == 0)
+			{
+				value = (Aspose.Slides.ISensitivityLabel)Interop.GenericMarshaler.ToVarInstance(&argOut_0);
+				return funcResult;
+			}
+			value = null;
+			return funcResult;
+		}
+	}
+
+	static class PyApiList_CA80CAA3 /* Aspose.Slides.IPortion */
+	{
+
+		const int mTypePyApiOffset = 4;
+
+		const int GetItemOffset = 0;
+
+		[UnmanagedFunctionPointer(CallingConvention.StdCall)]
+		unsafe delegate int GetItemDelegate(/*int*/System.IntPtr listId
+			, /*int*/int index
+			, /*VARIANT**/Interop.VariantArg* argOut_0
+		);
+		static Lazy<GetItemDelegate> GetItemField = new Lazy<GetItemDelegate>(() 
+			=> Interop.ExchangeHost.GetPyGenericCallback<GetItemDelegate>(mTypePyApiOffset, GetItemOffset));
+
+		/// <summary>
+		/// Reads one portion by index. A nonzero status gives null.
+		/// </summary>
+		internal static unsafe int GetItem(IntPtr listId, int index, out Aspose.Slides.IPortion value)
+		{
+			Interop.VariantArg argOut_0;
+			argOut_0 = default(Interop.VariantArg);
+			var funcResult = GetItemField.Value(listId, index, &argOut_0);
+			if (funcResult == 0)
+			{
+				value = (Aspose.Slides.IPortion)Interop.GenericMarshaler.ToVarInstance(&argOut_0);
+				return funcResult;
+			}
+			value = null;
+			return funcResult;
+		}
+	}
+
+	static class PyApiList_CBE911FC /* System.String */
+	{
+
+		const int mTypePyApiOffset = 17;
+
+		const int GetItemOffset = 0;
+
+		[UnmanagedFunctionPointer(CallingConvention.StdCall)]
+		unsafe delegate int GetItemDelegate(/*int*/System.IntPtr listId
+			, /*int*/int index
+			, /*python_String_t**/Interop.PyStringArg* argOut_0
+		);
+		static Lazy<GetItemDelegate> GetItemField = new Lazy<GetItemDelegate>(() 
+			=> Interop.ExchangeHost.GetPyGenericCallback<GetItemDelegate>(mTypePyApiOffset, GetItemOffset));
+
+		/// <summary>
+		/// Reads one string by index. A nonzero status gives null, and no reference is released for
+		/// list items.
+		/// </summary>
+		internal static unsafe int GetItem(IntPtr listId, int index, out string value)
+		{
+			Interop.PyStringArg argOut_0;
+			argOut_0 = default(Interop.PyStringArg);
+			var funcResult = GetItemField.Value(listId, index, &argOut_0);
+			if (funcResult == 0)
+      {
+        value = Interop.GenericMarshaler.ToString(&argOut_0);
+        return funcResult;
+			}
+      value = null;
+			return funcResult;
+		}
+	}
+
+	static class PyApiList_CCD332E7 /* Aspose.Slides.IGeometryPath */
+	{
+
+		const int mTypePyApiOffset = 2;
+
+		const int GetItemOffset = 0;
+
+		[UnmanagedFunctionPointer(CallingConvention.StdCall)]
+		unsafe delegate int GetItemDelegate(/*int*/System.IntPtr listId
+			, /*int*/int index
+			, /*VARIANT**/Interop.VariantArg* argOut_0
+		);
+		static Lazy<GetItemDelegate> GetItemField = new Lazy<GetItemDelegate>(() 
+			=> Interop.ExchangeHost.GetPyGenericCallback<GetItemDelegate>(mTypePyApiOffset, GetItemOffset));
+
+		/// <summary>
+		/// Reads one geometry path by index. A nonzero status gives null.
+		/// </summary>
+		internal static unsafe int GetItem(IntPtr listId, int index, out Aspose.Slides.IGeometryPath value)
+		{
+			Interop.VariantArg argOut_0;
+			argOut_0 = default(Interop.VariantArg);
+			var funcResult = GetItemField.Value(listId, index, &argOut_0);
+			if (funcResult == 0)
+			{
+				value = (Aspose.Slides.IGeometryPath)Interop.GenericMarshaler.ToVarInstance(&argOut_0);
+				return funcResult;
+			}
+			value = null;
+			return funcResult;
+		}
+	}
+
+	static class PyApiList_D72F2413 /* Aspose.Slides.Animation.IBehavior */
+	{
+
+		const int mTypePyApiOffset = 0;
+
+		const int GetItemOffset = 0;
+
+		[UnmanagedFunctionPointer(CallingConvention.StdCall)]
+		unsafe delegate int GetItemDelegate(/*int*/System.IntPtr listId
+			, /*int*/int index
+			, /*VARIANT**/Interop.VariantArg* argOut_0
+		);
+		static Lazy<GetItemDelegate> GetItemField = new Lazy<GetItemDelegate>(() 
+			=> Interop.ExchangeHost.GetPyGenericCallback<GetItemDelegate>(mTypePyApiOffset, GetItemOffset));
+
+		/// <summary>
+		/// Reads one behavior by index. A nonzero status gives null.
+		/// </summary>
+		internal static unsafe int GetItem(IntPtr listId, int index, out Aspose.Slides.Animation.IBehavior value)
+		{
+			Interop.VariantArg argOut_0;
+			argOut_0 = default(Interop.VariantArg);
+			var funcResult = GetItemField.Value(listId, index, &argOut_0);
+			if (funcResult == 0)
+			{
+				value = (Aspose.Slides.Animation.IBehavior)Interop.GenericMarshaler.ToVarInstance(&argOut_0);
+				return funcResult;
+			}
+			value = null;
+			return funcResult;
+		}
+	}
+
+	static class PyApiList_E4915DEF /* Aspose.Slides.IShape */
+	{
+
+		const int mTypePyApiOffset = 6;
+
+		const int GetItemOffset = 0;
+
+		[UnmanagedFunctionPointer(CallingConvention.StdCall)]
+		unsafe delegate int GetItemDelegate(/*int*/System.IntPtr listId
+			, /*int*/int index
+			, /*VARIANT**/Interop.VariantArg* argOut_0
+		);
+		static Lazy<GetItemDelegate> GetItemField = new Lazy<GetItemDelegate>(() 
+			=> Interop.ExchangeHost.GetPyGenericCallback<GetItemDelegate>(mTypePyApiOffset, GetItemOffset));
+
+		/// <summary>
+		/// Reads one shape by index. A nonzero status gives null.
+		/// </summary>
+		internal static unsafe int GetItem(IntPtr listId, int index, out Aspose.Slides.IShape value)
+		{
+			Interop.VariantArg argOut_0;
+			argOut_0 = default(Interop.VariantArg);
+			var funcResult = GetItemField.Value(listId, index, &argOut_0);
+			if (funcResult == 0)
+			{
+				value = (Aspose.Slides.IShape)Interop.GenericMarshaler.ToVarInstance(&argOut_0);
+				return funcResult;
+			}
+			value = null;
+			return funcResult;
+		}
+	}
+
+	static class PyApiList_FCB07591 /* System.Single */
+	{
+
+		const int mTypePyApiOffset = 16;
+
+		const int GetItemOffset = 0;
+
+		[UnmanagedFunctionPointer(CallingConvention.StdCall)]
+		unsafe delegate int GetItemDelegate(/*int*/System.IntPtr listId
+			, /*int*/int index
+			, /*float**/float* argOut_0
+		);
+		static Lazy<GetItemDelegate> GetItemField = new Lazy<GetItemDelegate>(() 
+			=> Interop.ExchangeHost.GetPyGenericCallback<GetItemDelegate>(mTypePyApiOffset, GetItemOffset));
+
+		/// <summary>
+		/// Reads one float by index. A nonzero status gives 0.0f.
+		/// </summary>
+		internal static unsafe int GetItem(IntPtr listId, int index, out float value)
+		{
+			float argOut_0 = 0.0f;
+			var funcResult = GetItemField.Value(listId, index, &argOut_0);
+			if (funcResult == 0)
+			{
+				value = argOut_0;
+				return funcResult;
+			}
+			value = 0.0f;
+			return funcResult;
+		}
+	}
+
+	static class PyApiSeq_1BA766B5 /* System.Double precached */
+	{
+
+		const int mTypePyApiOffset = 29;
+
+		const int GetItemOffset = 0;
+
+		[UnmanagedFunctionPointer(CallingConvention.StdCall)]
+		unsafe delegate int GetItemDelegate(/*int*/System.IntPtr listId
+			, /*int*/int index
+			, /*wo xPy_XDecRef:void***/IntPtr* item
+			, /*double**/double* argOut_0
+		);
+		static Lazy<GetItemDelegate> GetItemField = new Lazy<GetItemDelegate>(() 
+			=> Interop.ExchangeHost.GetPyGenericCallback<GetItemDelegate>(mTypePyApiOffset, GetItemOffset));
+
+		/// <summary>
+		/// Reads one double by index from a sequence. A nonzero status gives 0.0.
+		/// </summary>
+		internal static unsafe int GetItem(IntPtr listId, int index, out double value)
+		{
+			IntPtr item = IntPtr.Zero;
+      try
+      {
+  			double argOut_0 = 0.0;
+  			// The callback writes a reference into item alongside the value. That reference
+  			// belongs to this method and is dropped in finally.
+  			var funcResult = GetItemField.Value(listId, index, &item, &argOut_0);
+  			if (funcResult == 0)
+  			{
+  				value = argOut_0;
+  			}
+  			else
+  			{
+  				value = 0.0;
+  			}
+        return funcResult;
+			} finally
+      {
+        // Only a nonzero pointer is released. It stays zero if the callback never stored a
+        // reference, and releasing it on every path keeps a failed read or a throwing conversion
+        // from leaking it.
+        if (item != IntPtr.Zero)
+        {
+          Interop.ExchangeHost.PyXdecRef(item);
+        }
+      }
+		}
+	}
+
+	static class PyApiSeq_21C93DB7 /* Aspose.Slides.IDrawingGuide precached */
+	{
+
+		const int mTypePyApiOffset = 19;
+
+		const int GetItemOffset = 0;
+
+		[UnmanagedFunctionPointer(CallingConvention.StdCall)]
+		unsafe delegate int GetItemDelegate(/*int*/System.IntPtr listId
+			, /*int*/int index
+			, /*wo xPy_XDecRef:void***/IntPtr* item
+			, /*VARIANT**/Interop.VariantArg* argOut_0
+		);
+		static Lazy<GetItemDelegate> GetItemField = new Lazy<GetItemDelegate>(() 
+			=> Interop.ExchangeHost.GetPyGenericCallback<GetItemDelegate>(mTypePyApiOffset, GetItemOffset));
+
+		/// <summary>
+		/// Reads one drawing guide by index. A nonzero status gives null, and the status is
+		/// returned unchanged.
+		/// </summary>
+		internal static unsafe int GetItem(IntPtr listId, int index, out Aspose.Slides.IDrawingGuide value)
+		{
+			IntPtr item = IntPtr.Zero;
+      try
+      {
+  			Interop.VariantArg argOut_0;
+  			argOut_0 = default(Interop.VariantArg);
+  			// ToVarInstance runs inside the try while item is still referenced. The reference is
+  			// released only afterwards.
+  			var funcResult = GetItemField.Value(listId, index, &item, &argOut_0);
+  			if (funcResult == 0)
+  			{
+  				value = (Aspose.Slides.IDrawingGuide)Interop.GenericMarshaler.ToVarInstance(&argOut_0);
+  			}
+  			else
+  			{
+  				value = null;
+  			}
+        return funcResult;
+			} finally
+      {
+        // Only a nonzero reference is released, even if the cast or conversion above throws.
+        if (item != IntPtr.Zero)
+        {
+          Interop.ExchangeHost.PyXdecRef(item);
+        }
+      }
+		}
+	}
+
+	static class PyApiSeq_2652F50E /* Aspose.Slides.MathText.IMathElement precached */
+	{
+
+		const int mTypePyApiOffset = 26;
+
+		const int GetItemOffset = 0;
+
+		[UnmanagedFunctionPointer(CallingConvention.StdCall)]
+		unsafe delegate int GetItemDelegate(/*int*/System.IntPtr listId
+			, /*int*/int index
+			, /*wo xPy_XDecRef:void***/IntPtr* item
+			, /*VARIANT**/Interop.VariantArg* argOut_0
+		);
+		static Lazy<GetItemDelegate> GetItemField = new Lazy<GetItemDelegate>(() 
+			=> Interop.ExchangeHost.GetPyGenericCallback<GetItemDelegate>(mTypePyApiOffset, GetItemOffset));
+
+		/// <summary>
+		/// Reads one math element by index. A nonzero status gives null, and the item reference is
+		/// always released.
+		/// </summary>
+		internal static unsafe int GetItem(IntPtr listId, int index, out Aspose.Slides.MathText.IMathElement value)
+		{
+			IntPtr item = IntPtr.Zero;
+      try
+      {
+  			Interop.VariantArg argOut_0;
+  			argOut_0 = default(Interop.VariantArg);
+  			var funcResult = GetItemField.Value(listId, index, &item, &argOut_0);
+  			if (funcResult == 0)
+  			{
+  				value = (Aspose.Slides.MathText.IMathElement)Interop.GenericMarshaler.ToVarInstance(&argOut_0);
+  			}
+  			else
+  			{
+  				value = null;
+  			}
+        return funcResult;
+			} finally
+      {
+        if (item != IntPtr.Zero)
+        {
+          Interop.ExchangeHost.PyXdecRef(item);
+        }
+      }
+		}
+	}
+
+	static class PyApiSeq_2A1D6ECF /* System.Drawing.PointF struct precached */
+	{
+
+		const int mTypePyApiOffset = 30;
+
+		const int GetItemOffset = 0;
+
+		[UnmanagedFunctionPointer(CallingConvention.StdCall)]
+		unsafe delegate int GetItemDelegate(/*int*/System.IntPtr listId
+			, /*int*/int index
+			, /*wo xPy_XDecRef:void***/IntPtr* item
+			, /*Shl_PointF_t**/Interop.ShlPointFObject* argOut_0
+		);
+		static Lazy<GetItemDelegate> GetItemField = new Lazy<GetItemDelegate>(() 
+			=> Interop.ExchangeHost.GetPyGenericCallback<GetItemDelegate>(mTypePyApiOffset, GetItemOffset));
+
+		/// <summary>
+		/// A nonzero status gives a default PointF, with both coordinates at 0.
+		/// </summary>
+		internal static unsafe int GetItem(IntPtr listId, int index, out System.Drawing.PointF value)
+		{
+			IntPtr item = IntPtr.Zero;
+      try
+      {
+  			Interop.ShlPointFObject argOut_0;
+  			argOut_0 = default(Interop.ShlPointFObject);
+  			// On success, the point is converted before finally drops the item reference.
+  			var funcResult = GetItemField.Value(listId, index, &item, &argOut_0);
+  			if (funcResult == 0)
+        {
+          value = Interop.DrawingMarshaler.ToPointF(&argOut_0);
+        }
+  			else
+        {
+  				value = default(System.Drawing.PointF);
+        }
+        return funcResult;
+			} finally
+      {
+        if (item != IntPtr.Zero)
+        {
+          Interop.ExchangeHost.PyXdecRef(item);
+        }
+      }
+		}
+	}
+
+	static class PyApiSeq_4D3484D7 /* Aspose.Slides.IParagraph precached */
+	{
+
+		const int mTypePyApiOffset = 21;
+
+		const int GetItemOffset = 0;
+
+		[UnmanagedFunctionPointer(CallingConvention.StdCall)]
+		unsafe delegate int GetItemDelegate(/*int*/System.IntPtr listId
+			, /*int*/int index
+			, /*wo xPy_XDecRef:void***/IntPtr* item
+			, /*VARIANT**/Interop.VariantArg* argOut_0
+		);
+		static Lazy<GetItemDelegate> GetItemField = new Lazy<GetItemDelegate>(() 
+			=> Interop.ExchangeHost.GetPyGenericCallback<GetItemDelegate>(mTypePyApiOffset, GetItemOffset));
+
+		/// <summary>
+		/// Reads one paragraph by index. The item reference is dropped in finally on every path.
+		/// </summary>
+		internal static unsafe int GetItem(IntPtr listId, int index, out Aspose.Slides.IParagraph value)
+		{
+			IntPtr item = IntPtr.Zero;
+      try
+      {
+  			Interop.VariantArg argOut_0;
+  			argOut_0 = default(Interop.VariantArg);
+  			var funcResult = GetItemField.Value(listId, index, &item, &argOut_0);
+  			if (funcResult == 0)
+  			{
+  				value = (Aspose.Slides.IParagraph)Interop.GenericMarshaler.ToVarInstance(&argOut_0);
+  			}
+  			else
+  			{
+  				value = null;
+  			}
+        return funcResult;
+			} finally
+      {
+        if (item != IntPtr.Zero)
+        {
+          Interop.ExchangeHost.PyXdecRef(item);
+        }
+      }
+		}
+	}
+
+	static class PyApiSeq_5CF41E59 /* Aspose.Slides.ISlide precached */
+	{
+
+		const int mTypePyApiOffset = 25;
+
+		const int GetItemOffset = 0;
+
+		[UnmanagedFunctionPointer(CallingConvention.StdCall)]
+		unsafe delegate int GetItemDelegate(/*int*/System.IntPtr listId
+			, /*int*/int index
+			, /*wo xPy_XDecRef:void***/IntPtr* item
+			, /*VARIANT**/Interop.VariantArg* argOut_0
+		);
+		static Lazy<GetItemDelegate> GetItemField = new Lazy<GetItemDelegate>(() 
+			=> Interop.ExchangeHost.GetPyGenericCallback<GetItemDelegate>(mTypePyApiOffset, GetItemOffset));
+
+		/// <summary>
+		/// Reads one slide by index. The item reference is dropped in finally on every path.
+		/// </summary>
+		internal static unsafe int GetItem(IntPtr listId, int index, out Aspose.Slides.ISlide value)
+		{
+			IntPtr item = IntPtr.Zero;
+      try
+      {
+  			Interop.VariantArg argOut_0;
+  			argOut_0 = default(Interop.VariantArg);
+  			var funcResult = GetItemField.Value(listId, index, &item, &argOut_0);
+  			if (funcResult == 0)
+  			{
+  				value = (Aspose.Slides.ISlide)Interop.GenericMarshaler.ToVarInstance(&argOut_0);
+  			}
+  			else
+  			{
+  				value = null;
+  			}
+        return funcResult;
+			} finally
+      {
+        if (item != IntPtr.Zero)
+        {
+          Interop.ExchangeHost.PyXdecRef(item);
+        }
+      }
+		}
+	}
+
+	static class PyApiSeq_8A028265 /* System.Byte[] precached */
+	{
+
+		const int mTypePyApiOffset = 27;
+
+		const int GetItemOffset = 0;
+
+		[UnmanagedFunctionPointer(CallingConvention.StdCall)]
+		unsafe delegate int GetItemDelegate(/*int*/System.IntPtr listId
+			, /*int*/int index
+			, /*wo xPy_XDecRef:void***/IntPtr* item
+			, /*pybuffer**/IntPtr argOutView_0
+			, /*python_Bytes_t**/Interop.PyBytesArg* argOut_0
+		);
+		static Lazy<GetItemDelegate> GetItemField = new Lazy<GetItemDelegate>(() 
+			=> Interop.ExchangeHost.GetPyGenericCallback<GetItemDelegate>(mTypePyApiOffset, GetItemOffset));
+
+		/// <summary>
+		/// Reads one byte block by index from a sequence. Both the buffer view and the item
+		/// reference are released before the method exits.
+		/// </summary>
+		internal static unsafe int GetItem(IntPtr listId, int index, out byte[] value)
+		{
+			IntPtr item = IntPtr.Zero;
+      try
+      {
+  			IntPtr argOutView_0 = IntPtr.Zero;
+  			// The buffer size comes from the native side on each call rather than from a constant,
+  			// so it always matches the layout PyCreatePyBuffer expects.
+  			var szBufferIn = Interop.VariantMarshaler.PyGetSizeOf.Value();
+  			// The buffer is on the stack and lives only for this call. The native side must not
+  			// keep argOutView_0 after GetItem returns.
+  			byte* pbufferIn = stackalloc byte[szBufferIn];
+  			argOutView_0 = new IntPtr(pbufferIn);
+  			// The buffer must be initialised before the native call fills it. Skipping this hands
+  			// the callback uninitialised stack memory.
+  			Interop.VariantMarshaler.PyCreatePyBuffer.Value(argOutView_0);
+  			Interop.PyBytesArg argOut_0;
+  			// Zeroing leaves IsAllocated at 0 if the native side never writes the struct, so the
+  			// release below is then skipped.
+  			argOut_0 = default(Interop.PyBytesArg);
+  			// On return, item may hold a reference even when the status is nonzero. The finally
+  			// block releases it on every path.
+  			var funcResult = GetItemField.Value(listId, index, &item, argOutView_0, &argOut_0);
+  			if (funcResult == 0)
+        {
+          value = Interop.GenericMarshaler.ToBytes(&argOut_0);
+        }
+  			else
+  			{
+  				value = null;
+  			}
+  			// The view is released only when the native side marked the bytes as allocated, and
+  			// this check runs whether or not the call succeeded. It comes after ToBytes so the
+  			// conversion reads while the view is still held, and before the return so the view is
+  			// released while its stack buffer is still live.
+  			if (1 == argOut_0.IsAllocated) { Interop.VariantMarshaler.PyReleasePyBufferView.Value(argOutView_0); }
+        return funcResult;
+			} finally
+      {
+        if (item != IntPtr.Zero)
+        {
+          Interop.ExchangeHost.PyXdecRef(item);
+        }
+      }
+		}
+	}
+
+	static class PyApiSeq_A4A29720 /* System.Int32 precached */
+	{
+
+		const int mTypePyApiOffset = 31;
+
+		const int GetItemOffset = 0;
+
+		[UnmanagedFunctionPointer(CallingConvention.StdCall)]
+		unsafe delegate int GetItemDelegate(/*int*/System.IntPtr listId
+			, /*int*/int index
+			, /*wo xPy_XDecRef:void***/IntPtr* item
+			, /*int**/int* argOut_0
+		);
+		static Lazy<GetItemDelegate> GetItemField = new Lazy<GetItemDelegate>(() 
+			=> Interop.ExchangeHost.GetPyGenericCallback<GetItemDelegate>(mTypePyApiOffset, GetItemOffset));
+
+		/// <summary>
+		/// Reads one int by index from a sequence. A nonzero status gives 0.
+		/// </summary>
+		internal static unsafe int GetItem(IntPtr listId, int index, out int value)
+		{
+			IntPtr item = IntPtr.Zero;
+      try
+      {
+  			int argOut_0 = 0;
+  			var funcResult = GetItemField.Value(listId, index, &item, &argOut_0);
+  			if (funcResult == 0)
+  			{
+  				value = argOut_0;
+  			}
+  			else
+  			{
+  				value = 0;
+  			}
+        return funcResult;
+			} finally
+      {
+        if (item != IntPtr.Zero)
+        {
+          Interop.ExchangeHost.PyXdecRef(item);
+        }
+      }
+		}
+	}
+
+	static class PyApiSeq_A6D8D2A5 /* System.Char precached */
+	{
+
+		const int mTypePyApiOffset = 28;
+
+		const int GetItemOffset = 0;
+
+		[UnmanagedFunctionPointer(CallingConvention.StdCall)]
+		unsafe delegate int GetItemDelegate(/*int*/System.IntPtr listId
+			, /*int*/int index
+			, /*wo xPy_XDecRef:void***/IntPtr* item
+			, /*wchar16_t**/System.UInt16* argOut_0
+		);
+		static Lazy<GetItemDelegate> GetItemField = new Lazy<GetItemDelegate>(() 
+			=> Interop.ExchangeHost.GetPyGenericCallback<GetItemDelegate>(mTypePyApiOffset, GetItemOffset));
+
+		/// <summary>
+		/// Reads one UTF-16 code unit by index. A nonzero status gives '\0'.
+		/// </summary>
+		internal static unsafe int GetItem(IntPtr listId, int index, out char value)
+		{
+			IntPtr item = IntPtr.Zero;
+      try
+      {
+  			UInt16 argOut_0 = 0;
+  			// All UInt16 values fit in a char, so Convert.ToChar cannot throw here.
+  			var funcResult = GetItemField.Value(listId, index, &item, &argOut_0);
+  			if (funcResult == 0)
+  			{
+  				value = System.Convert.ToChar(argOut_0);
+  			}
+  			else
+  			{
+  				value = '\0';
+  			}
+        return funcResult;
+			} finally
+      {
+        if (item != IntPtr.Zero)
+        {
+          Interop.ExchangeHost.PyXdecRef(item);
+        }
+      }
+		}
+	}
+
+	static class PyApiSeq_B0CA1BE1 /* Aspose.Slides.ISensitivityLabel precached */
+	{
+
+		const int mTypePyApiOffset = 23;
+
+		const int GetItemOffset = 0;
+
+		[UnmanagedFunctionPointer(CallingConvention.StdCall)]
+		unsafe delegate int GetItemDelegate(/*int*/System.IntPtr listId
+			, /*int*/int index
+			, /*wo xPy_XDecRef:void***/IntPtr* item
+			, /*VARIANT**/Interop.VariantArg* argOut_0
+		);
+		static Lazy<GetItemDelegate> GetItemField = new Lazy<GetItemDelegate>(() 
+			=> Interop.ExchangeHost.GetPyGenericCallback<GetItemDelegate>(mTypePyApiOffset, GetItemOffset));
+
+		/// <summary>
+		/// Reads one sensitivity label by index. The item reference is released even if the cast
+		/// throws.
+		/// </summary>
+		internal static unsafe int GetItem(IntPtr listId, int index, out Aspose.Slides.ISensitivityLabel value)
+		{
+			IntPtr item = IntPtr.Zero;
+      try
+      {
+  			Interop.VariantArg argOut_0;
+  			argOut_0 = default(Interop.VariantArg);
+  			var funcResult = GetItemField.Value(listId, index, &item, &argOut_0);
+  			if (funcResult == 0)
+  			{
+  				value = (Aspose.Slides.ISensitivityLabel)Interop.GenericMarshaler.ToVarInstance(&argOut_0);
+  			}
+  			else
+  			{
+  				value = null;
+  			}
+        return funcResult;
+			} finally
+      {
+        if (item != IntPtr.Zero)
+        {
+          Interop.ExchangeHost.PyXdecRef(item);
+        }
+      }
+		}
+	}
+
+	static class PyApiSeq_CA80CAA3 /* Aspose.Slides.IPortion precached */
+	{
+
+		const int mTypePyApiOffset = 22;
+
+		const int GetItemOffset = 0;
+
+		[UnmanagedFunctionPointer(CallingConvention.StdCall)]
+		unsafe delegate int GetItemDelegate(/*int*/System.IntPtr listId
+			, /*int*/int index
+			, /*wo xPy_XDecRef:void***/IntPtr* item
+			, /*VARIANT**/Interop.VariantArg* argOut_0
+		);
+		static Lazy<GetItemDelegate> GetItemField = new Lazy<GetItemDelegate>(() 
+			=> Interop.ExchangeHost.GetPyGenericCallback<GetItemDelegate>(mTypePyApiOffset, GetItemOffset));
+
+		/// <summary>
+		/// Reads one portion by index. A nonzero status gives null.
+		/// </summary>
+		internal static unsafe int GetItem(IntPtr listId, int index, out Aspose.Slides.IPortion value)
+		{
+			IntPtr item = IntPtr.Zero;
+      try
+      {
+  			Interop.VariantArg argOut_0;
+  			argOut_0 = default(Interop.VariantArg);
+  			var funcResult = GetItemField.Value(listId, index, &item, &argOut_0);
+  			if (funcResult == 0)
+  			{
+  				value = (Aspose.Slides.IPortion)Interop.GenericMarshaler.ToVarInstance(&argOut_0);
+  			}
+  			else
+  			{
+  				value = null;
+  			}
+        return funcResult;
+			} finally
+      {
+        if (item != IntPtr.Zero)
+        {
+          Interop.ExchangeHost.PyXdecRef(item);
+        }
+      }
+		}
+	}
+
+	static class PyApiSeq_CBE911FC /* System.String precached */
+	{
+
+		const int mTypePyApiOffset = 33;
+
+		const int GetItemOffset = 0;
+
+		[UnmanagedFunctionPointer(CallingConvention.StdCall)]
+		unsafe delegate int GetItemDelegate(/*int*/System.IntPtr listId
+			, /*int*/int index
+			, /*wo xPy_XDecRef:void***/IntPtr* item
+			, /*python_String_t**/Interop.PyStringArg* argOut_0
+		);
+		static Lazy<GetItemDelegate> GetItemField = new Lazy<GetItemDelegate>(() 
+			=> Interop.ExchangeHost.GetPyGenericCallback<GetItemDelegate>(mTypePyApiOffset, GetItemOffset));
+
+		/// <summary>
+		/// Reads one string by index. The conversion runs before finally releases the item
+		/// reference.
+		/// </summary>
+		internal static unsafe int GetItem(IntPtr listId, int index, out string value)
+		{
+			IntPtr item = IntPtr.Zero;
+      try
+      {
+  			Interop.PyStringArg argOut_0;
+  			argOut_0 = default(Interop.PyStringArg);
+  			var funcResult = GetItemField.Value(listId, index, &item, &argOut_0);
+  			if (funcResult == 0)
+        {
+          value = Interop.GenericMarshaler.ToString(&argOut_0);
+        }
+  			else
+        {
+  				value = null;
+        }
+        return funcResult;
+			} finally
+      {
+        if (item != IntPtr.Zero)
+        {
+          Interop.ExchangeHost.PyXdecRef(item);
+        }
+      }
+		}
+	}
+}

@@ -1,0 +1,47 @@
+using System;
+using System.Collections.Generic;
+using System.Runtime.InteropServices;
+using Aspose.WrpGen.Interop;
+using Aspose.WrpGen.Generic;
+using Aspose.Slides;
+
+/* Class ported from wrap generator:
+ * - IEnumerable<ISlideText>
+ */
+namespace Aspose.WrpGen.Generic
+{
+#region SiApiEnumerable_448D3A46Impl
+    /// <summary>
+    /// Enumeration thunk for IEnumerable&lt;ISlideText&gt;; returns 0 on success and -1 on failure.
+    /// </summary>
+    public static class SiApiEnumerable_448D3A46
+    {
+        // MThunk IEnumerable<ISlideText>.GetEnumerator
+        public static unsafe int GetEnumerator(IntPtr arg, Aspose.WrpGen.Interop.VariantArg* value)
+        {
+            // An interrupt returns -1 unreported; any other exception is reported to the host and
+            // also gives -1.
+            try
+            {
+                // The handle's target must implement IEnumerable<ISlideText>, or the cast throws.
+                IEnumerable<ISlideText> inst = (IEnumerable<ISlideText>)GCHandle.FromIntPtr(arg).Target;
+                IEnumerator<ISlideText> result = inst.GetEnumerator();
+                *value = Aspose.WrpGen.Interop.GenericMarshaler.FromTwinOrgnInstance<IEnumerator<ISlideText>>(result);
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception exc)
+            {
+                ExchangeHost.ReportException(exc);
+                return -1;
+            }
+            return 0;
+        }
+    #region GenericMarshalerPortSupport
+    #endregion // GenericMarshalerPortSupport
+
+    }
+#endregion
+}

@@ -1,0 +1,34 @@
+using System;
+using System.Collections.Generic;
+using System.Runtime.InteropServices;
+using Aspose.WrpGen.Interop;
+
+namespace Aspose.WrpGen.Generic
+{
+    public static class SiApiEnumerable_4FF63567
+    {
+        /// <summary>
+        /// Writes an enumerator over the PositionedString collection held by the GC handle into
+        /// value. Returns 0 on success, -1 on failure.
+        /// </summary>
+        public static unsafe int GetEnumerator(IntPtr arg, PyObjectOutArg* value)
+        {
+            try
+            {
+                GenericMarshaler.FromImplInstance(((IEnumerable<Aspose.Slides.PositionedString>)GCHandle.FromIntPtr(arg).Target).GetEnumerator(), value);
+                return 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                // An interrupt returns -1 without reporting; every other exception is reported to
+                // the host first.
+                return -1;
+            }
+            catch (Exception ex)
+            {
+                ExchangeHost.ReportException(ex);
+                return -1;
+            }
+        }
+    }
+}

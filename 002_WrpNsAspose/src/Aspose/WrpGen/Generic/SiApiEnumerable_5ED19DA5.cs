@@ -1,0 +1,47 @@
+using System;
+using System.Collections.Generic;
+using System.Runtime.InteropServices;
+using Aspose.WrpGen.Interop;
+using Aspose.WrpGen.Generic;
+using Aspose.Slides;
+
+/* Class ported from wrap generator:
+ * - IEnumerable<ITextFrame>
+ */
+namespace Aspose.WrpGen.Generic
+{
+#region SiApiEnumerable_5ED19DA5Impl
+    /// <summary>
+    /// Enumeration thunk for IEnumerable&lt;ITextFrame&gt;; returns 0 on success and -1 on failure.
+    /// </summary>
+    public static class SiApiEnumerable_5ED19DA5
+    {
+        // MThunk IEnumerable<ITextFrame>.GetEnumerator
+        public static unsafe int GetEnumerator(IntPtr arg, Aspose.WrpGen.Interop.VariantArg* value)
+        {
+            // An interrupt returns -1 unreported; any other exception is reported to the host and
+            // also gives -1.
+            try
+            {
+                // The handle's target must implement IEnumerable<ITextFrame>, or the cast throws.
+                IEnumerable<ITextFrame> inst = (IEnumerable<ITextFrame>)GCHandle.FromIntPtr(arg).Target;
+                IEnumerator<ITextFrame> result = inst.GetEnumerator();
+                *value = Aspose.WrpGen.Interop.GenericMarshaler.FromTwinOrgnInstance<IEnumerator<ITextFrame>>(result);
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception exc)
+            {
+                ExchangeHost.ReportException(exc);
+                return -1;
+            }
+            return 0;
+        }
+    #region GenericMarshalerPortSupport
+    #endregion // GenericMarshalerPortSupport
+
+    }
+#endregion
+}

@@ -1,0 +1,48 @@
+using System;
+using System.Collections.Generic;
+using System.Runtime.InteropServices;
+using Aspose.WrpGen.Interop;
+using Aspose.WrpGen.Generic;
+using Aspose.Slides;
+
+/* Class ported from wrap generator:
+ * - IEnumerable<IFillFormat>
+ */
+namespace Aspose.WrpGen.Generic
+{
+#region SiApiEnumerable_828CD857Impl
+    /// <summary>
+    /// Enumeration thunk for IEnumerable&lt;IFillFormat&gt;; returns 0 on success and -1 on
+    /// failure.
+    /// </summary>
+    public static class SiApiEnumerable_828CD857
+    {
+        // MThunk IEnumerable<IFillFormat>.GetEnumerator
+        public static unsafe int GetEnumerator(IntPtr arg, Aspose.WrpGen.Interop.VariantArg* value)
+        {
+            // An interrupt returns -1 unreported; any other exception is reported to the host and
+            // also gives -1.
+            try
+            {
+                // The handle's target must implement IEnumerable<IFillFormat>, or the cast throws.
+                IEnumerable<IFillFormat> inst = (IEnumerable<IFillFormat>)GCHandle.FromIntPtr(arg).Target;
+                IEnumerator<IFillFormat> result = inst.GetEnumerator();
+                *value = Aspose.WrpGen.Interop.GenericMarshaler.FromTwinOrgnInstance<IEnumerator<IFillFormat>>(result);
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception exc)
+            {
+                ExchangeHost.ReportException(exc);
+                return -1;
+            }
+            return 0;
+        }
+    #region GenericMarshalerPortSupport
+    #endregion // GenericMarshalerPortSupport
+
+    }
+#endregion
+}

@@ -1,0 +1,47 @@
+using System;
+using System.Collections.Generic;
+using System.Runtime.InteropServices;
+using Aspose.WrpGen.Interop;
+using Aspose.WrpGen.Generic;
+using Aspose.Slides;
+
+/* Class ported from wrap generator:
+ * - IEnumerable<IRow>
+ */
+namespace Aspose.WrpGen.Generic
+{
+#region SiApiEnumerable_8C1AFA55Impl
+    /// <summary>
+    /// Enumeration thunk for IEnumerable&lt;IRow&gt;; returns 0 on success and -1 on failure.
+    /// </summary>
+    public static class SiApiEnumerable_8C1AFA55
+    {
+        // MThunk IEnumerable<IRow>.GetEnumerator
+        public static unsafe int GetEnumerator(IntPtr arg, Aspose.WrpGen.Interop.VariantArg* value)
+        {
+            // An interrupt returns -1 unreported; any other exception is reported to the host and
+            // also gives -1.
+            try
+            {
+                // The handle's target must implement IEnumerable<IRow>, or the cast throws.
+                IEnumerable<IRow> inst = (IEnumerable<IRow>)GCHandle.FromIntPtr(arg).Target;
+                IEnumerator<IRow> result = inst.GetEnumerator();
+                *value = Aspose.WrpGen.Interop.GenericMarshaler.FromTwinOrgnInstance<IEnumerator<IRow>>(result);
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception exc)
+            {
+                ExchangeHost.ReportException(exc);
+                return -1;
+            }
+            return 0;
+        }
+    #region GenericMarshalerPortSupport
+    #endregion // GenericMarshalerPortSupport
+
+    }
+#endregion
+}

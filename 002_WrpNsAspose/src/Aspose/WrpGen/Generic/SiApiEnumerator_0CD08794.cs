@@ -1,0 +1,115 @@
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.Runtime.InteropServices;
+
+using Aspose.WrpGen.Interop;
+
+namespace Aspose.WrpGen.Generic
+{
+    public static class SiApiEnumerator_0CD08794
+    {
+        /// <summary>
+        /// Returns 0 after writing the next item, 1 at the end of the sequence, and 2 on any
+        /// exception.
+        /// </summary>
+        public static unsafe int MoveNext(nint arg, PyObjectOutArg* argOut_0)
+        {
+            try
+            {
+                // The handle's target must be an IEnumerator of IEffect; any other target throws
+                // and yields 2.
+                var obj = (System.Collections.Generic.IEnumerator<Aspose.Slides.Animation.IEffect>)GCHandle.FromIntPtr(arg).Target;
+                bool res = obj.MoveNext();
+                if (res == true)
+                {
+                    GenericMarshaler.FromImplInstance(obj.Current, argOut_0);
+                    return 0;
+                }
+            }
+            catch (PyInterruptContextException)
+            {
+                // An interrupt fails the step but, unlike other exceptions, is not reported to the
+                // host.
+                return 2;
+            }
+            catch (System.Exception e)
+            {
+                ExchangeHost.ReportException(e);
+                return 2;
+            }
+            
+            return 1;
+        }
+
+        public static unsafe int btp_CastTo(VariantArg* arg_0, void** argOut_1)
+        {
+            try
+            {
+                var inpObj = GenericMarshaler.ToVarInstance(arg_0);
+                // Null passes as a successful cast, and the marshaled null is still written out.
+                if (inpObj == null)
+                    { *argOut_1 = GenericMarshaler.FromObjInstance(inpObj).ToPointer(); return 1; }
+                var obj = inpObj as System.Collections.Generic.IEnumerator<Aspose.Slides.Animation.IEffect>;
+                if (obj != null) { *argOut_1 = GenericMarshaler.FromObjInstance(obj).ToPointer(); return 1; }
+                // 0 is a clean no-match, while -1 signals an exception.
+                return 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (System.Exception e)
+            {
+                ExchangeHost.ReportException(e);
+                return -1;
+            }
+        }
+
+        public static unsafe int btp_CastAs(VariantArg* arg_0, void** argOut_1)
+
+        {
+            try
+            {
+                var obj = GenericMarshaler.ToVarNotNullInstance(arg_0) as System.Collections.Generic.IEnumerator<Aspose.Slides.Animation.IEffect>;
+                if (obj != null) { *argOut_1 = GenericMarshaler.FromObjInstance(obj).ToPointer(); return 1; }
+                return 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (System.Exception e)
+            {
+                ExchangeHost.ReportException(e);
+                return -1;
+            }
+        }
+
+        public static unsafe int btp_IsAssignable(VariantArg* arg_0)
+        {
+            // There is no handler here, so an exception while reading the argument propagates out
+            // of the method.
+            var obj = GenericMarshaler.ToVarNotNullInstance(arg_0) as System.Collections.Generic.IEnumerator<Aspose.Slides.Animation.IEffect>;
+
+            if (obj == null) { return 0; }
+            return 1;
+        }
+
+        public static unsafe int btp_TypeOf(void** argOut_0)
+        {
+            // Here 1 means success and 0 failure, which differs from the cast methods.
+            try
+            { *argOut_0 = GenericMarshaler.FromObjInstance(typeof(System.Collections.Generic.IEnumerator<Aspose.Slides.Animation.IEffect>)).ToPointer(); return 1; }
+            catch (PyInterruptContextException)
+            {
+                return 0;
+            }
+            catch (System.Exception e)
+            {
+                ExchangeHost.ReportException(e);
+                return 0;
+            }
+        }
+    }
+}

@@ -1,0 +1,143 @@
+using System;
+using System.Runtime.InteropServices;
+using MCT = System.Runtime.InteropServices.MarshalAsAttribute;
+
+using Aspose.WrpGen.Interop;
+using CI4AI = Aspose.WrpGen.Interop.CastingInfo4Ai;
+
+using WrpCs_System_Drawing;
+
+using Aspose.Slides;
+
+namespace WrpNs_Aspose.WrpNs_Slides {
+  /// <summary>
+  /// Converts ColorType values between the host's int form and boxed .NET enums.
+  /// </summary>
+  public static class WrpCs_ColorTyp_B75A34EC {
+  unsafe public static  int btp_CastTo (VariantArg* arg_0, int* argOut_1) {
+    try
+    {
+      object in_0 = GenericMarshaler.ToVarInstance (arg_0);
+      // Only a boxed ColorType matches; anything else returns 0 without writing the output.
+      if (in_0 is ColorType)
+      {
+        ColorType val_in_0 = ((ColorType) in_0);
+        *(argOut_1) = (int) val_in_0;
+        return 1;
+      }
+      return 0;
+    }
+    catch (PyInterruptContextException)
+    {
+      return -1;
+    }
+    catch (Exception ex)
+    {
+      ExchangeHost.ReportException (ex);
+      return -1;
+    }
+    }
+  unsafe public static  int btp_CastAs (nint arg_0, int* argOut_1){
+    try
+    {
+      object in_0 = GenericMarshaler.ToNotNullInstance(arg_0);
+      if (in_0 is ColorType)
+      {
+        ColorType val_out_1 = ((ColorType) in_0);
+        *(argOut_1) = (int) val_out_1;
+        return 1;
+      }
+      return 0;
+    }
+    catch (PyInterruptContextException)
+    {
+      return -1;
+    }
+    catch (Exception ex)
+    {
+      ExchangeHost.ReportException (ex);
+      return -1;
+    }
+    }
+  /// <summary>
+  /// Not wrapped in try, so unwrapping exceptions propagate.
+  /// </summary>
+  public static  int btp_IsAssignable (nint arg_0) {
+    object in_0 = GenericMarshaler.ToNotNullInstance(arg_0);
+    if (!(in_0 is ColorType))
+    {
+      return 0;
+    }
+    return 1;
+    }
+  unsafe public static  int btp_ReInterpretObj (nint arg_0, int* argOut_1){
+    try
+    {
+      object val_out_1 = GenericMarshaler.ToObjInstance(arg_0);
+      *(argOut_1) = (int) (ColorType) val_out_1;
+      return 1;
+    }
+    catch (PyInterruptContextException)
+    {
+      return 0;
+    }
+    catch (Exception ex)
+    {
+      ExchangeHost.ReportException (ex);
+      return 0;
+    }
+    }
+  unsafe public static  int btp_AsUniEnum (int arg_self, void** argOut_0){
+    try
+    {
+      *(argOut_0) = (GenericMarshaler.FromObjInstance ((ColorType) arg_self)).ToPointer();
+      return 1;
+    }
+    catch (PyInterruptContextException)
+    {
+      return 0;
+    }
+    catch (Exception ex)
+    {
+      ExchangeHost.ReportException (ex);
+      return 0;
+    }
+    }
+  unsafe public static  int btp_TypeOf (void** argOut_0){
+    try
+    {
+      *(argOut_0) = (GenericMarshaler.FromObjInstance ((typeof(ColorType)))).ToPointer();
+      return 1;
+    }
+    catch (PyInterruptContextException)
+    {
+      return 0;
+    }
+    catch (Exception ex)
+    {
+      ExchangeHost.ReportException (ex);
+      return 0;
+    }
+    }
+  unsafe public static  int btp_GetType (int arg_self, void** argOut_0){
+    try
+    {
+      // Boxed so GetType reports ColorType instead of Int32.
+      Object val_self = (ColorType) arg_self;
+      *(argOut_0) = (GenericMarshaler.FromObjInstance ((val_self.GetType()))).ToPointer();
+      return 1;
+    }
+    catch (PyInterruptContextException)
+    {
+      return 0;
+    }
+    catch (Exception ex)
+    {
+      ExchangeHost.ReportException (ex);
+      return 0;
+    }
+    }
+  }
+
+
+}

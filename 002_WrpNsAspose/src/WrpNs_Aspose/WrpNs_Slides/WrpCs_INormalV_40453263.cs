@@ -1,0 +1,324 @@
+using System;
+using System.Runtime.InteropServices;
+
+using Aspose.Slides;
+using Aspose.Slides.Animation;
+using Aspose.Slides.DigitalSignatures;
+using Aspose.Slides.Effects;
+using Aspose.Slides.Effects.AnimationCommandTypes;
+using Aspose.Slides.Effects.Exceptions;
+using Aspose.Slides.Effects.Intension;
+using Aspose.Slides.Effects.IntensionCollections;
+using Aspose.Slides.Effects.OptionInfo;
+using Aspose.Slides.Effects.OptionInfoCollections;
+using Aspose.Slides.Effects.Sound;
+using Aspose.Slides.Effects.TimingInfoTypes;
+using Aspose.Slides.Evolution;
+using Aspose.Slides.Evolution.ObjectBuilders;
+using Aspose.Slides.Export;
+using Aspose.Slides.Export.Web;
+using Aspose.Slides.Export.Web.Controls;
+using Aspose.Slides.Export.Web.Managers;
+using Aspose.Slides.Export.Web.Presentations;
+using Aspose.Slides.Export.Web.Presentations.Navigations;
+using Aspose.Slides.Export.Web.Presentations.Notes;
+using Aspose.Slides.Export.Web.Presentations.Slides;
+using Aspose.Slides.Export.Web.Presentations.Slides.ShapeParsers;
+using Aspose.Slides.Export.Web.Presentations.Slides.TextParts;
+using Aspose.Slides.Export.Web.Presentations.TopBar;
+using Aspose.Slides.Export.Web.Presentations.TopBar.Thumbnails;
+using Aspose.Slides.Export.Web.Presentations.UserInputControls;
+using Aspose.Slides.Export.Web.Presentations.WebEffects;
+using Aspose.Slides.Export.Web.Resources;
+using Aspose.Slides.Export.Web.Styles;
+using Aspose.Slides.Export.Web.Utils;
+using Aspose.Slides.Export.Web.Utils.CSS;
+using Aspose.Slides.Export.Web.Utils.CSSInternals;
+using Aspose.Slides.Export.Web.Utils.Css3Declarations;
+using Aspose.Slides.Export.Web.Utils.Css3Declarations.ColorFormatInternals;
+using Aspose.Slides.Export.Web.Utils.Css3Declarations.Exceptions;
+using Aspose.Slides.Export.Web.Utils.Css3Declarations.ImageFormatInternals;
+using Aspose.Slides.Export.Web.Utils.Css3Declarations.ImgSizeInternals;
+using Aspose.Slides.Export.Web.Utils.Css3Declarations.TextProps;
+using Aspose.Slides.Export.Web.Utils.CSSs;
+using Aspose.Slides.Export.Web.Utils.Exceptions;
+using Aspose.Slides.Export.Web.Utils.Html;
+using Aspose.Slides.Export.Web.Utils.JavaScript;
+using Aspose.Slides.Export.Web.Utils.JSs;
+using Aspose.Slides.Export.Web.Utils.Loggers;
+using Aspose.Slides.Export.Web.Utils.PreValueAlgo;
+using Aspose.Slides.Export.Web.Utils.RGBAInternals;
+using Aspose.Slides.Export.Web.Utils.SPath;
+using Aspose.Slides.Export.Web.Utils.SprtingInterfaces;
+using Aspose.Slides.Export.Web.WarningsInternal;
+using Aspose.Slides.Export.Web.XamlRenderInt;
+using Aspose.Slides.Export.XamlRenderInt;
+using Aspose.Slides.Export.XamlRenderInt.ThreeD;
+using Aspose.Slides.Export.XamlRenderInt.XamlAbstractInt;
+using Aspose.Slides.Export.XPS;
+using Aspose.Slides.Export.XPS.Writers;
+using Aspose.Slides.Export.XPS.Xaml;
+using Aspose.Slides.Extensions;
+using Aspose.Slides.Extensions.Properties;
+using Aspose.Slides.Extensions.ValidationInfo;
+using Aspose.Slides.Extensions.ValidationItems;
+using Aspose.Slides.Intension;
+using Aspose.Slides.Intension.IntensionSelectTS;
+using Aspose.Slides.Intension.IntensionSelectTS.ITypeToSResolvers;
+using Aspose.Slides.Intension.InternalIntensionSelectTS;
+using Aspose.Slides.Intension.SelectorVisitors;
+using Aspose.Slides.Intension.TransformToXapi;
+using Aspose.Slides.Intension.ValuableWrappers;
+using Aspose.Slides.IOInternal;
+using Aspose.Slides.Layout;
+using Aspose.Slides.License;
+using Aspose.Slides.License.LicensePolicies;
+using Aspose.Slides.NativesInternal;
+using Aspose.Slides.NativesInternal.Text.Json;
+using Aspose.Slides.NativesInternal.Text.Json.Nodes;
+using Aspose.Slides.NativesInternal.Text.Json.PropertyNames;
+using Aspose.Slides.NativesInternal.Text.Json.Serialization;
+using Aspose.Slides.NativesInternal.Text.Json.Serialization.DeserializeClassCtors;
+using Aspose.Slides.NativesInternal.Text.Json.Serialization.DeserializeClassCtors.ParameterCache;
+using Aspose.Slides.NativesInternal.Text.Json.Serialization.DeserializeClassPropertyCtors;
+using Aspose.Slides.PptxXmlNodeInternal;
+using Aspose.Slides.Reflection;
+using Aspose.Slides.Rendering;
+using Aspose.Slides.Shapes;
+using Aspose.Slides.SmartArt;
+using Aspose.Slides.Spreadsheet;
+using Aspose.Slides.Timelines;
+using Aspose.Slides.TypedRawInt;
+using Aspose.Slides.TypedRawInt.UniversalPackages;
+using Aspose.Slides.Util;
+using Aspose.Slides.Utils;
+using Aspose.Slides.Validation;
+using Aspose.Slides.WarningsInternal;
+using Aspose.Slides.WarningsRaising;
+
+using Aspose.WrpGen.Pkg;
+using WrpNs_Aspose.WrpNs_Cad;
+using WrpNs_Aspose.WrpNs_Cloud;
+using WrpNs_Aspose.WrpNs_Cloud.WrpNs_Slides.WrpNs_Cloud;
+using WrpNs_Aspose.WrpNs_Html;
+using WrpNs_Aspose.WrpNs_Imaging;
+using WrpNs_Aspose.WrpNs_Imaging.WrpNs_FileFormats.WrpNs_Dicom;
+using WrpNs_Aspose.WrpNs_Imaging.WrpNs_Masking;
+using WrpNs_Aspose.WrpNs_Imaging.WrpNs_MetadataInternals;
+using WrpNs_Aspose.WrpNs_IO;
+using WrpNs_Aspose.WrpNs_IO.WrpNs_Runtime.WrpNs_Serialization.WrpNs_Json;
+using WrpNs_Aspose.WrpNs_Slides;
+using WrpNs_Aspose.WrpNs_Utils;
+using WrpNs_AsposeRef.WrpNs_Html.WrpNs_Resources;
+using WrpNs_AsposeRef.WrpNs_Imaging.WrpNs_Color;
+using WrpNs_AsposeRef.WrpNs_Imaging.WrpNs_Exceptions;
+using WrpNs_AsposeRef.WrpNs_Imaging.WrpNs_FileFormats.WrpNs_Tiff;
+using WrpNs_AsposeRef.WrpNs_Imaging.WrpNs_FileFormats.WrpNs_Tiff.WrpNs_TiffOptions;
+using WrpNs_AsposeRef.WrpNs_Imaging.WrpNs_ImageOptions;
+
+namespace WrpNs_Aspose.WrpNs_Slides
+{
+	/// <summary>
+	/// Stubs for interface methods
+	/// </summary>
+	public static class WrpCs_INormalV_40453263
+	{
+		/// <summary>
+		/// Exposes DimensionSize as a float with no conversion. After a reported failure the return
+		/// is 0.0f, which the host can only tell from a real value by checking for a pending error.
+		/// </summary>
+		public static Single get_DimensionSize(
+			IntPtr arg_self)
+		{
+			try
+			{
+				return ((Aspose.Slides.INormalViewRestoredProperties)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_self)).DimensionSize;
+			}
+			catch (Aspose.WrpGen.Interop.PyInterruptContextException)
+			{
+			}
+			catch (Exception ex)
+			{
+				Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex);
+			}
+			return default(Single);
+		}
+
+		/// <summary>
+		/// Stores arg_0 as given. Negative, NaN or out-of-range sizes are left for the library to
+		/// accept or reject.
+		/// </summary>
+		public static void set_DimensionSize(
+			IntPtr arg_self,
+			Single arg_0)
+		{
+			try
+			{
+				((Aspose.Slides.INormalViewRestoredProperties)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_self)).DimensionSize = arg_0;
+			}
+			catch (Aspose.WrpGen.Interop.PyInterruptContextException)
+			{
+			}
+			catch (Exception ex)
+			{
+				Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex);
+			}
+		}
+
+		/// <summary>
+		/// The bool is marshalled as a single byte (I1) so it matches a one-byte native bool.
+		/// Without this attribute the default marshalling would use a four-byte value and disagree
+		/// with the native signature.
+		/// </summary>
+		[return: MarshalAs(UnmanagedType.I1)]
+		public static Boolean get_AutoAdjust(
+			IntPtr arg_self)
+		{
+			try
+			{
+				return ((Aspose.Slides.INormalViewRestoredProperties)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_self)).AutoAdjust;
+			}
+			catch (Aspose.WrpGen.Interop.PyInterruptContextException)
+			{
+			}
+			catch (Exception ex)
+			{
+				Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex);
+			}
+			// Gives false after a reported error. The host has to check for a pending error before
+			// trusting this false.
+			return default(Boolean);
+		}
+
+		/// <summary>
+		/// The incoming bool is also one byte (I1) and must match how the native caller passes it.
+		/// </summary>
+		public static void set_AutoAdjust(
+			IntPtr arg_self,
+			[MarshalAs(UnmanagedType.I1)] Boolean arg_0)
+		{
+			try
+			{
+				((Aspose.Slides.INormalViewRestoredProperties)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_self)).AutoAdjust = arg_0;
+			}
+			catch (Aspose.WrpGen.Interop.PyInterruptContextException)
+			{
+			}
+			catch (Exception ex)
+			{
+				Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex);
+			}
+		}
+
+		/// <summary>
+		/// Returns 1 for a successful cast and also for a null input, which casts to null. Returns
+		/// 0 if the object is not an INormalViewRestoredProperties, and -1 if an error is pending.
+		/// </summary>
+		public unsafe static Int32 btp_CastTo(
+			Aspose.WrpGen.Interop.VariantArg* arg_0,
+			void** argOut_1)
+		{
+			try
+			{
+				var varNullable = Aspose.WrpGen.Interop.GenericMarshaler.ToVarInstance(
+					arg_0);
+				// A null input counts as a successful cast, and the result written is whatever
+				// FromObjInstance produces for null.
+				if (varNullable == null)
+				{
+					*argOut_1 = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(
+						varNullable).ToPointer();
+					return 1;
+				}
+				var var = varNullable as Aspose.Slides.INormalViewRestoredProperties;
+				if (var != null)
+				{
+					*argOut_1 = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(
+						var).ToPointer();
+					return 1;
+				}
+				return 0;
+			}
+			catch (Aspose.WrpGen.Interop.PyInterruptContextException)
+			{
+				return -1;
+			}
+			catch (Exception ex)
+			{
+				Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex);
+				return -1;
+			}
+		}
+
+		/// <summary>
+		/// Takes the argument through ToVarNotNullInstance, so a null input does not get
+		/// btp_CastTo's null-success answer. Returns 1, 0 or -1 with the same meaning as
+		/// btp_CastTo.
+		/// </summary>
+		public unsafe static Int32 btp_CastAs(
+			Aspose.WrpGen.Interop.VariantArg* arg_0,
+			void** argOut_1)
+		{
+			try
+			{
+				var varNullable = Aspose.WrpGen.Interop.GenericMarshaler.ToVarNotNullInstance(
+					arg_0) as Aspose.Slides.INormalViewRestoredProperties;
+				if (varNullable != null)
+				{
+					*argOut_1 = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(
+						varNullable).ToPointer();
+					return 1;
+				}
+				return 0;
+			}
+			catch (Aspose.WrpGen.Interop.PyInterruptContextException)
+			{
+				return -1;
+			}
+			catch (Exception ex)
+			{
+				Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex);
+				return -1;
+			}
+		}
+
+		/// <summary>
+		/// Returns 0 or 1 only. There is no exception handling here, so a failure during the
+		/// conversion propagates to the caller.
+		/// </summary>
+		public unsafe static Int32 btp_IsAssignable(
+			Aspose.WrpGen.Interop.VariantArg* arg_0)
+		{
+			if (!(Aspose.WrpGen.Interop.GenericMarshaler.ToVarNotNullInstance(
+				arg_0) is Aspose.Slides.INormalViewRestoredProperties))
+			{
+				return 0;
+			}
+			return 1;
+		}
+
+		/// <summary>
+		/// Writes the Type object for INormalViewRestoredProperties. A result of 0 means failure,
+		/// not "no".
+		/// </summary>
+		public unsafe static Int32 btp_TypeOf(
+			void** argOut_0)
+		{
+			try
+			{
+				*argOut_0 = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(
+					typeof(Aspose.Slides.INormalViewRestoredProperties)).ToPointer();
+				return 1;
+			}
+			catch (Aspose.WrpGen.Interop.PyInterruptContextException)
+			{
+				return 0;
+			}
+			catch (Exception ex)
+			{
+				Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex);
+				return 0;
+			}
+		}
+	}
+}

@@ -1,0 +1,280 @@
+using System;
+using System.Drawing;
+
+using Aspose.Slides;
+using Aspose.Slides.Animation;
+using Aspose.Slides.DigitalSignatures;
+using Aspose.Slides.Effects;
+using Aspose.Slides.Effects.AnimationCommandTypes;
+using Aspose.Slides.Effects.Exceptions;
+using Aspose.Slides.Effects.Intension;
+using Aspose.Slides.Effects.IntensionCollections;
+using Aspose.Slides.Effects.OptionInfo;
+using Aspose.Slides.Effects.OptionInfoCollections;
+using Aspose.Slides.Effects.Sound;
+using Aspose.Slides.Effects.TimingInfoTypes;
+using Aspose.Slides.Evolution;
+using Aspose.Slides.Evolution.ObjectBuilders;
+using Aspose.Slides.Export;
+using Aspose.Slides.Export.Web;
+using Aspose.Slides.Export.Web.Controls;
+using Aspose.Slides.Export.Web.Managers;
+using Aspose.Slides.Export.Web.Presentations;
+using Aspose.Slides.Export.Web.Presentations.Navigations;
+using Aspose.Slides.Export.Web.Presentations.Notes;
+using Aspose.Slides.Export.Web.Presentations.Slides;
+using Aspose.Slides.Export.Web.Presentations.Slides.ShapeParsers;
+using Aspose.Slides.Export.Web.Presentations.Slides.TextParts;
+using Aspose.Slides.Export.Web.Presentations.TopBar;
+using Aspose.Slides.Export.Web.Presentations.TopBar.Thumbnails;
+using Aspose.Slides.Export.Web.Presentations.UserInputControls;
+using Aspose.Slides.Export.Web.Presentations.WebEffects;
+using Aspose.Slides.Export.Web.Resources;
+using Aspose.Slides.Export.Web.Styles;
+using Aspose.Slides.Export.Web.Utils;
+using Aspose.Slides.Export.Web.Utils.CSS;
+using Aspose.Slides.Export.Web.Utils.CSSInternals;
+using Aspose.Slides.Export.Web.Utils.Css3Declarations;
+using Aspose.Slides.Export.Web.Utils.Css3Declarations.ColorFormatInternals;
+using Aspose.Slides.Export.Web.Utils.Css3Declarations.Exceptions;
+using Aspose.Slides.Export.Web.Utils.Css3Declarations.ImageFormatInternals;
+using Aspose.Slides.Export.Web.Utils.Css3Declarations.ImgSizeInternals;
+using Aspose.Slides.Export.Web.Utils.Css3Declarations.TextProps;
+using Aspose.Slides.Export.Web.Utils.CSSs;
+using Aspose.Slides.Export.Web.Utils.Exceptions;
+using Aspose.Slides.Export.Web.Utils.Html;
+using Aspose.Slides.Export.Web.Utils.JavaScript;
+using Aspose.Slides.Export.Web.Utils.JSs;
+using Aspose.Slides.Export.Web.Utils.Loggers;
+using Aspose.Slides.Export.Web.Utils.PreValueAlgo;
+using Aspose.Slides.Export.Web.Utils.RGBAInternals;
+using Aspose.Slides.Export.Web.Utils.SPath;
+using Aspose.Slides.Export.Web.Utils.SprtingInterfaces;
+using Aspose.Slides.Export.Web.WarningsInternal;
+using Aspose.Slides.Export.Web.XamlRenderInt;
+using Aspose.Slides.Export.XamlRenderInt;
+using Aspose.Slides.Export.XamlRenderInt.ThreeD;
+using Aspose.Slides.Export.XamlRenderInt.XamlAbstractInt;
+using Aspose.Slides.Export.XPS;
+using Aspose.Slides.Export.XPS.Writers;
+using Aspose.Slides.Export.XPS.Xaml;
+using Aspose.Slides.Extensions;
+using Aspose.Slides.Extensions.Properties;
+using Aspose.Slides.Extensions.ValidationInfo;
+using Aspose.Slides.Extensions.ValidationItems;
+using Aspose.Slides.Intension;
+using Aspose.Slides.Intension.IntensionSelectTS;
+using Aspose.Slides.Intension.IntensionSelectTS.ITypeToSResolvers;
+using Aspose.Slides.Intension.InternalIntensionSelectTS;
+using Aspose.Slides.Intension.SelectorVisitors;
+using Aspose.Slides.Intension.TransformToXapi;
+using Aspose.Slides.Intension.ValuableWrappers;
+using Aspose.Slides.IOInternal;
+using Aspose.Slides.Layout;
+using Aspose.Slides.License;
+using Aspose.Slides.License.LicensePolicies;
+using Aspose.Slides.NativesInternal;
+using Aspose.Slides.NativesInternal.Text.Json;
+using Aspose.Slides.NativesInternal.Text.Json.Nodes;
+using Aspose.Slides.NativesInternal.Text.Json.PropertyNames;
+using Aspose.Slides.NativesInternal.Text.Json.Serialization;
+using Aspose.Slides.NativesInternal.Text.Json.Serialization.DeserializeClassCtors;
+using Aspose.Slides.NativesInternal.Text.Json.Serialization.DeserializeClassCtors.ParameterCache;
+using Aspose.Slides.NativesInternal.Text.Json.Serialization.DeserializeClassPropertyCtors;
+using Aspose.Slides.PptxXmlNodeInternal;
+using Aspose.Slides.Reflection;
+using Aspose.Slides.Rendering;
+using Aspose.Slides.Shapes;
+using Aspose.Slides.SmartArt;
+using Aspose.Slides.Spreadsheet;
+using Aspose.Slides.Timelines;
+using Aspose.Slides.TypedRawInt;
+using Aspose.Slides.TypedRawInt.UniversalPackages;
+using Aspose.Slides.Util;
+using Aspose.Slides.Utils;
+using Aspose.Slides.Validation;
+using Aspose.Slides.WarningsInternal;
+using Aspose.Slides.WarningsRaising;
+
+using Aspose.WrpGen.Pkg;
+using WrpNs_Aspose.WrpNs_Cad;
+using WrpNs_Aspose.WrpNs_Cloud;
+using WrpNs_Aspose.WrpNs_Cloud.WrpNs_Slides.WrpNs_Cloud;
+using WrpNs_Aspose.WrpNs_Html;
+using WrpNs_Aspose.WrpNs_Imaging;
+using WrpNs_Aspose.WrpNs_Imaging.WrpNs_FileFormats.WrpNs_Dicom;
+using WrpNs_Aspose.WrpNs_Imaging.WrpNs_Masking;
+using WrpNs_Aspose.WrpNs_Imaging.WrpNs_MetadataInternals;
+using WrpNs_Aspose.WrpNs_IO;
+using WrpNs_Aspose.WrpNs_IO.WrpNs_Runtime.WrpNs_Serialization.WrpNs_Json;
+using WrpNs_Aspose.WrpNs_Slides;
+using WrpNs_Aspose.WrpNs_Utils;
+using WrpNs_AsposeRef.WrpNs_Html.WrpNs_Resources;
+using WrpNs_AsposeRef.WrpNs_Imaging.WrpNs_Color;
+using WrpNs_AsposeRef.WrpNs_Imaging.WrpNs_Exceptions;
+using WrpNs_AsposeRef.WrpNs_Imaging.WrpNs_FileFormats.WrpNs_Tiff;
+using WrpNs_AsposeRef.WrpNs_Imaging.WrpNs_FileFormats.WrpNs_Tiff.WrpNs_TiffOptions;
+using WrpNs_AsposeRef.WrpNs_Imaging.WrpNs_ImageOptions;
+
+namespace WrpNs_Aspose.WrpNs_Slides
+{
+	/// <summary>
+	/// Stubs for interface methods
+	/// </summary>
+	public static class WrpCs_INotesSi_BD73D0DD
+	{
+		/// <summary>
+		/// The SizeF is copied into a host-side ShlSizeFObject by DrawingMarshaler instead of being
+		/// sent as an object handle. Changing the copy has no effect on the notes size.
+		/// </summary>
+		public unsafe static void get_Size(
+			IntPtr arg_self,
+			Aspose.WrpGen.Interop.ShlSizeFObject* argRes)
+		{
+			try
+			{
+				// On error the struct behind argRes is left as it was, so the host should not read
+				// it unless no error is pending.
+				Aspose.WrpGen.Interop.DrawingMarshaler.FromSizeF(
+					((Aspose.Slides.INotesSize)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_self)).Size,
+					argRes);
+			}
+			catch (Aspose.WrpGen.Interop.PyInterruptContextException)
+			{
+			}
+			catch (Exception ex)
+			{
+				Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex);
+			}
+		}
+
+		/// <summary>
+		/// Builds a SizeF from the host struct, then assigns it as a whole, so width and height are
+		/// set together. Values that are not valid are left for the library to reject.
+		/// </summary>
+		public unsafe static void set_Size(
+			IntPtr arg_self,
+			Aspose.WrpGen.Interop.ShlSizeFObject* arg_0)
+		{
+			try
+			{
+				((Aspose.Slides.INotesSize)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_self)).Size = Aspose.WrpGen.Interop.DrawingMarshaler.ToSizeF(
+					arg_0);
+			}
+			catch (Aspose.WrpGen.Interop.PyInterruptContextException)
+			{
+			}
+			catch (Exception ex)
+			{
+				Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex);
+			}
+		}
+
+		/// <summary>
+		/// Returns 1 for a successful cast or a null input, 0 if the object is not an INotesSize,
+		/// and -1 on an error or interrupt.
+		/// </summary>
+		public unsafe static Int32 btp_CastTo(
+			Aspose.WrpGen.Interop.VariantArg* arg_0,
+			void** argOut_1)
+		{
+			try
+			{
+				var varNullable = Aspose.WrpGen.Interop.GenericMarshaler.ToVarInstance(
+					arg_0);
+				// A null input succeeds and yields the null result from FromObjInstance.
+				if (varNullable == null)
+				{
+					*argOut_1 = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(
+						varNullable).ToPointer();
+					return 1;
+				}
+				var var = varNullable as Aspose.Slides.INotesSize;
+				if (var != null)
+				{
+					*argOut_1 = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(
+						var).ToPointer();
+					return 1;
+				}
+				return 0;
+			}
+			catch (Aspose.WrpGen.Interop.PyInterruptContextException)
+			{
+				return -1;
+			}
+			catch (Exception ex)
+			{
+				Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex);
+				return -1;
+			}
+		}
+
+		/// <summary>
+		/// A null input goes through ToVarNotNullInstance and does not take the null-success path.
+		/// Returns 1, 0 or -1.
+		/// </summary>
+		public unsafe static Int32 btp_CastAs(
+			Aspose.WrpGen.Interop.VariantArg* arg_0,
+			void** argOut_1)
+		{
+			try
+			{
+				var varNullable = Aspose.WrpGen.Interop.GenericMarshaler.ToVarNotNullInstance(
+					arg_0) as Aspose.Slides.INotesSize;
+				if (varNullable != null)
+				{
+					*argOut_1 = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(
+						varNullable).ToPointer();
+					return 1;
+				}
+				return 0;
+			}
+			catch (Aspose.WrpGen.Interop.PyInterruptContextException)
+			{
+				return -1;
+			}
+			catch (Exception ex)
+			{
+				Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex);
+				return -1;
+			}
+		}
+
+		/// <summary>
+		/// Returns 0 or 1. No exception handling is done in this stub.
+		/// </summary>
+		public unsafe static Int32 btp_IsAssignable(
+			Aspose.WrpGen.Interop.VariantArg* arg_0)
+		{
+			if (!(Aspose.WrpGen.Interop.GenericMarshaler.ToVarNotNullInstance(
+				arg_0) is Aspose.Slides.INotesSize))
+			{
+				return 0;
+			}
+			return 1;
+		}
+
+		/// <summary>
+		/// Writes the Type object for INotesSize. A result of 0 marks a failure.
+		/// </summary>
+		public unsafe static Int32 btp_TypeOf(
+			void** argOut_0)
+		{
+			try
+			{
+				*argOut_0 = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(
+					typeof(Aspose.Slides.INotesSize)).ToPointer();
+				return 1;
+			}
+			catch (Aspose.WrpGen.Interop.PyInterruptContextException)
+			{
+				return 0;
+			}
+			catch (Exception ex)
+			{
+				Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex);
+				return 0;
+			}
+		}
+	}
+}

@@ -1,0 +1,39 @@
+using System;
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
+
+using SD = System.Drawing;
+
+using P3_InteropServices = Aspose.WrpGen.Interop;
+using GWNS = Aspose.WrpGen.Interop.IronPythonWrapperSupport;
+using GWNS_VDMHelpers = Aspose.WrpGen.Interop.IronPythonWrapperSupport.VectorDictionMapHelpers;
+using GWNS_DualGenWrapperSupport = Aspose.WrpGen.Interop.IronPythonWrapperSupport.DualGenWrapperSupport;
+using GWNS_FacadeObj = Aspose.WrpGen.Interop.IronPythonWrapperSupport.FacadeObjects;
+using WpfRawCast = Aspose.WrpGen.Interop.IronPythonWrapperSupport.WpfRawCast;
+
+namespace WrpNs_Aspose.WrpNs_Slides.WrpNs_Effects
+{
+	/// <summary>
+	/// Effective-data table for alpha inverse. It holds a single conversion entry at slot 4153.
+	/// </summary>
+	internal static class PyTpApi_IAlphaIn_F548DAC8
+	{
+		#region delegate definitions
+
+		[UnmanagedFunctionPointer(CallingConvention.StdCall)]
+		internal unsafe delegate int PyDelegate_000_Get_AsIEffectEffectiveData(IntPtr self, P3_InteropServices.VariantArg* oarg_0, IntPtr* todecrefarg);
+
+		#endregion
+
+		#region interface delegates definitions
+
+		/// <summary>
+		/// The lookup is resolved on first access and cached for every later call.
+		/// </summary>
+		internal static Lazy<PyDelegate_000_Get_AsIEffectEffectiveData> PyField_000_Get_AsIEffectEffectiveData = new Lazy<PyDelegate_000_Get_AsIEffectEffectiveData>(() =>
+				P3_InteropServices.ExchangeHost.GetPyToCsReglTpFx<PyDelegate_000_Get_AsIEffectEffectiveData>(4153)
+			, isThreadSafe: true);
+
+		#endregion
+	}
+}

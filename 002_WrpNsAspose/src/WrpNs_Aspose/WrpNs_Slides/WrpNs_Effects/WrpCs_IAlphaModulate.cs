@@ -1,0 +1,47 @@
+using System;
+using Aspose.WrpGen.Interop;
+namespace WrpNs_Aspose.WrpNs_Slides.WrpNs_Effects
+{
+    /// <summary>
+    /// Bridge over IAlphaModulate: it exposes only the effective data and the transform-operation
+    /// view.
+    /// </summary>
+    public static class WrpCs_IAlphaModulate
+    {
+        /// <see cref="Aspose.Slides.Effects.IAlphaModulate.GetEffective()"/>
+        public static unsafe void call_000_GetEffective(nint arg_self, PyObjectOutArg* argRes)
+        {
+            try
+            {
+                // GetEffective is reached through IAccessiblePVIObject typed with
+                // IAlphaModulateEffectiveData.
+                GenericMarshaler.FromImplInstance(((Aspose.Slides.IAccessiblePVIObject<Aspose.Slides.Effects.IAlphaModulateEffectiveData>)(Aspose.Slides.Effects.IAlphaModulate)GenericMarshaler.ToObjInstance(arg_self)).GetEffective(), argRes);
+            }
+            catch (PyInterruptContextException)
+            {
+            }
+            catch (System.Exception e)
+            {
+                ExchangeHost.ReportException(e);
+            }
+        }
+
+        /// <see cref="Aspose.Slides.Effects.IAlphaModulate.AsIImageTransformOperation"/>
+        public static unsafe void get_AsIImageTransformOperation(nint arg_self, PyObjectOutArg* argRes)
+        {
+            try
+            {
+                // The transform-operation view goes out through argRes; it is left unwritten on
+                // failure.
+                GenericMarshaler.FromImplInstance(((Aspose.Slides.Effects.IAlphaModulate)GenericMarshaler.ToObjInstance(arg_self)).AsIImageTransformOperation, argRes);
+            }
+            catch (PyInterruptContextException)
+            {
+            }
+            catch (System.Exception e)
+            {
+                ExchangeHost.ReportException(e);
+            }
+        }
+    }
+}

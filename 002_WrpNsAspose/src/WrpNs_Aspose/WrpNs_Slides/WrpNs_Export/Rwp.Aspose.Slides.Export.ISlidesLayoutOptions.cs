@@ -1,0 +1,17 @@
+namespace WrpNs_Aspose.WrpNs_Slides.WrpNs_Export
+{
+    using RealNs = Aspose.Slides.Export;
+
+    /// <summary>
+    /// Wrapper class for Aspose.Slides.Export.ISlidesLayoutOptions.
+    /// </summary>
+    internal class RwpCs_ISlidesL_B24F01A0 : Aspose.PyGC.PyObjectHolder, RealNs::ISlidesLayoutOptions
+    {
+        /// <summary>
+        /// Initialization.
+        /// </summary>
+        public RwpCs_ISlidesL_B24F01A0()
+        {
+        }
+    }
+}

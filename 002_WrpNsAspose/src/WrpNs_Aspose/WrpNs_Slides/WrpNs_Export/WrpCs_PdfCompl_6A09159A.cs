@@ -1,0 +1,62 @@
+using System;
+using System.Runtime.InteropServices;
+using System.Runtime.CompilerServices;
+using Aspose.WrpGen.Interop;
+using Aspose.WrpGen.Generic;
+
+namespace WrpNs_Aspose.WrpNs_Slides.WrpNs_Export {
+ /// <summary>
+ /// Entry points that move PdfCompliance values between the host and .NET as ints.
+ /// </summary>
+ public static class WrpCs_PdfCompl_6A09159A {
+  [UnmanagedCallersOnly(EntryPoint="WrpCs_PdfCompl_6A09159A_btp_CastTo")]
+  public static unsafe int btp_CastTo(VariantArg* iarg_0, int* oarg_1) {
+   try { do {
+   { var i1 = GenericMarshaler.ToDualGensInstance(iarg_0); if (i1 is Aspose.Slides.Export.PdfCompliance) { Aspose.Slides.Export.PdfCompliance r = (Aspose.Slides.Export.PdfCompliance)i1; *oarg_1 = (int)r; return 1; }}
+   return 0; } while (false); } catch (PyInterruptContextException) { return -1; }
+   catch (Exception e) { ExchangeHost.ReportException(e);
+    return -1; }}
+  [UnmanagedCallersOnly(EntryPoint="WrpCs_PdfCompl_6A09159A_btp_CastAs")]
+  public static unsafe int btp_CastAs(IntPtr iarg_0, int* oarg_1) {
+   try { do {
+   { var i1 = GenericMarshaler.ToNotNullInstance(iarg_0); if (i1 is Aspose.Slides.Export.PdfCompliance) { Aspose.Slides.Export.PdfCompliance r = (Aspose.Slides.Export.PdfCompliance)i1; *oarg_1 = (int)r; return 1; }}
+   return 0; } while (false); } catch (PyInterruptContextException) { return -1; }
+   catch (Exception e) { ExchangeHost.ReportException(e);
+    return -1; }}
+  [UnmanagedCallersOnly(EntryPoint="WrpCs_PdfCompl_6A09159A_btp_IsAssignable")]
+  public static int btp_IsAssignable(IntPtr iarg_0) {
+   if (!(GenericMarshaler.ToNotNullInstance(iarg_0) is Aspose.Slides.Export.PdfCompliance))
+    return 0;
+   return 1; }
+  [UnmanagedCallersOnly(EntryPoint="WrpCs_PdfCompl_6A09159A_btp_ReInterpretObj")]
+  public static unsafe int btp_ReInterpretObj(IntPtr iarg_0, int* oarg_1) { try {
+   *oarg_1 = (int)(Aspose.Slides.Export.PdfCompliance)GenericMarshaler.ToObjInstance(iarg_0);
+   return 1;
+  } catch (PyInterruptContextException) {
+   return default(int);
+  } catch (Exception e) { ExchangeHost.ReportException(e);
+   return default(int); }}
+  [UnmanagedCallersOnly(EntryPoint="WrpCs_PdfCompl_6A09159A_btp_AsUniEnum")]
+  public static unsafe int btp_AsUniEnum(int self, IntPtr* oarg_0) { try {
+      var r = (Aspose.Slides.Export.PdfCompliance)self;
+      *oarg_0 = GenericMarshaler.FromObjInstance(r);
+   return 1; } catch (PyInterruptContextException) { return 0; }
+   catch (Exception e) { ExchangeHost.ReportException(e);
+    return 0; }}
+  [UnmanagedCallersOnly(EntryPoint="WrpCs_PdfCompl_6A09159A_btp_TypeOf")]
+  public static unsafe int btp_TypeOf(IntPtr* oarg_0) { try {
+   *oarg_0 = GenericMarshaler.FromObjInstance(typeof(Aspose.Slides.Export.PdfCompliance));
+   return 1;
+  } catch (PyInterruptContextException) {
+   return default(int);
+  } catch (Exception e) { ExchangeHost.ReportException(e);
+   return default(int); }}
+  [UnmanagedCallersOnly(EntryPoint="WrpCs_PdfCompl_6A09159A_btp_GetType")]
+  public static unsafe int btp_GetType(int self, IntPtr* oarg_0) { try {
+      var r = (Aspose.Slides.Export.PdfCompliance)self;
+      *oarg_0 = GenericMarshaler.FromObjInstance(((object)r).GetType());
+   return 1; } catch (PyInterruptContextException) { return 0; }
+   catch (Exception e) { ExchangeHost.ReportException(e);
+    return 0; }}
+ }
+}

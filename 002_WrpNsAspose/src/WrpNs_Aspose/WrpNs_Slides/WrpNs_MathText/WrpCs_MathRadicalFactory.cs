@@ -1,0 +1,48 @@
+#pragma warning disable 109, 114, 219, 429, 168, 162
+namespace WrpNs_Aspose.WrpNs_Slides.WrpNs_MathText
+{
+    /// <summary>
+    /// Native entry points for MathRadicalFactory.
+    /// </summary>
+    public static class WrpCs_MathRadicalFactory
+    {
+        /// <summary>
+        /// Returns a handle to a new factory, or 0 on failure.
+        /// </summary>
+        public static nint ctor_000_MathRadicalFactory()
+        {
+            try
+            {
+                return Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance( new global::Aspose.Slides.MathText.MathRadicalFactory() ) ;
+            }
+            catch (Aspose.WrpGen.Interop.PyInterruptContextException)
+            {
+                return 0 ;
+            }
+            catch (global::System.Exception e)
+            {
+                Aspose.WrpGen.Interop.ExchangeHost.ReportException( e ) ;
+                return 0 ;
+            }
+        }
+
+        /// <summary>
+        /// The two element handles keep the constructor's order. The created radical is returned
+        /// through argRes, which is left unwritten on failure.
+        /// </summary>
+        public static unsafe void call_000_CreateMathRadical(nint arg_self, nint arg_0, nint arg_1, Aspose.WrpGen.Interop.PyObjectOutArg* argRes)
+        {
+            try
+            {
+                Aspose.WrpGen.Interop.GenericMarshaler.FromImplInstance( ((global::Aspose.Slides.MathText.MathRadicalFactory) Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance( arg_self )).CreateMathRadical( (global::Aspose.Slides.MathText.IMathElement) Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance( arg_0 ), (global::Aspose.Slides.MathText.IMathElement) Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance( arg_1 ) ), argRes);
+            }
+            catch (Aspose.WrpGen.Interop.PyInterruptContextException)
+            {}
+            catch (global::System.Exception e)
+            {
+                Aspose.WrpGen.Interop.ExchangeHost.ReportException( e ) ;
+            }
+        }
+    }
+}
+#pragma warning restore 109, 114, 219, 429, 168, 162

@@ -1,0 +1,165 @@
+using System;
+using Aspose.WrpGen.Interop;
+
+
+namespace WrpNs_Aspose.WrpNs_Slides.WrpNs_Theme
+{
+using TypeImpl = Aspose.Slides.Theme.ExtraColorSchemeCollection;
+
+/// <summary>
+/// Bridge for an extra color scheme collection, exposed to the host through the sequence protocol.
+/// </summary>
+public static class WrpCs_ExtraCol_E1E70976
+{
+	//==================== Sequence protocol interop methods
+	public static unsafe int btp_SqGetItem(nint arg_self, int index, PyObjectOutArg* argOut_0)
+	{
+		// Status codes: 0 means item written, 2 means index out of range, 3 means other failure.
+		try
+		{
+			var obj = (TypeImpl)GenericMarshaler.ToObjInstance(arg_self);
+
+			// Negative indices are not translated here; anything outside the collection throws.
+			var inst = obj[index];
+
+			GenericMarshaler.FromImplInstance((object)inst, argOut_0);
+			return 0;
+		}
+		catch (ArgumentOutOfRangeException)
+		{
+			// Signalled without a report so the host can end iteration cleanly.
+			return 2;
+		}
+		catch (PyInterruptContextException _)
+		{
+			return 3;
+		}
+		catch (Exception exc)
+		{
+			ExchangeHost.ReportException(exc);
+			return 3;
+		}
+	}
+	/// <summary>
+	/// An out-of-range index is reported as an ordinary exception, so use this only with an index
+	/// known to be valid.
+	/// </summary>
+	public static unsafe void btp_SqGetItemNoCheck(nint arg_self, int index, PyObjectOutArg* argRes)
+	{
+		try
+		{
+			var obj = (TypeImpl)GenericMarshaler.ToObjInstance(arg_self);
+
+			var inst = obj[index];
+
+			GenericMarshaler.FromImplInstance((object)inst, argRes);
+		}
+		catch (PyInterruptContextException _)
+		{
+		}
+		catch (Exception exc)
+		{
+			ExchangeHost.ReportException(exc);
+		}
+	}
+
+	//==================== Type info interop methods
+	public static unsafe int btp_CastTo(VariantArg* arg_0, void** argOut_1)
+	{
+		try
+		{
+			var obj = GenericMarshaler.ToVarInstance(arg_0);
+			if (obj == null)
+			{
+				*argOut_1 = GenericMarshaler.FromObjInstance(obj).ToPointer();
+				return 1;
+			}
+
+			if (obj is TypeImpl assignableObj)
+			{
+				*argOut_1 = GenericMarshaler.FromObjInstance(assignableObj).ToPointer();
+				return 1;
+			}
+
+			return 0;
+		}
+		catch (PyInterruptContextException _)
+		{
+			return -1;
+		}
+		catch (Exception exc)
+		{
+			ExchangeHost.ReportException(exc);
+			return -1;
+		}
+	}
+	public static unsafe int btp_CastAs(nint arg_0, void** argOut_1)
+	{
+		try
+		{
+			var obj = GenericMarshaler.ToNotNullInstance(arg_0);
+			var tryObj = obj as TypeImpl;
+			if (tryObj == null)
+				return 0;
+
+			*argOut_1 = GenericMarshaler.FromObjInstance(tryObj).ToPointer();
+			return 1;
+		}
+		catch (PyInterruptContextException _)
+		{
+			return -1;
+		}
+		catch (Exception exc)
+		{
+			ExchangeHost.ReportException(exc);
+			return -1;
+		}
+	}
+	/// <summary>
+	/// This has no try block, so exceptions propagate to the caller.
+	/// </summary>
+	public static int btp_IsAssignable(nint arg_0)
+	{
+		var obj = GenericMarshaler.ToNotNullInstance(arg_0);
+		return ((obj as TypeImpl) != null) ? 1 : 0;
+	}
+	/// <summary>
+	/// Returns 0 on any failure, including a wrong type.
+	/// </summary>
+	public static unsafe int btp_ReInterpretObj(nint arg_0, void** argOut_1)
+	{
+		try
+		{
+			var obj = (TypeImpl)GenericMarshaler.ToObjInstance(arg_0);
+			*argOut_1 = GenericMarshaler.FromObjInstance(obj).ToPointer();
+			return 1;
+		}
+		catch (PyInterruptContextException _)
+		{
+			return 0;
+		}
+		catch (Exception exc)
+		{
+			ExchangeHost.ReportException(exc);
+			return 0;
+		}
+	}
+	public static unsafe int btp_TypeOf(void** argOut_0)
+	{
+		try
+		{
+			*argOut_0 = GenericMarshaler.FromObjInstance(typeof(TypeImpl)).ToPointer();
+			return 1;
+		}
+		catch (PyInterruptContextException _)
+		{
+			return 0;
+		}
+		catch (Exception exc)
+		{
+			ExchangeHost.ReportException(exc);
+			return 0;
+		}
+	}
+}
+}

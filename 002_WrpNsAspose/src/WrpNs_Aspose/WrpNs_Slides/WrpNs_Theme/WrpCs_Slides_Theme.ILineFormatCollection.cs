@@ -1,0 +1,98 @@
+namespace WrpNs_Aspose.WrpNs_Slides.WrpNs_Theme
+{
+    using Aspose.Slides;
+    using Aspose.Slides.Theme;
+    using Aspose.WrpGen.Interop;
+    using System;
+    using System.Runtime.Remoting;
+
+    /// <summary>
+    /// Exposes a line format collection: collection and enumerable views, checked indexing and
+    /// unchecked indexing.
+    /// </summary>
+    public static class WrpCs_ILineFormatCollection
+    {
+        public static unsafe void get_AsICollection(System.IntPtr arg_self, PyCollectionArg* argRes)
+        {
+            try
+            {
+                ILineFormatCollection res = (ILineFormatCollection)GenericMarshaler.ToObjInstance(arg_self);
+                // The generic collection interface supplies AsICollection, which is marshalled as
+                // a proto object.
+                ProtoObjectMarshaler.FromProtoImplInstance(
+                    ((IGenericCollection<ILineFormat>)res).AsICollection, argRes);
+            }
+            catch (PyInterruptContextException)
+            {
+            }
+            catch (Exception exc)
+            {
+                ExchangeHost.ReportException(exc);
+            }
+        }
+
+        public static unsafe void get_AsIEnumerable(System.IntPtr arg_self, PyCollectionArg* argRes)
+        {
+            try
+            {
+                ILineFormatCollection res = (ILineFormatCollection)GenericMarshaler.ToObjInstance(arg_self);
+                ProtoObjectMarshaler.FromProtoImplInstance(
+                    ((IGenericCollection<ILineFormat>)res).AsIEnumerable, argRes);
+            }
+            catch (PyInterruptContextException)
+            {
+            }
+            catch (Exception exc)
+            {
+                ExchangeHost.ReportException(exc);
+            }
+        }
+
+        /// <summary>
+        /// Code 0 means success, 2 means the index was out of range and 3 means another failure
+        /// already handed to the host.
+        /// </summary>
+        public static unsafe int btp_SqGetItem(System.IntPtr arg_self, int index, PyObjectOutArg* argOut_0)
+        {
+            try
+            {
+                ILineFormatCollection res = (ILineFormatCollection)GenericMarshaler.ToObjInstance(arg_self);
+                GenericMarshaler.FromImplInstance(res[index], argOut_0);
+                return 0;
+            }
+            catch (ArgumentOutOfRangeException)
+            {
+                return 2;
+            }
+            catch (PyInterruptContextException)
+            {
+                return 3;
+            }
+            catch (Exception exc)
+            {
+                ExchangeHost.ReportException(exc);
+                return 3;
+            }
+        }
+
+        /// <summary>
+        /// Without a status code, a bad index is reported to the host as an exception.
+        /// </summary>
+        public static unsafe void btp_SqGetItemNoCheck(
+            System.IntPtr arg_self, int index, PyObjectOutArg* argRes)
+        {
+            try
+            {
+                ILineFormatCollection arg_0 = (ILineFormatCollection)GenericMarshaler.ToObjInstance(arg_self);
+                GenericMarshaler.FromImplInstance(arg_0[index], argRes);
+            }
+            catch (PyInterruptContextException)
+            {
+            }
+            catch (Exception exc)
+            {
+                ExchangeHost.ReportException(exc);
+            }
+        }
+    }
+}

@@ -1,0 +1,52 @@
+using System;
+using System.Runtime.InteropServices;
+
+namespace WrpNs_Aspose.WrpNs_Slides.WrpNs_Warnings {
+    /// <summary>
+    /// Lazily resolved native entry points for INotImplementedWarningInfo, looked up by integer
+    /// through ExchangeHost.
+    /// </summary>
+    internal static class PyTpApi_INotImpl_FB6EB0BA {
+        /// <summary>
+        /// The signature must match the native function. A return of 1 means success.
+        /// </summary>
+        [UnmanagedFunctionPointer(CallingConvention.StdCall)]
+        internal unsafe delegate int PyDelegate_000_SendWarning(IntPtr self, Aspose.WrpGen.Interop.VariantArg iarg_0, IntPtr* todecrefarg);
+
+        /// <summary>
+        /// Thread-safe Lazy, so the function is resolved once on first call.
+        /// </summary>
+        internal static Lazy<PyDelegate_000_SendWarning> PyField_000_SendWarning = new Lazy<PyDelegate_000_SendWarning>(
+            () => {
+                return Aspose.WrpGen.Interop.ExchangeHost.GetPyToCsReglTpFx<PyDelegate_000_SendWarning>(6378);
+            }
+        , true);
+
+        [UnmanagedFunctionPointer(CallingConvention.StdCall)]
+        internal unsafe delegate int PyDelegate_000_Get_AsIWarningInfo(IntPtr self, Aspose.WrpGen.Interop.VariantArg* oarg_0, IntPtr* todecrefarg);
+
+        internal static Lazy<PyDelegate_000_Get_AsIWarningInfo> PyField_000_Get_AsIWarningInfo = new Lazy<PyDelegate_000_Get_AsIWarningInfo>(
+            () => {
+                return Aspose.WrpGen.Interop.ExchangeHost.GetPyToCsReglTpFx<PyDelegate_000_Get_AsIWarningInfo>(6379);
+            }
+        , true);
+
+        [UnmanagedFunctionPointer(CallingConvention.StdCall)]
+        internal unsafe delegate int PyDelegate_000_Get_WarningType(IntPtr self, Int32* oarg_0, IntPtr* todecrefarg);
+
+        internal static Lazy<PyDelegate_000_Get_WarningType> PyField_000_Get_WarningType = new Lazy<PyDelegate_000_Get_WarningType>(
+            () => {
+                return Aspose.WrpGen.Interop.ExchangeHost.GetPyToCsReglTpFx<PyDelegate_000_Get_WarningType>(6380);
+            }
+        , true);
+
+        [UnmanagedFunctionPointer(CallingConvention.StdCall)]
+        internal unsafe delegate int PyDelegate_000_Get_Description(IntPtr self, Aspose.WrpGen.Interop.PyStringArg* oarg_0, IntPtr* todecrefarg);
+
+        internal static Lazy<PyDelegate_000_Get_Description> PyField_000_Get_Description = new Lazy<PyDelegate_000_Get_Description>(
+            () => {
+                return Aspose.WrpGen.Interop.ExchangeHost.GetPyToCsReglTpFx<PyDelegate_000_Get_Description>(6381);
+            }
+        , true);
+    }
+}

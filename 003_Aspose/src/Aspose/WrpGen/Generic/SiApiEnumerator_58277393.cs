@@ -1,0 +1,158 @@
+using System;
+using System.Collections.Generic;
+using System.Runtime.InteropServices;
+using Aspose.PyGC.WrpValueTypes;
+using Aspose.WrpGen.Interop;
+
+namespace Aspose.WrpGen.Generic
+{
+    /// <summary>
+    /// Native entry points for IEnumerator&lt;char[]&gt;. Each method returns a status code and
+    /// writes any result through its out pointer.
+    /// </summary>
+    public static class SiApiEnumerator_58277393
+	{
+		/// <summary>
+		/// arg is a GCHandle that must target this enumerator type. Any other target throws in the
+		/// try, so the method returns 2.
+		/// </summary>
+		public static unsafe int MoveNext(nint arg, void** argOut_0)
+		{
+			int retval;
+			try
+			{
+				System.Collections.Generic.IEnumerator<char[]> targetT = (System.Collections.Generic.IEnumerator<char[]>)GCHandle.FromIntPtr(arg).Target;
+				if (targetT.MoveNext())
+				{
+		*argOut_0 = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(targetT.Current).ToPointer();
+					// Returns 0 when an item was written. Returns 1 when the sequence is
+					// exhausted, and argOut_0 is untouched.
+					return 0;
+				}
+				retval = 1;
+				goto _ret;
+			}
+			catch (PyInterruptContextException)
+			{
+				// An interrupt returns 2 unreported. Other exceptions are reported first.
+				retval = 2;
+				goto _ret;
+			}
+			catch (Exception exn)
+			{
+				ExchangeHost.ReportException(exn);
+				retval = 2;
+				goto _ret;
+			}
+			
+			
+			_ret:
+			return retval;
+		}
+
+		public static unsafe int btp_CastTo(VariantArg* arg_0, void** argOut_1)
+		{
+			int retval;
+			try
+			{
+				object instanceObj = GenericMarshaler.ToVarInstance(arg_0);
+				// A null argument counts as a successful cast, and null is marshalled out.
+				if (instanceObj == null)
+				{
+						*argOut_1 = GenericMarshaler.FromObjInstance(instanceObj).ToPointer();
+					retval = 1;
+					goto _ret;
+				}
+				
+				System.Collections.Generic.IEnumerator<char[]> instance;
+				instance = instanceObj as System.Collections.Generic.IEnumerator<char[]>;
+				if (instance != null) {
+						*argOut_1 = GenericMarshaler.FromObjInstance(instance).ToPointer();
+					retval = 1;
+					goto _ret;
+				}
+		
+				// Returns 0 for a non-null value of another type and -1 for an exception.
+				retval = 0;
+			}
+			catch (PyInterruptContextException)
+			{
+				retval = -1;
+			}
+			catch (Exception exn)
+			{
+				ExchangeHost.ReportException(exn);
+				retval = -1;
+			}
+			
+			_ret:
+			return retval;
+		}
+
+		public static unsafe int btp_CastAs(VariantArg* arg_0, void** argOut_1)
+		{
+			int retval;
+			try
+			{
+				// This method has no null branch, unlike btp_CastTo.
+				System.Collections.Generic.IEnumerator<char[]> instance;
+				instance = GenericMarshaler.ToVarNotNullInstance(arg_0) as System.Collections.Generic.IEnumerator<char[]>;
+				if (instance != null) {
+						*argOut_1 = GenericMarshaler.FromObjInstance(instance).ToPointer();
+					retval = 1;
+					goto _ret;
+				}
+		
+				retval = 0;
+			}
+			catch (PyInterruptContextException)
+			{
+				retval = -1;
+			}
+			catch (Exception exn)
+			{
+				ExchangeHost.ReportException(exn);
+				retval = -1;
+			}
+			
+			_ret:
+			return retval;
+		}
+
+		public static unsafe int btp_IsAssignable(VariantArg* arg_0)
+		{
+				if (!(GenericMarshaler.ToVarNotNullInstance(arg_0) is System.Collections.Generic.IEnumerator<char[]>))
+				return 0;
+					return 1;
+		}
+
+		/// <summary>
+		/// Success is 1 and failure is 0 here, not -1.
+		/// </summary>
+		public static unsafe int btp_TypeOf(void** argOut_0)
+		{
+			int retval;
+			try
+			{
+					*argOut_0 = GenericMarshaler.FromObjInstance(typeof(System.Collections.Generic.IEnumerator<char[]>)).ToPointer();
+		retval = 1;
+					goto _ret;
+			}
+			catch (PyInterruptContextException)
+			{
+				retval = 0;
+				goto _ret;
+			}
+			catch (Exception exn)
+			{
+				ExchangeHost.ReportException(exn);
+				retval = 0;
+				goto _ret;
+			}
+			
+			_ret:
+			return retval;
+		}
+
+	}
+}

@@ -1,0 +1,170 @@
+using System;
+using System.Drawing.Drawing2D;
+using Aspose.OCR;
+using Aspose.PyGC;
+using Aspose.WrpGen.Gen;
+using Aspose.WrpGen.Generic;
+using Aspose.WrpGen.Interop;
+using Aspose.WrpGen.Meta.XRef;
+using Aspose.WrpGen.RtMgd;
+using Aspose.WrpGen.RtMgd.Reflection;
+using Aspose.WrpGen.RtMgd.Rflex;
+using Aspose.WrpGen.Util;
+using WrpNs_Aspose.WrpNs_OCR;
+
+
+namespace WrpNs_Aspose.WrpNs_OCR
+{
+    /// <summary>
+    /// DetectAreasMode crosses the boundary as a plain int and is boxed back into an enum only on
+    /// request.
+    /// </summary>
+    public static class WrpCs_DetectAr_9017E9F8
+    {
+        /// <summary>
+        /// Returns 1 and writes the int value on a match, 0 for a non-matching or null source, and
+        /// -1 on error.
+        /// </summary>
+        public static unsafe int btp_CastTo(VariantArg* arg_0, int* argOut_1)
+        {
+            try
+            {
+                object source = GenericMarshaler.ToVarInstance(arg_0);
+                if (source is Aspose.OCR.DetectAreasMode)
+                {
+                    Aspose.OCR.DetectAreasMode value = (Aspose.OCR.DetectAreasMode)source;
+                    *argOut_1 = (int)value;
+                    return 1;
+                }
+                return 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception anyError)
+            {
+                ExchangeHost.ReportException(anyError);
+                return -1;
+            }
+        }
+        /// <summary>
+        /// A bare boxed int does not match this type, because the is-test requires a boxed
+        /// DetectAreasMode.
+        /// </summary>
+        public static unsafe int btp_CastAs(IntPtr arg_0, int* argOut_1)
+        {
+            try
+            {
+                Aspose.OCR.DetectAreasMode value;
+                object source = GenericMarshaler.ToNotNullInstance(arg_0);
+                if (source is Aspose.OCR.DetectAreasMode)
+                {
+                    value = (Aspose.OCR.DetectAreasMode)source;
+                    *argOut_1 = (int)value;
+                    return 1;
+                }
+                return 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception anyError)
+            {
+                ExchangeHost.ReportException(anyError);
+                return -1;
+            }
+        }
+        /// <summary>
+        /// This method has no try block, so exceptions escape unreported.
+        /// </summary>
+        public static int btp_IsAssignable(IntPtr arg_0)
+        {
+            bool isAssignable = GenericMarshaler.ToNotNullInstance(arg_0) is Aspose.OCR.DetectAreasMode;
+            if (!(isAssignable))
+            {
+                return 0;
+            }
+            return 1;
+        }
+        /// <summary>
+        /// This cast is unchecked. A wrong type is reported and 0 is returned.
+        /// </summary>
+        public static unsafe int btp_ReInterpretObj(IntPtr arg_0, int* argOut_1)
+        {
+            try
+            {
+                *argOut_1 = (int)((Aspose.OCR.DetectAreasMode)GenericMarshaler.ToObjInstance(arg_0));
+                return 1;
+            }
+            catch (PyInterruptContextException)
+            {
+                return 0;
+            }
+            catch (Exception anyError)
+            {
+                ExchangeHost.ReportException(anyError);
+                return 0;
+            }
+        }
+        /// <summary>
+        /// Any int is accepted here, including values that match no defined member, because enum
+        /// casts in C# are not range-checked.
+        /// </summary>
+        public static unsafe int btp_AsUniEnum(int arg_self, void** argOut_0)
+        {
+            try
+            {
+                *argOut_0 = GenericMarshaler.FromObjInstance(((Aspose.OCR.DetectAreasMode)arg_self)).ToPointer();
+                return 1;
+            }
+            catch (PyInterruptContextException)
+            {
+                return 0;
+            }
+            catch (Exception anyError)
+            {
+                ExchangeHost.ReportException(anyError);
+                return 0;
+            }
+        }
+        public static unsafe int btp_TypeOf(void** argOut_0)
+        {
+            try
+            {
+                *argOut_0 = GenericMarshaler.FromObjInstance(typeof(Aspose.OCR.DetectAreasMode)).ToPointer();
+                return 1;
+            }
+            catch (PyInterruptContextException)
+            {
+                return 0;
+            }
+            catch (Exception anyError)
+            {
+                ExchangeHost.ReportException(anyError);
+                return 0;
+            }
+        }
+        /// <summary>
+        /// The result is always typeof(DetectAreasMode), whatever int value is passed in.
+        /// </summary>
+        public static unsafe int btp_GetType(int arg_self, void** argOut_0)
+        {
+            try
+            {
+                *argOut_0 = GenericMarshaler.FromObjInstance(((Aspose.OCR.DetectAreasMode)arg_self).GetType()).ToPointer();
+                return 1;
+            }
+            catch (PyInterruptContextException)
+            {
+                return 0;
+            }
+            catch (Exception anyError)
+            {
+                ExchangeHost.ReportException(anyError);
+                return 0;
+            }
+        }
+    }
+}

@@ -1,0 +1,39 @@
+using System;
+using System.Runtime.InteropServices;
+using Aspose.WrpGen.Interop;
+namespace Aspose.WrpGen.Generic
+{
+    using System;
+    using Aspose.Cells;
+
+    internal static class PyApiList_2EF75410
+    {
+        private const int mTypePyApiOffset = 91;
+        private const int GetItemOffset = 0;
+        /// <summary>
+        /// Returns the native status as is; value holds the item only on status 0, otherwise null.
+        /// </summary>
+        internal static unsafe int GetItem(nint listId, int index, out Aspose.Cells.XmlMap value)
+        {
+            void* retVal_retVal_internal;
+            retVal_retVal_internal = default;
+            int retGc_retVal = GetItemField.Value(listId, index, &retVal_retVal_internal);
+            if(retGc_retVal == 0)
+            {
+                // The explicit cast throws InvalidCastException if the item is another type than
+                // XmlMap.
+                value = (Aspose.Cells.XmlMap)GenericMarshaler.ToObjInstanceRef(retVal_retVal_internal);
+                return retGc_retVal;
+            }
+            value = null;
+            return retGc_retVal;
+        }
+        /// <summary>
+        /// The callback is looked up once, on first use; concurrent first callers share it.
+        /// </summary>
+        private static Lazy<GetItemDelegate> GetItemField = new Lazy<GetItemDelegate>(()=> { return ExchangeHost.GetPyGenericCallback<GetItemDelegate>(mTypePyApiOffset, GetItemOffset); }, true);
+
+        [UnmanagedFunctionPointer(CallingConvention.StdCall)]
+        private unsafe delegate int GetItemDelegate(nint listId, int index, void** retVal_retVal);
+    }
+}

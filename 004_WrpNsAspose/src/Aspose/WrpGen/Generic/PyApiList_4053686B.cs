@@ -1,0 +1,40 @@
+using System;
+using System.Runtime.InteropServices;
+using Aspose.WrpGen.Interop;
+namespace Aspose.WrpGen.Generic
+{
+    using System;
+    using Aspose.Cells.DataModels;
+
+    internal static class PyApiList_4053686B
+    {
+        private const int mTypePyApiOffset = 15;
+        private const int GetItemOffset = 0;
+        /// <summary>
+        /// Returns the native status as is; value holds the converted item only when the status is
+        /// 0, otherwise null.
+        /// </summary>
+        internal static unsafe int GetItem(nint listId, int index, out Aspose.Cells.DataModels.DataModelTable value)
+        {
+            void* retVal_retVal_internal;
+            retVal_retVal_internal = default;
+            int retGc_retVal = GetItemField.Value(listId, index, &retVal_retVal_internal);
+            if(retGc_retVal == 0)
+            {
+                // The cast throws InvalidCastException if the item is not a DataModelTable.
+                value = (Aspose.Cells.DataModels.DataModelTable)GenericMarshaler.ToObjInstanceRef(retVal_retVal_internal);
+                return retGc_retVal;
+            }
+            value = null;
+            return retGc_retVal;
+        }
+        /// <summary>
+        /// The thread-safe Lazy resolves the callback once, on the first GetItem call, and then
+        /// reuses it.
+        /// </summary>
+        private static Lazy<GetItemDelegate> GetItemField = new Lazy<GetItemDelegate>(()=> { return ExchangeHost.GetPyGenericCallback<GetItemDelegate>(mTypePyApiOffset, GetItemOffset); }, true);
+
+        [UnmanagedFunctionPointer(CallingConvention.StdCall)]
+        private unsafe delegate int GetItemDelegate(nint listId, int index, void** retVal_retVal);
+    }
+}

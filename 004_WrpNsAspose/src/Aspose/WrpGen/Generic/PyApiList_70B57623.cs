@@ -1,0 +1,41 @@
+#pragma warning disable
+
+using System;
+using System.Runtime.CompilerServices;
+using Aspose.WrpGen.Interop;
+using Aspose.WrpGen.Commons;
+
+namespace Aspose.WrpGen.Generic
+{
+    /// <summary>
+    /// Fetches one CustomFilter by index from a host list. The return value is the host's status
+    /// code, where 0 means success.
+    /// </summary>
+    internal static class PyApiList_70B57623
+    {
+        private const int mTypePyApiOffset = 13;
+        private const int GetItemOffset = 0;
+
+        internal unsafe static int GetItem(nint listId, int index, out Aspose.Cells.CustomFilter value)
+        {
+            void* argOut_0;
+            argOut_0 = default(void*);
+            int retVal = GetItemField.Value(listId, index, &argOut_0);
+            if (retVal == 0)
+            {
+                // The cast relies on the host list at slot 13 holding CustomFilter objects, and it
+                // throws on any other type.
+                value = (Aspose.Cells.CustomFilter)GenericMarshaler.ToObjInstanceRef(argOut_0);
+                return retVal;
+            }
+
+            value = null;
+            return retVal;
+        }
+
+        [System.Runtime.InteropServices.UnmanagedFunctionPointer(System.Runtime.InteropServices.CallingConvention.StdCall)]
+        unsafe private delegate int GetItemDelegate(nint listId, int index, void** argOut_0);
+        static System.Lazy<GetItemDelegate> GetItemField = new System.Lazy<GetItemDelegate>(() =>
+        { return ExchangeHost.GetPyGenericCallback<GetItemDelegate>(mTypePyApiOffset, GetItemOffset); });
+    }
+}

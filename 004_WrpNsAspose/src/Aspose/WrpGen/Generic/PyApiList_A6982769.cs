@@ -1,0 +1,40 @@
+#pragma warning disable
+
+using System;
+using System.Runtime.CompilerServices;
+using Aspose.WrpGen.Interop;
+using Aspose.WrpGen.Commons;
+
+namespace Aspose.WrpGen.Generic
+{
+    /// <summary>
+    /// Fetches one Timeline by index from a host list. It returns the host status and sets the item
+    /// only on status 0.
+    /// </summary>
+    internal static class PyApiList_A6982769
+    {
+        private const int mTypePyApiOffset = 79;
+        private const int GetItemOffset = 0;
+
+        internal unsafe static int GetItem(nint listId, int index, out Aspose.Cells.Timelines.Timeline value)
+        {
+            void* argOut_0;
+            argOut_0 = default(void*);
+            int retVal = GetItemField.Value(listId, index, &argOut_0);
+            if (retVal == 0)
+            {
+                // The cast throws if the host returns a reference that is not a Timeline.
+                value = (Aspose.Cells.Timelines.Timeline)GenericMarshaler.ToObjInstanceRef(argOut_0);
+                return retVal;
+            }
+
+            value = null;
+            return retVal;
+        }
+
+        [System.Runtime.InteropServices.UnmanagedFunctionPointer(System.Runtime.InteropServices.CallingConvention.StdCall)]
+        unsafe private delegate int GetItemDelegate(nint listId, int index, void** argOut_0);
+        static System.Lazy<GetItemDelegate> GetItemField = new System.Lazy<GetItemDelegate>(() =>
+        { return ExchangeHost.GetPyGenericCallback<GetItemDelegate>(mTypePyApiOffset, GetItemOffset); });
+    }
+}

@@ -1,0 +1,55 @@
+using System;
+using System.Runtime.InteropServices;
+
+using Aspose.WrpGen.Runtime;
+using Aspose.WrpGen.Interop;
+
+
+#nullable enable annotations
+
+
+namespace Aspose.WrpGen.Generic
+{
+    internal static class PyApiSeq_212A1E0E
+    {
+        const int mTypePyApiOffset = 179;
+        const int GetItemOffset = 0;
+
+        [UnmanagedFunctionPointer(CallingConvention.StdCall)]
+        unsafe delegate int GetItemDelegate(
+            nint listId,
+            int index,
+            /*out*/ void** item,
+            nint* oarg_0
+            );
+
+        static Lazy<GetItemDelegate> GetItemField = new Lazy<GetItemDelegate>(() =>
+        {
+                return ExchangeHost.GetPyGenericCallback<GetItemDelegate> (mTypePyApiOffset, GetItemOffset );
+        });
+
+        internal static unsafe int GetItem(nint listId, int index, out  global::Aspose.Cells.Scenario value)
+        {
+            void* oarg_0 = null;
+            try
+            {
+                nint oarg_1 = default;
+                // The Scenario out value is meaningful only when the status is zero.
+                int retVal = GetItemField.Value(listId,index,&oarg_0,&oarg_1);
+                if(retVal == 0)
+                    value = (global::Aspose.Cells.Scenario)GenericMarshaler.ToObjInstance(oarg_1);
+                else
+                    value = default;
+                return retVal;
+            }
+            finally
+            {
+                // The native item reference is released on every exit path, success or failure.
+                if(oarg_0 != null)
+                    ExchangeHost.PyXdecRef(new IntPtr(oarg_0));
+            }
+        }
+    } // class PyApiSeq_212A1E0E
+} // namespace Aspose.WrpGen.Generic
+
+#nullable restore

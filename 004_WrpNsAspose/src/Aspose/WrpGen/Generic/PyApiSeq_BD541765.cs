@@ -1,0 +1,62 @@
+using System;
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
+using System.Runtime.InteropServices.ComTypes;
+using Aspose.WrpGen.Interop;
+using Aspose.WrpGen.Litelib;
+
+namespace Aspose.WrpGen.Generic
+{
+    // <summary>Python api to Column[] [Array(Type=Column[], PythonType=BD541765)]</summary>
+    internal static class PyApiSeq_BD541765
+    {
+        // <summary>Marshal for: python api to Column[]</summary>
+        internal static unsafe int GetItem(nint listId, int index, out Aspose.Cells.Column value)
+        {
+            // Stays null unless the callback sets it, so the release is skipped when nothing came
+            // back.
+            void* pSeq = default;
+            try
+            {
+                void* argOut_0;
+                argOut_0 = default;
+                var result = GetItemField.Value(listId, index, &pSeq, &argOut_0);
+                
+                if (result == 0)
+                {
+                    // Throws InvalidCastException if the instance is not a Column; the finally
+                    // block still releases the item.
+                    value = (Aspose.Cells.Column)GenericMarshaler.ToObjInstanceRef(argOut_0);
+                    
+                }
+                else
+                    value = default;
+                // On a nonzero status value is null; callers must check this code first.
+                return result;
+                
+            }
+            finally
+            {
+                if (pSeq != null)
+                    ExchangeHost.PyXdecRef(new IntPtr(pSeq));
+                
+            }
+        }
+
+        private const Int32 mTypePyApiOffset = 109;
+
+        /// <summary>
+        /// Resolved once on first use; the two offsets together select the native callback.
+        /// </summary>
+        private static Lazy<GetItemDelegate> GetItemField = new Lazy<GetItemDelegate>(() =>
+        {
+            return ExchangeHost.GetPyGenericCallback<GetItemDelegate>(mTypePyApiOffset, GetItemOffset);
+        });
+
+        [UnmanagedFunctionPointer(CallingConvention.StdCall)]
+        private unsafe delegate Int32 GetItemDelegate(IntPtr listId, Int32 index, void** item, void** argOut_0);
+
+        private const Int32 GetItemOffset = 0;
+
+    }
+}

@@ -1,0 +1,61 @@
+using System;
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
+using System.Runtime.InteropServices.ComTypes;
+using Aspose.WrpGen.Interop;
+using Aspose.WrpGen.Litelib;
+
+namespace Aspose.WrpGen.Generic
+{
+    // <summary>Python api to PivotFilter[] [Array(Type=PivotFilter[], PythonType=C502DFC8)]</summary>
+    internal static class PyApiSeq_C502DFC8
+    {
+        // <summary>Marshal for: python api to PivotFilter[]</summary>
+        internal static unsafe int GetItem(nint listId, int index, out Aspose.Cells.Pivot.PivotFilter value)
+        {
+            // Stays null unless the callback sets it; only a received reference is released.
+            void* pSeq = default;
+            try
+            {
+                void* argOut_0;
+                argOut_0 = default;
+                var result = GetItemField.Value(listId, index, &pSeq, &argOut_0);
+                
+                if (result == 0)
+                {
+                    // Throws InvalidCastException if the instance is not a PivotFilter; the item
+                    // is still released afterwards.
+                    value = (Aspose.Cells.Pivot.PivotFilter)GenericMarshaler.ToObjInstanceRef(argOut_0);
+                    
+                }
+                else
+                    value = default;
+                // Nonzero means failure and value is null; callers should check the code first.
+                return result;
+                
+            }
+            finally
+            {
+                if (pSeq != null)
+                    ExchangeHost.PyXdecRef(new IntPtr(pSeq));
+                
+            }
+        }
+
+        private const Int32 mTypePyApiOffset = 150;
+
+        /// <summary>
+        /// Resolved once on first use; changing either offset binds a different native callback.
+        /// </summary>
+        private static Lazy<GetItemDelegate> GetItemField = new Lazy<GetItemDelegate>(() =>
+        {
+            return ExchangeHost.GetPyGenericCallback<GetItemDelegate>(mTypePyApiOffset, GetItemOffset);
+        });
+
+        [UnmanagedFunctionPointer(CallingConvention.StdCall)]
+        private unsafe delegate Int32 GetItemDelegate(IntPtr listId, Int32 index, void** item, void** argOut_0);
+
+        private const Int32 GetItemOffset = 0;
+
+    }
+}

@@ -1,0 +1,528 @@
+using System;
+using System.Collections.Generic;
+using System.Runtime.InteropServices;
+using Aspose.Cells;
+using Aspose.PyGC;
+using Aspose.PyGC.WrpValueTypes;
+using Aspose.WrpGen.Interop;
+
+namespace Aspose.WrpGen.Generic
+{
+    /// <summary>
+    /// Static entry points that let script code treat a Font[] held behind a GCHandle as a native
+    /// list; every method catches all exceptions so none crosses the interop boundary.
+    /// </summary>
+    public static class SiApiArray_90621FEC
+    {
+        #region ISiApiSequence<Aspose.Cells.Font>
+
+        /// <summary>
+        /// Returns the array length, or -1 when an interrupt or other exception occurs; other
+        /// exceptions are reported to the host first.
+        /// </summary>
+        public static int SqLength(IntPtr listPtr)
+        {
+            try
+            {
+                GCHandle listHandle = GCHandle.FromIntPtr(listPtr);
+                return ((Font[])listHandle.Target).Length;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception exc)
+            {
+                ExchangeHost.ReportException(exc);
+                return -1;
+            }
+        }
+
+        /// <summary>
+        /// Returns 1 if any element equals the argument under the default equality comparer, 0 if
+        /// none does, and -1 on failure.
+        /// </summary>
+        public static int SqContains(IntPtr listPtr, IntPtr arg_0)
+        {
+            try
+            {
+                Font[] array = (Font[])GCHandle.FromIntPtr(listPtr).Target;
+                Font a = (Font)GenericMarshaler.ToObjInstance(arg_0);
+                for (int i = 0; i < array.Length; ++i)
+                {
+                    if (EqualityComparer<Font>.Default.Equals(array[i], a))
+                    {
+                        return 1;
+                    }
+                }
+
+                return 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception exc)
+            {
+                ExchangeHost.ReportException(exc);
+                return -1;
+            }
+        }
+
+        /// <summary>
+        /// Status codes: 0 success with the marshaled element written to argOut_0, 2 index out of
+        /// range, 3 interrupt or exception. Negative indexes are not wrapped here.
+        /// </summary>
+        public unsafe static int SqGetItem(IntPtr listPtr, int index, void** argOut_0)
+        {
+            try
+            {
+                GCHandle listHandle = GCHandle.FromIntPtr(listPtr);
+                Font[] array = (Font[])listHandle.Target;
+                // The range check is done before any output is written, so argOut_0 is left
+                // untouched on status 2.
+                if (index < 0 || index >= array.Length)
+                {
+                    return 2;
+                }
+            
+                *argOut_0 = GenericMarshaler.FromObjInstance(array[index]).ToPointer();
+                return 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return 3;
+            }
+            catch (Exception exc)
+            {
+                ExchangeHost.ReportException(exc);
+                return 3;
+            }
+        }
+
+        /// <summary>
+        /// No bounds check: an out-of-range index throws inside the try, is reported, and yields a
+        /// zero pointer.
+        /// </summary>
+        public static IntPtr SqGetItemNoCheck(IntPtr listPtr, int index)
+        {
+            try
+            {
+                GCHandle listHandle = GCHandle.FromIntPtr(listPtr);
+                return GenericMarshaler.FromObjInstance(((Font[])listHandle.Target)[index]);
+            }
+            catch (PyInterruptContextException)
+            {
+                return default;
+            }
+            catch (Exception exc)
+            {
+                ExchangeHost.ReportException(exc);
+                return default;
+            }
+        }
+
+        /// <summary>
+        /// Same status codes as SqGetItem: 0 stored, 2 index out of range, 3 interrupt or
+        /// exception.
+        /// </summary>
+        public static int SqSetItem(IntPtr listPtr, int index, IntPtr arg_0)
+        {
+            try
+            {
+                Font[] array = (Font[])GCHandle.FromIntPtr(listPtr).Target;
+                if (index < 0 || index >= array.Length)
+                {
+                    return 2;
+                }
+                
+                array[index] = (Font)GenericMarshaler.ToObjInstance(arg_0);
+                return 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return 3;
+            }
+            catch (Exception exc)
+            {
+                ExchangeHost.ReportException(exc);
+                return 3;
+            }
+        }
+
+        /// <summary>
+        /// Unchecked store; a bad index or a failed cast is reported to the host and the array is
+        /// left unchanged.
+        /// </summary>
+        public static void SqSetItemNoChek(IntPtr listPtr, int index, IntPtr arg_0)
+        {
+            try
+            {
+                ((Font[])GCHandle.FromIntPtr(listPtr).Target)[index] = (Font)GenericMarshaler.ToObjInstance(arg_0);
+            }
+            catch (PyInterruptContextException)
+            {
+                return;
+            }
+            catch (Exception exc)
+            {
+                ExchangeHost.ReportException(exc);
+            }
+        }
+
+        /// <summary>
+        /// Assigns an extended slice: positions start, start+step, ... for length items are taken
+        /// from the source in order. Example: start 1, step 2, length 3 writes indexes 1, 3 and 5.
+        /// Returns 1 on success, 0 when the source is not a sequence of Font, and -1 on error.
+        /// </summary>
+        public static unsafe int MpSetItems(IntPtr listPtr, VariantArg* srcPtr, int start, int length, int step)
+        {
+            IEnumerator<Font> enumerator = null;
+            try
+            {
+                GCHandle listHandle = GCHandle.FromIntPtr(listPtr);
+                Font[] array = (Font[])listHandle.Target;
+                object value;
+                // A non-pointer variant holds a wrapper struct whose Target is the real source; a
+                // pointer variant's handle targets the source directly.
+                if ((*srcPtr).Kind != VariantKind.Pointer)
+                {
+                    listHandle = GCHandle.FromIntPtr((*srcPtr).Value);
+                    value = ((ISiApiStruct)listHandle.Target).Target;
+                }
+                else
+                {
+                    listHandle = GCHandle.FromIntPtr((*srcPtr).Value);
+                    value = listHandle.Target;
+                }
+                
+                // When the source is the same array, reading while writing would see already
+                // overwritten slots, so a negative step is handled as a whole reversal and a
+                // positive step leaves the contents as they are.
+                if (array == value)
+                {
+                    if (step < 0)
+                    {
+                        Array.Reverse(array);
+                    }
+                    else
+                    {
+                        for (int i = 0; i < array.Length; ++i)
+                        {
+                            array[i] = array[i];
+                        }
+                    }
+
+                    return 1;
+                }
+                
+                if (!(value is IEnumerable<Font> enumerable))
+                {
+                    return 0;
+                }
+
+                enumerator = enumerable.GetEnumerator();
+                if (enumerator == null)
+                {
+                    return 0;
+                }
+
+                int num = 0;
+                int j = start;
+                // The source must yield exactly length items; running short stops with an
+                // ArgumentException, and elements already written stay written.
+                while (num < length)
+                {
+                    if (!enumerator.MoveNext())
+                    {
+                        throw new ArgumentException("the length of extended slice not equal to sequence length");
+                    }
+
+                    array[j] = enumerator.Current;
+                    ++num;
+                    j += step;
+                }
+
+                // One item too many is also a size mismatch and is rejected after the slice has
+                // been filled.
+                if (enumerator.MoveNext())
+                {
+                    throw new ArgumentException("the length of extended slice not equal to sequence length");
+                }
+
+                return 1;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception exc)
+            {
+                ExchangeHost.ReportException(exc);
+                return -1;
+            }
+            finally
+            {
+                // Runs on every path, including the early returns and the thrown mismatches.
+                enumerator?.Dispose();
+            }
+        }
+
+        #endregion
+
+        public static void Reverse(IntPtr listPtr)
+        {
+            try
+            {
+                Array.Reverse((Font[])GCHandle.FromIntPtr(listPtr).Target);
+            }
+            catch (PyInterruptContextException)
+            {
+                return;
+            }
+            catch (Exception exc)
+            {
+                ExchangeHost.ReportException(exc);
+            }
+        }
+
+        /// <summary>
+        /// A reverse value of exactly 1 sorts from high to low; any other value sorts ascending
+        /// with the default comparer.
+        /// </summary>
+        public static void Sort(IntPtr listPtr, int reverse)
+        {
+            try
+            {
+                Font[] array = (Font[])GCHandle.FromIntPtr(listPtr).Target;
+                if (reverse == 1)
+                {
+                    Array.Sort(array, btp_mHiToLoSort);
+                }
+                else
+                {
+                    Array.Sort(array);
+                }
+            }
+            catch (PyInterruptContextException)
+            {
+                return;
+            }
+            catch (Exception exc)
+            {
+                ExchangeHost.ReportException(exc);
+            }
+        }
+
+        /// <summary>
+        /// Script-style index(value, start, end) search. A negative start counts from the end and
+        /// is clamped to 0. Returns the index of the first match, or -1 when not found, when the
+        /// range is empty, or on error.
+        /// </summary>
+        public static int IndexBy(IntPtr listPtr, int hasStart, int start, int hasEnd, int end, IntPtr arg_0)
+        {
+            try
+            {
+                Font[] array = (Font[])GCHandle.FromIntPtr(listPtr).Target;
+                if (start < 0)
+                {
+                    start += array.Length;
+                    if (start < 0)
+                    {
+                        start = 0;
+                    }
+                }
+
+                // With no end given, the search runs to the end of the array; hasStart is not read
+                // because start alone decides the lower bound.
+                if (hasEnd == 0)
+                {
+                    end = array.Length;
+                }
+
+                // A negative end adds Length + 1, so for Length 5 an end of -1 becomes 5 and an
+                // end of -2 becomes 4.
+                if (end < 0)
+                {
+                    end += array.Length + 1;
+                }
+
+                if (end > array.Length)
+                {
+                    end = array.Length;
+                }
+
+                // An empty or inverted range finds nothing, and Array.IndexOf is never called with
+                // a negative count.
+                if (start < end)
+                {
+                    return Array.IndexOf(array, (Font)GenericMarshaler.ToObjInstance(arg_0), start, end - start);
+                }
+
+                return -1;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception exc)
+            {
+                ExchangeHost.ReportException(exc);
+                return -1;
+            }
+        }
+
+        /// <summary>
+        /// Counts elements equal to the argument; returns -1 on error, which cannot be confused
+        /// with a count.
+        /// </summary>
+        public static int CountOf(IntPtr listPtr, IntPtr arg_0)
+        {
+            try
+            {
+                Font[] array = (Font[])GCHandle.FromIntPtr(listPtr).Target;
+                Font a = (Font)GenericMarshaler.ToObjInstance(arg_0);
+                int num = 0;
+                for (int i = 0; i < array.Length; ++i)
+                {
+                    if (EqualityComparer<Font>.Default.Equals(array[i], a))
+                    {
+                        ++num;
+                    }
+                }
+
+                return num;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception exc)
+            {
+                ExchangeHost.ReportException(exc);
+                return -1;
+            }
+        }
+
+        #region ISiApiType
+
+        /// <summary>
+        /// Returns 1 and writes the result when the value is null or already a Font[]; returns 0
+        /// when it is some other type and -1 on error.
+        /// </summary>
+        public unsafe static int btp_CastTo(VariantArg* arg_0, void** argOut_1)
+        {
+            try
+            {
+                object variant = GenericMarshaler.ToVarInstance(arg_0);
+                if (variant == null)
+                {
+                    *argOut_1 = GenericMarshaler.FromObjInstance(variant).ToPointer();
+                    return 1;
+                }
+                
+                if (variant is Font[] value)
+                {
+                    *argOut_1 = GenericMarshaler.FromObjInstance(value).ToPointer();
+                    return 1;
+                }
+
+                return 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception exc)
+            {
+                ExchangeHost.ReportException(exc);
+                return -1;
+            }
+        }
+
+        /// <summary>
+        /// Returns 1 only for a non-null Font[], 0 otherwise, and -1 on error.
+        /// </summary>
+        public unsafe static int btp_CastAs(IntPtr arg_0, void** argOut_1)
+        {
+            try
+            {
+                if (GenericMarshaler.ToNotNullInstance(arg_0) is Font[] value)
+                {
+                    *argOut_1 = GenericMarshaler.FromObjInstance(value).ToPointer();
+                    return 1;
+                }
+
+                return 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception exc)
+            {
+                ExchangeHost.ReportException(exc);
+                return -1;
+            }
+        }
+
+        /// <summary>
+        /// Returns 1 only when the argument is a non-null Font[]; this method has no exception
+        /// handler.
+        /// </summary>
+        public static int btp_IsAssignable(IntPtr arg_0)
+        {
+            if (!(GenericMarshaler.ToNotNullInstance(arg_0) is Font[]))
+            {
+                return 0;
+            }
+
+            return 1;
+        }
+
+        /// <summary>
+        /// Returns 1 on success; a failed cast is reported and gives 0.
+        /// </summary>
+        public unsafe static int btp_ReInterpretObj(IntPtr arg_0, void** argOut_1)
+        {
+            try
+            {
+                *argOut_1 = GenericMarshaler.FromObjInstance((Font[])GenericMarshaler.ToObjInstance(arg_0)).ToPointer();
+                return 1;
+            }
+            catch (PyInterruptContextException)
+            {
+                return 0;
+            }
+            catch (Exception exc)
+            {
+                ExchangeHost.ReportException(exc);
+                return 0;
+            }
+        }
+
+        public unsafe static int btp_TypeOf(void** argOut_0)
+        {
+            try
+            {
+                *argOut_0 = GenericMarshaler.FromObjInstance(typeof(Font[])).ToPointer();
+                return 1;
+            }
+            catch (PyInterruptContextException)
+            {
+                return 0;
+            }
+            catch (Exception exc)
+            {
+                ExchangeHost.ReportException(exc);
+                return 0;
+            }
+        }
+        #endregion
+
+        /// <summary>
+        /// Wraps the default Font comparer so Sort can order from high to low.
+        /// </summary>
+        private static IComparer<Font> btp_mHiToLoSort = new ReverseComparer<Font>(Comparer<Font>.Default);
+    }
+}

@@ -1,0 +1,32 @@
+namespace Aspose.WrpGen.Generic
+{
+    using System;
+    using System.Runtime.InteropServices;
+    using System.Collections.Generic;
+    using Aspose.WrpGen.Interop;
+    using Aspose.Cells.Drawing;
+    public static class SiApiEnumerable_06965E91
+    {
+        /// <summary>
+        /// Returns 0 once the enumerator is written to value and -1 on any failure; arg must be a
+        /// GCHandle to an IEnumerable&lt;CheckBox&gt;.
+        /// </summary>
+        public static unsafe int GetEnumerator(nint arg, PyObjectOutArg* value)
+        {
+            try
+            {
+                GenericMarshaler.FromImplInstance((object)((IEnumerable<CheckBox>)GCHandle.FromIntPtr(arg).Target).GetEnumerator(), value);
+                return 0;
+            }
+            catch (PyInterruptContextException _)
+            {
+                return -1;
+            }
+            catch (Exception ex)
+            {
+                ExchangeHost.ReportException(ex);
+                return -1;
+            }
+        }
+    }
+}

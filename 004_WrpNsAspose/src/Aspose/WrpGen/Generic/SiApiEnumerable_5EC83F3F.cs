@@ -1,0 +1,32 @@
+namespace Aspose.WrpGen.Generic
+{
+    using System;
+    using System.Runtime.InteropServices;
+    using System.Collections.Generic;
+    using Aspose.WrpGen.Interop;
+    using Aspose.Cells.Charts;
+    public static class SiApiEnumerable_5EC83F3F
+    {
+        /// <summary>
+        /// The GCHandle behind arg is only resolved here and never freed, so the caller keeps
+        /// ownership of it and of the Chart collection.
+        /// </summary>
+        public static unsafe int GetEnumerator(nint arg, PyObjectOutArg* value)
+        {
+            try
+            {
+                GenericMarshaler.FromImplInstance((object)((IEnumerable<Chart>)GCHandle.FromIntPtr(arg).Target).GetEnumerator(), value);
+                return 0;
+            }
+            catch (PyInterruptContextException _)
+            {
+                return -1;
+            }
+            catch (Exception ex)
+            {
+                ExchangeHost.ReportException(ex);
+                return -1;
+            }
+        }
+    }
+}

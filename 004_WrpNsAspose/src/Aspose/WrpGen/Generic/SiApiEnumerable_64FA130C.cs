@@ -1,0 +1,35 @@
+using System;
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
+using System.Collections;
+using Aspose.WrpGen.Interop;
+
+namespace Aspose.WrpGen.Generic
+{
+    public static class SiApiEnumerable_64FA130C
+    {
+        /// <summary>
+        /// The GCHandle is only read here, never freed; the caller keeps ownership of it after
+        /// either result.
+        /// </summary>
+        public static unsafe int GetEnumerator(IntPtr arg, VariantArg* value)
+        {
+            try
+            {
+                var obj = (System.Collections.Generic.IEnumerable<global::Aspose.Cells.Pivot.PivotTableFormat>)GCHandle.FromIntPtr(arg).Target;
+                *value = GenericMarshaler.FromTwinOrgnInstance(obj.GetEnumerator());
+                return 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                // An interruption returns -1 without passing through ReportException.
+                return -1;
+            }
+            catch (Exception e)
+            {
+                ExchangeHost.ReportException(e);
+                return -1;
+            }
+        }
+    }
+}

@@ -1,0 +1,33 @@
+using System;
+using System.Runtime.InteropServices;
+
+using Aspose.WrpGen.Interop;
+
+namespace Aspose.WrpGen.Generic
+{
+    public static class SiApiEnumerable_91AF1206
+    {
+        public static unsafe int GetEnumerator(IntPtr arg, PyObjectOutArg* value)
+        {
+            try
+            {
+                // Target must be an IEnumerable<WebExtensionTaskPane>. Otherwise the cast throws,
+                // or GetEnumerator throws on a null target, and it is reported below.
+                var target = ((System.Collections.Generic.IEnumerable<Aspose.Cells.WebExtensions.WebExtensionTaskPane>)GCHandle.FromIntPtr(arg).Target);
+                GenericMarshaler.FromImplInstance(target.GetEnumerator(), value);
+            }
+            catch (PyInterruptContextException)
+            {
+                // Interrupts return -1 without ReportException, unlike the general catch.
+                return -1;
+            }
+            catch (Exception e)
+            {
+                ExchangeHost.ReportException(e);
+                return -1;
+            }
+
+            return 0;
+        }
+    }
+}

@@ -1,0 +1,108 @@
+namespace Aspose.WrpGen.Generic
+{
+	using global::System;
+	using global::System.Runtime.InteropServices;
+	using global::Aspose.WrpGen.Interop;
+	using global::System.Collections.Generic;
+
+	/// <summary>
+	/// Native entry points for an IEnumerator of SensitivityLabel held behind a GCHandle.
+	/// </summary>
+	public static class SiApiEnumerator_1483C754
+	{
+		[UnmanagedCallersOnly]
+		public static unsafe int MoveNext(nint arg, nint* oarg_0)
+		{
+			try {
+				var s = (global::System.Collections.Generic.IEnumerator<global::Aspose.Cells.Metas.SensitivityLabel>)GCHandle.FromIntPtr(arg).Target;
+				// Returns 0 with the current label written, 1 at the end, 2 on an exception.
+				if(s.MoveNext()) {
+					*oarg_0 = GenericMarshaler.FromObjInstance(s.Current);
+					return 0;
+				}
+
+				return 1;
+			} catch(PyInterruptContextException) {
+				// Interrupts are not reported, but every other exception is reported before
+				// returning.
+				return 2;
+			} catch(Exception ex) {
+				ExchangeHost.ReportException(ex);
+				return 2;
+			}
+		}
+
+		[UnmanagedCallersOnly]
+		public static unsafe int btp_CastTo(VariantArg* iarg_0, nint* oarg_1)
+		{
+			try {
+				var s = GenericMarshaler.ToDualGensInstance(iarg_0);
+				// Null input returns 1 with a null output, unlike CastAs, which uses the non-null
+				// unwrap.
+				if(s == null) {
+					*oarg_1 = GenericMarshaler.FromObjInstance(s);
+					return 1;
+				}
+
+				var d = s as global::System.Collections.Generic.IEnumerator<global::Aspose.Cells.Metas.SensitivityLabel>;
+				if(d != null) {
+					*oarg_1 = GenericMarshaler.FromObjInstance(d);
+					return 1;
+				}
+
+				// 0 means the object is not of this enumerator type; -1 means an exception
+				// occurred.
+				return 0;
+			} catch(PyInterruptContextException) {
+				return -1;
+			} catch(Exception ex) {
+				ExchangeHost.ReportException(ex);
+				return -1;
+			}
+		}
+
+		[UnmanagedCallersOnly]
+		public static unsafe int btp_CastAs(VariantArg* iarg_0, nint* oarg_1)
+		{
+			try {
+				var s = GenericMarshaler.ToDualGensNotNullInstance(iarg_0);
+				var d = s as global::System.Collections.Generic.IEnumerator<global::Aspose.Cells.Metas.SensitivityLabel>;
+				if(d != null) {
+					*oarg_1 = GenericMarshaler.FromObjInstance(d);
+					return 1;
+				}
+
+				return 0;
+			} catch(PyInterruptContextException) {
+				return -1;
+			} catch(Exception ex) {
+				ExchangeHost.ReportException(ex);
+				return -1;
+			}
+		}
+
+		[UnmanagedCallersOnly]
+		public static unsafe int btp_IsAssignable(VariantArg* iarg_0)
+		{
+			// Exceptions from this check are not handled inside the method.
+			var instance = GenericMarshaler.ToDualGensNotNullInstance(iarg_0);
+			if(!(instance is global::System.Collections.Generic.IEnumerator<global::Aspose.Cells.Metas.SensitivityLabel>)) 
+				return 0;
+			return 1;
+		}
+
+		[UnmanagedCallersOnly]
+		public static unsafe int btp_TypeOf(nint* oarg_0)
+		{
+			try {
+				*oarg_0 = GenericMarshaler.FromObjInstance(typeof(global::System.Collections.Generic.IEnumerator<global::Aspose.Cells.Metas.SensitivityLabel>));
+				return 1;
+			} catch(PyInterruptContextException) {
+				return 0;
+			} catch(Exception ex) {
+				ExchangeHost.ReportException(ex);
+				return 0;
+			}
+		}
+	}
+}

@@ -1,0 +1,110 @@
+using Aspose.WrpGen.Interop;
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.Runtime.InteropServices;
+using Aspose.Cells.Drawing.Texts;
+using Aspose.Cells.Markup;
+using Aspose.Cells.Rendering;
+using Aspose.Cells.Slicers;
+using Aspose.Cells.Utility.Charsets;
+using Aspose.Cells.Vba;
+using Aspose.Cells.WebExtensions;
+
+
+namespace Aspose.WrpGen.Generic
+{
+    /// <summary>
+    /// Native-callable entry points for IEnumerator&lt;CustomXmlPart&gt;. Each method except
+    /// btp_IsAssignable catches exceptions and turns them into status codes.
+    /// </summary>
+    public static class SiApiEnumerator_689D8406
+    {
+        public unsafe static int MoveNext(IntPtr arg, void** argOut_0)
+        {
+            // arg must be a GCHandle whose target is this enumerator type. A zero handle or a
+            // wrong target throws here and yields 2.
+            try {    IEnumerator<Aspose.Cells.Markup.CustomXmlPart> srcObj = (IEnumerator<Aspose.Cells.Markup.CustomXmlPart>)GCHandle.FromIntPtr(arg).Target;
+                    if (srcObj.MoveNext())
+                    {
+                        *argOut_0 = GenericMarshaler.FromObjInstance(srcObj.Current).ToPointer();;
+                        // Here 0 means an item was produced. The cast methods below use 1 for
+                        // success instead.
+                        return 0;
+                    }
+            } catch(PyInterruptContextException) {
+                // An interrupt also returns 2 but skips ReportException.
+                return 2;
+            } catch(Exception ex) {
+                ExchangeHost.ReportException(ex);
+                return 2;
+            };
+            // Reached only when MoveNext returned false, so 1 marks the end of the sequence.
+            return 1;
+
+        }
+
+        public unsafe static int btp_CastTo(VariantArg* arg_0, void** argOut_1)
+        {
+            try {    object orgArg1 = GenericMarshaler.ToVarInstance(arg_0);
+                    // A null argument counts as a successful cast and marshals null back.
+                    if (orgArg1 == null) {
+                    *argOut_1 = GenericMarshaler.FromObjInstance(orgArg1).ToPointer();
+                    return 1;
+                    }
+                    IEnumerator<Aspose.Cells.Markup.CustomXmlPart> __result = orgArg1 as IEnumerator<Aspose.Cells.Markup.CustomXmlPart>;
+                    if (__result != null) {
+                        *argOut_1 = GenericMarshaler.FromObjInstance(__result).ToPointer();
+                        return 1;
+                    }
+                    // 0 means the value is not this enumerator type. -1 is kept for exceptions.
+                    return 0;
+            } catch(PyInterruptContextException) {
+                return -1;
+            } catch(Exception ex) {
+                ExchangeHost.ReportException(ex);
+                return -1;
+            };
+        }
+
+        public unsafe static int btp_CastAs(VariantArg* arg_0, void** argOut_1)
+        {
+            // There is no null pass-through here, unlike btp_CastTo. Anything that is not this
+            // enumerator type returns 0.
+            try {    IEnumerator<Aspose.Cells.Markup.CustomXmlPart> __result = GenericMarshaler.ToVarNotNullInstance(arg_0) as IEnumerator<Aspose.Cells.Markup.CustomXmlPart>;
+             if (__result != null) {
+                    *argOut_1 = GenericMarshaler.FromObjInstance(__result).ToPointer();
+                    return 1;
+                }
+                return 0;
+            } catch(PyInterruptContextException) {
+                return -1;
+            } catch(Exception ex) {
+                ExchangeHost.ReportException(ex);
+                return -1;
+            };
+        }
+
+        public unsafe static int btp_IsAssignable(VariantArg* arg_0)
+        {
+            // Returns 1 only when the value is this enumerator type.
+            if (!(GenericMarshaler.ToVarNotNullInstance(arg_0) is IEnumerator<Aspose.Cells.Markup.CustomXmlPart>)) return 0;
+            return 1;
+        }
+
+        /* Special override - SystemType instead of standard object*/
+        public unsafe static int btp_TypeOf(void** argOut_0)
+        {
+            // 1 means the closed generic type object was written out. 0 means failure.
+            try {
+                *argOut_0 = GenericMarshaler.FromObjInstance(typeof(IEnumerator<Aspose.Cells.Markup.CustomXmlPart>)).ToPointer();
+                return 1;
+            } catch(PyInterruptContextException) {
+                return 0;
+            } catch(Exception ex) {
+                ExchangeHost.ReportException(ex);
+                return 0;
+            };
+        }
+    }
+}

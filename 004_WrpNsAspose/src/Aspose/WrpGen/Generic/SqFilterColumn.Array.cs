@@ -1,0 +1,90 @@
+using Aspose.Cells;
+using Aspose.WrpGen.Interop;
+using Aspose.PyGC;
+using System;
+using System.Runtime;
+using System.Runtime.ExceptionServices;
+
+namespace Aspose.WrpGen.Generic
+{
+    /// <summary>
+    /// Static glue for FilterColumn arrays: builds them from script lists or sequences and tests
+    /// whether a runtime object already is one.
+    /// </summary>
+    public static unsafe class SiApiArray_5151E6AA
+    {
+#region internal
+
+    internal static Aspose.Cells.FilterColumn[] CreateArrayFromPySequence(IntPtr obj, PyExceptionOrigin origin)
+    {
+        var len = PyApiUcol.SequenceLength.Value(obj);
+        // A negative length means the runtime reported an error; it is surfaced as an exception
+        // with the given origin.
+        if (len < 0)
+            throw PyExceptionFactory.FromOrigin(origin);
+        var rv = new Aspose.Cells.FilterColumn[len];
+        for (int i = 0; i < len; ++i)
+        {
+            Aspose.Cells.FilterColumn e;
+            // The copy stops at the first element that fails to convert, so no partial array is
+            // returned.
+            if (0 > PyApiSeq_5151E6AA.GetItem(obj, i, out e))
+                throw PyExceptionFactory.FromOrigin(origin);
+            rv[i] = e;
+        }
+        return rv;
+    }
+    internal static Aspose.Cells.FilterColumn[] CreateArrayFromPyList(IntPtr obj, PyExceptionOrigin origin)
+    {
+        var len = PyApiUcol.ListLength.Value(obj);
+        if (len < 0)
+            throw PyExceptionFactory.FromOrigin(origin);
+        var rv = new Aspose.Cells.FilterColumn[len];
+        for (int i = 0; i < len; ++i)
+        {
+            Aspose.Cells.FilterColumn e;
+            if (0 > PyApiList_5151E6AA.GetItem(obj, i, out e))
+                throw PyExceptionFactory.FromOrigin(origin);
+            rv[i] = e;
+        }
+        return rv;
+    }
+    internal static Aspose.Cells.FilterColumn[] ToProtoArray(VariantArg* arg, PyExceptionOrigin origin)
+    {
+        // Kind 0 is cast directly, kind 2 copies a list, kind 3 copies a sequence, and anything
+        // else throws.
+        if (arg->Kind == 0)
+        {
+            return (Aspose.Cells.FilterColumn[])GenericMarshaler.ToObjInstance(arg->Value);
+        }
+        else if (arg->Kind == 2)
+        { // list
+            return CreateArrayFromPyList(arg->Value, origin);
+        }
+        else if (arg->Kind == 3)
+        { // sequence
+            return CreateArrayFromPySequence(arg->Value, origin);
+        }
+        throw new NotImplementedException();
+    }
+    #endregion
+
+#region boot
+
+    ///<summary>Checks if this instance can be cast to Aspose.Cells.FilterColumn[]</summary>
+    ///<param name="iarg_0">source instance</param>
+    public static int btp_IsAssignable(IntPtr iarg_0)
+    {
+        // Returns 1 only for a FilterColumn array, 0 for any other object.
+        var obj = GenericMarshaler.ToNotNullInstance(iarg_0);
+        {
+            var proto = obj as Aspose.Cells.FilterColumn[];
+            if (proto != null)
+                return 1;
+        }
+        return 0;
+    }
+#endregion
+
+    }
+}

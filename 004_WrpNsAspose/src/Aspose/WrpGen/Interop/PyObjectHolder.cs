@@ -1,0 +1,87 @@
+using System;
+
+
+namespace Aspose.WrpGen.Interop
+{
+    // PyObjectHolder retains target python object by increasing its reference count and
+    // decreasing when the holder is garbage collected or disposed.
+    internal abstract class PyObjectHolder : IPyObjectHolder, IDisposable
+    {
+        #region IPyObjectHolder Implementation
+
+        /// <summary>
+        /// Null until SetHandle runs; the parameterless constructor leaves the holder detached
+        /// until then.
+        /// </summary>
+        PyObjCriticalHandle mCriticalHandle;
+
+        public IntPtr PyObjId
+        {
+            get
+            {
+                // Reading the id after Dispose or before SetHandle throws rather than handing out
+                // a released reference.
+                CheckDetached();
+                return mCriticalHandle.PyObjId;
+            }
+        }
+
+        public void SetHandle(IntPtr pyObjId)
+        {
+            // A handle can be set only once, so a holder never switches to another Python object,
+            // even after disposal.
+            if (mCriticalHandle != null) throw new InvalidOperationException("object already initialized!");
+
+            mCriticalHandle = new PyObjCriticalHandle(pyObjId);
+        }
+
+        public PyObjectHolderScope HolderScope { get; set; }
+
+        #endregion // IPyObjectHolder Implementation
+
+        public PyObjectHolder(IntPtr objId)
+        {
+            // The constructor calls SetHandle, so a second SetHandle call on this instance always
+            // throws.
+            SetHandle(objId);
+        }
+
+        public PyObjectHolder()
+        {
+        }
+
+        protected void CheckDetached()
+        {
+            // Covers three states: never set, an invalid id, and already released by Dispose.
+            if (mCriticalHandle == null || mCriticalHandle.IsInvalid || mCriticalHandle.IsClosed)
+                throw new InvalidOperationException("Wrapper is detached from source Python object");
+        }
+
+        #region Disposing On demand
+        /// <summary>
+        /// Implements calling conventions for code holders generation logic.
+        /// Concumer code may call "Dispose()" at any time for deterministic python
+        /// objects release instead of relying on garbage collection.
+        /// </summary>
+        public void Dispose()
+        {
+            Dispose(true);
+        }
+
+        /// <summary>
+        /// Releases the reference whether or not disposing is true, so finalizer and explicit paths
+        /// behave alike.
+        /// </summary>
+        protected virtual void Dispose(bool disposing)
+        {
+            PyXdecRef();
+        }
+
+        public void PyXdecRef()
+        {
+            // A holder whose handle was never set releases nothing.
+            if (mCriticalHandle != null) mCriticalHandle.Dispose();
+        }
+        #endregion
+    }
+}

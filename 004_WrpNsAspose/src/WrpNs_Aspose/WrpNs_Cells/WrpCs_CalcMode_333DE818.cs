@@ -1,0 +1,156 @@
+namespace WrpNs_Aspose.WrpNs_Cells
+{
+    using System;
+    using Aspose.Cells;
+    using Aspose.WrpGen.Generic;
+    using Aspose.WrpGen.Interop;
+    
+    /// <summary>
+    /// The same int bridge as for style types, applied to CalcModeType.
+    /// </summary>
+    public static class WrpCs_CalcMode_333DE818
+        {
+            /// <summary>
+            /// Returns 1 on a match, 0 on another type, and -1 on an exception. The output is
+            /// written only on 1.
+            /// </summary>
+            public static unsafe int btp_CastTo(VariantArg* iarg_0, int* oarg_1)
+            {
+                try
+                {
+                    object sourcedInstance = GenericMarshaler.ToDualGensInstance(iarg_0);
+                    
+                    if(sourcedInstance is CalcModeType enumInstance)
+                    {
+                        *oarg_1 = (int) enumInstance;
+                        return 1;
+                    }
+                    
+                    return 0;
+                }
+                catch(PyInterruptContextException)
+                {
+                    return -1;
+                }
+                catch(Exception exception)
+                {
+                    ExchangeHost.ReportException(exception);
+                    return -1;
+                }
+            }
+            
+            public static unsafe int btp_CastAs(IntPtr iarg_0, int* oarg_1)
+            {
+                try
+                {
+                    object sourcedInstance = GenericMarshaler.ToNotNullInstance(iarg_0);
+                    
+                    if(sourcedInstance is CalcModeType enumInstance)
+                    {
+                        *oarg_1 = (int) enumInstance;
+                        return 1;
+                    }
+                    
+                    return 0;
+                }
+                catch(PyInterruptContextException)
+                {
+                    return -1;
+                }
+                catch(Exception exception)
+                {
+                    ExchangeHost.ReportException(exception);
+                    return -1;
+                }
+            }
+            
+            public static int btp_IsAssignable(IntPtr iarg_0)
+            {
+                if(GenericMarshaler.ToNotNullInstance(iarg_0) is CalcModeType)
+                    return 1;
+                    
+                return 0;
+            }
+            
+            public static unsafe int btp_ReInterpretObj(IntPtr iarg_0, int* oarg_1)
+            {
+                try
+                {
+                    *oarg_1 = (int) (CalcModeType) GenericMarshaler.ToObjInstance(iarg_0);
+                    return 1;
+                }
+                catch(PyInterruptContextException)
+                {
+                    return 0;
+                }
+                catch(Exception exception)
+                {
+                    ExchangeHost.ReportException(exception);
+                    return 0;
+                }
+            }
+            
+            /// <summary>
+            /// An undefined int is still boxed as CalcModeType, because C# enum casts never
+            /// validate.
+            /// </summary>
+            public static unsafe int btp_AsUniEnum(int self, IntPtr* oarg_0)
+            {
+                try
+                {
+                    object dualEnumInstance = (CalcModeType) self;
+                    *oarg_0 = GenericMarshaler.FromObjInstance(dualEnumInstance);
+                    return 1;
+                }
+                catch(PyInterruptContextException)
+                {
+                    return 0;
+                }
+                catch(Exception exception)
+                {
+                    ExchangeHost.ReportException(exception);
+                    return 0;
+                }
+            }
+            
+            public static unsafe int btp_TypeOf(IntPtr* oarg_0)
+            {
+                try
+                {
+                    *oarg_0 = GenericMarshaler.FromObjInstance(typeof(CalcModeType));
+                    return 1;
+                }
+                catch(PyInterruptContextException)
+                {
+                    return 0;
+                }
+                catch(Exception exception)
+                {
+                    ExchangeHost.ReportException(exception);
+                    return 0;
+                }
+            }
+            
+            /// <summary>
+            /// Boxing before GetType returns the CalcModeType type rather than the type of the int.
+            /// </summary>
+            public static unsafe int btp_GetType(int self, IntPtr* oarg_0)
+            {
+                try
+                {
+                    object dualEnumInstance = (CalcModeType) self;
+                    *oarg_0 = GenericMarshaler.FromObjInstance(dualEnumInstance.GetType());
+                    return 1;
+                }
+                catch(PyInterruptContextException)
+                {
+                    return 0;
+                }
+                catch(Exception exception)
+                {
+                    ExchangeHost.ReportException(exception);
+                    return 0;
+                }
+            }
+        }
+}

@@ -1,0 +1,177 @@
+using Aspose.WrpGen.Generic;
+using Aspose.WrpGen.Interop;
+using System;
+namespace WrpNs_Aspose.WrpNs_Cells
+{
+	/// <summary>
+	/// FontFileFormatType crosses the boundary as a plain int, so these helpers box and unbox it.
+	/// </summary>
+	public static class WrpCs_FontFile_3DC75DF4
+	{
+		// private HasCastTo_d or HasCastAs_d
+		#region meta_methods
+		public static unsafe /*HasCastTo_s*/int btp_CastTo(
+			VariantArg* arg_0
+			, int* argOut_1
+		)
+		{
+			try
+			{
+				object varObj = GenericMarshaler.ToVarInstance(arg_0);
+				// The enum is boxed inside the variant, so a pattern test is used instead of 'as'.
+				if (varObj is Aspose.Cells.FontFileFormatType)
+				{
+					Aspose.Cells.FontFileFormatType rc1 = (Aspose.Cells.FontFileFormatType) varObj;
+					*argOut_1 = (int) rc1;
+					return 1;
+				}
+				return (/*HasCastTo_s*/int)0;
+			}
+			#region exceptions
+			catch(PyInterruptContextException)
+			{
+				return -1;
+			}
+			catch(Exception ex)
+			{
+				ExchangeHost.ReportException(ex);
+				return -1;
+			}
+			#endregion
+		} // btp_CastTo
+
+		// implements HasCastAs_d
+		public static unsafe /*HasCastAs_s*/int btp_CastAs(
+			nint arg_0
+			, int* argOut_1
+		)
+		{
+			try
+			{
+				Aspose.Cells.FontFileFormatType rv;
+				object arg_0_nonnull = GenericMarshaler.ToNotNullInstance(arg_0);
+				if (arg_0_nonnull is Aspose.Cells.FontFileFormatType)
+				{
+					rv = (Aspose.Cells.FontFileFormatType) arg_0_nonnull;
+					*argOut_1 = (int) rv;
+					return 1;
+				}
+				return (/*HasCastAs_s*/int)0;
+			}
+			#region exceptions
+			catch(PyInterruptContextException)
+			{
+				return -1;
+			}
+			catch(Exception ex)
+			{
+				ExchangeHost.ReportException(ex);
+				return -1;
+			}
+			#endregion
+		} // btp_CastAs
+
+		public static int btp_IsAssignable(nint arg_0)
+		{
+			// note, arg_0 can be null
+			object rv = GenericMarshaler.ToNotNullInstance(arg_0);
+			if (!(rv is Aspose.Cells.FontFileFormatType)) return 0;
+			return 1;
+		} // btp_IsAssignable
+
+		public static unsafe /*HasReinterpretObj_s*/int btp_ReInterpretObj(
+			nint arg_0
+			, int* argOut_1
+		)
+		{
+			try
+			{
+				*argOut_1 = (int) (Aspose.Cells.FontFileFormatType) GenericMarshaler.ToObjInstance(arg_0);
+				return 1;
+			}
+			#region exceptions
+			catch(PyInterruptContextException)
+			{
+				return 0;
+			}
+			catch(Exception ex)
+			{
+				ExchangeHost.ReportException(ex);
+				return 0;
+			}
+			#endregion
+		} // btp_ReInterpretObj
+
+		// implements HasAsUniEnum_d
+		public static unsafe /*HasAsUniEnum_s*/int btp_AsUniEnum(
+			int arg_self
+			, void** argOut_0
+		)
+		{
+			try
+			{
+				*argOut_0 = GenericMarshaler.FromObjInstance((object) (Aspose.Cells.FontFileFormatType) arg_self).ToPointer();
+				return 1;
+			}
+			#region exceptions
+			catch(PyInterruptContextException)
+			{
+				return 0;
+			}
+			catch(Exception ex)
+			{
+				ExchangeHost.ReportException(ex);
+				return 0;
+			}
+			#endregion
+		} // btp_AsUniEnum
+
+		public static unsafe /*HasTypeOf_s*/int btp_TypeOf(
+			void** argOut_0
+		)
+		{
+			try
+			{
+				*argOut_0 = GenericMarshaler.FromObjInstance(typeof(Aspose.Cells.FontFileFormatType)).ToPointer();
+				return 1;
+			}
+			#region exceptions
+			catch(PyInterruptContextException)
+			{
+				return 0;
+			}
+			catch(Exception ex)
+			{
+				ExchangeHost.ReportException(ex);
+				return 0;
+			}
+			#endregion
+		} // btp_TypeOf
+
+		// implements HasGetType_d
+		public static unsafe /*HasGetType_s*/int btp_GetType(
+			int arg_self
+			, void** argOut_0
+		)
+		{
+			try
+			{
+				*argOut_0 = GenericMarshaler.FromObjInstance(((object) (Aspose.Cells.FontFileFormatType) arg_self).GetType()).ToPointer();
+				return 1;
+			}
+			#region exceptions
+			catch(PyInterruptContextException)
+			{
+				return 0;
+			}
+			catch(Exception ex)
+			{
+				ExchangeHost.ReportException(ex);
+				return 0;
+			}
+			#endregion
+		} // btp_GetType
+		#endregion // meta methods
+	} // FontFileFormatType
+
+} // WrpNs_Aspose.WrpNs_Cells

@@ -1,0 +1,158 @@
+namespace WrpNs_Aspose.WrpNs_Cells.WrpNs_Charts
+{
+    using Aspose.Cells.Charts;
+    using Aspose.WrpGen.Generic;
+    using Aspose.WrpGen.Interop;
+    using Aspose.WrpGen;
+    using System;
+    using Aspose.WrpGen.Utility;
+    
+    /// <summary>
+    /// Converts MapChartProjectionType between the host and the engine. The enum crosses as an
+    /// Int32.
+    /// </summary>
+    public static class WrpCs_MapChart_68968691
+    {
+      /// <summary>
+      /// A boxed MapChartProjectionType gives 1 with its integer written out. Any other value, null
+      /// included, gives 0. An exception gives -1.
+      /// </summary>
+      public static unsafe Int32 btp_CastTo(VariantArg* iarg_0, Int32* oarg_1)
+      {
+        try {
+          var ctx = GenericMarshaler.ToDualGensInstance(iarg_0);
+          if (ctx is Aspose.Cells.Charts.MapChartProjectionType) {
+            var rval = ((Aspose.Cells.Charts.MapChartProjectionType)ctx);
+            *oarg_1 = ((Int32)rval);
+            return 1;
+          }
+          return 0;
+        } 
+        catch (PyInterruptContextException) 
+        {
+          return -1;
+        }
+        catch (Exception e) 
+        {
+          ExchangeHost.ReportException(e);
+          return -1;
+        }
+      }
+
+      /// <summary>
+      /// Same as btp_CastTo, but starts from an object handle that must not be null.
+      /// </summary>
+      public static unsafe Int32 btp_CastAs(IntPtr iarg_0, Int32* oarg_1)
+      {
+        try {
+          Aspose.Cells.Charts.MapChartProjectionType rval;
+          var ctx = GenericMarshaler.ToNotNullInstance(iarg_0);
+          if (ctx is Aspose.Cells.Charts.MapChartProjectionType) {
+            rval = ((Aspose.Cells.Charts.MapChartProjectionType)ctx);
+            *oarg_1 = ((Int32)rval);
+            return 1;
+          }
+          return 0;
+        } 
+        catch (PyInterruptContextException) 
+        {
+          return -1;
+        }
+        catch (Exception e) 
+        {
+          ExchangeHost.ReportException(e);
+          return -1;
+        }
+      }
+
+      /// <summary>
+      /// Has no try block, so failures propagate to the caller.
+      /// </summary>
+      public static Int32 btp_IsAssignable(IntPtr iarg_0)
+      {
+        if  ((GenericMarshaler.ToNotNullInstance(iarg_0) is Aspose.Cells.Charts.MapChartProjectionType) == false) return 0;
+        return 1;
+      }
+
+      /// <summary>
+      /// Unboxes without a check, so a handle to another type throws. That is reported, and the
+      /// method returns 0.
+      /// </summary>
+      public static unsafe Int32 btp_ReInterpretObj(IntPtr iarg_0, Int32* oarg_1)
+      {
+        try {
+          *oarg_1 = ((Int32)((Aspose.Cells.Charts.MapChartProjectionType)GenericMarshaler.ToObjInstance(iarg_0)));
+          return 1;
+        } 
+        catch (PyInterruptContextException) 
+        {
+          return 0;
+        }
+        catch (Exception e) 
+        {
+          ExchangeHost.ReportException(e);
+          return 0;
+        }
+      }
+
+      /// <summary>
+      /// Boxes the integer as the enum for the host. The value is not range-checked, so an
+      /// undefined integer such as 999 still boxes.
+      /// </summary>
+      public static unsafe Int32 btp_AsUniEnum(Int32 self, IntPtr* oarg_0)
+      {
+        try {
+          var ctx = ((Aspose.Cells.Charts.MapChartProjectionType)self);
+          *oarg_0 = GenericMarshaler.FromObjInstance(ctx);
+          return 1;
+        } 
+        catch (PyInterruptContextException) 
+        {
+          return 0;
+        }
+        catch (Exception e) 
+        {
+          ExchangeHost.ReportException(e);
+          return 0;
+        }
+      }
+
+      public static unsafe Int32 btp_TypeOf(IntPtr* oarg_0)
+      {
+        try {
+          *oarg_0 = GenericMarshaler.FromObjInstance(typeof(Aspose.Cells.Charts.MapChartProjectionType));
+          return 1;
+        } 
+        catch (PyInterruptContextException) 
+        {
+          return 0;
+        }
+        catch (Exception e) 
+        {
+          ExchangeHost.ReportException(e);
+          return 0;
+        }
+      }
+
+      /// <summary>
+      /// Boxes first so that GetType returns the enum type rather than Int32.
+      /// </summary>
+      public static unsafe Int32 btp_GetType(Int32 self, IntPtr* oarg_0)
+      {
+        try {
+          var host = ((Aspose.Cells.Charts.MapChartProjectionType)self);
+          *oarg_0 = GenericMarshaler.FromObjInstance(host.GetType());
+          return 1;
+        } 
+        catch (PyInterruptContextException) 
+        {
+          return 0;
+        }
+        catch (Exception e) 
+        {
+          ExchangeHost.ReportException(e);
+          return 0;
+        }
+      }
+    }
+}

@@ -1,0 +1,101 @@
+using System;
+using System.CodeDom.Compiler;
+
+using Aspose.WrpGen.Interop;
+
+namespace WrpNs_Aspose.WrpNs_Cells.WrpNs_Drawing
+{
+	/// <summary>
+	/// Type bridge for DialogBox. It offers only the cast and type helpers.
+	/// </summary>
+	public static class WrpCs_DialogBo_802C24C1
+	{
+		public unsafe static int btp_CastTo(VariantArg* iarg_0, nint* oarg_1)
+		{
+			try	
+			{
+				Object vvvv = GenericMarshaler.ToDualGensInstance(iarg_0);
+				// Null converts successfully to a null handle, and 1 is returned.
+				if (vvvv == null)
+				{
+					*oarg_1 = GenericMarshaler.FromObjInstance(vvvv);
+					return 1;
+				}
+				if (vvvv is Aspose.Cells.Drawing.DialogBox)
+				{
+					*oarg_1 = GenericMarshaler.FromObjInstance(vvvv); return 1;
+				}
+				// A 0 means the type did not match; -1 means an exception was raised.
+				return 0;
+			}
+			catch(PyInterruptContextException)
+			{
+				return -1;
+			}
+			catch(Exception e)
+			{
+				ExchangeHost.ReportException(e);
+				return -1;
+			}
+		}
+		unsafe public static int btp_CastAs(nint iarg_0, nint* oarg_1)
+		{
+			try	
+			{
+				if(GenericMarshaler.ToNotNullInstance(iarg_0) is Aspose.Cells.Drawing.DialogBox) 
+				{
+					*oarg_1 = GenericMarshaler.FromObjInstance(GenericMarshaler.ToNotNullInstance(iarg_0)); return 1;
+				}
+				return 0;
+			}
+			catch(PyInterruptContextException)
+			{
+				return -1;
+			}
+			catch(Exception e)
+			{
+				ExchangeHost.ReportException(e);
+				return -1;
+			}
+		}
+		public static int btp_IsAssignable(nint iarg_0)
+		{
+			// This is not wrapped in a try block, so failures are not reported to the host.
+			return (GenericMarshaler.ToNotNullInstance(iarg_0) is Aspose.Cells.Drawing.DialogBox) ? 1 : 0;
+		}
+		public unsafe static int btp_ReInterpretObj(nint iarg_0, nint* oarg_1)
+		{
+			try	
+			{
+				*oarg_1 = GenericMarshaler.FromObjInstance(((Aspose.Cells.Drawing.DialogBox)GenericMarshaler.ToObjInstance(iarg_0)));
+				return 1;
+			}
+			catch(PyInterruptContextException)
+			{
+				return 0;
+			}
+			catch(Exception e)
+			{
+				ExchangeHost.ReportException(e);
+				return 0;
+			}
+		}
+		unsafe public static int btp_TypeOf(nint* oarg_0)
+		{
+			try
+			{
+				*oarg_0 = GenericMarshaler.FromObjInstance(typeof(Aspose.Cells.Drawing.DialogBox));
+				return 1;
+			}
+			catch(PyInterruptContextException)
+			{
+				return 0;
+			}
+			catch(Exception e)
+			{
+				ExchangeHost.ReportException(e);
+				return 0;
+			}
+		}
+	}
+}

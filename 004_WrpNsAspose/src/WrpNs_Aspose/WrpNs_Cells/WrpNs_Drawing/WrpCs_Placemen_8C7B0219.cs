@@ -1,0 +1,45 @@
+#nullable enable
+#pragma warning disable CS1591
+using System;
+using System.Runtime.InteropServices;
+using Aspose.WrpGen.Interop;
+
+namespace WrpNs_Aspose.WrpNs_Cells.WrpNs_Drawing
+{
+
+/// <summary>
+/// Boxing bridge for the PlacementType enum. Values cross the boundary as their underlying int.
+/// </summary>
+[StructLayout(LayoutKind.Sequential)]
+public static class WrpCs_Placemen_8C7B0219
+{
+    #region Boxing Type Proxy
+
+    /// <summary>
+    /// Return codes are 1 for converted, 0 for another type, and -1 for an error. There is no
+    /// special case for null: a null variant simply gives 0.
+    /// </summary>
+    public static unsafe int btp_CastTo(VariantArg* arg_0, int* argOut_1)              { try            {                object? t = GenericMarshaler.ToVarInstance(arg_0);                if (t is Aspose.Cells.Drawing.PlacementType)                {                    Aspose.Cells.Drawing.PlacementType u = (Aspose.Cells.Drawing.PlacementType)t;                    *argOut_1 = (int)u;                    return 1;                }                return 0;            } catch (PyInterruptContextException) { return -1; } catch (Exception exc) { ExchangeHost.ReportException(exc); return -1; } }
+    public static unsafe int btp_CastAs(IntPtr arg_0, int* argOut_1)                   { try             {Aspose.Cells.Drawing.PlacementType t; object? o = GenericMarshaler.ToNotNullInstance(arg_0); if (o is Aspose.Cells.Drawing.PlacementType) { t = (Aspose.Cells.Drawing.PlacementType)o; *argOut_1 = (int)t; return 1; } return 0;            } catch (PyInterruptContextException) { return -1; } catch (Exception exc) { ExchangeHost.ReportException(exc); return -1; } }
+    /// <summary>
+    /// No try/catch here, so exceptions propagate to the caller.
+    /// </summary>
+    public static          int btp_IsAssignable(IntPtr arg_0)                          { if (!(GenericMarshaler.ToNotNullInstance(arg_0) is Aspose.Cells.Drawing.PlacementType)) return 0; return 1; }
+    /// <summary>
+    /// An unchecked cast: a value of another type throws, is reported, and the method returns 0.
+    /// </summary>
+    public static unsafe int btp_ReInterpretObj(IntPtr arg_0, int* argOut_1)           { try { *argOut_1 = (int)(Aspose.Cells.Drawing.PlacementType)GenericMarshaler.ToObjInstance(arg_0); return 1; }         catch(PyInterruptContextException) { return 0; }      catch(Exception exc) { ExchangeHost.ReportException(exc); return 0; } }
+    /// <summary>
+    /// Any int is accepted, even one outside the defined members, because casting an int to an enum
+    /// does not validate it. The result is a boxed PlacementType.
+    /// </summary>
+    public static unsafe int btp_AsUniEnum(int arg_self, void* *argOut_0)              { try { *argOut_0 = GenericMarshaler.FromObjInstance((object)(Aspose.Cells.Drawing.PlacementType)arg_self).ToPointer(); return 1; } catch(PyInterruptContextException) { return 0; }      catch(Exception exc) { ExchangeHost.ReportException(exc); return 0; } }
+    public static unsafe int btp_TypeOf(void* *argOut_0)                               { try { *argOut_0 = GenericMarshaler.FromObjInstance(typeof(Aspose.Cells.Drawing.PlacementType)).ToPointer(); return 1; }  catch(PyInterruptContextException) { return 0; }      catch(Exception exc) { ExchangeHost.ReportException(exc); return 0; } }
+    /// <summary>
+    /// GetType on the boxed value always yields the PlacementType type, whatever int is passed in.
+    /// </summary>
+    public static unsafe int btp_GetType(int arg_self, void* *argOut_0)                { try { *argOut_0 = GenericMarshaler.FromObjInstance(((object)(Aspose.Cells.Drawing.PlacementType)arg_self).GetType()).ToPointer(); return 1; } catch(PyInterruptContextException) { return 0; }      catch(Exception exc) { ExchangeHost.ReportException(exc); return 0; } }
+    #endregion
+}
+
+} // wrp:ns

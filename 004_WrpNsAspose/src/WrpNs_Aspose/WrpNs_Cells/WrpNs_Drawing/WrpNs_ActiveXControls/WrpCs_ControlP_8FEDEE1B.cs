@@ -1,0 +1,174 @@
+using System;
+using System.Runtime.CompilerServices;
+using Aspose.WrpGen.Interop;
+using Aspose.Cells.Drawing.ActiveXControls;
+using WrpNs_Aspose.WrpNs_Cells.WrpNs_Drawing.WrpNs_ActiveXControls;
+
+namespace WrpNs_Aspose.WrpNs_Cells.WrpNs_Drawing.WrpNs_ActiveXControls
+{
+    using WrpCs_ControlPicturePositionType = ControlPicturePositionType;
+                                   
+    /// <summary>
+    /// Exposes the enum to the host as plain ints. Every entry point returns a status code instead
+    /// of letting an exception cross the boundary.
+    /// </summary>
+    public static class WrpCs_ControlP_8FEDEE1B
+    {
+      /// <summary>
+      /// Returns 1 and writes the value when the argument holds this enum, 0 on a type mismatch,
+      /// and -1 on failure.
+      /// </summary>
+      public static unsafe int btp_CastTo(VariantArg* iarg_0, int* oarg_1)
+      {
+        try
+        {
+          object o = GenericMarshaler.ToDualGensInstance(iarg_0);
+          if (o is WrpCs_ControlPicturePositionType)
+          {
+            WrpCs_ControlPicturePositionType p = (WrpCs_ControlPicturePositionType) o;
+            *oarg_1 = (System.Int32)p;
+            return 1;
+          }
+          return 0;
+        }
+        catch (PyInterruptContextException)
+        {
+          return -1;
+        }
+        catch (Exception ex)
+        {
+          // Other exceptions are reported to the host before -1 is returned, so the caller can
+          // raise them.
+          ExchangeHost.ReportException(ex);
+          return -1;
+        }
+      }
+        
+      /// <summary>
+      /// Same status codes as btp_CastTo, but the argument arrives as a handle that must not
+      /// resolve to null.
+      /// </summary>
+      public static unsafe int btp_CastAs(nint iarg_0, int* oarg_1)
+      {
+        try
+        {
+          WrpCs_ControlPicturePositionType res;
+          object o = GenericMarshaler.ToNotNullInstance(iarg_0);
+          if (o is WrpCs_ControlPicturePositionType)
+          {
+            res = (WrpCs_ControlPicturePositionType) o;
+            *oarg_1 = (System.Int32) res;
+            return 1;
+          }
+          return 0;
+        }
+        catch (PyInterruptContextException)
+        {
+          return -1;
+        }
+        catch (Exception ex)
+        {
+          ExchangeHost.ReportException(ex);
+          return -1;
+        }
+      }
+
+      /// <summary>
+      /// Has no try block, so any exception from resolving the handle escapes to the caller.
+      /// </summary>
+      public static int btp_IsAssignable(nint iarg_0)
+      {
+        object o = GenericMarshaler.ToNotNullInstance(iarg_0);
+        if (!(o is WrpCs_ControlPicturePositionType))
+        {
+          return 0;
+        }
+        return 1;
+      }
+
+      /// <summary>
+      /// The cast is unchecked by any test, so a wrong type throws and ends in 0. On this path 0
+      /// means failure, not mismatch.
+      /// </summary>
+      public static unsafe int btp_ReInterpretObj(nint iarg_0, int* oarg_1)
+      {
+        try
+        {
+          WrpCs_ControlPicturePositionType res =
+                (WrpCs_ControlPicturePositionType) GenericMarshaler.ToObjInstance(iarg_0);
+          *oarg_1 = (int) res;
+          return 1;
+        }
+        catch (PyInterruptContextException)
+        {
+          return 0;
+        }
+        catch (Exception ex)
+        {
+          ExchangeHost.ReportException(ex);
+          return 0;
+        }
+      }
+
+      public static unsafe int btp_AsUniEnum(int self, nint* oarg_0)
+      {
+        try
+        {
+          // Any int converts, even one with no named member, so the boxed value may fall outside
+          // the defined set.
+          WrpCs_ControlPicturePositionType c = (WrpCs_ControlPicturePositionType) self;
+          *oarg_0 = GenericMarshaler.FromObjInstance(c);
+          return 1;
+        }
+        catch (PyInterruptContextException)
+        {
+          return 0;
+        }
+        catch (Exception ex)
+        {
+          ExchangeHost.ReportException(ex);
+          return 0;
+        }
+      }
+
+      public static unsafe int btp_TypeOf(nint* oarg_0)
+      {
+        try
+        {
+          *oarg_0 = GenericMarshaler.FromObjInstance(typeof(WrpCs_ControlPicturePositionType));
+          return 1;
+        }
+        catch (PyInterruptContextException)
+        {
+          return 0;
+        }
+        catch (Exception ex)
+        {
+          ExchangeHost.ReportException(ex);
+          return 0;
+        }
+      }
+
+      /// <summary>
+      /// This always yields the enum type, whatever int is passed.
+      /// </summary>
+      public static unsafe int btp_GetType(int self, nint* oarg_0)
+      {
+        try
+        {
+          WrpCs_ControlPicturePositionType c = (WrpCs_ControlPicturePositionType) self;
+          *oarg_0 = GenericMarshaler.FromObjInstance(c.GetType());
+          return 1;
+        }
+        catch (PyInterruptContextException)
+        {
+          return 0;
+        }
+        catch (Exception ex)
+        {
+          ExchangeHost.ReportException(ex);
+          return 0;
+        }
+      }
+    }
+}

@@ -1,0 +1,123 @@
+namespace WrpNs_Aspose.WrpNs_Cells.WrpNs_Drawing.WrpNs_Equations
+{
+    using System;
+    using Aspose.WrpGen.Interop;
+    using Aspose.WrpGen.Interop.ArrUtil;
+    using Aspose.Cells.Drawing.Equations;
+    /// <summary>
+    /// Host-callable cast and type-check entry points for SubSupEquationNode, sharing the return
+    /// codes of the other equation wrappers.
+    /// </summary>
+    public static class WrpCs_SubSupEq_431CBC64
+    {
+
+        /// <summary>
+        /// Returns 1 on success or null input, 0 for another type, and -1 after an interrupt or a
+        /// reported exception.
+        /// </summary>
+        public static unsafe int btp_CastTo(VariantArg* iarg_0, IntPtr* oarg_1)
+        {
+            try
+            {
+                object v0 = GenericMarshaler.ToDualGensInstance(iarg_0);
+                // Null passes through as a successful cast rather than a mismatch.
+                if ((v0 == null))
+                {
+                    *oarg_1 = GenericMarshaler.FromObjInstance(v0);
+                    return 1;
+                }
+                Aspose.Cells.Drawing.Equations.SubSupEquationNode v1 = (v0 as Aspose.Cells.Drawing.Equations.SubSupEquationNode);
+                if ((v1 != null))
+                {
+                    *oarg_1 = GenericMarshaler.FromObjInstance(v1);
+                    return 1;
+                }
+                return 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception v2)
+            {
+                ExchangeHost.ReportException(v2);
+                return -1;
+            }
+        }
+
+        /// <summary>
+        /// A null handle fails in ToNotNullInstance and is reported, so the result is -1.
+        /// </summary>
+        public static unsafe int btp_CastAs(IntPtr iarg_0, IntPtr* oarg_1)
+        {
+            try
+            {
+                Aspose.Cells.Drawing.Equations.SubSupEquationNode v0 = (GenericMarshaler.ToNotNullInstance(iarg_0) as Aspose.Cells.Drawing.Equations.SubSupEquationNode);
+                if ((v0 != null))
+                {
+                    *oarg_1 = GenericMarshaler.FromObjInstance(v0);
+                    return 1;
+                }
+                return 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception v1)
+            {
+                ExchangeHost.ReportException(v1);
+                return -1;
+            }
+        }
+
+        public static int btp_IsAssignable(IntPtr iarg_0)
+        {
+            // Not guarded by try, so marshaler exceptions reach the caller unreported.
+            if ((!(GenericMarshaler.ToNotNullInstance(iarg_0) is Aspose.Cells.Drawing.Equations.SubSupEquationNode)))
+            {
+                return 0;
+            }
+            return 1;
+        }
+
+        /// <summary>
+        /// Hard cast: a mismatched object is reported and 0 is returned instead of -1.
+        /// </summary>
+        public static unsafe int btp_ReInterpretObj(IntPtr iarg_0, IntPtr* oarg_1)
+        {
+            try
+            {
+                *oarg_1 = GenericMarshaler.FromObjInstance(((Aspose.Cells.Drawing.Equations.SubSupEquationNode)(GenericMarshaler.ToObjInstance(iarg_0))));
+                return 1;
+            }
+            catch (PyInterruptContextException)
+            {
+                return 0;
+            }
+            catch (Exception v0)
+            {
+                ExchangeHost.ReportException(v0);
+                return 0;
+            }
+        }
+
+        public static unsafe int btp_TypeOf(IntPtr* oarg_0)
+        {
+            try
+            {
+                *oarg_0 = GenericMarshaler.FromObjInstance(typeof(Aspose.Cells.Drawing.Equations.SubSupEquationNode));
+                return 1;
+            }
+            catch (PyInterruptContextException)
+            {
+                return 0;
+            }
+            catch (Exception v0)
+            {
+                ExchangeHost.ReportException(v0);
+                return 0;
+            }
+        }
+    }
+}

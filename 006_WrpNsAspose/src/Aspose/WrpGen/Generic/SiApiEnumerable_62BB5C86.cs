@@ -1,0 +1,112 @@
+using System;
+using System.Collections.Generic;
+using System.Runtime.InteropServices;
+using Aspose.Gis.Common;
+using Aspose.WrpGen.Interop;
+
+namespace Aspose.WrpGen.Generic
+{
+    /// <summary>
+    /// Shared interface implementation for IEnumerable&lt;Coordinate&gt; for 62BB5C86-This interface is expected to be the same for all exchange pairs.
+    /// </summary>
+    public static unsafe class SiApiEnumerable_62BB5C86
+    {
+        /// <summary>
+        /// Exposure for SiDispatcherEnumerable::GetEnumerator.
+        /// </summary>
+        [UnmanagedCallersOnly]
+        public static int GetEnumerator(nint arg, PyObjectOutArg* value)
+        {
+            try
+            {
+                GenericMarshaler.FromImplInstance(((IEnumerable<Coordinate>)GCHandle.FromIntPtr(arg).Target).GetEnumerator(), value);
+                return 0;
+            }
+            catch (PyInterruptContextException) { return -1; }
+            catch (Exception ex)
+            {
+                ExchangeHost.ReportException(ex);
+                return -1;
+            }
+        }
+
+        /// <summary>
+        /// Exposure for SiComHost::CastTo.
+        /// </summary>
+        [UnmanagedCallersOnly]
+        public static int btp_CastTo(VariantArg* arg_0, void** argOut_1)
+        {
+            try
+            {
+                object? res = GenericMarshaler.ToVarInstance(arg_0);
+                if (res == null)
+                {
+                    *argOut_1 = GenericMarshaler.FromObjInstance(res).ToPointer();
+                    return 1;
+                }
+                else if (res is IEnumerable<Coordinate> val_0)
+                {
+                    *argOut_1 = GenericMarshaler.FromObjInstance(val_0).ToPointer();
+                    return 1;
+                }
+                return 0;
+            }
+            catch (PyInterruptContextException) { return -1; }
+            catch (Exception ex)
+            {
+                ExchangeHost.ReportException(ex);
+                return -1;
+            }
+        }
+
+        /// <summary>
+        /// Exposure for SiComHost::CastAs.
+        /// </summary>
+        [UnmanagedCallersOnly]
+        public static int btp_CastAs(VariantArg* arg_0, void** argOut_1)
+        {
+            try
+            {
+                if (GenericMarshaler.ToVarNotNullInstance(arg_0) is IEnumerable<Coordinate> res)
+                {
+                    *argOut_1 = GenericMarshaler.FromObjInstance(res).ToPointer();
+                    return 1;
+                }
+                return 0;
+            }
+            catch (PyInterruptContextException) { return -1; }
+            catch (Exception ex)
+            {
+                ExchangeHost.ReportException(ex);
+                return -1;
+            }
+        }
+
+        /// <summary>
+        /// Exposure for SiComHost::IsAssignable.
+        /// </summary>
+        [UnmanagedCallersOnly]
+        public static int btp_IsAssignable(VariantArg* arg_0) =>
+            (GenericMarshaler.ToVarNotNullInstance(arg_0) is IEnumerable<Coordinate> ? 1 : 0);
+
+        /// <summary>
+        /// Exposure for SiComHost::TypeOf.
+        /// </summary>
+        [UnmanagedCallersOnly]
+        public static int btp_TypeOf(void** argOut_0)
+        {
+            try
+            {
+                Type? res = typeof(IEnumerable<Coordinate>);
+                *argOut_0 = GenericMarshaler.FromObjInstance(res).ToPointer();
+                return 1;
+            }
+            catch (PyInterruptContextException) { return 0; }
+            catch (Exception ex)
+            {
+                ExchangeHost.ReportException(ex);
+                return 0;
+            }
+        }
+    }
+}

@@ -1,0 +1,126 @@
+using System;
+using System.Collections.Generic;
+using System.Runtime.InteropServices;
+using Aspose.WrpGen.Interop;
+using Aspose.PyGC.WrpValueTypes;
+
+namespace Aspose.WrpGen.Generic
+{
+    /// <summary>
+    /// Host-facing entry points for an IEnumerator of Size, reached through a GCHandle passed in as
+    /// an IntPtr.
+    /// </summary>
+    public static class SiApiEnumerator_C5531421
+    {
+        public static unsafe int MoveNext(IntPtr arg, void** argOut_0)
+        {
+            try
+            {
+                // The handle must wrap an enumerator of this element type, or the cast throws and
+                // the host gets 2.
+                var inst = (IEnumerator<Aspose.Gis.Common.Size>)GCHandle.FromIntPtr(arg).Target;
+				// Returns 0 with an item written, 1 when exhausted, 2 on any exception.
+				if (inst.MoveNext())
+				{
+					*argOut_0 = GenericMarshaler.FromNotNullInstance(new SiApiStruct<Aspose.Gis.Common.Size>(inst.Current)).ToPointer();
+					return 0;
+				}
+            }
+            catch (PyInterruptContextException)
+            {
+                return 2;
+            }
+            catch (Exception ex)
+            {
+                ExchangeHost.ReportException(ex);
+                return 2;
+            }
+
+            // Only reached when MoveNext returned false; argOut_0 is left unchanged.
+            return 1;
+        }
+
+        public static unsafe int btp_CastTo(VariantArg* arg_0, void** argOut_1)
+        {
+            try
+            {
+                object inst = GenericMarshaler.ToVarInstance(arg_0);
+
+                // Null counts as a successful cast and is returned as null with result 1.
+                if (inst == null)
+                {
+                    *argOut_1 = GenericMarshaler.FromObjInstance(inst).ToPointer();
+                    return 1;
+                }
+
+				if (inst is IEnumerator<Aspose.Gis.Common.Size>)
+				{
+					*argOut_1 = GenericMarshaler.FromObjInstance(inst).ToPointer();
+					return 1;
+				}
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception ex)
+            {
+                ExchangeHost.ReportException(ex);
+                return -1;
+            }
+
+            // Zero reports a value of another type; -1 marks a caught exception.
+            return 0;
+        }
+
+        public static unsafe int btp_CastAs(VariantArg* arg_0, void** argOut_1)
+        {
+            try
+            {
+                // This path requires a non-null value, so null never reaches the type test, unlike
+                // CastTo.
+                object inst = GenericMarshaler.ToVarNotNullInstance(arg_0);
+
+				if (inst is IEnumerator<Aspose.Gis.Common.Size>)
+				{
+					*argOut_1 = GenericMarshaler.FromObjInstance(inst).ToPointer();
+					return 1;
+				}
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception ex)
+            {
+                ExchangeHost.ReportException(ex);
+                return -1;
+            }
+
+            return 0;
+        }
+
+        public static unsafe int btp_IsAssignable(VariantArg* arg_0)
+        {
+            return GenericMarshaler.ToVarNotNullInstance(arg_0) is IEnumerator<Aspose.Gis.Common.Size> ? 1 : 0;
+        }
+
+        public static unsafe int btp_TypeOf(void** argOut_0)
+        {
+            try
+            {
+                *argOut_0 = GenericMarshaler.FromObjInstance(typeof(IEnumerator<Aspose.Gis.Common.Size>)).ToPointer();
+                return 1;
+            }
+            catch (PyInterruptContextException)
+            {
+                return 0;
+            }
+            catch (Exception ex)
+            {
+                ExchangeHost.ReportException(ex);
+                return 0;
+            }
+        }
+    }
+}

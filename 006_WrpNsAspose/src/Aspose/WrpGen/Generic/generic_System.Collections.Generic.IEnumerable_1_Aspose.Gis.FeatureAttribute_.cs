@@ -1,0 +1,36 @@
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.Runtime.InteropServices;
+using Aspose.Gis;
+using Aspose.WrpGen.Interop;
+
+namespace Aspose.WrpGen.Generic
+{
+    /// <summary>
+    /// Starts enumeration of FeatureAttribute items for the Python host.
+    /// </summary>
+    public static class SiApiEnumerable_33BE87A2
+    {
+        /// <summary>
+        /// Writes a wrapped enumerator to value and returns 0, or returns -1 on error.
+        /// </summary>
+        public static unsafe int GetEnumerator(IntPtr arg, PyObjectOutArg* value)
+        {
+            try
+            {
+                GenericMarshaler.FromImplInstance((object)((IEnumerable<FeatureAttribute>)GCHandle.FromIntPtr(arg).Target!).GetEnumerator(), value);
+                return 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception exception)
+            {
+                ExchangeHost.ReportException(exception);
+                return -1;
+            }
+        }
+    }
+}

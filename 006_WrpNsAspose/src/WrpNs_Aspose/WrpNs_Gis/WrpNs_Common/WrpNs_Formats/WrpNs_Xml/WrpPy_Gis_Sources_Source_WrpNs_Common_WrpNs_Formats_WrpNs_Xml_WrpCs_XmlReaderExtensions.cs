@@ -1,0 +1,37 @@
+#pragma warning disable CS1591
+
+namespace WrpNs_Aspose.WrpNs_Gis.WrpNs_Common.WrpNs_Formats.WrpNs_Xml
+{
+    using Aspose.WrpGen.Interop;
+
+    /// <summary>
+    /// Static type wrapper class for <see cref="Aspose.Gis.Common.Formats.Xml.XmlReaderExtensions"/> type.
+    /// </summary>
+    public static class WrpCs_XmlReade_77918A52
+	{
+	    /// <summary>
+	    /// typeof() operator method wrap. Declares static opportunity for retrieval inheritor type singleton from external context.
+	    /// </summary>
+	    /// <param name="argOut_0">Out result pointer.</param>
+	    /// <returns>Method wrap returns value of type System.Void : BT$System.Void.</returns>
+	    public static unsafe System.Int32 btp_TypeOf(void** argOut_0)
+	    {
+			// Only the Type object is exposed here; none of the extension methods are wrapped in
+			// this class.
+			try
+			{
+				*argOut_0 = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(typeof(Aspose.Gis.Common.Formats.Xml.XmlReaderExtensions  )).ToPointer();
+				return 1;
+			}
+			catch (Aspose.WrpGen.Interop.PyInterruptContextException)
+			{
+				return 0;
+			}
+			catch (System.Exception et)
+			{
+				Aspose.WrpGen.Interop.ExchangeHost.ReportException(et);
+				return 0;
+			}
+	    }
+	}
+}

@@ -1,0 +1,173 @@
+using System;
+using Aspose.WrpGen.Interop;
+using Aspose.Gis;
+using Aspose.Gis.Painting;
+namespace WrpNs_Aspose.WrpNs_Gis.WrpNs_Painting
+{
+	/// <summary>
+	/// Enum values cross the boundary as their underlying int.
+	/// </summary>
+	public static class WrpCs_PenCapSt_19C2FF8B
+	{
+		/// <summary>
+		/// Returns 1 and writes the int value on a match, 0 on a type mismatch, and -1 on an
+		/// exception.
+		/// </summary>
+		public static unsafe int btp_CastTo(
+			VariantArg* arg_0,
+			int* argOut_1)
+		{
+			try
+			{
+				Object o;
+				// An is test is needed before unboxing, because unboxing a different type would
+				// throw.
+				if (((o = GenericMarshaler.ToVarInstance(arg_0)) is Aspose.Gis.Painting.PenCapStyle))
+				{
+				Aspose.Gis.Painting.PenCapStyle t_0;
+				t_0 = ((Aspose.Gis.Painting.PenCapStyle)o);
+				*argOut_1 =
+				((int)t_0);
+				return 1;
+				}
+				return 0;
+			}
+			catch (Aspose.WrpGen.Interop.PyInterruptContextException)
+			{
+				return -1;
+			}
+			catch (global::System.Exception wrp_exc)
+			{
+				Aspose.WrpGen.Interop.ExchangeHost.ReportException(wrp_exc);
+				return -1;
+			}
+		}
+		public static unsafe int btp_CastAs(
+			nint arg_0,
+			int* argOut_1)
+		{
+			try
+			{
+				Aspose.Gis.Painting.PenCapStyle y;
+				Object x = GenericMarshaler.ToNotNullInstance((nint)arg_0);
+				if ((x is Aspose.Gis.Painting.PenCapStyle))
+				{
+				y = ((Aspose.Gis.Painting.PenCapStyle)x);
+				*argOut_1 =
+				((int)y);
+				return 1;
+				}
+				return 0;
+			}
+			catch (Aspose.WrpGen.Interop.PyInterruptContextException)
+			{
+				return -1;
+			}
+			catch (global::System.Exception wrp_exc)
+			{
+				Aspose.WrpGen.Interop.ExchangeHost.ReportException(wrp_exc);
+				return -1;
+			}
+		}
+		/// <summary>
+		/// Has no try block, so an exception from ToNotNullInstance reaches the caller directly.
+		/// </summary>
+		public static int btp_IsAssignable(
+			nint arg_0)
+		{
+			if (!(GenericMarshaler.ToNotNullInstance((nint)arg_0) is Aspose.Gis.Painting.PenCapStyle))
+			{
+				return 0;
+			}
+			return 1;
+		}
+		/// <summary>
+		/// Unboxing throws if the object is not a PenCapStyle; that error is reported and 0 is
+		/// returned.
+		/// </summary>
+		public static unsafe int btp_ReInterpretObj(
+			nint arg_0,
+			int* argOut_1)
+		{
+			try
+			{
+				*argOut_1 = ((int)(Aspose.Gis.Painting.PenCapStyle)GenericMarshaler.ToObjInstance((nint)arg_0));
+				return 1;
+			}
+			catch (Aspose.WrpGen.Interop.PyInterruptContextException)
+			{
+				return 0;
+			}
+			catch (global::System.Exception wrp_exc)
+			{
+				Aspose.WrpGen.Interop.ExchangeHost.ReportException(wrp_exc);
+				return 0;
+			}
+		}
+		/// <summary>
+		/// Boxes the int back into a PenCapStyle; an int with no named member is still boxed
+		/// without error.
+		/// </summary>
+		public static unsafe int btp_AsUniEnum(
+			int arg_self,
+			void** argOut_0)
+		{
+			try
+			{
+				*argOut_0 =
+	GenericMarshaler.FromObjInstance(((Aspose.Gis.Painting.PenCapStyle)arg_self)).ToPointer();
+				return 1;
+			}
+			catch (Aspose.WrpGen.Interop.PyInterruptContextException)
+			{
+				return 0;
+			}
+			catch (global::System.Exception wrp_exc)
+			{
+				Aspose.WrpGen.Interop.ExchangeHost.ReportException(wrp_exc);
+				return 0;
+			}
+		}
+		public static unsafe int btp_TypeOf(
+			void** argOut_0)
+		{
+			try
+			{
+				*argOut_0 = GenericMarshaler.FromObjInstance(typeof(Aspose.Gis.Painting.PenCapStyle)).ToPointer();
+				return 1;
+			}
+			catch (Aspose.WrpGen.Interop.PyInterruptContextException)
+			{
+				return 0;
+			}
+			catch (global::System.Exception wrp_exc)
+			{
+				Aspose.WrpGen.Interop.ExchangeHost.ReportException(wrp_exc);
+				return 0;
+			}
+		}
+		/// <summary>
+		/// The GetType call always yields the enum type, whatever int is passed.
+		/// </summary>
+		public static unsafe int btp_GetType(
+			int arg_self,
+			void** argOut_0)
+		{
+			try
+			{
+				*argOut_0 =
+	GenericMarshaler.FromObjInstance(((Aspose.Gis.Painting.PenCapStyle)arg_self).GetType()).ToPointer();
+				return 1;
+			}
+			catch (Aspose.WrpGen.Interop.PyInterruptContextException)
+			{
+				return 0;
+			}
+			catch (global::System.Exception wrp_exc)
+			{
+				Aspose.WrpGen.Interop.ExchangeHost.ReportException(wrp_exc);
+				return 0;
+			}
+		}
+	}
+}

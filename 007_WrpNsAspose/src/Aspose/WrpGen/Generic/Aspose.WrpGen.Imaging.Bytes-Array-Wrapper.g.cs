@@ -1,0 +1,431 @@
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.Runtime.InteropServices;
+using Aspose.Imaging.FileFormats.Cdr.Types.Records.Styles;
+using Aspose.Imaging.FileFormats.Dxf.Entities;
+using Aspose.Imaging.FileFormats.Dxf.Tables;
+using Aspose.Imaging.FileFormats.Emf.Emf.Objects;
+using Aspose.Imaging.FileFormats.Emf.Emf.Records;
+using Aspose.Imaging.FileFormats.Emf.Emf.Records.EmfPlus;
+using Aspose.Imaging.FileFormats.Emf.Emf.Records.EmfPlus.Objects;
+using Aspose.Imaging.FileFormats.Emf.EmfSpool;
+using Aspose.Imaging.FileFormats.Emf.Enums;
+using Aspose.Imaging.FileFormats.Emf.MetaFileRenderer;
+using Aspose.Imaging.FileFormats.Sketch.Records.Styles;
+using Aspose.Imaging.FileFormats.Ufo.Sfnt.Charstr;
+using Aspose.WrpGen.Interop;
+using Aspose.PyGC;
+#nullable enable
+
+namespace Aspose.WrpGen.Generic
+{
+    public static class SiApiArray_728689B6
+    {
+        public static int SqLength(IntPtr listPtr)
+        {
+            try
+            {
+                var hnd = GCHandle.FromIntPtr(listPtr);
+                var arr = (Byte[][])hnd.Target!;
+                return arr.Length;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception exc_)
+            {
+                ExchangeHost.ReportException(exc_);
+                return -1;
+            }
+        }
+        public static unsafe int SqContains(IntPtr listPtr, PyBytesArg* iarg_0)
+        {
+            try
+            {
+                var hnd = GCHandle.FromIntPtr(listPtr);
+                var arr = (Byte[][])hnd.Target!;
+                var item = GenericMarshaler.ToBytes(iarg_0);
+                var comparer = EqualityComparer<Byte[]>.Default;
+                for (int i = 0; i < arr.Length; i++)
+                {
+                    if (comparer.Equals(arr[i], item))
+                        return 1;
+                }
+                return 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception exc_)
+            {
+                ExchangeHost.ReportException(exc_);
+                return -1;
+            }
+        }
+        public static unsafe int SqGetItem(IntPtr listPtr, int index, IntPtr* oarg_0)
+        {
+            try
+            {
+                var hnd = GCHandle.FromIntPtr(listPtr);
+                var arr = (Byte[][])hnd.Target!;
+                if (index < 0 || index >= arr.Length)
+                    return 2;
+                *oarg_0 = GenericMarshaler.FromBytes(arr[index]);
+                return 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return 3;
+            }
+            catch (Exception exc_)
+            {
+                ExchangeHost.ReportException(exc_);
+                return 3;
+            }
+        }
+        public static IntPtr SqGetItemNoCheck(IntPtr listPtr, int index)
+        {
+            try
+            {
+                var hnd = GCHandle.FromIntPtr(listPtr);
+                var arr = (Byte[][])hnd.Target!;
+                return GenericMarshaler.FromBytes(arr[index]);
+            }
+            catch (PyInterruptContextException)
+            {
+                return IntPtr.Zero;
+            }
+            catch (Exception exc_)
+            {
+                ExchangeHost.ReportException(exc_);
+                return IntPtr.Zero;
+            }
+        }
+        public static unsafe int SqSetItem(IntPtr listPtr, int index, PyBytesArg* iarg_0)
+        {
+            try
+            {
+                var hnd = GCHandle.FromIntPtr(listPtr);
+                var arr = (Byte[][])hnd.Target!;
+                if (index < 0 || index >= arr.Length)
+                    return 2;
+                arr[index] = GenericMarshaler.ToBytes(iarg_0);
+                return 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return 3;
+            }
+            catch (Exception exc_)
+            {
+                ExchangeHost.ReportException(exc_);
+                return 3;
+            }
+        }
+        public static unsafe void SqSetItemNoChek(IntPtr listPtr, int index, PyBytesArg* iarg_0)
+        {
+            try
+            {
+                var hnd = GCHandle.FromIntPtr(listPtr);
+                var arr = (Byte[][])hnd.Target!;
+                arr[index] = GenericMarshaler.ToBytes(iarg_0);
+            }
+            catch (PyInterruptContextException)
+            {
+            }
+            catch (Exception exc_)
+            {
+                ExchangeHost.ReportException(exc_);
+            }
+        }
+        public static unsafe int MpSetItems(IntPtr listPtr, VariantArg* srcPtr, int start, int length, int step)
+        {
+            try
+            {
+                var hnd = GCHandle.FromIntPtr(listPtr);
+                var arr = (Byte[][])hnd.Target!;
+                object? src = (*srcPtr).Kind == VariantMarshalKind.OBJ_INSTANCE
+                            ? GenericMarshaler.ToNotNullInstance((*srcPtr).Value)
+                            : ((ISiApiStruct)GenericMarshaler.ToNotNullInstance((*srcPtr).Value)).Target;
+                if ((Array)arr == (Array)src!)
+                {
+                    // scr == slice, must reverse index order
+                    if (step < 0)
+                    {
+                        Array.Reverse(arr);
+                    }
+                    else
+                    {
+                        for (int i = 0; i < arr.Length; i++)
+                            arr[i] = arr[i];
+                    }
+                }
+                else if (src is IEnumerable<Byte[]> cs)
+                {
+                    using (IEnumerator<Byte[]>? enumerator = cs.GetEnumerator())
+                    {
+                        if (enumerator is null)
+                            return 0;
+                        for (int i = 0, j = start; i < length; ++i, j += step)
+                        {
+                            if (!enumerator.MoveNext())
+                                throw new ArgumentException("the length of extended slice not equal to sequence length");
+                            arr[j] = enumerator.Current;
+                        }
+                        if (enumerator.MoveNext())
+                            throw new ArgumentException("the length of extended slice not equal to sequence length");
+                    }
+                }
+                else
+                    return 0;
+                return 1;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception exc_)
+            {
+                ExchangeHost.ReportException(exc_);
+                return -1;
+            }
+        }
+        public static void Reverse(IntPtr listPtr)
+        {
+            try
+            {
+                var hnd = GCHandle.FromIntPtr(listPtr);
+                var arr = (Byte[][])hnd.Target!;
+                Array.Reverse(arr);
+            }
+            catch (PyInterruptContextException)
+            {
+            }
+            catch (Exception exc_)
+            {
+                ExchangeHost.ReportException(exc_);
+            }
+        }
+        public static void Sort(IntPtr listPtr, int reverse)
+        {
+            try
+            {
+                var hnd = GCHandle.FromIntPtr(listPtr);
+                var arr = (Byte[][])hnd.Target!;
+                if (reverse == 1)
+                {
+                    Array.Sort(arr, btp_mHiToLoSort);
+                }
+                else
+                {
+                    Array.Sort(arr);
+                }
+            }
+            catch (PyInterruptContextException)
+            {
+            }
+            catch (Exception exc_)
+            {
+                ExchangeHost.ReportException(exc_);
+            }
+        }
+        public static unsafe int IndexBy(IntPtr listPtr, int hasStart, int start, int hasEnd, int end, PyBytesArg* iarg_0)
+        {
+            try
+            {
+                var hnd = GCHandle.FromIntPtr(listPtr);
+                var arr = (Byte[][])hnd.Target!;
+
+                // adjust slice params according to python 
+                if (start < 0)
+                {
+                    start += arr.Length;
+                    if (start < 0) start = 0;
+                }
+                if (hasEnd == 0)
+                {
+                    end = arr.Length;
+                }
+                if (end < 0)
+                {
+                    end += arr.Length + 1;
+                }
+                if (end > arr.Length)
+                {
+                    end = arr.Length;
+                }
+                if (start < end)
+                {
+                    return Array.IndexOf(arr, GenericMarshaler.ToBytes(iarg_0), start, end - start);
+                }
+                return -1;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception exc_)
+            {
+                ExchangeHost.ReportException(exc_);
+                return -1;
+            }
+        }
+        public static unsafe int CountOf(IntPtr listPtr, PyBytesArg* iarg_0)
+        {
+            try
+            {
+                var hnd = GCHandle.FromIntPtr(listPtr);
+                var arr = (Byte[][])hnd.Target!;
+                var item = GenericMarshaler.ToBytes(iarg_0);
+                var comparer = EqualityComparer<Byte[]>.Default;
+                int count = 0;
+                for (int i = 0; i < arr.Length; i++)
+                {
+                    if (comparer.Equals(arr[i], item))
+                    {
+                        count++;
+                    }
+                }
+                return count;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception exc_)
+            {
+                ExchangeHost.ReportException(exc_);
+                return -1;
+            }
+        }
+        internal static Byte[][] CreateArrayFromPySequence(IntPtr obj, PyExceptionOrigin origin)
+        {
+            int length = PyApiUcol.SequenceLength.Value(obj);
+            if (length < 0) throw PyExceptionFactory.FromOrigin(origin);
+            var res = new Byte[length][];
+            for (int i = 0; i < length; i++)
+            {
+                if (PyApiSeq_728689B6.GetItem(obj, i, out var item) < 0)
+                    throw PyExceptionFactory.FromOrigin(origin);
+                res[i] = item;
+            }
+            return res;
+        }
+        internal static Byte[][] CreateArrayFromPyList(IntPtr obj, PyExceptionOrigin origin)
+        {
+            int length = PyApiUcol.ListLength.Value(obj);
+            if (length < 0) throw PyExceptionFactory.FromOrigin(origin);
+            var res = new Byte[length][];
+            for (int i = 0; i < length; i++)
+            {
+                if (PyApiList_728689B6.GetItem(obj, i, out var item) < 0)
+                    throw PyExceptionFactory.FromOrigin(origin);
+                res[i] = item;
+            }
+            return res;
+        }
+        internal static unsafe Byte[][] ToProtoArray(VariantArg* arg, PyExceptionOrigin origin)
+        {
+            if ((*arg).Kind == VariantMarshalKind.OBJ_INSTANCE)
+                return (Byte[][])GenericMarshaler.ToObjInstance((*arg).Value)!;
+            else if ((*arg).Kind == VariantMarshalKind.LIST_INSTANCE)
+                return CreateArrayFromPyList((*arg).Value, origin);
+            else if ((*arg).Kind == VariantMarshalKind.SEQUENCE_INSTANCE)
+                return CreateArrayFromPySequence((*arg).Value, origin);
+            else
+                throw new NotImplementedException();
+        }
+        public static unsafe int btp_CastTo(VariantArg* iarg_0, IntPtr* oarg_1)
+        {
+            try
+            {
+                object? item = GenericMarshaler.ToDualGensInstance(iarg_0);
+                if (item is null)
+                {
+                    *oarg_1 = GenericMarshaler.FromObjInstance(item);
+                    return 1;
+                }
+                var entry = item as Byte[][];
+                if (entry is not null)
+                {
+                    *oarg_1 = GenericMarshaler.FromObjInstance(entry);
+                    return 1;
+                }
+                return 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception exc_)
+            {
+                ExchangeHost.ReportException(exc_);
+                return -1;
+            }
+        }
+        public static unsafe int btp_CastAs(IntPtr iarg_0, IntPtr* oarg_1)
+        {
+            try
+            {
+                var type = GenericMarshaler.ToNotNullInstance(iarg_0) as Byte[][];
+                if (type is not null)
+                {
+                    *oarg_1 = GenericMarshaler.FromObjInstance(type);
+                    return 1;
+                }
+                return 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception exc_)
+            {
+                ExchangeHost.ReportException(exc_);
+                return -1;
+            }
+        }
+        public static unsafe int btp_IsAssignable(IntPtr iarg_0)
+        {
+            return GenericMarshaler.ToNotNullInstance(iarg_0) is Byte[][] ? 1 : 0;
+        }
+        public static unsafe int btp_ReInterpretObj(IntPtr iarg_0, IntPtr* oarg_1)
+        {
+            try
+            {
+                *oarg_1 = GenericMarshaler.FromObjInstance((Byte[][]?)GenericMarshaler.ToObjInstance(iarg_0))!;
+                return 1;
+            }
+            catch (PyInterruptContextException)
+            {
+                return 0;
+            }
+            catch (Exception exc_)
+            {
+                ExchangeHost.ReportException(exc_);
+                return 0;
+            }
+        }
+        public static unsafe int btp_TypeOf(IntPtr* oarg_0)
+        {
+            try
+            {
+                *oarg_0 = GenericMarshaler.FromObjInstance(typeof(Byte[][]))!;
+                return 1;
+            }
+            catch (PyInterruptContextException)
+            {
+                return 0;
+            }
+            catch (Exception exc_)
+            {
+                ExchangeHost.ReportException(exc_);
+                return 0;
+            }
+        }
+        private static IComparer<Byte[]> btp_mHiToLoSort = new ReverseComparer<Byte[]>(Comparer<Byte[]>.Default);
+    }
+}

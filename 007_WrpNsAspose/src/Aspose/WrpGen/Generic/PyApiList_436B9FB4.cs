@@ -1,0 +1,38 @@
+using System;
+using System.Runtime.InteropServices;
+using Aspose.Imaging;
+using Aspose.WrpGen.Interop;
+
+#nullable enable
+namespace Aspose.WrpGen.Generic
+{
+/// <summary>
+/// Reads one item of a Python list as a Shape through a native callback.
+/// </summary>
+internal static class PyApiList_436B9FB4
+{
+  [UnmanagedFunctionPointer(CallingConvention.StdCall)]
+  private unsafe delegate int GetItemDelegate(nint listId, int index, void** argOut_0);
+
+  /// <summary>
+  /// The callback is resolved lazily on first use and then shared by all calls.
+  /// </summary>
+  private static Lazy<PyApiList_436B9FB4.GetItemDelegate> GetItemField = new Lazy<PyApiList_436B9FB4.GetItemDelegate>((Func<PyApiList_436B9FB4.GetItemDelegate>) (() => ExchangeHost.GetPyGenericCallback<PyApiList_436B9FB4.GetItemDelegate>(45, 0)));
+  private const int mTypePyApiOffset = 45;
+  private const int GetItemOffset = 0;
+
+  internal static unsafe int GetItem(nint listId, int index, out Shape value)
+  {
+    // On a nonzero status the out value is null. The caller must check the status.
+    void* argOut0 = null;
+    int num = PyApiList_436B9FB4.GetItemField.Value(listId, index, &argOut0);
+    if (num == 0)
+    {
+      value = (Shape) GenericMarshaler.ToObjInstanceRef(argOut0);
+      return num;
+    }
+    value = (Shape) null;
+    return num;
+  }
+}
+}

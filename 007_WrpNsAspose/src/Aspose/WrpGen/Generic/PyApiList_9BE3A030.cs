@@ -1,0 +1,40 @@
+using System;
+using System.Runtime.InteropServices;
+using Aspose.PyGC.WrpValueTypes;
+using Aspose.WrpGen.Interop;
+
+namespace Aspose.WrpGen.Generic
+{
+    /// <summary>
+    /// Static bridge that reads one EmfPoint28To4 item from a native list as an object reference.
+    /// </summary>
+    internal static class PyApiList_9BE3A030
+    {
+        private const int mTypePyApiOffset = 14;
+        private const int GetItemOffset = 0;
+
+        /// <summary>
+        /// Resolved once on first use; the initialisation is thread-safe.
+        /// </summary>
+        private static Lazy<GetItemDelegate> GetItemField = new Lazy<GetItemDelegate>(() => ExchangeHost.GetPyGenericCallback<GetItemDelegate>(mTypePyApiOffset, GetItemOffset), true);
+        [UnmanagedFunctionPointer(CallingConvention.StdCall)]
+        private unsafe delegate Int32 GetItemDelegate(IntPtr listId, Int32 index, void** argOut_0);
+        internal static unsafe Int32 GetItem(IntPtr listId, Int32 index, out Aspose.Imaging.FileFormats.Emf.Emf.Objects.EmfPoint28To4 value)
+        {
+            void* argLocOut_0 = null;
+
+            Int32 outcome = GetItemField.Value.Invoke(listId, index, &argLocOut_0);
+            if (outcome == (Int32)PyOutcome.PYTOK)
+            {
+                // The reference written by the native side is only converted after a PYTOK
+                // outcome.
+                value = (Aspose.Imaging.FileFormats.Emf.Emf.Objects.EmfPoint28To4)GenericMarshaler.ToObjInstanceRef(argLocOut_0);
+                return outcome;
+            }
+            // On failure the default value comes back with the outcome, and callers must check the
+            // outcome.
+            value = default(Aspose.Imaging.FileFormats.Emf.Emf.Objects.EmfPoint28To4);
+            return outcome;
+        }
+    }
+}

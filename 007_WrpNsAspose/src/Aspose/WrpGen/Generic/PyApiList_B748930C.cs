@@ -1,0 +1,38 @@
+using System;
+using System.Runtime.InteropServices;
+using Aspose.PyGC.WrpValueTypes;
+using Aspose.WrpGen.Interop;
+
+namespace Aspose.WrpGen.Generic
+{
+    /// <summary>
+    /// Static bridge that reads one TiffFrame item from a native list as an object reference.
+    /// </summary>
+    internal static class PyApiList_B748930C
+    {
+        private const int mTypePyApiOffset = 29;
+        private const int GetItemOffset = 0;
+
+        /// <summary>
+        /// Resolved lazily and thread-safely, so the host lookup runs at most once.
+        /// </summary>
+        private static Lazy<GetItemDelegate> GetItemField = new Lazy<GetItemDelegate>(() => ExchangeHost.GetPyGenericCallback<GetItemDelegate>(mTypePyApiOffset, GetItemOffset), true);
+        [UnmanagedFunctionPointer(CallingConvention.StdCall)]
+        private unsafe delegate Int32 GetItemDelegate(IntPtr listId, Int32 index, void** argOut_0);
+        internal static unsafe Int32 GetItem(IntPtr listId, Int32 index, out Aspose.Imaging.FileFormats.Tiff.TiffFrame value)
+        {
+            void* argLocOut_0 = null;
+
+            Int32 outcome = GetItemField.Value.Invoke(listId, index, &argLocOut_0);
+            if (outcome == (Int32)PyOutcome.PYTOK)
+            {
+                // The pointer is only turned into an instance when the native call reports PYTOK.
+                value = (Aspose.Imaging.FileFormats.Tiff.TiffFrame)GenericMarshaler.ToObjInstanceRef(argLocOut_0);
+                return outcome;
+            }
+            // A failed call yields the default value; callers must check the outcome.
+            value = default(Aspose.Imaging.FileFormats.Tiff.TiffFrame);
+            return outcome;
+        }
+    }
+}

@@ -1,0 +1,57 @@
+using System;
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
+using System.Runtime.Remoting;
+using Aspose.Imaging.FileFormats.Emf.Emf.Objects;
+using Aspose.WrpGen.Interop;
+using Aspose.WrpGen.Collections.Generic;
+using Aspose.WrpGen.Generic.Components;
+using Aspose.WrpGen.Generic.Option;
+using Aspose.WrpGen.Interop.VariantMarshaler;
+using Aspose.WrpGen.Specialized.CoreExtensions.Proxied;
+using Aspose.WrpGen.Utilities;
+
+
+namespace Aspose.WrpGen.Generic
+{
+    /// <summary>
+    /// Fetches one EmfPoint28To4 element through a native callback as an object reference.
+    /// </summary>
+    internal static class PyApiSeq_9BE3A030
+    {
+        internal unsafe static int GetItem(nint listId, int index, out EmfPoint28To4 value)
+        {
+            void* itemPtr = null;
+            try
+            {
+                void* argOut_0 = default;
+                var result = GetItemField.Value(listId, index, &itemPtr, &argOut_0);
+                if (result == 0)
+                {
+                    // The returned pointer is turned into a managed instance reference and then
+                    // cast.
+                    value = (EmfPoint28To4) GenericMarshaler.ToObjInstanceRef(argOut_0);
+                }
+                else
+                {
+                    // On a nonzero status value stays default.
+                    value = default;
+                }
+
+                return result;
+            }
+            finally
+            {
+                // The native item is released in finally, whatever the outcome.
+                if ((nint) itemPtr != default)
+                    ExchangeHost.PyXdecRef(new nint(itemPtr));
+            }
+        }
+
+        private static Lazy<GetItemDelegate> GetItemField = new Lazy<GetItemDelegate>(() => ExchangeHost.GetPyGenericCallback<GetItemDelegate>(mTypePyApiOffset, GetItemOffset));
+        [UnmanagedFunctionPointer(CallingConvention.StdCall)]
+        unsafe delegate int GetItemDelegate(nint listId, int index, void** item, void** argOut_0);
+        const int mTypePyApiOffset = 74;
+        const int GetItemOffset = 0;
+    }
+}

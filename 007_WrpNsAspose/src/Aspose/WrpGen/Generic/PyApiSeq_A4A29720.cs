@@ -1,0 +1,54 @@
+using System;
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
+using System.Runtime.Remoting;
+using Aspose.WrpGen.Interop;
+using Aspose.WrpGen.Collections.Generic;
+using Aspose.WrpGen.Generic.Components;
+using Aspose.WrpGen.Generic.Option;
+using Aspose.WrpGen.Specialized.CoreExtensions.Proxied;
+using Aspose.WrpGen.Utilities;
+
+
+namespace Aspose.WrpGen.Generic
+{
+    /// <summary>
+    /// Fetches one int element; the callback writes the value directly.
+    /// </summary>
+    internal static class PyApiSeq_A4A29720
+    {
+        internal unsafe static int GetItem(nint listId, int index, out int value)
+        {
+            void* itemPtr = null;
+            try
+            {
+                int argOut_0 = default;
+                var result = GetItemField.Value(listId, index, &itemPtr, &argOut_0);
+                if (result == 0)
+                {
+                    // The value is taken only on a zero status.
+                    value = argOut_0;
+                }
+                else
+                {
+                    // On failure value is 0 and the status is still returned.
+                    value = default;
+                }
+
+                return result;
+            }
+            finally
+            {
+                // The native item is released on every path.
+                if ((nint) itemPtr != default)
+                    ExchangeHost.PyXdecRef(new nint(itemPtr));
+            }
+        }
+
+        private static Lazy<GetItemDelegate> GetItemField = new Lazy<GetItemDelegate>(() => ExchangeHost.GetPyGenericCallback<GetItemDelegate>(mTypePyApiOffset, GetItemOffset));
+        [UnmanagedFunctionPointer(CallingConvention.StdCall)]
+        unsafe delegate int GetItemDelegate(nint listId, int index, void** item, int* argOut_0);
+        const int mTypePyApiOffset = 108;
+        const int GetItemOffset = 0;
+    }
+}

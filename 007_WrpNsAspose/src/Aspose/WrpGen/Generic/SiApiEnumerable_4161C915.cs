@@ -1,0 +1,42 @@
+using System;
+using System.Collections;
+using System.Runtime.InteropServices;
+using PyGC = Aspose.PyGC;
+using Type = System.Type;
+using Aspose.WrpGen.Interop;
+
+using System.Collections.Generic;
+using System.Diagnostics.CodeAnalysis;
+
+#pragma warning disable 108, 1591
+
+namespace Aspose.WrpGen.Generic
+{
+	/// <summary>
+	/// Hands the Python side an enumerator over Color values; a zero return means value was filled.
+	/// </summary>
+	unsafe static public class SiApiEnumerable_4161C915
+	{
+		public static int GetEnumerator(nint arg, PyObjectOutArg* value)
+		{
+			try
+			{
+				// A null target passes the cast but fails on GetEnumerator, which is reported and
+				// returns -1.
+				var _thiz = (System.Collections.Generic.IEnumerable<Aspose.Imaging.Color>)GCHandle.FromIntPtr(arg).Target;
+				GenericMarshaler.FromImplInstance((object)_thiz.GetEnumerator(), value);
+				return 0;
+			}
+			catch (PyInterruptContextException)
+			{
+				return -1;
+			}
+			catch (Exception exn)
+			{
+				ExchangeHost.ReportException(exn);
+				return -1;
+			}
+		}
+
+	}
+}

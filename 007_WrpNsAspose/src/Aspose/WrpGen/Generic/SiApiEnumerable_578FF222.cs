@@ -1,0 +1,43 @@
+using System;
+using System.Collections;
+using System.Runtime.InteropServices;
+using PyGC = Aspose.PyGC;
+using Type = System.Type;
+using Aspose.WrpGen.Interop;
+
+using System.Collections.Generic;
+using System.Diagnostics.CodeAnalysis;
+
+#pragma warning disable 108, 1591
+
+namespace Aspose.WrpGen.Generic
+{
+	/// <summary>
+	/// Hands out an enumerator over EmfPlusRecord items; the value is written only when 0 is
+	/// returned.
+	/// </summary>
+	unsafe static public class SiApiEnumerable_578FF222
+	{
+		public static int GetEnumerator(nint arg, PyObjectOutArg* value)
+		{
+			try
+			{
+				// A zero or stale handle throws here, and the exception goes to the central
+				// reporter.
+				var _thiz = (System.Collections.Generic.IEnumerable<Aspose.Imaging.FileFormats.Emf.EmfPlus.Records.EmfPlusRecord>)GCHandle.FromIntPtr(arg).Target;
+				GenericMarshaler.FromImplInstance((object)_thiz.GetEnumerator(), value);
+				return 0;
+			}
+			catch (PyInterruptContextException)
+			{
+				return -1;
+			}
+			catch (Exception exn)
+			{
+				ExchangeHost.ReportException(exn);
+				return -1;
+			}
+		}
+
+	}
+}

@@ -1,0 +1,42 @@
+using System;
+using System.Collections;
+using System.Runtime.InteropServices;
+using PyGC = Aspose.PyGC;
+using Type = System.Type;
+using Aspose.WrpGen.Interop;
+
+using System.Collections.Generic;
+using System.Diagnostics.CodeAnalysis;
+
+#pragma warning disable 108, 1591
+
+namespace Aspose.WrpGen.Generic
+{
+	/// <summary>
+	/// Returns an enumerator over CdrGradientStop items; value is written only when 0 is returned.
+	/// </summary>
+	unsafe static public class SiApiEnumerable_793CE1A2
+	{
+		public static int GetEnumerator(nint arg, PyObjectOutArg* value)
+		{
+			try
+			{
+				// A wrong target type throws InvalidCastException, which is reported before the
+				// -1.
+				var _thiz = (System.Collections.Generic.IEnumerable<Aspose.Imaging.FileFormats.Cdr.Types.CdrGradientStop>)GCHandle.FromIntPtr(arg).Target;
+				GenericMarshaler.FromImplInstance((object)_thiz.GetEnumerator(), value);
+				return 0;
+			}
+			catch (PyInterruptContextException)
+			{
+				return -1;
+			}
+			catch (Exception exn)
+			{
+				ExchangeHost.ReportException(exn);
+				return -1;
+			}
+		}
+
+	}
+}

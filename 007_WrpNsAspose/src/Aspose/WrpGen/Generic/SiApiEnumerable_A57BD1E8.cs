@@ -1,0 +1,43 @@
+using System;
+using System.Collections;
+using System.Runtime.InteropServices;
+using PyGC = Aspose.PyGC;
+using Type = System.Type;
+using Aspose.WrpGen.Interop;
+
+using System.Collections.Generic;
+using System.Diagnostics.CodeAnalysis;
+
+#pragma warning disable 108, 1591
+
+namespace Aspose.WrpGen.Generic
+{
+	/// <summary>
+	/// Returns an enumerator over EmfPointEnum values; the return code is 0 on success and -1 on
+	/// failure.
+	/// </summary>
+	unsafe static public class SiApiEnumerable_A57BD1E8
+	{
+		public static int GetEnumerator(nint arg, PyObjectOutArg* value)
+		{
+			try
+			{
+				// A wrong target type throws InvalidCastException, which is reported before the
+				// -1.
+				var _thiz = (System.Collections.Generic.IEnumerable<Aspose.Imaging.FileFormats.Emf.Emf.Consts.EmfPointEnum>)GCHandle.FromIntPtr(arg).Target;
+				GenericMarshaler.FromImplInstance((object)_thiz.GetEnumerator(), value);
+				return 0;
+			}
+			catch (PyInterruptContextException)
+			{
+				return -1;
+			}
+			catch (Exception exn)
+			{
+				ExchangeHost.ReportException(exn);
+				return -1;
+			}
+		}
+
+	}
+}

@@ -1,0 +1,128 @@
+namespace Aspose.WrpGen.Generic
+{
+    using System;
+    using System.Collections.Generic;
+    using System.Collections;
+
+    using System.Diagnostics.CodeAnalysis;
+    using System.Runtime.InteropServices;
+    using Aspose.WrpGen.Interop;
+
+    [SuppressMessage("Microsoft.StyleCop.CSharp.MaintainabilityRules", "SA1401:FieldsMustBePrivate", Justification = "Okay")]
+    [SuppressMessage("Microsoft.StyleCop.CSharp.NamingRules", "SA1313:ParameterNamesMustBeginWithLowerCaseLetter", Justification = "Okay")]
+    [SuppressMessage("Microsoft.Maintainability", "CA1504:ReviewMiscellaneousFieldNames", Justification = "Okay")]
+    public static class SiApiEnumerator_42A43F05
+    {
+        /// <summary>
+        /// Returns 0 with the current record written, 1 when exhausted, 2 on error; the output is
+        /// written only when 0 is returned.
+        /// </summary>
+        public static unsafe int MoveNext(IntPtr arg, IntPtr* oarg_0)
+        {
+            try
+            {
+                // The handle target must be an enumerator of exactly this element type, or the
+                // cast throws and the call returns 2.
+                var t = (IEnumerator<Aspose.Imaging.FileFormats.Core.VectorPaths.VectorPathRecord>)GCHandle.FromIntPtr(arg).Target;
+                if (t.MoveNext())
+                {
+                    *oarg_0 = GenericMarshaler.FromObjInstance(t.Current);
+                    return 0;
+                }
+            }
+            catch (PyInterruptContextException)
+            {
+                // An interrupt from the host returns the error code without being reported again.
+                return 2;
+            }
+            catch (Exception e)
+            {
+                ExchangeHost.ReportException(e);
+                return 2;
+            }
+
+            return 1;
+        }
+        public static unsafe int btp_CastTo(VariantArg* iarg_0, IntPtr* oarg_1)
+        {
+            try
+            {
+                var mm = GenericMarshaler.ToDualGensInstance(iarg_0);
+                // Null is accepted: it is written back as null and 1 is returned, where btp_CastAs
+                // would give 0.
+                if (mm == null)
+                {
+                    *oarg_1 = GenericMarshaler.FromObjInstance(mm);
+                    return 1;
+                }
+
+                if (mm is IEnumerator<Aspose.Imaging.FileFormats.Core.VectorPaths.VectorPathRecord> xx)
+                {
+                    *oarg_1 = GenericMarshaler.FromObjInstance(xx);
+                    return 1;
+                }
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception e)
+            {
+                ExchangeHost.ReportException(e);
+                return -1;
+            }
+
+            return 0;
+        }
+        public static unsafe int btp_CastAs(VariantArg* iarg_0, IntPtr* oarg_1)
+        {
+            try
+            {
+                // The not-null conversion keeps a null input from being counted as a match.
+                if (GenericMarshaler.ToDualGensNotNullInstance(iarg_0) is IEnumerator<Aspose.Imaging.FileFormats.Core.VectorPaths.VectorPathRecord> xx)
+                {
+                    *oarg_1 = GenericMarshaler.FromObjInstance(xx);
+                    return 1;
+                }
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception e)
+            {
+                ExchangeHost.ReportException(e);
+                return -1;
+            }
+
+            return 0;
+        }
+        /// <summary>
+        /// No try block: exceptions from the conversion propagate to the caller.
+        /// </summary>
+        public static unsafe int btp_IsAssignable(VariantArg* iarg_0)
+        {
+            return GenericMarshaler.ToDualGensNotNullInstance(iarg_0) is IEnumerator<Aspose.Imaging.FileFormats.Core.VectorPaths.VectorPathRecord> ? 1 : 0;
+        }
+        /// <summary>
+        /// Returns 1 on success; 0 indicates an error.
+        /// </summary>
+        public static unsafe int btp_TypeOf(IntPtr* oarg_0)
+        {
+            try
+            {
+                *oarg_0 = GenericMarshaler.FromObjInstance(typeof(IEnumerator<Aspose.Imaging.FileFormats.Core.VectorPaths.VectorPathRecord>));
+                return 1;
+            }
+            catch (PyInterruptContextException)
+            {
+                return 0;
+            }
+            catch (Exception e)
+            {
+                ExchangeHost.ReportException(e);
+                return 0;
+            }
+        }
+    }
+}

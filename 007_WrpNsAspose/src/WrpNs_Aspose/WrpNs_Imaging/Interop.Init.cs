@@ -1,0 +1,3 @@
+namespace WrpNs_Aspose.WrpNs_Imaging
+{
+}

@@ -1,0 +1,126 @@
+#if !BRIDGETLB && !BRIDGEMAN
+#define USE_TRY
+#endif
+#pragma warning disable 109
+using System;
+using System.Runtime.InteropServices;
+using Aspose.WrpGen;
+using Aspose.WrpGen.Interop;
+using Aspose.PyGC.WrpValueTypes;
+namespace WrpNs_Aspose.WrpNs_Imaging
+{
+public static class WrpCs_IImageCr_05212A6B
+{
+	[return: MarshalAs(UnmanagedType.I1)]
+	public static bool call_000_CanCreate(System.IntPtr arg_self, System.IntPtr arg_0)
+	{
+		try {
+			return ((Aspose.Imaging.IImageCreatorDescriptor)GenericMarshaler.ToObjInstance(arg_self)).CanCreate((Aspose.Imaging.ImageOptionsBase)GenericMarshaler.ToObjInstance(arg_0));
+		} catch (PyInterruptContextException) {
+			return false;
+		} catch (global::System.Exception excep) {
+			ExchangeHost.ReportException(excep);
+			return false;
+		}
+		#if USE_TRY || NEED_IL2CPP
+		finally {
+		}
+		#endif
+	}
+
+	public static unsafe void call_000_CreateInstance(System.IntPtr arg_self, PyObjectOutArg *argRes)
+	{
+		try {
+			GenericMarshaler.FromImplInstance(((Aspose.Imaging.IImageCreatorDescriptor)GenericMarshaler.ToObjInstance(arg_self)).CreateInstance(), argRes);
+		} catch (PyInterruptContextException) {
+			
+		} catch (global::System.Exception excep) {
+			ExchangeHost.ReportException(excep);
+		}
+		#if USE_TRY || NEED_IL2CPP
+		finally {
+		}
+		#endif
+	}
+
+	public static unsafe int btp_CastTo(VariantArg* arg_0, void* *argOut_1)
+	{
+		try {
+			{
+				System.Object vRes = ((System.Object)GenericMarshaler.ToVarInstance(arg_0));
+				if (vRes == null)
+				{
+					*argOut_1 = ((System.IntPtr)GenericMarshaler.FromObjInstance((System.Object)vRes)).ToPointer();
+					return 1;
+				}
+				Aspose.Imaging.IImageCreatorDescriptor vRes2 = (vRes as Aspose.Imaging.IImageCreatorDescriptor);
+				if (vRes2 != null)
+				{
+					*argOut_1 = ((System.IntPtr)GenericMarshaler.FromObjInstance((System.Object)vRes2)).ToPointer();
+					return 1;
+				}
+			}
+			return 0;
+		} catch (PyInterruptContextException) {
+			return -1;
+		} catch (global::System.Exception excep) {
+			ExchangeHost.ReportException(excep);
+			return -1;
+		}
+		#if USE_TRY || NEED_IL2CPP
+		finally {
+		}
+		#endif
+	}
+
+	public static unsafe int btp_CastAs(VariantArg* arg_0, void* *argOut_1)
+	{
+		try {
+			{
+				Aspose.Imaging.IImageCreatorDescriptor vRes = (GenericMarshaler.ToVarNotNullInstance(arg_0) as Aspose.Imaging.IImageCreatorDescriptor);
+				if (vRes != null)
+				{
+					*argOut_1 = ((System.IntPtr)GenericMarshaler.FromObjInstance((System.Object)vRes)).ToPointer();
+					return 1;
+				}
+			}
+			return 0;
+		} catch (PyInterruptContextException) {
+			return -1;
+		} catch (global::System.Exception excep) {
+			ExchangeHost.ReportException(excep);
+			return -1;
+		}
+		#if USE_TRY || NEED_IL2CPP
+		finally {
+		}
+		#endif
+	}
+
+	public static unsafe int btp_IsAssignable(VariantArg* arg_0)
+	{
+	    System.Object vRes = GenericMarshaler.ToVarNotNullInstance(arg_0);
+		return vRes is Aspose.Imaging.IImageCreatorDescriptor ? 1 : 0;
+	}
+
+	public static unsafe int btp_TypeOf(void* *argOut_0)
+	{
+		try {
+			{
+				System.Type vRes = typeof(Aspose.Imaging.IImageCreatorDescriptor);
+				*argOut_0 = ((System.IntPtr)GenericMarshaler.FromObjInstance(vRes)).ToPointer();
+			}
+			return 1;
+		} catch (PyInterruptContextException) {
+			return 0;
+		} catch (global::System.Exception excep) {
+			ExchangeHost.ReportException(excep);
+			return 0;
+		}
+		#if USE_TRY || NEED_IL2CPP
+		finally {
+		}
+		#endif
+	}
+}
+}

@@ -1,0 +1,192 @@
+using System;
+using System.Collections.Generic;
+using System.Runtime.InteropServices;
+using System.Drawing.Imaging;
+using System.Collections;
+using System.Dynamic;
+using Aspose.WrpGen.Interop;
+using Aspose.PyGC;
+using Aspose.PyGC.WrpServices;
+using Aspose.PyGC.WrpValueTypes;
+using Dct = System.Collections.Generic.Dictionary<string, object>;
+using TsIListOfObjs = System.Collections.Generic.IList<object>;
+using TsIListOfInt = System.Collections.Generic.IList<int>;
+using TsIEnumeratorOfObjs = System.Collections.Generic.IEnumerator<object>;
+using TsIEnumOfObjs = System.Collections.Generic.IEnumerable<object>;
+using clr = Aspose.WrpGen.Interop.GenericMarshaler;
+using tsObj = System.Object;
+using tsFloat = System.Double;
+using tsInt32 = System.Int32;
+using tsBool = System.Boolean;
+using tsCptr = System.IntPtr;
+using tsType = System.Type;
+using tsString = System.String;
+using tsByte = System.Byte;
+using tsChar = System.Char;
+using tsException = System.Exception;
+using tsConsole = System.Console;
+using tsMath = System.Math;
+using tsStream = System.IO.Stream;
+using tsStrReader = System.IO.StreamReader;
+using tsStrWriter = System.IO.StreamWriter;
+using tsFile = System.IO.File;
+using DllExport = System.Runtime.InteropServices.DllImportAttribute;
+using CallConvStdCall = System.Runtime.InteropServices.CallingConvention;
+using CallConvCdecl = System.Runtime.InteropServices.CallingConvention;
+using Aspose.WrpGen.Interop;
+using AW = Aspose.WrpGen;
+using AWGD = Aspose.WrpGen.Dynamic;
+using AWGF = Aspose.WrpGen.Filters;
+using AWGI = Aspose.WrpGen.Interop;
+using AWGIR = Aspose.WrpGen.Interop.Refl;
+using AWGIV = Aspose.WrpGen.Interop.Vars;
+namespace WrpNs_Aspose.WrpNs_Imaging 
+{
+    public static unsafe class WrpCs_SeekOrig_D00DE9AA
+    {
+        #region btype-to-proto support
+        /// <summary>
+        /// The enum goes to native code as an Int32; the type test is against
+        /// Aspose.Imaging.SeekOrigin, so a boxed System.IO.SeekOrigin gives 0.
+        /// </summary>
+        public static tsInt32 btp_CastTo(VariantArg * arg_0,tsInt32 * argOut_1)
+        {
+            try
+            {
+                System.Object t_v = clr.ToVarInstance(arg_0);
+                if (t_v is Aspose.Imaging.SeekOrigin)
+                {
+                    Aspose.Imaging.SeekOrigin t_res = (Aspose.Imaging.SeekOrigin)(t_v);
+                    (* argOut_1) = (tsInt32)t_res;
+                    return (tsInt32)1;
+                }
+                return 0;
+            }
+            catch (Aspose.WrpGen.Interop.PyInterruptContextException py_interrupt_exc)
+            {
+                return (tsInt32)(-1);
+            }
+            catch (tsException exc)
+            {
+                Aspose.WrpGen.Interop.ExchangeHost.ReportException(exc);
+                return (tsInt32)(-1);
+            }
+        }
+        /// <summary>
+        /// The handle must be non-null; a mismatch gives 0, and an exception gives -1 after it is
+        /// reported.
+        /// </summary>
+        public static tsInt32 btp_CastAs(tsCptr  arg_0,tsInt32 * argOut_1)
+        {
+            try
+            {
+                Aspose.Imaging.SeekOrigin t_res;
+                System.Object t_v = clr.ToNotNullInstance(arg_0);
+                if (t_v is Aspose.Imaging.SeekOrigin)
+                {
+                    t_res = (Aspose.Imaging.SeekOrigin)(t_v);
+                    (* argOut_1) = (tsInt32)t_res;
+                    return (tsInt32)1;
+                }
+                return 0;
+            }
+            catch (Aspose.WrpGen.Interop.PyInterruptContextException py_interrupt_exc)
+            {
+                return (tsInt32)(-1);
+            }
+            catch (tsException exc)
+            {
+                Aspose.WrpGen.Interop.ExchangeHost.ReportException(exc);
+                return (tsInt32)(-1);
+            }
+        }
+        /// <summary>
+        /// This has no try block, so an exception from resolving the handle reaches the caller
+        /// directly.
+        /// </summary>
+        public static tsInt32 btp_IsAssignable(tsCptr  arg_0)
+        {
+            System.Object t_v = clr.ToNotNullInstance(arg_0);
+            return ((t_v is Aspose.Imaging.SeekOrigin) ? (tsInt32)1 : (tsInt32)0);
+        }
+        /// <summary>
+        /// An unchecked unbox; a wrong type is reported and gives 0.
+        /// </summary>
+        public static tsInt32 btp_ReInterpretObj(tsCptr  arg_0,tsInt32 * argOut_1)
+        {
+            try
+            {
+                (* argOut_1) = (tsInt32)((Aspose.Imaging.SeekOrigin)((Aspose.Imaging.SeekOrigin)clr.ToObjInstance(arg_0)));
+                return (tsInt32)1;
+            }
+            catch (Aspose.WrpGen.Interop.PyInterruptContextException py_interrupt_exc)
+            {
+                return (tsInt32)0;
+            }
+            catch (tsException exc)
+            {
+                Aspose.WrpGen.Interop.ExchangeHost.ReportException(exc);
+                return (tsInt32)0;
+            }
+        }
+        /// <summary>
+        /// There is no range check, so any integer becomes a SeekOrigin object, even one that is
+        /// not a declared member.
+        /// </summary>
+        public static tsInt32 btp_AsUniEnum(tsInt32  arg_self,void ** argOut_0)
+        {
+            try
+            {
+                (* argOut_0) = clr.FromObjInstance((((tsObj)((Aspose.Imaging.SeekOrigin)arg_self)))).ToPointer();
+                return (tsInt32)1;
+            }
+            catch (Aspose.WrpGen.Interop.PyInterruptContextException py_interrupt_exc)
+            {
+                return 0;
+            }
+            catch (tsException exc)
+            {
+                Aspose.WrpGen.Interop.ExchangeHost.ReportException(exc);
+                return 0;
+            }
+        }
+        public static tsInt32 btp_TypeOf(void ** argOut_0)
+        {
+            try
+            {
+                (* argOut_0) = clr.FromObjInstance(((tsType)typeof(Aspose.Imaging.SeekOrigin))).ToPointer();
+                return 1;
+            }
+            catch (Aspose.WrpGen.Interop.PyInterruptContextException py_interrupt_exc)
+            {
+                return (tsInt32)0;
+            }
+            catch (tsException exc)
+            {
+                Aspose.WrpGen.Interop.ExchangeHost.ReportException(exc);
+                return (tsInt32)0;
+            }
+        }
+        /// <summary>
+        /// The value is boxed first so GetType reports the enum type and not Int32.
+        /// </summary>
+        public static tsInt32 btp_GetType(tsInt32  arg_self,void ** argOut_0)
+        {
+            try
+            {
+                (* argOut_0) = clr.FromObjInstance((((tsObj)((Aspose.Imaging.SeekOrigin)arg_self))).GetType()).ToPointer();
+                return 1;
+            }
+            catch (Aspose.WrpGen.Interop.PyInterruptContextException py_interrupt_exc)
+            {
+                return (tsInt32)0;
+            }
+            catch (tsException exc)
+            {
+                Aspose.WrpGen.Interop.ExchangeHost.ReportException(exc);
+                return (tsInt32)0;
+            }
+        }
+        #endregion
+    }
+}

@@ -1,0 +1,180 @@
+using System;
+using Aspose.WrpGen.Interop;
+using Aspose.Imaging.Exif.Enums;
+
+namespace WrpNs_Aspose.WrpNs_Imaging.WrpNs_Exif.WrpNs_Enums
+{
+    /// <summary>
+    /// Exports conversions between the ExifOrientation enum and a UInt16 for the scripting host,
+    /// since this enum travels as a 16-bit unsigned value. Each entry point returns a status code
+    /// instead of throwing.
+    /// </summary>
+    public static class WrpCs_ExifOrie_0A08EB87
+    {
+        /// <summary>
+        /// Returns 1 and writes the UInt16 when the variant holds an ExifOrientation, 0 when it
+        /// holds another type, and -1 when an exception was caught.
+        /// </summary>
+        public unsafe static int btp_CastTo(VariantArg* arg_0, UInt16* argOut_1)
+        {
+            try
+            {
+                object cs_in = GenericMarshaler.ToVarInstance(arg_0);
+
+                if (cs_in is ExifOrientation)
+                {
+                    ExifOrientation tmp2 = (ExifOrientation)cs_in;
+                    *argOut_1 = (UInt16)tmp2;
+                    // The output is written only on success, so the caller must not read it after
+                    // a 0 or -1 result.
+                    return 1;
+                }
+                else
+                {
+                    return 0;
+                }
+            }
+            catch (PyInterruptContextException)
+            {
+                // An interrupt from the host is returned as -1 without being reported to it again.
+                return -1;
+            }
+            catch (Exception e)
+            {
+                // Any other failure is handed to the host before returning -1, so the caller can
+                // raise it there.
+                ExchangeHost.ReportException(e);
+                return -1;
+            }
+        }
+
+        public unsafe static int btp_CastAs(IntPtr arg_0, UInt16* argOut_1)
+        {
+            try
+            {
+                ExifOrientation tmp0;
+                // The value is unwrapped with ToNotNullInstance here, whereas CastTo reads a
+                // variant with ToVarInstance.
+                object cs_in = GenericMarshaler.ToNotNullInstance(arg_0);
+
+                if (cs_in is ExifOrientation)
+                {
+                    tmp0 = (ExifOrientation)cs_in;
+                    *argOut_1 = (UInt16)tmp0;
+                    return 1;
+                }
+                else
+                {
+                    return 0;
+                }
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception e)
+            {
+                ExchangeHost.ReportException(e);
+                return -1;
+            }
+        }
+
+        /// <summary>
+        /// This method has no try block, so an exception thrown while unwrapping the handle is not
+        /// caught here.
+        /// </summary>
+        public static int btp_IsAssignable(IntPtr arg_0)
+        {
+            object cs_in = GenericMarshaler.ToNotNullInstance(arg_0);
+
+            if (cs_in is ExifOrientation)
+                return 1;
+            else
+                return 0;
+        }
+
+        public unsafe static int btp_ReInterpretObj(IntPtr arg_0, UInt16* argOut_1)
+        {
+            try
+            {
+                // The cast is unconditional; an object of another type makes the cast throw, which
+                // is reported and gives 0.
+                ExifOrientation tmp0 = (ExifOrientation)GenericMarshaler.ToObjInstance(arg_0);
+                *argOut_1 = (UInt16)tmp0;
+                return 1;
+            }
+            catch (PyInterruptContextException)
+            {
+                // In this method and the ones below, failure is 0 rather than -1, because 1 alone
+                // means success.
+                return 0;
+            }
+            catch (Exception e)
+            {
+                ExchangeHost.ReportException(e);
+                return 0;
+            }
+        }
+
+        public unsafe static int btp_AsUniEnum(UInt16 arg_self, void** argOut_0)
+        {
+            try
+            {
+                // Any value from 0 to 65535 converts, with no check that it names a member.
+                ExifOrientation tmp0 = (ExifOrientation)arg_self;
+                *argOut_0 = GenericMarshaler.FromObjInstance(tmp0).ToPointer();
+                return 1;
+            }
+            catch (PyInterruptContextException)
+            {
+                return 0;
+            }
+            catch (Exception e)
+            {
+                ExchangeHost.ReportException(e);
+                return 0;
+            }
+        }
+
+        public unsafe static int btp_TypeOf(void** argOut_0)
+        {
+            try
+            {
+                Type tmp0 = typeof(ExifOrientation);
+                *argOut_0 = GenericMarshaler.FromObjInstance(tmp0).ToPointer();
+                return 1;
+            }
+            catch (PyInterruptContextException)
+            {
+                return 0;
+            }
+            catch (Exception e)
+            {
+                ExchangeHost.ReportException(e);
+                return 0;
+            }
+        }
+
+        public unsafe static int btp_GetType(UInt16 arg_self, void** argOut_0)
+        {
+            try
+            {
+                ExifOrientation tmp0 = (ExifOrientation)arg_self;
+                // GetType boxes the value and always gives typeof(ExifOrientation), whatever the
+                // number is.
+                Type tmp1 = tmp0.GetType();
+                *argOut_0 = GenericMarshaler.FromObjInstance(tmp1).ToPointer();
+                return 1;
+            }
+            catch (PyInterruptContextException)
+            {
+                return 0;
+            }
+            catch (Exception e)
+            {
+                ExchangeHost.ReportException(e);
+                return 0;
+            }
+        }
+    }
+}

@@ -1,0 +1,149 @@
+using System;
+using System.Buffers;
+using System.Runtime.CompilerServices;
+using System.Runtime.Remoting;
+using System.Runtime.Versioning;
+
+using global::Aspose.Imaging.FileFormats.Emf.Emf.Consts;
+using global::Aspose.WrpGen.Interop;
+
+namespace WrpNs_Aspose.WrpNs_Imaging.WrpNs_FileFormats.WrpNs_Emf.WrpNs_Emf.WrpNs_Consts
+{
+    using PtrHandleType = System.IntPtr;
+    using PtrCxxStrType = System.Byte;
+    using PtrValueType = System.Int32;
+
+    /// <summary>
+    /// Bridges EmfBackgroundMode, passing it as a 32-bit integer value.
+    /// </summary>
+    public unsafe static class WrpCs_EmfBackg_AF999AEB
+    {
+        // CastAs
+        // arg_self: in
+        // argOut_0: out
+
+        public static int btp_CastTo(VariantArg* arg_0, PtrValueType* argOut_1)
+        {
+            // Status is 1 on success, 0 when the value holds another type, and -1 when an
+            // exception was caught and, apart from the interrupt case, reported.
+            try
+            {
+                var clVal = GenericMarshaler.ToVarInstance(arg_0);
+                if (clVal is EmfBackgroundMode)
+                {
+                    // The pattern match above guarantees this unbox succeeds.
+                    var value = (EmfBackgroundMode)((EmfBackgroundMode)clVal);
+                    *argOut_1 = (PtrValueType)(value);
+                    return 1;
+                }
+                else
+                {
+                    return 0;
+                }
+            }
+            catch (PyInterruptContextException) { return -1; }
+            catch (Exception exc) { ExchangeHost.ReportException(exc); return -1; }
+        }
+
+        /// <summary>
+        /// Works like btp_CastTo but takes a handle, which ToNotNullInstance resolves.
+        /// </summary>
+        public static int btp_CastAs(PtrHandleType arg_0, PtrValueType* argOut_1)
+        {
+            try
+            {
+                var clVal = GenericMarshaler.ToNotNullInstance(arg_0);
+                if (clVal is EmfBackgroundMode)
+                {
+                    var value = (EmfBackgroundMode)((EmfBackgroundMode)clVal);
+                    *argOut_1 = (PtrValueType)(value);
+                    return 1;
+                }
+                else
+                {
+                    return 0;
+                }
+            }
+            catch (PyInterruptContextException) { return -1; }
+            catch (Exception exc) { ExchangeHost.ReportException(exc); return -1; }
+        }
+
+        /// <summary>
+        /// There is no exception guard here, unlike the other entry points in this class.
+        /// </summary>
+        public static int btp_IsAssignable(PtrHandleType arg_0)
+        {
+            return GenericMarshaler.ToNotNullInstance(arg_0) is EmfBackgroundMode ? 1 : 0;
+        }
+
+        // ReInterpretAsObj
+        // arg_self: in
+        // argOut_0: out
+
+        public static int btp_ReInterpretObj(PtrHandleType arg_0, PtrValueType* argOut_1)
+        {
+            // The unbox is not checked first, so a mismatched handle throws and the method returns
+            // 0, not -1.
+            try
+            {
+                var clVal = GenericMarshaler.ToObjInstance(arg_0);
+                *argOut_1 = (PtrValueType)((EmfBackgroundMode)clVal);
+                return 1;
+            }
+            catch (PyInterruptContextException) { return 0; }
+            catch (Exception exc) { ExchangeHost.ReportException(exc); return 0; }
+        }
+
+        // EnumCommon
+        // arg_self: in
+        // argOut_0: out
+
+        public static int btp_AsUniEnum(PtrValueType arg_self, void** argOut_0)
+        {
+            try
+            {
+                // Any integer is accepted, even one that is not a defined EmfBackgroundMode
+                // member.
+                var val = (EmfBackgroundMode)((EmfBackgroundMode)arg_self);
+                *argOut_0 = GenericMarshaler.FromObjInstance(val).ToPointer();
+                return 1;
+            }
+            catch (PyInterruptContextException) { return 0; }
+            catch (Exception exc) { ExchangeHost.ReportException(exc); return 0; }
+        }
+
+        // EnumCommon
+        // argOut_0: out
+
+        public static int btp_TypeOf(void** argOut_0)
+        {
+            try
+            {
+                // This returns the type of EmfBackgroundMode without needing an instance.
+                var val = typeof(EmfBackgroundMode);
+                *argOut_0 = GenericMarshaler.FromObjInstance(val).ToPointer();
+                return 1;
+            }
+            catch (PyInterruptContextException) { return 0; }
+            catch (Exception exc) { ExchangeHost.ReportException(exc); return 0; }
+        }
+
+        // EnumCommon
+        // arg_self: in
+        // argOut_0: out
+
+        public static int btp_GetType(PtrValueType arg_self, void** argOut_0)
+        {
+            try
+            {
+                // This always gives the EmfBackgroundMode type, whatever integer is passed in.
+                var instance = (EmfBackgroundMode)((EmfBackgroundMode)arg_self);
+                var val = instance.GetType();
+                *argOut_0 = GenericMarshaler.FromObjInstance(val).ToPointer();
+                return 1;
+            }
+            catch (PyInterruptContextException) { return 0; }
+            catch (Exception exc) { ExchangeHost.ReportException(exc); return 0; }
+        }
+    }
+}

@@ -1,0 +1,114 @@
+using System;
+using Aspose.WrpGen.Interop;
+using Aspose.Imaging.FileFormats.Emf.EmfPlus.Consts;
+namespace WrpNs_Aspose.WrpNs_Imaging.WrpNs_FileFormats.WrpNs_Emf.WrpNs_EmfPlus.WrpNs_Consts
+{
+    /// <summary>
+    /// On the host side this type's numbers are ints.
+    /// </summary>
+    public static class WrpCs_EmfPlusD_C670B352
+{
+public static unsafe int btp_CastTo(VariantArg* arg_0, int* argOut_1)
+{
+try { object val = GenericMarshaler.ToVarInstance(arg_0); if (val is EmfPlusDriverStringOptionsFlags v1) { EmfPlusDriverStringOptionsFlags r = v1;
+*argOut_1 = (int)r;
+return 1; } else return 0; }
+catch (PyInterruptContextException)
+{
+return -1;
+}
+catch (Exception e)
+{
+ExchangeHost.ReportException(e);
+return -1;
+}
+}
+
+public static unsafe int btp_CastAs(IntPtr arg_0, int* argOut_1)
+{
+// The handle is read with ToNotNullInstance rather than as a variant. The results match
+// btp_CastTo: 1 on a match, 0 on a mismatch, -1 on an exception.
+try { object val = GenericMarshaler.ToNotNullInstance(arg_0); if (val is EmfPlusDriverStringOptionsFlags v1) { EmfPlusDriverStringOptionsFlags r = v1;
+*argOut_1 = (int)r;
+return 1; } else return 0; }
+catch (PyInterruptContextException)
+{
+return -1;
+}
+catch (Exception e)
+{
+ExchangeHost.ReportException(e);
+return -1;
+}
+}
+
+public static int btp_IsAssignable(IntPtr arg_0)
+{
+return GenericMarshaler.ToNotNullInstance(arg_0) is EmfPlusDriverStringOptionsFlags ? 1 : 0;
+}
+
+public static unsafe int btp_ReInterpretObj(IntPtr arg_0, int* argOut_1)
+{
+try {
+*argOut_1 = (int)(EmfPlusDriverStringOptionsFlags)GenericMarshaler.ToObjInstance(arg_0);
+return 1;
+} catch (PyInterruptContextException) {
+return 0;
+} catch (Exception e) {
+ExchangeHost.ReportException(e);
+return 0;
+}
+}
+
+public static unsafe int btp_AsUniEnum(int arg_self, void** argOut_0)
+{
+try {
+*argOut_0 = GenericMarshaler.FromObjInstance((EmfPlusDriverStringOptionsFlags)arg_self).ToPointer();
+return 1;
+}
+ catch (PyInterruptContextException)
+{
+return 0;
+}
+catch (Exception e)
+{
+ExchangeHost.ReportException(e);
+return 0;
+}
+}
+
+public static unsafe int btp_TypeOf(void** argOut_0)
+{
+try {
+*argOut_0 = GenericMarshaler.FromObjInstance(typeof(EmfPlusDriverStringOptionsFlags)).ToPointer();
+return 1;
+}
+ catch (PyInterruptContextException)
+{
+return 0;
+}
+catch (Exception e)
+{
+ExchangeHost.ReportException(e);
+return 0;
+}
+}
+
+public static unsafe int btp_GetType(int arg_self, void** argOut_0)
+{
+try {
+*argOut_0 = GenericMarshaler.FromObjInstance(((EmfPlusDriverStringOptionsFlags)arg_self).GetType()).ToPointer();
+return 1;
+}
+ catch (PyInterruptContextException)
+{
+return 0;
+}
+catch (Exception e)
+{
+ExchangeHost.ReportException(e);
+return 0;
+}
+}
+}
+}

@@ -1,0 +1,158 @@
+#nullable enable
+#pragma warning disable
+using System;
+using Aspose.Imaging.FileFormats.Emf.EmfPlus.Consts;
+using Aspose.WrpGen.Interop;
+
+#pragma warning disable 1591
+#pragma warning disable 1574
+#pragma warning disable SYSLIB1054
+
+namespace WrpNs_Aspose.WrpNs_Imaging.WrpNs_FileFormats.WrpNs_Emf.WrpNs_EmfPlus.WrpNs_Consts
+{
+	/// <summary>
+	/// Interop entry points for EmfPlusPathPointTypeFlags, as an int. The cast methods use 1, 0 and
+	/// -1; the others use 1 and 0.
+	/// </summary>
+	public static class WrpCs_EmfPlusP_DCE80443
+	{
+		/// <summary>
+		/// The output is written only on a type match, and returns 1 in that case.
+		/// </summary>
+		public unsafe static int btp_CastTo(VariantArg* arg_0, int* argOut_1)
+		{
+			try
+			{
+				object val_0 = GenericMarshaler.ToVarInstance(arg_0);
+				if (val_0 is EmfPlusPathPointTypeFlags)
+				{
+					var val_1 = (EmfPlusPathPointTypeFlags)val_0;
+					*argOut_1 = (int)val_1;
+					return 1;
+				}
+				return 0;
+			}
+			catch (PyInterruptContextException)
+			{
+				// An interrupt returns -1 with nothing reported.
+				return -1;
+			}
+			catch (Exception ex)
+			{
+				ExchangeHost.ReportException(ex);
+				return -1;
+			}
+		}
+		
+		public unsafe static int btp_CastAs(IntPtr arg_0, int* argOut_1)
+		{
+			try
+			{
+				object val_0 = GenericMarshaler.ToNotNullInstance(arg_0);
+				if (val_0 is EmfPlusPathPointTypeFlags)
+				{
+					var val_1 = (EmfPlusPathPointTypeFlags)val_0;
+					*argOut_1 = (int)val_1;
+					return 1;
+				}
+				return 0;
+			}
+			catch (PyInterruptContextException)
+			{
+				return -1;
+			}
+			catch (Exception ex)
+			{
+				ExchangeHost.ReportException(ex);
+				return -1;
+			}
+		}
+		
+		/// <summary>
+		/// This has no try block, so marshaler exceptions reach the caller.
+		/// </summary>
+		public static int btp_IsAssignable(IntPtr arg_0)
+		{
+			return (GenericMarshaler.ToNotNullInstance(arg_0) is EmfPlusPathPointTypeFlags ? 1 : 0);
+		}
+		
+		/// <summary>
+		/// A mismatched object throws InvalidCastException, which is reported, and the method
+		/// returns 0.
+		/// </summary>
+		public unsafe static int btp_ReInterpretObj(IntPtr arg_0, int* argOut_1)
+		{
+			try
+			{
+				*argOut_1 = (int)(EmfPlusPathPointTypeFlags)GenericMarshaler.ToObjInstance(arg_0);
+				return 1;
+			}
+			catch (PyInterruptContextException)
+			{
+				return 0;
+			}
+			catch (Exception ex)
+			{
+				ExchangeHost.ReportException(ex);
+				return 0;
+			}
+		}
+		
+		/// <summary>
+		/// Any int is boxed, including combinations with no named member.
+		/// </summary>
+		public unsafe static int btp_AsUniEnum(int arg_self, void** argOut_0)
+		{
+			try
+			{
+				*argOut_0 = GenericMarshaler.FromObjInstance((object)(EmfPlusPathPointTypeFlags)arg_self).ToPointer();
+				return 1;
+			}
+			catch (PyInterruptContextException)
+			{
+				return 0;
+			}
+			catch (Exception ex)
+			{
+				ExchangeHost.ReportException(ex);
+				return 0;
+			}
+		}
+		
+		public unsafe static int btp_TypeOf(void** argOut_0)
+		{
+			try
+			{
+				*argOut_0 = GenericMarshaler.FromObjInstance(typeof(EmfPlusPathPointTypeFlags)).ToPointer();
+				return 1;
+			}
+			catch (PyInterruptContextException)
+			{
+				return 0;
+			}
+			catch (Exception ex)
+			{
+				ExchangeHost.ReportException(ex);
+				return 0;
+			}
+		}
+		
+		public unsafe static int btp_GetType(int arg_self, void** argOut_0)
+		{
+			try
+			{
+				*argOut_0 = GenericMarshaler.FromObjInstance(((object)(EmfPlusPathPointTypeFlags)arg_self).GetType()).ToPointer();
+				return 1;
+			}
+			catch (PyInterruptContextException)
+			{
+				return 0;
+			}
+			catch (Exception ex)
+			{
+				ExchangeHost.ReportException(ex);
+				return 0;
+			}
+		}
+	}
+}

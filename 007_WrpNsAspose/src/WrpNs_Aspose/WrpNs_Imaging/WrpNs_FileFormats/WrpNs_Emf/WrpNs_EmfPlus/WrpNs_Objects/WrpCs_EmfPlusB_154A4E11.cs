@@ -1,0 +1,185 @@
+using System;
+using System.IO.Compression;
+using System.Text;
+using System.Reflection;
+using Aspose.WrpGen.Interop;
+#if INCLUDE_PYGC
+using Aspose.PyGC;
+#endif
+using Aspose.WrpGen.Generic;
+using Aspose.WrpGen.Support;
+
+using SysTextEncoding = System.Text.Encoding;
+using SysFmtFlags = System.Text.RegularExpressions.RegexOptions;
+
+#pragma warning disable
+using SysBindingFlags = System.Reflection.BindingFlags;
+
+namespace WrpNs_Aspose.WrpNs_Imaging.WrpNs_FileFormats.WrpNs_Emf.WrpNs_EmfPlus.WrpNs_Objects {
+	public static class WrpCs_EmfPlusB_154A4E11
+	{
+		#region bto class api
+		public static IntPtr ctor_000_EmfPlusBlendColors()
+		{
+			try
+			{
+				return GenericMarshaler.FromNotNullInstance(new Aspose.Imaging.FileFormats.Emf.EmfPlus.Objects.EmfPlusBlendColors());
+			}
+			catch (PyInterruptContextException)
+			{
+				return IntPtr.Zero;
+			}
+			catch (Exception e)
+			{
+				ExchangeHost.ReportException(e);
+				return IntPtr.Zero;
+			}
+		}
+		#endregion
+
+		#region props bto.native-type-api
+		public static IntPtr get_BlendArgb32Colors(IntPtr arg_self)
+		{
+			try
+			{
+				return GenericMarshaler.FromObjInstance(
+						((Aspose.Imaging.FileFormats.Emf.EmfPlus.Objects.EmfPlusBlendColors)
+								GenericMarshaler.ToObjInstance(arg_self)).BlendArgb32Colors);
+			}
+			catch (PyInterruptContextException)
+			{
+				return IntPtr.Zero;
+			}
+			catch (Exception e)
+			{
+				ExchangeHost.ReportException(e);
+				return IntPtr.Zero;
+			}
+		}
+
+		public static unsafe void set_BlendArgb32Colors(IntPtr arg_self, VariantArg *arg_0)
+		{
+			try
+			{
+				((Aspose.Imaging.FileFormats.Emf.EmfPlus.Objects.EmfPlusBlendColors)
+						GenericMarshaler.ToObjInstance(arg_self)).BlendArgb32Colors =
+								SiApiArray_A4A29720.ToProtoArray(arg_0, PyExceptionOrigin.PyInterrupt);
+			}
+			catch (PyInterruptContextException)
+			{
+			}
+			catch (Exception e)
+			{
+				ExchangeHost.ReportException(e);
+			}
+		}
+		#endregion
+
+		#region btp type api
+		public static unsafe int btp_CastTo(VariantArg *arg_0, void **argOut_1)
+		{
+			try
+			{
+				Object of_tp_arg_0_value = GenericMarshaler.ToVarInstance(arg_0);
+				if (of_tp_arg_0_value is null)
+				{
+					*argOut_1 = GenericMarshaler.FromObjInstance(of_tp_arg_0_value).ToPointer();
+					return 1;
+				}
+
+				Aspose.Imaging.FileFormats.Emf.EmfPlus.Objects.EmfPlusBlendColors arg_0_as_value =
+						of_tp_arg_0_value as Aspose.Imaging.FileFormats.Emf.EmfPlus.Objects.EmfPlusBlendColors;
+				if (arg_0_as_value != null)
+				{
+					*argOut_1 = GenericMarshaler.FromObjInstance(arg_0_as_value).ToPointer();
+					return 1;
+				}
+
+				return 0;
+			}
+			catch (PyInterruptContextException)
+			{
+				return -1;
+			}
+			catch (Exception e)
+			{
+				ExchangeHost.ReportException(e);
+				return -1;
+			}
+		}
+
+		public static unsafe int btp_CastAs(IntPtr arg_0, void **argOut_1)
+		{
+			try
+			{
+				Aspose.Imaging.FileFormats.Emf.EmfPlus.Objects.EmfPlusBlendColors ret_value =
+						GenericMarshaler.ToNotNullInstance(arg_0) as Aspose.Imaging.FileFormats.Emf.EmfPlus.Objects.EmfPlusBlendColors;
+				if (ret_value != null)
+				{
+					*argOut_1 = GenericMarshaler.FromObjInstance(ret_value).ToPointer();
+					return 1;
+				}
+
+				return 0;
+			}
+			catch (PyInterruptContextException)
+			{
+				return -1;
+			}
+			catch (Exception e)
+			{
+				ExchangeHost.ReportException(e);
+				return -1;
+			}
+		}
+
+		public static int btp_IsAssignable(IntPtr arg_0)
+		{
+			return (GenericMarshaler.ToNotNullInstance(arg_0) is Aspose.Imaging.FileFormats.Emf.EmfPlus.Objects.EmfPlusBlendColors)
+					? 1 : 0;
+		}
+
+		public static unsafe int btp_ReInterpretObj(IntPtr arg_0, void **argOut_1)
+		{
+			try
+			{
+				*argOut_1 = GenericMarshaler.FromObjInstance((Aspose.Imaging.FileFormats.Emf.EmfPlus.Objects.EmfPlusBlendColors)
+						GenericMarshaler.ToObjInstance(arg_0)).ToPointer();
+				return 1;
+			}
+			catch (PyInterruptContextException)
+			{
+				return 0;
+			}
+			catch (Exception e)
+			{
+				ExchangeHost.ReportException(e);
+				return 0;
+			}
+		}
+		#endregion
+
+		#region btp static api
+		public static unsafe int btp_TypeOf(void **argOut_0)
+		{
+			try
+			{
+				*argOut_0 = GenericMarshaler.FromObjInstance(typeof(Aspose.Imaging.FileFormats.Emf.EmfPlus.Objects.EmfPlusBlendColors))
+						.ToPointer();
+				return 1;
+			}
+			catch (PyInterruptContextException)
+			{
+				return 0;
+			}
+			catch (Exception e)
+			{
+				ExchangeHost.ReportException(e);
+				return 0;
+			}
+		}
+		#endregion
+
+	}
+
+} // WrpNs_Aspose.Imaging.FileFormats.Emf.EmfPlus.Objects

@@ -1,0 +1,163 @@
+using System;
+using System.Drawing.Imaging;
+using System.Runtime.CompilerServices;
+using Aspose.Imaging.FileFormats.Emf.EmfPlus.Records;
+using Aspose.WrpGen.Interop;
+
+namespace WrpNs_Aspose.WrpNs_Imaging.WrpNs_FileFormats.WrpNs_Emf.WrpNs_EmfPlus.WrpNs_Records
+{
+    /// <summary>
+    /// Wrapper aliaser <see cref="Aspose.Imaging.FileFormats.Emf.EmfPlus.Records.EmfPlusPropertyRecordType" />
+    /// </summary>
+    public static class WrpCs_EmfPlusP_33235FC4
+    {
+        /// <summary>
+        /// Wrapper function: btp_CastTo__ISP_Aspose_Imaging_FileFormats_Emf_EmfPlus_Records_EmfPlusPropertyRecordType <see cref="Aspose.Imaging.FileFormats.Emf.EmfPlus.Records.EmfPlusPropertyRecordType" />
+        /// </summary>
+        /// <param name="iarg_0" type="Aspose.WrpGen.Interop.VariantArg*">0-GenericDualExportAttribute.CastTo, see <see cref="Aspose.WrpGen.Interop.GenericMarshaler.ToDualGensInstance(Aspose.WrpGen.Interop.VariantArg*)" /></param>
+        /// <param name="oarg_1" type="nint*">0-.NET Type <see cref="Aspose.Imaging.FileFormats.Emf.EmfPlus.Records.EmfPlusPropertyRecordType"/>, initialized with <see cref="Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance" /></param>
+        /// <result type="int">1-Success, 0-Failed, -1-Exception</result>
+        public unsafe static int btp_CastTo(Aspose.WrpGen.Interop.VariantArg* iarg_0, nint* oarg_1)
+        {
+            // This class exposes only type operations for EmfPlusPropertyRecordType. Results are 1
+            // for a match or null, 0 for another type, and -1 for an exception or interruption.
+            try
+            {
+                // The variant may unpack to null, and that case is checked first.
+                object dualGensv = Aspose.WrpGen.Interop.GenericMarshaler.ToDualGensInstance(iarg_0);
+                // Null input counts as success. A null handle is written out and 1 is returned.
+                if (dualGensv == null)
+                {
+                    *oarg_1 = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(dualGensv);
+                    return 1;
+                }
+
+                // Matches EmfPlusPropertyRecordType and any type derived from it.
+                if (dualGensv is Aspose.Imaging.FileFormats.Emf.EmfPlus.Records.EmfPlusPropertyRecordType castedPtr)
+                {
+                    *oarg_1 = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(castedPtr);
+                    // oarg_1 is written only on the success paths.
+                    return 1;
+                }
+
+                // An unrelated type returns 0, and oarg_1 is untouched.
+                return 0;
+            }
+            catch (Aspose.WrpGen.Interop.PyInterruptContextException)
+            {
+                // Interruption shares -1 with reported exceptions.
+                return -1;
+            }
+            catch (Exception cliext_ex)
+            {
+                // The reported exception is followed by -1.
+                Aspose.WrpGen.Interop.ExchangeHost.ReportException(cliext_ex);
+                return -1;
+            }
+        }
+
+        /// <summary>
+        /// Wrapper function: btp_CastAs__ISP_Aspose_Imaging_FileFormats_Emf_EmfPlus_Records_EmfPlusPropertyRecordType <see cref="Aspose.Imaging.FileFormats.Emf.EmfPlus.Records.EmfPlusPropertyRecordType" />
+        /// </summary>
+        /// <param name="iarg_0" type="nint">0-.NET Type <see cref="Aspose.Imaging.FileFormats.Emf.EmfPlus.Records.EmfPlusPropertyRecordType"/>, initialized with <see cref="Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance" /></param>
+        /// <param name="oarg_1" type="nint*">0-.NET Type <see cref="Aspose.Imaging.FileFormats.Emf.EmfPlus.Records.EmfPlusPropertyRecordType"/>, initialized with <see cref="Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance" /></param>
+        /// <result type="int">1-Success, 0-Failed, -1-Exception</result>
+        public unsafe static int btp_CastAs(nint iarg_0, nint* oarg_1)
+        {
+            // Uses ToNotNullInstance, with no null branch as in CastTo.
+            try
+            {
+                // A matching object is handed back under this type. No new object is created.
+                if (Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(iarg_0) is Aspose.Imaging.FileFormats.Emf.EmfPlus.Records.EmfPlusPropertyRecordType castedPtr)
+                {
+                    *oarg_1 = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(castedPtr);
+                    return 1;
+                }
+
+                // A non-matching type returns 0.
+                return 0;
+            }
+            catch (Aspose.WrpGen.Interop.PyInterruptContextException)
+            {
+                // Interruption returns -1.
+                return -1;
+            }
+            catch (Exception cliext_ex)
+            {
+                // Errors from resolving the handle are reported as -1.
+                Aspose.WrpGen.Interop.ExchangeHost.ReportException(cliext_ex);
+                return -1;
+            }
+        }
+
+        /// <summary>
+        /// Wrapper function: btp_IsAssignable__ISP_Aspose_Imaging_FileFormats_Emf_EmfPlus_Records_EmfPlusPropertyRecordType <see cref="Aspose.Imaging.FileFormats.Emf.EmfPlus.Records.EmfPlusPropertyRecordType" />
+        /// </summary>
+        /// <param name="iarg_0" type="nint">0-.NET Type <see cref="Aspose.Imaging.FileFormats.Emf.EmfPlus.Records.EmfPlusPropertyRecordType"/>, initialized with <see cref="Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance" /></param>
+        /// <result type="int">0-No, 1-Yes</result>
+        public static unsafe int btp_IsAssignable(nint iarg_0)
+        {
+            // 1 for EmfPlusPropertyRecordType or a derived type, otherwise 0. There is no try
+            // block in this method, so exceptions from resolving the handle are not caught here.
+            return Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(iarg_0) is Aspose.Imaging.FileFormats.Emf.EmfPlus.Records.EmfPlusPropertyRecordType ? 1 : 0;
+        }
+
+        /// <summary>
+        /// Wrapper function: btp_ReInterpretObj__ISP_Aspose_Imaging_FileFormats_Emf_EmfPlus_Records_EmfPlusPropertyRecordType <see cref="Aspose.Imaging.FileFormats.Emf.EmfPlus.Records.EmfPlusPropertyRecordType" />
+        /// assigns reference to another variable with different .NET type and stores it in the interchange part of the wrapped object. You must ensure that target .NET type has the same layout as the source .NET type. 
+        /// </summary>
+        /// <param name="iarg_0" type="nint">0-.NET Type <see cref="Aspose.Imaging.FileFormats.Emf.EmfPlus.Records.EmfPlusPropertyRecordType"/>, initialized with <see cref="Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance" /></param>
+        /// <param name="oarg_1" type="nint*">0-.NET Type <see cref="Aspose.Imaging.FileFormats.Emf.EmfPlus.Records.EmfPlusPropertyRecordType"/>, initialized with <see cref="Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance" /></param>
+        /// <result type="int">0-Failed, 1-Success</result>
+        public unsafe static int btp_ReInterpretObj(nint iarg_0, nint* oarg_1)
+        {
+            // Both failure kinds return 0.
+            try
+            {
+                // A hard cast is used, so an object of another type throws and is reported.
+                var srcObj = (Aspose.Imaging.FileFormats.Emf.EmfPlus.Records.EmfPlusPropertyRecordType)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(iarg_0);
+                *oarg_1 = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(srcObj);
+                // The same reference is written out under this type.
+                return 1;
+            }
+            catch (Aspose.WrpGen.Interop.PyInterruptContextException)
+            {
+                // Interruption gives 0 and leaves oarg_1 as it was.
+                return 0;
+            }
+            catch (Exception cliext_ex)
+            {
+                // The failed cast is reported, and 0 is returned.
+                Aspose.WrpGen.Interop.ExchangeHost.ReportException(cliext_ex);
+                return 0;
+            }
+        }
+
+        /// <summary>
+        /// Wrapper function: btp_TypeOf__ISP_Aspose_Imaging_FileFormats_Emf_EmfPlus_Records_EmfPlusPropertyRecordType <see cref="Aspose.Imaging.FileFormats.Emf.EmfPlus.Records.EmfPlusPropertyRecordType" />
+        /// </summary>
+        /// <param name="oarg_0" type="nint*">0-.NET Type <see cref="System.Type"/>, initialized with <see cref="Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance" /></param>
+        /// <result type="int">0-Failed, 1-Success</result>
+        public unsafe static int btp_TypeOf(nint* oarg_0)
+        {
+            // No argument is read. The output is always the Type for EmfPlusPropertyRecordType.
+            try
+            {
+                *oarg_0 = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(typeof(Aspose.Imaging.FileFormats.Emf.EmfPlus.Records.EmfPlusPropertyRecordType));
+                // 1 once the handle has been written.
+                return 1;
+            }
+            catch (Aspose.WrpGen.Interop.PyInterruptContextException)
+            {
+                // 0 means no handle was written.
+                return 0;
+            }
+            catch (Exception cliext_ex)
+            {
+                // A marshaling failure is reported, and 0 is returned.
+                Aspose.WrpGen.Interop.ExchangeHost.ReportException(cliext_ex);
+                return 0;
+            }
+        }
+    }
+}

@@ -1,0 +1,142 @@
+using System;
+using Aspose.WrpGen.Interop;
+
+namespace WrpNs_Aspose.WrpNs_Imaging.WrpNs_FileFormats.WrpNs_Wmf.WrpNs_Consts
+{ 
+    /// <summary>
+    /// Converts StretchMode between boxed enum values and plain ints for the script side. The int
+    /// is the enum's underlying value.
+    /// </summary>
+    public static class WrpCs_StretchM_224E6EB0
+    {
+        // cast% (necessary to allow the script context to auto-map the static proxies)
+        public static unsafe int btp_CastTo(VariantArg* arg_0, int* argOut_1)
+        {
+            try
+            {
+                object inst = GenericMarshaler.ToVarInstance(arg_0);
+
+                // Only a boxed StretchMode matches; a plain int or an enum of another type gives 0
+                // and is not converted.
+                if (inst is Aspose.Imaging.FileFormats.Wmf.Consts.StretchMode i0)
+                {
+                    *argOut_1 = (int)i0;
+                    return 1;
+                }
+
+                return 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception e)
+            {
+                ExchangeHost.ReportException(e);
+                return -1;
+            }
+        }
+
+        public static unsafe int btp_CastAs(IntPtr arg_0, int* argOut_1)
+        {
+            try
+            {
+                object inst = GenericMarshaler.ToNotNullInstance(arg_0);
+
+                if (inst is Aspose.Imaging.FileFormats.Wmf.Consts.StretchMode i0)
+                {
+                    *argOut_1 = (int)i0;
+                    return 1;
+                }
+
+                return 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception e)
+            {
+                ExchangeHost.ReportException(e);
+                return -1;
+            }
+        }
+
+        public static int btp_IsAssignable(IntPtr arg_0)
+        {
+            return GenericMarshaler.ToNotNullInstance(arg_0) is Aspose.Imaging.FileFormats.Wmf.Consts.StretchMode ? 1 : 0;
+        }
+
+        public static unsafe int btp_ReInterpretObj(IntPtr arg_0, int* argOut_1)
+        {
+            try
+            {
+                *argOut_1 = (int)((Aspose.Imaging.FileFormats.Wmf.Consts.StretchMode)GenericMarshaler.ToObjInstance(arg_0));
+                return 1;
+            }
+            catch (PyInterruptContextException)
+            {
+                return 0;
+            }
+            catch (Exception e)
+            {
+                ExchangeHost.ReportException(e);
+                return 0;
+            }
+        }
+
+        public static unsafe int btp_AsUniEnum(int arg_self, void** argOut_0)
+        {
+            try
+            {
+                *argOut_0 = GenericMarshaler.FromObjInstance((object)(Aspose.Imaging.FileFormats.Wmf.Consts.StretchMode)arg_self).ToPointer();
+                return 1;
+            }
+            catch (PyInterruptContextException)
+            {
+                return 0;
+            }
+            catch (Exception e)
+            {
+                ExchangeHost.ReportException(e);
+                return 0;
+            }
+        }
+
+        public static unsafe int btp_TypeOf(void** argOut_0)
+        {
+            try
+            {
+                *argOut_0 = GenericMarshaler.FromObjInstance(typeof(Aspose.Imaging.FileFormats.Wmf.Consts.StretchMode)).ToPointer();
+                return 1;
+            }
+            catch (PyInterruptContextException)
+            {
+                return 0;
+            }
+            catch (Exception e)
+            {
+                ExchangeHost.ReportException(e);
+                return 0;
+            }
+        }
+
+        public static unsafe int btp_GetType(int arg_self, void** argOut_0)
+        {
+            try
+            {
+                *argOut_0 = GenericMarshaler.FromObjInstance(((object)(Aspose.Imaging.FileFormats.Wmf.Consts.StretchMode)arg_self).GetType()).ToPointer();
+                return 1;
+            }
+            catch (PyInterruptContextException)
+            {
+                return 0;
+            }
+            catch (Exception e)
+            {
+                ExchangeHost.ReportException(e);
+                return 0;
+            }
+        }
+    }
+} 

@@ -1,0 +1,140 @@
+using System;
+using Aspose.WrpGen.Interop;
+
+namespace WrpNs_Aspose.WrpNs_Imaging.WrpNs_FileFormats.WrpNs_Wmf.WrpNs_Consts
+{ 
+    /// <summary>
+    /// Converts WmfCharacterSet, which crosses the boundary as a byte rather than an int, unlike
+    /// the other enum proxies here.
+    /// </summary>
+    public static class WrpCs_WmfChara_B1244A4F
+    {
+        // cast% (necessary to allow the script context to auto-map the static proxies)
+        public static unsafe int btp_CastTo(VariantArg* arg_0, byte* argOut_1)
+        {
+            try
+            {
+                object inst = GenericMarshaler.ToVarInstance(arg_0);
+
+                if (inst is Aspose.Imaging.FileFormats.Wmf.Consts.WmfCharacterSet i0)
+                {
+                    *argOut_1 = (byte)i0;
+                    return 1;
+                }
+
+                return 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception e)
+            {
+                ExchangeHost.ReportException(e);
+                return -1;
+            }
+        }
+
+        public static unsafe int btp_CastAs(IntPtr arg_0, byte* argOut_1)
+        {
+            try
+            {
+                object inst = GenericMarshaler.ToNotNullInstance(arg_0);
+
+                if (inst is Aspose.Imaging.FileFormats.Wmf.Consts.WmfCharacterSet i0)
+                {
+                    *argOut_1 = (byte)i0;
+                    return 1;
+                }
+
+                return 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception e)
+            {
+                ExchangeHost.ReportException(e);
+                return -1;
+            }
+        }
+
+        public static int btp_IsAssignable(IntPtr arg_0)
+        {
+            return GenericMarshaler.ToNotNullInstance(arg_0) is Aspose.Imaging.FileFormats.Wmf.Consts.WmfCharacterSet ? 1 : 0;
+        }
+
+        public static unsafe int btp_ReInterpretObj(IntPtr arg_0, byte* argOut_1)
+        {
+            try
+            {
+                *argOut_1 = (byte)((Aspose.Imaging.FileFormats.Wmf.Consts.WmfCharacterSet)GenericMarshaler.ToObjInstance(arg_0));
+                return 1;
+            }
+            catch (PyInterruptContextException)
+            {
+                return 0;
+            }
+            catch (Exception e)
+            {
+                ExchangeHost.ReportException(e);
+                return 0;
+            }
+        }
+
+        public static unsafe int btp_AsUniEnum(byte arg_self, void** argOut_0)
+        {
+            try
+            {
+                *argOut_0 = GenericMarshaler.FromObjInstance((object)(Aspose.Imaging.FileFormats.Wmf.Consts.WmfCharacterSet)arg_self).ToPointer();
+                return 1;
+            }
+            catch (PyInterruptContextException)
+            {
+                return 0;
+            }
+            catch (Exception e)
+            {
+                ExchangeHost.ReportException(e);
+                return 0;
+            }
+        }
+
+        public static unsafe int btp_TypeOf(void** argOut_0)
+        {
+            try
+            {
+                *argOut_0 = GenericMarshaler.FromObjInstance(typeof(Aspose.Imaging.FileFormats.Wmf.Consts.WmfCharacterSet)).ToPointer();
+                return 1;
+            }
+            catch (PyInterruptContextException)
+            {
+                return 0;
+            }
+            catch (Exception e)
+            {
+                ExchangeHost.ReportException(e);
+                return 0;
+            }
+        }
+
+        public static unsafe int btp_GetType(byte arg_self, void** argOut_0)
+        {
+            try
+            {
+                *argOut_0 = GenericMarshaler.FromObjInstance(((object)(Aspose.Imaging.FileFormats.Wmf.Consts.WmfCharacterSet)arg_self).GetType()).ToPointer();
+                return 1;
+            }
+            catch (PyInterruptContextException)
+            {
+                return 0;
+            }
+            catch (Exception e)
+            {
+                ExchangeHost.ReportException(e);
+                return 0;
+            }
+        }
+    }
+} 

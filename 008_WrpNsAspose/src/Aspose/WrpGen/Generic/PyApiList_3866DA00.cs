@@ -1,0 +1,51 @@
+using Aspose.WrpGen.Interop;
+using System;
+using System.Runtime.InteropServices;
+using System.Security;
+
+#pragma warning disable CS1591
+#pragma warning disable CS0109
+#pragma warning disable CS1572
+#pragma warning disable CS1573
+
+namespace Aspose.WrpGen.Generic
+{
+	/// <summary>
+	/// Reads one TiffSRational item through slot 32. The item arrives as an object handle and is
+	/// cast to TiffSRational.
+	/// </summary>
+	internal static class PyApiList_3866DA00
+	{
+		[UnmanagedFunctionPointer(CallingConvention.StdCall)]
+		private unsafe delegate int GetItemDelegate(nint listId, int index, nint* oarg_0);
+
+		private const int mTypePyApiOffset = 32;
+
+		private const int GetItemOffset = 0;
+
+		private static Lazy<GetItemDelegate>? GetItemField = new Lazy<GetItemDelegate>(() => ExchangeHost.GetPyGenericCallback<GetItemDelegate>(mTypePyApiOffset, GetItemOffset), true);
+
+		internal unsafe static int GetItem(nint listId, int index, out global::Aspose.PSD.FileFormats.Tiff.TiffSRational value)
+		{
+			nint num = default(nint);
+			int itemDynamic;
+			try
+			{
+				itemDynamic = GetItemField!.Value(listId, index, &num);
+			}
+			catch (PyInterruptContextException)
+			{
+				throw;
+			}
+			if (itemDynamic == 0)
+			{
+				// An object of the wrong type makes this cast throw, and that exception is not
+				// caught in this method.
+				value = (global::Aspose.PSD.FileFormats.Tiff.TiffSRational)GenericMarshaler.ToObjInstance(num);
+				return itemDynamic;
+			}
+			value = null;
+			return itemDynamic;
+		}
+	}
+}

@@ -1,0 +1,44 @@
+using System;
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
+using Aspose.WrpGen.Interop;
+
+namespace Aspose.WrpGen.Generic
+{
+    /// <summary>
+    /// Typed accessor for native lists of PointF values; the callback is looked up once and cached.
+    /// </summary>
+    internal static class PyApiList_CD889AE3
+    {
+        private const int mTypePyApiOffset = 36;
+
+        
+        private const int GetItemOffset = 0;
+
+        [UnmanagedFunctionPointer(CallingConvention.StdCall)]
+        private unsafe delegate int GetItemDelegate(IntPtr listId, int index, VariantArg* oarg_0);
+
+        private static Lazy<GetItemDelegate> GetItemField = new Lazy<GetItemDelegate>(delegate
+        {
+            // The first argument must match mTypePyApiOffset (36) and the VariantArg delegate
+            // shape.
+            return ExchangeHost.GetPyGenericCallback<GetItemDelegate>(36, 0);
+        }, isThreadSafe: true);
+
+        internal static unsafe int GetItem(IntPtr listId, int index, out Aspose.PSD.PointF value)
+        {
+            VariantArg varg_backvalue_local = default(VariantArg);
+            // The struct is unpacked only after a zero result.
+            int result = GetItemField.Value(listId, index, &varg_backvalue_local);
+            if (result == 0)
+            {
+                value = GenericMarshaler.ToStcInstance<Aspose.PSD.PointF>(&varg_backvalue_local);
+                return result;
+            }
+
+            // On failure the out value is the default PointF, not null.
+            value = default(Aspose.PSD.PointF);
+            return result;
+        }
+    }
+}

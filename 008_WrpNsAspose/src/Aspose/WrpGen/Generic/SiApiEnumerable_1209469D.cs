@@ -1,0 +1,68 @@
+using System;
+using System.Collections.Generic;
+using Aspose.PSD;
+using Aspose.PSD.Axd;
+using Aspose.PSD.CoreExceptions.ImageFormats;
+using Aspose.PSD.Exceptions.ImageFormats;
+using Aspose.PSD.FileFormats.Ai;
+using Aspose.PSD.FileFormats.Ai.Layers;
+using Aspose.PSD.FileFormats.Psd;
+using Aspose.PSD.FileFormats.Psd.Layers;
+using Aspose.PSD.FileFormats.Psd.Layers.Animation;
+using Aspose.PSD.FileFormats.Psd.Layers.FillLayers;
+using Aspose.PSD.FileFormats.Psd.Layers.Flattening;
+using Aspose.PSD.FileFormats.Psd.Layers.LayerEffects;
+using Aspose.PSD.FileFormats.Psd.Layers.LayerResources;
+using Aspose.PSD.FileFormats.Psd.Layers.SmartFilters;
+using Aspose.PSD.FileFormats.Psd.Layers.Text;
+using Aspose.PSD.FileFormats.Psd.Resources;
+using Aspose.PSD.FileFormats.Vsdx;
+using Aspose.PSD.FileFormats.Vsdx.Resources;
+using Aspose.PSD.ImageLoadOptions;
+using Aspose.PSD.ImageOptions;
+using Aspose.PSD.ImageProcessing.IAEffects;
+using Aspose.PSD.Masking;
+using Aspose.PSD.Masking.Exceptions;
+using Interop = Aspose.WrpGen.Interop;
+using Aspose.WrpGen.Interop;
+
+
+namespace Aspose.WrpGen.Generic
+{
+    /// <summary>
+    /// Helps to implement <see cref="System.Collections.Generic.IEnumerable{ArgumentType}"/> for the script type.
+    /// </summary>
+    static public class SiApiEnumerable_1209469D
+    {
+        /// <summary>
+        /// Returns 0 when the enumerator has been handed to the script side, and -1 on failure. The
+        /// handle must wrap an IEnumerable of ILayerEffect, or the cast throws and the error is
+        /// reported.
+        /// </summary>
+        public static unsafe Int32 GetEnumerator(IntPtr arg, Interop::PyObjectOutArg* value)
+        {
+            try
+            {
+                // The enumerator is taken from the live collection, not from a copy. Changing the
+                // collection while the script is iterating can make MoveNext throw.
+                var enumerator = ((System.Collections.Generic.IEnumerable<Aspose.PSD.FileFormats.Psd.Layers.LayerEffects.ILayerEffect>)System.Runtime.InteropServices.GCHandle.FromIntPtr(arg).Target).GetEnumerator();
+                Interop::GenericMarshaler.FromImplInstance(enumerator, value);
+
+                return 0;
+            }
+            catch (Interop::PyInterruptContextException)
+            {
+                // An interrupt has already been raised on the script side, so it is not reported a
+                // second time.
+                return -1;
+            }
+            catch (System.Exception e)
+            {
+                // Any other exception is passed to the host so the script sees it as an error, and
+                // -1 tells the caller to check for it.
+                Interop::ExchangeHost.ReportException(e);
+                return -1;
+            }
+        }
+    }
+}

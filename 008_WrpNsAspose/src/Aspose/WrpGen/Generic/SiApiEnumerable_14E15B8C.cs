@@ -1,0 +1,48 @@
+using System;
+using System.Collections;
+using System.Collections.Concurrent;
+using System.Collections.Generic;
+using System.Reflection.Emit;
+using System.Runtime.InteropServices;
+using Aspose.PyGC;
+using Aspose.PSD.FileFormats.Psd.Layers.LayerEffects;
+using Aspose.WrpGen.Interop;
+using static Aspose.WrpGen.Interop.GenericMarshaler;
+using static Aspose.WrpGen.Interop.ExchangeHost;
+using static Aspose.WrpGen.Interop.PyExceptionFactory;
+using static Aspose.WrpGen.Interop.PyVarApiConvExtern;
+#pragma warning disable 1591
+namespace Aspose.WrpGen.Generic
+{
+    /// <summary>
+    /// Defines a generic type with twined generator-iterator.
+    /// </summary>
+    public static class SiApiEnumerable_14E15B8C
+    {
+        /// <summary> 
+        /// Provides CPython method with method GetEnumerator()
+        /// </summary>
+        public static unsafe int GetEnumerator (nint arg, VariantArg* value)
+        {
+            // The target must implement IEnumerable of ILayerEffect; a failed cast or failed
+            // enumerator is reported and gives -1, and value is not written in that case.
+            try
+            {
+                var instance = (IEnumerable<ILayerEffect>)GCHandle.FromIntPtr(arg).Target;
+                var rvalue = instance.GetEnumerator ();
+                *value = FromTwinOrgnInstance(rvalue);
+                return 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception ex)
+            {
+                ReportException(ex);
+                return -1;
+            }
+        }
+    }
+}
+#pragma warning restore 1591

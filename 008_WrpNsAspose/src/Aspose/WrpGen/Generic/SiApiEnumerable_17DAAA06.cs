@@ -1,0 +1,48 @@
+using System;
+using System.Collections;
+using System.Collections.Concurrent;
+using System.Collections.Generic;
+using System.Reflection.Emit;
+using System.Runtime.InteropServices;
+using Aspose.PyGC;
+using Aspose.PSD.FileFormats.Psd.Layers.LayerResources;
+using Aspose.WrpGen.Interop;
+using static Aspose.WrpGen.Interop.GenericMarshaler;
+using static Aspose.WrpGen.Interop.ExchangeHost;
+using static Aspose.WrpGen.Interop.PyExceptionFactory;
+using static Aspose.WrpGen.Interop.PyVarApiConvExtern;
+#pragma warning disable 1591
+namespace Aspose.WrpGen.Generic
+{
+    /// <summary>
+    /// Defines a generic type with twined generator-iterator.
+    /// </summary>
+    public static class SiApiEnumerable_17DAAA06
+    {
+        /// <summary> 
+        /// Provides CPython method with method GetEnumerator()
+        /// </summary>
+        public static unsafe int GetEnumerator (nint arg, VariantArg* value)
+        {
+            // The target must implement IEnumerable of IPathShape; value is written only on
+            // success, which returns 0, and any failure is reported and gives -1.
+            try
+            {
+                var instance = (IEnumerable<IPathShape>)GCHandle.FromIntPtr(arg).Target;
+                var rvalue = instance.GetEnumerator ();
+                *value = FromTwinOrgnInstance(rvalue);
+                return 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception ex)
+            {
+                ReportException(ex);
+                return -1;
+            }
+        }
+    }
+}
+#pragma warning restore 1591

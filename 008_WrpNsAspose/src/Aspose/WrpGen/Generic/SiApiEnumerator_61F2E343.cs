@@ -1,0 +1,120 @@
+#pragma warning disable 109, 114, 219, 429, 168, 162
+
+namespace Aspose.WrpGen.Generic
+{
+	/// <summary>
+	/// Same contract as the GuideResource enumerator bridge, for IEnumerator&lt;TiffDataType&gt;.
+	/// </summary>
+	public static class SiApiEnumerator_61F2E343
+	{
+		/// <summary>
+		/// Returns 0 with an item, 1 at the end, and 2 on an interrupt or error. The item is a
+		/// value type boxed by FromObjInstance.
+		/// </summary>
+		public static unsafe int MoveNext(global::System.IntPtr arg, global::System.IntPtr* oarg_0)
+		{
+			try
+			{
+				System.Collections.Generic.IEnumerator<global::Aspose.PSD.FileFormats.Tiff.TiffDataType> __item = (System.Collections.Generic.IEnumerator<global::Aspose.PSD.FileFormats.Tiff.TiffDataType>)global::System.Runtime.InteropServices.GCHandle.FromIntPtr(arg).Target;
+				if (__item.MoveNext())
+				{
+					*oarg_0 = global::Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(__item.Current);
+					return 0;
+				}
+			}
+			catch (global::Aspose.WrpGen.Interop.PyInterruptContextException)
+			{
+				return 2;
+			}
+			catch (global::System.Exception __ex)
+			{
+				global::Aspose.WrpGen.Interop.ExchangeHost.ReportException(__ex);
+				return 2;
+			}
+			return 1;
+		}
+
+		public unsafe static int btp_CastTo(global::Aspose.WrpGen.Interop.VariantArg* iarg_0, global::System.IntPtr* oarg_1)
+		{
+			try
+			{
+				object __item = global::Aspose.WrpGen.Interop.GenericMarshaler.ToDualGensInstance(iarg_0);
+				// Null converts successfully and yields 1 with a marshaled null.
+				if (__item == null)
+				{
+					*oarg_1 = global::Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(__item);
+					return 1;
+				}
+
+				var __item_Twin_Org = __item as System.Collections.Generic.IEnumerator<global::Aspose.PSD.FileFormats.Tiff.TiffDataType>;
+				if (__item_Twin_Org != null)
+				{
+					*oarg_1 = global::Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(__item_Twin_Org);
+					return 1;
+				}
+				return 0;
+			}
+			catch (global::Aspose.WrpGen.Interop.PyInterruptContextException)
+			{
+				return -1;
+			}
+			catch (global::System.Exception __ex)
+			{
+				global::Aspose.WrpGen.Interop.ExchangeHost.ReportException(__ex);
+				return -1;
+			}
+		}
+
+		public unsafe static int btp_CastAs(global::Aspose.WrpGen.Interop.VariantArg* iarg_0, global::System.IntPtr* oarg_1)
+		{
+			try
+			{
+				System.Collections.Generic.IEnumerator<global::Aspose.PSD.FileFormats.Tiff.TiffDataType> __item_Twin_Org = global::Aspose.WrpGen.Interop.GenericMarshaler.ToDualGensNotNullInstance(iarg_0) as System.Collections.Generic.IEnumerator<global::Aspose.PSD.FileFormats.Tiff.TiffDataType>;
+				if (__item_Twin_Org != null)
+				{
+					*oarg_1 = global::Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(__item_Twin_Org);
+					return 1;
+				}
+				return 0;
+			}
+			catch (global::Aspose.WrpGen.Interop.PyInterruptContextException)
+			{
+				return -1;
+			}
+			catch (global::System.Exception __ex)
+			{
+				global::Aspose.WrpGen.Interop.ExchangeHost.ReportException(__ex);
+				return -1;
+			}
+		}
+
+		/// <summary>
+		/// Not guarded by try, so marshaler exceptions escape.
+		/// </summary>
+		public unsafe static int btp_IsAssignable(global::Aspose.WrpGen.Interop.VariantArg* iarg_0)
+		{
+			return global::Aspose.WrpGen.Interop.GenericMarshaler.ToDualGensNotNullInstance(iarg_0) is System.Collections.Generic.IEnumerator<global::Aspose.PSD.FileFormats.Tiff.TiffDataType> ? 1 : 0;
+		}
+
+		/// <summary>
+		/// Returns 1 on success and 0 on failure, which is the reverse of MoveNext's meaning for 0.
+		/// </summary>
+		public unsafe static int btp_TypeOf(global::System.IntPtr* oarg_0)
+		{
+			try
+			{
+				*oarg_0 = global::Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(typeof(System.Collections.Generic.IEnumerator<global::Aspose.PSD.FileFormats.Tiff.TiffDataType>));
+				return 1;
+			}
+			catch (global::Aspose.WrpGen.Interop.PyInterruptContextException)
+			{
+				return 0;
+			}
+			catch (global::System.Exception __ex)
+			{
+				global::Aspose.WrpGen.Interop.ExchangeHost.ReportException(__ex);
+				return 0;
+			}
+		}
+	}
+}

@@ -1,0 +1,121 @@
+#pragma warning disable 109, 114, 219, 429, 168, 162
+
+namespace Aspose.WrpGen.Generic
+{
+	/// <summary>
+	/// Bridge for IEnumerator&lt;ITextPortion&gt;. The element type is an interface, so items leave
+	/// through a VariantArg instead of an IntPtr.
+	/// </summary>
+	public static class SiApiEnumerator_7EAA6AA0
+	{
+		/// <summary>
+		/// oarg_0 is a VariantArg* here, unlike the sibling bridges. The host must pass a
+		/// VariantArg slot. The codes are still 0 for an item, 1 at the end, and 2 for an error.
+		/// </summary>
+		public static unsafe int MoveNext(global::System.IntPtr arg, global::Aspose.WrpGen.Interop.VariantArg* oarg_0)
+		{
+			try
+			{
+				System.Collections.Generic.IEnumerator<global::Aspose.PSD.FileFormats.Psd.Layers.Text.ITextPortion> __item = (System.Collections.Generic.IEnumerator<global::Aspose.PSD.FileFormats.Psd.Layers.Text.ITextPortion>)global::System.Runtime.InteropServices.GCHandle.FromIntPtr(arg).Target;
+				if (__item.MoveNext())
+				{
+					*oarg_0 = global::Aspose.WrpGen.Interop.GenericMarshaler.FromTwinOrgnInstance(__item.Current);
+					return 0;
+				}
+			}
+			catch (global::Aspose.WrpGen.Interop.PyInterruptContextException)
+			{
+				return 2;
+			}
+			catch (global::System.Exception __ex)
+			{
+				global::Aspose.WrpGen.Interop.ExchangeHost.ReportException(__ex);
+				return 2;
+			}
+			return 1;
+		}
+
+		public unsafe static int btp_CastTo(global::Aspose.WrpGen.Interop.VariantArg* iarg_0, global::System.IntPtr* oarg_1)
+		{
+			try
+			{
+				object __item = global::Aspose.WrpGen.Interop.GenericMarshaler.ToDualGensInstance(iarg_0);
+				// Null is a successful cast with a marshaled null.
+				if (__item == null)
+				{
+					*oarg_1 = global::Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(__item);
+					return 1;
+				}
+
+				var __item_Twin_Org = __item as System.Collections.Generic.IEnumerator<global::Aspose.PSD.FileFormats.Psd.Layers.Text.ITextPortion>;
+				if (__item_Twin_Org != null)
+				{
+					*oarg_1 = global::Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(__item_Twin_Org);
+					return 1;
+				}
+				return 0;
+			}
+			catch (global::Aspose.WrpGen.Interop.PyInterruptContextException)
+			{
+				return -1;
+			}
+			catch (global::System.Exception __ex)
+			{
+				global::Aspose.WrpGen.Interop.ExchangeHost.ReportException(__ex);
+				return -1;
+			}
+		}
+
+		public unsafe static int btp_CastAs(global::Aspose.WrpGen.Interop.VariantArg* iarg_0, global::System.IntPtr* oarg_1)
+		{
+			try
+			{
+				System.Collections.Generic.IEnumerator<global::Aspose.PSD.FileFormats.Psd.Layers.Text.ITextPortion> __item_Twin_Org = global::Aspose.WrpGen.Interop.GenericMarshaler.ToDualGensNotNullInstance(iarg_0) as System.Collections.Generic.IEnumerator<global::Aspose.PSD.FileFormats.Psd.Layers.Text.ITextPortion>;
+				if (__item_Twin_Org != null)
+				{
+					*oarg_1 = global::Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(__item_Twin_Org);
+					return 1;
+				}
+				return 0;
+			}
+			catch (global::Aspose.WrpGen.Interop.PyInterruptContextException)
+			{
+				return -1;
+			}
+			catch (global::System.Exception __ex)
+			{
+				global::Aspose.WrpGen.Interop.ExchangeHost.ReportException(__ex);
+				return -1;
+			}
+		}
+
+		/// <summary>
+		/// Unguarded, so exceptions propagate.
+		/// </summary>
+		public unsafe static int btp_IsAssignable(global::Aspose.WrpGen.Interop.VariantArg* iarg_0)
+		{
+			return global::Aspose.WrpGen.Interop.GenericMarshaler.ToDualGensNotNullInstance(iarg_0) is System.Collections.Generic.IEnumerator<global::Aspose.PSD.FileFormats.Psd.Layers.Text.ITextPortion> ? 1 : 0;
+		}
+
+		/// <summary>
+		/// Returns 1 on success and 0 on failure.
+		/// </summary>
+		public unsafe static int btp_TypeOf(global::System.IntPtr* oarg_0)
+		{
+			try
+			{
+				*oarg_0 = global::Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(typeof(System.Collections.Generic.IEnumerator<global::Aspose.PSD.FileFormats.Psd.Layers.Text.ITextPortion>));
+				return 1;
+			}
+			catch (global::Aspose.WrpGen.Interop.PyInterruptContextException)
+			{
+				return 0;
+			}
+			catch (global::System.Exception __ex)
+			{
+				global::Aspose.WrpGen.Interop.ExchangeHost.ReportException(__ex);
+				return 0;
+			}
+		}
+	}
+}

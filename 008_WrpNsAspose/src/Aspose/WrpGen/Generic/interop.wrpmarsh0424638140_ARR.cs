@@ -1,0 +1,1056 @@
+using System;
+using System.Collections.Generic;
+using System.Runtime.InteropServices;
+using Aspose.WrpGen.Interop;
+using Aspose.PyGC;
+using Aspose;
+using Aspose.PSD.FileFormats.Psd.Layers.LayerResources;
+using WrpNs_Aspose.WrpNs_PSD.WrpNs_FileFormats.WrpNs_Psd.WrpNs_Layers.WrpNs_LayerResources;
+
+namespace Aspose.WrpGen.Generic
+{
+    /// <summary>
+    /// Sequence operations over a GCHandle-held array of IOSTypeStructureLoader, exposed to the
+    /// Python host. Each entry point turns the handle back into the array on every call, so the
+    /// handle must stay allocated while Python holds it.
+    /// </summary>
+    public static class SiApiArray_4DCC0A49
+    {
+        
+
+        /// <summary>
+        /// Returns -1 when the host interrupts the call or after any other exception has been
+        /// reported to the host.
+        /// </summary>
+        public static int SqLength(IntPtr listPtr)
+        {
+            try
+            {
+                GCHandle h = GCHandle.FromIntPtr(listPtr);
+                return ((Aspose.PSD.FileFormats.Psd.Layers.LayerResources.IOSTypeStructureLoader[])h.Target).Length;
+            }
+            catch(PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch( Exception ex )
+            {
+                ExchangeHost.ReportException( ex );
+                return -1;
+            }
+        }
+
+        public static unsafe int SqContains(IntPtr listPtr, VariantArg* iarg_0)
+        {
+            try
+            {
+                GCHandle h = GCHandle.FromIntPtr(listPtr);
+                var list = (Aspose.PSD.FileFormats.Psd.Layers.LayerResources.IOSTypeStructureLoader[])h.Target;
+                var item = GenericMarshaler.ToTwinOrgnInstance<Aspose.PSD.FileFormats.Psd.Layers.LayerResources.IOSTypeStructureLoader, RwpCs_IOSTypeS_ECAB7FC8>(iarg_0);
+
+                for (int i = 0; i < list.Length; i++)
+                {
+                    var other = list[i];
+                    // Default equality for this element type is used; reference or value semantics
+                    // come from the element type itself.
+                    if (EqualityComparer<Aspose.PSD.FileFormats.Psd.Layers.LayerResources.IOSTypeStructureLoader>.Default.Equals(other, item))
+                    {
+                        return 1;
+                    }
+                }
+
+                return 0;
+            }
+            catch(PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch( Exception ex )
+            {
+                ExchangeHost.ReportException( ex );
+                return -1;
+            }
+        }
+
+
+
+        /// <summary>
+        /// Returns 0 when the item is written, 2 when the index is out of range, and 3 after an
+        /// interrupt or a reported exception. Negative indices are not wrapped here.
+        /// </summary>
+        public static unsafe int SqGetItem(IntPtr listPtr, int index, VariantArg* oarg_0)
+        {
+            try
+            {
+                GCHandle h = GCHandle.FromIntPtr(listPtr);
+
+                var list = (Aspose.PSD.FileFormats.Psd.Layers.LayerResources.IOSTypeStructureLoader[])h.Target;
+
+                if ( index < 0 || index >= list.Length )
+                {
+                    return 2;
+                }
+
+                *oarg_0 = GenericMarshaler.FromTwinOrgnInstance( list[index] );
+                return 0;
+            }
+            catch(PyInterruptContextException)
+            {
+                return 3;
+            }
+            catch( Exception ex )
+            {
+                ExchangeHost.ReportException( ex );
+                return 3;
+            }
+        }
+
+        
+
+        /// <summary>
+        /// Performs no bounds check, so the caller must already have validated index. Failures are
+        /// only reported, and rbpval is left unwritten.
+        /// </summary>
+        public static unsafe void SqGetItemNoCheck(IntPtr listPtr, int index, VariantArg* rbpval)
+        {
+            try
+            {
+                GCHandle h = GCHandle.FromIntPtr(listPtr);
+                var list = (Aspose.PSD.FileFormats.Psd.Layers.LayerResources.IOSTypeStructureLoader[])h.Target;
+                *rbpval = GenericMarshaler.FromTwinOrgnInstance( list[index] );
+            }
+            catch(PyInterruptContextException)
+            {
+            }
+            catch( Exception ex )
+            {
+                ExchangeHost.ReportException( ex );
+            }
+        }
+
+        public static unsafe int SqSetItem(IntPtr listPtr, int index, VariantArg* iarg_0)
+        {
+            try
+            {
+                GCHandle h = GCHandle.FromIntPtr(listPtr);
+                var list = (Aspose.PSD.FileFormats.Psd.Layers.LayerResources.IOSTypeStructureLoader[])h.Target;
+
+                if ( index < 0 || index >= list.Length)
+                {
+                    return 2;
+                }
+
+                list[index] = GenericMarshaler.ToTwinOrgnInstance<Aspose.PSD.FileFormats.Psd.Layers.LayerResources.IOSTypeStructureLoader, RwpCs_IOSTypeS_ECAB7FC8>(iarg_0);
+                return 0;
+            }
+            catch(PyInterruptContextException)
+            {
+                return 3;
+            }
+            catch( Exception ex )
+            {
+                ExchangeHost.ReportException( ex );
+                return 3;
+            }
+        }
+
+        /// <summary>
+        /// Unchecked counterpart of SqSetItem: an out-of-range index throws inside and is only
+        /// reported, and the caller gets no status back.
+        /// </summary>
+        public static unsafe void SqSetItemNoChek(IntPtr listPtr, int index, VariantArg* iarg_0)
+        {
+            try
+            {
+                GCHandle h = GCHandle.FromIntPtr(listPtr);
+                var list = (Aspose.PSD.FileFormats.Psd.Layers.LayerResources.IOSTypeStructureLoader[])h.Target;
+                list[index] = GenericMarshaler.ToTwinOrgnInstance<Aspose.PSD.FileFormats.Psd.Layers.LayerResources.IOSTypeStructureLoader, RwpCs_IOSTypeS_ECAB7FC8>(iarg_0);
+            }
+            catch(PyInterruptContextException)
+            {
+            }
+            catch( Exception ex )
+            {
+                ExchangeHost.ReportException( ex );
+            }
+        }
+
+        
+        /// <summary>
+        /// Returns 1 on success, 0 when the source cannot be used, and -1 after an error has been
+        /// reported or the host interrupted the call.
+        /// </summary>
+        public static unsafe int MpSetItems(IntPtr listPtr, VariantArg* srcPtr, int start, int length, int step)
+        {
+            IEnumerator<Aspose.PSD.FileFormats.Psd.Layers.LayerResources.IOSTypeStructureLoader> e = null;
+
+            try
+            {
+                GCHandle h = GCHandle.FromIntPtr(listPtr);
+                var self = (Aspose.PSD.FileFormats.Psd.Layers.LayerResources.IOSTypeStructureLoader[])h.Target;
+                // Kind 0 carries the object itself; any other kind carries an ISiApiStruct wrapper
+                // whose Target is the array or sequence to copy from.
+                var other = srcPtr->Kind==0 ? GenericMarshaler.ToNotNullInstance(srcPtr->Value) : ((ISiApiStruct)GenericMarshaler.ToNotNullInstance(srcPtr->Value)).Target;
+
+                // Assigning the array to a slice of itself is handled without an enumerator,
+                // because reading and writing the same array in one pass would see values it had
+                // already overwritten. A negative step is taken as a full reverse and any other
+                // step leaves the contents as they are; start and length are not used on this
+                // path.
+                if (self == other )
+                {
+                    if ( step < 0 )
+                    {
+                        Array.Reverse( self );
+                    }
+                    else
+                    {
+                        for (int i = 0; i < self.Length; ++i )
+                        {
+                            self[i] = self[i];
+                        }
+                    }
+                }
+                else
+                {
+                    // A source that is not a sequence of the element type returns 0 with no
+                    // exception reported, which is different from the -1 error return.
+                    if (!(other is IEnumerable<Aspose.PSD.FileFormats.Psd.Layers.LayerResources.IOSTypeStructureLoader> iter))
+                    {
+                        return 0;
+                    }
+
+                    e = iter.GetEnumerator();
+
+                    if (e == null)
+                    {
+                        return 0;
+                    }
+
+                    // k starts at start and moves by step, so for start 4, length 3 and step -2
+                    // the slots written are 4, 2 and 0. The caller must pass a length and step
+                    // that keep every k inside the array, because an out-of-range k throws and is
+                    // reported.
+                    for (int i = 0, k = start; i < length; ++i, k += step )
+                    {
+                        // The source running out before length items is an error, but slots
+                        // already written in earlier rounds stay changed.
+                        if (!e.MoveNext())
+                        {
+                            throw new ArgumentException("the length of extended slice not equal to sequence length");
+                        }
+
+                        self[k] = e.Current;
+                    }
+
+                    // One extra successful MoveNext means the source is longer than the slice,
+                    // which is also an error; this matches Python's rule that an extended slice
+                    // and its sequence have equal length.
+                    if (e.MoveNext())
+                    {
+                        throw new ArgumentException("the length of extended slice not equal to sequence length");
+                    }
+                }
+                return 1;
+            }
+            catch(PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch( Exception ex )
+            {
+                ExchangeHost.ReportException( ex );
+                return -1;
+            }
+            finally
+            {
+                // The enumerator is disposed in finally so it is released on success, on an early
+                // return, and when a length mismatch throws.
+                e?.Dispose();
+            }
+        }
+
+        public static void Reverse(IntPtr listPtr)
+        {
+            try
+            {
+                GCHandle h = GCHandle.FromIntPtr(listPtr);
+                var self = (Aspose.PSD.FileFormats.Psd.Layers.LayerResources.IOSTypeStructureLoader[])h.Target;
+                Array.Reverse(self);
+            }
+            catch(PyInterruptContextException)
+            {
+            }
+            catch( Exception ex )
+            {
+                ExchangeHost.ReportException( ex );
+            }
+        }
+
+        /// <summary>
+        /// A single shared comparer that inverts the default order, used for descending sorts.
+        /// </summary>
+        private static IComparer<Aspose.PSD.FileFormats.Psd.Layers.LayerResources.IOSTypeStructureLoader> btp_mHiToLoSort = new ReverseComparer<Aspose.PSD.FileFormats.Psd.Layers.LayerResources.IOSTypeStructureLoader>( Comparer<Aspose.PSD.FileFormats.Psd.Layers.LayerResources.IOSTypeStructureLoader>.Default );
+        public static void Sort(IntPtr listPtr, int reverse)
+        {
+            try
+            {
+                GCHandle h = GCHandle.FromIntPtr(listPtr);
+                var self = (Aspose.PSD.FileFormats.Psd.Layers.LayerResources.IOSTypeStructureLoader[])h.Target;
+
+                // Only the value 1 selects descending order; every other value sorts ascending.
+                // Sorting elements that have no default ordering throws, and that exception is
+                // reported.
+                if ( reverse == 1)
+                {
+                    Array.Sort( self, btp_mHiToLoSort );
+                }
+                else
+                {
+                    Array.Sort(self);
+                }
+            }
+            catch(PyInterruptContextException)
+            {
+            }
+            catch( Exception ex )
+            {
+                ExchangeHost.ReportException( ex );
+            }
+        }
+
+        public static unsafe int IndexBy(IntPtr listPtr, int hasStart, int start, int hasEnd, int end, VariantArg* iarg_0)
+        {
+            try
+            {
+                GCHandle h = GCHandle.FromIntPtr(listPtr);
+                var list = (Aspose.PSD.FileFormats.Psd.Layers.LayerResources.IOSTypeStructureLoader[])h.Target;
+
+                // A negative start counts from the end and is clamped at 0, so for length 5 a
+                // start of -7 becomes 0. hasStart is not read, so start is used exactly as passed.
+                if ( start < 0)
+                {
+                    start += list.Length;
+
+                    if ( start < 0 )
+                    {
+                        start = 0;
+                    }
+                }
+
+                if ( hasEnd == 0)
+                {
+                    end = list.Length;
+                }
+
+                // Adding Length + 1 makes -1 mean the full length: for length 5, end -1 becomes 5
+                // and end -2 becomes 4. A result still below zero leaves start < end false, so the
+                // call returns -1.
+                if ( end < 0 )
+                {
+                    end += list.Length + 1;
+                }
+
+                if ( end > list.Length )
+                {
+                    end = list.Length;
+                }
+
+                // An empty or inverted range returns -1, the same value as "not found", and -1 is
+                // also the error return.
+                if (start<end)
+                {
+                    // Array.IndexOf returns an absolute index into the whole array, not an offset
+                    // from start, and compares with the default equality of the element type.
+                    return Array.IndexOf(list, GenericMarshaler.ToTwinOrgnInstance<Aspose.PSD.FileFormats.Psd.Layers.LayerResources.IOSTypeStructureLoader, RwpCs_IOSTypeS_ECAB7FC8>(iarg_0), start, end - start );
+                }
+
+                return -1;
+            }
+            catch(PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch( Exception ex )
+            {
+                ExchangeHost.ReportException( ex );
+                return -1;
+            }
+        }
+
+        public static unsafe int CountOf(IntPtr listPtr, VariantArg* iarg_0)
+        {
+            try
+            {
+                GCHandle h = GCHandle.FromIntPtr(listPtr);
+                var list = (Aspose.PSD.FileFormats.Psd.Layers.LayerResources.IOSTypeStructureLoader[])h.Target;
+                var item = GenericMarshaler.ToTwinOrgnInstance<Aspose.PSD.FileFormats.Psd.Layers.LayerResources.IOSTypeStructureLoader, RwpCs_IOSTypeS_ECAB7FC8>(iarg_0);
+
+                int n = 0;
+                for (int i = 0; i < list.Length; i++)
+                {
+                    var other = list[i];
+                    if (EqualityComparer<Aspose.PSD.FileFormats.Psd.Layers.LayerResources.IOSTypeStructureLoader>.Default.Equals(other, item))
+                    {
+                        ++n;
+                    }
+                }
+
+                return n;
+            }
+            catch(PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch( Exception ex )
+            {
+                ExchangeHost.ReportException( ex );
+                return -1;
+            }
+        }
+
+
+        /// <summary>
+        /// A null input is passed through as a successful cast with result 1; an array of another
+        /// type gives 0.
+        /// </summary>
+        public static unsafe int btp_CastTo(VariantArg* iarg_0, IntPtr* oarg_1)
+        {
+            try
+            {
+                var obj = GenericMarshaler.ToDualGensInstance(iarg_0);
+                if (obj is null)
+                {
+                    *oarg_1 = GenericMarshaler.FromObjInstance(obj);
+                    return 1;
+                }
+
+                if (obj is Aspose.PSD.FileFormats.Psd.Layers.LayerResources.IOSTypeStructureLoader[] result)
+                {
+                    *oarg_1 = GenericMarshaler.FromObjInstance(result);
+                    return 1;
+                }
+
+                return 0;
+            }
+            catch(PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch( Exception ex )
+            {
+                ExchangeHost.ReportException( ex );
+                return -1;
+            }
+        }
+
+        /// <summary>
+        /// Unlike btp_CastTo, null is not accepted here, because the input goes through the
+        /// not-null conversion.
+        /// </summary>
+        public static unsafe int btp_CastAs(IntPtr iarg_0, IntPtr* oarg_1)
+        {
+            try
+            {
+                var self = GenericMarshaler.ToNotNullInstance(iarg_0);
+                if (self is Aspose.PSD.FileFormats.Psd.Layers.LayerResources.IOSTypeStructureLoader[] result)
+                {
+                    *oarg_1 = GenericMarshaler.FromObjInstance(result);
+                    return 1;
+                }
+
+                return 0;
+            }
+            catch(PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch( Exception ex )
+            {
+                ExchangeHost.ReportException( ex );
+                return -1;
+            }
+        }
+
+        public static int btp_IsAssignable(IntPtr iarg_0)
+        {
+            return GenericMarshaler.ToNotNullInstance(iarg_0) is Aspose.PSD.FileFormats.Psd.Layers.LayerResources.IOSTypeStructureLoader[] ? 1 : 0;
+        }
+
+        /// <summary>
+        /// This is a hard cast, so a mismatched object throws and is reported, and the call returns
+        /// 0 for both failure and interrupt.
+        /// </summary>
+        public static unsafe int btp_ReInterpretObj(IntPtr iarg_0, IntPtr* oarg_1)
+        {
+            try
+            {
+                *oarg_1 = GenericMarshaler.FromObjInstance((Aspose.PSD.FileFormats.Psd.Layers.LayerResources.IOSTypeStructureLoader[])GenericMarshaler.ToObjInstance(iarg_0));
+                return 1;
+            }
+            catch(PyInterruptContextException)
+            {
+                return 0;
+            }
+            catch( Exception ex )
+            {
+                ExchangeHost.ReportException( ex );
+                return 0;
+            }
+        }
+
+        public static unsafe int btp_TypeOf(IntPtr *oarg_0)
+        {
+            try
+            {
+                *oarg_0 = GenericMarshaler.FromObjInstance(typeof(Aspose.PSD.FileFormats.Psd.Layers.LayerResources.IOSTypeStructureLoader[]));
+                return 1;
+            }
+            catch(PyInterruptContextException)
+            {
+                return 0;
+            }
+            catch( Exception ex )
+            {
+                ExchangeHost.ReportException( ex );
+                return 0;
+            }
+        }
+
+        
+
+    }
+
+    /// <summary>
+    /// The same sequence protocol over ushort[], with elements passed by value instead of as
+    /// variants.
+    /// </summary>
+    public static class SiApiArray_4FC011C9
+    {
+        public static int SqLength(IntPtr listPtr)
+        {
+            try
+            {
+                GCHandle h = GCHandle.FromIntPtr(listPtr);
+                return ((ushort[])h.Target).Length;
+            }
+            catch(PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch( Exception ex )
+            {
+                ExchangeHost.ReportException( ex );
+                return -1;
+            }
+        }
+
+        public static int SqContains(IntPtr listPtr, ushort iarg_0)
+        {
+            try
+            {
+                GCHandle h = GCHandle.FromIntPtr(listPtr);
+                var list = (ushort[])h.Target;
+                var item = iarg_0;
+
+                for (int i = 0; i < list.Length; i++)
+                {
+                    var other = list[i];
+                    if (EqualityComparer<ushort>.Default.Equals(other, item))
+                    {
+                        return 1;
+                    }
+                }
+
+                return 0;
+            }
+            catch(PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch( Exception ex )
+            {
+                ExchangeHost.ReportException( ex );
+                return -1;
+            }
+        }
+
+
+
+        public static unsafe int SqGetItem(IntPtr listPtr, int index, ushort* oarg_0)
+        {
+            try
+            {
+                GCHandle h = GCHandle.FromIntPtr(listPtr);
+
+                var list = (ushort[])h.Target;
+
+                if ( index < 0 || index >= list.Length )
+                {
+                    return 2;
+                }
+
+                *oarg_0 = list[index];
+                return 0;
+            }
+            catch(PyInterruptContextException)
+            {
+                return 3;
+            }
+            catch( Exception ex )
+            {
+                ExchangeHost.ReportException( ex );
+                return 3;
+            }
+        }
+
+        
+
+        /// <summary>
+        /// Index is unchecked, and 0 is returned on failure, so a failure cannot be told apart from
+        /// a stored zero.
+        /// </summary>
+        public static ushort SqGetItemNoCheck(IntPtr listPtr, int index)
+        {
+            try
+            {
+                GCHandle h = GCHandle.FromIntPtr(listPtr);
+                var list = (ushort[])h.Target;
+                return list[index];
+            }
+            catch(PyInterruptContextException)
+            {
+                return 0;
+            }
+            catch( Exception ex )
+            {
+                ExchangeHost.ReportException( ex );
+                return 0;
+            }
+        }
+
+        public static int SqSetItem(IntPtr listPtr, int index, ushort iarg_0)
+        {
+            try
+            {
+                GCHandle h = GCHandle.FromIntPtr(listPtr);
+                var list = (ushort[])h.Target;
+
+                if ( index < 0 || index >= list.Length)
+                {
+                    return 2;
+                }
+
+                list[index] = iarg_0;
+                return 0;
+            }
+            catch(PyInterruptContextException)
+            {
+                return 3;
+            }
+            catch( Exception ex )
+            {
+                ExchangeHost.ReportException( ex );
+                return 3;
+            }
+        }
+
+        public static void SqSetItemNoChek(IntPtr listPtr, int index, ushort iarg_0)
+        {
+            try
+            {
+                GCHandle h = GCHandle.FromIntPtr(listPtr);
+                var list = (ushort[])h.Target;
+                list[index] = iarg_0;
+            }
+            catch(PyInterruptContextException)
+            {
+            }
+            catch( Exception ex )
+            {
+                ExchangeHost.ReportException( ex );
+            }
+        }
+
+        
+        public static unsafe int MpSetItems(IntPtr listPtr, VariantArg* srcPtr, int start, int length, int step)
+        {
+            IEnumerator<ushort> e = null;
+
+            try
+            {
+                GCHandle h = GCHandle.FromIntPtr(listPtr);
+                var self = (ushort[])h.Target;
+                var other = srcPtr->Kind==0 ? GenericMarshaler.ToNotNullInstance(srcPtr->Value) : ((ISiApiStruct)GenericMarshaler.ToNotNullInstance(srcPtr->Value)).Target;
+
+                // Same self-assignment shortcut as for the loader array: a negative step reverses
+                // the whole array and any other step leaves it unchanged.
+                if (self == other )
+                {
+                    if ( step < 0 )
+                    {
+                        Array.Reverse( self );
+                    }
+                    else
+                    {
+                        for (int i = 0; i < self.Length; ++i )
+                        {
+                            self[i] = self[i];
+                        }
+                    }
+                }
+                else
+                {
+                    if (!(other is IEnumerable<ushort> iter))
+                    {
+                        return 0;
+                    }
+
+                    e = iter.GetEnumerator();
+
+                    if (e == null)
+                    {
+                        return 0;
+                    }
+
+                    // Written slots are k = start + i*step for i from 0 up to length - 1. The
+                    // caller is responsible for keeping them in bounds.
+                    for (int i = 0, k = start; i < length; ++i, k += step )
+                    {
+                        if (!e.MoveNext())
+                        {
+                            throw new ArgumentException("the length of extended slice not equal to sequence length");
+                        }
+
+                        self[k] = e.Current;
+                    }
+
+                    if (e.MoveNext())
+                    {
+                        throw new ArgumentException("the length of extended slice not equal to sequence length");
+                    }
+                }
+                return 1;
+            }
+            catch(PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch( Exception ex )
+            {
+                ExchangeHost.ReportException( ex );
+                return -1;
+            }
+            finally
+            {
+                e?.Dispose();
+            }
+        }
+
+        public static void Reverse(IntPtr listPtr)
+        {
+            try
+            {
+                GCHandle h = GCHandle.FromIntPtr(listPtr);
+                var self = (ushort[])h.Target;
+                Array.Reverse(self);
+            }
+            catch(PyInterruptContextException)
+            {
+            }
+            catch( Exception ex )
+            {
+                ExchangeHost.ReportException( ex );
+            }
+        }
+
+        private static IComparer<ushort> btp_mHiToLoSort = new ReverseComparer<ushort>( Comparer<ushort>.Default );
+        public static void Sort(IntPtr listPtr, int reverse)
+        {
+            try
+            {
+                GCHandle h = GCHandle.FromIntPtr(listPtr);
+                var self = (ushort[])h.Target;
+
+                if ( reverse == 1)
+                {
+                    Array.Sort( self, btp_mHiToLoSort );
+                }
+                else
+                {
+                    Array.Sort(self);
+                }
+            }
+            catch(PyInterruptContextException)
+            {
+            }
+            catch( Exception ex )
+            {
+                ExchangeHost.ReportException( ex );
+            }
+        }
+
+        public static int IndexBy(IntPtr listPtr, int hasStart, int start, int hasEnd, int end, ushort iarg_0)
+        {
+            try
+            {
+                GCHandle h = GCHandle.FromIntPtr(listPtr);
+                var list = (ushort[])h.Target;
+
+                // Same negative start and end normalisation as in the loader array: for length 5,
+                // start -2 becomes 3 and end -1 becomes 5.
+                if ( start < 0)
+                {
+                    start += list.Length;
+
+                    if ( start < 0 )
+                    {
+                        start = 0;
+                    }
+                }
+
+                if ( hasEnd == 0)
+                {
+                    end = list.Length;
+                }
+
+                if ( end < 0 )
+                {
+                    end += list.Length + 1;
+                }
+
+                if ( end > list.Length )
+                {
+                    end = list.Length;
+                }
+
+                if (start<end)
+                {
+                    // The result is an absolute index, or -1.
+                    return Array.IndexOf(list, iarg_0, start, end - start );
+                }
+
+                return -1;
+            }
+            catch(PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch( Exception ex )
+            {
+                ExchangeHost.ReportException( ex );
+                return -1;
+            }
+        }
+
+        public static int CountOf(IntPtr listPtr, ushort iarg_0)
+        {
+            try
+            {
+                GCHandle h = GCHandle.FromIntPtr(listPtr);
+                var list = (ushort[])h.Target;
+                var item = iarg_0;
+
+                int n = 0;
+                for (int i = 0; i < list.Length; i++)
+                {
+                    var other = list[i];
+                    if (EqualityComparer<ushort>.Default.Equals(other, item))
+                    {
+                        ++n;
+                    }
+                }
+
+                return n;
+            }
+            catch(PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch( Exception ex )
+            {
+                ExchangeHost.ReportException( ex );
+                return -1;
+            }
+        }
+
+        internal static ushort[] CreateArrayFromPySequence(IntPtr obj, PyExceptionOrigin origin)
+        {
+            // A negative length means the Python call failed and left an error pending, which is
+            // turned into a managed exception tagged with origin.
+            int len = PyApiUcol.SequenceLength.Value(obj);
+            if (len < 0)
+            {
+                throw PyExceptionFactory.FromOrigin( origin );
+            }
+
+            var lst = new ushort[len];
+            for (int i = 0; i < len; ++i)
+            {
+                // A negative return means the item could not be read or converted to ushort; the
+                // partly filled array is discarded when the exception is thrown.
+                if (PyApiSeq_4FC011C9.GetItem(obj, i, out ushort item) < 0)
+                {
+                    throw PyExceptionFactory.FromOrigin( origin );
+                }
+
+                lst[i] = item;
+            }
+
+            return lst;
+        }
+
+        internal static ushort[] CreateArrayFromPyList(IntPtr obj, PyExceptionOrigin origin)
+        {
+            // Same as the sequence path, but it uses the list length and item calls, so obj must
+            // be a Python list.
+            int len = PyApiUcol.ListLength.Value(obj);
+            if (len < 0)
+            {
+                throw PyExceptionFactory.FromOrigin( origin );
+            }
+
+            var lst = new ushort[len];
+            for (int i = 0; i < len; ++i)
+            {
+                if (PyApiList_4FC011C9.GetItem(obj, i, out ushort item) < 0)
+                {
+                    throw PyExceptionFactory.FromOrigin( origin );
+                }
+
+                lst[i] = item;
+            }
+
+            return lst;
+        }
+
+
+        /// <summary>
+        /// OBJ must already wrap a ushort[] or the cast throws; LIST and SEQ build a new array, so
+        /// writes to it never reach the Python object. Any other kind throws NotSupportedException.
+        /// </summary>
+        internal static unsafe ushort[] ToProtoArray(VariantArg *arg, PyExceptionOrigin origin)
+        {
+            if (arg->Kind == VariantKind.OBJ)
+            {
+                return (ushort[])GenericMarshaler.ToObjInstance(arg->Value);
+            }
+
+            if (arg->Kind == VariantKind.LIST)
+            {
+                return CreateArrayFromPyList(arg->Value, origin);
+            }
+
+            if (arg->Kind == VariantKind.SEQ)
+            {
+                return CreateArrayFromPySequence(arg->Value, origin);
+            }
+
+            throw new NotSupportedException();
+        }
+
+
+        /// <summary>
+        /// A null input passes through with result 1; any other object that is not a ushort[] gives
+        /// 0.
+        /// </summary>
+        public static unsafe int btp_CastTo(VariantArg* iarg_0, IntPtr* oarg_1)
+        {
+            try
+            {
+                var obj = GenericMarshaler.ToDualGensInstance(iarg_0);
+                if (obj is null)
+                {
+                    *oarg_1 = GenericMarshaler.FromObjInstance(obj);
+                    return 1;
+                }
+
+                if (obj is ushort[] result)
+                {
+                    *oarg_1 = GenericMarshaler.FromObjInstance(result);
+                    return 1;
+                }
+
+                return 0;
+            }
+            catch(PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch( Exception ex )
+            {
+                ExchangeHost.ReportException( ex );
+                return -1;
+            }
+        }
+
+        public static unsafe int btp_CastAs(IntPtr iarg_0, IntPtr* oarg_1)
+        {
+            try
+            {
+                var self = GenericMarshaler.ToNotNullInstance(iarg_0);
+                if (self is ushort[] result)
+                {
+                    *oarg_1 = GenericMarshaler.FromObjInstance(result);
+                    return 1;
+                }
+
+                return 0;
+            }
+            catch(PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch( Exception ex )
+            {
+                ExchangeHost.ReportException( ex );
+                return -1;
+            }
+        }
+
+        public static int btp_IsAssignable(IntPtr iarg_0)
+        {
+            return GenericMarshaler.ToNotNullInstance(iarg_0) is ushort[] ? 1 : 0;
+        }
+
+        public static unsafe int btp_ReInterpretObj(IntPtr iarg_0, IntPtr* oarg_1)
+        {
+            try
+            {
+                *oarg_1 = GenericMarshaler.FromObjInstance((ushort[])GenericMarshaler.ToObjInstance(iarg_0));
+                return 1;
+            }
+            catch(PyInterruptContextException)
+            {
+                return 0;
+            }
+            catch( Exception ex )
+            {
+                ExchangeHost.ReportException( ex );
+                return 0;
+            }
+        }
+
+        public static unsafe int btp_TypeOf(IntPtr *oarg_0)
+        {
+            try
+            {
+                *oarg_0 = GenericMarshaler.FromObjInstance(typeof(ushort[]));
+                return 1;
+            }
+            catch(PyInterruptContextException)
+            {
+                return 0;
+            }
+            catch( Exception ex )
+            {
+                ExchangeHost.ReportException( ex );
+                return 0;
+            }
+        }
+
+        
+
+    }
+
+}

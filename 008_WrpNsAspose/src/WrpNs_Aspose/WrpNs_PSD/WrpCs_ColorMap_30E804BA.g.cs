@@ -1,0 +1,222 @@
+using System;
+using System.IO;
+using System.Timers;
+using System.Drawing;
+using System.Runtime.InteropServices;
+using Aspose.PSD;
+using Aspose.PyGC.WrpValueTypes;
+using Aspose.WrpGen.Interop;
+using Aspose.WrpGen.Generic;
+using ISource = Aspose.WrpGen.Generic.ISource;
+using FileStream = System.IO.FileStream;
+using FileMode = System.IO.FileMode;
+using FileAccess = System.IO.FileAccess;
+using Stream = System.IO.Stream;
+using MemoryStream = System.IO.MemoryStream;
+using StreamReader = System.IO.StreamReader;
+using StreamWriter = System.IO.StreamWriter;
+using String = System.String;
+using Nullable = System.Nullable;
+using Image = Aspose.PSD.Image;
+using Region = Aspose.PSD.Region;
+using Graphics = Aspose.PSD.Graphics;
+using WraffField = System.Reflection.FieldInfo;
+using WraffFlags = System.Reflection.BindingFlags;
+using WraffMethod = System.Reflection.MethodInfo;
+
+
+namespace WrpNs_Aspose.WrpNs_PSD
+{
+	public static class WrpCs_ColorMap_30E804BA
+	{
+		public static System.IntPtr ctor_000_ColorMap()
+		{
+			try	{
+				var subj_ret_val = new Aspose.PSD.ColorMap();
+				return GenericMarshaler.FromNotNullInstance(subj_ret_val);
+			}
+			catch (PyInterruptContextException)
+			{
+				return System.IntPtr.Zero;
+			}
+			catch (System.Exception excep)
+			{
+				ExchangeHost.ReportException(excep);
+				return System.IntPtr.Zero;
+			}
+		}
+		
+		public static System.IntPtr get_OldColor(System.IntPtr arg_self)
+		{
+			try	{
+				var subj_self = (Aspose.PSD.ColorMap) GenericMarshaler.ToObjInstance(arg_self);
+				var subj_ret_val = new SiApiStruct<Aspose.PSD.Color>(subj_self.OldColor);
+				return GenericMarshaler.FromNotNullInstance(subj_ret_val);
+			}
+			catch (PyInterruptContextException)
+			{
+				return System.IntPtr.Zero;
+			}
+			catch (System.Exception excep)
+			{
+				ExchangeHost.ReportException(excep);
+				return System.IntPtr.Zero;
+			}
+		}
+		public static unsafe void set_OldColor(System.IntPtr arg_self, VariantArg* arg_0)
+		{
+			try	{
+				var subj_self = (Aspose.PSD.ColorMap) GenericMarshaler.ToObjInstance(arg_self);
+				var subj_arg_0 = (Aspose.PSD.Color) (arg_0->Kind == 1
+					? ((SiApiStruct<Aspose.PSD.Color>) GCHandle.FromIntPtr(arg_0->Value).Target).Value
+					: (Aspose.PSD.Color) GCHandle.FromIntPtr(arg_0->Value).Target);
+				subj_self.OldColor = subj_arg_0;
+			}
+			catch (PyInterruptContextException)
+			{
+			}
+			catch(System.Exception excep)
+			{
+				ExchangeHost.ReportException(excep);
+			}
+		}
+		
+		public static System.IntPtr get_NewColor(System.IntPtr arg_self)
+		{
+			try	{
+				var subj_self = (Aspose.PSD.ColorMap) GenericMarshaler.ToObjInstance(arg_self);
+				var subj_ret_val = new SiApiStruct<Aspose.PSD.Color>(subj_self.NewColor);
+				return GenericMarshaler.FromNotNullInstance(subj_ret_val);
+			}
+			catch (PyInterruptContextException)
+			{
+				return System.IntPtr.Zero;
+			}
+			catch (System.Exception excep)
+			{
+				ExchangeHost.ReportException(excep);
+				return System.IntPtr.Zero;
+			}
+		}
+		public static unsafe void set_NewColor(System.IntPtr arg_self, VariantArg* arg_0)
+		{
+			try	{
+				var subj_self = (Aspose.PSD.ColorMap) GenericMarshaler.ToObjInstance(arg_self);
+				var subj_arg_0 = (Aspose.PSD.Color) (arg_0->Kind == 1
+					? ((SiApiStruct<Aspose.PSD.Color>) GCHandle.FromIntPtr(arg_0->Value).Target).Value
+					: (Aspose.PSD.Color) GCHandle.FromIntPtr(arg_0->Value).Target);
+				subj_self.NewColor = subj_arg_0;
+			}
+			catch (PyInterruptContextException)
+			{
+			}
+			catch(System.Exception excep)
+			{
+				ExchangeHost.ReportException(excep);
+			}
+		}
+		
+		
+		public static unsafe int btp_CastTo(VariantArg* arg_0, void** argOut_1)
+		{
+			try
+			{
+				var subj_arg_0 = GenericMarshaler.ToVarInstance(arg_0);
+				if (subj_arg_0 == null)
+				{
+					*argOut_1 = GenericMarshaler.FromObjInstance(subj_arg_0).ToPointer();
+					return 1;
+				}
+				var subj_argOut_1 = subj_arg_0 as Aspose.PSD.ColorMap;
+				if (subj_argOut_1 != null)
+				{
+					*argOut_1 = GenericMarshaler.FromObjInstance(subj_argOut_1).ToPointer();
+					
+					return 1;
+				}
+				else return 0;
+			}
+			catch (PyInterruptContextException)
+			{
+				return -1;
+			}
+			catch (System.Exception excep)
+			{
+				ExchangeHost.ReportException(excep);
+				return -1;
+			}
+		}
+		
+		public static unsafe int btp_CastAs(System.IntPtr arg_0, void** argOut_1)
+		{
+			try
+			{
+				var subj_argOut_1 = GenericMarshaler.ToNotNullInstance(arg_0) as Aspose.PSD.ColorMap;
+				if (subj_argOut_1 != null)
+				{
+					*argOut_1 = GenericMarshaler.FromObjInstance(subj_argOut_1).ToPointer();
+					
+					return 1;
+				}
+				else return 0;
+			}
+			catch (PyInterruptContextException)
+			{
+				return -1;
+			}
+			catch (System.Exception excep)
+			{
+				ExchangeHost.ReportException(excep);
+				return -1;
+			}
+		}
+		
+		public static int btp_IsAssignable(System.IntPtr arg_0)
+		{
+			var subj_arg_0 = GenericMarshaler.ToNotNullInstance(arg_0);
+			if (subj_arg_0 is Aspose.PSD.ColorMap)
+			{
+				return 1;
+			}
+			else return 0;
+		}
+		
+		
+		public static unsafe int btp_ReInterpretObj(System.IntPtr arg_0, void** argOut_1)
+		{
+			try {
+				var subj_arg_0 = GenericMarshaler.ToObjInstance(arg_0);
+				*argOut_1 = GenericMarshaler.FromObjInstance((Aspose.PSD.ColorMap) subj_arg_0).ToPointer();
+				return 1;
+			}  
+			catch (PyInterruptContextException) 
+			{
+				return 0;
+			}
+			catch (System.Exception excep)
+			{
+				ExchangeHost.ReportException(excep);
+				return 0;
+			}
+		}
+		
+		
+		public static unsafe int btp_TypeOf(
+					void** argOut_0 ) {
+			try {
+				*argOut_0 = GenericMarshaler.FromObjInstance(typeof(Aspose.PSD.ColorMap)).ToPointer();
+				
+				return 1;
+			}
+						catch (PyInterruptContextException) 
+			{
+				return 0;
+			}
+			catch (System.Exception excep)
+			{
+				ExchangeHost.ReportException(excep);
+				return 0;
+			}
+			}
+	}
+}

@@ -1,0 +1,161 @@
+using System;
+using Aspose.WrpGen.Interop;
+using Aspose.PSD.FileFormats.Psd.Layers.LayerResources;
+using Aspose.WrpNs_PSD.WrpNs_FileFormats.WrpNs_Psd.WrpNs_Layers.WrpNs_LayerResources;
+
+namespace WrpNs_Aspose.WrpNs_PSD.WrpNs_FileFormats.WrpNs_Psd.WrpNs_Layers.WrpNs_LayerResources
+{
+    /// <summary>
+    /// Bridge entry points for the LayerLockType enum, which crosses the boundary as its int value.
+    /// </summary>
+    public static class WrpCs_LayerLoc_6AE9B7C6
+    {
+        public unsafe static int btp_CastTo(VariantArg* arg_0, int* argOut_1)
+        {
+            try
+            {
+                Object obj = GenericMarshaler.ToVarInstance(arg_0);
+                // Only a boxed LayerLockType matches; a plain int or another enum returns 0 even
+                // if the number is the same.
+                if (obj is LayerLockType)
+                {
+                    LayerLockType r = (LayerLockType)obj;
+                    *argOut_1 = (int)r;
+                    return 1;
+                }
+                return 0;
+
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception ex)
+            {
+                ExchangeHost.ReportException(ex);
+                return -1;
+            }
+        }
+
+        /// <summary>
+        /// The input handle must not be null; a null handle takes the exception path and returns
+        /// -1.
+        /// </summary>
+        public unsafe static int btp_CastAs(IntPtr arg_0, int* argOut_1)
+        {
+            try
+            {
+                LayerLockType r;
+                Object obj = GenericMarshaler.ToNotNullInstance(arg_0);
+                if (obj is LayerLockType)
+                {
+                    r = (LayerLockType)obj;
+                    *argOut_1 = (int)r;
+                    return 1;
+                }
+                return 0;
+
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception ex)
+            {
+                ExchangeHost.ReportException(ex);
+                return -1;
+            }
+        }
+
+        public static int btp_IsAssignable(IntPtr arg_0)
+        {
+            if (!(GenericMarshaler.ToNotNullInstance(arg_0) is LayerLockType))
+                return 0;
+            return 1;
+        }
+
+        /// <summary>
+        /// The unboxing cast throws for any object that is not a boxed LayerLockType, and the
+        /// method then returns 0.
+        /// </summary>
+        public unsafe static int btp_ReInterpretObj(IntPtr arg_0, int* argOut_1)
+        {
+            try
+            {
+                *argOut_1 = (int)((LayerLockType)GenericMarshaler.ToObjInstance(arg_0));
+                return 1;
+
+            }
+            catch (PyInterruptContextException)
+            {
+                return 0;
+            }
+            catch (Exception ex)
+            {
+                ExchangeHost.ReportException(ex);
+                return 0;
+            }
+        }
+
+        /// <summary>
+        /// Any int is accepted and boxed as LayerLockType, including values that match no named
+        /// member.
+        /// </summary>
+        public unsafe static int btp_AsUniEnum(Int32 arg_self, void** argOut_0)
+        {
+            try
+            {
+                *argOut_0 = GenericMarshaler.FromObjInstance((Object)(LayerLockType)arg_self).ToPointer();
+                return 1;
+            }
+            catch (PyInterruptContextException)
+            {
+                return 0;
+            }
+            catch (Exception ex)
+            {
+                ExchangeHost.ReportException(ex);
+                return 0;
+            }
+        }
+
+        public unsafe static int btp_TypeOf(void** argOut_0)
+        {
+            try
+            {
+                *argOut_0 = GenericMarshaler.FromObjInstance(typeof(LayerLockType)).ToPointer();
+                return 1;
+            }
+            catch (PyInterruptContextException)
+            {
+                return 0;
+            }
+            catch (Exception ex)
+            {
+                ExchangeHost.ReportException(ex);
+                return 0;
+            }
+        }
+        /// <summary>
+        /// The type is taken from a boxed value, so the result is always LayerLockType whatever int
+        /// is passed.
+        /// </summary>
+        public unsafe static int btp_GetType(Int32 arg_self, void** argOut_0)
+        {
+            try
+            {
+                *argOut_0 = GenericMarshaler.FromObjInstance(((Object)(LayerLockType)arg_self).GetType()).ToPointer();
+                return 1;
+            }
+            catch (PyInterruptContextException)
+            {
+                return 0;
+            }
+            catch (Exception ex)
+            {
+                ExchangeHost.ReportException(ex);
+                return 0;
+            }
+        }
+}
+}

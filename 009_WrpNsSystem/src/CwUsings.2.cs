@@ -1,0 +1,1 @@
+using Aspose.WrpGen.Interop;

@@ -1,0 +1,166 @@
+namespace WrpNs_System.WrpNs_Drawing
+{
+  using global::System;
+  using global::System.Collections.Generic;
+  using global::System.Drawing;
+  using global::System.Drawing.Imaging;
+  using global::System.Runtime.InteropServices;
+  using global::Aspose.WrpGen.Interop;
+  using static global::Aspose.WrpGen.Interop.GenericMarshaler;
+  using static global::Aspose.WrpGen.Interop.ExchangeHost;
+
+  public static unsafe class WrpCs_ImageAni_99774D7F
+  {
+    public static void call_000_UpdateFrames(
+        IntPtr iarg_0)
+    {
+      try
+      {
+        var val0 = (global::System.Drawing.Image) ToObjInstance(iarg_0);
+        global::System.Drawing.ImageAnimator.UpdateFrames(val0);
+      }
+      catch (PyInterruptContextException)
+      { return; }
+      catch (Exception e)
+      {
+        ReportException(e);
+        return;
+      }
+    }
+
+    public static void call_001_UpdateFrames()
+    {
+      try
+      {
+        global::System.Drawing.ImageAnimator.UpdateFrames();
+      }
+      catch (PyInterruptContextException)
+      { return; }
+      catch (Exception e)
+      {
+        ReportException(e);
+        return;
+      }
+    }
+
+    public static int call_000_CanAnimate(
+        IntPtr iarg_0)
+    {
+      try
+      {
+        var val0 = (global::System.Drawing.Image) ToObjInstance(iarg_0);
+        var ret = global::System.Drawing.ImageAnimator.CanAnimate(val0);
+        return Convert.ToInt32(ret);
+      }
+      catch (PyInterruptContextException)
+      { return 0; }
+      catch (Exception e)
+      {
+        ReportException(e);
+        return 0;
+      }
+    }
+
+    [UnmanagedCallersOnly]
+    public static unsafe int btp_CastTo(
+        VariantArg* iarg_0,
+        IntPtr* oarg_1)
+    {
+      try
+      {
+        var obj0 = ToDualGensInstance(iarg_0);
+        if (obj0 is null) {
+          *oarg_1 = FromObjInstance(obj0);
+          return 1;
+        }
+        if (obj0 is global::System.Drawing.ImageAnimator val0) {
+          *oarg_1 = FromObjInstance(val0);
+          return 1;
+        }
+        return 0;
+      }
+      catch (PyInterruptContextException)
+      { return -1; }
+      catch (Exception e)
+      {
+        ReportException(e);
+        return -1;
+      }
+    }
+
+
+    [UnmanagedCallersOnly]
+    public static unsafe int btp_CastAs(
+        System.IntPtr iarg_0,
+        IntPtr* oarg_1)
+    {
+      try
+      {
+        var obj0 = ToNotNullInstance(iarg_0);
+        if (obj0 is global::System.Drawing.ImageAnimator val0) {
+          *oarg_1 = FromObjInstance(val0);
+          return 1;
+        }
+        return 0;
+      }
+      catch (PyInterruptContextException)
+      { return -1; }
+      catch (Exception e)
+      {
+        ReportException(e);
+        return -1;
+      }
+    }
+
+
+    [UnmanagedCallersOnly]
+    public static int btp_IsAssignable(
+        System.IntPtr iarg_0)
+    {
+      var obj0 = ToNotNullInstance(iarg_0);
+      if(  ! ( obj0 is global::System.Drawing.ImageAnimator) )  {
+        return 0;
+      }
+      return 1;
+    }
+
+    [UnmanagedCallersOnly]
+    public static unsafe int btp_ReInterpretObj(
+        System.IntPtr iarg_0,
+        IntPtr* oarg_1)
+    {
+      try
+      {
+         var val0 = (global::System.Drawing.ImageAnimator) ToObjInstance(iarg_0);
+        *oarg_1 = FromObjInstance(val0);
+        return 1;
+      }
+       catch (PyInterruptContextException)
+      { return 0; }
+      catch (Exception e)
+      {
+        ReportException(e);
+        return 0;
+      }
+    }
+
+
+    [UnmanagedCallersOnly]
+    public static unsafe int btp_TypeOf(
+        IntPtr* oarg_0)
+    {
+      try
+      {
+        *oarg_0 = FromObjInstance(typeof(global::System.Drawing.ImageAnimator));
+        return 1;
+      }
+      catch (PyInterruptContextException)
+      { return 0; }
+      catch (Exception e)
+      {
+        ReportException(e);
+        return 0;
+      }
+    }
+  }
+}

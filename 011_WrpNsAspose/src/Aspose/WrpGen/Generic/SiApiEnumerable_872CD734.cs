@@ -1,0 +1,36 @@
+namespace Aspose.WrpGen.Generic
+{
+    using System;
+    using System.Runtime.InteropServices;
+    using Aspose.WrpGen.Interop;
+
+    /// <summary>
+    /// Exposes GetEnumerator over a pinned IEnumerable&lt;NameValueHeaderValue&gt; to the host.
+    /// </summary>
+    public static class SiApiEnumerable_872CD734
+    {
+        /// <summary>
+        /// Returns 0 with the enumerator written to value, or -1 on any failure.
+        /// </summary>
+        public unsafe static int GetEnumerator(IntPtr arg, PyObjectOutArg* value)
+        {
+            try {
+                // A handle whose target is not this collection type throws here and is reported
+                // below.
+                var _impl = (System.Collections.Generic.IEnumerable<Aspose.Svg.Net.Headers.NameValueHeaderValue>)GCHandle.FromIntPtr(arg).Target;
+                var _result = _impl.GetEnumerator();
+                GenericMarshaler.FromImplInstance(_result, value);
+                return 0;
+            }
+            catch(PyInterruptContextException) {
+                // Interrupts return -1 without calling ReportException.
+                return -1;
+            }
+            catch(Exception e) {
+                ExchangeHost.ReportException(e);
+                return -1;
+            }
+        }
+
+    }
+}

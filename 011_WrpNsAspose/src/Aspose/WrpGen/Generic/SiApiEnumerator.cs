@@ -1,0 +1,462 @@
+namespace Aspose.WrpGen.Generic
+{
+    using System;
+    using System.Runtime.InteropServices;
+    using Aspose.WrpGen.Interop;
+
+   /// <summary>
+   /// Entry points the host calls to step through, cast and type-check .NET object enumerators.
+   /// Exceptions never leave these methods; they are turned into status codes.
+   /// </summary>
+   public static class SiApiEnumerator_F372CE9B
+    {                
+        /// <summary>
+        /// arg is a GCHandle to the enumerator. Returns 0 and writes the item when one was read, 1
+        /// at the end, and 2 on error; the host must read argOut_0 only on 0.
+        /// </summary>
+        public static unsafe int MoveNext(IntPtr arg, void** argOut_0)
+        {
+            try
+            {
+                var tw = (System.Collections.Generic.IEnumerator<object>)GCHandle.FromIntPtr(arg).Target;
+                if (tw.MoveNext())
+                {
+                    *argOut_0 = VariantMarshaler.FromVariant(tw.Current, Interop.PyExceptionOrigin.PyInterrupt).ToPointer();
+                    return 0;
+                }
+            }
+            catch (PyInterruptContextException)
+            {
+                // An interrupt is already known to the host, so it is not reported again; only
+                // other exceptions are passed to ReportException.
+                return 2;
+            }
+            catch (Exception ex)
+            {
+                ExchangeHost.ReportException(ex);
+                return 2;
+            }
+            // Reached only when MoveNext returned false, which means end of sequence.
+            return 1;
+        }
+
+        /// <summary>
+        /// Returns 1 on success with the result in argOut_1, 0 when the value is not this
+        /// enumerator type, and -1 on error.
+        /// </summary>
+        public static unsafe int btp_CastTo(VariantArg* arg_0, void** argOut_1)
+        {
+            try
+            {
+                var tw = GenericMarshaler.ToVarInstance(arg_0);
+                // A null argument counts as a successful cast and yields a null result, as a
+                // reference cast of null would.
+                if (tw == null)
+                {
+                    *argOut_1 = GenericMarshaler.FromObjInstance(tw).ToPointer();
+                    return 1;
+                }
+                if (tw is System.Collections.Generic.IEnumerator<object>)
+                {
+                    *argOut_1 = GenericMarshaler.FromObjInstance(tw).ToPointer();
+                    return 1;
+                }
+                return 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception ex)
+            {
+                ExchangeHost.ReportException(ex);
+                return -1;
+            }
+        }
+
+        /// <summary>
+        /// Unlike CastTo, null input goes through ToVarNotNullInstance, and a failed match returns
+        /// 0 instead of raising an error.
+        /// </summary>
+        public static unsafe int btp_CastAs(VariantArg* arg_0, void** argOut_1)
+        {
+            try
+            {
+                var tw = (GenericMarshaler.ToVarNotNullInstance(arg_0) as System.Collections.Generic.IEnumerator<object>);
+                if (tw != null)
+                {
+                    *argOut_1 = GenericMarshaler.FromObjInstance(tw).ToPointer();
+                    return 1;
+                }
+                return 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception ex)
+            {
+                ExchangeHost.ReportException(ex);
+                return -1;
+            }
+        }
+
+        /// <summary>
+        /// Has no try/catch, so an exception from unwrapping the argument is not converted into a
+        /// status code here.
+        /// </summary>
+        public static unsafe int btp_IsAssignable(VariantArg* arg_0)
+        {
+            if (GenericMarshaler.ToVarNotNullInstance(arg_0) is System.Collections.Generic.IEnumerator<object>)
+                return 1;
+
+            return 0;
+        }
+
+        /// <summary>
+        /// On failure this returns 0, not -1; 1 means argOut_0 holds the Type object.
+        /// </summary>
+        public static unsafe int btp_TypeOf(void** argOut_0)
+        {
+            try
+            {
+                *argOut_0 = GenericMarshaler.FromObjInstance(typeof(System.Collections.Generic.IEnumerator<object>)).ToPointer();
+                return 1;
+            }
+            catch (PyInterruptContextException)
+            {
+                return 0;
+            }
+            catch (Exception ex)
+            {
+                ExchangeHost.ReportException(ex);
+                return 0;
+            }
+        }
+    } 
+
+   /// <summary>
+   /// Float variant. Items are written directly as raw floats with no marshaling, so argOut_0
+   /// points at a float rather than a handle slot.
+   /// </summary>
+   public static class SiApiEnumerator_FCB07591
+    {                
+        public static unsafe int MoveNext(IntPtr arg, float* argOut_0)
+        {
+            try
+            {
+                // Only succeeds if the handle target really implements IEnumerator<float>;
+                // otherwise the cast throws and the method returns 2.
+                var tw = (System.Collections.Generic.IEnumerator<float>)GCHandle.FromIntPtr(arg).Target;
+                if (tw.MoveNext())
+                {
+                    *argOut_0 = tw.Current;
+                    return 0;
+                }
+            }
+            catch (PyInterruptContextException)
+            {
+                return 2;
+            }
+            catch (Exception ex)
+            {
+                ExchangeHost.ReportException(ex);
+                return 2;
+            }
+            return 1;
+        }
+
+        public static unsafe int btp_CastTo(VariantArg* arg_0, void** argOut_1)
+        {
+            try
+            {
+                var tw = GenericMarshaler.ToVarInstance(arg_0);
+                if (tw == null)
+                {
+                    *argOut_1 = GenericMarshaler.FromObjInstance(tw).ToPointer();
+                    return 1;
+                }
+                if (tw is System.Collections.Generic.IEnumerator<float>)
+                {
+                    *argOut_1 = GenericMarshaler.FromObjInstance(tw).ToPointer();
+                    return 1;
+                }
+                return 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception ex)
+            {
+                ExchangeHost.ReportException(ex);
+                return -1;
+            }
+        }
+
+        public static unsafe int btp_CastAs(VariantArg* arg_0, void** argOut_1)
+        {
+            try
+            {
+                var tw = (GenericMarshaler.ToVarNotNullInstance(arg_0) as System.Collections.Generic.IEnumerator<float>);
+                if (tw != null)
+                {
+                    *argOut_1 = GenericMarshaler.FromObjInstance(tw).ToPointer();
+                    return 1;
+                }
+                return 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception ex)
+            {
+                ExchangeHost.ReportException(ex);
+                return -1;
+            }
+        }
+
+        public static unsafe int btp_IsAssignable(VariantArg* arg_0)
+        {
+            if (GenericMarshaler.ToVarNotNullInstance(arg_0) is System.Collections.Generic.IEnumerator<float>)
+                return 1;
+
+            return 0;
+        }
+
+        public static unsafe int btp_TypeOf(void** argOut_0)
+        {
+            try
+            {
+                *argOut_0 = GenericMarshaler.FromObjInstance(typeof(System.Collections.Generic.IEnumerator<float>)).ToPointer();
+                return 1;
+            }
+            catch (PyInterruptContextException)
+            {
+                return 0;
+            }
+            catch (Exception ex)
+            {
+                ExchangeHost.ReportException(ex);
+                return 0;
+            }
+        }
+    } 
+
+   /// <summary>
+   /// MessageFilter variant. Items are marshaled as object instances rather than variants, so the
+   /// host receives a handle to each filter.
+   /// </summary>
+   public static class SiApiEnumerator_D625BA66
+    {                
+        public static unsafe int MoveNext(IntPtr arg, void** argOut_0)
+        {
+            try
+            {
+                var tw = (System.Collections.Generic.IEnumerator<Aspose.Svg.Net.MessageFilter>)GCHandle.FromIntPtr(arg).Target;
+                if (tw.MoveNext())
+                {
+                    *argOut_0 = GenericMarshaler.FromObjInstance(tw.Current).ToPointer();
+                    return 0;
+                }
+            }
+            catch (PyInterruptContextException)
+            {
+                return 2;
+            }
+            catch (Exception ex)
+            {
+                ExchangeHost.ReportException(ex);
+                return 2;
+            }
+            return 1;
+        }
+
+        public static unsafe int btp_CastTo(VariantArg* arg_0, void** argOut_1)
+        {
+            try
+            {
+                var tw = GenericMarshaler.ToVarInstance(arg_0);
+                if (tw == null)
+                {
+                    *argOut_1 = GenericMarshaler.FromObjInstance(tw).ToPointer();
+                    return 1;
+                }
+                if (tw is System.Collections.Generic.IEnumerator<Aspose.Svg.Net.MessageFilter>)
+                {
+                    *argOut_1 = GenericMarshaler.FromObjInstance(tw).ToPointer();
+                    return 1;
+                }
+                return 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception ex)
+            {
+                ExchangeHost.ReportException(ex);
+                return -1;
+            }
+        }
+
+        public static unsafe int btp_CastAs(VariantArg* arg_0, void** argOut_1)
+        {
+            try
+            {
+                var tw = (GenericMarshaler.ToVarNotNullInstance(arg_0) as System.Collections.Generic.IEnumerator<Aspose.Svg.Net.MessageFilter>);
+                if (tw != null)
+                {
+                    *argOut_1 = GenericMarshaler.FromObjInstance(tw).ToPointer();
+                    return 1;
+                }
+                return 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception ex)
+            {
+                ExchangeHost.ReportException(ex);
+                return -1;
+            }
+        }
+
+        public static unsafe int btp_IsAssignable(VariantArg* arg_0)
+        {
+            if (GenericMarshaler.ToVarNotNullInstance(arg_0) is System.Collections.Generic.IEnumerator<Aspose.Svg.Net.MessageFilter>)
+                return 1;
+
+            return 0;
+        }
+
+        public static unsafe int btp_TypeOf(void** argOut_0)
+        {
+            try
+            {
+                *argOut_0 = GenericMarshaler.FromObjInstance(typeof(System.Collections.Generic.IEnumerator<Aspose.Svg.Net.MessageFilter>)).ToPointer();
+                return 1;
+            }
+            catch (PyInterruptContextException)
+            {
+                return 0;
+            }
+            catch (Exception ex)
+            {
+                ExchangeHost.ReportException(ex);
+                return 0;
+            }
+        }
+    } 
+
+   /// <summary>
+   /// SVGPoint variant with the same status codes: 0 item, 1 end, 2 error for MoveNext; 1, 0 and -1
+   /// for the casts.
+   /// </summary>
+   public static class SiApiEnumerator_D700C56F
+    {                
+        public static unsafe int MoveNext(IntPtr arg, void** argOut_0)
+        {
+            try
+            {
+                // The cast is inside the try, so a handle to the wrong enumerator type produces an
+                // error code instead of crashing the host.
+                var tw = (System.Collections.Generic.IEnumerator<Aspose.Svg.DataTypes.SVGPoint>)GCHandle.FromIntPtr(arg).Target;
+                if (tw.MoveNext())
+                {
+                    *argOut_0 = GenericMarshaler.FromObjInstance(tw.Current).ToPointer();
+                    return 0;
+                }
+            }
+            catch (PyInterruptContextException)
+            {
+                return 2;
+            }
+            catch (Exception ex)
+            {
+                ExchangeHost.ReportException(ex);
+                return 2;
+            }
+            return 1;
+        }
+
+        public static unsafe int btp_CastTo(VariantArg* arg_0, void** argOut_1)
+        {
+            try
+            {
+                var tw = GenericMarshaler.ToVarInstance(arg_0);
+                if (tw == null)
+                {
+                    *argOut_1 = GenericMarshaler.FromObjInstance(tw).ToPointer();
+                    return 1;
+                }
+                if (tw is System.Collections.Generic.IEnumerator<Aspose.Svg.DataTypes.SVGPoint>)
+                {
+                    *argOut_1 = GenericMarshaler.FromObjInstance(tw).ToPointer();
+                    return 1;
+                }
+                return 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception ex)
+            {
+                ExchangeHost.ReportException(ex);
+                return -1;
+            }
+        }
+
+        public static unsafe int btp_CastAs(VariantArg* arg_0, void** argOut_1)
+        {
+            try
+            {
+                var tw = (GenericMarshaler.ToVarNotNullInstance(arg_0) as System.Collections.Generic.IEnumerator<Aspose.Svg.DataTypes.SVGPoint>);
+                if (tw != null)
+                {
+                    *argOut_1 = GenericMarshaler.FromObjInstance(tw).ToPointer();
+                    return 1;
+                }
+                return 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception ex)
+            {
+                ExchangeHost.ReportException(ex);
+                return -1;
+            }
+        }
+
+        public static unsafe int btp_IsAssignable(VariantArg* arg_0)
+        {
+            if (GenericMarshaler.ToVarNotNullInstance(arg_0) is System.Collections.Generic.IEnumerator<Aspose.Svg.DataTypes.SVGPoint>)
+                return 1;
+
+            return 0;
+        }
+
+        public static unsafe int btp_TypeOf(void** argOut_0)
+        {
+            try
+            {
+                *argOut_0 = GenericMarshaler.FromObjInstance(typeof(System.Collections.Generic.IEnumerator<Aspose.Svg.DataTypes.SVGPoint>)).ToPointer();
+                return 1;
+            }
+            catch (PyInterruptContextException)
+            {
+                return 0;
+            }
+            catch (Exception ex)
+            {
+                ExchangeHost.ReportException(ex);
+                return 0;
+            }
+        }
+    } 
+}

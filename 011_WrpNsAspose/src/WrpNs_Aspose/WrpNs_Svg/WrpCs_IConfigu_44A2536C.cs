@@ -1,0 +1,112 @@
+#pragma warning disable 1591
+
+namespace WrpNs_Aspose.WrpNs_Svg
+{
+    using Aspose.WrpGen.Interop;
+    using Aspose.WrpGen.Generic;
+    using System;
+
+    /// <summary>
+    /// Type-check exports for IConfigurationExtension. These are the objects
+    /// Configuration.SetExtension accepts.
+    /// </summary>
+    public static class WrpCs_IConfigu_44A2536C
+    {
+        /// <summary>
+        /// Null returns 1 with a null handle. A mismatch returns 0, and an error returns -1.
+        /// </summary>
+        [DllExport]
+        public static unsafe int btp_CastTo(VariantArg* arg_0, void** argOut_1)
+        {
+            try
+            {
+                var _obj = GenericMarshaler.ToVarInstance(arg_0);
+
+                if (_obj is null)
+                {
+                    *argOut_1 = GenericMarshaler.FromObjInstance(_obj).ToPointer();
+                    return 1;
+                }
+
+                var _specType = _obj as Aspose.Svg.IConfigurationExtension;
+
+                if (_specType is not null)
+                {
+                    *argOut_1 = GenericMarshaler.FromObjInstance(_specType).ToPointer();
+                    return 1;
+                }
+
+                return 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception exc)
+            {
+                ExchangeHost.ReportException(exc);
+                return -1;
+            }
+        }
+
+        /// <summary>
+        /// Null input is an error here (-1), not a mismatch.
+        /// </summary>
+        [DllExport]
+        public static unsafe int btp_CastAs(VariantArg* arg_0, void** argOut_1)
+        {
+            try
+            {
+                var _specType = GenericMarshaler.ToVarNotNullInstance(arg_0) as Aspose.Svg.IConfigurationExtension;
+
+                if (_specType is not null)
+                {
+                    *argOut_1 = GenericMarshaler.FromObjInstance(_specType).ToPointer();
+                    return 1;
+                }
+
+                return 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception exc)
+            {
+                ExchangeHost.ReportException(exc);
+                return -1;
+            }
+        }
+
+        /// <summary>
+        /// There is no exception handling, so marshaler failures propagate out of this export.
+        /// </summary>
+        [DllExport]
+        public static unsafe int btp_IsAssignable(VariantArg* arg_0)
+        {
+            if (!(GenericMarshaler.ToVarNotNullInstance(arg_0) is Aspose.Svg.IConfigurationExtension))
+                return 0;
+            return 1;
+        }
+
+        [DllExport]
+        public static unsafe int btp_TypeOf(void** argOut_0)
+        {
+            try
+            {
+                *argOut_0 = GenericMarshaler.FromObjInstance(typeof(Aspose.Svg.IConfigurationExtension)).ToPointer();
+                return 1;
+            }
+            catch (PyInterruptContextException)
+            {
+                return 0;
+            }
+            catch (Exception exc)
+            {
+                ExchangeHost.ReportException(exc);
+                return 0;
+            }
+        }
+
+    }
+}

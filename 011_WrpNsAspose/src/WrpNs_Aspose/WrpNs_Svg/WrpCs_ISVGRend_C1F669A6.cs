@@ -1,0 +1,111 @@
+#pragma warning disable 1591
+
+namespace WrpNs_Aspose.WrpNs_Svg
+{
+    using Aspose.WrpGen.Interop;
+    using Aspose.WrpGen.Generic;
+    using System;
+
+    /// <summary>
+    /// ISVGRenderingIntent gets only the cast and type helpers; no members are exported.
+    /// </summary>
+    public static class WrpCs_ISVGRend_C1F669A6
+    {
+        /// <summary>
+        /// Null returns 1 with a null handle. A mismatch returns 0, and an error returns -1.
+        /// </summary>
+        [DllExport]
+        public static unsafe int btp_CastTo(VariantArg* arg_0, void** argOut_1)
+        {
+            try
+            {
+                var _obj = GenericMarshaler.ToVarInstance(arg_0);
+
+                if (_obj is null)
+                {
+                    *argOut_1 = GenericMarshaler.FromObjInstance(_obj).ToPointer();
+                    return 1;
+                }
+
+                var _specType = _obj as Aspose.Svg.ISVGRenderingIntent;
+
+                if (_specType is not null)
+                {
+                    *argOut_1 = GenericMarshaler.FromObjInstance(_specType).ToPointer();
+                    return 1;
+                }
+
+                return 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception exc)
+            {
+                ExchangeHost.ReportException(exc);
+                return -1;
+            }
+        }
+
+        /// <summary>
+        /// Null input yields -1, not 0.
+        /// </summary>
+        [DllExport]
+        public static unsafe int btp_CastAs(VariantArg* arg_0, void** argOut_1)
+        {
+            try
+            {
+                var _specType = GenericMarshaler.ToVarNotNullInstance(arg_0) as Aspose.Svg.ISVGRenderingIntent;
+
+                if (_specType is not null)
+                {
+                    *argOut_1 = GenericMarshaler.FromObjInstance(_specType).ToPointer();
+                    return 1;
+                }
+
+                return 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception exc)
+            {
+                ExchangeHost.ReportException(exc);
+                return -1;
+            }
+        }
+
+        /// <summary>
+        /// Unguarded, so an exception from the marshaler is not turned into a return code.
+        /// </summary>
+        [DllExport]
+        public static unsafe int btp_IsAssignable(VariantArg* arg_0)
+        {
+            if (!(GenericMarshaler.ToVarNotNullInstance(arg_0) is Aspose.Svg.ISVGRenderingIntent))
+                return 0;
+            return 1;
+        }
+
+        [DllExport]
+        public static unsafe int btp_TypeOf(void** argOut_0)
+        {
+            try
+            {
+                *argOut_0 = GenericMarshaler.FromObjInstance(typeof(Aspose.Svg.ISVGRenderingIntent)).ToPointer();
+                return 1;
+            }
+            catch (PyInterruptContextException)
+            {
+                return 0;
+            }
+            catch (Exception exc)
+            {
+                ExchangeHost.ReportException(exc);
+                return 0;
+            }
+        }
+
+    }
+}

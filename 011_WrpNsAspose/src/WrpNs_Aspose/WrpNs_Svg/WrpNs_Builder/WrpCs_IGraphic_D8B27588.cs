@@ -1,0 +1,84 @@
+using System;
+using Aspose.WrpGen.Interop;
+
+namespace WrpNs_Aspose.WrpNs_Svg.WrpNs_Builder
+{
+    /// <summary>
+    /// Host bridge for IGraphicalEventAttributeSetter. Cast results are 1 for a match, 0 for a
+    /// mismatch, and -1 when interrupted or after an exception has been reported.
+    /// </summary>
+    public static class WrpCs_IGraphic_D8B27588
+    {
+        public static unsafe int btp_CastTo(VariantArg* arg_0, void** argOut_1)
+        {
+            try {
+                object castSourceObj_0 = GenericMarshaler.ToVarInstance(arg_0);
+
+                // A null input succeeds with a null output, so the host can pass nothing where
+                // this setter is expected.
+                if (castSourceObj_0 is null)
+                {
+                    *argOut_1 = GenericMarshaler.FromObjInstance(castSourceObj_0).ToPointer();
+                    return 1;
+                }
+                Aspose.Svg.Builder.IGraphicalEventAttributeSetter  __middle_tmp_var_0 = castSourceObj_0 as Aspose.Svg.Builder.IGraphicalEventAttributeSetter;
+                if (__middle_tmp_var_0 is not null)
+                {
+                    *argOut_1 = GenericMarshaler.FromObjInstance(__middle_tmp_var_0).ToPointer();
+                    return 1;
+                }
+                return 0;
+            } catch (PyInterruptContextException) {
+                return -1;
+            } catch(System.Exception ex_1) {
+                ExchangeHost.ReportException(ex_1);
+                return -1;
+            }
+        }
+
+        public static unsafe int btp_CastAs(VariantArg* arg_0, void** argOut_1)
+        {
+            try {
+                // The not-null conversion keeps null out of this path, unlike CastTo.
+                object castSourceObj_0 = GenericMarshaler.ToVarNotNullInstance(arg_0);
+
+                Aspose.Svg.Builder.IGraphicalEventAttributeSetter  __middle_tmp_var_0 = castSourceObj_0 as Aspose.Svg.Builder.IGraphicalEventAttributeSetter;
+                if (__middle_tmp_var_0 is not null)
+                {
+                    *argOut_1 = GenericMarshaler.FromObjInstance(__middle_tmp_var_0).ToPointer();
+                    return 1;
+                }
+                return 0;
+            } catch (PyInterruptContextException) {
+                return -1;
+            } catch(System.Exception ex_1) {
+                ExchangeHost.ReportException(ex_1);
+                return -1;
+            }
+        }
+
+        public static unsafe int btp_IsAssignable(VariantArg* arg_0)
+        {
+            object castSourceObj_0 = GenericMarshaler.ToVarNotNullInstance(arg_0);
+            if (castSourceObj_0 is not Aspose.Svg.Builder.IGraphicalEventAttributeSetter) return 0;
+            return 1;
+        }
+
+        /// <summary>
+        /// Returns 1 or 0 only; callers must not expect -1 from this method.
+        /// </summary>
+        public static unsafe int btp_TypeOf(void** argOut_0)
+        {
+            try {
+                *argOut_0 = GenericMarshaler.FromObjInstance(typeof(Aspose.Svg.Builder.IGraphicalEventAttributeSetter)).ToPointer();
+                return 1;
+            } catch (PyInterruptContextException) {
+                return 0;
+            } catch(System.Exception ex_0) {
+                ExchangeHost.ReportException(ex_0);
+                return 0;
+            }
+        }
+
+    }
+}

@@ -1,0 +1,200 @@
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.Text;
+using System.Net.NetworkInformation;
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
+using Aspose.WrpGen.Interop;
+using Enum = System.Enum;
+using STRUCT_TAG = Aspose.WrpGen.Interop.STRUCT_TAG;
+using VariantArg = Aspose.WrpGen.Interop.VariantArg;
+using GenericMarshaler = Aspose.WrpGen.Interop.GenericMarshaler;
+using PMarshal = System.Runtime.InteropServices.Marshal;
+using PArray = System.Array;
+using PConvert = System.Convert;
+using Console = System.Console;
+using ConsoleKey = System.ConsoleKey;
+using Math = System.Math;
+using OSPlatform = System.Runtime.InteropServices.OSPlatform;
+using RuntimeInformation = System.Runtime.InteropServices.RuntimeInformation;
+using StringBuilder = System.Text.StringBuilder;
+using PlatformID = System.PlatformID;
+using Attribute = System.Attribute;
+using BitArray = System.Collections.BitArray;
+using Stack = System.Collections.Stack;
+
+namespace WrpNs_Aspose.WrpNs_Svg.WrpNs_Builder
+{
+	/// <summary>
+	/// Native entry points that let the Python side treat MarkerUnits values as plain ints and
+	/// convert them to and from boxed objects.
+	/// </summary>
+	public static class WrpCs_MarkerUn_9CADE20A
+	{
+		/// <summary>
+		/// Returns 1 with the int written on a match, 0 on a type mismatch, and -1 when an
+		/// exception was thrown.
+		/// </summary>
+		[UnmanagedCallersOnly(EntryPoint = "btp_CastTo_9CADE20A", CallConvs = new[] {typeof(CallConvCdecl)})]
+		public static unsafe int btp_CastTo(VariantArg* arg_0, int* argOut_1)
+		{
+			try
+			{
+				var instance = GenericMarshaler.ToVarInstance(arg_0);
+				// The nullable "as" cast yields null on a wrong type instead of throwing, which
+				// makes this a 0 result and not -1.
+				var obj1 = instance as Aspose.Svg.Builder.MarkerUnits?;
+				if (obj1 != null)
+				{
+					var value = (Aspose.Svg.Builder.MarkerUnits)obj1;
+					*argOut_1 = (int)value;
+					return 1;
+				}
+				return 0;
+			}
+			catch (PyInterruptContextException)
+			{
+				return -1;
+			}
+			catch (System.Exception e)
+			{
+				ExchangeHost.ReportException(e);
+				return -1;
+			}
+		}
+
+		/// <summary>
+		/// Takes an object handle through ToNotNullInstance instead of a variant; the result codes
+		/// match CastTo.
+		/// </summary>
+		[UnmanagedCallersOnly(EntryPoint = "btp_CastAs_9CADE20A", CallConvs = new[] {typeof(CallConvCdecl)})]
+		public static unsafe int btp_CastAs(IntPtr arg_0, int* argOut_1)
+		{
+			try
+			{
+				var instance = GenericMarshaler.ToNotNullInstance(arg_0);
+				var obj1 = instance as Aspose.Svg.Builder.MarkerUnits?;
+				if (obj1 != null)
+				{
+					var value = (Aspose.Svg.Builder.MarkerUnits)obj1;
+					*argOut_1 = (int)value;
+					return 1;
+				}
+				return 0;
+			}
+			catch (PyInterruptContextException)
+			{
+				return -1;
+			}
+			catch (System.Exception e)
+			{
+				ExchangeHost.ReportException(e);
+				return -1;
+			}
+		}
+
+		/// <summary>
+		/// Any exception from ToNotNullInstance is left unhandled here, since there is no try
+		/// block.
+		/// </summary>
+		[UnmanagedCallersOnly(EntryPoint = "btp_IsAssignable_9CADE20A", CallConvs = new[] {typeof(CallConvCdecl)})]
+		public static int btp_IsAssignable(IntPtr arg_0)
+		{
+			if (!(GenericMarshaler.ToNotNullInstance(arg_0) is Aspose.Svg.Builder.MarkerUnits))
+			{
+				return 0;
+			}
+
+			return 1;
+		}
+
+		/// <summary>
+		/// The direct unboxing cast throws InvalidCastException on a wrong type, so this reports a
+		/// mismatch as 0 through the general catch.
+		/// </summary>
+		[UnmanagedCallersOnly(EntryPoint = "btp_ReInterpretObj_9CADE20A", CallConvs = new[] {typeof(CallConvCdecl)})]
+		public static unsafe int btp_ReInterpretObj(IntPtr arg_0, int* argOut_1)
+		{
+			try
+			{
+				*argOut_1 = (int)(Aspose.Svg.Builder.MarkerUnits)GenericMarshaler.ToObjInstance(arg_0);
+				return 1;
+			}
+			catch (PyInterruptContextException)
+			{
+				return 0;
+			}
+			catch (System.Exception e)
+			{
+				ExchangeHost.ReportException(e);
+				return 0;
+			}
+		}
+
+		/// <summary>
+		/// Any int is boxed as MarkerUnits, even one that matches no defined member, because the
+		/// cast checks no range.
+		/// </summary>
+		[UnmanagedCallersOnly(EntryPoint = "btp_AsUniEnum_9CADE20A", CallConvs = new[] {typeof(CallConvCdecl)})]
+		public static unsafe int btp_AsUniEnum(int arg_self, void** argOut_0)
+		{
+			try
+			{
+				*argOut_0 = GenericMarshaler.FromObjInstance((object)(Aspose.Svg.Builder.MarkerUnits)arg_self).ToPointer();
+				return 1;
+			}
+			catch (PyInterruptContextException)
+			{
+				return 0;
+			}
+			catch (System.Exception e)
+			{
+				ExchangeHost.ReportException(e);
+				return 0;
+			}
+		}
+
+		[UnmanagedCallersOnly(EntryPoint = "btp_TypeOf_9CADE20A", CallConvs = new[] {typeof(CallConvCdecl)})]
+		public static unsafe int btp_TypeOf(void** argOut_0)
+		{
+			try
+			{
+				*argOut_0 = GenericMarshaler.FromObjInstance(typeof(Aspose.Svg.Builder.MarkerUnits)).ToPointer();
+				return 1;
+			}
+			catch (PyInterruptContextException)
+			{
+				return 0;
+			}
+			catch (System.Exception e)
+			{
+				ExchangeHost.ReportException(e);
+				return 0;
+			}
+		}
+
+		/// <summary>
+		/// Boxing the value first makes GetType return the MarkerUnits enum type.
+		/// </summary>
+		[UnmanagedCallersOnly(EntryPoint = "btp_GetType_9CADE20A", CallConvs = new[] {typeof(CallConvCdecl)})]
+		public static unsafe int btp_GetType(int arg_self, void** argOut_0)
+		{
+			try
+			{
+				*argOut_0 = GenericMarshaler.FromObjInstance(((object)(Aspose.Svg.Builder.MarkerUnits)arg_self).GetType()).ToPointer();
+				return 1;
+			}
+			catch (PyInterruptContextException)
+			{
+				return 0;
+			}
+			catch (System.Exception e)
+			{
+				ExchangeHost.ReportException(e);
+				return 0;
+			}
+		}
+
+	}
+}

@@ -1,0 +1,92 @@
+using System;
+using Aspose.WrpGen.Interop;
+using NetVariant = System.Object;
+
+namespace WrpNs_Aspose.WrpNs_Svg.WrpNs_Dom.WrpNs_Canvas {
+
+
+    /// <summary>
+    /// btm_ICanvasGradient
+    /// </summary>
+    public static class WrpCs_ICanvasG_25B17DB2 {
+
+        public static unsafe void call_000_AddColorStop(IntPtr arg_self, double arg_0, PyStringArg* arg_1) {
+            try {
+                ((global::Aspose.Svg.Dom.Canvas.ICanvasGradient)GenericMarshaler.ToObjInstance(arg_self)) . AddColorStop(arg_0, GenericMarshaler.ToString(arg_1));
+            }
+            catch (PyInterruptContextException) {
+            }
+            catch (Exception ex_) {
+                ExchangeHost.ReportException(ex_);
+            }
+        }
+
+        public static unsafe int btp_CastTo(VariantArg* arg_0, void** argOut_1) {
+            try {
+                NetVariant var_ = GenericMarshaler.ToVarInstance(arg_0);
+                if (var_ == null) {
+                    *argOut_1 = GenericMarshaler.FromObjInstance(var_).ToPointer();
+                    return 1;
+                }
+                else if (var_ is global::Aspose.Svg.Dom.Canvas.ICanvasGradient) {
+                    *argOut_1 = GenericMarshaler.FromObjInstance((global::Aspose.Svg.Dom.Canvas.ICanvasGradient) var_).ToPointer();
+                    return 1;
+                }
+                else {
+                    return 0;
+                }
+            }
+            catch (PyInterruptContextException) {
+                return -1;
+            }
+            catch (Exception ex_) {
+                ExchangeHost.ReportException(ex_);
+                return -1;
+            }
+        }
+
+        public static unsafe int btp_CastAs(VariantArg* arg_0, void** argOut_1) {
+            try {
+                if (GenericMarshaler.ToVarNotNullInstance(arg_0) is global::Aspose.Svg.Dom.Canvas.ICanvasGradient v) {
+                    *argOut_1 = GenericMarshaler.FromObjInstance(v).ToPointer();
+                    return 1;
+                }
+                else {
+                    return 0;
+                }
+            }
+            catch (PyInterruptContextException) {
+                return -1;
+            }
+            catch (Exception ex_) {
+                ExchangeHost.ReportException(ex_);
+                return -1;
+            }
+        }
+
+        public static unsafe int btp_IsAssignable(VariantArg* arg_0) {
+            if (GenericMarshaler.ToVarNotNullInstance(arg_0) is global::Aspose.Svg.Dom.Canvas.ICanvasGradient) {
+                return 1;
+            }
+            else {
+                return 0;
+            }
+        }
+
+        public static unsafe int btp_TypeOf(void** argOut_0) {
+            try {
+                *argOut_0 = GenericMarshaler.FromObjInstance(typeof(global::Aspose.Svg.Dom.Canvas.ICanvasGradient)).ToPointer();
+                return 1;
+            }
+            catch (PyInterruptContextException) {
+                return 0;
+            }
+            catch (Exception ex_) {
+                ExchangeHost.ReportException(ex_);
+                return 0;
+            }
+        }
+
+    }
+
+}

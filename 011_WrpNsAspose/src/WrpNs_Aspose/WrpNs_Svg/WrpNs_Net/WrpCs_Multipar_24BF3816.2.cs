@@ -1,0 +1,122 @@
+using System;
+using Aspose.WrpGen.Interop;
+
+namespace WrpNs_Aspose.WrpNs_Svg.WrpNs_Net
+{
+    public static partial class WrpCs_Multipar_24BF3816
+    {
+        /// <summary>
+        /// Returns 1 when the argument is null or a MultipartFormDataContent, 0 when it is another
+        /// type, and -1 on error.
+        /// </summary>
+        public static unsafe int btp_CastTo(VariantArg* arg_0, void** argOut_1)
+        {
+            try
+            {
+                object obj = GenericMarshaler.ToVarInstance(arg_0);
+                // A null argument counts as a successful cast.
+                if (obj == null)
+                {
+                    *argOut_1 = GenericMarshaler.FromObjInstance(obj).ToPointer();
+                    return 1;
+                }
+                global::Aspose.Svg.Net.MultipartFormDataContent obj2 = obj as global::Aspose.Svg.Net.MultipartFormDataContent;
+                if (obj2 != null)
+                {
+                    *argOut_1 = GenericMarshaler.FromObjInstance(obj2).ToPointer();
+                    return 1;
+                }
+                return 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception e)
+            {
+                ExchangeHost.ReportException(e);
+                return -1;
+            }
+        }
+
+        /// <summary>
+        /// The handle must not be null, and a type mismatch gives 0.
+        /// </summary>
+        public static unsafe int btp_CastAs(IntPtr arg_0, void** argOut_1)
+        {
+            try
+            {
+                global::Aspose.Svg.Net.MultipartFormDataContent obj = GenericMarshaler.ToNotNullInstance(arg_0) as global::Aspose.Svg.Net.MultipartFormDataContent;
+                if (obj != null)
+                {
+                    *argOut_1 = GenericMarshaler.FromObjInstance(obj).ToPointer();
+                    return 1;
+                }
+                return 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception e)
+            {
+                ExchangeHost.ReportException(e);
+                return -1;
+            }
+        }
+
+        /// <summary>
+        /// There is no exception guard, so failures propagate to the caller.
+        /// </summary>
+        public static int btp_IsAssignable(IntPtr arg_0)
+        {
+            if (GenericMarshaler.ToNotNullInstance(arg_0) is global::Aspose.Svg.Net.MultipartFormDataContent)
+            {
+                return 1;
+            }
+            return 0;
+        }
+
+        /// <summary>
+        /// A cast failure is reported and gives 0, the same as an interruption.
+        /// </summary>
+        public static unsafe int btp_ReInterpretObj(IntPtr arg_0, void** argOut_1)
+        {
+            try
+            {
+                *argOut_1 = GenericMarshaler.FromObjInstance((global::Aspose.Svg.Net.MultipartFormDataContent)GenericMarshaler.ToObjInstance(arg_0)).ToPointer();
+                return 1;
+            }
+            catch (PyInterruptContextException)
+            {
+                return 0;
+            }
+            catch (Exception e)
+            {
+                ExchangeHost.ReportException(e);
+                return 0;
+            }
+        }
+
+        /// <summary>
+        /// Writes out the Type of MultipartFormDataContent for the host.
+        /// </summary>
+        public static unsafe int btp_TypeOf(void** argOut_0)
+        {
+            try
+            {
+                *argOut_0 = GenericMarshaler.FromObjInstance(typeof(global::Aspose.Svg.Net.MultipartFormDataContent)).ToPointer();
+                return 1;
+            }
+            catch (PyInterruptContextException)
+            {
+                return 0;
+            }
+            catch (Exception e)
+            {
+                ExchangeHost.ReportException(e);
+                return 0;
+            }
+        }
+    }
+}

@@ -1,0 +1,123 @@
+namespace WrpNs_Aspose.WrpNs_Svg.WrpNs_Rendering
+{
+    using System;
+    using Aspose.WrpGen.Interop;
+
+    /// <summary>
+    /// Host bridge for ISVGDeviceContextFactory: one Create call plus the shared cast and
+    /// type-lookup entry points.
+    /// </summary>
+    public static class WrpCs_ISVGDevi_88E88A06
+    {
+        /// <summary>
+        /// Creates the device context from an IDevice and an ISVGElementRendererService, both
+        /// passed as variants. The result is written to argRes. On an exception argRes is not
+        /// written here, so the host must check for a reported error.
+        /// </summary>
+        public unsafe static void call_000_Create(IntPtr arg_self, VariantArg* arg_0, VariantArg* arg_1, PyObjectOutArg* argRes)
+        {
+            try
+            {
+                GenericMarshaler.FromImplInstance((object)((Aspose.Svg.Rendering.ISVGDeviceContextFactory)GenericMarshaler.ToObjInstance(arg_self)).Create((Aspose.Svg.Rendering.IDevice)GenericMarshaler.ToVarInstance(arg_0), (Aspose.Svg.Rendering.ISVGElementRendererService)GenericMarshaler.ToVarInstance(arg_1)), argRes);
+            }
+            catch (Aspose.WrpGen.Interop.PyInterruptContextException)
+            {
+                
+            }
+            catch (Exception ex1)
+            {
+                ExchangeHost.ReportException(ex1);
+            }
+        }
+
+        /// <summary>
+        /// Returns 1 for null or a matching type, 0 for a mismatch, and -1 on an exception.
+        /// </summary>
+        public unsafe static Int32 btp_CastTo(VariantArg* arg_0, void** argOut_1)
+        {
+            try
+            {
+                object tmpArgTo = GenericMarshaler.ToVarInstance(arg_0);
+                if (tmpArgTo == null)
+                {
+                    *argOut_1 = GenericMarshaler.FromObjInstance(tmpArgTo).ToPointer();
+                    return 1;
+                }
+
+                if (tmpArgTo is Aspose.Svg.Rendering.ISVGDeviceContextFactory)
+                {
+                    *argOut_1 = GenericMarshaler.FromObjInstance((Aspose.Svg.Rendering.ISVGDeviceContextFactory)tmpArgTo).ToPointer();
+                    return 1;
+                }
+
+                return 0;
+            }
+            catch (Aspose.WrpGen.Interop.PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception ex)
+            {
+                ExchangeHost.ReportException(ex);
+                return -1;
+            }
+        }
+
+        public unsafe static Int32 btp_CastAs(VariantArg* arg_0, void** argOut_1)
+        {
+            try
+            {
+                // Null is rejected here through the not-null variant, unlike CastTo.
+                object tmpArgAs = GenericMarshaler.ToVarNotNullInstance(arg_0);
+                if (tmpArgAs is Aspose.Svg.Rendering.ISVGDeviceContextFactory)
+                {
+                    *argOut_1 = GenericMarshaler.FromObjInstance((Aspose.Svg.Rendering.ISVGDeviceContextFactory)tmpArgAs).ToPointer();
+                    return 1;
+                }
+
+                return 0;
+            }
+            catch (Aspose.WrpGen.Interop.PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception ex)
+            {
+                ExchangeHost.ReportException(ex);
+                return -1;
+            }
+        }
+
+        /// <summary>
+        /// No exception handling, so a failure resolving the variant propagates to the caller.
+        /// </summary>
+        public unsafe static Int32 btp_IsAssignable(VariantArg* arg_0)
+        {
+            if (!(GenericMarshaler.ToVarNotNullInstance(arg_0) is Aspose.Svg.Rendering.ISVGDeviceContextFactory))
+                return 0;
+
+            return 1;
+        }
+
+        /// <summary>
+        /// Returns 0 only on failure.
+        /// </summary>
+        public unsafe static Int32 btp_TypeOf(void** argOut_0)
+        {
+            try
+            {
+                *argOut_0 = GenericMarshaler.FromObjInstance(typeof(Aspose.Svg.Rendering.ISVGDeviceContextFactory)).ToPointer();
+                return 1;
+            }
+            catch (Aspose.WrpGen.Interop.PyInterruptContextException)
+            {
+                return 0;
+            }
+            catch (Exception ex1)
+            {
+                ExchangeHost.ReportException(ex1);
+                return 0;
+            }
+        }
+    }
+}

@@ -1,0 +1,56 @@
+using System;
+using System.Runtime.InteropServices;
+using Aspose.Tasks;
+using Aspose.WrpGen.Interop;
+
+
+
+
+namespace Aspose.WrpGen.Generic
+{
+    internal static class PyApiList_F4CCCAA5
+    {
+        /// <summary>
+        /// Offset 15 picks this working-time list's callback table and must match the 15 in the
+        /// lookup below.
+        /// </summary>
+        private const Int32 mTypePyApiOffset = 15;
+        const Int32 GetItemOffset = 0;
+
+        #region delegates
+
+        [UnmanagedFunctionPointer(CallingConvention.StdCall)]
+        unsafe delegate Int32 GetItemDelegate(IntPtr listId, Int32 index, void** argOut_0);
+
+        #endregion
+
+        #region static fields
+
+        static Lazy<GetItemDelegate> GetItemField = new Lazy<GetItemDelegate>
+        (
+            () => ExchangeHost.GetPyGenericCallback<GetItemDelegate>(15, 0)
+        );
+
+        #endregion
+
+        #region PyApi methods
+
+        internal static unsafe Int32 GetItem(IntPtr listId, Int32 index, out WorkingTime value)
+        {
+            void* argOut0 = default(void*);
+            // Zero means success; on any other code the out value is null and the code is returned
+            // unchanged.
+            var returnCode = GetItemField.Value(listId, index, &argOut0);
+            if (returnCode == 0)
+            {
+                value = (WorkingTime) GenericMarshaler.ToObjInstanceRef(argOut0);
+                return returnCode;
+            }
+            value = default(WorkingTime);
+            return returnCode;
+        }
+
+        #endregion
+
+    }
+}

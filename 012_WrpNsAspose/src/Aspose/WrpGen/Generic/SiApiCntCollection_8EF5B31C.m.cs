@@ -1,0 +1,266 @@
+using Aspose.PyGC.WrpValueTypes;
+using Aspose.WrpGen.Interop;
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.Linq;
+using System.Runtime.InteropServices;
+
+namespace Aspose.WrpGen.Generic
+{
+    /// <summary>
+    /// Exposes a .NET collection of TimephasedData to the Python host as a sequence; every entry
+    /// point takes a GCHandle pointer to the collection and reports failures to the host instead of
+    /// throwing.
+    /// </summary>
+    public static class SiApiCntCollection_8EF5B31C
+    {
+        public static int SqLength(IntPtr listPtr)
+        {
+            try
+            {
+                var handleList = GCHandle.FromIntPtr(listPtr);
+
+                return ((ICollection<Aspose.Tasks.TimephasedData>)handleList.Target).Count;
+            }
+            catch (PyInterruptContextException)
+            {
+                // -1 signals an error to the host; on an interrupt nothing is reported here.
+                return -1;
+            }
+            catch (Exception e)
+            {
+                ExchangeHost.ReportException(e);
+                return -1;
+            }
+        }
+
+        public static void Add(IntPtr listPtr, IntPtr arg_0)
+        {
+            try
+            {
+                var handleList = GCHandle.FromIntPtr(listPtr);
+
+                ((ICollection<Aspose.Tasks.TimephasedData>)handleList.Target).Add((Aspose.Tasks.TimephasedData)GenericMarshaler.ToObjInstance(arg_0));
+            }
+            catch (PyInterruptContextException)
+            {
+            }
+            catch (Exception e)
+            {
+                ExchangeHost.ReportException(e);
+            }
+        }
+
+        /// <summary>
+        /// Returns 1 when an item was removed, 0 when none matched, -1 on error, judged by the
+        /// count change.
+        /// </summary>
+        public static int Remove(IntPtr listPtr, IntPtr arg_0)
+        {
+            try
+            {
+                var handleList = GCHandle.FromIntPtr(listPtr);
+                var colTmp = (ICollection<Aspose.Tasks.TimephasedData>)handleList.Target;
+                int countTmp = colTmp.Count;
+
+                colTmp.Remove((Aspose.Tasks.TimephasedData)GenericMarshaler.ToObjInstance(arg_0));
+
+                return colTmp.Count < countTmp ? 1 : 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception e)
+            {
+                ExchangeHost.ReportException(e);
+                return -1;
+            }
+        }
+
+        public static void Clear(IntPtr listPtr)
+        {
+            try
+            {
+                var handleList = GCHandle.FromIntPtr(listPtr);
+
+                ((ICollection<Aspose.Tasks.TimephasedData>)handleList.Target).Clear();
+            }
+            catch (PyInterruptContextException)
+            {
+            }
+            catch (Exception e)
+            {
+                ExchangeHost.ReportException(e);
+            }
+        }
+
+        /// <summary>
+        /// Python-style in-place repeat: zero or negative empties the list, 1 leaves it unchanged.
+        /// </summary>
+        private static void InplaceRepeat(ICollection<Aspose.Tasks.TimephasedData> list, int value)
+        {
+            if (value <= 0)
+            {
+                list.Clear();
+                return;
+            }
+
+            // Existing items are the first copy; for 4 items and value 2, 4 are appended to give
+            // 8.
+            value--;
+            var copy = new Aspose.Tasks.TimephasedData[list.Count];
+
+            // Snapshot keeps the loop from reading items it appended itself.
+            list.CopyTo(copy, 0);
+
+            for (int i = 0; i < value; i++)
+            {
+                for(int j = 0; j < copy.Length; j++)
+                {
+                    list.Add(copy[j]);
+                }
+            }
+        }
+
+        /// <summary>
+        /// In-place concatenation; returns 1 on success, 0 for a source that is not a
+        /// TimephasedData sequence, -1 on error.
+        /// </summary>
+        public static unsafe int SqInplaceConcat(IntPtr listPtr, VariantArg* srcPtr)
+        {
+            System.Collections.Generic.IEnumerator<Aspose.Tasks.TimephasedData> it = null;
+            try
+            {
+                var handleList = GCHandle.FromIntPtr(listPtr);
+                var colTmp = (ICollection<Aspose.Tasks.TimephasedData>)handleList.Target;
+
+                object srcTmp;
+
+                // Kind 0 is a handle to the object; otherwise the handle points to a wrapper whose
+                // Target is the object.
+                if ((*srcPtr).Kind == 0)
+                    srcTmp = GCHandle.FromIntPtr((*srcPtr).Value).Target;
+                else
+                    srcTmp = ((ISiApiStruct)GCHandle.FromIntPtr((*srcPtr).Value).Target).Target;
+
+                // Self-concatenation would modify the collection while enumerating it, so it is
+                // done as a doubling from a snapshot.
+                if(object.ReferenceEquals(colTmp, srcTmp))
+                {
+                    InplaceRepeat(colTmp, 2);
+                    return 1;
+                }
+
+                if (srcTmp is System.Collections.Generic.IEnumerable<Aspose.Tasks.TimephasedData> mc)
+                {
+                    it = mc.GetEnumerator();
+                    if(it is null)
+                    {
+                        return 0;
+                    }
+                } else if(srcTmp is System.Collections.Generic.IEnumerator<Aspose.Tasks.TimephasedData> eit)
+                {
+                    it = eit;
+                } else
+                {
+                    return 0;
+                }
+
+                while (it.MoveNext())
+                {
+                    colTmp.Add(it.Current);
+                }
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception e)
+            {
+                ExchangeHost.ReportException(e);
+                return -1;
+            } finally
+            {
+                // Runs on every path, so a passed-in enumerator is disposed too.
+                if (it is not null)
+                    it.Dispose();
+            }
+
+            return 1;
+        }
+
+        public static void SqInplaceRepeat(IntPtr listPtr, int value)
+        {
+            try
+            {
+                var handleList = GCHandle.FromIntPtr(listPtr);
+
+                InplaceRepeat((ICollection<Aspose.Tasks.TimephasedData>)handleList.Target, value);
+            }
+            catch (PyInterruptContextException)
+            {
+            }
+            catch (Exception e)
+            {
+                ExchangeHost.ReportException(e);
+            }
+        }
+
+        public static int SqContains(IntPtr listPtr, IntPtr arg_0)
+        {
+            try
+            {
+                var handleList = GCHandle.FromIntPtr(listPtr);
+                var colTmp = (ICollection<Aspose.Tasks.TimephasedData>)handleList.Target;
+
+                return colTmp.Contains((Aspose.Tasks.TimephasedData)GenericMarshaler.ToObjInstance(arg_0)) ? 1 : 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception e)
+            {
+                ExchangeHost.ReportException(e);
+                return -1;
+            }
+        }
+
+        /// <summary>
+        /// Uses default equality, so matches depend on how TimephasedData defines equality; empty
+        /// gives 0.
+        /// </summary>
+        public static int CountOf(IntPtr listPtr, IntPtr arg_0)
+        {
+            try
+            {
+                var handleList = GCHandle.FromIntPtr(listPtr);
+                var colTmp = (IEnumerable<Aspose.Tasks.TimephasedData>)handleList.Target;
+
+                var valueTmp = (Aspose.Tasks.TimephasedData)GenericMarshaler.ToObjInstance(arg_0);
+                int metTimes = 0;
+
+                foreach (var item in colTmp)
+                {
+                    if (EqualityComparer<Aspose.Tasks.TimephasedData>.Default.Equals(item, valueTmp))
+                    {
+                        metTimes++;
+                    }
+                }
+
+                return metTimes;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception e)
+            {
+                ExchangeHost.ReportException(e);
+                return -1;
+            }
+        }
+    }
+}

@@ -1,0 +1,569 @@
+using System;
+using System.Runtime.InteropServices;
+using System.Collections;
+using System.Collections.Generic;
+using Aspose.Tasks;
+using Aspose.PyGC.WrpValueTypes;
+using Aspose.WrpGen.Interop;
+namespace Aspose.WrpGen.Generic
+{
+/// <summary>
+/// Static entry points the host calls to use a list of ExtendedAttributeDefinition, held behind a
+/// GCHandle, as a native list. Status codes are 0 for success, 2 for an index out of range, and 3
+/// for a failure after a caught exception. Exceptions other than an interrupt are reported to the
+/// host through ExchangeHost first.
+/// </summary>
+public static unsafe class SiApiCntList_060D0079
+{
+    /// <summary>
+    /// The index must already be non-negative, because this method does no wrap-around. On success
+    /// *argOut_0 receives the marshaled element.
+    /// </summary>
+    public static int SqGetItem(IntPtr listPtr, int index, void **argOut_0)
+    {
+        try
+        {
+            GCHandle rawList = GCHandle.FromIntPtr(listPtr);
+            IList<ExtendedAttributeDefinition> list = (IList<ExtendedAttributeDefinition>)rawList.Target;
+            if(index < 0 
+                || index >= list.Count)
+            {
+                return 2;
+            }
+            *argOut_0 = global::Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(list[index]).ToPointer();
+            return 0;
+        }
+        catch(global::Aspose.WrpGen.Interop.PyInterruptContextException)
+        {
+            return 3;
+        }
+        catch(Exception ex)
+        {
+            ExchangeHost.ReportException(ex);
+        }
+        return 3;
+    }
+
+    /// <summary>
+    /// There is no range check here. A bad index throws, is reported, and IntPtr.Zero is returned,
+    /// so the caller treats zero as failure.
+    /// </summary>
+    public static IntPtr SqGetItemNoCheck(IntPtr listPtr, int index)
+    {
+        try
+        {
+            GCHandle rawList = GCHandle.FromIntPtr(listPtr);
+            IList<ExtendedAttributeDefinition> list = (IList<ExtendedAttributeDefinition>)rawList.Target;
+            return global::Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(list[index]);
+        }
+        catch(global::Aspose.WrpGen.Interop.PyInterruptContextException)
+        {
+            return IntPtr.Zero;
+        }
+        catch(Exception ex)
+        {
+            ExchangeHost.ReportException(ex);
+        }
+        return IntPtr.Zero;
+    }
+
+    public static int SqSetItem(IntPtr listPtr, int index, IntPtr arg_0)
+    {
+        try
+        {
+            GCHandle rawList = GCHandle.FromIntPtr(listPtr);
+            IList<ExtendedAttributeDefinition> list = (IList<ExtendedAttributeDefinition>)rawList.Target;
+            if(index < 0 
+                || index >= list.Count)
+            {
+                return 2;
+            }
+            list[index] = (global::Aspose.Tasks.ExtendedAttributeDefinition)global::Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_0);
+            return 0;
+        }
+        catch(global::Aspose.WrpGen.Interop.PyInterruptContextException)
+        {
+            return 3;
+        }
+        catch(Exception ex)
+        {
+            ExchangeHost.ReportException(ex);
+        }
+        return 3;
+    }
+
+    /// <summary>
+    /// This returns nothing, so the caller sees a failure only through the exception report.
+    /// </summary>
+    public static void SqSetItemNoChek(IntPtr listPtr, int index, IntPtr arg_0)
+    {
+        try
+        {
+            GCHandle rawList = GCHandle.FromIntPtr(listPtr);
+            IList<ExtendedAttributeDefinition> list = (IList<ExtendedAttributeDefinition>)rawList.Target;
+            list[index] = (global::Aspose.Tasks.ExtendedAttributeDefinition)global::Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_0);
+        }
+        catch(global::Aspose.WrpGen.Interop.PyInterruptContextException)
+        {
+        }
+        catch(Exception ex)
+        {
+            ExchangeHost.ReportException(ex);
+        }
+    }
+
+    public static void Insert(IntPtr listPtr, int index, IntPtr arg_0)
+    {
+        try
+        {
+            GCHandle rawList = GCHandle.FromIntPtr(listPtr);
+            IList<ExtendedAttributeDefinition> list = (IList<ExtendedAttributeDefinition>)rawList.Target;
+            // A negative index counts from the end and the result is clamped to [0, Count]. With
+            // Count 4, -1 becomes 3, -9 becomes 0, and 7 becomes 4, which appends at the end.
+            if(index < 0)
+            {
+                index += list.Count;
+            }
+            if(index < 0)
+            {
+                index = 0;
+            }
+            if(index > list.Count)
+            {
+                index = list.Count;
+            }
+            list.Insert(index, (global::Aspose.Tasks.ExtendedAttributeDefinition)global::Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_0));
+        }
+        catch(global::Aspose.WrpGen.Interop.PyInterruptContextException)
+        {
+        }
+        catch(Exception ex)
+        {
+            ExchangeHost.ReportException(ex);
+        }
+    }
+
+    public static int RemoveAt(IntPtr listPtr, int index)
+    {
+        try
+        {
+            GCHandle rawList = GCHandle.FromIntPtr(listPtr);
+            IList<ExtendedAttributeDefinition> list = (IList<ExtendedAttributeDefinition>)rawList.Target;
+            if(index < 0 
+                || index >= list.Count)
+            {
+                return 2;
+            }
+            list.RemoveAt(index);
+            return 0;
+        }
+        catch(global::Aspose.WrpGen.Interop.PyInterruptContextException)
+        {
+            return 3;
+        }
+        catch(Exception ex)
+        {
+            ExchangeHost.ReportException(ex);
+        }
+        return 3;
+    }
+
+    /// <summary>
+    /// hasIndex 0 means pop the last element. It returns 1 for an empty list, 2 for a range error,
+    /// and 0 with the removed element in *argOut_0.
+    /// </summary>
+    public static int Pop(IntPtr listPtr, int hasIndex, int index, void **argOut_0)
+    {
+        try
+        {
+            GCHandle rawList = GCHandle.FromIntPtr(listPtr);
+            IList<ExtendedAttributeDefinition> list = (IList<ExtendedAttributeDefinition>)rawList.Target;
+            if(list.Count == 0)
+            {
+                return 1;
+            }
+            if(hasIndex == 0)
+            {
+                index = list.Count -1;
+            }
+            // The index wraps only once. With Count 4, -2 becomes 2, but -5 becomes -1 and is
+            // rejected as out of range.
+            if(index < 0)
+            {
+                index += list.Count;
+            }
+            if(index < 0 
+                || index >= list.Count)
+            {
+                return 2;
+            }
+            // The element is taken before RemoveAt shifts the later elements down one place.
+            ExtendedAttributeDefinition retVal = list[index];
+            list.RemoveAt(index);
+            *argOut_0 = global::Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(retVal).ToPointer();
+            return 0;
+        }
+        catch(global::Aspose.WrpGen.Interop.PyInterruptContextException)
+        {
+            return 3;
+        }
+        catch(Exception ex)
+        {
+            ExchangeHost.ReportException(ex);
+        }
+        return 3;
+    }
+
+    /// <summary>
+    /// Repeats the list in place, so value 2 on [a, b, c] gives [a, b, c, a, b, c]. Zero or a
+    /// negative value clears the list.
+    /// </summary>
+    private static void InplaceRepeat(IList<ExtendedAttributeDefinition> list, int value)
+    {
+        if(value <= 0)
+        {
+            list.Clear();
+            return;
+        }
+        // The original Count is captured because the loop appends to the list it reads from. A
+        // live Count would make the loop run forever.
+        int start_count = list.Count;
+        value --;
+        for(int i = 0; i < value; i++)
+        {
+            for(int j = 0; j < start_count; j++)
+            {
+                list.Add(list[j]);
+            }
+        }
+    }
+
+    /// <summary>
+    /// Returns 1 after appending, 0 when the source is neither an enumerable nor an enumerator of
+    /// ExtendedAttributeDefinition, and -1 on failure. Kind 0 means the handle targets the source
+    /// directly; any other Kind means it targets a struct wrapper whose Target holds the source.
+    /// </summary>
+    public static int SqInplaceConcat(IntPtr listPtr, VariantArg *srcPtr)
+    {
+        IEnumerator<global::Aspose.Tasks.ExtendedAttributeDefinition> iter = null;
+        try
+        {
+            GCHandle rawList = GCHandle.FromIntPtr(listPtr);
+
+            IList<ExtendedAttributeDefinition> list = (IList<ExtendedAttributeDefinition>)rawList.Target;
+            var src_dirty = ((*srcPtr).Kind == 0)
+                ? GCHandle.FromIntPtr((*srcPtr).Value).Target
+                : ((ISiApiStruct)GCHandle.FromIntPtr((*srcPtr).Value).Target).Target;
+            // Appending the list to itself while enumerating it would invalidate the enumerator,
+            // so this case is done as an in-place doubling.
+            if(object.ReferenceEquals(list, src_dirty))
+            {
+                InplaceRepeat(list, 2);
+                return 1;
+            }
+            IEnumerable<global::Aspose.Tasks.ExtendedAttributeDefinition> enumerable = src_dirty as IEnumerable<global::Aspose.Tasks.ExtendedAttributeDefinition>;
+            if(enumerable != null)
+            {
+                iter = enumerable.GetEnumerator();
+            }
+            else
+            {
+                iter = src_dirty as IEnumerator<global::Aspose.Tasks.ExtendedAttributeDefinition>;
+            }
+            if(iter == null)
+            {
+                return 0;
+            }
+            while(iter.MoveNext())
+            {
+                list.Add(iter.Current);
+            }
+            return 1;
+        }
+        catch(global::Aspose.WrpGen.Interop.PyInterruptContextException)
+        {
+            return -1;
+        }
+        catch(Exception ex)
+        {
+            ExchangeHost.ReportException(ex);
+        }
+        finally
+        {
+            // This disposes the enumerator even when the caller passed it in directly as the
+            // source.
+            if(iter != null){iter.Dispose();}
+        }
+        return -1;
+    }
+
+    public static void SqInplaceRepeat(IntPtr listPtr, int value)
+    {
+        try
+        {
+            GCHandle rawList = GCHandle.FromIntPtr(listPtr);
+            IList<ExtendedAttributeDefinition> list = (IList<ExtendedAttributeDefinition>)rawList.Target;
+            InplaceRepeat(list, value);
+        }
+        catch(global::Aspose.WrpGen.Interop.PyInterruptContextException)
+        {
+        }
+        catch(Exception ex)
+        {
+            ExchangeHost.ReportException(ex);
+        }
+    }
+
+    private static void ReverseFromSrc(IList<ExtendedAttributeDefinition> list)
+    {
+        // Swaps elements from both ends toward the middle. Lists of 0 or 1 elements are left
+        // unchanged.
+        for(int i = 0, j = list.Count - 1; i < j; i++, j--)
+        {
+            var tmp = list[i];
+            list[i] = list[j];
+            list[j] = tmp;
+        }
+    }
+
+    /// <summary>
+    /// Writes the source into length slots, starting at start and moving by step. The host supplies
+    /// start, length and step already resolved. The source must yield exactly length items; if it
+    /// does not, an ArgumentException is reported and -1 is returned, and the slots already
+    /// assigned keep their new values.
+    /// </summary>
+    public static int MpSetItems(IntPtr listPtr, VariantArg *srcPtr, int start, int length, int step)
+    {
+        IEnumerator<global::Aspose.Tasks.ExtendedAttributeDefinition> iter = null;
+        try
+        {
+            GCHandle rawList = GCHandle.FromIntPtr(listPtr);            
+            IList<ExtendedAttributeDefinition> list = (IList<ExtendedAttributeDefinition>)rawList.Target;
+            var src_dirty = ((*srcPtr).Kind == 0)
+                ? GCHandle.FromIntPtr((*srcPtr).Value).Target
+                : ((ISiApiStruct)GCHandle.FromIntPtr((*srcPtr).Value).Target).Target;
+            // When the source is this same list, it is handled without taking an enumerator, since
+            // writes during enumeration would invalidate it.
+            if(object.ReferenceEquals(list, src_dirty))
+            {
+                if(step < 0)
+                {
+                    ReverseFromSrc(list);
+                }
+                else
+                {
+                    for(int i =0; i < list.Count; i++)
+                    {
+                        list[i] = list[i];
+                    }
+                }
+                return 1;
+            }
+            IEnumerable<global::Aspose.Tasks.ExtendedAttributeDefinition> enumerable = src_dirty as IEnumerable<global::Aspose.Tasks.ExtendedAttributeDefinition>;
+            if(enumerable == null)
+            {
+                return 0;
+            }
+            iter = enumerable.GetEnumerator();
+            if(iter == null)
+            {
+                return 0;
+            }
+            int j = 0;
+            int index = start;
+            while(j<length)
+            {
+                if(!iter.MoveNext())
+                {
+                    throw new System.ArgumentException("the length of extended slice not equal to sequence length");
+                }
+                list[index] = iter.Current;
+                index += step;
+                j++;
+            }
+            if(iter.MoveNext())
+            {
+                throw new System.ArgumentException("the length of extended slice not equal to sequence length");
+            }
+            return 1;
+        }
+        catch(global::Aspose.WrpGen.Interop.PyInterruptContextException)
+        {
+            return -1;
+        }
+        catch(Exception ex)
+        {
+            ExchangeHost.ReportException(ex);
+        }
+        finally
+        {
+            if(iter != null){iter.Dispose();}
+        }
+        return -1;
+    }
+
+    public static void MpRemoveItems(IntPtr listPtr, int start, int length, int step)
+    {
+        try
+        {
+            GCHandle rawList = GCHandle.FromIntPtr(listPtr);
+            IList<ExtendedAttributeDefinition> list = (IList<ExtendedAttributeDefinition>)rawList.Target;            
+            for(int i = start, k = 0; k < length; k++)
+            {
+                list.RemoveAt(i);
+                i+= step;
+            }
+        }
+        catch(global::Aspose.WrpGen.Interop.PyInterruptContextException)
+        {
+        }
+        catch(Exception ex)
+        {
+            ExchangeHost.ReportException(ex);
+        }
+    }
+
+    public static void Reverse(IntPtr listPtr)
+    {
+        try
+        {
+            GCHandle rawList = GCHandle.FromIntPtr(listPtr);
+            IList<ExtendedAttributeDefinition> list = (IList<ExtendedAttributeDefinition>)rawList.Target;
+            ReverseFromSrc(list);
+        }
+        catch(global::Aspose.WrpGen.Interop.PyInterruptContextException)
+        {
+        }
+        catch(Exception ex)
+        {
+            ExchangeHost.ReportException(ex);
+        }
+    }
+
+    /// <summary>
+    /// Two comparers are created once and shared by every call: one for ascending order and one for
+    /// descending.
+    /// </summary>
+    private readonly static CntListSortHelper<global::Aspose.Tasks.ExtendedAttributeDefinition> btp_mLoToHiSort = new CntListSortHelper<global::Aspose.Tasks.ExtendedAttributeDefinition>();
+    private readonly static CntListSortHelper<global::Aspose.Tasks.ExtendedAttributeDefinition> btp_mHiToLoSort = new CntListSortHelper<global::Aspose.Tasks.ExtendedAttributeDefinition>(true);
+
+    public static void Sort(IntPtr listPtr, int reverse)
+    {
+        try
+        {
+            // Only the value 1 selects descending order; every other value sorts ascending.
+            CntListSortHelper<global::Aspose.Tasks.ExtendedAttributeDefinition> comparer = (reverse == 1)
+                ? btp_mHiToLoSort
+                : btp_mLoToHiSort;
+            GCHandle rawList = GCHandle.FromIntPtr(listPtr);
+            IList<ExtendedAttributeDefinition> list = (IList<ExtendedAttributeDefinition>)rawList.Target;
+            comparer.Sort(list);
+        }
+        catch(global::Aspose.WrpGen.Interop.PyInterruptContextException)
+        {
+        }
+        catch(Exception ex)
+        {
+            ExchangeHost.ReportException(ex);
+        }
+    }
+
+    /// <summary>
+    /// Returns the index of the first element in [start, end) equal to arg_0. It also returns -1
+    /// both when the value is absent and on failure.
+    /// </summary>
+    public static int IndexBy(IntPtr listPtr, int hasStart, int start, int hasEnd, int end, IntPtr arg_0)
+    {
+        try
+        {
+            GCHandle rawList = GCHandle.FromIntPtr(listPtr);
+            IList<ExtendedAttributeDefinition> list = (IList<ExtendedAttributeDefinition>)rawList.Target;
+
+            // A negative start counts from the end and is clamped at 0. With Count 6, -2 becomes 4
+            // and -10 becomes 0.
+            if(start < 0)
+            {
+                start += list.Count;
+                if(start < 0)
+                {
+                    start = 0;
+                }
+            }
+            if(hasEnd == 0)
+            {
+                end = list.Count;
+            }
+            // A negative end has Count + 1 added to it. With Count 6, -1 becomes 6 and -3 becomes
+            // 4.
+            if(end < 0)
+            {
+                end += list.Count + 1;
+            }
+            if(end > list.Count)
+            {
+                end = list.Count;
+            }
+
+            global::Aspose.Tasks.ExtendedAttributeDefinition pyValue = (global::Aspose.Tasks.ExtendedAttributeDefinition)global::Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_0);
+            // When the range covers the whole list, the search uses the list's own IndexOf.
+            if(start == 0 && end == list.Count)
+            {
+                return list.IndexOf(pyValue);
+            }
+            var valComparer = EqualityComparer<global::Aspose.Tasks.ExtendedAttributeDefinition>.Default;
+            for(int j = start; j < end; j++)
+            {
+                if(valComparer.Equals(list[j], pyValue))
+                {
+                    return j;
+                }
+            }
+            return -1;
+        }
+        catch(global::Aspose.WrpGen.Interop.PyInterruptContextException)
+        {
+            return -1;
+        }
+        catch(Exception ex)
+        {
+            ExchangeHost.ReportException(ex);
+        }
+        return -1;
+    }
+
+    /// <summary>
+    /// Counts the elements equal to arg_0 using the default equality comparer. It returns -1 on
+    /// failure.
+    /// </summary>
+    public static int CountOf(IntPtr listPtr, IntPtr arg_0)
+    {
+        try
+        {
+            GCHandle rawList = GCHandle.FromIntPtr(listPtr);
+            IList<ExtendedAttributeDefinition> list = (IList<ExtendedAttributeDefinition>)rawList.Target;
+
+            var valComparer = EqualityComparer<ExtendedAttributeDefinition>.Default;
+            global::Aspose.Tasks.ExtendedAttributeDefinition pyValue = (global::Aspose.Tasks.ExtendedAttributeDefinition)global::Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_0);
+            int res = 0;
+            for(int i = 0; i < list.Count; i++)
+            {
+                if(valComparer.Equals(list[i], pyValue))
+                {
+                    res++;
+                }
+            }
+            return res;
+        }
+        catch(global::Aspose.WrpGen.Interop.PyInterruptContextException)
+        {
+            return -1;
+        }
+        catch(Exception ex)
+        {
+            ExchangeHost.ReportException(ex);
+        }
+        return -1;
+    }
+
+}
+}

@@ -1,0 +1,34 @@
+using System;
+using System.Collections.Generic;
+using System.Runtime.InteropServices;
+using Aspose.WrpGen.Interop;
+using Aspose.Tasks;
+
+#nullable enable
+namespace Aspose.WrpGen.Generic {
+
+    /// <summary>
+    /// Exposes enumeration of an IEnumerable&lt;VbaModule&gt; to the host, returning 0 on success
+    /// and -1 on failure.
+    /// </summary>
+    static public class SiApiEnumerable_98A48E3A {
+        #pragma warning disable 3016
+        public static unsafe int GetEnumerator(nint arg, VariantArg *value) {
+            try {
+                // The handle target must be an IEnumerable<VbaModule>; if not, the cast throws and
+                // the error is reported.
+                IEnumerator<VbaModule> return_value = ((IEnumerable<VbaModule>)GCHandle.FromIntPtr(arg).Target).GetEnumerator();
+                *value = GenericMarshaler.FromTwinOrgnInstance(return_value);
+                return 0;
+            } catch (PyInterruptContextException) {
+                // A host interrupt gives -1 without reporting.
+                return -1;
+            } catch (Exception e) {
+                ExchangeHost.ReportException(e);
+                return -1;
+            }
+        }
+    }
+}
+#nullable restore
+#pragma warning disable 3016

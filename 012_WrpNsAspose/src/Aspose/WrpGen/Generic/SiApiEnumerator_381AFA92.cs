@@ -1,0 +1,110 @@
+namespace Aspose.WrpGen.Generic
+{
+	using System;
+	using System.Collections.Generic;
+	using System.Runtime.InteropServices;
+	using Aspose.WrpGen.Interop;
+
+	/// <summary>
+	/// Host-side entry points for an IEnumerator of OutlineCodeDefinition held behind a GCHandle.
+	/// Every outcome is reported as an int from ApiCallResult.
+	/// </summary>
+	public static unsafe class SiApiEnumerator_381AFA92
+	{
+		public static unsafe int MoveNext(IntPtr arg, void** argOut_0)
+		{
+			try {
+				var z__self = (IEnumerator<Aspose.Tasks.OutlineCodeDefinition>)GCHandle.FromIntPtr(arg).Target;
+
+				// Writes the current definition and returns 0. Once the sequence is exhausted, or
+				// if it is empty, the method returns StopIteration.
+				if(z__self.MoveNext()) {
+					(*argOut_0) = GenericMarshaler.FromObjInstance(z__self.Current).ToPointer(); 
+					return 0;
+				}
+
+			} catch (PyInterruptContextException) {
+				return (int)ApiCallResult.Iterator.PyInterruptContextException;
+			} catch(Exception e__) {
+				ExchangeHost.ReportException(e__);
+				return (int)ApiCallResult.Iterator.Exception;
+			}
+
+			return (int)ApiCallResult.Iterator.StopIteration;
+		}
+
+		public static unsafe int btp_CastTo(VariantArg* arg_0, void** argOut_1)
+		{
+			try {
+
+				var var_0 = GenericMarshaler.ToVarInstance(arg_0);
+				
+				// A null variant is returned as a null object with a Handled result.
+				if(var_0 == null) {
+					(*argOut_1) = GenericMarshaler.FromObjInstance(var_0).ToPointer(); 
+					return (int)ApiCallResult.Signal.Handled;
+				}
+
+				var imp_0 = var_0 as IEnumerator<Aspose.Tasks.OutlineCodeDefinition>;
+				if(imp_0 != null) {
+					(*argOut_1) = GenericMarshaler.FromObjInstance(imp_0).ToPointer(); 
+					return (int)ApiCallResult.Signal.Handled;
+				}
+
+				return (int)ApiCallResult.Signal.Rejected;
+			} catch (PyInterruptContextException) {
+				return (int)ApiCallResult.Signal.PyInterruptContextException;
+			} catch(Exception e__) {
+				ExchangeHost.ReportException(e__);
+				return (int)ApiCallResult.Signal.Exception;
+			}
+		}
+
+		public static unsafe int btp_CastAs(VariantArg* arg_0, void** argOut_1)
+		{
+			try {
+
+				// The not-null conversion makes null unable to take the handled path. Any other
+				// mismatch is Rejected.
+				var imp_0 = GenericMarshaler.ToVarNotNullInstance(arg_0) as IEnumerator<Aspose.Tasks.OutlineCodeDefinition>;
+				if(imp_0 != null) {
+					(*argOut_1) = GenericMarshaler.FromObjInstance(imp_0).ToPointer(); 
+					return (int)ApiCallResult.Signal.Handled;
+				}
+
+				return (int)ApiCallResult.Signal.Rejected;
+			} catch (PyInterruptContextException) {
+				return (int)ApiCallResult.Signal.PyInterruptContextException;
+			} catch(Exception e__) {
+				ExchangeHost.ReportException(e__);
+				return (int)ApiCallResult.Signal.Exception;
+			}
+		}
+
+		public static unsafe int btp_IsAssignable(VariantArg* arg_0)
+		{
+			// No try wraps this call, so conversion failures propagate out of this method.
+			var var_0 = GenericMarshaler.ToVarNotNullInstance(arg_0);
+
+			if(!(var_0 is IEnumerator<Aspose.Tasks.OutlineCodeDefinition>)) {
+				return (int)ApiCallResult.CheckType.Unassignable;
+			}
+
+			return (int)ApiCallResult.CheckType.Assignable;
+		}
+
+		public static unsafe int btp_TypeOf(void** argOut_0)
+		{
+			try {
+				(*argOut_0) = GenericMarshaler.FromObjInstance(typeof (IEnumerator<Aspose.Tasks.OutlineCodeDefinition>)).ToPointer(); 
+				return (int)ApiCallResult.TypeOf.Ok;
+			} catch (PyInterruptContextException) {
+				return (int)ApiCallResult.TypeOf.PyInterruptContextException;
+			}
+			catch(Exception e__) {
+				ExchangeHost.ReportException(e__);
+				return (int)ApiCallResult.TypeOf.Exception;
+			}
+		}
+	}
+}

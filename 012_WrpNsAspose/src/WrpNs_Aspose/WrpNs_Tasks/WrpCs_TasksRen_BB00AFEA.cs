@@ -1,0 +1,128 @@
+using System;
+using System.Runtime.CompilerServices;
+using System.Xml.Serialization;
+using Aspose.Tasks;
+using Aspose.WrpGen.Interop;
+
+namespace WrpNs_Aspose.WrpNs_Tasks
+{
+    /// <summary>
+    /// Cast and type-check exports for TasksRenderingException, with the same 1/0/-1 result codes
+    /// as the other exception wrappers.
+    /// </summary>
+    public static class WrpCs_TasksRen_BB00AFEA
+    {
+        [DllExport("btp_CastTo")]
+        public static unsafe int btp_CastTo(VariantArg* arg_0, void** argOut_1)
+        {
+            try
+            {
+                global::System.Object _tmp = GenericMarshaler.ToVarInstance(arg_0);
+                // Null input succeeds with a null handle; checking it first stops the `as` cast
+                // from reporting a mismatch.
+                if (_tmp == null)
+                {
+                    *argOut_1 = GenericMarshaler.FromObjInstance(_tmp).ToPointer();
+                    return 1;
+                }
+
+                global::Aspose.Tasks.TasksRenderingException _cst = _tmp as global::Aspose.Tasks.TasksRenderingException;
+                if (_cst != null)
+                {
+                    *argOut_1 = GenericMarshaler.FromObjInstance(_cst).ToPointer();
+                    return 1;
+                }
+
+                return 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception e)
+            {
+                ExchangeHost.ReportException(e);
+                return -1;
+            }
+        }
+
+        [DllExport("btp_CastAs")]
+        public static unsafe int btp_CastAs(IntPtr arg_0, void** argOut_1)
+        {
+            try
+            {
+                // A null handle is an error here through ToNotNullInstance, which gives -1 and not
+                // 0.
+                global::Aspose.Tasks.TasksRenderingException _cst = GenericMarshaler.ToNotNullInstance(arg_0) as global::Aspose.Tasks.TasksRenderingException;
+                if (_cst != null)
+                {
+                    *argOut_1 = GenericMarshaler.FromObjInstance(_cst).ToPointer();
+                    return 1;
+                }
+
+                return 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception e)
+            {
+                ExchangeHost.ReportException(e);
+                return -1;
+            }
+        }
+
+        /// <summary>
+        /// There is no try block; exceptions while resolving the handle reach the native caller.
+        /// </summary>
+        [DllExport("btp_IsAssignable")]
+        public static Int32 btp_IsAssignable(IntPtr arg_0)
+        {
+            if (!(GenericMarshaler.ToNotNullInstance(arg_0) is global::Aspose.Tasks.TasksRenderingException))
+            {
+                return 0;
+            }
+
+            return 1;
+        }
+
+        [DllExport("btp_ReInterpretObj")]
+        public static unsafe int btp_ReInterpretObj(IntPtr arg_0, void** argOut_1)
+        {
+            try
+            {
+                *argOut_1 = GenericMarshaler.FromObjInstance((global::Aspose.Tasks.TasksRenderingException)GenericMarshaler.ToObjInstance(arg_0)).ToPointer();
+                return 1;
+            }
+            catch (PyInterruptContextException)
+            {
+                return 0;
+            }
+            catch (Exception e)
+            {
+                ExchangeHost.ReportException(e);
+                return 0;
+            }
+        }
+
+        [DllExport("btp_TypeOf")]
+        public static unsafe int btp_TypeOf(void** argOut_0)
+        {
+            try
+            {
+                *argOut_0 = GenericMarshaler.FromObjInstance(typeof(global::Aspose.Tasks.TasksRenderingException)).ToPointer();
+                return 1;
+            }
+            catch (PyInterruptContextException)
+            {
+                return 0;
+            }
+            catch (Exception e)
+            {
+                ExchangeHost.ReportException(e);
+                return 0;
+            }
+        }
+    }
+}

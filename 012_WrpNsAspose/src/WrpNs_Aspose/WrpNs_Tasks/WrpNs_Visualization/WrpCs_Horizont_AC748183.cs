@@ -1,0 +1,211 @@
+namespace WrpNs_Aspose.WrpNs_Tasks.WrpNs_Visualization
+{
+    using W = Aspose.WrpGen.Interop.GenericMarshaler;
+    using C = System.Diagnostics.Contracts.Contract;
+
+    /// <summary>
+    /// Entry points for the HorizontalAlignment enum; the rules match the HorizontalStringAlignment
+    /// class, and the two enums are not interchangeable.
+    /// </summary>
+    public static class WrpCs_Horizont_AC748183
+    {
+        /// <summary>
+        /// Returns 1 with the int written only when the value is a HorizontalAlignment; a
+        /// HorizontalStringAlignment gives 0.
+        /// </summary>
+        public unsafe static int /* WrpNs::Aspose.WrpGen.Interop.WrpNs_GenericMarshaler.PyIntT */ btp_CastTo(
+            Aspose.WrpGen.Interop.VariantArg* /* WrpNs::Aspose.WrpGen.Interop.WrpNs_GenericMarshaler.PyVarArgsCastToP */ iarg_0, 
+            /* WrpQr_HorizontalAlignment_49AC478D */ int * oarg_1
+            )
+        {
+			
+            try
+            {
+                C.Assume(WrpCs_Module_808623F8.ExchangeContext != null);
+				
+				var ivs = Aspose.WrpGen.Interop.GenericMarshaler.ToDualGensInstance(iarg_0);
+                
+                
+                if (ivs is Aspose.Tasks.Visualization.HorizontalAlignment)
+                {
+                    var vivs = (Aspose.Tasks.Visualization.HorizontalAlignment)ivs;
+                    *oarg_1 = (int)vivs;
+                    return 1;
+                }
+                return 0;
+            }
+            catch (global::Aspose.WrpGen.Interop.PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (global::System.Exception xcp)
+            {
+                Aspose.WrpGen.Interop.ExchangeHost.ReportException(xcp);
+                return -1;
+            }
+        }
+
+        /// <summary>
+        /// Same 1/0/-1 results as CastTo, for an input that must not be null.
+        /// </summary>
+        public unsafe static int /* WrpNs::Aspose.WrpGen.Interop.WrpNs_GenericMarshaler.PyIntT */ btp_CastAs(
+            System.IntPtr /* WrpNs::Aspose.WrpGen.Interop.WrpNs_GenericMarshaler.PyObjP */ iarg_0, 
+            /* WrpQr_HorizontalAlignment_49AC478D */ int * oarg_1
+            )
+        {
+            try
+            {
+                C.Assume(WrpCs_Module_808623F8.ExchangeContext != null);
+				
+				var iori = Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(iarg_0);
+                
+                if (iori is Aspose.Tasks.Visualization.HorizontalAlignment)
+                {
+                    var vivs = (Aspose.Tasks.Visualization.HorizontalAlignment)iori;
+                    *oarg_1 = (int)vivs;
+                    return 1;
+                }
+                return 0;
+            }
+            catch (global::Aspose.WrpGen.Interop.PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (global::System.Exception xcp)
+            {
+                Aspose.WrpGen.Interop.ExchangeHost.ReportException(xcp);
+                return -1;
+            }
+        }
+
+        /// <summary>
+        /// Exceptions from the unwrap are not caught here.
+        /// </summary>
+        public static int /* WrpNs::Aspose.WrpGen.Interop.WrpNs_GenericMarshaler.PyIntT */ btp_IsAssignable(
+            System.IntPtr /* WrpNs::Aspose.WrpGen.Interop.WrpNs_GenericMarshaler.PyObjP */ iarg_0
+            )
+        {
+            var iori = Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(iarg_0);
+            
+            if (iori is Aspose.Tasks.Visualization.HorizontalAlignment)
+                return 1;
+            
+            return 0;
+        }
+
+        /// <summary>
+        /// Casts without a type test; a wrong type throws and gives a reported 0.
+        /// </summary>
+        public unsafe static int /* WrpNs::Aspose.WrpGen.Interop.WrpNs_GenericMarshaler.PyIntT */ btp_ReInterpretObj(
+            System.IntPtr /* WrpNs::Aspose.WrpGen.Interop.WrpNs_GenericMarshaler.PyObjP */ iarg_0, 
+            /* WrpQr_HorizontalAlignment_49AC478D */ int * oarg_1
+            )
+        {
+            try
+            {
+                C.Assume(WrpCs_Module_808623F8.ExchangeContext != null);
+                 
+				{
+                    var xiarg = Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(iarg_0);
+                    var xoarg = (Aspose.Tasks.Visualization.HorizontalAlignment)xiarg;
+                    *oarg_1 = (int)xoarg;
+                    return 1;             
+                }
+            }
+            catch (global::Aspose.WrpGen.Interop.PyInterruptContextException)
+            {
+                return 0;
+            }
+            catch (global::System.Exception xcp)
+            {
+                Aspose.WrpGen.Interop.ExchangeHost.ReportException(xcp);
+                return 0;
+            }
+        }
+
+        /// <summary>
+        /// Any int is boxed as the enum without a range check.
+        /// </summary>
+        public unsafe static int /* WrpNs::Aspose.WrpGen.Interop.WrpNs_GenericMarshaler.PyIntT */ btp_AsUniEnum(
+            int /* WrpQr_HorizontalAlignment_49AC478D */ self, 
+            System.IntPtr* oarg_0
+            )
+        {
+
+            try
+            {
+                C.Assume(WrpCs_Module_808623F8.ExchangeContext != null);
+                
+                var vori = (Aspose.Tasks.Visualization.HorizontalAlignment)self;
+                
+                *oarg_0 = Aspose.WrpGen.Interop.GenericMarshaler
+                	.FromObjInstance(vori);
+                return 1;
+            }
+            catch (global::Aspose.WrpGen.Interop.PyInterruptContextException)
+            {
+                return 0;
+            }
+            catch (global::System.Exception xcp)
+            {
+                Aspose.WrpGen.Interop.ExchangeHost.ReportException(xcp);
+                return 0;
+            }
+        }
+
+        public unsafe static int /* WrpNs::Aspose.WrpGen.Interop.WrpNs_GenericMarshaler.PyIntT */ btp_TypeOf(
+            System.IntPtr* /* WrpNs::Aspose.WrpGen.Interop.WrpNs_GenericMarshaler.PyClassP_ref */ oarg_0
+            )
+        {
+
+            try
+            {
+                C.Assume(WrpCs_Module_808623F8.ExchangeContext != null);
+				
+                *oarg_0 = Aspose.WrpGen.Interop.GenericMarshaler
+                	.FromObjInstance(typeof(Aspose.Tasks.Visualization.HorizontalAlignment));
+                return 1;
+            }
+            catch (global::Aspose.WrpGen.Interop.PyInterruptContextException)
+            {
+                return 0;
+            }
+            catch (global::System.Exception xcp)
+            {
+                Aspose.WrpGen.Interop.ExchangeHost.ReportException(xcp);
+                return 0;
+            }
+        }
+        
+        /// <summary>
+        /// Always reports HorizontalAlignment as the type, for any integer.
+        /// </summary>
+        public unsafe static int /* WrpNs::Aspose.WrpGen.Interop.WrpNs_GenericMarshaler.PyIntT */ btp_GetType(
+			int /* WrpQr_HorizontalAlignment_49AC478D */ self,
+			System.IntPtr * oarg_0
+			)
+		{
+			try
+            {
+                C.Assume(WrpCs_Module_808623F8.ExchangeContext != null);
+                
+                var vori = (Aspose.Tasks.Visualization.HorizontalAlignment)self;
+                
+                *oarg_0 = Aspose.WrpGen.Interop.GenericMarshaler
+                	.FromObjInstance(((object)vori).GetType());
+                return 1;
+            }
+            catch (global::Aspose.WrpGen.Interop.PyInterruptContextException)
+            {
+                return 0;
+            }
+            catch (global::System.Exception xcp)
+            {
+                Aspose.WrpGen.Interop.ExchangeHost.ReportException(xcp);
+                return 0;
+            }
+		}
+
+        
+    }
+}

@@ -1,0 +1,52 @@
+using System;
+using System.Runtime.InteropServices;
+using WrpInterop;
+using Aspose.WrpGen.Interop;
+#pragma warning disable CS0612 //Type or member is obsolete
+#pragma warning disable IDE1006 // Naming Styles
+
+namespace Aspose.WrpGen.Generic
+{
+			using WrpType = Aspose.ThreeD.Formats.GLTF.StructuralMetadata.Property;
+	using WrpPyTypeDesc = System.IntPtr;
+
+	/// <summary>
+	/// Read-only sequence of metadata Property objects through table slot 27.
+	/// </summary>
+	internal static class PyApiSeq_3F98BF94
+	{
+		[UnmanagedFunctionPointer(CallingConvention.StdCall)]
+		private unsafe delegate int GetItemDelegate(IntPtr listId, int index, void** item, IntPtr* oarg_0);
+		
+		private const int mTypePyApiOffset = 27;
+		private const int GetItemOffset = 0;
+
+		private static Lazy<GetItemDelegate> GetItemField =
+			new Lazy<GetItemDelegate>(() => ExchangeHost.GetPyGenericCallback<GetItemDelegate>(mTypePyApiOffset, GetItemOffset), isThreadSafe: true);
+
+		internal static unsafe int GetItem(IntPtr listId, int index, out WrpType value)
+		{
+			void* item = null;
+			try
+			{
+				IntPtr oarg_0 = default(IntPtr);
+				var _ret = GetItemField.Value(listId, index, &item, &oarg_0);
+				// The conversion and cast happen before the temporary reference in item is
+				// released.
+				if (_ret == 0)
+					value = (WrpType)GenericMarshaler.ToObjInstance(oarg_0);
+				else
+					value = null;
+				return _ret;
+			}
+			finally
+			{
+				// The reference is released on success, on failure and on exception alike.
+				if (item != null)
+				{
+					ExchangeHost.PyXdecRef( new IntPtr( item ) );
+				}
+			}
+		}
+	}
+}

@@ -1,0 +1,25 @@
+using System;
+using System.Collections.Generic;
+using System.Runtime.InteropServices;
+using Aspose.ThreeD.Entities;
+using unsafe VariantArg_t = Aspose.WrpGen.Interop.VariantArg;
+using Aspose.WrpGen.Interop;
+
+
+namespace Aspose.WrpGen.Generic {
+
+    /// <summary>
+    /// Hands the host a fresh enumerator over CompositeCurve.Segment items; 0 means success and -1
+    /// means reported failure.
+    /// </summary>
+    public static class SiApiEnumerable_433D4525 {
+        public static unsafe int GetEnumerator(nint arg, VariantArg_t* value) {
+            try {
+                IEnumerator<CompositeCurve.Segment> enumerator = ((IEnumerable<CompositeCurve.Segment>)GCHandle.FromIntPtr(arg).Target).GetEnumerator();
+                *value = GenericMarshaler.FromTwinOrgnInstance(enumerator);
+                return 0; 
+            }
+            catch (PyInterruptContextException) { return -1; } catch (Exception e) { ExchangeHost.ReportException(e); return -1; }
+        }
+    }
+}

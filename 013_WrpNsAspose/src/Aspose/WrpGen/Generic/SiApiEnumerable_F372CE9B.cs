@@ -1,0 +1,29 @@
+using Aspose.WrpGen.Interop;
+using System.Collections.Generic;
+using System.Runtime.InteropServices;
+namespace Aspose.WrpGen.Generic
+{
+    public static class SiApiEnumerable_F372CE9B
+    {
+        public unsafe static int GetEnumerator(global::System.IntPtr arg, PyObjectOutArg* value)
+        {
+            try
+            {
+                // arg must be a GCHandle whose target implements IEnumerable<object>; a wrong
+                // target makes the cast throw and the call return -1.
+                IEnumerable<object> impl = (IEnumerable<object>)(GCHandle.FromIntPtr(arg).Target);
+                GenericMarshaler.FromImplInstance(impl.GetEnumerator(), value);
+                return 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (global::System.Exception ex)
+            {
+                ExchangeHost.ReportException(ex);
+                return -1;
+            }
+        }
+    }
+}

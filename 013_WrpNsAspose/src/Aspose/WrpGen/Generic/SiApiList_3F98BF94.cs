@@ -1,0 +1,20 @@
+using System;
+using System.Collections.Generic;
+using Aspose.PyGC;
+using Aspose.WrpGen.Interop;
+
+namespace Aspose.WrpGen.Generic
+{
+    public static class SiApiList_3F98BF94
+    {
+        /// <summary>
+        /// Returns 1 when the handle's target is exactly a List of Property, otherwise 0; null
+        /// targets are rejected by the marshaler.
+        /// </summary>
+        public static int btp_IsAssignable(nint iarg_0)
+        {
+            return (Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(iarg_0) is System.Collections.Generic.List<Aspose.ThreeD.Formats.GLTF.StructuralMetadata.Property>)
+                ? 1 : 0;
+        }
+    }
+}

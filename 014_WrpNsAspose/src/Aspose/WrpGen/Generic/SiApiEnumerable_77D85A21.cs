@@ -1,0 +1,26 @@
+using Aspose.Words.MailMerging;
+using System;
+using System.Collections.Generic;
+using System.Runtime.InteropServices;
+using Aspose.WrpGen.Interop;
+using static Aspose.WrpGen.Interop.GenericMarshaler;
+using static Aspose.WrpGen.Interop.ExchangeHost;
+using static Aspose.WrpGen.Interop.NativeDll;
+#pragma warning disable 1591
+
+namespace Aspose.WrpGen.Generic
+{
+    public static class SiApiEnumerable_77D85A21
+    {
+        /// <summary>
+        /// Resolves the GCHandle passed by the host and requires its target to implement
+        /// IEnumerable&lt;MustacheTag&gt;; any other target throws inside the try and yields -1.
+        /// </summary>
+        public unsafe static int GetEnumerator(nint arg, VariantArg* value)
+            { try
+        { *value = FromTwinOrgnInstance( (IEnumerator<MustacheTag>)((IEnumerable<MustacheTag>)GCHandle.FromIntPtr(arg).Target).GetEnumerator());
+        // Returns 0 on success and -1 on failure; an interrupt from the host skips
+        // ReportException, other exceptions are reported before returning -1.
+        return 0; } catch (PyInterruptContextException) { return -1; } catch(Exception ex) { ReportException(ex); return -1; } }
+    }
+}

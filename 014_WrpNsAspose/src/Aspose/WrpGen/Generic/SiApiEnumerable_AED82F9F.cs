@@ -1,0 +1,28 @@
+namespace Aspose.WrpGen.Generic
+{
+    /// <summary>
+    /// Enumerator helper for Cell collections. It writes the enumerator to value and returns 0, or
+    /// returns -1 on failure.
+    /// </summary>
+    public static class SiApiEnumerable_AED82F9F
+    {
+        public static unsafe int GetEnumerator(nint arg, Interop.PyObjectOutArg* value)
+        {
+            try
+            {
+                // A target that is not an IEnumerable of Cell throws here, and the host sees -1.
+                Interop.GenericMarshaler.FromImplInstance((((System.Collections.Generic.IEnumerable<Aspose.Words.Tables.Cell>)System.Runtime.InteropServices.GCHandle.FromIntPtr(arg).Target)).GetEnumerator(), value);
+                return 0;
+            }
+            catch (Interop.PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (System.Exception e)
+            {
+                Interop.ExchangeHost.ReportException(e);
+                return -1;
+            }
+        }
+    }
+}

@@ -1,0 +1,29 @@
+namespace Aspose.WrpGen.Generic
+{
+    /// <summary>
+    /// Enumerator helper for VbaModule collections. It writes the enumerator to value and returns
+    /// 0, or returns -1 on failure.
+    /// </summary>
+    public static class SiApiEnumerable_C7C03BFD
+    {
+        public static unsafe int GetEnumerator(nint arg, Interop.PyObjectOutArg* value)
+        {
+            try
+            {
+                // A target that is not an IEnumerable of VbaModule throws here, and the host sees
+                // -1.
+                Interop.GenericMarshaler.FromImplInstance((((System.Collections.Generic.IEnumerable<Aspose.Words.Vba.VbaModule>)System.Runtime.InteropServices.GCHandle.FromIntPtr(arg).Target)).GetEnumerator(), value);
+                return 0;
+            }
+            catch (Interop.PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (System.Exception e)
+            {
+                Interop.ExchangeHost.ReportException(e);
+                return -1;
+            }
+        }
+    }
+}

@@ -1,0 +1,92 @@
+using Aspose.WrpGen.Interop;
+using System;
+using System.Runtime.InteropServices;
+using System.Collections.Generic;
+
+namespace Aspose.WrpGen.Generic
+{
+    /// <summary>
+    /// Host entry points for IEnumerator of Style; each method has its own status codes.
+    /// </summary>
+    public static class SiApiEnumerator_E82AFBB9
+    {
+        public static unsafe int MoveNext(IntPtr arg, IntPtr* oarg_0)
+        {
+            // 0 returns an item, 1 means the end, 2 means failure; interrupts yield 2 without
+            // reporting.
+            try {
+                // The handle target must be this enumerator type; otherwise the cast fails with 2.
+                var self = (IEnumerator<global::Aspose.Words.Style>)GCHandle.FromIntPtr(arg).Target;
+
+                if(self.MoveNext()) {
+                    *oarg_0 = GenericMarshaler.FromObjInstance(self.Current);
+                    return 0;
+                }
+                // The out slot is left unwritten, so read it only after 0.
+                return 1;
+            }
+            catch (PyInterruptContextException) { return 2; }
+            catch (Exception ex) { ExchangeHost.ReportException(ex); return 2; }
+        }
+
+        public static unsafe int btp_CastTo(VariantArg* iarg_0, IntPtr* oarg_1)
+        {
+
+            try {
+                var valueSrc = GenericMarshaler.ToDualGensInstance(iarg_0);
+
+                // Null succeeds with a null result.
+                if(valueSrc is null)
+                {
+                    *oarg_1 = GenericMarshaler.FromObjInstance(valueSrc);
+                    return (int)DualCastResult.Success;
+                }
+
+                if(valueSrc is IEnumerator<global::Aspose.Words.Style> valueCast) {
+
+                    *oarg_1 = GenericMarshaler.FromObjInstance(valueCast);
+                    return (int)DualCastResult.Success;
+                }
+                return (int)DualCastResult.NotSupported;
+            }
+            catch (PyInterruptContextException) { return -1; }
+            catch (Exception ex) { ExchangeHost.ReportException(ex); return -1; }
+        }
+
+        public static unsafe int btp_CastAs(VariantArg* iarg_0, IntPtr* oarg_1)
+        {
+            try {
+                // A null host value never succeeds here, unlike in CastTo.
+                var valueSrc = (GenericMarshaler.ToDualGensNotNullInstance(iarg_0) as IEnumerator<global::Aspose.Words.Style>);
+
+                if(valueSrc is not null)
+                {
+                    *oarg_1 = GenericMarshaler.FromObjInstance(valueSrc);
+                    return (int)DualCastResult.Success;
+                }
+                return (int)DualCastResult.NotSupported;
+            }
+            catch (PyInterruptContextException) { return -1; }
+            catch (Exception ex) { ExchangeHost.ReportException(ex); return -1; }
+        }
+
+        public static unsafe int btp_IsAssignable(VariantArg* iarg_0)
+        {
+
+            // No catch; conversion exceptions propagate.
+            return (GenericMarshaler.ToDualGensNotNullInstance(iarg_0) is IEnumerator<global::Aspose.Words.Style>) ? (int)DualCastResult.Success : (int)DualCastResult.NotSupported;
+        }
+
+        public static unsafe int btp_TypeOf(IntPtr* oarg_0)
+        {
+            // Here 1 is success and 0 is failure.
+            try {
+                *oarg_0 = GenericMarshaler.FromObjInstance(typeof(IEnumerator<global::Aspose.Words.Style>));
+                return 1;
+            }
+            catch (PyInterruptContextException) { return 0; }
+            catch (Exception ex) { ExchangeHost.ReportException(ex); return 0; }
+        }
+
+    }
+}

@@ -1,0 +1,139 @@
+using System;
+using System.Runtime.InteropServices;
+using Aspose.WrpGen;
+using Aspose.WrpGen.Interop;
+using Aspose.WrpGen.Reflection;
+using Aspose.WrpGen.Cpp;
+using Aspose.WrpGen.Python;
+using System.Collections;
+using System.Collections.Generic;
+
+
+namespace Aspose.WrpGen.Generic{
+
+/// <summary>
+/// Host-callable adapter over an enumerator of lists; all entry points report through status codes.
+/// </summary>
+public static class SiApiEnumerator_42966F65
+{
+    /// <summary>
+    /// Returns 0 with the list handle written out, 1 once the sequence ends, 2 on error; output is
+    /// written only after a successful advance.
+    /// </summary>
+    public static unsafe int MoveNext(nint arg, nint* oarg_0)
+    {
+        try
+        {
+            // The handle must target this exact enumerator type; anything else throws on the cast
+            // and comes back as 2.
+            var dualObj = (IEnumerator<global::Aspose.Words.Lists.List>)GCHandle.FromIntPtr(arg).Target;
+            if (dualObj.MoveNext())
+            {
+                *oarg_0 = GenericMarshaler.FromObjInstance(dualObj.Current);
+                return 0; // advanced
+            }
+        }
+        catch (PyInterruptContextException)
+        {
+            // An interrupt yields the error code without calling ReportException.
+            return 2; // error
+        }
+        catch (System.Exception ex)
+        {
+            ExchangeHost.ReportException(ex);
+            return 2; // error
+        }
+        return 1; // EOS
+    }
+    
+    /// <summary>
+    /// Returns 1 when the input matches or is null (null passes through unchanged), 0 on mismatch,
+    /// -1 on error.
+    /// </summary>
+    public static unsafe int btp_CastTo(VariantArg* iarg_0, nint* oarg_1)
+    {
+        try
+        {
+            var obj = GenericMarshaler.ToDualGensInstance(iarg_0);
+            if (obj == null)
+            {
+                *oarg_1 = GenericMarshaler.FromObjInstance(obj);
+                return 1;
+            }
+            var dualObj = obj as IEnumerator<global::Aspose.Words.Lists.List>;
+            if (dualObj != null)
+            {
+                *oarg_1 = GenericMarshaler.FromObjInstance(dualObj);
+                return 1;
+            }
+            return 0;
+        }
+        catch (PyInterruptContextException)
+        {
+            return -1; // error
+        }
+        catch (System.Exception ex)
+        {
+            ExchangeHost.ReportException(ex);
+            return -1; // error
+        }
+    }
+    
+    /// <summary>
+    /// Goes through the not-null conversion, so there is no null case as in CastTo.
+    /// </summary>
+    public static unsafe int btp_CastAs(VariantArg* iarg_0, nint* oarg_1)
+    {
+        try
+        {
+            var notNullInstance = GenericMarshaler.ToDualGensNotNullInstance(iarg_0);
+            var dualObj = notNullInstance as IEnumerator<global::Aspose.Words.Lists.List>;
+            if (dualObj != null)
+            {
+                *oarg_1 = GenericMarshaler.FromObjInstance(dualObj);
+                return 1;
+            }
+            // A mismatching non-null value gives 0, not the error code.
+            return 0; // unassigned
+        }
+        catch (PyInterruptContextException)
+        {
+            return -1; // error
+        }
+        catch (System.Exception ex)
+        {
+            ExchangeHost.ReportException(ex);
+            return -1; // error
+        }
+    }
+    
+    public static unsafe int btp_IsAssignable(VariantArg* iarg_0)
+    {
+        var notNullInstance = GenericMarshaler.ToDualGensNotNullInstance(iarg_0);
+        if (!(notNullInstance is IEnumerator<global::Aspose.Words.Lists.List>))
+            return 0; // unassignable
+        return 1; // assignable
+    }
+    
+    /// <summary>
+    /// Error is signalled by 0 here, not -1 as in the casts or 2 as in MoveNext.
+    /// </summary>
+    public static unsafe int btp_TypeOf(nint* oarg_0)
+    {
+        try
+        {
+            *oarg_0 = GenericMarshaler.FromObjInstance(typeof(IEnumerator<global::Aspose.Words.Lists.List>));
+            return 1;
+        }
+        catch (PyInterruptContextException)
+        {
+            return 0; // error
+        }
+        catch (System.Exception ex)
+        {
+            ExchangeHost.ReportException(ex);
+            return 0; // error
+        }
+    }
+}
+}

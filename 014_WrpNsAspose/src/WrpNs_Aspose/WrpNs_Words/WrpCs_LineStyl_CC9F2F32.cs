@@ -1,0 +1,160 @@
+using Aspose.Words;
+using Aspose.WrpGen.Interop;
+using System;
+using System.Runtime.InteropServices;
+
+namespace WrpNs_Aspose.WrpNs_Words
+{
+  /// <summary>
+  /// Native entry points for LineStyle, which cross the boundary as their underlying int values.
+  /// </summary>
+  public static class WrpCs_LineStyl_CC9F2F32
+  {
+    [UnmanagedCallersOnly]
+    public static unsafe int btp_CastTo(VariantArg* iarg_0, int* oarg_1)
+    {
+      try
+      {
+        object objSrc = GenericMarshaler.ToDualGensInstance(iarg_0);
+
+        // When the source is null, 0 is returned and the output is left unchanged.
+        if (objSrc is global::Aspose.Words.LineStyle objRes)
+        {
+          *oarg_1 = (int)objRes;
+          return 1;
+        }
+
+        return 0;
+      }
+      catch (PyInterruptContextException)
+      {
+        return -1;
+      }
+      catch (Exception ex)
+      {
+        ExchangeHost.ReportException(ex);
+        return -1;
+      }
+    }
+
+    [UnmanagedCallersOnly]
+    public static unsafe int btp_CastAs(nint iarg_0, int* oarg_1)
+    {
+      try
+      {
+        // no need to check for null, cast will fail anyway
+        if (GenericMarshaler.ToNotNullInstance(iarg_0) is global::Aspose.Words.LineStyle objRes)
+        {
+          *oarg_1 = (int)objRes;
+          return 1;
+        }
+
+        return 0;
+      }
+      catch (PyInterruptContextException)
+      {
+        return -1;
+      }
+      catch (Exception ex)
+      {
+        ExchangeHost.ReportException(ex);
+        return -1;
+      }
+    }
+
+    [UnmanagedCallersOnly]
+    public static int btp_IsAssignable(nint iarg_0)
+    {
+      if (GenericMarshaler.ToNotNullInstance(iarg_0) is not global::Aspose.Words.LineStyle)
+        return 0;
+
+      return 1;
+    }
+
+    [UnmanagedCallersOnly]
+    public static unsafe int btp_ReInterpretObj(nint iarg_0, int* oarg_1)
+    {
+      try
+      {
+        *oarg_1 = (int)(global::Aspose.Words.LineStyle)GenericMarshaler.ToObjInstance(iarg_0);
+        return 1;
+      }
+      catch (PyInterruptContextException)
+      {
+        return 0;
+      }
+      catch (Exception ex)
+      {
+        ExchangeHost.ReportException(ex);
+        return 0;
+      }
+    }
+
+
+    [UnmanagedCallersOnly]
+    public static unsafe int btp_AsUniEnum(int self, nint* oarg_0)
+    {
+      try
+      {
+        // The int is used as it is, without checking that it names a defined LineStyle.
+        global::Aspose.Words.LineStyle res = (global::Aspose.Words.LineStyle)self;
+        *oarg_0 = GenericMarshaler.FromObjInstance(res);
+        return 1;
+      }
+      catch (PyInterruptContextException)
+      {
+        return 0;
+      }
+      catch (Exception ex)
+      {
+        ExchangeHost.ReportException(ex);
+        return 0;
+      }
+    }
+
+    [UnmanagedCallersOnly]
+    public static unsafe int btp_TypeOf(nint* oarg_0)
+    {
+      try
+      {
+        *oarg_0 = GenericMarshaler.FromObjInstance(typeof(global::Aspose.Words.LineStyle));
+
+        return 1;
+      }
+      catch (PyInterruptContextException)
+      {
+        return 0;
+      }
+      catch (Exception ex)
+      {
+        ExchangeHost.ReportException(ex);
+        return 0;
+      }
+    }
+
+    [UnmanagedCallersOnly]
+    public static unsafe int btp_GetType(int self, nint* oarg_0)
+    {
+      try
+      {
+        // Boxing is needed before GetType; the resulting type is the same for every value.
+        global::Aspose.Words.LineStyle res = (global::Aspose.Words.LineStyle)self;
+        object objSrc = (global::Aspose.Words.LineStyle)res;
+
+        *oarg_0 = GenericMarshaler.FromObjInstance(objSrc.GetType());
+
+        return 1;
+      }
+      catch (PyInterruptContextException)
+      {
+        return 0;
+      }
+      catch (Exception ex)
+      {
+        ExchangeHost.ReportException(ex);
+        return 0;
+      }
+    }
+
+  }
+}

@@ -1,0 +1,160 @@
+using System;
+using Aspose.WrpGen.Interop;
+using Aspose.Words;
+
+namespace WrpNs_Aspose.WrpNs_Words
+{
+    /// <summary>
+    /// Bridge for MeasurementUnits values, passed across the boundary as their underlying int.
+    /// </summary>
+    public static class WrpCs_Measurem_5C1861EF
+    {
+        /// <summary>
+        /// Result codes: 1 converted, 0 not this enum, -1 error. A null value gives 0.
+        /// </summary>
+        public static unsafe int btp_CastTo(VariantArg* arg_0, int* argOut_1)
+        {
+            try
+            {
+                object obj = GenericMarshaler.ToVarInstance(arg_0);
+                if (obj is MeasurementUnits)
+                {
+                    MeasurementUnits val = (MeasurementUnits)obj;
+                    *argOut_1 = (int)val;
+                    return 1;
+                }
+                return 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception ex)
+            {
+                ExchangeHost.ReportException(ex);
+                return -1;
+            }
+        }
+
+        /// <summary>
+        /// Takes a handle that must not be null; a null one gives -1 via the error path.
+        /// </summary>
+        public static unsafe int btp_CastAs(IntPtr arg_0, int* argOut_1)
+        {
+            try
+            {
+                MeasurementUnits val;
+                object obj = GenericMarshaler.ToNotNullInstance(arg_0);
+                if (obj is MeasurementUnits)
+                {
+                    val = (MeasurementUnits)obj;
+                    *argOut_1 = (int)val;
+                    return 1;
+                }
+                return 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception ex)
+            {
+                ExchangeHost.ReportException(ex);
+                return -1;
+            }
+        }
+
+        /// <summary>
+        /// Not wrapped in try, so marshaler exceptions propagate to the caller.
+        /// </summary>
+        public static int btp_IsAssignable(IntPtr arg_0)
+        {
+            if (GenericMarshaler.ToNotNullInstance(arg_0) is MeasurementUnits)
+            {
+                return 1;
+            }
+            return 0;
+        }
+
+        /// <summary>
+        /// Unboxes without a type test; a mismatch is reported and returns 0.
+        /// </summary>
+        public static unsafe int btp_ReInterpretObj(IntPtr arg_0, int* argOut_1)
+        {
+            try
+            {
+                *argOut_1 = (int)(MeasurementUnits)GenericMarshaler.ToObjInstance(arg_0);
+                return 1;
+            }
+            catch (PyInterruptContextException)
+            {
+                return 0;
+            }
+            catch (Exception ex)
+            {
+                ExchangeHost.ReportException(ex);
+                return 0;
+            }
+        }
+
+        /// <summary>
+        /// Boxes any int as MeasurementUnits, even one matching no named member.
+        /// </summary>
+        public static unsafe int btp_AsUniEnum(int arg_self, void** argOut_0)
+        {
+            try
+            {
+                *argOut_0 = GenericMarshaler.FromObjInstance((object)(MeasurementUnits)arg_self).ToPointer();
+                return 1;
+            }
+            catch (PyInterruptContextException)
+            {
+                return 0;
+            }
+            catch (Exception ex)
+            {
+                ExchangeHost.ReportException(ex);
+                return 0;
+            }
+        }
+
+        public static unsafe int btp_TypeOf(void** argOut_0)
+        {
+            try
+            {
+                *argOut_0 = GenericMarshaler.FromObjInstance(typeof(MeasurementUnits)).ToPointer();
+                return 1;
+            }
+            catch (PyInterruptContextException)
+            {
+                return 0;
+            }
+            catch (Exception ex)
+            {
+                ExchangeHost.ReportException(ex);
+                return 0;
+            }
+        }
+
+        /// <summary>
+        /// The reported type is always MeasurementUnits, whatever the int value.
+        /// </summary>
+        public static unsafe int btp_GetType(int arg_self, void** argOut_0)
+        {
+            try
+            {
+                *argOut_0 = GenericMarshaler.FromObjInstance(((object)(MeasurementUnits)arg_self).GetType()).ToPointer();
+                return 1;
+            }
+            catch (PyInterruptContextException)
+            {
+                return 0;
+            }
+            catch (Exception ex)
+            {
+                ExchangeHost.ReportException(ex);
+                return 0;
+            }
+        }
+    }
+}

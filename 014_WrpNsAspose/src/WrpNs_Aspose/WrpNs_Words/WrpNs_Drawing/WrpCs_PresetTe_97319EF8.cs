@@ -1,0 +1,154 @@
+using System;
+using System.Drawing.Text;
+using System.Drawing.Drawing2D;
+using Aspose.Words;
+using Aspose.Words.Drawing;
+using Aspose.Words.Drawing.Ole;
+using Aspose.Words.Fields;
+using Aspose.Words.Shaping;
+
+using Aspose.WrpGen.Interop;
+
+namespace WrpNs_Aspose.WrpNs_Words.WrpNs_Drawing
+{
+#region WrpCs_PresetTe_97319EF8
+/// <summary>
+/// Converts PresetTexture values between host objects and their Int32 underlying values.
+/// </summary>
+public static class WrpCs_PresetTe_97319EF8
+{
+// BTypePattern CastTo
+public static unsafe Int32 btp_CastTo(VariantArg* iarg_0, Int32* oarg_1)
+{
+try
+{
+object objv_ = GenericMarshaler.ToDualGensInstance(iarg_0);
+// A null variant fails the type test and returns 0, not the 1 used for null by reference-type
+// casts.
+if (objv_ is PresetTexture)
+{
+PresetTexture objval_ = (PresetTexture)objv_;
+*oarg_1 = (Int32)objval_;
+return 1;
+}
+// 1 is a match, 0 a different type and -1 an exception.
+return 0;
+}
+catch (PyInterruptContextException)
+{
+return -1;
+}
+catch (Exception e_)
+{
+ExchangeHost.ReportException(e_);
+return -1;
+}
+}
+// BTypePattern CastAs
+public static unsafe Int32 btp_CastAs(IntPtr iarg_0, Int32* oarg_1)
+{
+try
+{
+object obj_ = GenericMarshaler.ToNotNullInstance(iarg_0);
+if (obj_ is PresetTexture)
+{
+PresetTexture objval_ = (PresetTexture)obj_;
+*oarg_1 = (Int32)objval_;
+return 1;
+}
+return 0;
+}
+catch (PyInterruptContextException)
+{
+return -1;
+}
+catch (Exception e_)
+{
+ExchangeHost.ReportException(e_);
+return -1;
+}
+}
+// BTypePattern IsAssignable
+public static Int32 btp_IsAssignable(IntPtr iarg_0)
+{
+// No try block, so an exception from ToNotNullInstance is not reported here.
+bool b = GenericMarshaler.ToNotNullInstance(iarg_0) is PresetTexture; return b ? 1 : 0;
+}
+// BTypePattern ReInterpretObj
+public static unsafe Int32 btp_ReInterpretObj(IntPtr iarg_0, Int32* oarg_1)
+{
+try
+{
+*oarg_1 = (Int32)(PresetTexture)GenericMarshaler.ToObjInstance(iarg_0);
+return 1;
+}
+catch (PyInterruptContextException)
+{
+return 0;
+}
+catch (Exception e_)
+{
+ExchangeHost.ReportException(e_);
+return 0;
+}
+}
+// BTypePattern AsUniEnum
+public static unsafe Int32 btp_AsUniEnum(Int32 self, IntPtr* oarg_0)
+{
+try
+{
+// The enum cast does no range check, so an out-of-range number is boxed as is.
+var objval_ = (PresetTexture)self;
+*oarg_0 = GenericMarshaler.FromObjInstance(objval_);
+return 1;
+}
+catch (PyInterruptContextException)
+{
+return 0;
+}
+catch (Exception e_)
+{
+ExchangeHost.ReportException(e_);
+return 0;
+}
+}
+// BTypePattern TypeOf
+public static unsafe Int32 btp_TypeOf(IntPtr* oarg_0)
+{
+try
+{
+*oarg_0 = GenericMarshaler.FromObjInstance(typeof(PresetTexture));
+return 1;
+}
+catch (PyInterruptContextException)
+{
+return 0;
+}
+catch (Exception e_)
+{
+ExchangeHost.ReportException(e_);
+return 0;
+}
+}
+// BTypePattern GetType
+public static unsafe Int32 btp_GetType(Int32 self, IntPtr* oarg_0)
+{
+try
+{
+*oarg_0 = GenericMarshaler.FromObjInstance(((PresetTexture)self).GetType());
+return 1;
+}
+catch (PyInterruptContextException)
+{
+return 0;
+}
+catch (Exception e_)
+{
+ExchangeHost.ReportException(e_);
+return 0;
+}
+}
+}
+#endregion // WrpCs_PresetTe_97319EF8
+
+}

@@ -1,0 +1,275 @@
+namespace WrpNs_Aspose.WrpNs_Words.WrpNs_Fields
+
+{
+  using System;
+  using static Aspose.PyGC.NetCore.PyFrameLocalGarbage;
+  using static Aspose.PyGC.NetCore.PyNew;
+  using static Aspose.WrpGen.Interop.GenericMarshaler;
+
+  public static class WrpCs_FieldFil_37F974AE
+  {
+    public static IntPtr ctor_000_FieldFillIn()
+    {
+      try
+      {
+        return FromNotNullInstance(new Aspose.Words.Fields.FieldFillIn());
+      }
+      catch (Aspose.WrpGen.Interop.PyInterruptContextException)
+      {
+        return IntPtr.Zero;
+      }
+      catch (Exception ex_0f7b)
+      {
+        Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex_0f7b);
+        return IntPtr.Zero;
+      }
+    }
+
+    public static IntPtr get_PromptText(
+      IntPtr self)
+
+    {
+      try
+      {
+        return FromString(((((Aspose.Words.Fields.FieldFillIn)(ToObjInstance(self))
+        ).PromptText)), Aspose.WrpGen.Interop.PyExceptionOrigin.PyInterrupt);
+      }
+      catch (Aspose.WrpGen.Interop.PyInterruptContextException)
+      {
+        return IntPtr.Zero;
+      }
+      catch (Exception ex_0f7b)
+      {
+        Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex_0f7b);
+        return IntPtr.Zero;
+      }
+    }
+
+    public static unsafe void set_PromptText(
+      IntPtr self,
+      Aspose.WrpGen.Interop.PyStringArg* iarg_0)
+
+    {
+      try
+      {
+        ((Aspose.Words.Fields.FieldFillIn)(ToObjInstance(self))
+        ).PromptText = Aspose.WrpGen.Interop.GenericMarshaler.ToString(iarg_0);
+      }
+      catch (Aspose.WrpGen.Interop.PyInterruptContextException)
+      {
+        return;
+      }
+      catch (Exception ex_0f7b)
+      {
+        Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex_0f7b);
+        return;
+      }
+    }
+
+    public static int get_PromptOnceOnMailMerge(
+      IntPtr self)
+
+    {
+      try
+      {
+        return Convert.ToInt32((((Aspose.Words.Fields.FieldFillIn)(ToObjInstance(self))
+        ).PromptOnceOnMailMerge
+        ));
+      }
+      catch (Aspose.WrpGen.Interop.PyInterruptContextException)
+      {
+        return 0;
+      }
+      catch (Exception ex_0f7b)
+      {
+        Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex_0f7b);
+        return 0;
+      }
+    }
+
+    public static void set_PromptOnceOnMailMerge(
+      IntPtr self,
+      int iarg_0)
+
+    {
+      try
+      {
+        ((Aspose.Words.Fields.FieldFillIn)(ToObjInstance(self))
+        ).PromptOnceOnMailMerge = Convert.ToBoolean(iarg_0);
+      }
+      catch (Aspose.WrpGen.Interop.PyInterruptContextException)
+      {
+        return;
+      }
+      catch (Exception ex_0f7b)
+      {
+        Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex_0f7b);
+        return;
+      }
+    }
+
+    public static IntPtr get_DefaultResponse(
+      IntPtr self)
+
+    {
+      try
+      {
+        return FromString(((((Aspose.Words.Fields.FieldFillIn)(ToObjInstance(self))
+        ).DefaultResponse)), Aspose.WrpGen.Interop.PyExceptionOrigin.PyInterrupt);
+      }
+      catch (Aspose.WrpGen.Interop.PyInterruptContextException)
+      {
+        return IntPtr.Zero;
+      }
+      catch (Exception ex_0f7b)
+      {
+        Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex_0f7b);
+        return IntPtr.Zero;
+      }
+    }
+
+    public static unsafe void set_DefaultResponse(
+      IntPtr self,
+      Aspose.WrpGen.Interop.PyStringArg* iarg_0)
+
+    {
+      try
+      {
+        ((Aspose.Words.Fields.FieldFillIn)(ToObjInstance(self))
+        ).DefaultResponse = Aspose.WrpGen.Interop.GenericMarshaler.ToString(iarg_0);
+      }
+      catch (Aspose.WrpGen.Interop.PyInterruptContextException)
+      {
+        return;
+      }
+      catch (Exception ex_0f7b)
+      {
+        Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex_0f7b);
+        return;
+      }
+    }
+
+    public static unsafe int btp_CastTo(Aspose.WrpGen.Interop.VariantArg* iarg_0, IntPtr* oarg_1)
+    {
+      try
+      {
+        object lhs_scno_0001 = ToDualGensInstance(iarg_0);
+
+        if (lhs_scno_0001 == null)
+
+        {
+          *oarg_1 = FromObjInstance(lhs_scno_0001);
+          return 1;
+        }
+
+        var lhs_devirt_0002 = lhs_scno_0001
+#if TESTING
+        as Aspose.Words.Fields.FieldFillIn
+#else
+          as Aspose.Words.Fields.FieldFillIn
+#endif
+        ;
+
+        if (lhs_devirt_0002 != null)
+        {
+          *oarg_1 = FromObjInstance(lhs_devirt_0002);
+          return 1;
+        }
+
+        return 0;
+      }
+      catch (Aspose.WrpGen.Interop.PyInterruptContextException)
+      {
+        return -1;
+      }
+      catch (Exception ex_0f7b)
+      {
+        Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex_0f7b);
+        return -1;
+      }
+    }
+
+    public static unsafe int btp_CastAs(IntPtr iarg_0, IntPtr* oarg_1)
+    {
+      try
+      {
+        var lhs_devirt_0002 = ToNotNullInstance(iarg_0)
+#if TESTING
+        as Aspose.Words.Fields.FieldFillIn
+#else
+          as Aspose.Words.Fields.FieldFillIn
+#endif
+        ;
+
+        if (lhs_devirt_0002 != null)
+        {
+          *oarg_1 = FromObjInstance(lhs_devirt_0002);
+          return 1;
+        }
+
+        return 0;
+      }
+      catch (Aspose.WrpGen.Interop.PyInterruptContextException)
+      {
+        return -1;
+      }
+      catch (Exception ex_0f7b)
+      {
+        Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex_0f7b);
+        return -1;
+      }
+    }
+
+    public static int btp_IsAssignable(IntPtr iarg_0)
+    {
+      if (!(ToNotNullInstance(iarg_0)
+#if TESTING
+        is Aspose.Words.Fields.FieldFillIn))
+#else
+          is Aspose.Words.Fields.FieldFillIn))
+#endif
+      {
+        return 0;
+      }
+
+      return 1;
+    }
+
+    public static unsafe int btp_ReInterpretObj(IntPtr iarg_0, IntPtr* oarg_1)
+    {
+      try
+      {
+        *oarg_1 = FromObjInstance((Aspose.Words.Fields.FieldFillIn)(ToObjInstance(iarg_0)));
+        return 1;
+      }
+      catch (Aspose.WrpGen.Interop.PyInterruptContextException)
+      {
+        return 0;
+      }
+      catch (Exception ex_0f7b)
+      {
+        Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex_0f7b);
+        return 0;
+      }
+    }
+
+    public static unsafe int btp_TypeOf(IntPtr* oarg_0)
+    {
+      try
+      {
+        *oarg_0 = FromObjInstance(typeof(Aspose.Words.Fields.FieldFillIn));
+        return 1;
+      }
+      catch (Aspose.WrpGen.Interop.PyInterruptContextException)
+      {
+        return 0;
+      }
+      catch (Exception ex_0f7b)
+      {
+        Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex_0f7b);
+        return 0;
+      }
+    }
+
+  }
+}

@@ -1,0 +1,165 @@
+using System;
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
+using Aspose.WrpGen.Interop;
+
+namespace WrpNs_Aspose.WrpNs_Words.WrpNs_Markup
+{
+    /// <summary>
+    /// Exports for the SdtType enum; values cross as plain int, as they do for the date storage
+    /// format.
+    /// </summary>
+    public static class WrpCs_SdtType_BED39448
+    {
+        [return: MarshalAs(UnmanagedType.Bool)]
+        [UnmanagedCallersOnly(CallConvs = new [] {typeof(CallConvCdecl)})]
+        public static unsafe int btp_CastTo(VariantArg* iarg_0, int* oarg_1)
+        {
+            try
+            {
+                var target = global::Aspose.WrpGen.Interop.GenericMarshaler.ToDualGensInstance(iarg_0);
+                // A null variant is not this enum, so it falls through to 0.
+                if (target is global::Aspose.Words.Markup.SdtType)
+                {
+                    var varg_1 = (global::Aspose.Words.Markup.SdtType)target;
+                    *oarg_1 = (int)varg_1;
+                    return 1;
+                }
+                else
+                    return 0;
+            }
+            catch(PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch(Exception e)
+            {
+                ExchangeHost.ReportException(e);
+                return -1;
+            }
+        }
+
+        [return: MarshalAs(UnmanagedType.Bool)]
+        [UnmanagedCallersOnly(CallConvs = new [] {typeof(CallConvCdecl)})]
+        public static unsafe int btp_CastAs(IntPtr iarg_0, int* oarg_1)
+        {
+            try
+            {
+                var target = global::Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(iarg_0);
+
+                global::Aspose.Words.Markup.SdtType varg_1;
+                if (target is global::Aspose.Words.Markup.SdtType)
+                {
+                    varg_1 = (global::Aspose.Words.Markup.SdtType)target;
+                    *oarg_1 = (int)varg_1;
+                    return 1;
+                }
+                else
+                    return 0;
+            }
+            catch(PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch(Exception e)
+            {
+                ExchangeHost.ReportException(e);
+                return -1;
+            }
+        }
+
+        [return: MarshalAs(UnmanagedType.Bool)]
+        [UnmanagedCallersOnly(CallConvs = new [] {typeof(CallConvCdecl)})]
+        public static int btp_IsAssignable(IntPtr iarg_0)
+        {
+            var inst = global::Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(iarg_0);
+            // No try block here, so a failure in the lookup is not turned into a status code.
+            if (!(inst is global::Aspose.Words.Markup.SdtType))
+                return 0;
+            return 1;
+        }
+
+        [return: MarshalAs(UnmanagedType.Bool)]
+        [UnmanagedCallersOnly(CallConvs = new [] {typeof(CallConvCdecl)})]
+        public static unsafe int btp_ReInterpretObj(IntPtr iarg_0, int* oarg_1)
+        {
+            try
+            {
+                *oarg_1 = (int)(global::Aspose.Words.Markup.SdtType)global::Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(iarg_0);
+                return 1;
+            }
+            catch(PyInterruptContextException)
+            {
+                return 0;
+            }
+            catch(Exception e)
+            {
+                ExchangeHost.ReportException(e);
+                return 0;
+            }
+        }
+
+       [return: MarshalAs(UnmanagedType.Bool)]
+       [UnmanagedCallersOnly(CallConvs = new [] {typeof(CallConvCdecl)})]
+        public static unsafe int btp_AsUniEnum(int self, IntPtr* oarg_0)
+        {
+            try
+            {
+                // Any int is accepted; values outside the named members still cast without error.
+                var instance = (global::Aspose.Words.Markup.SdtType)self;
+                *oarg_0 = global::Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(instance);
+                return 1;
+            }
+            catch(PyInterruptContextException)
+            {
+                return 0;
+            }
+            catch(Exception e)
+            {
+                ExchangeHost.ReportException(e);
+                return 0;
+            }
+        }
+        [return: MarshalAs(UnmanagedType.Bool)]
+       [UnmanagedCallersOnly(CallConvs = new [] {typeof(CallConvCdecl)})]
+        public static unsafe int btp_TypeOf(IntPtr* oarg_0)
+        {
+            try
+            {
+                *oarg_0 = GenericMarshaler.FromObjInstance(typeof(global::Aspose.Words.Markup.SdtType));
+                return 1;
+            }
+            catch(PyInterruptContextException)
+            {
+                return 0;
+            }
+            catch(Exception e)
+            {
+                ExchangeHost.ReportException(e);
+                return 0;
+            }
+        }
+        [return: MarshalAs(UnmanagedType.Bool)]
+        [UnmanagedCallersOnly(CallConvs = new [] {typeof(CallConvCdecl)})]
+        public static unsafe int btp_GetType(int self, IntPtr* oarg_0)
+        {
+            try
+            {
+                // GetType on the cast value always yields the enum type, whatever int was passed.
+                var instance = (global::Aspose.Words.Markup.SdtType)self;
+                var getVal = instance.GetType();
+                *oarg_0 = global::Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(getVal);
+                return 1;
+            }
+            catch(PyInterruptContextException)
+            {
+                return 0;
+            }
+            catch(Exception e)
+            {
+                ExchangeHost.ReportException(e);
+                return 0;
+            }
+        }
+    }
+}

@@ -1,0 +1,181 @@
+using System;
+using Aspose.WrpGen.Interop;
+
+namespace WrpNs_Aspose.WrpNs_Words.WrpNs_Shaping
+{
+
+    public static class WrpCs_Variatio_75428B33
+    {
+        /// <summary>
+        /// Returns 1 and writes the enum's integer value when the variant holds a VariationAxis, 0
+        /// when it holds something else, and -1 on any exception.
+        /// </summary>
+        public static unsafe int btp_CastTo(VariantArg* arg_0, int* argOut_1)
+        {
+            try
+            {
+                var object0 = GenericMarshaler.ToVarInstance(arg_0);
+                bool result0 = object0 is Aspose.Words.Shaping.VariationAxis;
+                if (result0)
+                {
+                    var cast0 = (Aspose.Words.Shaping.VariationAxis)object0;
+				    *argOut_1 = (int)cast0;
+                    return 1;
+                }
+                else
+                {
+                    return 0;
+                }
+            }
+            catch (PyInterruptContextException)
+            {
+                // An interrupt is not reported to the host, unlike other exceptions, but still
+                // yields -1 so the caller can tell it apart from a plain mismatch.
+                return -1;
+            }
+            catch (Exception exc)
+            {
+                ExchangeHost.ReportException(exc);
+                return -1;
+            }
+		}
+
+        /// <summary>
+        /// Same result codes as btp_CastTo, but reads a host object handle instead of a variant,
+        /// and goes through ToNotNullInstance.
+        /// </summary>
+        public static unsafe int btp_CastAs(IntPtr arg_0, int* argOut_1)
+        {
+            try
+            {
+                Aspose.Words.Shaping.VariationAxis cast0;
+                var object0 = GenericMarshaler.ToNotNullInstance(arg_0);
+                bool result0 = object0 is Aspose.Words.Shaping.VariationAxis;
+                if (result0)
+                {
+                    cast0 = (Aspose.Words.Shaping.VariationAxis)object0;
+                    *argOut_1 = (int)cast0;
+                    return 1;
+                }
+                else
+                {
+                    return 0;
+                }
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception exc)
+            {
+                ExchangeHost.ReportException(exc);
+                return -1;
+            }
+        }
+
+        /// <summary>
+        /// Has no try block, so any exception thrown while unwrapping the handle is not reported to
+        /// the host here.
+        /// </summary>
+        public static int btp_IsAssignable(IntPtr arg_0)
+        {
+            var object0 = GenericMarshaler.ToNotNullInstance(arg_0);
+            bool result0 = object0 is Aspose.Words.Shaping.VariationAxis;
+            if (result0)
+            {
+                return 1;
+            }
+            else
+            {
+                return 0;
+            }
+        }
+
+        /// <summary>
+        /// Casts without a type check, so a value that is not a VariationAxis throws and yields 0.
+        /// Unlike the Cast methods, failure here is 0, not -1.
+        /// </summary>
+        public static unsafe int btp_ReInterpretObj(IntPtr arg_0, int* argOut_1)
+        {
+            try
+            {
+                *argOut_1 = ((int)(Aspose.Words.Shaping.VariationAxis)GenericMarshaler.ToObjInstance(arg_0));
+                return 1;
+            }
+            catch (PyInterruptContextException)
+            {
+                return 0;
+            }
+            catch (Exception exc)
+            {
+                ExchangeHost.ReportException(exc);
+                return 0;
+            }
+        }
+
+        /// <summary>
+        /// Boxes the integer as a VariationAxis and hands the wrapped object back to the host. The
+        /// integer cast accepts any int, including one that matches no named member.
+        /// </summary>
+        public static unsafe int btp_AsUniEnum(int arg_self, void** argOut_0)
+        {
+            try
+            {
+                *argOut_0 = GenericMarshaler.FromObjInstance(((Aspose.Words.Shaping.VariationAxis)arg_self)).ToPointer();
+                return 1;
+            }
+            catch (PyInterruptContextException)
+            {
+                return 0;
+            }
+            catch (Exception exc)
+            {
+                ExchangeHost.ReportException(exc);
+                return 0;
+            }
+        }
+
+        /// <summary>
+        /// Gives the host the static enum type, with no instance needed.
+        /// </summary>
+        public static unsafe int btp_TypeOf(void** argOut_0)
+        {
+            try
+            {
+                *argOut_0 = GenericMarshaler.FromObjInstance(typeof(Aspose.Words.Shaping.VariationAxis)).ToPointer();
+                return 1;
+            }
+            catch (PyInterruptContextException)
+            {
+                return 0;
+            }
+            catch (Exception exc)
+            {
+                ExchangeHost.ReportException(exc);
+                return 0;
+            }
+        }
+
+        /// <summary>
+        /// The boxed value's GetType is always VariationAxis, so this matches btp_TypeOf for any
+        /// arg_self.
+        /// </summary>
+        public static unsafe int btp_GetType(int arg_self, void** argOut_0)
+        {
+            try
+            {
+                *argOut_0 = GenericMarshaler.FromObjInstance(((Aspose.Words.Shaping.VariationAxis)arg_self).GetType()).ToPointer();
+                return 1;
+            }
+            catch (PyInterruptContextException)
+            {
+                return 0;
+            }
+            catch (Exception exc)
+            {
+                ExchangeHost.ReportException(exc);
+                return 0;
+            }
+        }
+    }
+}

@@ -1,0 +1,173 @@
+using System;
+using System.Runtime.CompilerServices;
+using Aspose.WrpGen;
+using Aspose.WrpGen.Interop;
+
+using WrpNs_Aspose.WrpNs_Words;
+using WrpCs_Aspose.WrpCs_Words;
+using Aspose.Words.XAttr;
+
+
+namespace WrpNs_Aspose.WrpNs_Words.WrpNs_XAttr
+{
+  /// <summary>
+  /// Native entry points for BJ, which has parameterless and string constructors, a getter c and a
+  /// setter v. Errors come back as sentinels, not exceptions.
+  /// </summary>
+  public static class WrpCs_BJ_9D4C27E4
+  {
+    /// <summary>
+    /// The ctor_000 and ctor_001 numbers tell the overloads apart, because native exports cannot
+    /// overload.
+    /// </summary>
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    public static IntPtr ctor_000_BJ() {
+      try {
+        var object_0 = new Aspose.Words.XAttr.BJ();
+        var resObj = GenericMarshaler.FromNotNullInstance(object_0);
+        return resObj;
+      } catch (PyInterruptContextException e) {
+        // An interrupt yields IntPtr.Zero without a host report.
+        return IntPtr.Zero;
+      } catch (Exception e) {
+        ExchangeHost.ReportException(e);
+        return IntPtr.Zero;
+      }
+    }
+
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    public static unsafe IntPtr ctor_001_BJ(PyStringArg* iarg_0) {
+      try {
+        // String conversion happens inside the try block, so its failures are reported like
+        // constructor failures.
+        var object_0 = new Aspose.Words.XAttr.BJ(GenericMarshaler.ToString(iarg_0));
+        var resObj = GenericMarshaler.FromNotNullInstance(object_0);
+        return resObj;
+      } catch (PyInterruptContextException e) {
+        return IntPtr.Zero;
+      } catch (Exception e) {
+        ExchangeHost.ReportException(e);
+        return IntPtr.Zero;
+      }
+    }
+
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    public static IntPtr call_000_c(IntPtr self) {
+      try {
+        var methodContext = GenericMarshaler.ToObjInstance(self);
+        // The cast throws on a non-BJ self; that is reported, and the result is IntPtr.Zero.
+        var methodResult = ((Aspose.Words.XAttr.BJ)methodContext).c();
+        // Interrupts raised during string marshaling are tagged with the interrupt origin.
+        var resObj = GenericMarshaler.FromString(methodResult, PyExceptionOrigin.PyInterrupt);
+        return resObj;
+      } catch (PyInterruptContextException e) {
+        return IntPtr.Zero;
+      } catch (Exception e) {
+        ExchangeHost.ReportException(e);
+        return IntPtr.Zero;
+      }
+    }
+
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    public static unsafe void call_000_v(IntPtr self, PyStringArg* iarg_0) {
+      try {
+        var methodContext = GenericMarshaler.ToObjInstance(self);
+        string param0;
+        param0 = GenericMarshaler.ToString(iarg_0);
+        ((Aspose.Words.XAttr.BJ)methodContext).v(param0);
+      } catch (PyInterruptContextException e) {
+      } catch (Exception e) {
+        ExchangeHost.ReportException(e);
+      }
+    }
+
+    /// <summary>
+    /// Returns 1 when converted, 0 on a type mismatch, and -1 on interrupt or error; a null input
+    /// succeeds.
+    /// </summary>
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    public static unsafe Int32 btp_CastTo(VariantArg* iarg_0, IntPtr* oarg_1) {
+      try {
+        var iobj0 = GenericMarshaler.ToDualGensInstance(iarg_0);
+        do {
+          // A null input is written out as a null reference and treated as success.
+          if (iobj0 == null) {
+            *oarg_1 = GenericMarshaler.FromObjInstance(iobj0);
+            return 1;
+          }
+          if (!(iobj0 is Aspose.Words.XAttr.BJ robj0))
+            break;
+          *oarg_1 = GenericMarshaler.FromObjInstance(robj0);
+          return 1;
+        } while (false);
+        return 0;
+      } catch (PyInterruptContextException e) {
+        return -1;
+      } catch (Exception e) {
+        ExchangeHost.ReportException(e);
+        return -1;
+      }
+    }
+
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    public static unsafe Int32 btp_CastAs(IntPtr iarg_0, IntPtr* oarg_1) {
+      try {
+        // Null is rejected here, unlike in CastTo.
+        var iobjOpt0 = GenericMarshaler.ToNotNullInstance(iarg_0);
+        if (!(iobjOpt0 is Aspose.Words.XAttr.BJ robjOpt0))
+          return 0;
+        var oref0 = GenericMarshaler.FromObjInstance(robjOpt0);
+        *oarg_1 = oref0;
+        return 1;
+      } catch (PyInterruptContextException e) {
+        return -1;
+      } catch (Exception e) {
+        ExchangeHost.ReportException(e);
+        return -1;
+      }
+    }
+
+    /// <summary>
+    /// Returns 1 for a BJ instance and 0 otherwise; exceptions are not caught inside this method.
+    /// </summary>
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    public static Int32 btp_IsAssignable(IntPtr iarg_0) {
+      var nnInst = GenericMarshaler.ToNotNullInstance(iarg_0);
+      if (!(nnInst is Aspose.Words.XAttr.BJ)) {
+        return 0;
+      }
+      return 1;
+    }
+
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    public static unsafe Int32 btp_ReInterpretObj(IntPtr iarg_0, IntPtr* oarg_1) {
+      try {
+        // This is a hard cast, so a non-BJ input is reported and returns 0. Here 0 means failure,
+        // not "no match".
+        var riobj0 = (Aspose.Words.XAttr.BJ)GenericMarshaler.ToObjInstance(iarg_0);
+        *oarg_1 = GenericMarshaler.FromObjInstance(riobj0);
+        return 1;
+      } catch (PyInterruptContextException) {
+        return 0;
+      } catch (Exception e) {
+        ExchangeHost.ReportException(e);
+        return 0;
+      }
+    }
+
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    public static unsafe Int32 btp_TypeOf(IntPtr* oarg_0) {
+      try {
+        // Returns 1 once the BJ type object has been written to oarg_0.
+        Type tt = typeof(Aspose.Words.XAttr.BJ);
+        *oarg_0 = GenericMarshaler.FromObjInstance(tt);
+        return 1;
+      } catch (PyInterruptContextException) {
+        return 0;
+      } catch (Exception e) {
+        ExchangeHost.ReportException(e);
+        return 0;
+      }
+    }
+  }
+}

@@ -1,0 +1,172 @@
+using System;
+using System.Runtime.CompilerServices;
+using Aspose.WrpGen;
+using Aspose.WrpGen.Interop;
+
+using WrpNs_Aspose.WrpNs_Words;
+using WrpCs_Aspose.WrpCs_Words;
+using Aspose.Words.XAttr;
+
+
+namespace WrpNs_Aspose.WrpNs_Words.WrpNs_XAttr
+{
+  /// <summary>
+  /// Native entry points for cJ, which has parameterless and string constructors, a getter c and a
+  /// setter v. Errors come back as sentinels or host reports.
+  /// </summary>
+  public static class WrpCs_cJ_BCCAE7FA
+  {
+    /// <summary>
+    /// The numeric suffixes tell the constructor overloads apart, because native exports cannot
+    /// overload.
+    /// </summary>
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    public static IntPtr ctor_000_cJ() {
+      try {
+        var object_0 = new Aspose.Words.XAttr.cJ();
+        var resObj = GenericMarshaler.FromNotNullInstance(object_0);
+        return resObj;
+      } catch (PyInterruptContextException e) {
+        // An interrupt returns IntPtr.Zero without reporting.
+        return IntPtr.Zero;
+      } catch (Exception e) {
+        ExchangeHost.ReportException(e);
+        return IntPtr.Zero;
+      }
+    }
+
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    public static unsafe IntPtr ctor_001_cJ(PyStringArg* iarg_0) {
+      try {
+        // String conversion failures are reported like constructor failures.
+        var object_0 = new Aspose.Words.XAttr.cJ(GenericMarshaler.ToString(iarg_0));
+        var resObj = GenericMarshaler.FromNotNullInstance(object_0);
+        return resObj;
+      } catch (PyInterruptContextException e) {
+        return IntPtr.Zero;
+      } catch (Exception e) {
+        ExchangeHost.ReportException(e);
+        return IntPtr.Zero;
+      }
+    }
+
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    public static IntPtr call_000_c(IntPtr self) {
+      try {
+        var methodContext = GenericMarshaler.ToObjInstance(self);
+        // The cast throws on a non-cJ self; that is reported, and the result is IntPtr.Zero.
+        var methodResult = ((Aspose.Words.XAttr.cJ)methodContext).c();
+        // Interrupts raised during result marshaling are tagged with the interrupt origin.
+        var resObj = GenericMarshaler.FromString(methodResult, PyExceptionOrigin.PyInterrupt);
+        return resObj;
+      } catch (PyInterruptContextException e) {
+        return IntPtr.Zero;
+      } catch (Exception e) {
+        ExchangeHost.ReportException(e);
+        return IntPtr.Zero;
+      }
+    }
+
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    public static unsafe void call_000_v(IntPtr self, PyStringArg* iarg_0) {
+      try {
+        var methodContext = GenericMarshaler.ToObjInstance(self);
+        string param0;
+        // The argument is converted before v is called, so a conversion failure leaves the object
+        // unchanged.
+        param0 = GenericMarshaler.ToString(iarg_0);
+        ((Aspose.Words.XAttr.cJ)methodContext).v(param0);
+      } catch (PyInterruptContextException e) {
+      } catch (Exception e) {
+        ExchangeHost.ReportException(e);
+      }
+    }
+
+    /// <summary>
+    /// Returns 1 when converted, 0 when the value is not a cJ, and -1 on interrupt or error.
+    /// </summary>
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    public static unsafe Int32 btp_CastTo(VariantArg* iarg_0, IntPtr* oarg_1) {
+      try {
+        var iobj0 = GenericMarshaler.ToDualGensInstance(iarg_0);
+        do {
+          // A null input is passed through and counts as success.
+          if (iobj0 == null) {
+            *oarg_1 = GenericMarshaler.FromObjInstance(iobj0);
+            return 1;
+          }
+          if (!(iobj0 is Aspose.Words.XAttr.cJ robj0))
+            break;
+          *oarg_1 = GenericMarshaler.FromObjInstance(robj0);
+          return 1;
+        } while (false);
+        return 0;
+      } catch (PyInterruptContextException e) {
+        return -1;
+      } catch (Exception e) {
+        ExchangeHost.ReportException(e);
+        return -1;
+      }
+    }
+
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    public static unsafe Int32 btp_CastAs(IntPtr iarg_0, IntPtr* oarg_1) {
+      try {
+        // A null input is rejected here, unlike in CastTo.
+        var iobjOpt0 = GenericMarshaler.ToNotNullInstance(iarg_0);
+        if (!(iobjOpt0 is Aspose.Words.XAttr.cJ robjOpt0))
+          return 0;
+        var oref0 = GenericMarshaler.FromObjInstance(robjOpt0);
+        *oarg_1 = oref0;
+        return 1;
+      } catch (PyInterruptContextException e) {
+        return -1;
+      } catch (Exception e) {
+        ExchangeHost.ReportException(e);
+        return -1;
+      }
+    }
+
+    /// <summary>
+    /// Returns 1 for a cJ instance and 0 otherwise; exceptions are not caught inside this method.
+    /// </summary>
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    public static Int32 btp_IsAssignable(IntPtr iarg_0) {
+      var nnInst = GenericMarshaler.ToNotNullInstance(iarg_0);
+      if (!(nnInst is Aspose.Words.XAttr.cJ)) {
+        return 0;
+      }
+      return 1;
+    }
+
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    public static unsafe Int32 btp_ReInterpretObj(IntPtr iarg_0, IntPtr* oarg_1) {
+      try {
+        // A hard cast: a mismatch throws, is reported, and returns 0.
+        var riobj0 = (Aspose.Words.XAttr.cJ)GenericMarshaler.ToObjInstance(iarg_0);
+        *oarg_1 = GenericMarshaler.FromObjInstance(riobj0);
+        return 1;
+      } catch (PyInterruptContextException) {
+        return 0;
+      } catch (Exception e) {
+        ExchangeHost.ReportException(e);
+        return 0;
+      }
+    }
+
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    public static unsafe Int32 btp_TypeOf(IntPtr* oarg_0) {
+      try {
+        // Returns 1 once the cJ type object has been written to oarg_0.
+        Type tt = typeof(Aspose.Words.XAttr.cJ);
+        *oarg_0 = GenericMarshaler.FromObjInstance(tt);
+        return 1;
+      } catch (PyInterruptContextException) {
+        return 0;
+      } catch (Exception e) {
+        ExchangeHost.ReportException(e);
+        return 0;
+      }
+    }
+  }
+}

@@ -1,0 +1,38 @@
+using System;
+using System.Collections.Generic;
+using System.Runtime.InteropServices;
+using Aspose.WrpGen.Interop;
+
+namespace Aspose.WrpGen.Generic
+{
+	/// <summary>
+	/// Host entry point that starts an enumeration over a collection of SevenZipArchiveEntry.
+	/// </summary>
+	public static class SiApiEnumerable_FD26C943
+	{
+		/// <summary>
+		/// <si_name>EnumerableOfSevenZipArchiveEntry.GetEnumerator</si_name>
+		/// </summary>
+		public static unsafe int GetEnumerator(IntPtr arg, PyObjectOutArg* value)
+		{
+			try
+			{
+				// The handle must wrap an IEnumerable<SevenZipArchiveEntry>. If it does not, the
+				// cast throws and the method returns -1.
+				IEnumerable<Aspose.Zip.SevenZip.SevenZipArchiveEntry> arg_tiso = (IEnumerable<Aspose.Zip.SevenZip.SevenZipArchiveEntry>)(GCHandle.FromIntPtr(arg).Target);
+				System.Collections.Generic.IEnumerator<Aspose.Zip.SevenZip.SevenZipArchiveEntry> res__ = arg_tiso.GetEnumerator();
+				GenericMarshaler.FromImplInstance(res__, value);
+				return 0;
+			}
+			catch (PyInterruptContextException)
+			{
+				return -1;
+			}
+			catch (Exception ex)
+			{
+				ExchangeHost.ReportException(ex);
+				return -1;
+			}
+		}
+	}
+}

@@ -1,0 +1,38 @@
+using System;
+using System.Collections.Generic;
+using System.Runtime.InteropServices;
+using Aspose.WrpGen.Interop;
+
+namespace Aspose.WrpGen.Generic
+{
+	/// <summary>
+	/// Host entry point that starts an enumeration over a collection of strings.
+	/// </summary>
+	public static class SiApiEnumerable_CBE911FC
+	{
+		/// <summary>
+		/// <si_name>EnumerableOfString.GetEnumerator</si_name>
+		/// </summary>
+		public static unsafe int GetEnumerator(IntPtr arg, PyObjectOutArg* value)
+		{
+			try
+			{
+				// The handle must wrap an IEnumerable<string>. If it does not, the cast throws and
+				// the method returns -1.
+				IEnumerable<string> arg_tiso = (IEnumerable<string>)(GCHandle.FromIntPtr(arg).Target);
+				System.Collections.Generic.IEnumerator<string> res__ = arg_tiso.GetEnumerator();
+				GenericMarshaler.FromImplInstance(res__, value);
+				return 0;
+			}
+			catch (PyInterruptContextException)
+			{
+				return -1;
+			}
+			catch (Exception ex)
+			{
+				ExchangeHost.ReportException(ex);
+				return -1;
+			}
+		}
+	}
+}

@@ -1,0 +1,42 @@
+using System;
+using System.Runtime.InteropServices;
+using System.Collections;
+using System.Collections.Generic;
+using System.Security.Cryptography;
+using Aspose.WrpGen.Interop;
+
+namespace Aspose.WrpGen.Generic
+{
+    /// <summary>
+    /// Gives the host an enumerator over WimFileEntry items. Returns 0 on success and -1 on error.
+    /// </summary>
+    public static class SiApiEnumerable_119AFA54
+    {
+        public static unsafe int GetEnumerator(System.IntPtr arg, PyObjectOutArg* value)
+        {
+            try
+            {
+                GCHandle handle;
+                IEnumerable<global::Aspose.Zip.Wim.WimFileEntry> obj;
+                IEnumerator<global::Aspose.Zip.Wim.WimFileEntry> enm;
+                handle = GCHandle.FromIntPtr(arg);
+                obj = (IEnumerable<global::Aspose.Zip.Wim.WimFileEntry>)handle.Target;
+                enm = obj.GetEnumerator();
+                // The enumerator is handed to the host through the out argument, so disposing it
+                // is left to the host.
+                GenericMarshaler.FromImplInstance(enm, value);
+                return 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception ex)
+            {
+                ExchangeHost.ReportException(ex);
+                return -1;
+            }
+        }
+    
+    }
+}
