@@ -1,12 +1,5 @@
 using System;
 using Aspose.WrpGen.Interop;
-using WrpNs_System.Py_System;
-using WrpNs_System_Collections.Py_System_Collections;
-using WrpNs_System_Globalization.Py_System_Globalization;
-using WrpNs_System_Decimal_8B35A4AE.Py_System_Decimal_8B35A4AE;
-using WrpNs_System_DateTime_D318C41A.Py_System_DateTime_D318C41A;
-using WrpNs_System_DateTimeOffset_ADA3C88F.Py_System_DateTimeOffset_ADA3C88F;
-using WrpNs_System_TimeSpan_72365F31.Py_System_TimeSpan_72365F31;
 namespace WrpNs_System
 {
     /// <summary>

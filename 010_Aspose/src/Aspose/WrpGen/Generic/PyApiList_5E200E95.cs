@@ -12,11 +12,6 @@ namespace Aspose.WrpGen.Generic
     using System.Resources;
     using Microsoft.CSharp;
     using Microsoft.CSharp.RuntimeBinder;
-    using Microsoft.Extensions.Configuration;
-    using Microsoft.Extensions.DependencyInjection;
-    using Microsoft.Extensions.Hosting;
-    using Microsoft.Extensions.Logging;
-    using Microsoft.Extensions.Primitives;
     using Microsoft.Win32;
     using Aspose.WrpGen.Interop;
 
@@ -31,7 +26,7 @@ namespace Aspose.WrpGen.Generic
         {
             // Declared outside the try so the temporary reference can be released even after a
             // failure or a throw.
-            PyEphObjArg res = default;
+            PyInterimArg res = default;
             try
             {
                 int item_result = GetItemField.Value(
@@ -66,7 +61,7 @@ namespace Aspose.WrpGen.Generic
 
         [UnmanagedFunctionPointer(CallingConvention.StdCall)]
 
-        private unsafe delegate int GetItemDelegate(nint listId, int index, PyEphObjArg* /* ENXA: s.B.Type */ oarg_0 /* ENXA: xobj oarg: Type */);
+        private unsafe delegate int GetItemDelegate(nint listId, int index, PyInterimArg* /* ENXA: s.B.Type */ oarg_0 /* ENXA: xobj oarg: Type */);
 
         /// <summary>
         /// Slot 21 in the host callback table; it must match the Type reader.

@@ -1,0 +1,185 @@
+using System;
+using System.Runtime.InteropServices;
+using Aspose.PyGC;
+
+namespace Aspose.WrpGen.Interop
+{
+    /// <summary>
+    /// Turns the host's arguments into .NET values and back. An object crosses as the handle of a
+    /// GCHandle (0 for null), which the host frees through ExchangeHost.FreeInstance; strings and
+    /// bytes cross with their lengths through the host's builders.
+    /// </summary>
+    public static unsafe class GenericMarshaler
+    {
+        public const string UnmanagedPrefix = "Wrp_";
+        public const string ImplBtp_IsAssignableName = "btp_IsAssignable";
+        public const nint NullPtr = 0;
+        public const nint pyNull = 0;
+        public const int pyFalseI = 0;
+        public const int pyTrueI = 1;
+        public const int pyInterruptI = -1;
+
+        public static object ToObjInstance(this nint handle) => handle == 0 ? null : GCHandle.FromIntPtr(handle).Target;
+
+        public static T ToObjInstance<T>(this nint handle) => (T) ToObjInstance(handle);
+
+        public static object ToObjInstanceRef(void* handle) => ToObjInstance((nint) handle);
+
+        public static object ToNotNullInstance(this nint handle) =>
+            ToObjInstance(handle) ?? throw new ArgumentNullException(nameof(handle), "A null handle where an object is wanted");
+
+        public static T ToNotNullInstance<T>(this nint handle) => (T) ToNotNullInstance(handle);
+
+        public static T ToNotNullInstance<T>(void* handle) => (T) ToNotNullInstance((nint) handle);
+
+        /// <summary>
+        /// The struct value behind the handle of a struct wrapper.
+        /// </summary>
+        public static object ToStcInstance(nint handle) => ((ISiApiStruct) ToNotNullInstance(handle)).Target;
+
+        public static nint FromObjInstance(this object instance) => instance is null ? 0 : GCHandle.ToIntPtr(GCHandle.Alloc(instance));
+
+        public static nint FromObjInstance<T>(T instance) => FromObjInstance((object) instance);
+
+        public static nint FromNotNullInstance(this object instance) =>
+            FromObjInstance(instance ?? throw new ArgumentNullException(nameof(instance)));
+
+        public static nint FromNotNullInstance<T>(T instance) => FromNotNullInstance((object) instance);
+
+        public static nint FromNotNullInstance<T>(T instance, bool owning) => FromNotNullInstance((object) instance);
+
+        public static void StoreRef(object instance, nint* target) => *target = FromObjInstance(instance);
+
+        public static nint GetNoInstance() => 0;
+
+        public static T GetPrimDefaultValue<T>() => default;
+
+        public static void XcFreeInstance(nint handle)
+        {
+            if (handle != 0)
+                ExchangeHost.FreeInstance(handle);
+        }
+
+        public static void XcFreeInstance(VariantArg arg)
+        {
+            if (arg.Kind is VariantKind.Object or VariantKind.SiApiStruct)
+                XcFreeInstance(arg.Value);
+        }
+
+        internal static object ToDualGensInstance(int kind, nint value) => kind switch
+        {
+            VariantKind.Object => ToObjInstance(value),
+            VariantKind.SiApiStruct => ToStcInstance(value),
+            VariantKind.PyUnicode => ToString((PyStringArg*) value),
+            _ => throw new InvalidCastException($"An argument of kind {kind} is not a .NET object"),
+        };
+
+        internal static object ToDualGensNotNullInstance(int kind, nint value) =>
+            ToDualGensInstance(kind, value) ?? throw new ArgumentNullException(nameof(value), "A null argument where an object is wanted");
+
+        /// <summary>
+        /// The object an argument holds: a struct wrapper gives its struct value, null gives null.
+        /// </summary>
+        public static object ToDualGensInstance(VariantArg* arg, object hint = null) => arg is null ? null : ToDualGensInstance(arg->Kind, arg->Value);
+
+        public static object ToVarInstance(VariantArg* arg) => ToDualGensInstance(arg);
+
+        public static object ToObjInstancePendingArg(VariantArg* arg) => ToDualGensInstance(arg);
+
+        public static object ToObjInstancePendingContextArg(VariantArg* arg) => ToDualGensInstance(arg);
+
+        public static T ToDualGensInstance<T>(VariantArg* arg) => (T) ToDualGensInstance(arg);
+
+        public static T ToVarInstance<T>(VariantArg* arg) => (T) ToDualGensInstance(arg);
+
+        public static object ToDualGensNotNullInstance(VariantArg* arg) =>
+            ToDualGensInstance(arg) ?? throw new ArgumentNullException(nameof(arg), "A null argument where an object is wanted");
+
+        public static object ToVarNotNullInstance(VariantArg* arg) => ToDualGensNotNullInstance(arg);
+
+        public static T ToStcInstance<T>(VariantArg* arg) => (T) ToDualGensNotNullInstance(arg);
+
+        /// <summary>
+        /// An argument typed by a library interface (TIface); TImpl is the wrapper class for host
+        /// objects that implement it.
+        /// </summary>
+        public static TIface ToTwinOrgnInstance<TIface, TImpl>(VariantArg* arg) => (TIface) ToDualGensInstance(arg);
+
+        public static VariantArg FromTwinOrgnInstance(object instance) => new() { Kind = VariantKind.Object, Value = FromObjInstance(instance) };
+
+        public static VariantArg FromTwinOrgnInstance<T>(T instance) => FromTwinOrgnInstance((object) instance);
+
+        public static void FromImplInstance(object instance, PyObjectOutArg* result)
+        {
+            result->Kind = VariantKind.Object;
+            result->ObjId = FromObjInstance(instance);
+        }
+
+        public static string ToString(PyStringArg* arg) => arg is null ? null : arg->ToString();
+
+        /// <summary>
+        /// A host string made from the UTF-16 chars; null gives 0. A builder that fails (returns 0)
+        /// leaves its error in the host, and origin tells which exception carries that.
+        /// </summary>
+        public static nint FromString(this string value, PyExceptionOrigin origin = PyExceptionOrigin.PyInterrupt)
+        {
+            if (value is null)
+                return 0;
+            nint result;
+            fixed (char* chars = value)
+                result = ExchangeHost.PyStrBuilder!((nint) chars, value.Length);
+            return result != 0 ? result : throw PyExceptionFactory.FromOrigin(origin);
+        }
+
+        public static nint FromChar(char value) => FromString(value.ToString());
+
+        public static char[] CreateCharArrayFromPyUnicode(nint value, PyExceptionOrigin origin) =>
+            ToString((PyStringArg*) value)?.ToCharArray() ?? throw PyExceptionFactory.FromOrigin(origin);
+
+        public static byte[] ToBytes(PyBytesArg* arg)
+        {
+            if (arg is null || arg->Data is null)
+                return null;
+            return new ReadOnlySpan<byte>(arg->Data, arg->Length).ToArray();
+        }
+
+        public static nint FromBytes(this byte[] value)
+        {
+            if (value is null)
+                return 0;
+            nint result;
+            fixed (byte* data = value)
+                result = ExchangeHost.PyBytesBuilder!(data, value.Length);
+            return result != 0 ? result : throw PyExceptionFactory.FromOrigin(PyExceptionOrigin.PyInterrupt);
+        }
+
+        /// <summary>
+        /// Dates cross as their ticks.
+        /// </summary>
+        public static DateTime ToDateTime(this long ticks) => new(ticks);
+
+        public static void FromDateTime(DateTime value, long* ticks) => *ticks = value.Ticks;
+
+        public static nint FromDateTime(DateTime value, PyExceptionOrigin origin) => FromObjInstance(value);
+
+        public static nint FromTimeSpan(TimeSpan value) => FromObjInstance(value);
+
+        /// <summary>
+        /// Guids cross as their 16 bytes.
+        /// </summary>
+        public static Guid ToGuid(void* bytes) => new(new ReadOnlySpan<byte>(bytes, 16));
+
+        public static void FromGuid(Guid value, void* bytes) => value.TryWriteBytes(new Span<byte>(bytes, 16));
+
+        public static nint FromGuid(Guid value) => FromObjInstance(value);
+
+        /// <summary>
+        /// Decimals cross as the four ints of decimal.GetBits.
+        /// </summary>
+        public static decimal ToDecimal(uint* bits) => new(new[] { (int) bits[0], (int) bits[1], (int) bits[2], (int) bits[3] });
+
+        public static void FromDecimal(decimal value, nint bits) => decimal.GetBits(value, new Span<int>((void*) bits, 4));
+
+        public static nint FromDecimal(decimal value) => FromObjInstance(value);
+    }
+}

@@ -1,0 +1,17 @@
+using PyHost;
+
+namespace Example
+{
+    /// <summary>
+    /// Does the host's part: starts the program with the host stand-in's callbacks, then calls a
+    /// few entry points of each built part and prints what came back.
+    /// </summary>
+    static class Program
+    {
+        static void Main()
+        {
+            Host.Start();
+            Core.Run();
+        }
+    }
+}

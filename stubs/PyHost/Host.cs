@@ -1,0 +1,214 @@
+// Stand-in of the native Python host: it provides the callbacks the start takes, keeps the host
+// objects it makes (strings, bytes) with their reference counts, and keeps the last reported
+// exception. The example and the tests use it to call the entry points as the host does.
+using System;
+using System.Collections.Generic;
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
+using System.Text;
+using Aspose.WrpGen.Interop;
+
+namespace PyHost
+{
+    public static unsafe class Host
+    {
+        static readonly Dictionary<nint, object> sObjects = new();
+        static readonly Dictionary<nint, int> sRefCounts = new();
+        static nint sNextId = 0x1000;
+        static bool sStarted;
+        static readonly nint* sObjApi = (nint*) NativeMemory.AllocZeroed(8, (nuint) sizeof(nint));
+        static readonly nint** sStaticRows = (nint**) NativeMemory.AllocZeroed(8, (nuint) sizeof(nint*));
+        static readonly nint** sGenericRows = (nint**) NativeMemory.AllocZeroed(64, (nuint) sizeof(nint*));
+        static readonly nint* sReglTpFx = (nint*) NativeMemory.AllocZeroed(256, (nuint) sizeof(nint));
+
+        /// <summary>
+        /// The type name and message of the last exception the program reported, or null.
+        /// </summary>
+        public static (string Type, string Message)? LastError { get; private set; }
+
+        /// <summary>
+        /// The None object of this host.
+        /// </summary>
+        public static readonly nint None = NewObject("None");
+
+        /// <summary>
+        /// Calls the start once with this host's callbacks.
+        /// </summary>
+        public static void Start()
+        {
+            if (sStarted)
+                return;
+            sStarted = true;
+            sObjApi[(int) PyObjApiCallbackKinds.DecRef] = (nint) (delegate* unmanaged[Stdcall]<nint, void>) &DecRef;
+            sObjApi[(int) PyObjApiCallbackKinds.IncRef] = (nint) (delegate* unmanaged[Stdcall]<nint, void>) &IncRef;
+            sObjApi[(int) PyObjApiCallbackKinds.PyNone] = (nint) (delegate* unmanaged[Stdcall]<nint>) &GetNone;
+            sObjApi[(int) PyObjApiCallbackKinds.InternFromString] = (nint) (delegate* unmanaged[Stdcall]<nint, nint>) &InternFromString;
+            for (var row = 0; row < 8; row++)
+                sStaticRows[row] = (nint*) NativeMemory.AllocZeroed(32, (nuint) sizeof(nint));
+            for (var row = 0; row < 64; row++)
+                sGenericRows[row] = (nint*) NativeMemory.AllocZeroed(32, (nuint) sizeof(nint));
+            delegate* unmanaged<nint, nint, nint, nint, nint, nint, void**, void***, void***, void**, int> start = &HostStart.Init;
+            var result = start(
+                (nint) (delegate* unmanaged[Stdcall]<nint, nint, void>) &Report,
+                (nint) (delegate* unmanaged[Stdcall]<void**, PyStringArg*, int>) &CatchAndClearError,
+                (nint) (delegate* unmanaged[Stdcall]<char*, int, nint>) &BuildU16String,
+                (nint) (delegate* unmanaged[Stdcall]<nint, int, nint>) &BuildString,
+                (nint) (delegate* unmanaged[Stdcall]<nint, int, nint>) &BuildString,
+                (nint) (delegate* unmanaged[Stdcall]<byte*, int, nint>) &BuildBytes,
+                (void**) sObjApi, (void***) sStaticRows, (void***) sGenericRows, (void**) sReglTpFx);
+            if (result != 1)
+                throw new InvalidOperationException("The start failed");
+        }
+
+        /// <summary>
+        /// Puts a host function into row and slot of the static callback table (PyCallbackCategories).
+        /// </summary>
+        public static void SetStaticCallback(PyCallbackCategories row, int slot, nint function) => sStaticRows[(int) row][slot] = function;
+
+        /// <summary>
+        /// Puts a host function into row and slot of the generic callback table.
+        /// </summary>
+        public static void SetGenericCallback(int row, int slot, nint function) => sGenericRows[row][slot] = function;
+
+        /// <summary>
+        /// Puts a host function into the registered type functions table (ExchangeHost.GetPyToCsReglTpFx).
+        /// </summary>
+        public static void SetReglTpFx(int index, nint function) => sReglTpFx[index] = function;
+
+        public static void ClearError() => LastError = null;
+
+        /// <summary>
+        /// Makes a host object for value with one reference, as the host hands out new objects.
+        /// </summary>
+        public static nint NewObject(object value)
+        {
+            lock (sObjects)
+            {
+                var id = sNextId += 16;
+                sObjects[id] = value;
+                sRefCounts[id] = 1;
+                return id;
+            }
+        }
+
+        /// <summary>
+        /// The value of a host object (a string the program built, bytes …).
+        /// </summary>
+        public static object Value(nint id)
+        {
+            lock (sObjects)
+                return sObjects.TryGetValue(id, out var value) ? value : null;
+        }
+
+        public static string Str(nint id) => (string) Value(id);
+
+        public static byte[] Bytes(nint id) => (byte[]) Value(id);
+
+        /// <summary>
+        /// The reference count of a host object, 0 once released.
+        /// </summary>
+        public static int RefCount(nint id)
+        {
+            lock (sObjects)
+                return sRefCounts.TryGetValue(id, out var count) ? count : 0;
+        }
+
+        /// <summary>
+        /// A string argument as the host passes it; the chars live in unmanaged memory the caller
+        /// frees with Free.
+        /// </summary>
+        public static PyStringArg StrArg(string value) => value is null
+            ? default
+            : new PyStringArg { Data = (char*) Marshal.StringToHGlobalUni(value), Length = value.Length };
+
+        public static void Free(PyStringArg arg) => Marshal.FreeHGlobal((nint) arg.Data);
+
+        /// <summary>
+        /// Bytes as the host passes them; the caller frees them with Free.
+        /// </summary>
+        public static PyBytesArg BytesArg(byte[] value)
+        {
+            if (value is null)
+                return default;
+            var data = (byte*) NativeMemory.Alloc((nuint) value.Length);
+            value.CopyTo(new Span<byte>(data, value.Length));
+            return new PyBytesArg { Data = data, Length = value.Length };
+        }
+
+        public static void Free(PyBytesArg arg) => NativeMemory.Free(arg.Data);
+
+        /// <summary>
+        /// An object argument: a handle of the program (0 for None).
+        /// </summary>
+        public static VariantArg ObjArg(nint handle) => new() { Kind = VariantKind.Object, Value = handle };
+
+        /// <summary>
+        /// A struct argument: a handle of a struct wrapper the program made.
+        /// </summary>
+        public static VariantArg StcArg(nint handle) => new() { Kind = VariantKind.SiApiStruct, Value = handle };
+
+        /// <summary>
+        /// The .NET object behind a handle the program handed out.
+        /// </summary>
+        public static object Target(nint handle) => GenericMarshaler.ToObjInstance(handle);
+
+        /// <summary>
+        /// Gives a handle back, as the host does when its object dies.
+        /// </summary>
+        public static void Release(nint handle) => ExchangeHost.FreeInstance(handle);
+
+        [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvStdcall) })]
+        static void Report(nint type, nint message) => LastError = (Str(type), Str(message));
+
+        [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvStdcall) })]
+        static int CatchAndClearError(void** pyStrObj, PyStringArg* errorMsg)
+        {
+            if (LastError is not { } error)
+                return 0;
+            LastError = null;
+            if (pyStrObj is not null)
+                *pyStrObj = (void*) NewObject(error.Message);
+            return 1;
+        }
+
+        [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvStdcall) })]
+        static nint BuildU16String(char* chars, int length) => NewObject(new string(chars, 0, length));
+
+        [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvStdcall) })]
+        static nint BuildString(nint chars, int length) => NewObject(new string((char*) chars, 0, length));
+
+        [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvStdcall) })]
+        static nint BuildBytes(byte* data, int length) => NewObject(new ReadOnlySpan<byte>(data, length).ToArray());
+
+        [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvStdcall) })]
+        static void DecRef(nint id)
+        {
+            lock (sObjects)
+            {
+                if (!sRefCounts.TryGetValue(id, out var count))
+                    return;
+                if (count > 1)
+                    sRefCounts[id] = count - 1;
+                else
+                {
+                    sRefCounts.Remove(id);
+                    sObjects.Remove(id);
+                }
+            }
+        }
+
+        [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvStdcall) })]
+        static void IncRef(nint id)
+        {
+            lock (sObjects)
+                if (sRefCounts.TryGetValue(id, out var count))
+                    sRefCounts[id] = count + 1;
+        }
+
+        [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvStdcall) })]
+        static nint GetNone() => None;
+
+        [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvStdcall) })]
+        static nint InternFromString(nint utf8) => NewObject(Marshal.PtrToStringUTF8(utf8));
+    }
+}
