@@ -12,6 +12,8 @@ namespace Example
         {
             Host.Start();
             Core.Run();
+            Part009.Run();
+            Part003.Run();
         }
     }
 }

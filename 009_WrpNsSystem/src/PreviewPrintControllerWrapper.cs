@@ -138,7 +138,7 @@ nint self, nint iarg_0, nint iarg_1)
 {
 try
         {
-        return GenericMarshaler.FromObjInstance((System.Drawing.Printing.PrintPageEventArgs)((System.Drawing.Printing.PrintController)(System.Drawing.Printing.PreviewPrintController)GenericMarshaler.ToObjInstance(self)).OnStartPage((System.Drawing.Printing.PrintDocument)GenericMarshaler.ToObjInstance(iarg_0), (System.Drawing.Printing.PrintPageEventArgs)GenericMarshaler.ToObjInstance(iarg_1)));
+        return GenericMarshaler.FromObjInstance(((System.Drawing.Printing.PrintController)(System.Drawing.Printing.PreviewPrintController)GenericMarshaler.ToObjInstance(self)).OnStartPage((System.Drawing.Printing.PrintDocument)GenericMarshaler.ToObjInstance(iarg_0), (System.Drawing.Printing.PrintPageEventArgs)GenericMarshaler.ToObjInstance(iarg_1)));
 }
         catch (PyInterruptContextException)
         {

@@ -9,7 +9,7 @@ namespace WrpNs_Aspose
     /// Python object identified by PyObjId. Every bridged method follows the same pattern: marshal
     /// the arguments, make one native call, check its status, then unmarshal the result.
     /// </summary>
-    internal class RwpCs_IGridJsS_483B70E6 : Aspose.PyGC.PyObjectHolder, Aspose.CellsGridJs.IGridJsService
+    internal class RwpCs_IGridJsS_483B70E6 : Aspose.WrpGen.Interop.PyObjectHolder, Aspose.CellsGridJs.IGridJsService
     {
       /// <summary>
       /// Forwards two strings and returns the callback's string result. Each argument becomes a

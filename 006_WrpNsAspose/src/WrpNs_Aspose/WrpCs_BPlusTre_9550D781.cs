@@ -1,9 +1,7 @@
 using System;
 using System.Runtime.InteropServices;
 using Aspose.WrpGen.Interop;
-using Aspose.WrpGen.Interop.TypeHelpers;
 using GisNs = global::Aspose.Gis;
-using Aspose.WrpGen.Interop.Exceptions;
 
 namespace WrpNs_Aspose
 {

@@ -1,3 +1,4 @@
+using WrpGen = Aspose.WrpGen;
 using Aspose.Gis.Formats.Kml.Styles;
 
 #pragma warning disable CS0109

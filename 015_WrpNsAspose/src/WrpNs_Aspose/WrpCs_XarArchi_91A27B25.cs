@@ -1,10 +1,6 @@
 using System;
-using static Aspose.WrpGen.Interop.ExtImpHelpers;
 using System.Runtime.InteropServices;
-using static Aspose.WrpGen.Interop.PyMarshalersMProto;
 using static Aspose.WrpGen.Interop.GenericMarshaler;
-using static Aspose.WrpGen.Interop.CommonMarshaler;
-using static Aspose.WrpGen.Interop.ProtoTraitUtils;
 using static Aspose.WrpGen.Interop.ProtoObjectMarshaler;
 using static Aspose.WrpGen.Interop.ExchangeHost;
 using static Aspose.WrpGen.Interop.WrpStream;
@@ -34,7 +30,7 @@ namespace WrpNs_Aspose
                         // FromNotNullInstance is used because a constructor can never yield null.
                         // A zero return therefore always means an exception was caught.
                         return FromNotNullInstance(new global::Aspose.Zip.Xar.XarArchive(
-                            (global::Aspose.Zip.Xar.XarCompressionSettings)ToObjInstance(arg_0)
+                            (global::Aspose.Zip.Xar.XarCompressionSettings)GenericMarshaler.ToObjInstance(arg_0)
                         ));
                     }
                     catch (global::Aspose.WrpGen.Interop.PyInterruptContextException)
@@ -68,7 +64,7 @@ namespace WrpNs_Aspose
                         // argument is null, so no extra stream settings are applied.
                         return FromNotNullInstance(new global::Aspose.Zip.Xar.XarArchive(
                             ToProtoStream(arg_0, null),
-                            (global::Aspose.Zip.Xar.XarLoadOptions)ToObjInstance(arg_1)
+                            (global::Aspose.Zip.Xar.XarLoadOptions)GenericMarshaler.ToObjInstance(arg_1)
                         ));
                     }
                     catch (global::Aspose.WrpGen.Interop.PyInterruptContextException)
@@ -94,7 +90,7 @@ namespace WrpNs_Aspose
                     {
                         return FromNotNullInstance(new global::Aspose.Zip.Xar.XarArchive(
                             global::Aspose.WrpGen.Interop.GenericMarshaler.ToString(arg_0),
-                            (global::Aspose.Zip.Xar.XarLoadOptions)ToObjInstance(arg_1)
+                            (global::Aspose.Zip.Xar.XarLoadOptions)GenericMarshaler.ToObjInstance(arg_1)
                         ));
                     }
                     catch (global::Aspose.WrpGen.Interop.PyInterruptContextException)
@@ -124,11 +120,11 @@ namespace WrpNs_Aspose
                     {
                         // FromObjInstance is used here rather than the not-null form, because the
                         // library's return value is wrapped as it stands.
-                        return FromObjInstance(((global::Aspose.Zip.Xar.XarArchive)ToObjInstance(arg_self)).CreateEntry(
+                        return FromObjInstance(((global::Aspose.Zip.Xar.XarArchive)GenericMarshaler.ToObjInstance(arg_self)).CreateEntry(
                             global::Aspose.WrpGen.Interop.GenericMarshaler.ToString(arg_0),
                             global::Aspose.WrpGen.Interop.GenericMarshaler.ToString(arg_1),
                             arg_2,
-                            (global::Aspose.Zip.Xar.XarCompressionSettings)ToObjInstance(arg_3)
+                            (global::Aspose.Zip.Xar.XarCompressionSettings)GenericMarshaler.ToObjInstance(arg_3)
                         ));
                     }
                     catch (global::Aspose.WrpGen.Interop.PyInterruptContextException)
@@ -154,10 +150,10 @@ namespace WrpNs_Aspose
                 {
                     try
                     {
-                        return FromObjInstance(((global::Aspose.Zip.Xar.XarArchive)ToObjInstance(arg_self)).CreateEntry(
+                        return FromObjInstance(((global::Aspose.Zip.Xar.XarArchive)GenericMarshaler.ToObjInstance(arg_self)).CreateEntry(
                             global::Aspose.WrpGen.Interop.GenericMarshaler.ToString(arg_0),
                             ToProtoStream(arg_1, null),
-                            (global::Aspose.Zip.Xar.XarCompressionSettings)ToObjInstance(arg_2)
+                            (global::Aspose.Zip.Xar.XarCompressionSettings)GenericMarshaler.ToObjInstance(arg_2)
                         ));
                     }
                     catch (global::Aspose.WrpGen.Interop.PyInterruptContextException)
@@ -183,9 +179,9 @@ namespace WrpNs_Aspose
                 {
                     try
                     {
-                        ((global::Aspose.Zip.Xar.XarArchive)ToObjInstance(arg_self)).Save(
+                        ((global::Aspose.Zip.Xar.XarArchive)GenericMarshaler.ToObjInstance(arg_self)).Save(
                             global::Aspose.WrpGen.Interop.GenericMarshaler.ToString(arg_0),
-                            (global::Aspose.Zip.Xar.XarSaveOptions)ToObjInstance(arg_1)
+                            (global::Aspose.Zip.Xar.XarSaveOptions)GenericMarshaler.ToObjInstance(arg_1)
                         );
                     }
                     catch (global::Aspose.WrpGen.Interop.PyInterruptContextException) { }
@@ -206,9 +202,9 @@ namespace WrpNs_Aspose
                 {
                     try
                     {
-                        ((global::Aspose.Zip.Xar.XarArchive)ToObjInstance(arg_self)).Save(
+                        ((global::Aspose.Zip.Xar.XarArchive)GenericMarshaler.ToObjInstance(arg_self)).Save(
                             ToProtoStream(arg_0, null),
-                            (global::Aspose.Zip.Xar.XarSaveOptions)ToObjInstance(arg_1)
+                            (global::Aspose.Zip.Xar.XarSaveOptions)GenericMarshaler.ToObjInstance(arg_1)
                         );
                     }
                     catch (global::Aspose.WrpGen.Interop.PyInterruptContextException) { }
@@ -228,7 +224,7 @@ namespace WrpNs_Aspose
                 {
                     try
                     {
-                        ((global::Aspose.Zip.Xar.XarArchive)ToObjInstance(arg_self)).ExtractToDirectory(
+                        ((global::Aspose.Zip.Xar.XarArchive)GenericMarshaler.ToObjInstance(arg_self)).ExtractToDirectory(
                             global::Aspose.WrpGen.Interop.GenericMarshaler.ToString(arg_0)
                         );
                     }
@@ -252,10 +248,10 @@ namespace WrpNs_Aspose
                 {
                     try
                     {
-                        return FromObjInstance(((global::Aspose.Zip.Xar.XarArchive)ToObjInstance(arg_self)).CreateEntries(
+                        return FromObjInstance(((global::Aspose.Zip.Xar.XarArchive)GenericMarshaler.ToObjInstance(arg_self)).CreateEntries(
                             global::Aspose.WrpGen.Interop.GenericMarshaler.ToString(arg_0),
                             arg_1,
-                            (global::Aspose.Zip.Xar.XarCompressionSettings)ToObjInstance(arg_2)
+                            (global::Aspose.Zip.Xar.XarCompressionSettings)GenericMarshaler.ToObjInstance(arg_2)
                         ));
                     }
                     catch (global::Aspose.WrpGen.Interop.PyInterruptContextException)
@@ -279,8 +275,8 @@ namespace WrpNs_Aspose
                 {
                     try
                     {
-                        return FromObjInstance(((global::Aspose.Zip.Xar.XarArchive)ToObjInstance(arg_self)).DeleteEntry(
-                            (global::Aspose.Zip.Xar.XarEntry)ToObjInstance(arg_0)
+                        return FromObjInstance(((global::Aspose.Zip.Xar.XarArchive)GenericMarshaler.ToObjInstance(arg_self)).DeleteEntry(
+                            (global::Aspose.Zip.Xar.XarEntry)GenericMarshaler.ToObjInstance(arg_0)
                         ));
                     }
                     catch (global::Aspose.WrpGen.Interop.PyInterruptContextException)
@@ -305,7 +301,7 @@ namespace WrpNs_Aspose
                 {
                     try
                     {
-                        FromProtoImplInstance(((global::Aspose.Zip.Xar.XarArchive)ToObjInstance(arg_self)).Entries, argRes);
+                        FromProtoImplInstance(((global::Aspose.Zip.Xar.XarArchive)GenericMarshaler.ToObjInstance(arg_self)).Entries, argRes);
                     }
                     catch (global::Aspose.WrpGen.Interop.PyInterruptContextException) { }
                     catch (Exception _ex)
@@ -361,9 +357,9 @@ namespace WrpNs_Aspose
                 {
                     try
                     {
-                        if ((ToNotNullInstance(arg_0) as global::Aspose.Zip.Xar.XarArchive) != null)
+                        if ((GenericMarshaler.ToNotNullInstance(arg_0) as global::Aspose.Zip.Xar.XarArchive) != null)
                         {
-                            *argOut_1 = FromObjInstance(ToNotNullInstance(arg_0)).ToPointer();
+                            *argOut_1 = FromObjInstance(GenericMarshaler.ToNotNullInstance(arg_0)).ToPointer();
                             return 1;
                         }
 
@@ -386,7 +382,7 @@ namespace WrpNs_Aspose
                 /// </summary>
                 public static int btp_IsAssignable(IntPtr arg_0)
                 {
-                    if ((ToNotNullInstance(arg_0) as global::Aspose.Zip.Xar.XarArchive) == null) return 0;
+                    if ((GenericMarshaler.ToNotNullInstance(arg_0) as global::Aspose.Zip.Xar.XarArchive) == null) return 0;
                     return 1;
                 }
 
@@ -401,7 +397,7 @@ namespace WrpNs_Aspose
                 {
                     try
                     {
-                        *argOut_1 = FromObjInstance((global::Aspose.Zip.Xar.XarArchive)ToObjInstance(arg_0)).ToPointer();
+                        *argOut_1 = FromObjInstance((global::Aspose.Zip.Xar.XarArchive)GenericMarshaler.ToObjInstance(arg_0)).ToPointer();
                         return 1;
                     }
                     catch (global::Aspose.WrpGen.Interop.PyInterruptContextException)

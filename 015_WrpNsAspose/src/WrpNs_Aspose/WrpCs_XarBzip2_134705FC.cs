@@ -1,9 +1,5 @@
 using System;
-using static Aspose.WrpGen.Interop.ExtImpHelpers;
-using static Aspose.WrpGen.Interop.PyMarshalersMProto;
 using static Aspose.WrpGen.Interop.GenericMarshaler;
-using static Aspose.WrpGen.Interop.CommonMarshaler;
-using static Aspose.WrpGen.Interop.ProtoTraitUtils;
 using static Aspose.WrpGen.Interop.ExchangeHost;
 using static Aspose.WrpGen.Interop.WrpStream;
 
@@ -71,7 +67,7 @@ namespace WrpNs_Aspose
                 {
                     try
                     {
-                        return ((global::Aspose.Zip.Xar.XarBzip2CompressionSettings)ToObjInstance(arg_self)).BlockSize;
+                        return ((global::Aspose.Zip.Xar.XarBzip2CompressionSettings)GenericMarshaler.ToObjInstance(arg_self)).BlockSize;
                     }
                     catch (global::Aspose.WrpGen.Interop.PyInterruptContextException)
                     {
@@ -127,9 +123,9 @@ namespace WrpNs_Aspose
                 {
                     try
                     {
-                        if ((ToNotNullInstance(arg_0) as global::Aspose.Zip.Xar.XarBzip2CompressionSettings) != null)
+                        if ((GenericMarshaler.ToNotNullInstance(arg_0) as global::Aspose.Zip.Xar.XarBzip2CompressionSettings) != null)
                         {
-                            *argOut_1 = FromObjInstance(ToNotNullInstance(arg_0)).ToPointer();
+                            *argOut_1 = FromObjInstance(GenericMarshaler.ToNotNullInstance(arg_0)).ToPointer();
                             return 1;
                         }
 
@@ -151,7 +147,7 @@ namespace WrpNs_Aspose
                 /// </summary>
                 public static int btp_IsAssignable(IntPtr arg_0)
                 {
-                    if ((ToNotNullInstance(arg_0) as global::Aspose.Zip.Xar.XarBzip2CompressionSettings) == null) return 0;
+                    if ((GenericMarshaler.ToNotNullInstance(arg_0) as global::Aspose.Zip.Xar.XarBzip2CompressionSettings) == null) return 0;
                     return 1;
                 }
 
@@ -165,7 +161,7 @@ namespace WrpNs_Aspose
                 {
                     try
                     {
-                        *argOut_1 = FromObjInstance((global::Aspose.Zip.Xar.XarBzip2CompressionSettings)ToObjInstance(arg_0)).ToPointer();
+                        *argOut_1 = FromObjInstance((global::Aspose.Zip.Xar.XarBzip2CompressionSettings)GenericMarshaler.ToObjInstance(arg_0)).ToPointer();
                         return 1;
                     }
                     catch (global::Aspose.WrpGen.Interop.PyInterruptContextException)

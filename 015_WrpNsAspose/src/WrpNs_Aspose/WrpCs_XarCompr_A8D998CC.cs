@@ -1,9 +1,5 @@
 using System;
-using static Aspose.WrpGen.Interop.ExtImpHelpers;
-using static Aspose.WrpGen.Interop.PyMarshalersMProto;
 using static Aspose.WrpGen.Interop.GenericMarshaler;
-using static Aspose.WrpGen.Interop.CommonMarshaler;
-using static Aspose.WrpGen.Interop.ProtoTraitUtils;
 using static Aspose.WrpGen.Interop.ExchangeHost;
 using static Aspose.WrpGen.Interop.WrpStream;
 
@@ -65,9 +61,9 @@ namespace WrpNs_Aspose
                 {
                     try
                     {
-                        if ((ToNotNullInstance(arg_0) as global::Aspose.Zip.Xar.XarCompressionSettings) != null)
+                        if ((GenericMarshaler.ToNotNullInstance(arg_0) as global::Aspose.Zip.Xar.XarCompressionSettings) != null)
                         {
-                            *argOut_1 = FromObjInstance(ToNotNullInstance(arg_0)).ToPointer();
+                            *argOut_1 = FromObjInstance(GenericMarshaler.ToNotNullInstance(arg_0)).ToPointer();
                             return 1;
                         }
 
@@ -89,7 +85,7 @@ namespace WrpNs_Aspose
                 /// </summary>
                 public static int btp_IsAssignable(IntPtr arg_0)
                 {
-                    if ((ToNotNullInstance(arg_0) as global::Aspose.Zip.Xar.XarCompressionSettings) == null) return 0;
+                    if ((GenericMarshaler.ToNotNullInstance(arg_0) as global::Aspose.Zip.Xar.XarCompressionSettings) == null) return 0;
                     return 1;
                 }
 
@@ -103,7 +99,7 @@ namespace WrpNs_Aspose
                 {
                     try
                     {
-                        *argOut_1 = FromObjInstance((global::Aspose.Zip.Xar.XarCompressionSettings)ToObjInstance(arg_0)).ToPointer();
+                        *argOut_1 = FromObjInstance((global::Aspose.Zip.Xar.XarCompressionSettings)GenericMarshaler.ToObjInstance(arg_0)).ToPointer();
                         return 1;
                     }
                     catch (global::Aspose.WrpGen.Interop.PyInterruptContextException)

@@ -1,9 +1,5 @@
 using System;
-using static Aspose.WrpGen.Interop.ExtImpHelpers;
-using static Aspose.WrpGen.Interop.PyMarshalersMProto;
 using static Aspose.WrpGen.Interop.GenericMarshaler;
-using static Aspose.WrpGen.Interop.CommonMarshaler;
-using static Aspose.WrpGen.Interop.ProtoTraitUtils;
 using static Aspose.WrpGen.Interop.ProtoObjectMarshaler;
 using static Aspose.WrpGen.Interop.ExchangeHost;
 using static Aspose.WrpGen.Interop.WrpStream;
@@ -31,7 +27,7 @@ namespace WrpNs_Aspose
                 {
                     try
                     {
-                        ((global::Aspose.Zip.Xar.XarDirectoryEntry)ToObjInstance(arg_self)).ExtractToDirectory(
+                        ((global::Aspose.Zip.Xar.XarDirectoryEntry)GenericMarshaler.ToObjInstance(arg_self)).ExtractToDirectory(
                             global::Aspose.WrpGen.Interop.GenericMarshaler.ToString(arg_0)
                         );
                     }
@@ -56,7 +52,7 @@ namespace WrpNs_Aspose
                     {
                         // Gives both the files and the directories of this entry as one
                         // collection.
-                        FromProtoImplInstance(((global::Aspose.Zip.Xar.XarDirectoryEntry)ToObjInstance(arg_self)).FilesAndDirectories, argRes);
+                        FromProtoImplInstance(((global::Aspose.Zip.Xar.XarDirectoryEntry)GenericMarshaler.ToObjInstance(arg_self)).FilesAndDirectories, argRes);
                     }
                     catch (global::Aspose.WrpGen.Interop.PyInterruptContextException) { }
                     catch (Exception _ex)
@@ -73,7 +69,7 @@ namespace WrpNs_Aspose
                     try
                     {
                         // Gives only the directory children of this entry.
-                        FromProtoImplInstance(((global::Aspose.Zip.Xar.XarDirectoryEntry)ToObjInstance(arg_self)).Directories, argRes);
+                        FromProtoImplInstance(((global::Aspose.Zip.Xar.XarDirectoryEntry)GenericMarshaler.ToObjInstance(arg_self)).Directories, argRes);
                     }
                     catch (global::Aspose.WrpGen.Interop.PyInterruptContextException) { }
                     catch (Exception _ex)
@@ -90,7 +86,7 @@ namespace WrpNs_Aspose
                     try
                     {
                         // Gives only the file children of this entry.
-                        FromProtoImplInstance(((global::Aspose.Zip.Xar.XarDirectoryEntry)ToObjInstance(arg_self)).Files, argRes);
+                        FromProtoImplInstance(((global::Aspose.Zip.Xar.XarDirectoryEntry)GenericMarshaler.ToObjInstance(arg_self)).Files, argRes);
                     }
                     catch (global::Aspose.WrpGen.Interop.PyInterruptContextException) { }
                     catch (Exception _ex)
@@ -107,7 +103,7 @@ namespace WrpNs_Aspose
                     try
                     {
                         // Gives all entries of this directory as the library defines them.
-                        FromProtoImplInstance(((global::Aspose.Zip.Xar.XarDirectoryEntry)ToObjInstance(arg_self)).AllEntries, argRes);
+                        FromProtoImplInstance(((global::Aspose.Zip.Xar.XarDirectoryEntry)GenericMarshaler.ToObjInstance(arg_self)).AllEntries, argRes);
                     }
                     catch (global::Aspose.WrpGen.Interop.PyInterruptContextException) { }
                     catch (Exception _ex)
@@ -160,9 +156,9 @@ namespace WrpNs_Aspose
                 {
                     try
                     {
-                        if ((ToNotNullInstance(arg_0) as global::Aspose.Zip.Xar.XarDirectoryEntry) != null)
+                        if ((GenericMarshaler.ToNotNullInstance(arg_0) as global::Aspose.Zip.Xar.XarDirectoryEntry) != null)
                         {
-                            *argOut_1 = FromObjInstance(ToNotNullInstance(arg_0)).ToPointer();
+                            *argOut_1 = FromObjInstance(GenericMarshaler.ToNotNullInstance(arg_0)).ToPointer();
                             return 1;
                         }
 
@@ -184,7 +180,7 @@ namespace WrpNs_Aspose
                 /// </summary>
                 public static int btp_IsAssignable(IntPtr arg_0)
                 {
-                    if ((ToNotNullInstance(arg_0) as global::Aspose.Zip.Xar.XarDirectoryEntry) == null) return 0;
+                    if ((GenericMarshaler.ToNotNullInstance(arg_0) as global::Aspose.Zip.Xar.XarDirectoryEntry) == null) return 0;
                     return 1;
                 }
 
@@ -199,7 +195,7 @@ namespace WrpNs_Aspose
                 {
                     try
                     {
-                        *argOut_1 = FromObjInstance((global::Aspose.Zip.Xar.XarDirectoryEntry)ToObjInstance(arg_0)).ToPointer();
+                        *argOut_1 = FromObjInstance((global::Aspose.Zip.Xar.XarDirectoryEntry)GenericMarshaler.ToObjInstance(arg_0)).ToPointer();
                         return 1;
                     }
                     catch (global::Aspose.WrpGen.Interop.PyInterruptContextException)

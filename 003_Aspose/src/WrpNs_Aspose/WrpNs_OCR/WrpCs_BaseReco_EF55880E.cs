@@ -1,6 +1,5 @@
 using System;
 using System.Runtime.InteropServices;
-using Aspose.PyGC.WrpValueTypes.Primitives;
 using Aspose.WrpGen.Generic;
 using Aspose.WrpGen.Interop;
 using Aspose.OCR;

@@ -1,5 +1,4 @@
 using System;
-using Aspose.PyGC.WrpValueTypes.Primitives;
 using Aspose.WrpGen.Generic;
 using Aspose.WrpGen.Interop;
 using Aspose.OCR;

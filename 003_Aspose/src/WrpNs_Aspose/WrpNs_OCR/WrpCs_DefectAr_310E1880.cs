@@ -2,14 +2,8 @@ using System;
 using System.Drawing.Drawing2D;
 using Aspose.OCR;
 using Aspose.PyGC;
-using Aspose.WrpGen.Gen;
 using Aspose.WrpGen.Generic;
 using Aspose.WrpGen.Interop;
-using Aspose.WrpGen.Meta.XRef;
-using Aspose.WrpGen.RtMgd;
-using Aspose.WrpGen.RtMgd.Reflection;
-using Aspose.WrpGen.RtMgd.Rflex;
-using Aspose.WrpGen.Util;
 using WrpNs_Aspose.WrpNs_OCR;
 
 

@@ -52,7 +52,7 @@ public static class WrpCs_OCRTable_22895176 {
 			IList<OCRTableCell> var_0 = ((OCRTableRow)GenericMarshaler.ToObjInstance(arg_self)).Cells;
 			// Cells goes back through argRes as a List of OCRTableCell and is written only on
 			// success.
-			ProtoObjectMarshaler.FromProtoInhInstance<List<OCRTableCell>>(var_0, argRes);
+			ProtoObjectMarshaler.FromProtoInhInstance<List<OCRTableCell>>((List<OCRTableCell>)var_0, argRes);
 		} catch (PyInterruptContextException) {
 		} catch (Exception e) {
 			ExchangeHost.ReportException(e);

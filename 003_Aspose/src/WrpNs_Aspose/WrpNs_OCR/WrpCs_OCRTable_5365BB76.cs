@@ -28,7 +28,7 @@ public static class WrpCs_OCRTable_5365BB76 {
 			IList<OCRTable> var_0 = ((OCRTablePage)GenericMarshaler.ToObjInstance(arg_self)).Tables;
 			// Tables is handed back through argRes as a List of OCRTable and is not written when
 			// the getter throws.
-			ProtoObjectMarshaler.FromProtoInhInstance<List<OCRTable>>(var_0, argRes);
+			ProtoObjectMarshaler.FromProtoInhInstance<List<OCRTable>>((List<OCRTable>)var_0, argRes);
 		} catch (PyInterruptContextException) {
 		} catch (Exception e) {
 			ExchangeHost.ReportException(e);

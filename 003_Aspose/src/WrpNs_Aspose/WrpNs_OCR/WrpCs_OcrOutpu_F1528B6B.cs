@@ -155,7 +155,7 @@ public static class WrpCs_OcrOutpu_F1528B6B {
 			// The library list is passed back through argRes, not returned, so on failure argRes
 			// is left untouched.
 			IList<OCRTablePage> var_0 = ((OcrOutput)GenericMarshaler.ToObjInstance(arg_self)).GetTableData();
-			ProtoObjectMarshaler.FromProtoInhInstance<List<OCRTablePage>>(var_0, argRes);
+			ProtoObjectMarshaler.FromProtoInhInstance<List<OCRTablePage>>((List<OCRTablePage>)var_0, argRes);
 		} catch (PyInterruptContextException) {
 		} catch (Exception e) {
 			ExchangeHost.ReportException(e);

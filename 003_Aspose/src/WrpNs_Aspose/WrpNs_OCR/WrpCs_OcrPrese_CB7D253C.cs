@@ -1,5 +1,5 @@
 using System;
-using Aspose.OCR.AsposeOcrPresets;
+using static Aspose.OCR.AsposeOcrPresets;
 using Aspose.WrpGen.Interop;
 namespace WrpNs_Aspose.WrpNs_OCR {
 /// <summary>

@@ -5,14 +5,6 @@ namespace WrpNs_Aspose.WrpNs_OCR
 	using System.Runtime.CompilerServices;
 	using Aspose.WrpGen.Interop;
 	using Aspose.WrpGen.Generic;
-	using Aspose.WrpGen.WrpValueTypes;
-	using Aspose.WrpGen.WrpValueTypes.BooleanNsp;
-	using Aspose.WrpGen.WrpValueTypes.ByteNsp;
-	using Aspose.WrpGen.WrpValueTypes.CharNsp;
-	using Aspose.WrpGen.WrpValueTypes.DoubleNsp;
-	using Aspose.WrpGen.WrpValueTypes.Int32Nsp;
-	using Aspose.WrpGen.WrpValueTypes.SingleNsp;
-	using Aspose.WrpGen.WrpValueTypes.StringNsp;
 
 	public static class WrpCs_SaveForm_72654A1C
 	{
@@ -285,14 +277,6 @@ namespace WrpNs_Aspose.WrpNs_OCR.WrpNs_SpellChecker
 	using System.Runtime.CompilerServices;
 	using Aspose.WrpGen.Interop;
 	using Aspose.WrpGen.Generic;
-	using Aspose.WrpGen.WrpValueTypes;
-	using Aspose.WrpGen.WrpValueTypes.BooleanNsp;
-	using Aspose.WrpGen.WrpValueTypes.ByteNsp;
-	using Aspose.WrpGen.WrpValueTypes.CharNsp;
-	using Aspose.WrpGen.WrpValueTypes.DoubleNsp;
-	using Aspose.WrpGen.WrpValueTypes.Int32Nsp;
-	using Aspose.WrpGen.WrpValueTypes.SingleNsp;
-	using Aspose.WrpGen.WrpValueTypes.StringNsp;
 
 	/// <summary>
 	/// Exports for SpellCheckError, a value type; the host holds it boxed in SiApiStruct rather

@@ -306,7 +306,7 @@ namespace WrpNs_Aspose.WrpNs_CellsGridJs
                     GenericMarshaler.ToString(arg_0)
                     , GenericMarshaler.ToString(arg_1)
                     , arg_2
-                    , ref tmp_0
+                    , out tmp_0
                 );
 
                 *argTrPyObjStack = GenericMarshaler.FromString(

@@ -3,13 +3,12 @@ using System.Collections.Generic;
 using System.Collections.Concurrent;
 using System.Threading.Tasks;
 using Aspose.PyGC;
-using WrpInterop.Aspose.CellsGridJs;
 namespace WrpNs_Aspose.WrpNs_CellsGridJs
 {
     /// <summary>
     /// Represents a text translator.
     /// </summary>
-    internal class RwpCs_ITextTra_97DBE8B2 : Aspose.PyGC.PyObjectHolder, Aspose.CellsGridJs.ITextTranslator
+    internal class RwpCs_ITextTra_97DBE8B2 : Aspose.WrpGen.Interop.PyObjectHolder, Aspose.CellsGridJs.ITextTranslator
     {
 		/// <summary>
         /// Translates the text arrays

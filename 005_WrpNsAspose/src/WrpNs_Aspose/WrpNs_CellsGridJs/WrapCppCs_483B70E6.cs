@@ -295,7 +295,7 @@ namespace WrpNs_Aspose.WrpNs_CellsGridJs
 		{
 			try
 			{
-				IGridJsService iself_ = ((IGridJsService)GenericMarshaler.ToObjInstance(
+				GridJsService iself_ = ((GridJsService)GenericMarshaler.ToObjInstance(
 					self));
 				*rbpval = GenericMarshaler.FromTwinOrgnInstance(iself_.GetWarningCallback());
 			}
@@ -314,7 +314,7 @@ namespace WrpNs_Aspose.WrpNs_CellsGridJs
 		{
 			try
 			{
-				((IGridJsService)GenericMarshaler.ToObjInstance(
+				((GridJsService)GenericMarshaler.ToObjInstance(
 					self)).SetWarningCallback(GenericMarshaler.ToTwinOrgnInstance<IWarningCallback, RwpCs_IWarning_0F7060BE>(iarg_0));
 			}
 			catch (PyInterruptContextException)

@@ -6,7 +6,6 @@
 using System;
 using System.Collections.Concurrent;
 using System.Runtime.CompilerServices;
-using WrpCs;
 using PyClassName__IsString = Aspose.WrpGen.Interop.PyStringArg;
 using PyArg__strPermission = System.IntPtr;
 using PyArg__outPermission = Aspose.WrpGen.Interop.PyStringArg;
@@ -18,16 +17,12 @@ using PyArg__strString = Aspose.WrpGen.Interop.PyStringArg;
 using PyArg__UEValue = Aspose.WrpGen.Interop.VariantArg;
 using PyArg__rb_UEValue = Aspose.WrpGen.Interop.VariantArg;
 using PyArg__rb_UEInner = Aspose.WrpGen.Interop.VariantArg;
-using PyArg__Throw = Aspose.WrpGen.Interop.ExceptionArg;
-using PyArg__OpCmp = Aspose.WrpGen.Interop.OpCmpArg;
-using PyArg__OpCmp2 = Aspose.WrpGen.Interop.OpCmpArg;
 using PyArg__errMsg = Aspose.WrpGen.Interop.PyStringArg;
 using PyArg__OnlineViewerLanguageCulture = Aspose.WrpGen.Interop.PyStringArg;
 using PyArg__strParam = Aspose.WrpGen.Interop.PyStringArg;
 using PyArg__UserName = Aspose.WrpGen.Interop.PyStringArg;
 using PyArg__UserInfo = Aspose.WrpGen.Interop.PyStringArg;
 using PyArg_p0 = System.IntPtr;
-using PyArg__InitConfig = Aspose.WrpGen.Interop.PyByteMemArg;
 namespace WrpNs_Aspose.WrpNs_CellsGridJs
 {
     /// <summary>
@@ -236,7 +231,7 @@ namespace WrpNs_Aspose.WrpNs_CellsGridJs
         {
             try
             {
-                return Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(new Func<object>(() => { return new WrpCs.RwpCs_CoWorkUs_086E07AA(); }));
+                return Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(new Func<object>(() => { return new RwpCs_CoWorkUs_086E07AA(); }));
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException)
             {

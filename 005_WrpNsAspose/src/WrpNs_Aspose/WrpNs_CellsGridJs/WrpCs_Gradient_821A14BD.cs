@@ -110,7 +110,6 @@ namespace WrpNs_Aspose.WrpNs_CellsGridJs
 				// The host value is converted into a new List<ColorStop> before assignment, so if
 				// the conversion throws, the existing ColorStops stay as they were.
 				var p_0 = SiApiList_2748BCFB.ToProtoList
-						<System.Collections.Generic.List<ColorStop>, ColorStop>
 						(arg_0, PyExceptionOrigin.PyInterrupt);
 
 				p_self.ColorStops = p_0;

@@ -2,7 +2,6 @@ using System;
 using System.Linq.Expressions;
 using Aspose.WrpGen.Interop;
 using Aspose.PyGC;
-using WrpInterop.Aspose.CellsGridJs.WrpCvtAdopters;
 using Aspose.CellsGridJs;
 
 namespace WrpNs_Aspose.WrpNs_CellsGridJs

@@ -5,7 +5,6 @@ using System.Security.Cryptography;
 using Aspose;
 using Aspose.WrpGen.Interop;
 using Aspose.WrpGen.Generic;
-using Aspose.WrpGen.PyIf;
 
 namespace WrpNs_Aspose.WrpNs_CellsGridJs
 {
@@ -559,7 +558,7 @@ namespace WrpNs_Aspose.WrpNs_CellsGridJs
       {
         try
         {
-          ((Aspose.CellsGridJs.Chart.AxisObject)GenericMarshaler.ToObjInstance(arg_self)).CategoryData = SiApiList_36DC0F4B.ToProtoList<Aspose.CellsGridJs.Chart.CellData>(arg_0, Aspose.WrpGen.Interop.PyExceptionOrigin.PyInterrupt);
+          ((Aspose.CellsGridJs.Chart.AxisObject)GenericMarshaler.ToObjInstance(arg_self)).CategoryData = SiApiList_36DC0F4B.ToProtoList(arg_0, Aspose.WrpGen.Interop.PyExceptionOrigin.PyInterrupt);
         }
         catch (PyInterruptContextException)
         {

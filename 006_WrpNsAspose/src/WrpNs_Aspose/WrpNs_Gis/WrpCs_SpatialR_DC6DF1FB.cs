@@ -1,6 +1,5 @@
 using System;
 using Aspose.WrpGen.Interop;
-using Aspose.WrpGen.Interop.CommonExt;
  
 namespace WrpNs_Aspose.WrpNs_Gis {
 	/// <summary>

@@ -186,7 +186,7 @@ catch (global::System.Exception xxx_exc_xxx) { ExchangeHost.ReportException(xxx_
             try
             {
                 return GenericMarshaler.FromObjInstance( new Func<global::System.Drawing.CharacterRange, object> ( 
-                      (global::System.Drawing.CharacterRange x) => new SiApiStruct<global::System.Drawing.CharacterRange>(x) ) );
+                      (global::System.Drawing.CharacterRange x) => new SiApiStruct<global::System.Drawing.CharacterRange>((global::System.Drawing.CharacterRange)x) ) );
             }
 catch (PyInterruptContextException) { return IntPtr.Zero; }
 catch (global::System.Exception xxx_exc_xxx) { ExchangeHost.ReportException(xxx_exc_xxx); return IntPtr.Zero; }
@@ -199,7 +199,7 @@ catch (global::System.Exception xxx_exc_xxx) { ExchangeHost.ReportException(xxx_
         {
             try
             {
-                return GenericMarshaler.FromObjInstance( new Func<object, object> ( (object x) => new SiApiStruct<global::System.Drawing.CharacterRange>(x) ) );
+                return GenericMarshaler.FromObjInstance( new Func<object, object> ( (object x) => new SiApiStruct<global::System.Drawing.CharacterRange>((global::System.Drawing.CharacterRange)x) ) );
             }
 catch (PyInterruptContextException) { return IntPtr.Zero; }
 catch (global::System.Exception xxx_exc_xxx) { ExchangeHost.ReportException(xxx_exc_xxx); return IntPtr.Zero; }

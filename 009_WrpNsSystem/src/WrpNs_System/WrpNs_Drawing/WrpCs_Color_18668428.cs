@@ -3426,7 +3426,7 @@ namespace WrpNs_System.WrpNs_Drawing
             {
                 // The lambda captures nothing, so the delegate holds no state beyond the wrapper
                 // construction.
-                return GenericMarshaler.FromObjInstance(new Func<System.Drawing.Color, object>((System.Drawing.Color x) => new SiApiStruct<System.Drawing.Color>(x)));
+                return GenericMarshaler.FromObjInstance(new Func<System.Drawing.Color, object>((System.Drawing.Color x) => new SiApiStruct<System.Drawing.Color>((System.Drawing.Color)x)));
             }
             catch (PyInterruptContextException)
             {
@@ -3448,7 +3448,7 @@ namespace WrpNs_System.WrpNs_Drawing
         {
             try
             {
-                return GenericMarshaler.FromObjInstance(new Func<object, object>((object x) => new SiApiStruct<System.Drawing.Color>(x)));
+                return GenericMarshaler.FromObjInstance(new Func<object, object>((object x) => new SiApiStruct<System.Drawing.Color>((System.Drawing.Color)x)));
             }
             catch (PyInterruptContextException)
             {

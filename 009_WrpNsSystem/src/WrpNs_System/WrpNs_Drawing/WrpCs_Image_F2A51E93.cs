@@ -552,7 +552,7 @@ public static class WrpCs_Image_F2A51E93
             *oarg_0 = (int) arg_0;
             // RectangleF is a struct, so it is boxed into SiApiStruct to get a handle that is
             // never null.
-            return GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.SiApiStruct<System.Drawing.RectangleF>(rv));
+            return GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.WrpValueTypes.SiApiStruct<System.Drawing.RectangleF>(rv));
         }
         catch(PyInterruptContextException)
         {
@@ -639,7 +639,7 @@ public static class WrpCs_Image_F2A51E93
     {
         try
         {
-            var rv = GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.SiApiStruct<System.Drawing.SizeF>(((System.Drawing.Image) GenericMarshaler.ToObjInstance(self)).PhysicalDimension));
+            var rv = GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.WrpValueTypes.SiApiStruct<System.Drawing.SizeF>(((System.Drawing.Image) GenericMarshaler.ToObjInstance(self)).PhysicalDimension));
             return rv;
         }
         catch(PyInterruptContextException)
@@ -660,7 +660,7 @@ public static class WrpCs_Image_F2A51E93
     {
         try
         {
-            var rv = GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.SiApiStruct<System.Drawing.Size>(((System.Drawing.Image) GenericMarshaler.ToObjInstance(self)).Size));
+            var rv = GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.WrpValueTypes.SiApiStruct<System.Drawing.Size>(((System.Drawing.Image) GenericMarshaler.ToObjInstance(self)).Size));
             return rv;
         }
         catch(PyInterruptContextException)

@@ -40,7 +40,7 @@ public static class WrpCs_KnownCol_1BC606EF
         }
     }
     [UnmanagedCallersOnly]
-    unsafe public static int btp_CastAs(System.nint iarg_0, Int32* oarg_1)
+    unsafe public static int btp_CastAs(nint iarg_0, Int32* oarg_1)
     {
         try
         {
@@ -72,7 +72,7 @@ public static class WrpCs_KnownCol_1BC606EF
          return 1;
      }
     [UnmanagedCallersOnly]
-    unsafe public static int btp_ReInterpretObj(System.nint iarg_0, Int32* oarg_1)
+    unsafe public static int btp_ReInterpretObj(nint iarg_0, Int32* oarg_1)
     {
         try
         {
@@ -90,7 +90,7 @@ public static class WrpCs_KnownCol_1BC606EF
         }
     }
     [UnmanagedCallersOnly]
-    unsafe public static int btp_AsUniEnum(Int32 self, System.nint* oarg_0)
+    unsafe public static int btp_AsUniEnum(Int32 self, nint* oarg_0)
     {
         try
         {
@@ -111,7 +111,7 @@ public static class WrpCs_KnownCol_1BC606EF
         }
     }
     [UnmanagedCallersOnly]
-    unsafe public static int btp_TypeOf(System.nint* oarg_0)
+    unsafe public static int btp_TypeOf(nint* oarg_0)
     {
         try
         {
@@ -130,7 +130,7 @@ public static class WrpCs_KnownCol_1BC606EF
         }
     }
     [UnmanagedCallersOnly]
-    unsafe public static int btp_GetType(Int32 self, System.nint* oarg_0)
+    unsafe public static int btp_GetType(Int32 self, nint* oarg_0)
     {
         try
         {

@@ -337,7 +337,7 @@ namespace WrpNs_System.WrpNs_Drawing {
     public static nint get_Color(nint self)
     {
       try {
-        return GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.SiApiStruct<System.Drawing.Color>(((System.Drawing.Pen)GenericMarshaler.ToObjInstance(self)).Color));
+        return GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.WrpValueTypes.SiApiStruct<System.Drawing.Color>(((System.Drawing.Pen)GenericMarshaler.ToObjInstance(self)).Color));
       }
       catch(PyInterruptContextException) { return 0; }
       catch(Exception iex) { ExchangeHost.ReportException(iex); return 0; }

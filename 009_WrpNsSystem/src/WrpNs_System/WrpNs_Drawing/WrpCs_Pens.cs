@@ -1,7 +1,5 @@
 using System;
 using Aspose.WrpGen.Interop;
-using Aspose.WrpGen.Interop.BtpUtilCs;
-using System.Collections.Generic.Internal;
 using System.Drawing;
 using System.Runtime.InteropServices;
 using WrpNs_System;

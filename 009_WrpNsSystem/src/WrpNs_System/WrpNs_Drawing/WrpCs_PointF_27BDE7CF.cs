@@ -16,7 +16,7 @@ namespace WrpNs_System.WrpNs_Drawing
         {
             try
             {
-                return Aspose.WrpGen.Interop.GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.SiApiStruct<global::System.Drawing.PointF>(new global::System.Drawing.PointF(iarg_0, iarg_1)));
+                return Aspose.WrpGen.Interop.GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.WrpValueTypes.SiApiStruct<global::System.Drawing.PointF>(new global::System.Drawing.PointF(iarg_0, iarg_1)));
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException _)
             {
@@ -37,7 +37,7 @@ namespace WrpNs_System.WrpNs_Drawing
         {
             try
             {
-                return Aspose.WrpGen.Interop.GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.SiApiStruct<global::System.Drawing.PointF>());
+                return Aspose.WrpGen.Interop.GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.WrpValueTypes.SiApiStruct<global::System.Drawing.PointF>());
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException _)
             {
@@ -56,7 +56,7 @@ namespace WrpNs_System.WrpNs_Drawing
         {
             try
             {
-                return Aspose.WrpGen.Interop.GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.SiApiStruct<global::System.Drawing.PointF>(global::System.Drawing.PointF.Add(Aspose.WrpGen.Interop.GenericMarshaler.ToStcInstance<global::System.Drawing.PointF>(iarg_0), Aspose.WrpGen.Interop.GenericMarshaler.ToStcInstance<global::System.Drawing.Size>(iarg_1))));
+                return Aspose.WrpGen.Interop.GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.WrpValueTypes.SiApiStruct<global::System.Drawing.PointF>(global::System.Drawing.PointF.Add(Aspose.WrpGen.Interop.GenericMarshaler.ToStcInstance<global::System.Drawing.PointF>(iarg_0), Aspose.WrpGen.Interop.GenericMarshaler.ToStcInstance<global::System.Drawing.Size>(iarg_1))));
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException _)
             {
@@ -73,7 +73,7 @@ namespace WrpNs_System.WrpNs_Drawing
         {
             try
             {
-                return Aspose.WrpGen.Interop.GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.SiApiStruct<global::System.Drawing.PointF>(global::System.Drawing.PointF.Add(Aspose.WrpGen.Interop.GenericMarshaler.ToStcInstance<global::System.Drawing.PointF>(iarg_0), Aspose.WrpGen.Interop.GenericMarshaler.ToStcInstance<global::System.Drawing.SizeF>(iarg_1))));
+                return Aspose.WrpGen.Interop.GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.WrpValueTypes.SiApiStruct<global::System.Drawing.PointF>(global::System.Drawing.PointF.Add(Aspose.WrpGen.Interop.GenericMarshaler.ToStcInstance<global::System.Drawing.PointF>(iarg_0), Aspose.WrpGen.Interop.GenericMarshaler.ToStcInstance<global::System.Drawing.SizeF>(iarg_1))));
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException _)
             {
@@ -90,7 +90,7 @@ namespace WrpNs_System.WrpNs_Drawing
         {
             try
             {
-                return Aspose.WrpGen.Interop.GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.SiApiStruct<global::System.Drawing.PointF>(global::System.Drawing.PointF.Subtract(Aspose.WrpGen.Interop.GenericMarshaler.ToStcInstance<global::System.Drawing.PointF>(iarg_0), Aspose.WrpGen.Interop.GenericMarshaler.ToStcInstance<global::System.Drawing.Size>(iarg_1))));
+                return Aspose.WrpGen.Interop.GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.WrpValueTypes.SiApiStruct<global::System.Drawing.PointF>(global::System.Drawing.PointF.Subtract(Aspose.WrpGen.Interop.GenericMarshaler.ToStcInstance<global::System.Drawing.PointF>(iarg_0), Aspose.WrpGen.Interop.GenericMarshaler.ToStcInstance<global::System.Drawing.Size>(iarg_1))));
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException _)
             {
@@ -107,7 +107,7 @@ namespace WrpNs_System.WrpNs_Drawing
         {
             try
             {
-                return Aspose.WrpGen.Interop.GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.SiApiStruct<global::System.Drawing.PointF>(global::System.Drawing.PointF.Subtract(Aspose.WrpGen.Interop.GenericMarshaler.ToStcInstance<global::System.Drawing.PointF>(iarg_0), Aspose.WrpGen.Interop.GenericMarshaler.ToStcInstance<global::System.Drawing.SizeF>(iarg_1))));
+                return Aspose.WrpGen.Interop.GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.WrpValueTypes.SiApiStruct<global::System.Drawing.PointF>(global::System.Drawing.PointF.Subtract(Aspose.WrpGen.Interop.GenericMarshaler.ToStcInstance<global::System.Drawing.PointF>(iarg_0), Aspose.WrpGen.Interop.GenericMarshaler.ToStcInstance<global::System.Drawing.SizeF>(iarg_1))));
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException _)
             {
@@ -126,7 +126,7 @@ namespace WrpNs_System.WrpNs_Drawing
         {
             try
             {
-                return System.Convert.ToInt32(((Aspose.PyGC.SiApiStruct<global::System.Drawing.PointF>)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(self)).Value.Equals(Aspose.WrpGen.Interop.GenericMarshaler.ToStcInstance<global::System.Drawing.PointF>(iarg_0)));
+                return System.Convert.ToInt32(((Aspose.PyGC.WrpValueTypes.SiApiStruct<global::System.Drawing.PointF>)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(self)).Value.Equals(Aspose.WrpGen.Interop.GenericMarshaler.ToStcInstance<global::System.Drawing.PointF>(iarg_0)));
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException _)
             {
@@ -143,7 +143,7 @@ namespace WrpNs_System.WrpNs_Drawing
         {
             try
             {
-                return System.Convert.ToInt32(((Aspose.PyGC.SiApiStruct<global::System.Drawing.PointF>)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(self)).Value.IsEmpty);
+                return System.Convert.ToInt32(((Aspose.PyGC.WrpValueTypes.SiApiStruct<global::System.Drawing.PointF>)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(self)).Value.IsEmpty);
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException _)
             {
@@ -160,7 +160,7 @@ namespace WrpNs_System.WrpNs_Drawing
         {
             try
             {
-                return ((Aspose.PyGC.SiApiStruct<global::System.Drawing.PointF>)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(self)).Value.X;
+                return ((Aspose.PyGC.WrpValueTypes.SiApiStruct<global::System.Drawing.PointF>)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(self)).Value.X;
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException _)
             {
@@ -177,7 +177,7 @@ namespace WrpNs_System.WrpNs_Drawing
         {
             try
             {
-                ((Aspose.PyGC.SiApiStruct<global::System.Drawing.PointF>)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(self)).Value.X = iarg_0;
+                ((Aspose.PyGC.WrpValueTypes.SiApiStruct<global::System.Drawing.PointF>)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(self)).Value.X = iarg_0;
                 return;
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException _)
@@ -191,7 +191,7 @@ namespace WrpNs_System.WrpNs_Drawing
         {
             try
             {
-                return ((Aspose.PyGC.SiApiStruct<global::System.Drawing.PointF>)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(self)).Value.Y;
+                return ((Aspose.PyGC.WrpValueTypes.SiApiStruct<global::System.Drawing.PointF>)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(self)).Value.Y;
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException _)
             {
@@ -204,7 +204,7 @@ namespace WrpNs_System.WrpNs_Drawing
         {
             try
             {
-                ((Aspose.PyGC.SiApiStruct<global::System.Drawing.PointF>)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(self)).Value.Y = iarg_0;
+                ((Aspose.PyGC.WrpValueTypes.SiApiStruct<global::System.Drawing.PointF>)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(self)).Value.Y = iarg_0;
                 return;
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException _)
@@ -222,7 +222,7 @@ namespace WrpNs_System.WrpNs_Drawing
         {
             try
             {
-                return Aspose.WrpGen.Interop.GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.SiApiStruct<global::System.Drawing.PointF>(global::System.Drawing.PointF.Empty));
+                return Aspose.WrpGen.Interop.GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.WrpValueTypes.SiApiStruct<global::System.Drawing.PointF>(global::System.Drawing.PointF.Empty));
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException _)
             {
@@ -243,14 +243,14 @@ namespace WrpNs_System.WrpNs_Drawing
                 // The exact type is checked first, so a PointF passes through unconverted.
                 if (obj is global::System.Drawing.PointF valuePointF)
                 {
-                    *oarg_1 = Aspose.WrpGen.Interop.GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.SiApiStruct<global::System.Drawing.PointF>(valuePointF));
+                    *oarg_1 = Aspose.WrpGen.Interop.GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.WrpValueTypes.SiApiStruct<global::System.Drawing.PointF>(valuePointF));
                     return 1;
                 }
                 // A Vector2 is accepted through its explicit conversion to PointF, taking X and Y
                 // component by component.
                 if (obj is global::System.Numerics.Vector2 valueVector2)
                 {
-                    *oarg_1 = Aspose.WrpGen.Interop.GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.SiApiStruct<global::System.Drawing.PointF>((global::System.Drawing.PointF)valueVector2));
+                    *oarg_1 = Aspose.WrpGen.Interop.GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.WrpValueTypes.SiApiStruct<global::System.Drawing.PointF>((global::System.Drawing.PointF)valueVector2));
                     return 1;
                 }
                 return 0;
@@ -272,7 +272,7 @@ namespace WrpNs_System.WrpNs_Drawing
             {
                 // Taken by reference, so the value is read from the holder without copying it
                 // first.
-                ref global::System.Drawing.PointF valueSelf = ref ((Aspose.PyGC.SiApiStruct<global::System.Drawing.PointF>)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(self)).Value;
+                ref global::System.Drawing.PointF valueSelf = ref ((Aspose.PyGC.WrpValueTypes.SiApiStruct<global::System.Drawing.PointF>)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(self)).Value;
                 if ((global::System.Type)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(iarg_0) == typeof(global::System.Numerics.Vector2))
                 {
                     *oarg_1 = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance((global::System.Object)(global::System.Numerics.Vector2)valueSelf);
@@ -297,7 +297,7 @@ namespace WrpNs_System.WrpNs_Drawing
                 var obj = Aspose.WrpGen.Interop.GenericMarshaler.ToDualGensNotNullInstance(iarg_0);
                 if (obj is global::System.Drawing.PointF value)
                 {
-                    *oarg_1 = Aspose.WrpGen.Interop.GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.SiApiStruct<global::System.Drawing.PointF>(value));
+                    *oarg_1 = Aspose.WrpGen.Interop.GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.WrpValueTypes.SiApiStruct<global::System.Drawing.PointF>(value));
                     return 1;
                 }
                 return 0;
@@ -324,7 +324,7 @@ namespace WrpNs_System.WrpNs_Drawing
         {
             try
             {
-                *oarg_1 = Aspose.WrpGen.Interop.GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.SiApiStruct<global::System.Drawing.PointF>((global::System.Drawing.PointF)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(iarg_0)));
+                *oarg_1 = Aspose.WrpGen.Interop.GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.WrpValueTypes.SiApiStruct<global::System.Drawing.PointF>((global::System.Drawing.PointF)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(iarg_0)));
                 return 1;
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException _)
@@ -355,7 +355,7 @@ namespace WrpNs_System.WrpNs_Drawing
         {
             try
             {
-                return Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance((global::System.Func<global::System.Drawing.PointF, global::System.Object>)((global::System.Drawing.PointF x) => new Aspose.PyGC.SiApiStruct<global::System.Drawing.PointF>(x)));
+                return Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance((global::System.Func<global::System.Drawing.PointF, global::System.Object>)((global::System.Drawing.PointF x) => new Aspose.PyGC.WrpValueTypes.SiApiStruct<global::System.Drawing.PointF>((global::System.Drawing.PointF)x)));
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException _)
             {
@@ -372,7 +372,7 @@ namespace WrpNs_System.WrpNs_Drawing
         {
             try
             {
-                return Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance((global::System.Func<global::System.Object, global::System.Object>)((global::System.Object x) => new Aspose.PyGC.SiApiStruct<global::System.Drawing.PointF>(x)));
+                return Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance((global::System.Func<global::System.Object, global::System.Object>)((global::System.Object x) => new Aspose.PyGC.WrpValueTypes.SiApiStruct<global::System.Drawing.PointF>((global::System.Drawing.PointF)x)));
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException _)
             {

@@ -10,7 +10,7 @@ namespace WrpNs_System.WrpNs_Drawing
         {
             try
             {
-                return Aspose.WrpGen.Interop.GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.SiApiStruct<global::System.Drawing.Point>(new global::System.Drawing.Point(iarg_0, iarg_1)));
+                return Aspose.WrpGen.Interop.GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.WrpValueTypes.SiApiStruct<global::System.Drawing.Point>(new global::System.Drawing.Point(iarg_0, iarg_1)));
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException _)
             {
@@ -27,7 +27,7 @@ namespace WrpNs_System.WrpNs_Drawing
         {
             try
             {
-                return Aspose.WrpGen.Interop.GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.SiApiStruct<global::System.Drawing.Point>(new global::System.Drawing.Point(Aspose.WrpGen.Interop.GenericMarshaler.ToStcInstance<global::System.Drawing.Size>(iarg_0))));
+                return Aspose.WrpGen.Interop.GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.WrpValueTypes.SiApiStruct<global::System.Drawing.Point>(new global::System.Drawing.Point(Aspose.WrpGen.Interop.GenericMarshaler.ToStcInstance<global::System.Drawing.Size>(iarg_0))));
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException _)
             {
@@ -45,7 +45,7 @@ namespace WrpNs_System.WrpNs_Drawing
         {
             try
             {
-                return Aspose.WrpGen.Interop.GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.SiApiStruct<global::System.Drawing.Point>(new global::System.Drawing.Point(iarg_0)));
+                return Aspose.WrpGen.Interop.GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.WrpValueTypes.SiApiStruct<global::System.Drawing.Point>(new global::System.Drawing.Point(iarg_0)));
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException _)
             {
@@ -58,7 +58,7 @@ namespace WrpNs_System.WrpNs_Drawing
         {
             try
             {
-                return Aspose.WrpGen.Interop.GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.SiApiStruct<global::System.Drawing.Point>());
+                return Aspose.WrpGen.Interop.GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.WrpValueTypes.SiApiStruct<global::System.Drawing.Point>());
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException _)
             {
@@ -77,7 +77,7 @@ namespace WrpNs_System.WrpNs_Drawing
         {
             try
             {
-                ((Aspose.PyGC.SiApiStruct<global::System.Drawing.Point>)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(self)).Value.Offset(iarg_0, iarg_1);
+                ((Aspose.PyGC.WrpValueTypes.SiApiStruct<global::System.Drawing.Point>)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(self)).Value.Offset(iarg_0, iarg_1);
                 return;
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException _)
@@ -95,7 +95,7 @@ namespace WrpNs_System.WrpNs_Drawing
         {
             try
             {
-                ((Aspose.PyGC.SiApiStruct<global::System.Drawing.Point>)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(self)).Value.Offset(Aspose.WrpGen.Interop.GenericMarshaler.ToStcInstance<global::System.Drawing.Point>(iarg_0));
+                ((Aspose.PyGC.WrpValueTypes.SiApiStruct<global::System.Drawing.Point>)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(self)).Value.Offset(Aspose.WrpGen.Interop.GenericMarshaler.ToStcInstance<global::System.Drawing.Point>(iarg_0));
                 return;
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException _)
@@ -114,7 +114,7 @@ namespace WrpNs_System.WrpNs_Drawing
         {
             try
             {
-                return Aspose.WrpGen.Interop.GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.SiApiStruct<global::System.Drawing.Point>(global::System.Drawing.Point.Add(Aspose.WrpGen.Interop.GenericMarshaler.ToStcInstance<global::System.Drawing.Point>(iarg_0), Aspose.WrpGen.Interop.GenericMarshaler.ToStcInstance<global::System.Drawing.Size>(iarg_1))));
+                return Aspose.WrpGen.Interop.GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.WrpValueTypes.SiApiStruct<global::System.Drawing.Point>(global::System.Drawing.Point.Add(Aspose.WrpGen.Interop.GenericMarshaler.ToStcInstance<global::System.Drawing.Point>(iarg_0), Aspose.WrpGen.Interop.GenericMarshaler.ToStcInstance<global::System.Drawing.Size>(iarg_1))));
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException _)
             {
@@ -130,7 +130,7 @@ namespace WrpNs_System.WrpNs_Drawing
         {
             try
             {
-                return Aspose.WrpGen.Interop.GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.SiApiStruct<global::System.Drawing.Point>(global::System.Drawing.Point.Subtract(Aspose.WrpGen.Interop.GenericMarshaler.ToStcInstance<global::System.Drawing.Point>(iarg_0), Aspose.WrpGen.Interop.GenericMarshaler.ToStcInstance<global::System.Drawing.Size>(iarg_1))));
+                return Aspose.WrpGen.Interop.GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.WrpValueTypes.SiApiStruct<global::System.Drawing.Point>(global::System.Drawing.Point.Subtract(Aspose.WrpGen.Interop.GenericMarshaler.ToStcInstance<global::System.Drawing.Point>(iarg_0), Aspose.WrpGen.Interop.GenericMarshaler.ToStcInstance<global::System.Drawing.Size>(iarg_1))));
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException _)
             {
@@ -147,7 +147,7 @@ namespace WrpNs_System.WrpNs_Drawing
         {
             try
             {
-                return Aspose.WrpGen.Interop.GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.SiApiStruct<global::System.Drawing.Point>(global::System.Drawing.Point.Ceiling(Aspose.WrpGen.Interop.GenericMarshaler.ToStcInstance<global::System.Drawing.PointF>(iarg_0))));
+                return Aspose.WrpGen.Interop.GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.WrpValueTypes.SiApiStruct<global::System.Drawing.Point>(global::System.Drawing.Point.Ceiling(Aspose.WrpGen.Interop.GenericMarshaler.ToStcInstance<global::System.Drawing.PointF>(iarg_0))));
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException _)
             {
@@ -163,7 +163,7 @@ namespace WrpNs_System.WrpNs_Drawing
         {
             try
             {
-                return Aspose.WrpGen.Interop.GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.SiApiStruct<global::System.Drawing.Point>(global::System.Drawing.Point.Truncate(Aspose.WrpGen.Interop.GenericMarshaler.ToStcInstance<global::System.Drawing.PointF>(iarg_0))));
+                return Aspose.WrpGen.Interop.GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.WrpValueTypes.SiApiStruct<global::System.Drawing.Point>(global::System.Drawing.Point.Truncate(Aspose.WrpGen.Interop.GenericMarshaler.ToStcInstance<global::System.Drawing.PointF>(iarg_0))));
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException _)
             {
@@ -180,7 +180,7 @@ namespace WrpNs_System.WrpNs_Drawing
         {
             try
             {
-                return Aspose.WrpGen.Interop.GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.SiApiStruct<global::System.Drawing.Point>(global::System.Drawing.Point.Round(Aspose.WrpGen.Interop.GenericMarshaler.ToStcInstance<global::System.Drawing.PointF>(iarg_0))));
+                return Aspose.WrpGen.Interop.GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.WrpValueTypes.SiApiStruct<global::System.Drawing.Point>(global::System.Drawing.Point.Round(Aspose.WrpGen.Interop.GenericMarshaler.ToStcInstance<global::System.Drawing.PointF>(iarg_0))));
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException _)
             {
@@ -198,7 +198,7 @@ namespace WrpNs_System.WrpNs_Drawing
         {
             try
             {
-                return System.Convert.ToInt32(((Aspose.PyGC.SiApiStruct<global::System.Drawing.Point>)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(self)).Value.Equals(Aspose.WrpGen.Interop.GenericMarshaler.ToStcInstance<global::System.Drawing.Point>(iarg_0)));
+                return System.Convert.ToInt32(((Aspose.PyGC.WrpValueTypes.SiApiStruct<global::System.Drawing.Point>)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(self)).Value.Equals(Aspose.WrpGen.Interop.GenericMarshaler.ToStcInstance<global::System.Drawing.Point>(iarg_0)));
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException _)
             {
@@ -215,7 +215,7 @@ namespace WrpNs_System.WrpNs_Drawing
         {
             try
             {
-                return System.Convert.ToInt32(((Aspose.PyGC.SiApiStruct<global::System.Drawing.Point>)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(self)).Value.IsEmpty);
+                return System.Convert.ToInt32(((Aspose.PyGC.WrpValueTypes.SiApiStruct<global::System.Drawing.Point>)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(self)).Value.IsEmpty);
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException _)
             {
@@ -228,7 +228,7 @@ namespace WrpNs_System.WrpNs_Drawing
         {
             try
             {
-                return ((Aspose.PyGC.SiApiStruct<global::System.Drawing.Point>)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(self)).Value.X;
+                return ((Aspose.PyGC.WrpValueTypes.SiApiStruct<global::System.Drawing.Point>)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(self)).Value.X;
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException _)
             {
@@ -245,7 +245,7 @@ namespace WrpNs_System.WrpNs_Drawing
         {
             try
             {
-                ((Aspose.PyGC.SiApiStruct<global::System.Drawing.Point>)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(self)).Value.X = iarg_0;
+                ((Aspose.PyGC.WrpValueTypes.SiApiStruct<global::System.Drawing.Point>)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(self)).Value.X = iarg_0;
                 return;
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException _)
@@ -259,7 +259,7 @@ namespace WrpNs_System.WrpNs_Drawing
         {
             try
             {
-                return ((Aspose.PyGC.SiApiStruct<global::System.Drawing.Point>)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(self)).Value.Y;
+                return ((Aspose.PyGC.WrpValueTypes.SiApiStruct<global::System.Drawing.Point>)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(self)).Value.Y;
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException _)
             {
@@ -272,7 +272,7 @@ namespace WrpNs_System.WrpNs_Drawing
         {
             try
             {
-                ((Aspose.PyGC.SiApiStruct<global::System.Drawing.Point>)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(self)).Value.Y = iarg_0;
+                ((Aspose.PyGC.WrpValueTypes.SiApiStruct<global::System.Drawing.Point>)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(self)).Value.Y = iarg_0;
                 return;
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException _)
@@ -289,7 +289,7 @@ namespace WrpNs_System.WrpNs_Drawing
         {
             try
             {
-                return Aspose.WrpGen.Interop.GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.SiApiStruct<global::System.Drawing.Point>(global::System.Drawing.Point.Empty));
+                return Aspose.WrpGen.Interop.GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.WrpValueTypes.SiApiStruct<global::System.Drawing.Point>(global::System.Drawing.Point.Empty));
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException _)
             {
@@ -310,7 +310,7 @@ namespace WrpNs_System.WrpNs_Drawing
                 var obj = Aspose.WrpGen.Interop.GenericMarshaler.ToDualGensInstance(iarg_0);
                 if (obj is global::System.Drawing.Point valuePoint)
                 {
-                    *oarg_1 = Aspose.WrpGen.Interop.GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.SiApiStruct<global::System.Drawing.Point>(valuePoint));
+                    *oarg_1 = Aspose.WrpGen.Interop.GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.WrpValueTypes.SiApiStruct<global::System.Drawing.Point>(valuePoint));
                     return 1;
                 }
                 return 0;
@@ -330,7 +330,7 @@ namespace WrpNs_System.WrpNs_Drawing
         {
             try
             {
-                ref global::System.Drawing.Point valueSelf = ref ((Aspose.PyGC.SiApiStruct<global::System.Drawing.Point>)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(self)).Value;
+                ref global::System.Drawing.Point valueSelf = ref ((Aspose.PyGC.WrpValueTypes.SiApiStruct<global::System.Drawing.Point>)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(self)).Value;
                 // The type handle is read once and reused for both comparisons. Types are matched
                 // exactly, so derived or related types do not match.
                 var typeArg = (global::System.Type)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(iarg_0);
@@ -363,7 +363,7 @@ namespace WrpNs_System.WrpNs_Drawing
                 var obj = Aspose.WrpGen.Interop.GenericMarshaler.ToDualGensNotNullInstance(iarg_0);
                 if (obj is global::System.Drawing.Point value)
                 {
-                    *oarg_1 = Aspose.WrpGen.Interop.GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.SiApiStruct<global::System.Drawing.Point>(value));
+                    *oarg_1 = Aspose.WrpGen.Interop.GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.WrpValueTypes.SiApiStruct<global::System.Drawing.Point>(value));
                     return 1;
                 }
                 return 0;
@@ -390,7 +390,7 @@ namespace WrpNs_System.WrpNs_Drawing
         {
             try
             {
-                *oarg_1 = Aspose.WrpGen.Interop.GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.SiApiStruct<global::System.Drawing.Point>((global::System.Drawing.Point)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(iarg_0)));
+                *oarg_1 = Aspose.WrpGen.Interop.GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.WrpValueTypes.SiApiStruct<global::System.Drawing.Point>((global::System.Drawing.Point)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(iarg_0)));
                 return 1;
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException _)
@@ -421,7 +421,7 @@ namespace WrpNs_System.WrpNs_Drawing
         {
             try
             {
-                return Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance((global::System.Func<global::System.Drawing.Point, global::System.Object>)((global::System.Drawing.Point x) => new Aspose.PyGC.SiApiStruct<global::System.Drawing.Point>(x)));
+                return Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance((global::System.Func<global::System.Drawing.Point, global::System.Object>)((global::System.Drawing.Point x) => new Aspose.PyGC.WrpValueTypes.SiApiStruct<global::System.Drawing.Point>((global::System.Drawing.Point)x)));
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException _)
             {
@@ -438,7 +438,7 @@ namespace WrpNs_System.WrpNs_Drawing
         {
             try
             {
-                return Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance((global::System.Func<global::System.Object, global::System.Object>)((global::System.Object x) => new Aspose.PyGC.SiApiStruct<global::System.Drawing.Point>(x)));
+                return Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance((global::System.Func<global::System.Object, global::System.Object>)((global::System.Object x) => new Aspose.PyGC.WrpValueTypes.SiApiStruct<global::System.Drawing.Point>((global::System.Drawing.Point)x)));
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException _)
             {

@@ -952,7 +952,7 @@ namespace WrpNs_System.WrpNs_Drawing
             {
                 Func<System.Drawing.Rectangle, object> instanc_inst_ = (System.Drawing.Rectangle x) => 
                 {
-                    return new SiApiStruct<System.Drawing.Rectangle>(x);
+                    return new SiApiStruct<System.Drawing.Rectangle>((System.Drawing.Rectangle)x);
                 };
                 return GenericMarshaler.FromObjInstance(instanc_inst_);
             }
@@ -977,7 +977,7 @@ namespace WrpNs_System.WrpNs_Drawing
             {
                 Func<object, object?> instanc_inst_ = (object x) => 
                 {
-                    return new SiApiStruct<System.Drawing.Rectangle>(x);
+                    return new SiApiStruct<System.Drawing.Rectangle>((System.Drawing.Rectangle)x);
                 };
                 return GenericMarshaler.FromObjInstance(instanc_inst_);
             }

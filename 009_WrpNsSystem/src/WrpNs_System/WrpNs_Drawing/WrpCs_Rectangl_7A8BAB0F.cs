@@ -837,7 +837,7 @@ namespace WrpNs_System.WrpNs_Drawing
 			{
 				// The bind delegate wraps an already typed RectangleF, copying the value into a
 				// new handle object.
-				var fninvk0203 = GenericMarshaler.FromObjInstance(new Func<System.Drawing.RectangleF, object>(x => { var v1 = new SiApiStruct<System.Drawing.RectangleF>(x); return v1; }));
+				var fninvk0203 = GenericMarshaler.FromObjInstance(new Func<System.Drawing.RectangleF, object>(x => { var v1 = new SiApiStruct<System.Drawing.RectangleF>((System.Drawing.RectangleF)x); return v1; }));
 				return fninvk0203;
 			}
 			catch (PyInterruptContextException)
@@ -856,7 +856,7 @@ namespace WrpNs_System.WrpNs_Drawing
 			{
 				// The tie delegate takes an untyped object and relies on the SiApiStruct
 				// constructor overload for object to perform the conversion.
-				var fninvk0234 = GenericMarshaler.FromObjInstance(new Func<object, object>(x => { var v1 = new SiApiStruct<System.Drawing.RectangleF>(x); return v1; }));
+				var fninvk0234 = GenericMarshaler.FromObjInstance(new Func<object, object>(x => { var v1 = new SiApiStruct<System.Drawing.RectangleF>((System.Drawing.RectangleF)x); return v1; }));
 				return fninvk0234;
 			}
 			catch (PyInterruptContextException)

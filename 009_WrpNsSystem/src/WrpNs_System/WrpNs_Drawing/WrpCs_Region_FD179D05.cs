@@ -714,7 +714,7 @@ namespace WrpNs_System.WrpNs_Drawing {
       try {
         var lcl_iarg_0 = (System.Drawing.Graphics)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(iarg_0);
         var lcl_self = (System.Drawing.Region)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(self);
-        return Aspose.WrpGen.Interop.GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.SiApiStruct<System.Drawing.RectangleF>(lcl_self.GetBounds(lcl_iarg_0)));
+        return Aspose.WrpGen.Interop.GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.WrpValueTypes.SiApiStruct<System.Drawing.RectangleF>(lcl_self.GetBounds(lcl_iarg_0)));
       }
       catch (Aspose.WrpGen.Interop.PyInterruptContextException wbcex) {
         return System.IntPtr.Zero;

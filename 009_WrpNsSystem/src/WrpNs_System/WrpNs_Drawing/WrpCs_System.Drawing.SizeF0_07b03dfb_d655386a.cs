@@ -277,7 +277,7 @@ namespace WrpNs_System.WrpNs_Drawing {
         public unsafe static int btp_CastFrom(nint self, nint iarg_0, nint *oarg_1) {
             try {
                 // A reference into the box, so no copy is made before the conversion.
-                ref System.Drawing.SizeF sizeF = ref ((Aspose.PyGC.SiApiStruct<System.Drawing.SizeF>)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(self)).Value;
+                ref System.Drawing.SizeF sizeF = ref ((Aspose.PyGC.WrpValueTypes.SiApiStruct<System.Drawing.SizeF>)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(self)).Value;
                 System.Type type = (System.Type)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(iarg_0);
                 if (type == typeof(System.Numerics.Vector2)) {
                     System.Numerics.Vector2 vector = (System.Numerics.Vector2)sizeF;
@@ -372,7 +372,7 @@ namespace WrpNs_System.WrpNs_Drawing {
         public static nint btp_GetTpExtraBind() {
             try {
                 return GenericMarshaler.FromObjInstance(new Func<SizeF, object>((SizeF x) => {
-                    return new SiApiStruct<SizeF>(x);
+                    return new SiApiStruct<SizeF>((SizeF)x);
                 } ));
             }
             catch(PyInterruptContextException) {
@@ -391,7 +391,7 @@ namespace WrpNs_System.WrpNs_Drawing {
         public static nint btp_GetTpExtraTie() {
             try {
                 return GenericMarshaler.FromObjInstance(new Func<object, object>((object x) => {
-                    return new SiApiStruct<SizeF>(x);
+                    return new SiApiStruct<SizeF>((SizeF)x);
                 } ));
             }
             catch(PyInterruptContextException) {

@@ -2,7 +2,6 @@ using System;
 using Aspose.WrpGen.Interop;
 using System.Security.Principal;
 using System.Drawing;
-using wrpns_Aspose.WrpNs_PyDrawing;
 namespace WrpNs_System.WrpNs_Drawing
 {
     public static class WrpCs_SystemBr_2DC409C9

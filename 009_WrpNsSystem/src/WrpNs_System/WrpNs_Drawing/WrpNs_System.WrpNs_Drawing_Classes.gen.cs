@@ -431,7 +431,7 @@ namespace WrpNs_System.WrpNs_Drawing
 		{
 			try
 			{
-				Func<Size, object> srcFunc = (x) => new SiApiStruct<Size>(x);
+				Func<Size, object> srcFunc = (x) => new SiApiStruct<Size>((Size)x);
 				return srcFunc.FromObjInstance();
 			}
 			catch (PyInterruptContextException) { return IntPtr.Zero; }
@@ -450,7 +450,7 @@ namespace WrpNs_System.WrpNs_Drawing
 		{
 			try
 			{
-				Func<object, object> srcFunc = (x) => new SiApiStruct<Size>(x);
+				Func<object, object> srcFunc = (x) => new SiApiStruct<Size>((Size)x);
 				return srcFunc.FromObjInstance();
 			}
 			catch (PyInterruptContextException) { return IntPtr.Zero; }

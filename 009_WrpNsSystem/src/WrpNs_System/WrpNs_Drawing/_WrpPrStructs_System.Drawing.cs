@@ -9,7 +9,6 @@ using System.Runtime.Versioning;
 using Aspose.PyGC;
 using Aspose.WrpGen.Generic;
 using Aspose.WrpGen.Interop;
-using WrpCs_Aspose_GC;
 namespace WrpNs_System.WrpNs_Drawing
 {
     /// <summary>

@@ -1,6 +1,5 @@
 using System;
 using Aspose.WrpGen.Interop;
-using Aspose.WrpGen.Interop.EMath;
 using Aspose.Svg;
 namespace WrpNs_Aspose.WrpNs_Svg
 {

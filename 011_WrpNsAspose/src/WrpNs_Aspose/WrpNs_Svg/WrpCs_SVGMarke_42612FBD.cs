@@ -1,6 +1,5 @@
 using System;
 using Aspose.WrpGen.Interop;
-using WCT = Aspose.WrpGen.Interop.WrapClassTools;
 using GM = Aspose.WrpGen.Interop.GenericMarshaler;
 using EH = Aspose.WrpGen.Interop.ExchangeHost;
 

@@ -94,7 +94,7 @@ namespace WrpNs_Aspose.WrpNs_ThreeD
             // Vector3 is a struct, so it is boxed in SiApiStruct before it is handed over; the
             // host gets a snapshot, and changing it does not touch the Transform until it is
             // assigned back through the setter.
-            try                 { return GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.SiApiStruct<Aspose.ThreeD.Utilities.Vector3>(((Aspose.ThreeD.Transform)GenericMarshaler.ToObjInstance(self)).GeometricTranslation)); }
+            try                 { return GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.ThreeD.Utilities.Vector3>(((Aspose.ThreeD.Transform)GenericMarshaler.ToObjInstance(self)).GeometricTranslation)); }
             catch (PyInterruptContextException)                 { return 0; }
             catch (System.Exception e)                 { ExchangeHost.ReportException(e); return 0; }
         }
@@ -113,7 +113,7 @@ namespace WrpNs_Aspose.WrpNs_ThreeD
         // General getters
         public static nint get_GeometricScaling(nint self)
         {
-            try                 { return GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.SiApiStruct<Aspose.ThreeD.Utilities.Vector3>(((Aspose.ThreeD.Transform)GenericMarshaler.ToObjInstance(self)).GeometricScaling)); }
+            try                 { return GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.ThreeD.Utilities.Vector3>(((Aspose.ThreeD.Transform)GenericMarshaler.ToObjInstance(self)).GeometricScaling)); }
             catch (PyInterruptContextException)                 { return 0; }
             catch (System.Exception e)                 { ExchangeHost.ReportException(e); return 0; }
         }
@@ -129,7 +129,7 @@ namespace WrpNs_Aspose.WrpNs_ThreeD
         // General getters
         public static nint get_GeometricRotation(nint self)
         {
-            try                 { return GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.SiApiStruct<Aspose.ThreeD.Utilities.Vector3>(((Aspose.ThreeD.Transform)GenericMarshaler.ToObjInstance(self)).GeometricRotation)); }
+            try                 { return GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.ThreeD.Utilities.Vector3>(((Aspose.ThreeD.Transform)GenericMarshaler.ToObjInstance(self)).GeometricRotation)); }
             catch (PyInterruptContextException)                 { return 0; }
             catch (System.Exception e)                 { ExchangeHost.ReportException(e); return 0; }
         }
@@ -145,7 +145,7 @@ namespace WrpNs_Aspose.WrpNs_ThreeD
         // General getters
         public static nint get_Translation(nint self)
         {
-            try                 { return GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.SiApiStruct<Aspose.ThreeD.Utilities.Vector3>(((Aspose.ThreeD.Transform)GenericMarshaler.ToObjInstance(self)).Translation)); }
+            try                 { return GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.ThreeD.Utilities.Vector3>(((Aspose.ThreeD.Transform)GenericMarshaler.ToObjInstance(self)).Translation)); }
             catch (PyInterruptContextException)                 { return 0; }
             catch (System.Exception e)                 { ExchangeHost.ReportException(e); return 0; }
         }
@@ -161,7 +161,7 @@ namespace WrpNs_Aspose.WrpNs_ThreeD
         // General getters
         public static nint get_Scaling(nint self)
         {
-            try                 { return GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.SiApiStruct<Aspose.ThreeD.Utilities.Vector3>(((Aspose.ThreeD.Transform)GenericMarshaler.ToObjInstance(self)).Scaling)); }
+            try                 { return GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.ThreeD.Utilities.Vector3>(((Aspose.ThreeD.Transform)GenericMarshaler.ToObjInstance(self)).Scaling)); }
             catch (PyInterruptContextException)                 { return 0; }
             catch (System.Exception e)                 { ExchangeHost.ReportException(e); return 0; }
         }
@@ -177,7 +177,7 @@ namespace WrpNs_Aspose.WrpNs_ThreeD
         // General getters
         public static nint get_ScalingOffset(nint self)
         {
-            try                 { return GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.SiApiStruct<Aspose.ThreeD.Utilities.Vector3>(((Aspose.ThreeD.Transform)GenericMarshaler.ToObjInstance(self)).ScalingOffset)); }
+            try                 { return GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.ThreeD.Utilities.Vector3>(((Aspose.ThreeD.Transform)GenericMarshaler.ToObjInstance(self)).ScalingOffset)); }
             catch (PyInterruptContextException)                 { return 0; }
             catch (System.Exception e)                 { ExchangeHost.ReportException(e); return 0; }
         }
@@ -193,7 +193,7 @@ namespace WrpNs_Aspose.WrpNs_ThreeD
         // General getters
         public static nint get_ScalingPivot(nint self)
         {
-            try                 { return GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.SiApiStruct<Aspose.ThreeD.Utilities.Vector3>(((Aspose.ThreeD.Transform)GenericMarshaler.ToObjInstance(self)).ScalingPivot)); }
+            try                 { return GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.ThreeD.Utilities.Vector3>(((Aspose.ThreeD.Transform)GenericMarshaler.ToObjInstance(self)).ScalingPivot)); }
             catch (PyInterruptContextException)                 { return 0; }
             catch (System.Exception e)                 { ExchangeHost.ReportException(e); return 0; }
         }
@@ -209,7 +209,7 @@ namespace WrpNs_Aspose.WrpNs_ThreeD
         // General getters
         public static nint get_PreRotation(nint self)
         {
-            try                 { return GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.SiApiStruct<Aspose.ThreeD.Utilities.Vector3>(((Aspose.ThreeD.Transform)GenericMarshaler.ToObjInstance(self)).PreRotation)); }
+            try                 { return GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.ThreeD.Utilities.Vector3>(((Aspose.ThreeD.Transform)GenericMarshaler.ToObjInstance(self)).PreRotation)); }
             catch (PyInterruptContextException)                 { return 0; }
             catch (System.Exception e)                 { ExchangeHost.ReportException(e); return 0; }
         }
@@ -225,7 +225,7 @@ namespace WrpNs_Aspose.WrpNs_ThreeD
         // General getters
         public static nint get_RotationOffset(nint self)
         {
-            try                 { return GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.SiApiStruct<Aspose.ThreeD.Utilities.Vector3>(((Aspose.ThreeD.Transform)GenericMarshaler.ToObjInstance(self)).RotationOffset)); }
+            try                 { return GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.ThreeD.Utilities.Vector3>(((Aspose.ThreeD.Transform)GenericMarshaler.ToObjInstance(self)).RotationOffset)); }
             catch (PyInterruptContextException)                 { return 0; }
             catch (System.Exception e)                 { ExchangeHost.ReportException(e); return 0; }
         }
@@ -241,7 +241,7 @@ namespace WrpNs_Aspose.WrpNs_ThreeD
         // General getters
         public static nint get_RotationPivot(nint self)
         {
-            try                 { return GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.SiApiStruct<Aspose.ThreeD.Utilities.Vector3>(((Aspose.ThreeD.Transform)GenericMarshaler.ToObjInstance(self)).RotationPivot)); }
+            try                 { return GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.ThreeD.Utilities.Vector3>(((Aspose.ThreeD.Transform)GenericMarshaler.ToObjInstance(self)).RotationPivot)); }
             catch (PyInterruptContextException)                 { return 0; }
             catch (System.Exception e)                 { ExchangeHost.ReportException(e); return 0; }
         }
@@ -257,7 +257,7 @@ namespace WrpNs_Aspose.WrpNs_ThreeD
         // General getters
         public static nint get_PostRotation(nint self)
         {
-            try                 { return GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.SiApiStruct<Aspose.ThreeD.Utilities.Vector3>(((Aspose.ThreeD.Transform)GenericMarshaler.ToObjInstance(self)).PostRotation)); }
+            try                 { return GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.ThreeD.Utilities.Vector3>(((Aspose.ThreeD.Transform)GenericMarshaler.ToObjInstance(self)).PostRotation)); }
             catch (PyInterruptContextException)                 { return 0; }
             catch (System.Exception e)                 { ExchangeHost.ReportException(e); return 0; }
         }
@@ -273,7 +273,7 @@ namespace WrpNs_Aspose.WrpNs_ThreeD
         // General getters
         public static nint get_EulerAngles(nint self)
         {
-            try                 { return GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.SiApiStruct<Aspose.ThreeD.Utilities.Vector3>(((Aspose.ThreeD.Transform)GenericMarshaler.ToObjInstance(self)).EulerAngles)); }
+            try                 { return GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.ThreeD.Utilities.Vector3>(((Aspose.ThreeD.Transform)GenericMarshaler.ToObjInstance(self)).EulerAngles)); }
             catch (PyInterruptContextException)                 { return 0; }
             catch (System.Exception e)                 { ExchangeHost.ReportException(e); return 0; }
         }
@@ -291,7 +291,7 @@ namespace WrpNs_Aspose.WrpNs_ThreeD
         {
             // Rotation is marshaled as a Quaternion, unlike EulerAngles, which is a Vector3; both
             // getters give a view of the same rotation in different forms.
-            try                 { return GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.SiApiStruct<Aspose.ThreeD.Utilities.Quaternion>(((Aspose.ThreeD.Transform)GenericMarshaler.ToObjInstance(self)).Rotation)); }
+            try                 { return GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.ThreeD.Utilities.Quaternion>(((Aspose.ThreeD.Transform)GenericMarshaler.ToObjInstance(self)).Rotation)); }
             catch (PyInterruptContextException)                 { return 0; }
             catch (System.Exception e)                 { ExchangeHost.ReportException(e); return 0; }
         }
@@ -309,7 +309,7 @@ namespace WrpNs_Aspose.WrpNs_ThreeD
         {
             // The matrix is handed over by value in SiApiStruct, like the vectors, so it must be
             // written back through set_TransformMatrix for an edit to take effect.
-            try                 { return GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.SiApiStruct<Aspose.ThreeD.Utilities.Matrix4>(((Aspose.ThreeD.Transform)GenericMarshaler.ToObjInstance(self)).TransformMatrix)); }
+            try                 { return GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.ThreeD.Utilities.Matrix4>(((Aspose.ThreeD.Transform)GenericMarshaler.ToObjInstance(self)).TransformMatrix)); }
             catch (PyInterruptContextException)                 { return 0; }
             catch (System.Exception e)                 { ExchangeHost.ReportException(e); return 0; }
         }

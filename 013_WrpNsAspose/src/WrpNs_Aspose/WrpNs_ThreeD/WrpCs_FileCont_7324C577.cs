@@ -1,4 +1,3 @@
-using Aspose.PyGC.WrpTypes;
 using Aspose.WrpGen.Interop;
 using System;
 using MarshalWrap = Aspose.WrpGen.Interop.GenericMarshaler;

@@ -1,9 +1,6 @@
 using System;
 using System.Runtime.CompilerServices;
 using Aspose.WrpGen.Interop;
-using Aspose.WrpGen.Interop.RuntimeTypeSystem;
-using Aspose.WrpGen.Interop.StructMarshal;
-using Aspose.WrpGen.Interop.BasicTypesMarshal;
 using PyStringArg = Aspose.WrpGen.Interop.PyStringArg;
 using PyArrayArg = Aspose.WrpGen.Interop.PyArrayArg;
 using PyCollectionArg = Aspose.WrpGen.Interop.PyCollectionArg;

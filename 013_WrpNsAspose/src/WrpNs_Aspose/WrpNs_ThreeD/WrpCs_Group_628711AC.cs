@@ -52,7 +52,7 @@ public static class WrpCs_Group_628711AC
     {
       // Parent is passed on through FromObjInstance rather than FromNotNullInstance, so it may
       // come back to the host as a null handle.
-      Aspose.ThreeD.Entities.Entity result = ((Group)GenericMarshaler.ToObjInstance(self)).Parent!;
+      Aspose.ThreeD.Entity result = ((Group)GenericMarshaler.ToObjInstance(self)).Parent!;
       return GenericMarshaler.FromObjInstance(result);
     }
     catch (PyInterruptContextException)

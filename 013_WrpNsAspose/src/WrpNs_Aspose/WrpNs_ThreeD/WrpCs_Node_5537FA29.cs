@@ -224,7 +224,7 @@ namespace WrpNs_Aspose.WrpNs_ThreeD
             {
                 // Matrix4 is a struct, so it is wrapped in SiApiStruct to get a heap object with a
                 // handle. The flag goes straight through as one byte.
-                return GenericMarshaler.FromNotNullInstance(new global::Aspose.PyGC.SiApiStruct<global::Aspose.ThreeD.Utilities.Matrix4>(((global::Aspose.ThreeD.Node)GenericMarshaler.ToObjInstance(self)).EvaluateGlobalTransform(iarg_0)));
+                return GenericMarshaler.FromNotNullInstance(new global::Aspose.PyGC.WrpValueTypes.SiApiStruct<global::Aspose.ThreeD.Utilities.Matrix4>(((global::Aspose.ThreeD.Node)GenericMarshaler.ToObjInstance(self)).EvaluateGlobalTransform(iarg_0)));
             }
             catch (PyInterruptContextException)
             {
@@ -243,7 +243,7 @@ namespace WrpNs_Aspose.WrpNs_ThreeD
             {
                 // BoundingBox is wrapped the same way as the matrix; the host gets a boxed copy,
                 // not a live view of the node.
-                return GenericMarshaler.FromNotNullInstance(new global::Aspose.PyGC.SiApiStruct<global::Aspose.ThreeD.Utilities.BoundingBox>(((global::Aspose.ThreeD.Node)GenericMarshaler.ToObjInstance(self)).GetBoundingBox()));
+                return GenericMarshaler.FromNotNullInstance(new global::Aspose.PyGC.WrpValueTypes.SiApiStruct<global::Aspose.ThreeD.Utilities.BoundingBox>(((global::Aspose.ThreeD.Node)GenericMarshaler.ToObjInstance(self)).GetBoundingBox()));
             }
             catch (PyInterruptContextException)
             {

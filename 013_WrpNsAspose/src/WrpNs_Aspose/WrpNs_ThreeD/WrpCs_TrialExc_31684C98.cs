@@ -2,7 +2,6 @@ using System;
 using System.Runtime.InteropServices;
 using Aspose.WrpGen.Interop;
 using Aspose.PyGC;
-using Aspose.PyGC.WrpSys;
 using Aspose.PyGC.WrpValueTypes;
 using Aspose.ThreeD;
 namespace WrpNs_Aspose.WrpNs_ThreeD { public static class WrpCs_TrialExc_31684C98 {

@@ -505,7 +505,7 @@ namespace WrpNs_Aspose.WrpNs_Zip {
 		/// </summary>
 		public static unsafe void call_000_CompressDirectory(PyStringArg* arg_0, PyStringArg* arg_1, Int32 arg_2) {
 			try {
-				ArchiveFactory.CompressDirectory(GenericMarshaler.ToString(arg_0), GenericMarshaler.ToString(arg_1), ((ArchiveInfo.ArchiveFormat)(arg_2)));
+				ArchiveFactory.CompressDirectory(GenericMarshaler.ToString(arg_0), GenericMarshaler.ToString(arg_1), ((Aspose.Zip.ArchiveInfo.ArchiveFormat)(arg_2)));
 			}
 			catch (PyInterruptContextException) {
 			}

@@ -97,7 +97,7 @@ namespace WrpNs_Aspose.WrpNs_Zip
     /// Presents a Python object as an IArchiveFileEntry. Each member forwards to a callback in
     /// PyTpApi_IArchive_FC8A985B under the PyObjId held by the base holder.
     /// </summary>
-    internal class RwpCs_IArchive_FC8A985B : Aspose.PyGC.PyObjectHolder, Aspose.Zip.IArchiveFileEntry
+    internal class RwpCs_IArchive_FC8A985B : Aspose.WrpGen.Interop.PyObjectHolder, Aspose.Zip.IArchiveFileEntry
     {
         
         /// <summary>

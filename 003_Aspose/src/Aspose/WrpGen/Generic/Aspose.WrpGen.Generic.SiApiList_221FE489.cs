@@ -273,7 +273,7 @@ namespace Aspose.WrpGen.Generic
 					global::System.Collections.Generic.List<global::Aspose.OCR.DefectOutput> m = (global::System.Collections.Generic.List<global::Aspose.OCR.DefectOutput>)global::System.Runtime.InteropServices.GCHandle.FromIntPtr(listPtr).Target;
 					// A source that is not a common object arrives as a wrapped value type, and
 					// the wrapped object is unwrapped before use.
-					object src_m2 = srcArg_m.Kind == global::Aspose.WrpGen.Interop.VarInstKind.CommonObject ? global::System.Runtime.InteropServices.GCHandle.FromIntPtr(srcArg_m.Value).Target : (object)((global::Aspose.PyGC.WrpValueTypes.ISiApiStruct)global::System.Runtime.InteropServices.GCHandle.FromIntPtr(srcArg_m.Value).Target).Target;
+					object src_m2 = srcArg_m.Kind == global::Aspose.WrpGen.Interop.VarInstKind.CommonObject ? global::System.Runtime.InteropServices.GCHandle.FromIntPtr(srcArg_m.Value).Target : (object)((global::Aspose.PyGC.ISiApiStruct)global::System.Runtime.InteropServices.GCHandle.FromIntPtr(srcArg_m.Value).Target).Target;
 					// When the source is this same list, enumerating it while appending would
 					// change it under the enumerator, so the list is doubled in place instead.
 					// Example: a list of 3 items becomes 6, with items 0 to 2 repeated at 3 to 5.
@@ -344,7 +344,7 @@ namespace Aspose.WrpGen.Generic
 					else
 					{
 						gch_m_2 = global::System.Runtime.InteropServices.GCHandle.FromIntPtr(srcArg_m.Value);
-						src_m2 = ((global::Aspose.PyGC.WrpValueTypes.ISiApiStruct)gch_m_2.Target).Target;
+						src_m2 = ((global::Aspose.PyGC.ISiApiStruct)gch_m_2.Target).Target;
 					}
 					// Assigning a slice of this list from itself is reduced to reversing the list
 					// for a negative step or leaving the items as they are otherwise.

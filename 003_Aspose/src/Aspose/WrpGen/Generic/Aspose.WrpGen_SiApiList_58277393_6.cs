@@ -466,7 +466,7 @@ namespace Aspose.WrpGen.Generic
                 // Target is the real object. The two kinds are unwrapped differently.
                 var src = (*srcPtr).Kind == Aspose.WrpGen.Interop.VariantArg.VKIND.WrpEPyObj
                         ? GCHandle.FromIntPtr((*srcPtr).Value).Target
-                        : ((Aspose.PyGC.WrpValueTypes.ISiApiStruct)GCHandle.FromIntPtr((*srcPtr).Value).Target).Target;
+                        : ((Aspose.PyGC.ISiApiStruct)GCHandle.FromIntPtr((*srcPtr).Value).Target).Target;
 
                 // Concatenating a list to itself is done as a repeat by two. Enumerating the list
                 // while adding to it would throw, because List<T> rejects modification during
@@ -553,7 +553,7 @@ namespace Aspose.WrpGen.Generic
                 var list = (List<char[]>)handle.Target;
                 var src = (*srcPtr).Kind == Aspose.WrpGen.Interop.VariantArg.VKIND.WrpEPyObj
                         ? GCHandle.FromIntPtr((*srcPtr).Value).Target
-                        : ((Aspose.PyGC.WrpValueTypes.ISiApiStruct)GCHandle.FromIntPtr((*srcPtr).Value).Target).Target;
+                        : ((Aspose.PyGC.ISiApiStruct)GCHandle.FromIntPtr((*srcPtr).Value).Target).Target;
 
                 // For assignment from the list itself, a negative step reverses the list. Any
                 // other step leaves the contents as they are.

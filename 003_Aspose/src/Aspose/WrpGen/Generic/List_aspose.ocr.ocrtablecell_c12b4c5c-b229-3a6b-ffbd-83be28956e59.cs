@@ -6,7 +6,6 @@ namespace Aspose.WrpGen.Generic
     using System.Collections.Generic;
     using System.Collections;
     using Aspose.PyGC;
-    using Aspose.PyGC.WrpInterop;
     using Aspose.PyGC.WrpValueTypes;
     using Aspose.WrpGen.Interop;
     using Aspose.OCR;

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Runtime.InteropServices;
 using Aspose.WrpGen.Interop;
 using Aspose.PyGC.WrpValueTypes;
-using Aspose.PyGC.SiApis;
 
 namespace Aspose.WrpGen.Generic
 {

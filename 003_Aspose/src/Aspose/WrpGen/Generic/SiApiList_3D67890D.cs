@@ -399,7 +399,7 @@ namespace Aspose.WrpGen.Generic
 				var listObj = (List<Aspose.OCR.LayoutOutput>)GCHandle.FromIntPtr(listPtr).Target;
 				// Kind 0 means the handle targets the object itself; any other kind targets an
 				// ISiApiStruct wrapper whose Target is the real source.
-				var srcObj = srcPtr->Kind == 0 ? GCHandle.FromIntPtr(srcPtr->Value).Target : ((Aspose.PyGC.WrpValueTypes.ISiApiStruct)GCHandle.FromIntPtr(srcPtr->Value).Target).Target;
+				var srcObj = srcPtr->Kind == 0 ? GCHandle.FromIntPtr(srcPtr->Value).Target : ((Aspose.PyGC.ISiApiStruct)GCHandle.FromIntPtr(srcPtr->Value).Target).Target;
 				if (object.ReferenceEquals(listObj, srcObj))
 				{
 					InplaceRepeat(listObj, 2);
@@ -472,7 +472,7 @@ namespace Aspose.WrpGen.Generic
 				var handle = GCHandle.FromIntPtr(listPtr);
 				var list = (List<Aspose.OCR.LayoutOutput>)handle.Target;
 				object srcObj = srcPtr->Kind != 0
-					? ((Aspose.PyGC.WrpValueTypes.ISiApiStruct)GCHandle.FromIntPtr(srcPtr->Value).Target).Target
+					? ((Aspose.PyGC.ISiApiStruct)GCHandle.FromIntPtr(srcPtr->Value).Target).Target
 					: GCHandle.FromIntPtr(srcPtr->Value).Target;
 				// Assigning the list to a slice of itself reverses it for a negative step and
 				// leaves it unchanged otherwise; start and length are not consulted here.

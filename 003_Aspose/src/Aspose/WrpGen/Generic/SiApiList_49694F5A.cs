@@ -526,7 +526,7 @@ namespace Aspose.WrpGen.Generic
         System.Runtime.InteropServices.GCHandle srcHdl;
         // A ManagedObject argument is the handle target itself; any other kind is expected to hold
         // an ISiApiStruct, whose Target is used.
-        object src = ((*srcPtr).Kind == ((int) Aspose.WrpGen.Interop.VariantKind.ManagedObject)) ? ((srcHdl_2 = System.Runtime.InteropServices.GCHandle.FromIntPtr((*srcPtr).Value)), (srcHdl_2.Target)) : (((srcHdl = System.Runtime.InteropServices.GCHandle.FromIntPtr((*srcPtr).Value)).Target) as Aspose.PyGC.WrpValueTypes.ISiApiStruct).Target;
+        object src = ((*srcPtr).Kind == ((int) Aspose.WrpGen.Interop.VariantKind.ManagedObject)) ? ((srcHdl_2 = System.Runtime.InteropServices.GCHandle.FromIntPtr((*srcPtr).Value)), (srcHdl_2.Target)) : (((srcHdl = System.Runtime.InteropServices.GCHandle.FromIntPtr((*srcPtr).Value)).Target) as Aspose.PyGC.ISiApiStruct).Target;
 
         // Appending a list to itself while enumerating it would throw, because List enumerators
         // detect modification, so self-concatenation is done as a repeat by 2 instead.
@@ -622,7 +622,7 @@ namespace Aspose.WrpGen.Generic
         System.Runtime.InteropServices.GCHandle listHdl = System.Runtime.InteropServices.GCHandle.FromIntPtr(listPtr);
         System.Collections.Generic.List<Aspose.OCR.SpellChecker.SpellCheckError> list = (System.Collections.Generic.List<Aspose.OCR.SpellChecker.SpellCheckError>) (listHdl.Target);
         System.Runtime.InteropServices.GCHandle srcHdl;
-        object src = ((*srcPtr).Kind == ((int) Aspose.WrpGen.Interop.VariantKind.ManagedObject)) ? ((srcHdl_1 = System.Runtime.InteropServices.GCHandle.FromIntPtr((*srcPtr).Value)), (srcHdl_1.Target)) : (((srcHdl = System.Runtime.InteropServices.GCHandle.FromIntPtr((*srcPtr).Value)).Target) as Aspose.PyGC.WrpValueTypes.ISiApiStruct).Target;
+        object src = ((*srcPtr).Kind == ((int) Aspose.WrpGen.Interop.VariantKind.ManagedObject)) ? ((srcHdl_1 = System.Runtime.InteropServices.GCHandle.FromIntPtr((*srcPtr).Value)), (srcHdl_1.Target)) : (((srcHdl = System.Runtime.InteropServices.GCHandle.FromIntPtr((*srcPtr).Value)).Target) as Aspose.PyGC.ISiApiStruct).Target;
         // When the list is assigned to a slice of itself, the enumerator cannot be used because
         // writes would invalidate it. A negative step is treated as a full reversal and any other
         // step as a self-copy; start and length are not used on this path.

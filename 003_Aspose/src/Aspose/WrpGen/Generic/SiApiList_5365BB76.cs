@@ -404,7 +404,7 @@ namespace Aspose.WrpGen.Generic
 			var m_a = (List<Aspose.OCR.OCRTablePage>)handle_a.Target;
         var src_a = (*srcPtr).Kind == ArgKind.Object 
                 ? (Object)GCHandle.FromIntPtr((*srcPtr).Value).Target
-                : (Object)((Aspose.PyGC.WrpValueTypes.ISiApiStruct)GCHandle.FromIntPtr((*srcPtr).Value).Target).Target;
+                : (Object)((Aspose.PyGC.ISiApiStruct)GCHandle.FromIntPtr((*srcPtr).Value).Target).Target;
         // Concatenating the list with itself would enumerate a collection that is growing, which
         // List rejects, so it is doubled by repetition instead.
         if ((Object)m_a == src_a)
@@ -488,7 +488,7 @@ namespace Aspose.WrpGen.Generic
 			var m_a = (List<Aspose.OCR.OCRTablePage>)handle_a.Target;
         var src_a = (*srcPtr).Kind == ArgKind.Object 
                 ? (Object)GCHandle.FromIntPtr((*srcPtr).Value).Target
-                : (Object)((Aspose.PyGC.WrpValueTypes.ISiApiStruct)GCHandle.FromIntPtr((*srcPtr).Value).Target).Target;
+                : (Object)((Aspose.PyGC.ISiApiStruct)GCHandle.FromIntPtr((*srcPtr).Value).Target).Target;
         if ((Object)m_a == src_a)
         {
             if (step < 0)

@@ -409,7 +409,7 @@ namespace Aspose.WrpGen.Generic
                 // points at a struct wrapper, and the wrapped value is taken from its Target.
                 var obj = srcPtr->Kind == 0 ?
                     GCHandle.FromIntPtr(srcPtr->Value).Target :
-                    ((global::Aspose.PyGC.WrpValueTypes.ISiApiStruct)GCHandle.FromIntPtr(srcPtr->Value).Target).Target;
+                    ((global::Aspose.PyGC.ISiApiStruct)GCHandle.FromIntPtr(srcPtr->Value).Target).Target;
                 // When the source is this same list, enumerating it while adding to it would make
                 // the List<T> enumerator throw InvalidOperationException. Doubling it with
                 // InplaceRepeat gives the same result as appending a copy of itself.
@@ -488,7 +488,7 @@ namespace Aspose.WrpGen.Generic
                 var listHandle = GCHandle.FromIntPtr(listPtr);
                 var list = (List<global::Aspose.OCR.AI.AIResult>)listHandle.Target;
                 object tmp = (srcPtr->Kind != 0) ?
-                        ((global::Aspose.PyGC.WrpValueTypes.ISiApiStruct)GCHandle.FromIntPtr(srcPtr->Value).Target).Target :
+                        ((global::Aspose.PyGC.ISiApiStruct)GCHandle.FromIntPtr(srcPtr->Value).Target).Target :
                         GCHandle.FromIntPtr(srcPtr->Value).Target;
                 var obj = tmp;
                 if (object.ReferenceEquals(list, obj))

@@ -8,7 +8,6 @@ using System.Text;
 using Aspose.WrpGen;
 using Aspose.WrpGen.Interop;
 using Aspose.WrpGen.Generic;
-using Aspose.WrpGen.Interop.Collections;
 using Aspose.PyGC.WrpValueTypes;
 
 

@@ -7,10 +7,10 @@ using SysCollsObjMdl = System.Collections.ObjectModel;
 
 using Aspose.WrpGen.Generic;
 using Aspose.WrpGen.Interop;
-using Aspose.WrpGen.Interop.Unsafe;
 
 using Aspose.OCR;
 using Aspose.OCR.AI;
+using AsposeAIModelConfig = Aspose.OCR.AI.AsposeAIModelConfig;
 
 namespace WrpNs_Aspose.WrpNs_OCR.WrpNs_AI
 {

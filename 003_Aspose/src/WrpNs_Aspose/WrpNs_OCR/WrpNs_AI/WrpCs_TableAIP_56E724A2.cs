@@ -8,7 +8,6 @@ using SysCollsObjMdl = System.Collections.ObjectModel;
 
 using Aspose.WrpGen.Generic;
 using Aspose.WrpGen.Interop;
-using Aspose.WrpGen.Interop.Unsafe;
 
 using Aspose.OCR;
 using Aspose.OCR.AI;

@@ -257,7 +257,7 @@ namespace Aspose.WrpGen.Generic
                 if ((*srcPtr).Kind != UsedValueKind.Si)
                 {
                     hArr = GCHandle.FromIntPtr((*srcPtr).Value);
-                    srcObj = ((Aspose.PyGC.WrpValueTypes.ISiApiStruct)hArr.Target).Target;
+                    srcObj = ((Aspose.PyGC.ISiApiStruct)hArr.Target).Target;
                 }
                 else
                 {

@@ -3,7 +3,6 @@ using System.Collections;
 using System.Collections.Generic;
 using System.Runtime.InteropServices;
 using Aspose.WrpGen.Interop;
-using WrpInterop;
 
 namespace Aspose.WrpGen.Generic
 {

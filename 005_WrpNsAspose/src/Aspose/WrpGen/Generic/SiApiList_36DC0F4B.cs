@@ -5,7 +5,6 @@ using System.Runtime.InteropServices;
 using Aspose.PyGC.WrpValueTypes;
 using Aspose.WrpGen.Interop;
 using Aspose.WrpGen.Generic;
-using WrpInterop;
 
 namespace Aspose.WrpGen.Generic
 {

@@ -317,7 +317,7 @@ namespace Aspose.WrpGen.Generic {
                 var _this = ((List<global::Aspose.CellsGridJs.Chart.ColorStop>)pinnedThis.Target);
                 // Kind 0 carries a handle to the object itself. Any other kind carries a handle to
                 // an ISiApiStruct, and its Target is used as the source.
-                var _src = (*srcPtr).Kind == 0 ? System.Runtime.InteropServices.GCHandle.FromIntPtr((*srcPtr).Value).Target : ((global::Aspose.PyGC.WrpValueTypes.ISiApiStruct)System.Runtime.InteropServices.GCHandle.FromIntPtr((*srcPtr).Value).Target).Target;
+                var _src = (*srcPtr).Kind == 0 ? System.Runtime.InteropServices.GCHandle.FromIntPtr((*srcPtr).Value).Target : ((global::Aspose.PyGC.ISiApiStruct)System.Runtime.InteropServices.GCHandle.FromIntPtr((*srcPtr).Value).Target).Target;
 
                 // Concatenating a list onto itself would enumerate it while adding, and List<T>
                 // throws on the next MoveNext after a change. Doubling through InplaceRepeat
@@ -382,7 +382,7 @@ namespace Aspose.WrpGen.Generic {
                 var pinnedThis = System.Runtime.InteropServices.GCHandle.FromIntPtr(listPtr);
                 var _this = ((List<global::Aspose.CellsGridJs.Chart.ColorStop>)pinnedThis.Target);
                 // The source is resolved the same way as in SqInplaceConcat.
-                var _src = (*srcPtr).Kind == 0 ? System.Runtime.InteropServices.GCHandle.FromIntPtr( (*srcPtr).Value).Target : ((global::Aspose.PyGC.WrpValueTypes.ISiApiStruct)System.Runtime.InteropServices.GCHandle.FromIntPtr((*srcPtr).Value).Target).Target;
+                var _src = (*srcPtr).Kind == 0 ? System.Runtime.InteropServices.GCHandle.FromIntPtr( (*srcPtr).Value).Target : ((global::Aspose.PyGC.ISiApiStruct)System.Runtime.InteropServices.GCHandle.FromIntPtr((*srcPtr).Value).Target).Target;
                 // Assigning a list to a slice of itself cannot be read while written in place. A
                 // negative step is treated as the full reversed slice, and any other step leaves
                 // the contents unchanged. Start and length are not used on this path.

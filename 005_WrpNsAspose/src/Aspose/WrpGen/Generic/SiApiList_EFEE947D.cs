@@ -261,7 +261,7 @@ namespace Aspose.WrpGen.Generic {
 			try {
 				var list__E_ = GCHandle.FromIntPtr(listPtr);
 				global::System.Collections.Generic.List<global::Aspose.CellsGridJs.Chart.NSeriesDetails> list__X_ = (global::System.Collections.Generic.List<global::Aspose.CellsGridJs.Chart.NSeriesDetails>)list__E_.Target;
-				var src__E_ = ((*srcPtr).Kind == 0 ? GCHandle.FromIntPtr((*srcPtr).Value).Target : (object)((global::Aspose.PyGC.WrpValueTypes.ISiApiStruct)GCHandle.FromIntPtr((*srcPtr).Value).Target).Target);
+				var src__E_ = ((*srcPtr).Kind == 0 ? GCHandle.FromIntPtr((*srcPtr).Value).Target : (object)((global::Aspose.PyGC.ISiApiStruct)GCHandle.FromIntPtr((*srcPtr).Value).Target).Target);
 				// Concatenating a list with itself would enumerate it while it grows, and List's
 				// enumerator throws on modification. The self case is turned into doubling the
 				// list instead.
@@ -314,7 +314,7 @@ namespace Aspose.WrpGen.Generic {
 			try {
 				var list__E_ = GCHandle.FromIntPtr(listPtr);
 				var list__X_ = (global::System.Collections.Generic.List<global::Aspose.CellsGridJs.Chart.NSeriesDetails>)list__E_.Target;
-				var src__E_ = ((*srcPtr).Kind == 0 ? GCHandle.FromIntPtr((*srcPtr).Value).Target : (object)((global::Aspose.PyGC.WrpValueTypes.ISiApiStruct)GCHandle.FromIntPtr((*srcPtr).Value).Target).Target);
+				var src__E_ = ((*srcPtr).Kind == 0 ? GCHandle.FromIntPtr((*srcPtr).Value).Target : (object)((global::Aspose.PyGC.ISiApiStruct)GCHandle.FromIntPtr((*srcPtr).Value).Target).Target);
 				// Reference identity, not equality: assigning a slice of the list to itself. A
 				// negative step can only mean the whole list reversed, so it is reversed in place;
 				// otherwise each slot is written back with its own value.

@@ -4,10 +4,8 @@ using System.Runtime.InteropServices;
 using Aspose.CellsGridJs.Chart;
 using Aspose.WrpGen.Generic;
 using Aspose.WrpGen.Interop;
-using btp = Aspose.WrpGen.Interop.BtpObjectMarshaler_B30CC486;
 using Gmi = Aspose.WrpGen.Interop.GenericMarshaler;
 using NInt = System.IntPtr;
-using Ref = Aspose.WrpGen.Interop.ObjectReferenceHolder_8D6FC92F;
 
 namespace WrpNs_Aspose.WrpNs_CellsGridJs.WrpNs_Chart
 {

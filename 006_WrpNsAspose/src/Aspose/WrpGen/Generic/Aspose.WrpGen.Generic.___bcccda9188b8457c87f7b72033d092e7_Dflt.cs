@@ -6,7 +6,6 @@ using System.Runtime.CompilerServices;
 
 using Aspose.WrpGen.Interop;
 using asi = Aspose.WrpGen.Interop;
-using aam = Aspose.WrpGen.Interop.AsposeApiMarshaler;
 
 namespace Aspose.WrpGen.Generic
 {

@@ -4,7 +4,6 @@ using System.Runtime.InteropServices;
 using System.Runtime.CompilerServices;
 using Aspose.PyGC.WrpValueTypes;
 using Aspose.WrpGen.Interop;
-using Aspose.WrpGen.Info.Generic;
 using Aspose.Gis.GeoTools.LayersMap;
 namespace Aspose.WrpGen.Generic
 {   /// <summary>

@@ -3,7 +3,6 @@ using System.Runtime.InteropServices;
 using System.Runtime.CompilerServices;
 using Aspose.PyGC.WrpValueTypes;
 using Aspose.WrpGen.Interop;
-using Aspose.WrpGen.Info.Generic;
 
 namespace Aspose.WrpGen.Generic
 {   public static class SiApiArray_CBE911FC

@@ -4,8 +4,6 @@ using Aspose.Gis.Common.Org.BouncyCastle.Pkcs;
 using Aspose.Gis.Formats.GeoPackage;
 using Aspose.Gis.HeightField;
 using Aspose.Gis.Vectorization;
-using Aspose.GIS.Common.Serialization;
-using Aspose.PyGC.WrpMap;
 using Aspose.PyGC.WrpValueTypes;
 using Aspose.WrpGen;
 using Aspose.WrpGen.Generic;

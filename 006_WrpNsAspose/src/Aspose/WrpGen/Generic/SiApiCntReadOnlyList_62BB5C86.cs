@@ -74,10 +74,10 @@ namespace Aspose.WrpGen.Generic {
         }
         return (global::System.Int32) 0;
       } catch(global::Aspose.WrpGen.Interop.PyInterruptContextException) {
-        return (global::System.Int32) -1;
+        return (global::System.Int32)(-1);
       } catch(global::System.Exception exception_o) {
         global::Aspose.WrpGen.Interop.ExchangeHost.ReportException(exception_o);
-        return (global::System.Int32) -1;
+        return (global::System.Int32)(-1);
       }
     }
 
@@ -114,12 +114,12 @@ namespace Aspose.WrpGen.Generic {
             return i_1;
           }
         }
-        return (global::System.Int32) -1;
+        return (global::System.Int32)(-1);
       } catch(global::Aspose.WrpGen.Interop.PyInterruptContextException) {
-        return (global::System.Int32) -1;
+        return (global::System.Int32)(-1);
       } catch(global::System.Exception exception_j) {
         global::Aspose.WrpGen.Interop.ExchangeHost.ReportException(exception_j);
-        return (global::System.Int32) -1;
+        return (global::System.Int32)(-1);
       }
     }
 
@@ -139,10 +139,10 @@ namespace Aspose.WrpGen.Generic {
         }
         return (global::System.Int32) count;
       } catch(global::Aspose.WrpGen.Interop.PyInterruptContextException) {
-        return (global::System.Int32) -1;
+        return (global::System.Int32)(-1);
       } catch(global::System.Exception exception_p) {
         global::Aspose.WrpGen.Interop.ExchangeHost.ReportException(exception_p);
-        return (global::System.Int32) -1;
+        return (global::System.Int32)(-1);
       }
     }
 
@@ -165,10 +165,10 @@ namespace Aspose.WrpGen.Generic {
         }
         return (global::System.Int32) 0;
       } catch(global::Aspose.WrpGen.Interop.PyInterruptContextException) {
-        return (global::System.Int32) -1;
+        return (global::System.Int32)(-1);
       } catch(global::System.Exception exception_r) {
         global::Aspose.WrpGen.Interop.ExchangeHost.ReportException(exception_r);
-        return (global::System.Int32) -1;
+        return (global::System.Int32)(-1);
       }
     }
 
@@ -185,10 +185,10 @@ namespace Aspose.WrpGen.Generic {
         }
         return (global::System.Int32) 0;
       } catch(global::Aspose.WrpGen.Interop.PyInterruptContextException) {
-        return (global::System.Int32) -1;
+        return (global::System.Int32)(-1);
       } catch(global::System.Exception exception_s) {
         global::Aspose.WrpGen.Interop.ExchangeHost.ReportException(exception_s);
-        return (global::System.Int32) -1;
+        return (global::System.Int32)(-1);
       }
     }
 

@@ -65,10 +65,10 @@ namespace Aspose.WrpGen.Generic {
         }
         return (global::System.Int32) 0;
       } catch(global::Aspose.WrpGen.Interop.PyInterruptContextException) {
-        return (global::System.Int32) -1;
+        return (global::System.Int32)(-1);
       } catch(global::System.Exception exception_s) {
         global::Aspose.WrpGen.Interop.ExchangeHost.ReportException(exception_s);
-        return (global::System.Int32) -1;
+        return (global::System.Int32)(-1);
       }
     }
 
@@ -104,12 +104,12 @@ namespace Aspose.WrpGen.Generic {
             return i_t;
           }
         }
-        return (global::System.Int32) -1;
+        return (global::System.Int32)(-1);
       } catch(global::Aspose.WrpGen.Interop.PyInterruptContextException) {
-        return (global::System.Int32) -1;
+        return (global::System.Int32)(-1);
       } catch(global::System.Exception exception_u) {
         global::Aspose.WrpGen.Interop.ExchangeHost.ReportException(exception_u);
-        return (global::System.Int32) -1;
+        return (global::System.Int32)(-1);
       }
     }
 
@@ -128,10 +128,10 @@ namespace Aspose.WrpGen.Generic {
         }
         return (global::System.Int32) count;
       } catch(global::Aspose.WrpGen.Interop.PyInterruptContextException) {
-        return (global::System.Int32) -1;
+        return (global::System.Int32)(-1);
       } catch(global::System.Exception exception_v) {
         global::Aspose.WrpGen.Interop.ExchangeHost.ReportException(exception_v);
-        return (global::System.Int32) -1;
+        return (global::System.Int32)(-1);
       }
     }
   }

@@ -63,10 +63,10 @@ namespace Aspose.WrpGen.Generic {
         }
         return (global::System.Int32) 0;
       } catch(global::Aspose.WrpGen.Interop.PyInterruptContextException) {
-        return (global::System.Int32) -1;
+        return (global::System.Int32)(-1);
       } catch(global::System.Exception exception_29) {
         global::Aspose.WrpGen.Interop.ExchangeHost.ReportException(exception_29);
-        return (global::System.Int32) -1;
+        return (global::System.Int32)(-1);
       }
     }
 
@@ -103,12 +103,12 @@ namespace Aspose.WrpGen.Generic {
             return i_y;
           }
         }
-        return (global::System.Int32) -1;
+        return (global::System.Int32)(-1);
       } catch(global::Aspose.WrpGen.Interop.PyInterruptContextException) {
-        return (global::System.Int32) -1;
+        return (global::System.Int32)(-1);
       } catch(global::System.Exception exception_2b) {
         global::Aspose.WrpGen.Interop.ExchangeHost.ReportException(exception_2b);
-        return (global::System.Int32) -1;
+        return (global::System.Int32)(-1);
       }
     }
 
@@ -128,10 +128,10 @@ namespace Aspose.WrpGen.Generic {
         }
         return (global::System.Int32) count;
       } catch(global::Aspose.WrpGen.Interop.PyInterruptContextException) {
-        return (global::System.Int32) -1;
+        return (global::System.Int32)(-1);
       } catch(global::System.Exception exception_2e) {
         global::Aspose.WrpGen.Interop.ExchangeHost.ReportException(exception_2e);
-        return (global::System.Int32) -1;
+        return (global::System.Int32)(-1);
       }
     }
 
@@ -154,10 +154,10 @@ namespace Aspose.WrpGen.Generic {
         }
         return (global::System.Int32) 0;
       } catch(global::Aspose.WrpGen.Interop.PyInterruptContextException) {
-        return (global::System.Int32) -1;
+        return (global::System.Int32)(-1);
       } catch(global::System.Exception exception_30) {
         global::Aspose.WrpGen.Interop.ExchangeHost.ReportException(exception_30);
-        return (global::System.Int32) -1;
+        return (global::System.Int32)(-1);
       }
     }
 
@@ -173,10 +173,10 @@ namespace Aspose.WrpGen.Generic {
         }
         return (global::System.Int32) 0;
       } catch(global::Aspose.WrpGen.Interop.PyInterruptContextException) {
-        return (global::System.Int32) -1;
+        return (global::System.Int32)(-1);
       } catch(global::System.Exception exception_32) {
         global::Aspose.WrpGen.Interop.ExchangeHost.ReportException(exception_32);
-        return (global::System.Int32) -1;
+        return (global::System.Int32)(-1);
       }
     }
 

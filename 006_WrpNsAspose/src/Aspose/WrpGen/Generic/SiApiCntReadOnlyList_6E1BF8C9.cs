@@ -64,10 +64,10 @@ namespace Aspose.WrpGen.Generic {
         }
         return (global::System.Int32) 0;
       } catch(global::Aspose.WrpGen.Interop.PyInterruptContextException) {
-        return (global::System.Int32) -1;
+        return (global::System.Int32)(-1);
       } catch(global::System.Exception exception_5t) {
         global::Aspose.WrpGen.Interop.ExchangeHost.ReportException(exception_5t);
-        return (global::System.Int32) -1;
+        return (global::System.Int32)(-1);
       }
     }
 
@@ -103,12 +103,12 @@ namespace Aspose.WrpGen.Generic {
             return i_43_;
           }
         }
-        return (global::System.Int32) -1;
+        return (global::System.Int32)(-1);
       } catch(global::Aspose.WrpGen.Interop.PyInterruptContextException) {
-        return (global::System.Int32) -1;
+        return (global::System.Int32)(-1);
       } catch(global::System.Exception exception_44_) {
         global::Aspose.WrpGen.Interop.ExchangeHost.ReportException(exception_44_);
-        return (global::System.Int32) -1;
+        return (global::System.Int32)(-1);
       }
     }
 
@@ -127,10 +127,10 @@ namespace Aspose.WrpGen.Generic {
         }
         return (global::System.Int32) count;
       } catch(global::Aspose.WrpGen.Interop.PyInterruptContextException) {
-        return (global::System.Int32) -1;
+        return (global::System.Int32)(-1);
       } catch(global::System.Exception exception_47_) {
         global::Aspose.WrpGen.Interop.ExchangeHost.ReportException(exception_47_);
-        return (global::System.Int32) -1;
+        return (global::System.Int32)(-1);
       }
     }
 
@@ -152,10 +152,10 @@ namespace Aspose.WrpGen.Generic {
         }
         return (global::System.Int32) 0;
       } catch(global::Aspose.WrpGen.Interop.PyInterruptContextException) {
-        return (global::System.Int32) -1;
+        return (global::System.Int32)(-1);
       } catch(global::System.Exception exception_49_) {
         global::Aspose.WrpGen.Interop.ExchangeHost.ReportException(exception_49_);
-        return (global::System.Int32) -1;
+        return (global::System.Int32)(-1);
       }
     }
 
@@ -171,10 +171,10 @@ namespace Aspose.WrpGen.Generic {
         }
         return (global::System.Int32) 0;
       } catch(global::Aspose.WrpGen.Interop.PyInterruptContextException) {
-        return (global::System.Int32) -1;
+        return (global::System.Int32)(-1);
       } catch(global::System.Exception exception_4b_) {
         global::Aspose.WrpGen.Interop.ExchangeHost.ReportException(exception_4b_);
-        return (global::System.Int32) -1;
+        return (global::System.Int32)(-1);
       }
     }
 

@@ -4,7 +4,6 @@ using System.Collections.Generic;
 using System.Runtime.InteropServices;
 using Aspose.Gis.Formats.Kml.SpecificFields;
 using Aspose.PyGC;
-using Aspose.PyGC.WrpServerRuntime;
 using Aspose.PyGC.WrpValueTypes;
 using Aspose.WrpGen.Interop;
 namespace Aspose.WrpGen.Generic {

@@ -37,7 +37,7 @@ namespace WrpNs_Aspose.WrpNs_Gis.WrpNs_Indexing.WrpNs_QixTree
 			// here.
 			try
 			{
-				GenericMarshaler wrp_ret_vwm;
+				nint wrp_ret_vwm;
 				global::Aspose.Gis.Indexing.QixTree.QixTreeOptions wrp_ret;
 
 				wrp_ret = new global::Aspose.Gis.Indexing.QixTree.QixTreeOptions();
@@ -133,9 +133,9 @@ namespace WrpNs_Aspose.WrpNs_Gis.WrpNs_Indexing.WrpNs_QixTree
 
 				object itm_WrpTy_ObjectVar;
 				global::Aspose.Gis.Indexing.QixTree.QixTreeOptions itmResCast_WrpTy_QixTreeOptions_0;
-				GenericMarshaler itmVWM_WrpTy_QixTreeOptions_0;
+				nint itmVWM_WrpTy_QixTreeOptions_0;
 
-				GenericMarshaler mvw_WrpTy_Object_argOut_1;
+				nint mvw_WrpTy_Object_argOut_1;
 
 				wrp_phyArgVar = GenericMarshaler.ToVarInstance(/* Pass VariantArg* */arg_0);
 
@@ -191,7 +191,7 @@ namespace WrpNs_Aspose.WrpNs_Gis.WrpNs_Indexing.WrpNs_QixTree
 			{
 				global::Aspose.Gis.Indexing.QixTree.QixTreeOptions as_WrpTy_QixTreeOptionsVar;
 				object unp_WrpTy_ObjectVar;
-				GenericMarshaler mvw_WrpTy_Object_argOut_1;
+				nint mvw_WrpTy_Object_argOut_1;
 				
 				as_WrpTy_QixTreeOptionsVar = null;
 				// try unpack any value types
@@ -250,7 +250,7 @@ namespace WrpNs_Aspose.WrpNs_Gis.WrpNs_Indexing.WrpNs_QixTree
 			// The hard cast throws on a wrong type. It is reported and 0 is returned, not -1.
 			try
 			{
-				GenericMarshaler mar_WrpTy_Object_0;
+				nint mar_WrpTy_Object_0;
 				global::Aspose.Gis.Indexing.QixTree.QixTreeOptions cst_WrpTy_QixTreeOptions_1;
 
 				// REMARK: type is Null, we will pass it as Native Handle:
@@ -285,7 +285,7 @@ namespace WrpNs_Aspose.WrpNs_Gis.WrpNs_Indexing.WrpNs_QixTree
 		{
 			try
 			{
-				GenericMarshaler mar_WrpTy_Type_0;
+				nint mar_WrpTy_Type_0;
 				Type typ_WrpTy_Type_0;
 
 				typ_WrpTy_Type_0 = typeof(global::Aspose.Gis.Indexing.QixTree.QixTreeOptions);

@@ -33,7 +33,7 @@ namespace WrpNs_Aspose.WrpNs_Gis.WrpNs_Indexing.WrpNs_RTree
             // through the setters below.
             try
             {
-                GenericMarshaler wrp_ret_vwm;
+                nint wrp_ret_vwm;
                 global::Aspose.Gis.Indexing.RTree.RTreeOptions wrp_ret;
 
                 wrp_ret = new global::Aspose.Gis.Indexing.RTree.RTreeOptions();
@@ -237,9 +237,9 @@ namespace WrpNs_Aspose.WrpNs_Gis.WrpNs_Indexing.WrpNs_RTree
 
                 object itm_WrpTy_ObjectVar;
                 global::Aspose.Gis.Indexing.RTree.RTreeOptions itmResCast_WrpTy_RTreeOptions_0;
-                GenericMarshaler itmVWM_WrpTy_RTreeOptions_0;
+                nint itmVWM_WrpTy_RTreeOptions_0;
 
-                GenericMarshaler mvw_WrpTy_Object_argOut_1;
+                nint mvw_WrpTy_Object_argOut_1;
 
                 wrp_phyArgVar = GenericMarshaler.ToVarInstance(/* Pass VariantArg* */arg_0);
 
@@ -297,7 +297,7 @@ namespace WrpNs_Aspose.WrpNs_Gis.WrpNs_Indexing.WrpNs_RTree
             {
                 global::Aspose.Gis.Indexing.RTree.RTreeOptions as_WrpTy_RTreeOptionsVar;
                 object unp_WrpTy_ObjectVar;
-                GenericMarshaler mvw_WrpTy_Object_argOut_1;
+                nint mvw_WrpTy_Object_argOut_1;
 
                 as_WrpTy_RTreeOptionsVar = null;
                 // try unpack any value types
@@ -356,7 +356,7 @@ namespace WrpNs_Aspose.WrpNs_Gis.WrpNs_Indexing.WrpNs_RTree
             // The hard cast throws on a wrong type. The error is reported and 0 is returned.
             try
             {
-                GenericMarshaler mar_WrpTy_Object_0;
+                nint mar_WrpTy_Object_0;
                 global::Aspose.Gis.Indexing.RTree.RTreeOptions cst_WrpTy_RTreeOptions_1;
 
                 // REMARK: type is Null, we will pass it as Native Handle:
@@ -391,7 +391,7 @@ namespace WrpNs_Aspose.WrpNs_Gis.WrpNs_Indexing.WrpNs_RTree
         {
             try
             {
-                GenericMarshaler mar_WrpTy_Type_0;
+                nint mar_WrpTy_Type_0;
                 Type typ_WrpTy_Type_0;
 
                 typ_WrpTy_Type_0 = typeof(global::Aspose.Gis.Indexing.RTree.RTreeOptions);

@@ -339,9 +339,9 @@ namespace WrpNs_Aspose.WrpNs_Gis.WrpNs_Indexing.WrpNs_RTree
 
                 object itm_WrpTy_ObjectVar;
                 global::Aspose.Gis.Indexing.RTree.RTree itmResCast_WrpTy_RTree_0;
-                GenericMarshaler itmVWM_WrpTy_RTree_0;
+                nint itmVWM_WrpTy_RTree_0;
 
-                GenericMarshaler mvw_WrpTy_Object_argOut_1;
+                nint mvw_WrpTy_Object_argOut_1;
 
                 wrp_phyArgVar = GenericMarshaler.ToVarInstance(/* Pass VariantArg* */arg_0);
 
@@ -397,7 +397,7 @@ namespace WrpNs_Aspose.WrpNs_Gis.WrpNs_Indexing.WrpNs_RTree
             {
                 global::Aspose.Gis.Indexing.RTree.RTree as_WrpTy_RTreeVar;
                 object unp_WrpTy_ObjectVar;
-                GenericMarshaler mvw_WrpTy_Object_argOut_1;
+                nint mvw_WrpTy_Object_argOut_1;
 
                 as_WrpTy_RTreeVar = null;
                 // try unpack any value types
@@ -456,7 +456,7 @@ namespace WrpNs_Aspose.WrpNs_Gis.WrpNs_Indexing.WrpNs_RTree
             // The hard cast throws for a non-RTree handle. That is reported, and 0 is returned.
             try
             {
-                GenericMarshaler mar_WrpTy_Object_0;
+                nint mar_WrpTy_Object_0;
                 global::Aspose.Gis.Indexing.RTree.RTree cst_WrpTy_RTree_1;
 
                 // REMARK: type is Null, we will pass it as Native Handle:
@@ -491,7 +491,7 @@ namespace WrpNs_Aspose.WrpNs_Gis.WrpNs_Indexing.WrpNs_RTree
         {
             try
             {
-                GenericMarshaler mar_WrpTy_Type_0;
+                nint mar_WrpTy_Type_0;
                 Type typ_WrpTy_Type_0;
 
                 typ_WrpTy_Type_0 = typeof(global::Aspose.Gis.Indexing.RTree.RTree);

@@ -37,7 +37,7 @@ namespace WrpNs_Aspose.WrpNs_Gis.WrpNs_Indexing
             // A failure is reported through ExchangeHost and the host sees IntPtr.Zero.
             try
             {
-                GenericMarshaler wrp_ret_vwm;
+                nint wrp_ret_vwm;
                 global::Aspose.Gis.Indexing.IndexingException wrp_ret;
 
                 // This builds an IndexingException with no message. The object is only handed to
@@ -77,7 +77,7 @@ namespace WrpNs_Aspose.WrpNs_Gis.WrpNs_Indexing
             // argument can itself throw, and that is reported like any constructor failure.
             try
             {
-                GenericMarshaler wrp_ret_vwm;
+                nint wrp_ret_vwm;
 
                 global::Aspose.Gis.Indexing.IndexingException wrp_ret;
 
@@ -118,9 +118,9 @@ namespace WrpNs_Aspose.WrpNs_Gis.WrpNs_Indexing
 
                 object itm_WrpTy_ObjectVar;
                 global::Aspose.Gis.Indexing.IndexingException itmResCast_WrpTy_IndexingException_0;
-                GenericMarshaler itmVWM_WrpTy_IndexingException_0;
+                nint itmVWM_WrpTy_IndexingException_0;
 
-                GenericMarshaler mvw_WrpTy_Object_argOut_1;
+                nint mvw_WrpTy_Object_argOut_1;
 
                 wrp_phyArgVar = GenericMarshaler.ToVarInstance(/* Pass VariantArg* */arg_0);
 
@@ -181,7 +181,7 @@ namespace WrpNs_Aspose.WrpNs_Gis.WrpNs_Indexing
             {
                 global::Aspose.Gis.Indexing.IndexingException as_WrpTy_IndexingExceptionVar;
                 object unp_WrpTy_ObjectVar;
-                GenericMarshaler mvw_WrpTy_Object_argOut_1;
+                nint mvw_WrpTy_Object_argOut_1;
 
                 as_WrpTy_IndexingExceptionVar = null;
                 // try unpack any value types
@@ -242,7 +242,7 @@ namespace WrpNs_Aspose.WrpNs_Gis.WrpNs_Indexing
             // reported, and the method returns 0, not -1 as the cast methods do.
             try
             {
-                GenericMarshaler mar_WrpTy_Object_0;
+                nint mar_WrpTy_Object_0;
                 global::Aspose.Gis.Indexing.IndexingException cst_WrpTy_IndexingException_1;
 
                 // REMARK: type is Null, we will pass it as Native Handle:
@@ -279,7 +279,7 @@ namespace WrpNs_Aspose.WrpNs_Gis.WrpNs_Indexing
             // is 0.
             try
             {
-                GenericMarshaler mar_WrpTy_Type_0;
+                nint mar_WrpTy_Type_0;
                 Type typ_WrpTy_Type_0;
 
                 typ_WrpTy_Type_0 = typeof(global::Aspose.Gis.Indexing.IndexingException);
@@ -482,7 +482,7 @@ namespace WrpNs_Aspose.WrpNs_Gis.WrpNs_Indexing
             try
             {
                 global::Aspose.Gis.Indexing.ValuesFilterType cst_WrpTy_ValuesFilterType_0;
-                GenericMarshaler mar_WrpTy_Object_0;
+                nint mar_WrpTy_Object_0;
 
                 // An int-to-enum cast never throws, so this step cannot fail on out-of-range
                 // input.
@@ -516,7 +516,7 @@ namespace WrpNs_Aspose.WrpNs_Gis.WrpNs_Indexing
         {
             try
             {
-                GenericMarshaler mar_WrpTy_Type_0;
+                nint mar_WrpTy_Type_0;
                 Type typ_WrpTy_Type_0;
 
                 typ_WrpTy_Type_0 = typeof(global::Aspose.Gis.Indexing.ValuesFilterType);
@@ -552,7 +552,7 @@ namespace WrpNs_Aspose.WrpNs_Gis.WrpNs_Indexing
             try
             {
                 global::Aspose.Gis.Indexing.ValuesFilterType cst_WrpTy_ValuesFilterType_0;
-                GenericMarshaler mar_WrpTy_Type_0;
+                nint mar_WrpTy_Type_0;
                 Type wrp_ret;
 
                 cst_WrpTy_ValuesFilterType_0 = (global::Aspose.Gis.Indexing.ValuesFilterType)(arg_self);

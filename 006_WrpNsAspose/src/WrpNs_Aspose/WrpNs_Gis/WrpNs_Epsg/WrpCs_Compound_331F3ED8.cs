@@ -1,6 +1,5 @@
 using System;
 using Aspose.WrpGen.Interop;
-using Aspose.ExchangeTmp;
 using Aspose.Gis.Epsg;
 #pragma warning disable 109
 

@@ -4,7 +4,6 @@ namespace WrpNs_Aspose.WrpNs_Gis.WrpNs_Epsg
     using System.Security;
     using System.Runtime.CompilerServices;
     using Aspose.WrpGen.Interop;
-    using AV = Aspose.PyGC.AccessValidator.AccessValidator;
 
     /// <summary>
     /// Provides native interoperability for ProjectionParameterValueEntry operations.

@@ -5,13 +5,7 @@ namespace WrpNs_Aspose.WrpNs_Gis.WrpNs_Geometries
     using System.Collections.Generic;
     using System.Runtime.InteropServices;
     using Aspose.WrpGen.Interop;
-    using Aspose.WrpGen.Interop.ExternInterop.Private;
-    using Aspose.WrpGen.Interop.ExternInterop.Private.Exchange;
-    using Aspose.WrpGen.Interop.ExternInterop.Private.TypeProtocol;
     using Aspose.WrpGen.Generic;
-    using BT_All = Aspose.WrpGen.Interop.ExternInterop.BT_All;
-    using GmFloat = Aspose.WrpGen.Interop.ExternInterop.GmFloat;
-    using GmDouble = Aspose.WrpGen.Interop.ExternInterop.GmDouble;
 
     /// <summary>
     /// Native entry points over Aspose.Gis GeometryCollection; every method catches all exceptions

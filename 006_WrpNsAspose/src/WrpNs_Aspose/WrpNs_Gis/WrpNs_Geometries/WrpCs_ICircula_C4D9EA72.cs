@@ -2,12 +2,6 @@ namespace WrpNs_Aspose.WrpNs_Gis.WrpNs_Geometries
 {
     using System;
     using Aspose.WrpGen.Interop;
-    using Aspose.WrpGen.Interop.ExternInterop.Private;
-    using Aspose.WrpGen.Interop.ExternInterop.Private.Exchange;
-    using Aspose.WrpGen.Interop.ExternInterop.Private.TypeProtocol;
-    using BT_All = Aspose.WrpGen.Interop.ExternInterop.BT_All;
-    using GmFloat = Aspose.WrpGen.Interop.ExternInterop.GmFloat;
-    using GmDouble = Aspose.WrpGen.Interop.ExternInterop.GmDouble;
 
     /// <summary>
     /// Entry points over the ICircularString interface, so any implementing object is accepted, not

@@ -4,7 +4,6 @@ using Aspose.Gis;
 using Aspose.Gis.Common;
 using Aspose.Gis.Labeling;
 using Aspose.PyGC.WrpValueTypes;
-using Aspose.WrpGen.Backend;
 using Aspose.WrpGen.Generic;
 using Aspose.WrpGen.Interop;
 namespace WrpNs_Aspose.WrpNs_Gis.WrpNs_Labeling

@@ -2,7 +2,6 @@ using System;
 using System.Runtime.CompilerServices;
 using Aspose.Gis.Labeling;
 using Aspose.PyGC.WrpValueTypes;
-using Aspose.WrpGen.Backend;
 using Aspose.WrpGen.Generic;
 using Aspose.WrpGen.Interop;
 namespace WrpNs_Aspose.WrpNs_Gis.WrpNs_Labeling

@@ -11,12 +11,8 @@ using Aspose.Gis.Topology;
 using Aspose.Gis.Units;
 using Aspose.Gis.VectorLayers;
 using Aspose.WrpGen.Interop;
-using Aspose.WrpGen.Shared.py;
 using Aspose.PyGC;
 using Aspose.PyGC.WrpValueTypes;
-using Aspose.PyGC.Lazy;
-using WrpNs_SiSysPy;
-using WrpNs_SystemCS;
 using WrpNs_Aspose.WrpNs_Gis;
 using WrpNs_Aspose.WrpNs_Gis.WrpNs_Topology;
 

@@ -2,12 +2,8 @@ using System;
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
 using Aspose.WrpGen.Interop;
-using Aspose.WrpGen.Shared.py;
 using Aspose.PyGC;
 using Aspose.PyGC.WrpValueTypes;
-using Aspose.PyGC.Lazy;
-using WrpNs_SiSysPy;
-using WrpNs_SystemCS;
 using WrpNs_Aspose.WrpNs_Gis.WrpNs_Topology;
 
 using GenericMarshaler = Aspose.WrpGen.Interop.GenericMarshaler;

@@ -3,8 +3,6 @@ using System.Collections;
 using System.Collections.Generic;
 using System.Runtime.InteropServices;
 using Aspose.PyGC;
-using Aspose.WrpGen.Collections;
-using Aspose.WrpGen.DataTypes;
 using System.Drawing;
 using Aspose.WrpGen.Interop;
 

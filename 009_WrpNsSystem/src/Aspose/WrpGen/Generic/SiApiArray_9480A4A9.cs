@@ -1,4 +1,3 @@
-using Aspose.WrpGen.ConFw;
 using Aspose.WrpGen.Interop;
 using System;
 using System.Collections.Generic;

@@ -25,7 +25,7 @@ namespace Aspose.WrpGen.Generic
 				if (!enm.MoveNext())
 					return 1;
 
-				*oarg_0 = GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.SiApiStruct<System.Drawing.Color>(enm.Current));
+				*oarg_0 = GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.WrpValueTypes.SiApiStruct<System.Drawing.Color>(enm.Current));
 				return 0;
 			}
 			catch (PyInterruptContextException)

@@ -3,8 +3,6 @@ using System.Diagnostics.CodeAnalysis;
 using System.Runtime.InteropServices;
 using Aspose.PyGC;
 using Aspose.WrpGen;
-using Aspose.WrpGen.Collections;
-using Aspose.WrpGen.DataTypes;
 using Aspose.WrpGen.Interop;
 
 namespace Aspose.WrpGen.Interop

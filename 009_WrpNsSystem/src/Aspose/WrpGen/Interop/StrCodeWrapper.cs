@@ -1,8 +1,6 @@
 using System;
 using System.Numerics;
 using System.Text;
-using Aspose.WrpGen.Collections;
-using Aspose.WrpGen.DataTypes;
 using Aspose.WrpGen.Interop;
 
 namespace Aspose.WrpGen.Interop

@@ -399,7 +399,7 @@ namespace WrpNs_System.WrpNs_Drawing.WrpNs_Drawing2D
             try
             {
                 // The wrapper is new, so a non-null handle is guaranteed.
-                return Aspose.WrpGen.Interop.GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.SiApiStruct<Color>(((global::System.Drawing.Drawing2D.PathGradientBrush)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(self)).CenterColor));
+                return Aspose.WrpGen.Interop.GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.WrpValueTypes.SiApiStruct<Color>(((global::System.Drawing.Drawing2D.PathGradientBrush)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(self)).CenterColor));
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException)
             {
@@ -480,7 +480,7 @@ namespace WrpNs_System.WrpNs_Drawing.WrpNs_Drawing2D
         {
             try
             {
-                return Aspose.WrpGen.Interop.GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.SiApiStruct<global::System.Drawing.PointF>(((global::System.Drawing.Drawing2D.PathGradientBrush)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(self)).CenterPoint));
+                return Aspose.WrpGen.Interop.GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.WrpValueTypes.SiApiStruct<global::System.Drawing.PointF>(((global::System.Drawing.Drawing2D.PathGradientBrush)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(self)).CenterPoint));
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException)
             {
@@ -519,7 +519,7 @@ namespace WrpNs_System.WrpNs_Drawing.WrpNs_Drawing2D
         {
             try
             {
-                return Aspose.WrpGen.Interop.GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.SiApiStruct<global::System.Drawing.RectangleF>(((global::System.Drawing.Drawing2D.PathGradientBrush)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(self)).Rectangle));
+                return Aspose.WrpGen.Interop.GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.WrpValueTypes.SiApiStruct<global::System.Drawing.RectangleF>(((global::System.Drawing.Drawing2D.PathGradientBrush)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(self)).Rectangle));
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException)
             {
@@ -656,7 +656,7 @@ namespace WrpNs_System.WrpNs_Drawing.WrpNs_Drawing2D
         {
             try
             {
-                return Aspose.WrpGen.Interop.GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.SiApiStruct<global::System.Drawing.PointF>(((global::System.Drawing.Drawing2D.PathGradientBrush)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(self)).FocusScales));
+                return Aspose.WrpGen.Interop.GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.WrpValueTypes.SiApiStruct<global::System.Drawing.PointF>(((global::System.Drawing.Drawing2D.PathGradientBrush)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(self)).FocusScales));
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException)
             {

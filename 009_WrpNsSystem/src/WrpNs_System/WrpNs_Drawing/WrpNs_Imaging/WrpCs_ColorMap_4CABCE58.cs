@@ -24,7 +24,7 @@ namespace WrpNs_System.WrpNs_Drawing.WrpNs_Imaging
                     var oarg_0 = (ColorMap)ToObjInstance(self);
                     // Color is a struct, so the value is boxed in SiApiStruct before handing it to
                     // the host; the host holds a copy, and changing it does not alter this entry.
-                    return FromNotNullInstance(new Aspose.PyGC.SiApiStruct<Color>(oarg_0.OldColor));
+                    return FromNotNullInstance(new Aspose.PyGC.WrpValueTypes.SiApiStruct<Color>(oarg_0.OldColor));
             } catch (Aspose.WrpGen.Interop.PyInterruptContextException) { return IntPtr.Zero; } catch (Exception ex) { ExchangeHost.ReportException(ex); return IntPtr.Zero; }
         }
         public static unsafe void set_OldColor(IntPtr self, Aspose.WrpGen.Interop.VariantArg* iarg_0) {
@@ -39,7 +39,7 @@ namespace WrpNs_System.WrpNs_Drawing.WrpNs_Imaging
         public static unsafe IntPtr get_NewColor(IntPtr self) {
             try {
                     var oarg_0 = (ColorMap)ToObjInstance(self);
-                    return FromNotNullInstance(new Aspose.PyGC.SiApiStruct<Color>(oarg_0.NewColor));
+                    return FromNotNullInstance(new Aspose.PyGC.WrpValueTypes.SiApiStruct<Color>(oarg_0.NewColor));
             } catch (Aspose.WrpGen.Interop.PyInterruptContextException) { return IntPtr.Zero; } catch (Exception ex) { ExchangeHost.ReportException(ex); return IntPtr.Zero; }
         }
         public static unsafe void set_NewColor(IntPtr self, Aspose.WrpGen.Interop.VariantArg* iarg_0) {

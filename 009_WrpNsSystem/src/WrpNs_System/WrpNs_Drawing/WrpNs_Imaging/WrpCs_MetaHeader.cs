@@ -2,7 +2,6 @@ using System;
 using System.Runtime;
 using System.Runtime.InteropServices;
 using Aspose.WrpGen.Interop;
-using ShlImports = Aspose.WrpGen.Interop.CsModuleImports;
 using WrpNs_System;
 using WrpNs_System.WrpNs_Drawing;
 using WrpNs_System.WrpNs_Drawing.WrpNs_Imaging;

@@ -403,7 +403,7 @@ namespace WrpNs_System.WrpNs_Drawing.WrpNs_Imaging
         {
             try
             {
-                WmfPlaceableFileHeader retVal_in_71422E07 =
+                MetaHeader retVal_in_71422E07 =
                     ((MetafileHeader)(
                         GenericMarshaler.ToObjInstance(self))
                             ).WmfHeader;

@@ -1,7 +1,6 @@
 using System;
 using System.Runtime;
 using Aspose.WrpGen.Interop;
-using ShlImports = Aspose.WrpGen.Interop.CsModuleImports;
 using WrpNs_System;
 using WrpNs_System.WrpNs_Drawing;
 using WrpNs_System.WrpNs_Drawing.WrpNs_Imaging;

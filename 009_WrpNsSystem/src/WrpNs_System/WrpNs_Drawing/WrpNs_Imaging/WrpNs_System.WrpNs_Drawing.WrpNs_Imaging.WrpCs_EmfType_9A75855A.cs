@@ -1,36 +1,8 @@
 using System;
 using System.Drawing.Imaging;
 using Aspose.WrpGen.Interop;
-using WrpNs_System.WrpNs_Globalization;
-using WrpNs_System.WrpNs_Runtime.WrpNs_Versioning;
-using WrpNs_System.WrpNs_Runtime.WrpNs_InteropServices;
-using WrpNs_System.WrpNs_Text;
-using WrpNs_System.WrpNs_Text.WrpIfs_RegularExpressions;
-using WrpIf_Gen_System_Collections_Generic;
-using WrpNs_System.WrpNs_Collections;
-using WrpNs_System.WrpNs_Collections.WrpNs_Generic;
-using WrpIf_System_Collections;
-using WrpSt_System_Collections_IDictionaryEnumerator;
 using WrpNs_System.WrpNs_Drawing;
 using WrpNs_System.WrpNs_Drawing.WrpNs_Imaging;
-using WrpNs_System.WrpNs_Security;
-using WrpNs_System.WrpNs_Security.WrpNs_Cryptography;
-using WrpNs_System.WrpNs_Security.WrpNs_Cryptography.WrpNs_X509Certificates;
-using WrpDt_System_Drawing_RectangleF;
-using WrpSt_System_Drawing_Rectangle;
-using WrpSt_System_Drawing_RectangleF;
-using WrpSt_System_Drawing_Image_FrameDimension;
-using WrpSt_System_Drawing_Image_GetThumbnailImageAbort;
-using WrpDt_System_Drawing_Image_GetThumbnailImageAbort;
-using WrpSt_System_Drawing_ColorPalette;
-using WrpSt_System_Drawing_Color;
-using WrpSt_System_Drawing_Imaging_ColorAdjustType;
-using WrpSt_System_Drawing_Imaging_ColorChannelFlag;
-using WrpSt_System_Drawing_Imaging_ColorMatrixFlag;
-using WrpSt_System_Drawing_Imaging_ColorMode;
-using WrpSt_System_Drawing_Imaging_ColorPalette;
-using WrpSt_System_Drawing_Imaging_EmfPlusRecordType;
-using WrpSt_System_Drawing_Imaging_EmfType;
 
 namespace WrpNs_System.WrpNs_Drawing.WrpNs_Imaging
 {

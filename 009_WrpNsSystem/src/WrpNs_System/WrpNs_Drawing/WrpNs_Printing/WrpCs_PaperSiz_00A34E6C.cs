@@ -3,9 +3,6 @@ using System;
 using System.Collections.Generic;
 using System.Runtime.CompilerServices;
 using WrpNs_System.WrpNs_Drawing.WrpNs_Printing;
-using WrpNs_System.WrpNs_Collections.WrpNs_NonGeneric;
-using WrpNs_System.WrpNs_Collections;
-using WrpNs_System.WrpNs_Collections.WrpNs_Generic;
 namespace WrpNs_System.WrpNs_Drawing.WrpNs_Printing
 {
     /// <summary>

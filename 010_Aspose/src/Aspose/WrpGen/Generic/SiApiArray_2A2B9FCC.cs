@@ -517,4 +517,15 @@ public static class SiApiArray_2A2B9FCC
             return 0;
         }
     }
+
+    /// <summary>
+    /// A handle argument gives the managed float[][] itself; host lists and sequences of rows have
+    /// no item reader here yet.
+    /// </summary>
+    internal static unsafe float[][] ToProtoArray(VariantArg* arg, PyExceptionOrigin origin)
+    {
+        if ((*arg).Kind == VariantKind.Object)
+            return (float[][])GenericMarshaler.ToObjInstance((*arg).Value);
+        throw new NotSupportedException();
+    }
 }

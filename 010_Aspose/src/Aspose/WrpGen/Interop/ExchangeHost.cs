@@ -152,6 +152,25 @@ namespace Aspose.WrpGen.Interop
 
         internal static void PyXdecRef(IntPtr arg) => m_pyXdecRefCallback.Value(arg);
 
+        /// <summary>
+        /// The converter the host registered for a drawing value type (pyTpId) under funcId: a
+        /// .NET object behind the returned handle (a Func of the value), or null when the host has
+        /// none. The temporary reference the host hands out is released.
+        /// </summary>
+        internal static unsafe object GetTpExtraBindOfCallback(nint pyTpId, nint funcId)
+        {
+            void* tmpObj = null;
+            try
+            {
+                IntPtr res = m_getTpExtraBindOfCallback.Value((int)pyTpId, (int)funcId, &tmpObj);
+                return res == IntPtr.Zero ? null : GenericMarshaler.ToObjInstance(res);
+            }
+            finally
+            {
+                if (tmpObj != null) PyXdecRef((IntPtr)tmpObj);
+            }
+        }
+
 
         internal static void PyXincRef(IntPtr arg) => m_pyXincRefCallback.Value(arg);
 

@@ -19,16 +19,16 @@ namespace Aspose.WrpGen.Interop
         public const int pyTrueI = 1;
         public const int pyInterruptI = -1;
 
-        public static object ToObjInstance(this nint handle) => handle == 0 ? null : GCHandle.FromIntPtr(handle).Target;
+        public static object ToObjInstance(nint handle) => handle == 0 ? null : GCHandle.FromIntPtr(handle).Target;
 
-        public static T ToObjInstance<T>(this nint handle) => (T) ToObjInstance(handle);
+        public static T ToObjInstance<T>(nint handle) => (T) ToObjInstance(handle);
 
         public static object ToObjInstanceRef(void* handle) => ToObjInstance((nint) handle);
 
-        public static object ToNotNullInstance(this nint handle) =>
+        public static object ToNotNullInstance(nint handle) =>
             ToObjInstance(handle) ?? throw new ArgumentNullException(nameof(handle), "A null handle where an object is wanted");
 
-        public static T ToNotNullInstance<T>(this nint handle) => (T) ToNotNullInstance(handle);
+        public static T ToNotNullInstance<T>(nint handle) => (T) ToNotNullInstance(handle);
 
         public static T ToNotNullInstance<T>(void* handle) => (T) ToNotNullInstance((nint) handle);
 
@@ -37,11 +37,11 @@ namespace Aspose.WrpGen.Interop
         /// </summary>
         public static object ToStcInstance(nint handle) => ((ISiApiStruct) ToNotNullInstance(handle)).Target;
 
-        public static nint FromObjInstance(this object instance) => instance is null ? 0 : GCHandle.ToIntPtr(GCHandle.Alloc(instance));
+        public static nint FromObjInstance(object instance) => instance is null ? 0 : GCHandle.ToIntPtr(GCHandle.Alloc(instance));
 
         public static nint FromObjInstance<T>(T instance) => FromObjInstance((object) instance);
 
-        public static nint FromNotNullInstance(this object instance) =>
+        public static nint FromNotNullInstance(object instance) =>
             FromObjInstance(instance ?? throw new ArgumentNullException(nameof(instance)));
 
         public static nint FromNotNullInstance<T>(T instance) => FromNotNullInstance((object) instance);
@@ -121,7 +121,7 @@ namespace Aspose.WrpGen.Interop
         /// A host string made from the UTF-16 chars; null gives 0. A builder that fails (returns 0)
         /// leaves its error in the host, and origin tells which exception carries that.
         /// </summary>
-        public static nint FromString(this string value, PyExceptionOrigin origin = PyExceptionOrigin.PyInterrupt)
+        public static nint FromString(string value, PyExceptionOrigin origin = PyExceptionOrigin.PyInterrupt)
         {
             if (value is null)
                 return 0;
@@ -143,7 +143,7 @@ namespace Aspose.WrpGen.Interop
             return new ReadOnlySpan<byte>(arg->Data, arg->Length).ToArray();
         }
 
-        public static nint FromBytes(this byte[] value)
+        public static nint FromBytes(byte[] value)
         {
             if (value is null)
                 return 0;
@@ -156,7 +156,7 @@ namespace Aspose.WrpGen.Interop
         /// <summary>
         /// Dates cross as their ticks.
         /// </summary>
-        public static DateTime ToDateTime(this long ticks) => new(ticks);
+        public static DateTime ToDateTime(long ticks) => new(ticks);
 
         public static void FromDateTime(DateTime value, long* ticks) => *ticks = value.Ticks;
 

@@ -19,5 +19,39 @@ namespace Aspose.WrpGen.Interop
         public static void FromProtoInhInstance(object collection, PyCollectionArg* result) => FromProtoImplInstance(collection, result);
 
         public static void FromProtoInhInstance<T>(T collection, PyCollectionArg* result) => FromProtoImplInstance((object) collection, result);
+
+        /// <summary>
+        /// A holder of type T for a host object (null for 0). adoptPyReference false means the
+        /// reference is borrowed, so the holder takes one of its own; true means the caller hands
+        /// its reference over. A scope, when given, releases the holder when it is disposed.
+        /// </summary>
+        internal static T ToPyObjHolder<T>(nint objId, bool adoptPyReference, PyObjectHolderScope scope = null)
+            where T : PyObjectHolder, new()
+        {
+            if (objId == 0)
+                return null;
+            if (!adoptPyReference)
+                ExchangeHost.PyXincRef(objId);
+            var holder = new T();
+            holder.SetHandle(objId);
+            holder.HolderScope = scope;
+            scope?.Attach(holder);
+            return holder;
+        }
+
+        /// <summary>
+        /// A collection argument as TInterface: a .NET object the host holds is used as it is,
+        /// anything else (a Python list, sequence or iterable) is wrapped in a TWrapper holder that
+        /// reads it through the host.
+        /// </summary>
+        internal static TInterface ToProtoInstanceByGenesis<TInterface, TWrapper>(VariantArg* arg, PyObjectHolderScope scope = null)
+            where TWrapper : PyObjectHolder, TInterface, new()
+        {
+            if (arg is null)
+                return default;
+            if (arg->Kind == VariantKind.Object)
+                return (TInterface) GenericMarshaler.ToObjInstance(arg->Value);
+            return ToPyObjHolder<TWrapper>(arg->Value, false, scope);
+        }
     }
 }

@@ -13,6 +13,33 @@ namespace Aspose.WrpGen.Interop
         public int Kind;
         public nint Value;
 
+        /// <summary>Names of the Kind values, as some glue spells them.</summary>
+        public static class VariantKind
+        {
+            public const int ObjectInstance = Interop.VariantKind.Object;
+        }
+
+        public static class kind
+        {
+            public const int a_obj = Interop.VariantKind.Object;
+            public const int a_list = Interop.VariantKind.PyList;
+            public const int a_seq = Interop.VariantKind.PySequence;
+        }
+
+        public const int KindObjInstance = Interop.VariantKind.Object;
+        public const int Kind_ObjInstance = Interop.VariantKind.Object;
+        public const int KindValueType = Interop.VariantKind.SiApiStruct;
+        public const int KindPyList = Interop.VariantKind.PyList;
+        public const int Kind_PyList = Interop.VariantKind.PyList;
+        public const int KindPySequence = Interop.VariantKind.PySequence;
+        public const int Kind_PySequence = Interop.VariantKind.PySequence;
+        public const int KindPyUnicode = Interop.VariantKind.PyUnicode;
+
+        public static class VKIND
+        {
+            public const int WrpEPyObj = Interop.VariantKind.Object;
+        }
+
         public VariantArg(VariantArg* source)
         {
             if (source is null)

@@ -7,10 +7,18 @@ namespace Aspose.WrpGen.Interop
     {
         public const int Object = VariantKind.Object;
         public const int DotNet = VariantKind.Object;
+        public const int ObjectAddress = VariantKind.Object;
+        public const int INST = VariantKind.Object;
+        public const int LIST = VariantKind.PyList;
+        public const int SEQUENCE = VariantKind.PySequence;
+        public const int ObjectWrapper = VariantKind.Object;
         public const int PyList = VariantKind.PyList;
         public const int List = VariantKind.PyList;
         public const int PySequence = VariantKind.PySequence;
         public const int Seq = VariantKind.PySequence;
+        public const int ObjInstance = VariantKind.Object;
+        public const int ManagedProxy = VariantKind.SiApiStruct;
+        public const int Tuple = VariantKind.PySequence;
     }
 
     public static class VariantObjectKind

@@ -7,9 +7,18 @@ namespace Aspose.WrpGen.Interop
     public static class VariantKind
     {
         public const int Object = 0;
+        public const int ARG_INSTANCE = Object;
+        public const int Default = Object;
         public const int SiApiStruct = 1;
         public const int PyList = 2;
         public const int PySequence = 3;
         public const int PyUnicode = 4;
+        public const int Inst = Object;
+        public const int List = PyList;
+        public const int Seq = PySequence;
+        public const int ManagedObject = Object;
+        public const int Native = SiApiStruct;
+        public const int LiteSiApiStruct = SiApiStruct;
+        public const int Entity = Object;
     }
 }

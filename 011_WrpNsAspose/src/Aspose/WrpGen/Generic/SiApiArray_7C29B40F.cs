@@ -189,7 +189,7 @@ namespace Aspose.WrpGen.Generic
                 // A non-Object variant holds a boxed struct wrapper, so its inner Target is the
                 // real source. An Object variant's handle target is used directly.
                 var src = srcPtr->Kind != VariantArgKind.Object
-                    ? ((Aspose.PyGC.WrpValueTypes.ISiApiStruct)(handle = GCHandle.FromIntPtr(srcPtr->Value)).Target).Target
+                    ? ((Aspose.PyGC.ISiApiStruct)(handle = GCHandle.FromIntPtr(srcPtr->Value)).Target).Target
                     : (handle = GCHandle.FromIntPtr(srcPtr->Value)).Target;
                 // Assigning the array to itself is handled without an enumerator. This avoids
                 // reading elements while they are being overwritten. A negative step reverses the

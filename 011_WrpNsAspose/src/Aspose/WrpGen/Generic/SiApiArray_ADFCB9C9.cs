@@ -184,7 +184,7 @@ namespace Aspose.WrpGen.Generic
                 // A non-Object variant is unwrapped through its struct wrapper's Target before the
                 // type test.
                 var src = srcPtr->Kind != VariantArgKind.Object
-                    ? ((Aspose.PyGC.WrpValueTypes.ISiApiStruct)(handle = GCHandle.FromIntPtr(srcPtr->Value)).Target).Target
+                    ? ((Aspose.PyGC.ISiApiStruct)(handle = GCHandle.FromIntPtr(srcPtr->Value)).Target).Target
                     : (handle = GCHandle.FromIntPtr(srcPtr->Value)).Target;
                 // Assigning to itself skips the enumerator, so elements are never read while being
                 // written. A negative step reverses in place.

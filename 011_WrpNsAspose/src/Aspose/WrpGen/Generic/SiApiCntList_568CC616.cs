@@ -307,7 +307,7 @@ namespace Aspose.WrpGen.Generic
                 objPtr_self = (IList<MessageHandler>)handle_self.Target;
                 // Kind 0 means the handle points straight at the source object. Any other kind
                 // means it holds a boxed struct wrapper whose Target is the real source.
-                objPtr_src = (*srcPtr).Kind == 0 ? GCHandle.FromIntPtr((*srcPtr).Value).Target : ((Aspose.PyGC.WrpValueTypes.ISiApiStruct)GCHandle.FromIntPtr((*srcPtr).Value).Target).Target;
+                objPtr_src = (*srcPtr).Kind == 0 ? GCHandle.FromIntPtr((*srcPtr).Value).Target : ((Aspose.PyGC.ISiApiStruct)GCHandle.FromIntPtr((*srcPtr).Value).Target).Target;
                 // Concatenating a list onto itself would add items to the same list the enumerator
                 // is reading from. Doubling through InplaceRepeat copies only the original count,
                 // so it ends. For example, [a, b] becomes [a, b, a, b].
@@ -422,7 +422,7 @@ namespace Aspose.WrpGen.Generic
                 handle_self = GCHandle.FromIntPtr(listPtr);
                 objPtr_self = (IList<MessageHandler>)handle_self.Target;
                 handle_src = GCHandle.FromIntPtr((*srcPtr).Value);
-                objPtr_src = (*srcPtr).Kind == 0 ? handle_src.Target : ((Aspose.PyGC.WrpValueTypes.ISiApiStruct)handle_src.Target).Target;
+                objPtr_src = (*srcPtr).Kind == 0 ? handle_src.Target : ((Aspose.PyGC.ISiApiStruct)handle_src.Target).Target;
                 // When the source is this same list, the items are not read through an enumerator
                 // while the list is being written to.
                 if ((object)objPtr_self == objPtr_src)

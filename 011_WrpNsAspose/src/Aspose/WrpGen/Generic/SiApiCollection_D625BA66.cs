@@ -355,7 +355,7 @@ namespace Aspose.WrpGen.Generic
                     abh.Target));
                 var obj = ((*srcPtr).Kind == 0 
                     ? GCHandle.FromIntPtr((*srcPtr).Value).Target
-                    : ((global::Aspose.PyGC.WrpValueTypes.ISiApiStruct) GCHandle.FromIntPtr((*srcPtr).Value).Target).Target);
+                    : ((global::Aspose.PyGC.ISiApiStruct) GCHandle.FromIntPtr((*srcPtr).Value).Target).Target);
                 // Concatenating a list with itself is done as a doubling; enumerating lst while
                 // adding to it would throw.
                 if (object.ReferenceEquals(lst, obj))
@@ -450,7 +450,7 @@ namespace Aspose.WrpGen.Generic
                 if ((*srcPtr).Kind != 0)
                 {
                     abh = GCHandle.FromIntPtr((*srcPtr).Value);
-                    obj = ((global::Aspose.PyGC.WrpValueTypes.ISiApiStruct) abh.Target).Target;
+                    obj = ((global::Aspose.PyGC.ISiApiStruct) abh.Target).Target;
                 }
                 else
                 {

@@ -219,7 +219,7 @@ namespace Aspose.WrpGen.Generic
             if (arg->Kind == 3)
                 return ProtoObjectMarshaler.ToPyObjHolder<WrpSqCntList_CBE911FC>(arg->Value, true, holderScope);
             if (arg->Kind == 1)
-                return (IList<string>)((Aspose.PyGC.WrpValueTypes.ISiApiStruct)GCHandle.FromIntPtr(arg->Value).Target).Target;
+                return (IList<string>)((Aspose.PyGC.ISiApiStruct)GCHandle.FromIntPtr(arg->Value).Target).Target;
             throw new NotImplementedException();
         }
     }

@@ -7,7 +7,6 @@ using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
 using Aspose.WrpGen.Interop;
 using Enum = System.Enum;
-using STRUCT_TAG = Aspose.WrpGen.Interop.STRUCT_TAG;
 using VariantArg = Aspose.WrpGen.Interop.VariantArg;
 using GenericMarshaler = Aspose.WrpGen.Interop.GenericMarshaler;
 using PMarshal = System.Runtime.InteropServices.Marshal;

@@ -4,7 +4,6 @@ using Aspose.Svg.ImageVectorization;
 using Aspose.Svg.IO;
 using Aspose.Svg.Converters;
 using Aspose.WrpGen.Interop;
-using Aspose.PyGC.Implementation;
 using Aspose.PyGC;
 using Aspose;
 

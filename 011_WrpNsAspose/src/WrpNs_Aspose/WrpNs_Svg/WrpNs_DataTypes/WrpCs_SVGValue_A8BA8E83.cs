@@ -1,7 +1,6 @@
 using System;
 using Aspose.WrpGen.Generic;
 using Aspose.WrpGen.Interop;
-using WrpNs_Aspose.WrpNs_Svg.WrpNs_Domain;
 
 namespace WrpNs_Aspose.WrpNs_Svg.WrpNs_DataTypes
 {

@@ -1,15 +1,7 @@
 using System;
 using Aspose.Svg.Dom;
-using Aspose.WrpGen.Interop.Memory;
-using Aspose.WrpGen.Interop.CppInterlop;
 using Aspose.WrpGen.Interop;
-using Aspose.WrpGen.Interop.Events;
-using Aspose.WrpGen.Interop.Attributes;
-using Aspose.WrpGen.Interop.Delegates;
-using Aspose.WrpGen.Interop.Licensing;
-using Aspose.WrpGen.Interop.PoliedLicensing;
 using WrpNs_Aspose.WrpNs_Svg.WrpNs_Events;
-using Aspose.WrpGen.Interop.ComInterop;
 using WrpNs_System;
 
 #pragma warning disable CS1591

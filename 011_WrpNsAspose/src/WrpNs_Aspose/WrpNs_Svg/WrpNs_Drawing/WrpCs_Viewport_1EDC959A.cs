@@ -3,11 +3,8 @@ namespace WrpNs_Aspose.WrpNs_Svg.WrpNs_Drawing
     #nullable disable
 
     using global::Aspose.WrpGen.Interop;
-    using CT = global::Aspose.WrpGen.Interop.CommonTypes;
-    using AS = global::Aspose.WrpGen.Interop.AnyStr;
-    using PS = global::Aspose.WrpGen.Interop.PyStr;
-    using US = global::Aspose.WrpGen.Interop.UniStr;
     using GM = global::Aspose.WrpGen.Interop.GenericMarshaler;
+    using global::System.Runtime.InteropServices;
     using UnmanagedType = global::System.Runtime.InteropServices.UnmanagedType;
 
     // Wrappers for Viewport: construction, loading from a Page, the Width and Height accessors and

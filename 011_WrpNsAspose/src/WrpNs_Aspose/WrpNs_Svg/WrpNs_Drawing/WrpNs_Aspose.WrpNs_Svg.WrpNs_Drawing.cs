@@ -2,14 +2,8 @@ namespace WrpNs_Aspose.WrpNs_Svg.WrpNs_Drawing
 {
     using System.Runtime.CompilerServices;
     using System;
-    using Aspose.WrpGen.CoreLibDeps;
-    using Aspose.WrpGen.Emit;
-    using CROSS_DOMAIN_DELEGATE=Aspose.WrpGen.Emit.ProtoDelegateKit.CrossDomainDelegate;
-    using CROSS_DOMAIN_CONTEXT_OBJECT=Aspose.WrpGen.Emit.ProtoDelegateKit.CrossDomainContextObject;
     using Aspose.WrpGen.Generic;
     using Aspose.WrpGen.Interop;
-    using Aspose.WrpGen.Collections;
-    using ApiTraps=Aspose.WrpGen.Interop.ApiTraps;
     using DelegForIGradientBrush=Aspose.Svg.Drawing.IGradientBrush;
     using DelegForIInterpolationColor=Aspose.Svg.Drawing.IInterpolationColor;
     using DelegForILinearGradientBrush=Aspose.Svg.Drawing.ILinearGradientBrush;

@@ -10,7 +10,6 @@
 //////////////////////////////////////////////////////////////////////////////////////////////
 using Aspose.Svg.Drawing;
 using Aspose.WrpGen.Interop;
-using Aspose.WrpGen.Interop.CheckedInline;
 using Aspose.WrpGen.Generic;
 using System;
 using System.Runtime.InteropServices;

@@ -1,6 +1,5 @@
 using Aspose.Svg.ImageVectorization;
 using Aspose.WrpGen.Interop;
-using Rt = WrpGen_Aspose.WrpGen_Rt;
 using System;
 
 namespace WrpNs_Aspose.WrpNs_Svg.WrpNs_ImageVectorization

@@ -4,16 +4,8 @@ using Aspose.PyGC;
 using C = Aspose.WrpGen.Interop.GenericMarshaler;
 using Aspose.Svg;
 using Aspose.Svg.Paths;
-using WrpNs_Aspose.WrpNs_System;
-using WrpNs_Aspose.WrpNs_Text;
-using WrpNs_Aspose.WrpNs_Text.WrpNs_RegularExpressions;
-using WrpNs_Aspose.WrpNs_Collections;
-using WrpNs_Aspose.WrpNs_IO;
-using WrpNs_Aspose.WrpNs_Collections.WrpNs_Generic;
-using WrpNs_Aspose.WrpNs_Xml;
 using WrpNs_Aspose.WrpNs_Svg.WrpNs_Paths;
 using WrpNs_Aspose.WrpNs_Svg;
-using WrpNs_Aspose.WrpNs_Svg.WrpNs_Paths.WrpNs_Ellipse;
 
 
 namespace WrpNs_Aspose.WrpNs_Svg.WrpNs_Paths

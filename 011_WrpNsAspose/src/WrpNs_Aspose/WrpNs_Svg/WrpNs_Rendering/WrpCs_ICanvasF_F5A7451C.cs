@@ -1,13 +1,11 @@
 namespace WrpNs_Aspose.WrpNs_Svg.WrpNs_Rendering
 {
-    using ShlNs_Aspose.ShlNs_Svg.ShlNs_Rendering;
     using global::Aspose.WrpGen.Interop;
     using global::Aspose.WrpGen.Generic;
     using global::System;
     using global::System.Runtime.InteropServices;
     using global::System.Collections.Generic;
     using WrpNs_Aspose;
-    using WrpNs_Aspose.WrpNsEx_System.WrpNsEx_Collections;
 
 
 

@@ -173,7 +173,7 @@ namespace Aspose.WrpGen.Generic
 				var list = (global::System.Runtime.InteropServices.GCHandle.FromIntPtr(listPtr).Target as int[][]);
 				// Kind 0 means the handle targets the object itself. Any other kind means the
 				// handle holds a struct wrapper whose Target is the real object.
-				var src_ = (((*srcPtr).Kind == 0) ? (global::System.Runtime.InteropServices.GCHandle.FromIntPtr((*srcPtr).Value).Target) : (((global::Aspose.PyGC.WrpValueTypes.ISiApiStruct)global::System.Runtime.InteropServices.GCHandle.FromIntPtr((*srcPtr).Value).Target).Target));
+				var src_ = (((*srcPtr).Kind == 0) ? (global::System.Runtime.InteropServices.GCHandle.FromIntPtr((*srcPtr).Value).Target) : (((global::Aspose.PyGC.ISiApiStruct)global::System.Runtime.InteropServices.GCHandle.FromIntPtr((*srcPtr).Value).Target).Target));
 				// When the source is the list itself, elements are not enumerated while being
 				// overwritten. A negative step is handled by reversing the whole array.
 				if ((list == src_))
@@ -601,7 +601,7 @@ namespace Aspose.WrpGen.Generic
 			try
 			{
 				var list = (global::System.Runtime.InteropServices.GCHandle.FromIntPtr(listPtr).Target as global::System.Collections.Generic.ICollection<global::Aspose.ThreeD.Render.ITextureUnit>);
-				var src_ = (((*srcPtr).Kind == 0) ? (global::System.Runtime.InteropServices.GCHandle.FromIntPtr((*srcPtr).Value).Target) : (((global::Aspose.PyGC.WrpValueTypes.ISiApiStruct)global::System.Runtime.InteropServices.GCHandle.FromIntPtr((*srcPtr).Value).Target).Target));
+				var src_ = (((*srcPtr).Kind == 0) ? (global::System.Runtime.InteropServices.GCHandle.FromIntPtr((*srcPtr).Value).Target) : (((global::Aspose.PyGC.ISiApiStruct)global::System.Runtime.InteropServices.GCHandle.FromIntPtr((*srcPtr).Value).Target).Target));
 				// Concatenating a list to itself is turned into doubling, which avoids enumerating
 				// a collection while it grows.
 				if ((list == src_))
@@ -823,7 +823,7 @@ namespace Aspose.WrpGen.Generic
 			try
 			{
 				var list = (global::System.Runtime.InteropServices.GCHandle.FromIntPtr(listPtr).Target as global::System.Collections.Generic.ICollection<double>);
-				var src_ = (((*srcPtr).Kind == 0) ? (global::System.Runtime.InteropServices.GCHandle.FromIntPtr((*srcPtr).Value).Target) : (((global::Aspose.PyGC.WrpValueTypes.ISiApiStruct)global::System.Runtime.InteropServices.GCHandle.FromIntPtr((*srcPtr).Value).Target).Target));
+				var src_ = (((*srcPtr).Kind == 0) ? (global::System.Runtime.InteropServices.GCHandle.FromIntPtr((*srcPtr).Value).Target) : (((global::Aspose.PyGC.ISiApiStruct)global::System.Runtime.InteropServices.GCHandle.FromIntPtr((*srcPtr).Value).Target).Target));
 				if ((list == src_))
 				{
 					InplaceRepeat(list, 2);

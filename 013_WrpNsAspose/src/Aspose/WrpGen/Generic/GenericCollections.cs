@@ -131,7 +131,7 @@ namespace Aspose.WrpGen.Generic
                 if(srcPtr->Kind == 0) // GCHANDLE
                     src_boxed = GCHandle.FromIntPtr(srcPtr->Value).Target;
                 else
-                    src_boxed = ((Aspose.PyGC.WrpValueTypes.ISiApiStruct) (GCHandle.FromIntPtr(srcPtr->Value).Target)).Target;
+                    src_boxed = ((Aspose.PyGC.ISiApiStruct) (GCHandle.FromIntPtr(srcPtr->Value).Target)).Target;
                 // A list concatenated with itself would grow while its own enumerator walks it, so
                 // this case doubles it through InplaceRepeat's snapshot instead. For example, [a,
                 // b] becomes [a, b, a, b].
@@ -345,7 +345,7 @@ namespace Aspose.WrpGen.Generic
                 if(srcPtr->Kind == 0) // GCHANDLE
                     src_boxed = GCHandle.FromIntPtr(srcPtr->Value).Target;
                 else
-                    src_boxed = ((Aspose.PyGC.WrpValueTypes.ISiApiStruct) (GCHandle.FromIntPtr(srcPtr->Value).Target)).Target;
+                    src_boxed = ((Aspose.PyGC.ISiApiStruct) (GCHandle.FromIntPtr(srcPtr->Value).Target)).Target;
                 // A list concatenated with itself is doubled from a snapshot instead of being
                 // enumerated while it grows.
                 if(object.ReferenceEquals(list, src_boxed)) {
@@ -543,7 +543,7 @@ namespace Aspose.WrpGen.Generic
                 if(srcPtr->Kind == 0) // GCHANDLE
                     src_boxed = GCHandle.FromIntPtr(srcPtr->Value).Target;
                 else
-                    src_boxed = ((Aspose.PyGC.WrpValueTypes.ISiApiStruct) (GCHandle.FromIntPtr(srcPtr->Value).Target)).Target;
+                    src_boxed = ((Aspose.PyGC.ISiApiStruct) (GCHandle.FromIntPtr(srcPtr->Value).Target)).Target;
                 // A list concatenated with itself is doubled from a snapshot, which avoids
                 // modifying the list while it is being enumerated.
                 if(object.ReferenceEquals(list, src_boxed)) {
@@ -741,7 +741,7 @@ namespace Aspose.WrpGen.Generic
                 if(srcPtr->Kind == 0) // GCHANDLE
                     src_boxed = GCHandle.FromIntPtr(srcPtr->Value).Target;
                 else
-                    src_boxed = ((Aspose.PyGC.WrpValueTypes.ISiApiStruct) (GCHandle.FromIntPtr(srcPtr->Value).Target)).Target;
+                    src_boxed = ((Aspose.PyGC.ISiApiStruct) (GCHandle.FromIntPtr(srcPtr->Value).Target)).Target;
                 // A list concatenated with itself is doubled from a snapshot, which avoids
                 // modifying the list while it is being enumerated.
                 if(object.ReferenceEquals(list, src_boxed)) {

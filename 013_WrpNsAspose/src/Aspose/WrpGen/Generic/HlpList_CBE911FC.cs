@@ -3,10 +3,9 @@ namespace Aspose.WrpGen.Generic
     using System;
     using System.Collections.Generic;
     using Aspose.WrpGen;
-    using Aspose.WrpGen.Exceptions;
     using Aspose.WrpGen.Interop;
     using Aspose.ThreeD.Utilities;
-    using Aspose.ThreeD.Formats.GLTF.StructuralMetadata;
+    using static Aspose.ThreeD.Formats.GLTF.StructuralMetadata;
 
     /// <summary>
     /// Builds managed string lists from Python objects. Any negative status from the interop layer

@@ -2,12 +2,11 @@ namespace Aspose.WrpGen.Generic
 {
     using System;
     using System.Runtime.InteropServices;
-    using Aspose.WrpGen.Exceptions;
     using Aspose.WrpGen.Interop;
     using Aspose.PyGC;
     using Aspose.PyGC.WrpValueTypes;
     using Aspose.ThreeD.Utilities;
-    using Aspose.ThreeD.Formats.GLTF.StructuralMetadata;
+    using static Aspose.ThreeD.Formats.GLTF.StructuralMetadata;
 
     /// <summary>
     /// MoveNext bridge for enumerators of Vector2, using type slot 4, method slot 0. It has the

@@ -1,6 +1,5 @@
 using System;
 using Aspose.PyGC;
-using Aspose.WrpGen.DataTypeMarshalers;
 using Aspose.WrpGen.Interop;
 
 namespace Aspose.WrpGen.Generic

@@ -2,13 +2,12 @@ namespace Aspose.WrpGen.Generic
 {
     using System;
     using System.Runtime.InteropServices;
-    using Aspose.WrpGen.Exceptions;
     using Aspose.WrpGen.Interop;
     using Aspose.PyGC;
     using Aspose.PyGC.WrpValueTypes;
     using Aspose.ThreeD;
     using Aspose.ThreeD.Utilities;
-    using Aspose.ThreeD.Formats.GLTF.StructuralMetadata;
+    using static Aspose.ThreeD.Formats.GLTF.StructuralMetadata;
 
     /// <summary>
     /// MoveNext bridge for enumerators of scene nodes, using type slot 2. The item arrives as a raw

@@ -1,6 +1,6 @@
 using System;
 using System.Diagnostics.CodeAnalysis;
-using Aspose.ThreeD.Formats.GLTF.StructuralMetadata;
+using static Aspose.ThreeD.Formats.GLTF.StructuralMetadata;
 using Aspose.PyGC;
 using Aspose.WrpGen.Interop;
 

@@ -2,12 +2,11 @@ namespace Aspose.WrpGen.Generic
 {
     using System;
     using System.Runtime.InteropServices;
-    using Aspose.WrpGen.Exceptions;
     using Aspose.WrpGen.Interop;
     using Aspose.PyGC;
     using Aspose.PyGC.WrpValueTypes;
     using Aspose.ThreeD.Utilities;
-    using Aspose.ThreeD.Formats.GLTF.StructuralMetadata;
+    using static Aspose.ThreeD.Formats.GLTF.StructuralMetadata;
 
     /// <summary>
     /// Item getter for Python lists converted to bool, using type slot 10. The result is zero on

@@ -1,5 +1,5 @@
 using System;
-using Aspose.ThreeD.Formats.GLTF.StructuralMetadata;
+using static Aspose.ThreeD.Formats.GLTF.StructuralMetadata;
 using Aspose.PyGC;
 using Aspose.WrpGen.Interop;
 

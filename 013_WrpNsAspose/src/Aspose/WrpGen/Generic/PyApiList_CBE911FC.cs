@@ -3,7 +3,6 @@
 using System;
 using System.Runtime.InteropServices;
 using Aspose.PyGC;
-using Aspose.PyGC.WrpContracts;
 using Aspose.WrpGen.Interop;
 using ApiListImplementation = Aspose.WrpGen.Interop.InteropList<string,string>;
 using NativeListImplementation = Aspose.WrpGen.Interop.InteropList<string,string>;

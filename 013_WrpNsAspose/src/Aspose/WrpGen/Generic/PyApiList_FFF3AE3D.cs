@@ -1,6 +1,5 @@
 using System;
 using System.Runtime.InteropServices;
-using WrpInterop;
 using Aspose.WrpGen.Interop;
 #pragma warning disable CS0612 //Type or member is obsolete
 #pragma warning disable IDE1006 // Naming Styles

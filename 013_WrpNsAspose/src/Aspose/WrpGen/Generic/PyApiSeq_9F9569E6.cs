@@ -3,7 +3,6 @@
 using System;
 using System.Runtime.InteropServices;
 using Aspose.PyGC;
-using Aspose.PyGC.WrpContracts;
 using Aspose.WrpGen.Interop;
 using SiApiStruct = Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.ThreeD.Utilities.Vector2>;
 using ApiListImplementation = Aspose.WrpGen.Interop.InteropList<Aspose.ThreeD.Utilities.Vector2,SiApiStruct>;

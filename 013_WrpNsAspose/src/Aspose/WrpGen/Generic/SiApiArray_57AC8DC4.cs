@@ -162,7 +162,7 @@ namespace Aspose.WrpGen.Generic
 				if ((*srcPtr).Kind != 0)
 				{
 					srcHandle = global::System.Runtime.InteropServices.GCHandle.FromIntPtr((*srcPtr).Value);
-					srcVal = ((global::Aspose.PyGC.WrpValueTypes.ISiApiStruct)srcHandle.Target).Target;
+					srcVal = ((global::Aspose.PyGC.ISiApiStruct)srcHandle.Target).Target;
 				}
 				else
 				{

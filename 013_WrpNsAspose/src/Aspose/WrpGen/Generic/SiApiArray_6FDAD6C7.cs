@@ -84,7 +84,7 @@ namespace Aspose.WrpGen.Generic
                     return 2;
                 }
 
-                *oarg_0 = global::Aspose.WrpGen.Interop.GenericMarshaler.FromNotNullInstance(new global::Aspose.PyGC.SiApiStruct<global::Aspose.ThreeD.Utilities.Vector4>(instance[index]));
+                *oarg_0 = global::Aspose.WrpGen.Interop.GenericMarshaler.FromNotNullInstance(new global::Aspose.PyGC.WrpValueTypes.SiApiStruct<global::Aspose.ThreeD.Utilities.Vector4>(instance[index]));
                 return 0;
             }
             catch (global::Aspose.WrpGen.Interop.PyInterruptContextException)
@@ -110,7 +110,7 @@ namespace Aspose.WrpGen.Generic
                 global::System.Runtime.InteropServices.GCHandle gcHandle = global::System.Runtime.InteropServices.GCHandle.FromIntPtr(listPtr);
                 // No bounds check is made here. A bad index throws, is reported, and a zero
                 // pointer is returned.
-                return global::Aspose.WrpGen.Interop.GenericMarshaler.FromNotNullInstance(new global::Aspose.PyGC.SiApiStruct<global::Aspose.ThreeD.Utilities.Vector4>(((global::Aspose.ThreeD.Utilities.Vector4[])gcHandle.Target)[index]));
+                return global::Aspose.WrpGen.Interop.GenericMarshaler.FromNotNullInstance(new global::Aspose.PyGC.WrpValueTypes.SiApiStruct<global::Aspose.ThreeD.Utilities.Vector4>(((global::Aspose.ThreeD.Utilities.Vector4[])gcHandle.Target)[index]));
             }
             catch (global::Aspose.WrpGen.Interop.PyInterruptContextException)
             {

@@ -185,7 +185,7 @@ namespace Aspose.WrpGen.Generic
                 if ((*srcPtr).Kind != PyExchange.PyExArgKindObj)
                 { // for dispatch virtual
                     gcHandle = GCHandle.FromIntPtr((*srcPtr).Value);
-                    srcObj = ((Aspose.PyGC.WrpValueTypes.ISiApiStruct)gcHandle.Target).Target;
+                    srcObj = ((Aspose.PyGC.ISiApiStruct)gcHandle.Target).Target;
                 }
                 else
                 {

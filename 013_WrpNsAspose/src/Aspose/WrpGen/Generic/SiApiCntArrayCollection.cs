@@ -175,7 +175,7 @@ namespace Aspose.WrpGen.Generic
                 var list = (ICollection<TSiDecl3>)GCHandle.FromIntPtr(listPtr).Target;
                 // Kind 0 means the handle's target is the sequence itself; any other kind means
                 // the target is a struct wrapper, and the sequence is its Target property.
-                var src = srcPtr->Kind == 0 ? GCHandle.FromIntPtr(srcPtr->Value).Target : ((Aspose.PyGC.WrpValueTypes.ISiApiStruct)GCHandle.FromIntPtr(srcPtr->Value).Target).Target;
+                var src = srcPtr->Kind == 0 ? GCHandle.FromIntPtr(srcPtr->Value).Target : ((Aspose.PyGC.ISiApiStruct)GCHandle.FromIntPtr(srcPtr->Value).Target).Target;
 
                 // Appending a collection to itself must not enumerate it while adding, because the
                 // enumerator would see the growing list. So this case doubles the list from a
@@ -408,7 +408,7 @@ namespace Aspose.WrpGen.Generic
                 var list = (ICollection<TSiDecl4>)GCHandle.FromIntPtr(listPtr).Target;
                 // Kind 0 means the handle's target is the sequence itself; otherwise the sequence
                 // is the Target of a struct wrapper.
-                var src = srcPtr->Kind == 0 ? GCHandle.FromIntPtr(srcPtr->Value).Target : ((Aspose.PyGC.WrpValueTypes.ISiApiStruct)GCHandle.FromIntPtr(srcPtr->Value).Target).Target;
+                var src = srcPtr->Kind == 0 ? GCHandle.FromIntPtr(srcPtr->Value).Target : ((Aspose.PyGC.ISiApiStruct)GCHandle.FromIntPtr(srcPtr->Value).Target).Target;
 
                 // Self-append doubles the list from a snapshot, because enumerating a list while
                 // adding to it would fail.
@@ -618,7 +618,7 @@ namespace Aspose.WrpGen.Generic
                 var list = (ICollection<TSiDecl2>)GCHandle.FromIntPtr(listPtr).Target;
                 // Kind 0 means the handle's target is the sequence itself; otherwise the sequence
                 // is the Target of a struct wrapper.
-                var src = srcPtr->Kind == 0 ? GCHandle.FromIntPtr(srcPtr->Value).Target : ((Aspose.PyGC.WrpValueTypes.ISiApiStruct)GCHandle.FromIntPtr(srcPtr->Value).Target).Target;
+                var src = srcPtr->Kind == 0 ? GCHandle.FromIntPtr(srcPtr->Value).Target : ((Aspose.PyGC.ISiApiStruct)GCHandle.FromIntPtr(srcPtr->Value).Target).Target;
 
                 // Self-append doubles the list from a snapshot, because enumerating a list while
                 // adding to it would fail.
@@ -828,7 +828,7 @@ namespace Aspose.WrpGen.Generic
                 var list = (ICollection<TSiDecl5>)GCHandle.FromIntPtr(listPtr).Target;
                 // Kind 0 means the handle's target is the sequence itself; otherwise the sequence
                 // is the Target of a struct wrapper.
-                var src = srcPtr->Kind == 0 ? GCHandle.FromIntPtr(srcPtr->Value).Target : ((Aspose.PyGC.WrpValueTypes.ISiApiStruct)GCHandle.FromIntPtr(srcPtr->Value).Target).Target;
+                var src = srcPtr->Kind == 0 ? GCHandle.FromIntPtr(srcPtr->Value).Target : ((Aspose.PyGC.ISiApiStruct)GCHandle.FromIntPtr(srcPtr->Value).Target).Target;
 
                 // Self-append doubles the list from a snapshot, because enumerating a list while
                 // adding to it would fail.

@@ -130,7 +130,7 @@ namespace Aspose.WrpGen.Generic
 				GCHandle @this = GCHandle.FromIntPtr(listPtr);
 				ICollection<global::Aspose.ThreeD.Animation.KeyframeSequence> self = (ICollection<global::Aspose.ThreeD.Animation.KeyframeSequence>) @this.Target;
 				// For a struct wrapper, the object it holds is used instead of the wrapper itself.
-				object value = srcPtr->Kind == global::Aspose.WrpGen.Interop.MarshaledKind.ObjectPtr ? GCHandle.FromIntPtr(srcPtr->Value).Target : ((global::Aspose.PyGC.WrpValueTypes.ISiApiStruct)GCHandle.FromIntPtr(srcPtr->Value).Target).Target;
+				object value = srcPtr->Kind == global::Aspose.WrpGen.Interop.MarshaledKind.ObjectPtr ? GCHandle.FromIntPtr(srcPtr->Value).Target : ((global::Aspose.PyGC.ISiApiStruct)GCHandle.FromIntPtr(srcPtr->Value).Target).Target;
 				// Appending a list to itself would enumerate it while it grows. Doubling it from a
 				// snapshot gives the same result.
 				if(object.ReferenceEquals(self, value))

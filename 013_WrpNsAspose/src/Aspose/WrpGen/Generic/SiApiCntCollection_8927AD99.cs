@@ -10,7 +10,6 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.Runtime.InteropServices;
-using WrpInterop.Aspose.ThreeD;
 namespace Aspose.WrpGen.Generic
 {
     /// <summary>

@@ -124,7 +124,7 @@ namespace Aspose.WrpGen.Generic
 				// sequence, and -1 on failure.
 				GCHandle @this = GCHandle.FromIntPtr(listPtr);
 				ICollection<string> self = (ICollection<string>) @this.Target;
-				object value = srcPtr->Kind == global::Aspose.WrpGen.Interop.MarshaledKind.ObjectPtr ? GCHandle.FromIntPtr(srcPtr->Value).Target : ((global::Aspose.PyGC.WrpValueTypes.ISiApiStruct)GCHandle.FromIntPtr(srcPtr->Value).Target).Target;
+				object value = srcPtr->Kind == global::Aspose.WrpGen.Interop.MarshaledKind.ObjectPtr ? GCHandle.FromIntPtr(srcPtr->Value).Target : ((global::Aspose.PyGC.ISiApiStruct)GCHandle.FromIntPtr(srcPtr->Value).Target).Target;
 				// Self-concatenation doubles the list from a snapshot rather than enumerating the
 				// list while it grows.
 				if(object.ReferenceEquals(self, value))

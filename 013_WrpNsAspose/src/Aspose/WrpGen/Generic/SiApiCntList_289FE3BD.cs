@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using System.Runtime.InteropServices;
 using Aspose.PyGC;
 using Aspose.ThreeD;
-using Aspose.ThreeD.Formats.GLTF.StructuralMetadata;
+using static Aspose.ThreeD.Formats.GLTF.StructuralMetadata;
 using AsposeAllClasses=Aspose.ThreeD;
 using Aspose.WrpGen.Interop;
 

@@ -5,7 +5,6 @@ using System.Linq;
 using System.Runtime.InteropServices;
 using System.Runtime.InteropServices.ComTypes;
 using Aspose.WrpGen.Interop;
-using Aspose.PyGC.Overloading;
 using Aspose.PyGC.WrpValueTypes;
 namespace Aspose.WrpGen.Generic
 {

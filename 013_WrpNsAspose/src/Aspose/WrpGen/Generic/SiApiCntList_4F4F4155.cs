@@ -230,7 +230,7 @@ namespace Aspose.WrpGen.Generic
                 // struct whose Target holds the value.
                 object src_obj = ((*srcPtr).Kind == 0) ?
                     GCHandle.FromIntPtr((*srcPtr).Value).Target :
-                    ((Aspose.PyGC.WrpValueTypes.ISiApiStruct)GCHandle.FromIntPtr((*srcPtr).Value).Target).Target;
+                    ((Aspose.PyGC.ISiApiStruct)GCHandle.FromIntPtr((*srcPtr).Value).Target).Target;
 
                 // When the source is this same list, enumerating it while appending would fail
                 // because the collection changes, so self-concatenation is done as an in-place
@@ -317,7 +317,7 @@ namespace Aspose.WrpGen.Generic
 
                 object src_obj = ((*srcPtr).Kind == 0) ?
                     GCHandle.FromIntPtr((*srcPtr).Value).Target :
-                    ((Aspose.PyGC.WrpValueTypes.ISiApiStruct)GCHandle.FromIntPtr((*srcPtr).Value).Target).Target;
+                    ((Aspose.PyGC.ISiApiStruct)GCHandle.FromIntPtr((*srcPtr).Value).Target).Target;
 
                 // Assigning a list to a slice of itself uses no enumerator: a negative step is
                 // treated as a full reversal and any other step leaves the items in place, so

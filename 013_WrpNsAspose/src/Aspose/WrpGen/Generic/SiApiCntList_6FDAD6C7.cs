@@ -16,7 +16,7 @@ namespace Aspose.WrpGen.Generic
                 // Return codes are 0 for success, 2 for index out of range and 3 for an exception.
                 // Negative indices are not wrapped here.
                 if(index < 0 || index >= self.Count) return 2;
-                *oarg_0 = GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.SiApiStruct<Aspose.ThreeD.Utilities.Vector4> (self[index]));
+                *oarg_0 = GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.ThreeD.Utilities.Vector4> (self[index]));
                 return 0;
             }
             catch(PyInterruptContextException x)
@@ -37,7 +37,7 @@ namespace Aspose.WrpGen.Generic
                 GCHandle __gch = GCHandle.FromIntPtr(listPtr);
                 // There is no bounds check. An out-of-range index throws, gets reported, and comes
                 // back as IntPtr.Zero.
-                return GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.SiApiStruct<Aspose.ThreeD.Utilities.Vector4> (((IList<Aspose.ThreeD.Utilities.Vector4>)__gch.Target)[index]));
+                return GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.ThreeD.Utilities.Vector4> (((IList<Aspose.ThreeD.Utilities.Vector4>)__gch.Target)[index]));
             }
             catch(PyInterruptContextException x)
             {
@@ -145,7 +145,7 @@ namespace Aspose.WrpGen.Generic
                 // different element or none.
                 Aspose.ThreeD.Utilities.Vector4 ret = self[index];
                 self.RemoveAt(index);
-                *oarg_0 = GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.SiApiStruct<Aspose.ThreeD.Utilities.Vector4> (ret));
+                *oarg_0 = GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.ThreeD.Utilities.Vector4> (ret));
                 return 0;
             }
             catch(PyInterruptContextException x)

@@ -1,7 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Runtime.InteropServices;
-using Aspose.ThreeD.Formats.GLTF.StructuralMetadata;
+using static Aspose.ThreeD.Formats.GLTF.StructuralMetadata;
 using unsafe VariantArg_t = Aspose.WrpGen.Interop.VariantArg;
 using Aspose.WrpGen.Interop;
 

@@ -1,5 +1,5 @@
 using Aspose.WrpGen.Interop;
-using Aspose.ThreeD.Entities.CompositeCurve;
+using static Aspose.ThreeD.Entities.CompositeCurve;
 using System;
 using System.Collections;
 using System.Collections.Generic;

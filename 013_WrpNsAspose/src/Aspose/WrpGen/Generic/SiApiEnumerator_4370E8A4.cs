@@ -1,5 +1,5 @@
 using Aspose.WrpGen.Interop;
-using Aspose.ThreeD.Formats.GLTF.StructuralMetadata;
+using static Aspose.ThreeD.Formats.GLTF.StructuralMetadata;
 using System;
 using System.Collections;
 using System.Collections.Generic;

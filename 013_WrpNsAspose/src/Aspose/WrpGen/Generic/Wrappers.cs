@@ -8,7 +8,7 @@ using Aspose.ThreeD.Animation;
 using Aspose.ThreeD.Culling;
 using Aspose.ThreeD.Entities;
 using Aspose.ThreeD.Formats;
-using Aspose.ThreeD.Formats.GLTF.StructuralMetadata;
+using static Aspose.ThreeD.Formats.GLTF.StructuralMetadata;
 using Aspose.ThreeD.Shading;
 using Aspose.ThreeD.Utilities;
 using Aspose.WrpGen.Interop;

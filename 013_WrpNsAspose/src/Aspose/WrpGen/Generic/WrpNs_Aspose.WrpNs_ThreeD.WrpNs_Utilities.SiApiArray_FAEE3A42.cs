@@ -20,18 +20,9 @@ using Aspose.ThreeD.Utilities;
 using Aspose.WrpGen.Generic;
 using WrpNs_Aspose.WrpNs_ThreeD;
 using WrpNs_Aspose.WrpNs_ThreeD.WrpNs_Animation;
-using WrpNs_Aspose.WrpNs_ThreeD.WrpNs_Animation.WrpNs_Context;
-using WrpNs_Aspose.WrpNs_ThreeD.WrpNs_Collections.WrpNs_Generic;
-using WrpNs_Aspose.WrpNs_ThreeD.WrpNs_Collections.WrpNs_Hierarchy;
-using WrpNs_Aspose.WrpNs_ThreeD.WrpNs_Collections.WrpNs_Hierarchy.WrpNs_Generic;
 using WrpNs_Aspose.WrpNs_ThreeD.WrpNs_Entities;
-using WrpNs_Aspose.WrpNs_ThreeD.WrpNs_Exceptions;
-using WrpNs_Aspose.WrpNs_ThreeD.WrpNs_Exceptions.WrpNs_FormatException;
 using WrpNs_Aspose.WrpNs_ThreeD.WrpNs_Formats;
-using WrpNs_Aspose.WrpNs_ThreeD.WrpNs_Plugins;
-using WrpNs_Aspose.WrpNs_ThreeD.WrpNs_Plugins.WrpNs_Providers;
 using WrpNs_Aspose.WrpNs_ThreeD.WrpNs_Render;
-using WrpNs_Aspose.WrpNs_ThreeD.WrpNs_Rendering;
 using WrpNs_Aspose.WrpNs_ThreeD.WrpNs_Shading;
 using WrpNs_Aspose.WrpNs_ThreeD.WrpNs_Utilities;
 

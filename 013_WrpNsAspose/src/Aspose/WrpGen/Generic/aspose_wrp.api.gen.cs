@@ -4,7 +4,6 @@ using System.Runtime.InteropServices;
 using System.Runtime.CompilerServices;
 using System.Security.Cryptography.X509Certificates;
 using Aspose.WrpGen.Interop;
-using SkiaSharp;
 namespace Aspose.WrpGen.Generic
 {
     public static partial class SiApiEnumerable_4CD62204

@@ -9,8 +9,6 @@ using Aspose.ThreeD.Profiles;
 using Aspose.ThreeD.Render;
 using Aspose.ThreeD.Utilities;
 using Aspose.WrpGen.Interop;
-using Aspose.WrpNs_Asposets;
-using Aspose.WrpNs_Asposets.WrpNs_Utilities;
 
 namespace WrpNs_Aspose.WrpNs_ThreeD.WrpNs_Animation
 {

@@ -16,7 +16,7 @@ try
     // The vector argument is converted to a Vector3 struct before construction; a variant of
     // another type throws and is reported.
     var x_archive = new Aspose.ThreeD.Entities.EndPoint(Aspose.WrpGen.Interop.GenericMarshaler.ToStcInstance<Aspose.ThreeD.Utilities.Vector3>(iarg_0));
-return Aspose.WrpGen.Interop.GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.SiApiStruct<Aspose.ThreeD.Entities.EndPoint>(x_archive));
+return Aspose.WrpGen.Interop.GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.ThreeD.Entities.EndPoint>(x_archive));
 }
 catch (Aspose.WrpGen.Interop.PyInterruptContextException)
 {
@@ -35,7 +35,7 @@ public static nint ctor_001_EndPoint(double iarg_0)
 try
 {
     var x_archive = new Aspose.ThreeD.Entities.EndPoint(iarg_0);
-return Aspose.WrpGen.Interop.GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.SiApiStruct<Aspose.ThreeD.Entities.EndPoint>(x_archive));
+return Aspose.WrpGen.Interop.GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.ThreeD.Entities.EndPoint>(x_archive));
 }
 catch (Aspose.WrpGen.Interop.PyInterruptContextException)
 {
@@ -54,7 +54,7 @@ public static nint ctor_002_EndPoint()
 try
 {
     // The default constructor wraps a default EndPoint with no arguments.
-    return Aspose.WrpGen.Interop.GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.SiApiStruct<Aspose.ThreeD.Entities.EndPoint>());
+    return Aspose.WrpGen.Interop.GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.ThreeD.Entities.EndPoint>());
 }
 catch (Aspose.WrpGen.Interop.PyInterruptContextException)
 {
@@ -72,7 +72,7 @@ public static nint call_000_FromDegree(double iarg_0)
 {
 try
 {
-    return Aspose.WrpGen.Interop.GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.SiApiStruct<Aspose.ThreeD.Entities.EndPoint>(Aspose.ThreeD.Entities.EndPoint.FromDegree(iarg_0)));
+    return Aspose.WrpGen.Interop.GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.ThreeD.Entities.EndPoint>(Aspose.ThreeD.Entities.EndPoint.FromDegree(iarg_0)));
 }
 catch (Aspose.WrpGen.Interop.PyInterruptContextException)
 {
@@ -90,7 +90,7 @@ public static nint call_000_FromRadian(double iarg_0)
 {
 try
 {
-    return Aspose.WrpGen.Interop.GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.SiApiStruct<Aspose.ThreeD.Entities.EndPoint>(Aspose.ThreeD.Entities.EndPoint.FromRadian(iarg_0)));
+    return Aspose.WrpGen.Interop.GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.ThreeD.Entities.EndPoint>(Aspose.ThreeD.Entities.EndPoint.FromRadian(iarg_0)));
 }
 catch (Aspose.WrpGen.Interop.PyInterruptContextException)
 {
@@ -111,7 +111,7 @@ try
 {
     // Reading Value gets a copy of the wrapped struct, so a caller cannot change the stored point
     // through this getter.
-    return ((Aspose.PyGC.SiApiStruct<Aspose.ThreeD.Entities.EndPoint>)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(self)).Value.IsCartesianPoint;
+    return ((Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.ThreeD.Entities.EndPoint>)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(self)).Value.IsCartesianPoint;
 }
 catch (Aspose.WrpGen.Interop.PyInterruptContextException)
 {
@@ -132,7 +132,7 @@ try
 {
     // The Vector3 result is boxed in its own wrapper, so the host gets a separate handle, not a
     // view into this EndPoint.
-    return Aspose.WrpGen.Interop.GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.SiApiStruct<Aspose.ThreeD.Utilities.Vector3>(((Aspose.PyGC.SiApiStruct<Aspose.ThreeD.Entities.EndPoint>)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(self)).Value.AsPoint));
+    return Aspose.WrpGen.Interop.GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.ThreeD.Utilities.Vector3>(((Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.ThreeD.Entities.EndPoint>)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(self)).Value.AsPoint));
 }
 catch (Aspose.WrpGen.Interop.PyInterruptContextException)
 {
@@ -150,7 +150,7 @@ public static double get_AsValue(nint self)
 {
 try
 {
-    return ((Aspose.PyGC.SiApiStruct<Aspose.ThreeD.Entities.EndPoint>)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(self)).Value.AsValue;
+    return ((Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.ThreeD.Entities.EndPoint>)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(self)).Value.AsValue;
 }
 catch (Aspose.WrpGen.Interop.PyInterruptContextException)
 {
@@ -174,7 +174,7 @@ try
 if (x_dualgens is Aspose.ThreeD.Entities.EndPoint)
 {
     Aspose.ThreeD.Entities.EndPoint x_adist = ((Aspose.ThreeD.Entities.EndPoint) x_dualgens);
-    *oarg_1 = Aspose.WrpGen.Interop.GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.SiApiStruct<Aspose.ThreeD.Entities.EndPoint>(x_adist));
+    *oarg_1 = Aspose.WrpGen.Interop.GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.ThreeD.Entities.EndPoint>(x_adist));
     return 1;
 }
 
@@ -201,7 +201,7 @@ try
 if (x_dualgens is Aspose.ThreeD.Entities.EndPoint)
 {
     Aspose.ThreeD.Entities.EndPoint x_aobj = ((Aspose.ThreeD.Entities.EndPoint) x_dualgens);
-    *oarg_1 = Aspose.WrpGen.Interop.GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.SiApiStruct<Aspose.ThreeD.Entities.EndPoint>(x_aobj));
+    *oarg_1 = Aspose.WrpGen.Interop.GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.ThreeD.Entities.EndPoint>(x_aobj));
     return 1;
 }
 
@@ -230,7 +230,7 @@ public static unsafe int btp_ReInterpretObj(nint iarg_0, nint* oarg_1)
 try
 {
     *oarg_1 = Aspose.WrpGen.Interop.GenericMarshaler.FromNotNullInstance(
-new Aspose.PyGC.SiApiStruct<Aspose.ThreeD.Entities.EndPoint>(
+new Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.ThreeD.Entities.EndPoint>(
 ((Aspose.ThreeD.Entities.EndPoint) Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(iarg_0))));
 return 1;
 }
@@ -276,7 +276,7 @@ try
     return Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(
 (new System.Func<Aspose.ThreeD.Entities.EndPoint, object>(delegate(Aspose.ThreeD.Entities.EndPoint x)
 {
-    return new Aspose.PyGC.SiApiStruct<Aspose.ThreeD.Entities.EndPoint>(x);
+    return new Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.ThreeD.Entities.EndPoint>(x);
 }))
 );
 }
@@ -303,7 +303,7 @@ try
     return Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(
 (new System.Func<object, object>(delegate(object x)
 {
-    return new Aspose.PyGC.SiApiStruct<Aspose.ThreeD.Entities.EndPoint>(x);
+    return new Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.ThreeD.Entities.EndPoint>(x);
 
 }))
 );

@@ -1,7 +1,6 @@
 using System;
 using System.Drawing;
 using Aspose.WrpGen.Generic;
-using Aspose.WrpGen.Foreign;
 using System.Runtime.InteropServices;
 using Aspose.WrpGen.Interop;
 using Aspose.ThreeD;
@@ -11,8 +10,6 @@ using Aspose.ThreeD.Entities;
 using Aspose.ThreeD.Render;
 using Aspose.ThreeD.Shading;
 using Aspose.ThreeD.Utilities;
-using WrpNs_System.WrpNs_Drawing;
-using WrpNs_System.WrpNs_Generic;
 using WrpNs_System;
 
 namespace WrpNs_Aspose.WrpNs_ThreeD.WrpNs_Entities

@@ -90,7 +90,7 @@ namespace WrpNs_Aspose.WrpNs_ThreeD.WrpNs_Entities
             {
                 // The Vector4 result is a struct, so it is wrapped in SiApiStruct to get a handle
                 // the host can hold. The result is never null, which allows FromNotNullInstance.
-                return GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.SiApiStruct<Aspose.ThreeD.Utilities.Vector4>(((Aspose.ThreeD.Entities.NurbsCurve)GenericMarshaler.ToObjInstance(self)).EvaluateAt(iarg_0)));
+                return GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.ThreeD.Utilities.Vector4>(((Aspose.ThreeD.Entities.NurbsCurve)GenericMarshaler.ToObjInstance(self)).EvaluateAt(iarg_0)));
             }
             catch (PyInterruptContextException ctx)
             {

@@ -1,6 +1,5 @@
 using System;
 using Aspose.WrpGen.Generic;
-using Aspose.WrpGen.Foreign;
 using Aspose.WrpGen.Interop;
 using Aspose.ThreeD;
 using Aspose.ThreeD.Animation;
@@ -9,7 +8,6 @@ using Aspose.ThreeD.Entities;
 using Aspose.ThreeD.Render;
 using Aspose.ThreeD.Shading;
 using Aspose.ThreeD.Utilities;
-using WrpNs_System.WrpNs_Generic;
 using WrpNs_System;
 
 namespace WrpNs_Aspose.WrpNs_ThreeD.WrpNs_Entities

@@ -125,7 +125,7 @@ namespace WrpNs_Aspose.WrpNs_ThreeD.WrpNs_Entities
 
                 // The copy is boxed into SiApiStruct so the host gets its own handle; changing it
                 // does not move the plane's Up until set_Up is called.
-                var retVal = new Aspose.PyGC.SiApiStruct<Aspose.ThreeD.Utilities.Vector3>(instValLvl2New);
+                var retVal = new Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.ThreeD.Utilities.Vector3>(instValLvl2New);
                 return GenericMarshaler.FromNotNullInstance(retVal);
             }
             catch (PyInterruptContextException)

@@ -116,7 +116,7 @@ namespace WrpNs_Aspose.WrpNs_ThreeD.WrpNs_Entities
                 var iret = ((Aspose.ThreeD.Entities.Pyramid)GenericMarshaler.ToObjInstance(self)).BottomArea;
                 // A Vector2 is a value type, so it is boxed in a struct holder before it gets a
                 // handle; the host gets a copy, and changing it does not change the pyramid.
-                var oret = new Aspose.PyGC.SiApiStruct<Aspose.ThreeD.Utilities.Vector2>(iret);
+                var oret = new Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.ThreeD.Utilities.Vector2>(iret);
                 var oret2 = GenericMarshaler.FromNotNullInstance(oret);
                 return oret2;
             }
@@ -155,7 +155,7 @@ namespace WrpNs_Aspose.WrpNs_ThreeD.WrpNs_Entities
             try
             {
                 var iret = ((Aspose.ThreeD.Entities.Pyramid)GenericMarshaler.ToObjInstance(self)).TopArea;
-                var oret = new Aspose.PyGC.SiApiStruct<Aspose.ThreeD.Utilities.Vector2>(iret);
+                var oret = new Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.ThreeD.Utilities.Vector2>(iret);
                 var oret2 = GenericMarshaler.FromNotNullInstance(oret);
                 return oret2;
             }
@@ -191,7 +191,7 @@ namespace WrpNs_Aspose.WrpNs_ThreeD.WrpNs_Entities
             {
                 var iret = ((Aspose.ThreeD.Entities.Pyramid)GenericMarshaler.ToObjInstance(self)).BottomOffset;
                 // The offset is boxed the same way as the areas, but as a Vector3.
-                var oret = new Aspose.PyGC.SiApiStruct<Aspose.ThreeD.Utilities.Vector3>(iret);
+                var oret = new Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.ThreeD.Utilities.Vector3>(iret);
                 var oret2 = GenericMarshaler.FromNotNullInstance(oret);
                 return oret2;
             }

@@ -2,7 +2,7 @@ using System;
 using System.Runtime.InteropServices;
 using System.Runtime.CompilerServices;
 using Aspose.ThreeD.Entities;
-using Aspose.ThreeD.Entities.CompositeCurve;
+using static Aspose.ThreeD.Entities.CompositeCurve;
 using Aspose.WrpGen.Generic;
 using Aspose.WrpGen.Interop;
 namespace WrpNs_Aspose.WrpNs_ThreeD.WrpNs_Entities

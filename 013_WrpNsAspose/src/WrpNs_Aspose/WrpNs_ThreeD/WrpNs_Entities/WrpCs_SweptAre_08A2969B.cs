@@ -9,8 +9,6 @@ using Aspose.ThreeD.Utilities;
 using Aspose.WrpGen.Interop;
 using System.Runtime.InteropServices;
 using Aspose.PyGC.WrpValueTypes;
-using Aspose.PyGC.WrpEnums;
-using Aspose.PyGC.WrpComplexTypes;
 
 namespace WrpNs_Aspose.WrpNs_ThreeD.WrpNs_Entities
 {

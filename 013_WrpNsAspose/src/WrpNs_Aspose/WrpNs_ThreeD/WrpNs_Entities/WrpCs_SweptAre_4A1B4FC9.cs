@@ -133,7 +133,7 @@ namespace WrpNs_Aspose.WrpNs_ThreeD.WrpNs_Entities
 				// EndPoint is a struct, so it is boxed in SiApiStruct to give the host an object
 				// handle. The host then holds a copy, and editing it does not change the solid
 				// until it is assigned back.
-				return global::Aspose.WrpGen.Interop.GenericMarshaler.FromNotNullInstance(new global::Aspose.PyGC.SiApiStruct<global::Aspose.ThreeD.Entities.EndPoint>(((global::Aspose.ThreeD.Entities.SweptAreaSolid)global::Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(self)).StartPoint));
+				return global::Aspose.WrpGen.Interop.GenericMarshaler.FromNotNullInstance(new global::Aspose.PyGC.WrpValueTypes.SiApiStruct<global::Aspose.ThreeD.Entities.EndPoint>(((global::Aspose.ThreeD.Entities.SweptAreaSolid)global::Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(self)).StartPoint));
 			}
 			catch (global::Aspose.WrpGen.Interop.PyInterruptContextException)
 			{
@@ -171,7 +171,7 @@ namespace WrpNs_Aspose.WrpNs_ThreeD.WrpNs_Entities
 		{
 			try
 			{
-				return global::Aspose.WrpGen.Interop.GenericMarshaler.FromNotNullInstance(new global::Aspose.PyGC.SiApiStruct<global::Aspose.ThreeD.Entities.EndPoint>(((global::Aspose.ThreeD.Entities.SweptAreaSolid)global::Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(self)).EndPoint));
+				return global::Aspose.WrpGen.Interop.GenericMarshaler.FromNotNullInstance(new global::Aspose.PyGC.WrpValueTypes.SiApiStruct<global::Aspose.ThreeD.Entities.EndPoint>(((global::Aspose.ThreeD.Entities.SweptAreaSolid)global::Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(self)).EndPoint));
 			}
 			catch (global::Aspose.WrpGen.Interop.PyInterruptContextException)
 			{

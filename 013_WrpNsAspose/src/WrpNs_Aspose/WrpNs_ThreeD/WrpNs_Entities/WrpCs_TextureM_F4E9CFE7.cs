@@ -8,8 +8,6 @@ using Aspose.ThreeD.Shading;
 using Aspose.ThreeD.Utilities;
 using Aspose.WrpGen.Interop;
 using Aspose.PyGC.WrpValueTypes;
-using Aspose.PyGC.WrpEnums;
-using Aspose.PyGC.WrpComplexTypes;
 
 namespace WrpNs_Aspose.WrpNs_ThreeD.WrpNs_Entities
 {

@@ -49,7 +49,7 @@ namespace WrpNs_Aspose.WrpNs_ThreeD.WrpNs_Entities
 			{
 				// Matrix4 is a struct, so the host gets a boxed copy. Changes to that copy affect
 				// the curve only after set_TransformMatrix is called with it.
-				return global::Aspose.WrpGen.Interop.GenericMarshaler.FromNotNullInstance(new global::Aspose.PyGC.SiApiStruct<global::Aspose.ThreeD.Utilities.Matrix4>(((global::Aspose.ThreeD.Entities.TransformedCurve)global::Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(self)).TransformMatrix));
+				return global::Aspose.WrpGen.Interop.GenericMarshaler.FromNotNullInstance(new global::Aspose.PyGC.WrpValueTypes.SiApiStruct<global::Aspose.ThreeD.Utilities.Matrix4>(((global::Aspose.ThreeD.Entities.TransformedCurve)global::Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(self)).TransformMatrix));
 			}
 			catch (global::Aspose.WrpGen.Interop.PyInterruptContextException)
 			{

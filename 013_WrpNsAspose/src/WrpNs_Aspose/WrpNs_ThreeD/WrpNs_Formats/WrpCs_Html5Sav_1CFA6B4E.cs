@@ -327,7 +327,7 @@ public static class WrpCs_Html5Sav_1CFA6B4E
             // Vector3 is a struct, so the getter boxes a copy into a wrapper and returns a handle
             // to that. Changes the host makes through this handle do not reach the options until
             // they are assigned back with the setter.
-            return global::Aspose.WrpGen.Interop.GenericMarshaler.FromNotNullInstance(new global::Aspose.PyGC.SiApiStruct<global::Aspose.ThreeD.Utilities.Vector3>(@this.LookAt));
+            return global::Aspose.WrpGen.Interop.GenericMarshaler.FromNotNullInstance(new global::Aspose.PyGC.WrpValueTypes.SiApiStruct<global::Aspose.ThreeD.Utilities.Vector3>(@this.LookAt));
         }
         catch (global::Aspose.WrpGen.Interop.PyInterruptContextException)
         {
@@ -366,7 +366,7 @@ public static class WrpCs_Html5Sav_1CFA6B4E
         {
             var @this = (global::Aspose.ThreeD.Formats.Html5SaveOptions)global::Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(@self);
 
-            return global::Aspose.WrpGen.Interop.GenericMarshaler.FromNotNullInstance(new global::Aspose.PyGC.SiApiStruct<global::Aspose.ThreeD.Utilities.Vector3>(@this.CameraPosition));
+            return global::Aspose.WrpGen.Interop.GenericMarshaler.FromNotNullInstance(new global::Aspose.PyGC.WrpValueTypes.SiApiStruct<global::Aspose.ThreeD.Utilities.Vector3>(@this.CameraPosition));
         }
         catch (global::Aspose.WrpGen.Interop.PyInterruptContextException)
         {

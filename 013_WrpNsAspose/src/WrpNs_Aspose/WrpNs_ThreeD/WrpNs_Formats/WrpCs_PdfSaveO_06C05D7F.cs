@@ -90,7 +90,7 @@ namespace WrpNs_Aspose.WrpNs_ThreeD.WrpNs_Formats
         {
             try
             {
-                return GenericMarshaler.FromNotNullInstance(new global::Aspose.PyGC.SiApiStruct<global::Aspose.ThreeD.Utilities.Vector3>(((global::Aspose.ThreeD.Formats.PdfSaveOptions)GenericMarshaler.ToObjInstance(self)).BackgroundColor));
+                return GenericMarshaler.FromNotNullInstance(new global::Aspose.PyGC.WrpValueTypes.SiApiStruct<global::Aspose.ThreeD.Utilities.Vector3>(((global::Aspose.ThreeD.Formats.PdfSaveOptions)GenericMarshaler.ToObjInstance(self)).BackgroundColor));
             }
             catch (PyInterruptContextException) { return 0; }
             catch (Exception ex) { ExchangeHost.ReportException(ex); return 0; }
@@ -120,7 +120,7 @@ namespace WrpNs_Aspose.WrpNs_ThreeD.WrpNs_Formats
             {
                 // The setters have to marshal the struct back from a VariantArg, while this getter
                 // returns a plain handle.
-                return GenericMarshaler.FromNotNullInstance(new global::Aspose.PyGC.SiApiStruct<global::Aspose.ThreeD.Utilities.Vector3>(((global::Aspose.ThreeD.Formats.PdfSaveOptions)GenericMarshaler.ToObjInstance(self)).FaceColor));
+                return GenericMarshaler.FromNotNullInstance(new global::Aspose.PyGC.WrpValueTypes.SiApiStruct<global::Aspose.ThreeD.Utilities.Vector3>(((global::Aspose.ThreeD.Formats.PdfSaveOptions)GenericMarshaler.ToObjInstance(self)).FaceColor));
             }
             catch (PyInterruptContextException) { return 0; }
             catch (Exception ex) { ExchangeHost.ReportException(ex); return 0; }
@@ -143,7 +143,7 @@ namespace WrpNs_Aspose.WrpNs_ThreeD.WrpNs_Formats
         {
             try
             {
-                return GenericMarshaler.FromNotNullInstance(new global::Aspose.PyGC.SiApiStruct<global::Aspose.ThreeD.Utilities.Vector3>(((global::Aspose.ThreeD.Formats.PdfSaveOptions)GenericMarshaler.ToObjInstance(self)).AuxiliaryColor));
+                return GenericMarshaler.FromNotNullInstance(new global::Aspose.PyGC.WrpValueTypes.SiApiStruct<global::Aspose.ThreeD.Utilities.Vector3>(((global::Aspose.ThreeD.Formats.PdfSaveOptions)GenericMarshaler.ToObjInstance(self)).AuxiliaryColor));
             }
             catch (PyInterruptContextException) { return 0; }
             catch (Exception ex) { ExchangeHost.ReportException(ex); return 0; }

@@ -35,7 +35,7 @@ namespace WrpNs_Aspose.WrpNs_ThreeD.WrpNs_Formats
                     {
                         // Wraps the host's variant as a stream. The library writes PLY data into
                         // it.
-                        Aspose.WrpGen.Interop.WrpStream wrp_stream = Aspose.WrpGen.Interop.WrpStream.ToProtoStream(arg_1, null);
+                        System.IO.Stream wrp_stream = Aspose.WrpGen.Interop.WrpStream.ToProtoStream(arg_1, null);
                         ((Aspose.ThreeD.Formats.PlyFormat)obj)
                             .Encode((Aspose.ThreeD.Entity)obj_arg_0
                                     , wrp_stream
@@ -71,7 +71,7 @@ namespace WrpNs_Aspose.WrpNs_ThreeD.WrpNs_Formats
 
                     Object obj_arg_2 = Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_2);
                     {
-                        Aspose.WrpGen.Interop.WrpStream wrp_stream = Aspose.WrpGen.Interop.WrpStream.ToProtoStream(arg_1, null);
+                        System.IO.Stream wrp_stream = Aspose.WrpGen.Interop.WrpStream.ToProtoStream(arg_1, null);
                         ((Aspose.ThreeD.Formats.PlyFormat)obj)
                             .Encode((Aspose.ThreeD.Entity)obj_arg_0
                                     , wrp_stream
@@ -230,7 +230,7 @@ namespace WrpNs_Aspose.WrpNs_ThreeD.WrpNs_Formats
             {
                 Object obj = Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_self);
                 {
-                    Aspose.WrpGen.Interop.WrpStream wrp_stream = Aspose.WrpGen.Interop.WrpStream.ToProtoStream(arg_0, null);
+                    System.IO.Stream wrp_stream = Aspose.WrpGen.Interop.WrpStream.ToProtoStream(arg_0, null);
                     return GenericMarshaler.FromObjInstance(((Aspose.ThreeD.Formats.PlyFormat)obj).Decode(wrp_stream));
                 }
             }
@@ -262,7 +262,7 @@ namespace WrpNs_Aspose.WrpNs_ThreeD.WrpNs_Formats
 
                     Object obj_arg_1 = Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_1);
                     {
-                        Aspose.WrpGen.Interop.WrpStream wrp_stream = Aspose.WrpGen.Interop.WrpStream.ToProtoStream(arg_0, null);
+                        System.IO.Stream wrp_stream = Aspose.WrpGen.Interop.WrpStream.ToProtoStream(arg_0, null);
                         return GenericMarshaler.FromObjInstance(((Aspose.ThreeD.Formats.PlyFormat)obj).Decode(wrp_stream, (Aspose.ThreeD.Formats.PlyLoadOptions)obj_arg_1));
                     }
             }

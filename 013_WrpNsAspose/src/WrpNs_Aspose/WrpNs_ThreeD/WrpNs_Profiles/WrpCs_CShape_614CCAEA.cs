@@ -46,7 +46,7 @@ namespace WrpNs_Aspose.WrpNs_ThreeD.WrpNs_Profiles
             try
             {
                 return GenericMarshaler.FromNotNullInstance(
-                    new Aspose.PyGC.SiApiStruct<Aspose.ThreeD.Utilities.Vector2>(((Aspose.ThreeD.Profiles.CShape)GenericMarshaler.ToObjInstance(self)).GetExtent())
+                    new Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.ThreeD.Utilities.Vector2>(((Aspose.ThreeD.Profiles.CShape)GenericMarshaler.ToObjInstance(self)).GetExtent())
                 );
             }
             catch (PyInterruptContextException)

@@ -73,7 +73,7 @@ namespace WrpNs_Aspose.WrpNs_ThreeD.WrpNs_Profiles
                 // A handle that is not a CircleShape makes the cast throw, which the catch below
                 // turns into a reported error and a zero handle.
                 return GenericMarshaler.FromNotNullInstance(
-                    new Aspose.PyGC.SiApiStruct<Aspose.ThreeD.Utilities.Vector2>(((Aspose.ThreeD.Profiles.CircleShape)GenericMarshaler.ToObjInstance(self)).GetExtent())
+                    new Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.ThreeD.Utilities.Vector2>(((Aspose.ThreeD.Profiles.CircleShape)GenericMarshaler.ToObjInstance(self)).GetExtent())
                 );
             }
             catch (PyInterruptContextException)

@@ -43,7 +43,7 @@ namespace WrpNs_Aspose.WrpNs_ThreeD.WrpNs_Profiles
                 // A handle of the wrong type fails the cast and produces a reported error with a
                 // zero handle.
                 return GenericMarshaler.FromNotNullInstance(
-                    new Aspose.PyGC.SiApiStruct<Aspose.ThreeD.Utilities.Vector2>(((Aspose.ThreeD.Profiles.EllipseShape)GenericMarshaler.ToObjInstance(self)).GetExtent())
+                    new Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.ThreeD.Utilities.Vector2>(((Aspose.ThreeD.Profiles.EllipseShape)GenericMarshaler.ToObjInstance(self)).GetExtent())
                 );
             }
             catch (PyInterruptContextException)

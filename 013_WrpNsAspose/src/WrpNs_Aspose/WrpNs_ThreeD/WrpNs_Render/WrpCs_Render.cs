@@ -10,7 +10,6 @@ namespace WrpNs_Aspose.WrpNs_ThreeD.WrpNs_Render
     using Aspose.ThreeD.Render;
     using Aspose.ThreeD.Shading;
     using Aspose.ThreeD.Utilities;
-    using SkiaSharp;
     public static class WrpCs_ITexture_EFB2BAB9
     {
 

@@ -305,7 +305,7 @@ namespace WrpNs_Aspose.WrpNs_ThreeD.WrpNs_Render {
         /// </summary>
         public static nint get_Size(nint self) {
             try {
-                return GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.SiApiStruct<Vector2>(((IRenderTarget)GenericMarshaler.ToObjInstance(self)).Size)/* Stc */);
+                return GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.WrpValueTypes.SiApiStruct<Vector2>(((IRenderTarget)GenericMarshaler.ToObjInstance(self)).Size)/* Stc */);
             } catch (PyInterruptContextException) {
                 return 0;
             } catch (Exception ex) {

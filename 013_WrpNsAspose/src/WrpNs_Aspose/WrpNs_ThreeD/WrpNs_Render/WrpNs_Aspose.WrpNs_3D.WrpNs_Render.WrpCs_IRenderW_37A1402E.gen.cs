@@ -2,9 +2,6 @@ using System;
 using System.Runtime.CompilerServices;
 using Aspose.ThreeD.Render;
 using Aspose.WrpGen.Interop;
-using Aspose.WrpGen.Interop.WrpHelpers.OpCodes;
-using Aspose.WrpGen.Interop.WrpHelpers.OpCodes.Enums;
-using Aspose.WrpGen.Interop.WrpHelpers.OpCodes.Structs;
 
 namespace WrpNs_Aspose.WrpNs_ThreeD.WrpNs_Render {
 /// <summary>

@@ -7,9 +7,6 @@ using Aspose.ThreeD.Render;
 using Aspose.ThreeD.Shading;
 using Aspose.ThreeD.Utilities;
 using Aspose.WrpGen.Interop;
-using Aspose.WrpGen.Interop.WrpHelpers.OpCodes;
-using Aspose.WrpGen.Interop.WrpHelpers.OpCodes.Enums;
-using Aspose.WrpGen.Interop.WrpHelpers.OpCodes.Structs;
 
 namespace WrpNs_Aspose.WrpNs_ThreeD.WrpNs_Render {
 

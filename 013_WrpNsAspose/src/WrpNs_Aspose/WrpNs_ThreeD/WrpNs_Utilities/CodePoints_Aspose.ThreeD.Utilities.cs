@@ -79,7 +79,7 @@ namespace WrpNs_Aspose.WrpNs_ThreeD.WrpNs_Utilities
         // The cast assumes self was created by one of these constructors or casts. A handle
         // wrapping another type throws InvalidCastException, which is reported, and the call
         // returns false.
-        result = ((Aspose.PyGC.SiApiStruct<Aspose.ThreeD.Utilities.Rect>)GenericMarshaler.ToObjInstance(self)).Value.Contains(iarg_0, iarg_1);
+        result = ((Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.ThreeD.Utilities.Rect>)GenericMarshaler.ToObjInstance(self)).Value.Contains(iarg_0, iarg_1);
       }
       catch (PyInterruptContextException)
       {
@@ -100,7 +100,7 @@ namespace WrpNs_Aspose.WrpNs_ThreeD.WrpNs_Utilities
       {
         // A failed read returns 0, which is also a valid width. Only the reported error
         // distinguishes them.
-        result = ((Aspose.PyGC.SiApiStruct<Aspose.ThreeD.Utilities.Rect>)GenericMarshaler.ToObjInstance(self)).Value.Width;
+        result = ((Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.ThreeD.Utilities.Rect>)GenericMarshaler.ToObjInstance(self)).Value.Width;
       }
       catch (PyInterruptContextException)
       {
@@ -121,7 +121,7 @@ namespace WrpNs_Aspose.WrpNs_ThreeD.WrpNs_Utilities
       // Other holders of the same handle see the change. Rects copied out earlier do not.
       try
       {
-        ((Aspose.PyGC.SiApiStruct<Aspose.ThreeD.Utilities.Rect>)GenericMarshaler.ToObjInstance(self)).Value.Width = iarg_0;
+        ((Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.ThreeD.Utilities.Rect>)GenericMarshaler.ToObjInstance(self)).Value.Width = iarg_0;
       }
       catch (PyInterruptContextException __gen_riex)
       {
@@ -137,7 +137,7 @@ namespace WrpNs_Aspose.WrpNs_ThreeD.WrpNs_Utilities
       int result;
       try
       {
-        result = ((Aspose.PyGC.SiApiStruct<Aspose.ThreeD.Utilities.Rect>)GenericMarshaler.ToObjInstance(self)).Value.Height;
+        result = ((Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.ThreeD.Utilities.Rect>)GenericMarshaler.ToObjInstance(self)).Value.Height;
       }
       catch (PyInterruptContextException)
       {
@@ -155,7 +155,7 @@ namespace WrpNs_Aspose.WrpNs_ThreeD.WrpNs_Utilities
     {
       try
       {
-        ((Aspose.PyGC.SiApiStruct<Aspose.ThreeD.Utilities.Rect>)GenericMarshaler.ToObjInstance(self)).Value.Height = iarg_0;
+        ((Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.ThreeD.Utilities.Rect>)GenericMarshaler.ToObjInstance(self)).Value.Height = iarg_0;
       }
       catch (PyInterruptContextException __gen_riex)
       {
@@ -171,7 +171,7 @@ namespace WrpNs_Aspose.WrpNs_ThreeD.WrpNs_Utilities
       int result;
       try
       {
-        result = ((Aspose.PyGC.SiApiStruct<Aspose.ThreeD.Utilities.Rect>)GenericMarshaler.ToObjInstance(self)).Value.X;
+        result = ((Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.ThreeD.Utilities.Rect>)GenericMarshaler.ToObjInstance(self)).Value.X;
       }
       catch (PyInterruptContextException)
       {
@@ -189,7 +189,7 @@ namespace WrpNs_Aspose.WrpNs_ThreeD.WrpNs_Utilities
     {
       try
       {
-        ((Aspose.PyGC.SiApiStruct<Aspose.ThreeD.Utilities.Rect>)GenericMarshaler.ToObjInstance(self)).Value.X = iarg_0;
+        ((Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.ThreeD.Utilities.Rect>)GenericMarshaler.ToObjInstance(self)).Value.X = iarg_0;
       }
       catch (PyInterruptContextException __gen_riex)
       {
@@ -205,7 +205,7 @@ namespace WrpNs_Aspose.WrpNs_ThreeD.WrpNs_Utilities
       int result;
       try
       {
-        result = ((Aspose.PyGC.SiApiStruct<Aspose.ThreeD.Utilities.Rect>)GenericMarshaler.ToObjInstance(self)).Value.Y;
+        result = ((Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.ThreeD.Utilities.Rect>)GenericMarshaler.ToObjInstance(self)).Value.Y;
       }
       catch (PyInterruptContextException)
       {
@@ -223,7 +223,7 @@ namespace WrpNs_Aspose.WrpNs_ThreeD.WrpNs_Utilities
     {
       try
       {
-        ((Aspose.PyGC.SiApiStruct<Aspose.ThreeD.Utilities.Rect>)GenericMarshaler.ToObjInstance(self)).Value.Y = iarg_0;
+        ((Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.ThreeD.Utilities.Rect>)GenericMarshaler.ToObjInstance(self)).Value.Y = iarg_0;
       }
       catch (PyInterruptContextException __gen_riex)
       {
@@ -241,7 +241,7 @@ namespace WrpNs_Aspose.WrpNs_ThreeD.WrpNs_Utilities
       {
         // Left, Right, Top and Bottom have getters only here. They are computed by Rect, so change
         // X, Y, Width or Height to move them.
-        result = ((Aspose.PyGC.SiApiStruct<Aspose.ThreeD.Utilities.Rect>)GenericMarshaler.ToObjInstance(self)).Value.Left;
+        result = ((Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.ThreeD.Utilities.Rect>)GenericMarshaler.ToObjInstance(self)).Value.Left;
       }
       catch (PyInterruptContextException)
       {
@@ -260,7 +260,7 @@ namespace WrpNs_Aspose.WrpNs_ThreeD.WrpNs_Utilities
       int result;
       try
       {
-        result = ((Aspose.PyGC.SiApiStruct<Aspose.ThreeD.Utilities.Rect>)GenericMarshaler.ToObjInstance(self)).Value.Right;
+        result = ((Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.ThreeD.Utilities.Rect>)GenericMarshaler.ToObjInstance(self)).Value.Right;
       }
       catch (PyInterruptContextException)
       {
@@ -279,7 +279,7 @@ namespace WrpNs_Aspose.WrpNs_ThreeD.WrpNs_Utilities
       int result;
       try
       {
-        result = ((Aspose.PyGC.SiApiStruct<Aspose.ThreeD.Utilities.Rect>)GenericMarshaler.ToObjInstance(self)).Value.Top;
+        result = ((Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.ThreeD.Utilities.Rect>)GenericMarshaler.ToObjInstance(self)).Value.Top;
       }
       catch (PyInterruptContextException)
       {
@@ -298,7 +298,7 @@ namespace WrpNs_Aspose.WrpNs_ThreeD.WrpNs_Utilities
       int result;
       try
       {
-        result = ((Aspose.PyGC.SiApiStruct<Aspose.ThreeD.Utilities.Rect>)GenericMarshaler.ToObjInstance(self)).Value.Bottom;
+        result = ((Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.ThreeD.Utilities.Rect>)GenericMarshaler.ToObjInstance(self)).Value.Bottom;
       }
       catch (PyInterruptContextException)
       {
@@ -531,7 +531,7 @@ namespace WrpNs_Aspose.WrpNs_ThreeD.WrpNs_Utilities
       {
         // ToAbsolute's result is a Rect, so it is boxed as SiApiStruct<Rect>, not as a
         // RelativeRectangle wrapper. The four ints are passed through unchanged.
-        result = GenericMarshaler.FromNotNullInstance(new SiApiStruct<Aspose.ThreeD.Utilities.Rect>(((Aspose.PyGC.SiApiStruct<Aspose.ThreeD.Utilities.RelativeRectangle>)GenericMarshaler.ToObjInstance(self)).Value.ToAbsolute(iarg_0, iarg_1, iarg_2, iarg_3)));
+        result = GenericMarshaler.FromNotNullInstance(new SiApiStruct<Aspose.ThreeD.Utilities.Rect>(((Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.ThreeD.Utilities.RelativeRectangle>)GenericMarshaler.ToObjInstance(self)).Value.ToAbsolute(iarg_0, iarg_1, iarg_2, iarg_3)));
       }
       catch (PyInterruptContextException)
       {
@@ -574,7 +574,7 @@ namespace WrpNs_Aspose.WrpNs_ThreeD.WrpNs_Utilities
       {
         // A failed read returns 0f, which is indistinguishable from a real zero scale without
         // checking the reported error.
-        result = ((Aspose.PyGC.SiApiStruct<Aspose.ThreeD.Utilities.RelativeRectangle>)GenericMarshaler.ToObjInstance(self)).Value.ScaleX;
+        result = ((Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.ThreeD.Utilities.RelativeRectangle>)GenericMarshaler.ToObjInstance(self)).Value.ScaleX;
       }
       catch (PyInterruptContextException)
       {
@@ -594,7 +594,7 @@ namespace WrpNs_Aspose.WrpNs_ThreeD.WrpNs_Utilities
       // copy. A float passed in is stored as is, with no range check done here.
       try
       {
-        ((Aspose.PyGC.SiApiStruct<Aspose.ThreeD.Utilities.RelativeRectangle>)GenericMarshaler.ToObjInstance(self)).Value.ScaleX = iarg_0;
+        ((Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.ThreeD.Utilities.RelativeRectangle>)GenericMarshaler.ToObjInstance(self)).Value.ScaleX = iarg_0;
       }
       catch (PyInterruptContextException __gen_riex)
       {
@@ -610,7 +610,7 @@ namespace WrpNs_Aspose.WrpNs_ThreeD.WrpNs_Utilities
       float result;
       try
       {
-        result = ((Aspose.PyGC.SiApiStruct<Aspose.ThreeD.Utilities.RelativeRectangle>)GenericMarshaler.ToObjInstance(self)).Value.ScaleY;
+        result = ((Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.ThreeD.Utilities.RelativeRectangle>)GenericMarshaler.ToObjInstance(self)).Value.ScaleY;
       }
       catch (PyInterruptContextException)
       {
@@ -628,7 +628,7 @@ namespace WrpNs_Aspose.WrpNs_ThreeD.WrpNs_Utilities
     {
       try
       {
-        ((Aspose.PyGC.SiApiStruct<Aspose.ThreeD.Utilities.RelativeRectangle>)GenericMarshaler.ToObjInstance(self)).Value.ScaleY = iarg_0;
+        ((Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.ThreeD.Utilities.RelativeRectangle>)GenericMarshaler.ToObjInstance(self)).Value.ScaleY = iarg_0;
       }
       catch (PyInterruptContextException __gen_riex)
       {
@@ -644,7 +644,7 @@ namespace WrpNs_Aspose.WrpNs_ThreeD.WrpNs_Utilities
       float result;
       try
       {
-        result = ((Aspose.PyGC.SiApiStruct<Aspose.ThreeD.Utilities.RelativeRectangle>)GenericMarshaler.ToObjInstance(self)).Value.ScaleWidth;
+        result = ((Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.ThreeD.Utilities.RelativeRectangle>)GenericMarshaler.ToObjInstance(self)).Value.ScaleWidth;
       }
       catch (PyInterruptContextException)
       {
@@ -662,7 +662,7 @@ namespace WrpNs_Aspose.WrpNs_ThreeD.WrpNs_Utilities
     {
       try
       {
-        ((Aspose.PyGC.SiApiStruct<Aspose.ThreeD.Utilities.RelativeRectangle>)GenericMarshaler.ToObjInstance(self)).Value.ScaleWidth = iarg_0;
+        ((Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.ThreeD.Utilities.RelativeRectangle>)GenericMarshaler.ToObjInstance(self)).Value.ScaleWidth = iarg_0;
       }
       catch (PyInterruptContextException __gen_riex)
       {
@@ -678,7 +678,7 @@ namespace WrpNs_Aspose.WrpNs_ThreeD.WrpNs_Utilities
       float result;
       try
       {
-        result = ((Aspose.PyGC.SiApiStruct<Aspose.ThreeD.Utilities.RelativeRectangle>)GenericMarshaler.ToObjInstance(self)).Value.ScaleHeight;
+        result = ((Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.ThreeD.Utilities.RelativeRectangle>)GenericMarshaler.ToObjInstance(self)).Value.ScaleHeight;
       }
       catch (PyInterruptContextException)
       {
@@ -696,7 +696,7 @@ namespace WrpNs_Aspose.WrpNs_ThreeD.WrpNs_Utilities
     {
       try
       {
-        ((Aspose.PyGC.SiApiStruct<Aspose.ThreeD.Utilities.RelativeRectangle>)GenericMarshaler.ToObjInstance(self)).Value.ScaleHeight = iarg_0;
+        ((Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.ThreeD.Utilities.RelativeRectangle>)GenericMarshaler.ToObjInstance(self)).Value.ScaleHeight = iarg_0;
       }
       catch (PyInterruptContextException __gen_riex)
       {
@@ -714,7 +714,7 @@ namespace WrpNs_Aspose.WrpNs_ThreeD.WrpNs_Utilities
       {
         // Offsets are ints while scales are floats. The getter types mirror the library
         // properties.
-        result = ((Aspose.PyGC.SiApiStruct<Aspose.ThreeD.Utilities.RelativeRectangle>)GenericMarshaler.ToObjInstance(self)).Value.OffsetX;
+        result = ((Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.ThreeD.Utilities.RelativeRectangle>)GenericMarshaler.ToObjInstance(self)).Value.OffsetX;
       }
       catch (PyInterruptContextException)
       {
@@ -732,7 +732,7 @@ namespace WrpNs_Aspose.WrpNs_ThreeD.WrpNs_Utilities
     {
       try
       {
-        ((Aspose.PyGC.SiApiStruct<Aspose.ThreeD.Utilities.RelativeRectangle>)GenericMarshaler.ToObjInstance(self)).Value.OffsetX = iarg_0;
+        ((Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.ThreeD.Utilities.RelativeRectangle>)GenericMarshaler.ToObjInstance(self)).Value.OffsetX = iarg_0;
       }
       catch (PyInterruptContextException __gen_riex)
       {
@@ -748,7 +748,7 @@ namespace WrpNs_Aspose.WrpNs_ThreeD.WrpNs_Utilities
       int result;
       try
       {
-        result = ((Aspose.PyGC.SiApiStruct<Aspose.ThreeD.Utilities.RelativeRectangle>)GenericMarshaler.ToObjInstance(self)).Value.OffsetY;
+        result = ((Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.ThreeD.Utilities.RelativeRectangle>)GenericMarshaler.ToObjInstance(self)).Value.OffsetY;
       }
       catch (PyInterruptContextException)
       {
@@ -766,7 +766,7 @@ namespace WrpNs_Aspose.WrpNs_ThreeD.WrpNs_Utilities
     {
       try
       {
-        ((Aspose.PyGC.SiApiStruct<Aspose.ThreeD.Utilities.RelativeRectangle>)GenericMarshaler.ToObjInstance(self)).Value.OffsetY = iarg_0;
+        ((Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.ThreeD.Utilities.RelativeRectangle>)GenericMarshaler.ToObjInstance(self)).Value.OffsetY = iarg_0;
       }
       catch (PyInterruptContextException __gen_riex)
       {
@@ -782,7 +782,7 @@ namespace WrpNs_Aspose.WrpNs_ThreeD.WrpNs_Utilities
       int result;
       try
       {
-        result = ((Aspose.PyGC.SiApiStruct<Aspose.ThreeD.Utilities.RelativeRectangle>)GenericMarshaler.ToObjInstance(self)).Value.OffsetWidth;
+        result = ((Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.ThreeD.Utilities.RelativeRectangle>)GenericMarshaler.ToObjInstance(self)).Value.OffsetWidth;
       }
       catch (PyInterruptContextException)
       {
@@ -800,7 +800,7 @@ namespace WrpNs_Aspose.WrpNs_ThreeD.WrpNs_Utilities
     {
       try
       {
-        ((Aspose.PyGC.SiApiStruct<Aspose.ThreeD.Utilities.RelativeRectangle>)GenericMarshaler.ToObjInstance(self)).Value.OffsetWidth = iarg_0;
+        ((Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.ThreeD.Utilities.RelativeRectangle>)GenericMarshaler.ToObjInstance(self)).Value.OffsetWidth = iarg_0;
       }
       catch (PyInterruptContextException __gen_riex)
       {
@@ -816,7 +816,7 @@ namespace WrpNs_Aspose.WrpNs_ThreeD.WrpNs_Utilities
       int result;
       try
       {
-        result = ((Aspose.PyGC.SiApiStruct<Aspose.ThreeD.Utilities.RelativeRectangle>)GenericMarshaler.ToObjInstance(self)).Value.OffsetHeight;
+        result = ((Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.ThreeD.Utilities.RelativeRectangle>)GenericMarshaler.ToObjInstance(self)).Value.OffsetHeight;
       }
       catch (PyInterruptContextException)
       {
@@ -834,7 +834,7 @@ namespace WrpNs_Aspose.WrpNs_ThreeD.WrpNs_Utilities
     {
       try
       {
-        ((Aspose.PyGC.SiApiStruct<Aspose.ThreeD.Utilities.RelativeRectangle>)GenericMarshaler.ToObjInstance(self)).Value.OffsetHeight = iarg_0;
+        ((Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.ThreeD.Utilities.RelativeRectangle>)GenericMarshaler.ToObjInstance(self)).Value.OffsetHeight = iarg_0;
       }
       catch (PyInterruptContextException __gen_riex)
       {

@@ -15,7 +15,7 @@ namespace WrpNs_Aspose.WrpNs_ThreeD.WrpNs_Utilities
         {
             try
             {
-                return global::Aspose.WrpGen.Interop.GenericMarshaler.FromNotNullInstance(new global::Aspose.PyGC.SiApiStruct<global::Aspose.ThreeD.Utilities.Vector3>(new global::Aspose.ThreeD.Utilities.Vector3(iarg_0, iarg_1, iarg_2)));
+                return global::Aspose.WrpGen.Interop.GenericMarshaler.FromNotNullInstance(new global::Aspose.PyGC.WrpValueTypes.SiApiStruct<global::Aspose.ThreeD.Utilities.Vector3>(new global::Aspose.ThreeD.Utilities.Vector3(iarg_0, iarg_1, iarg_2)));
             }
             catch (global::Aspose.WrpGen.Interop.PyInterruptContextException)
             {
@@ -39,7 +39,7 @@ namespace WrpNs_Aspose.WrpNs_ThreeD.WrpNs_Utilities
         {
             try
             {
-                return global::Aspose.WrpGen.Interop.GenericMarshaler.FromNotNullInstance(new global::Aspose.PyGC.SiApiStruct<global::Aspose.ThreeD.Utilities.Vector3>(new global::Aspose.ThreeD.Utilities.Vector3(global::Aspose.WrpGen.Interop.GenericMarshaler.ToStcInstance<global::Aspose.ThreeD.Utilities.FVector3>(iarg_0))));
+                return global::Aspose.WrpGen.Interop.GenericMarshaler.FromNotNullInstance(new global::Aspose.PyGC.WrpValueTypes.SiApiStruct<global::Aspose.ThreeD.Utilities.Vector3>(new global::Aspose.ThreeD.Utilities.Vector3(global::Aspose.WrpGen.Interop.GenericMarshaler.ToStcInstance<global::Aspose.ThreeD.Utilities.FVector3>(iarg_0))));
             }
             catch (global::Aspose.WrpGen.Interop.PyInterruptContextException)
             {
@@ -60,7 +60,7 @@ namespace WrpNs_Aspose.WrpNs_ThreeD.WrpNs_Utilities
         {
             try
             {
-                return global::Aspose.WrpGen.Interop.GenericMarshaler.FromNotNullInstance(new global::Aspose.PyGC.SiApiStruct<global::Aspose.ThreeD.Utilities.Vector3>(new global::Aspose.ThreeD.Utilities.Vector3(iarg_0)));
+                return global::Aspose.WrpGen.Interop.GenericMarshaler.FromNotNullInstance(new global::Aspose.PyGC.WrpValueTypes.SiApiStruct<global::Aspose.ThreeD.Utilities.Vector3>(new global::Aspose.ThreeD.Utilities.Vector3(iarg_0)));
             }
             catch (global::Aspose.WrpGen.Interop.PyInterruptContextException)
             {
@@ -81,7 +81,7 @@ namespace WrpNs_Aspose.WrpNs_ThreeD.WrpNs_Utilities
         {
             try
             {
-                return global::Aspose.WrpGen.Interop.GenericMarshaler.FromNotNullInstance(new global::Aspose.PyGC.SiApiStruct<global::Aspose.ThreeD.Utilities.Vector3>(new global::Aspose.ThreeD.Utilities.Vector3(global::Aspose.WrpGen.Interop.GenericMarshaler.ToStcInstance<global::Aspose.ThreeD.Utilities.Vector4>(iarg_0))));
+                return global::Aspose.WrpGen.Interop.GenericMarshaler.FromNotNullInstance(new global::Aspose.PyGC.WrpValueTypes.SiApiStruct<global::Aspose.ThreeD.Utilities.Vector3>(new global::Aspose.ThreeD.Utilities.Vector3(global::Aspose.WrpGen.Interop.GenericMarshaler.ToStcInstance<global::Aspose.ThreeD.Utilities.Vector4>(iarg_0))));
             }
             catch (global::Aspose.WrpGen.Interop.PyInterruptContextException)
             {
@@ -102,7 +102,7 @@ namespace WrpNs_Aspose.WrpNs_ThreeD.WrpNs_Utilities
         {
             try
             {
-                return global::Aspose.WrpGen.Interop.GenericMarshaler.FromNotNullInstance(new global::Aspose.PyGC.SiApiStruct<global::Aspose.ThreeD.Utilities.Vector3>());
+                return global::Aspose.WrpGen.Interop.GenericMarshaler.FromNotNullInstance(new global::Aspose.PyGC.WrpValueTypes.SiApiStruct<global::Aspose.ThreeD.Utilities.Vector3>());
             }
             catch (global::Aspose.WrpGen.Interop.PyInterruptContextException)
             {
@@ -123,7 +123,7 @@ namespace WrpNs_Aspose.WrpNs_ThreeD.WrpNs_Utilities
         {
             try
             {
-                return ((global::Aspose.PyGC.SiApiStruct<global::Aspose.ThreeD.Utilities.Vector3>)global::Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(self)).Value.AngleBetween(global::Aspose.WrpGen.Interop.GenericMarshaler.ToStcInstance<global::Aspose.ThreeD.Utilities.Vector3>(iarg_0), global::Aspose.WrpGen.Interop.GenericMarshaler.ToStcInstance<global::Aspose.ThreeD.Utilities.Vector3>(iarg_1));
+                return ((global::Aspose.PyGC.WrpValueTypes.SiApiStruct<global::Aspose.ThreeD.Utilities.Vector3>)global::Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(self)).Value.AngleBetween(global::Aspose.WrpGen.Interop.GenericMarshaler.ToStcInstance<global::Aspose.ThreeD.Utilities.Vector3>(iarg_0), global::Aspose.WrpGen.Interop.GenericMarshaler.ToStcInstance<global::Aspose.ThreeD.Utilities.Vector3>(iarg_1));
             }
             catch (global::Aspose.WrpGen.Interop.PyInterruptContextException)
             {
@@ -142,7 +142,7 @@ namespace WrpNs_Aspose.WrpNs_ThreeD.WrpNs_Utilities
         {
             try
             {
-                return ((global::Aspose.PyGC.SiApiStruct<global::Aspose.ThreeD.Utilities.Vector3>)global::Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(self)).Value.AngleBetween(global::Aspose.WrpGen.Interop.GenericMarshaler.ToStcInstance<global::Aspose.ThreeD.Utilities.Vector3>(iarg_0));
+                return ((global::Aspose.PyGC.WrpValueTypes.SiApiStruct<global::Aspose.ThreeD.Utilities.Vector3>)global::Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(self)).Value.AngleBetween(global::Aspose.WrpGen.Interop.GenericMarshaler.ToStcInstance<global::Aspose.ThreeD.Utilities.Vector3>(iarg_0));
             }
             catch (global::Aspose.WrpGen.Interop.PyInterruptContextException)
             {
@@ -163,7 +163,7 @@ namespace WrpNs_Aspose.WrpNs_ThreeD.WrpNs_Utilities
         {
             try
             {
-                return global::Aspose.WrpGen.Interop.GenericMarshaler.FromNotNullInstance(new global::Aspose.PyGC.SiApiStruct<global::Aspose.ThreeD.Utilities.Vector3>(global::Aspose.ThreeD.Utilities.Vector3.Parse(global::Aspose.WrpGen.Interop.GenericMarshaler.ToString(iarg_0))));
+                return global::Aspose.WrpGen.Interop.GenericMarshaler.FromNotNullInstance(new global::Aspose.PyGC.WrpValueTypes.SiApiStruct<global::Aspose.ThreeD.Utilities.Vector3>(global::Aspose.ThreeD.Utilities.Vector3.Parse(global::Aspose.WrpGen.Interop.GenericMarshaler.ToString(iarg_0))));
             }
             catch (global::Aspose.WrpGen.Interop.PyInterruptContextException)
             {
@@ -180,7 +180,7 @@ namespace WrpNs_Aspose.WrpNs_ThreeD.WrpNs_Utilities
         {
             try
             {
-                return ((global::Aspose.PyGC.SiApiStruct<global::Aspose.ThreeD.Utilities.Vector3>)global::Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(self)).Value.Dot(global::Aspose.WrpGen.Interop.GenericMarshaler.ToStcInstance<global::Aspose.ThreeD.Utilities.Vector3>(iarg_0));
+                return ((global::Aspose.PyGC.WrpValueTypes.SiApiStruct<global::Aspose.ThreeD.Utilities.Vector3>)global::Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(self)).Value.Dot(global::Aspose.WrpGen.Interop.GenericMarshaler.ToStcInstance<global::Aspose.ThreeD.Utilities.Vector3>(iarg_0));
             }
             catch (global::Aspose.WrpGen.Interop.PyInterruptContextException)
             {
@@ -201,7 +201,7 @@ namespace WrpNs_Aspose.WrpNs_ThreeD.WrpNs_Utilities
         {
             try
             {
-                return global::Aspose.WrpGen.Interop.GenericMarshaler.FromNotNullInstance(new global::Aspose.PyGC.SiApiStruct<global::Aspose.ThreeD.Utilities.Vector3>(((global::Aspose.PyGC.SiApiStruct<global::Aspose.ThreeD.Utilities.Vector3>)global::Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(self)).Value.Normalize()));
+                return global::Aspose.WrpGen.Interop.GenericMarshaler.FromNotNullInstance(new global::Aspose.PyGC.WrpValueTypes.SiApiStruct<global::Aspose.ThreeD.Utilities.Vector3>(((global::Aspose.PyGC.WrpValueTypes.SiApiStruct<global::Aspose.ThreeD.Utilities.Vector3>)global::Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(self)).Value.Normalize()));
             }
             catch (global::Aspose.WrpGen.Interop.PyInterruptContextException)
             {
@@ -222,7 +222,7 @@ namespace WrpNs_Aspose.WrpNs_ThreeD.WrpNs_Utilities
         {
             try
             {
-                return global::Aspose.WrpGen.Interop.GenericMarshaler.FromNotNullInstance(new global::Aspose.PyGC.SiApiStruct<global::Aspose.ThreeD.Utilities.Vector3>(((global::Aspose.PyGC.SiApiStruct<global::Aspose.ThreeD.Utilities.Vector3>)global::Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(self)).Value.Sin()));
+                return global::Aspose.WrpGen.Interop.GenericMarshaler.FromNotNullInstance(new global::Aspose.PyGC.WrpValueTypes.SiApiStruct<global::Aspose.ThreeD.Utilities.Vector3>(((global::Aspose.PyGC.WrpValueTypes.SiApiStruct<global::Aspose.ThreeD.Utilities.Vector3>)global::Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(self)).Value.Sin()));
             }
             catch (global::Aspose.WrpGen.Interop.PyInterruptContextException)
             {
@@ -239,7 +239,7 @@ namespace WrpNs_Aspose.WrpNs_ThreeD.WrpNs_Utilities
         {
             try
             {
-                return global::Aspose.WrpGen.Interop.GenericMarshaler.FromNotNullInstance(new global::Aspose.PyGC.SiApiStruct<global::Aspose.ThreeD.Utilities.Vector3>(((global::Aspose.PyGC.SiApiStruct<global::Aspose.ThreeD.Utilities.Vector3>)global::Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(self)).Value.Cos()));
+                return global::Aspose.WrpGen.Interop.GenericMarshaler.FromNotNullInstance(new global::Aspose.PyGC.WrpValueTypes.SiApiStruct<global::Aspose.ThreeD.Utilities.Vector3>(((global::Aspose.PyGC.WrpValueTypes.SiApiStruct<global::Aspose.ThreeD.Utilities.Vector3>)global::Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(self)).Value.Cos()));
             }
             catch (global::Aspose.WrpGen.Interop.PyInterruptContextException)
             {
@@ -260,7 +260,7 @@ namespace WrpNs_Aspose.WrpNs_ThreeD.WrpNs_Utilities
         {
             try
             {
-                return global::Aspose.WrpGen.Interop.GenericMarshaler.FromNotNullInstance(new global::Aspose.PyGC.SiApiStruct<global::Aspose.ThreeD.Utilities.Vector3>(((global::Aspose.PyGC.SiApiStruct<global::Aspose.ThreeD.Utilities.Vector3>)global::Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(self)).Value.Cross(global::Aspose.WrpGen.Interop.GenericMarshaler.ToStcInstance<global::Aspose.ThreeD.Utilities.Vector3>(iarg_0))));
+                return global::Aspose.WrpGen.Interop.GenericMarshaler.FromNotNullInstance(new global::Aspose.PyGC.WrpValueTypes.SiApiStruct<global::Aspose.ThreeD.Utilities.Vector3>(((global::Aspose.PyGC.WrpValueTypes.SiApiStruct<global::Aspose.ThreeD.Utilities.Vector3>)global::Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(self)).Value.Cross(global::Aspose.WrpGen.Interop.GenericMarshaler.ToStcInstance<global::Aspose.ThreeD.Utilities.Vector3>(iarg_0))));
             }
             catch (global::Aspose.WrpGen.Interop.PyInterruptContextException)
             {
@@ -281,7 +281,7 @@ namespace WrpNs_Aspose.WrpNs_ThreeD.WrpNs_Utilities
         {
             try
             {
-                ((global::Aspose.PyGC.SiApiStruct<global::Aspose.ThreeD.Utilities.Vector3>)global::Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(self)).Value.Set(iarg_0, iarg_1, iarg_2);
+                ((global::Aspose.PyGC.WrpValueTypes.SiApiStruct<global::Aspose.ThreeD.Utilities.Vector3>)global::Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(self)).Value.Set(iarg_0, iarg_1, iarg_2);
             }
             catch (global::Aspose.WrpGen.Interop.PyInterruptContextException)
             {
@@ -300,7 +300,7 @@ namespace WrpNs_Aspose.WrpNs_ThreeD.WrpNs_Utilities
         {
             try
             {
-                return ((global::Aspose.PyGC.SiApiStruct<global::Aspose.ThreeD.Utilities.Vector3>)global::Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(self)).Value.CompareTo(global::Aspose.WrpGen.Interop.GenericMarshaler.ToStcInstance<global::Aspose.ThreeD.Utilities.Vector3>(iarg_0));
+                return ((global::Aspose.PyGC.WrpValueTypes.SiApiStruct<global::Aspose.ThreeD.Utilities.Vector3>)global::Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(self)).Value.CompareTo(global::Aspose.WrpGen.Interop.GenericMarshaler.ToStcInstance<global::Aspose.ThreeD.Utilities.Vector3>(iarg_0));
             }
             catch (global::Aspose.WrpGen.Interop.PyInterruptContextException)
             {
@@ -321,7 +321,7 @@ namespace WrpNs_Aspose.WrpNs_ThreeD.WrpNs_Utilities
         {
             try
             {
-                return ((global::Aspose.PyGC.SiApiStruct<global::Aspose.ThreeD.Utilities.Vector3>)global::Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(self)).Value.Length2;
+                return ((global::Aspose.PyGC.WrpValueTypes.SiApiStruct<global::Aspose.ThreeD.Utilities.Vector3>)global::Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(self)).Value.Length2;
             }
             catch (global::Aspose.WrpGen.Interop.PyInterruptContextException)
             {
@@ -338,7 +338,7 @@ namespace WrpNs_Aspose.WrpNs_ThreeD.WrpNs_Utilities
         {
             try
             {
-                return ((global::Aspose.PyGC.SiApiStruct<global::Aspose.ThreeD.Utilities.Vector3>)global::Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(self)).Value.Length;
+                return ((global::Aspose.PyGC.WrpValueTypes.SiApiStruct<global::Aspose.ThreeD.Utilities.Vector3>)global::Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(self)).Value.Length;
             }
             catch (global::Aspose.WrpGen.Interop.PyInterruptContextException)
             {
@@ -355,7 +355,7 @@ namespace WrpNs_Aspose.WrpNs_ThreeD.WrpNs_Utilities
         {
             try
             {
-                return ((global::Aspose.PyGC.SiApiStruct<global::Aspose.ThreeD.Utilities.Vector3>)global::Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(self)).Value.X;
+                return ((global::Aspose.PyGC.WrpValueTypes.SiApiStruct<global::Aspose.ThreeD.Utilities.Vector3>)global::Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(self)).Value.X;
             }
             catch (global::Aspose.WrpGen.Interop.PyInterruptContextException)
             {
@@ -376,7 +376,7 @@ namespace WrpNs_Aspose.WrpNs_ThreeD.WrpNs_Utilities
         {
             try
             {
-                ((global::Aspose.PyGC.SiApiStruct<global::Aspose.ThreeD.Utilities.Vector3>)global::Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(self)).Value.X = iarg_0;
+                ((global::Aspose.PyGC.WrpValueTypes.SiApiStruct<global::Aspose.ThreeD.Utilities.Vector3>)global::Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(self)).Value.X = iarg_0;
             }
             catch (global::Aspose.WrpGen.Interop.PyInterruptContextException)
             {
@@ -391,7 +391,7 @@ namespace WrpNs_Aspose.WrpNs_ThreeD.WrpNs_Utilities
         {
             try
             {
-                return ((global::Aspose.PyGC.SiApiStruct<global::Aspose.ThreeD.Utilities.Vector3>)global::Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(self)).Value.Y;
+                return ((global::Aspose.PyGC.WrpValueTypes.SiApiStruct<global::Aspose.ThreeD.Utilities.Vector3>)global::Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(self)).Value.Y;
             }
             catch (global::Aspose.WrpGen.Interop.PyInterruptContextException)
             {
@@ -408,7 +408,7 @@ namespace WrpNs_Aspose.WrpNs_ThreeD.WrpNs_Utilities
         {
             try
             {
-                ((global::Aspose.PyGC.SiApiStruct<global::Aspose.ThreeD.Utilities.Vector3>)global::Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(self)).Value.Y = iarg_0;
+                ((global::Aspose.PyGC.WrpValueTypes.SiApiStruct<global::Aspose.ThreeD.Utilities.Vector3>)global::Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(self)).Value.Y = iarg_0;
             }
             catch (global::Aspose.WrpGen.Interop.PyInterruptContextException)
             {
@@ -423,7 +423,7 @@ namespace WrpNs_Aspose.WrpNs_ThreeD.WrpNs_Utilities
         {
             try
             {
-                return ((global::Aspose.PyGC.SiApiStruct<global::Aspose.ThreeD.Utilities.Vector3>)global::Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(self)).Value.Z;
+                return ((global::Aspose.PyGC.WrpValueTypes.SiApiStruct<global::Aspose.ThreeD.Utilities.Vector3>)global::Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(self)).Value.Z;
             }
             catch (global::Aspose.WrpGen.Interop.PyInterruptContextException)
             {
@@ -440,7 +440,7 @@ namespace WrpNs_Aspose.WrpNs_ThreeD.WrpNs_Utilities
         {
             try
             {
-                ((global::Aspose.PyGC.SiApiStruct<global::Aspose.ThreeD.Utilities.Vector3>)global::Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(self)).Value.Z = iarg_0;
+                ((global::Aspose.PyGC.WrpValueTypes.SiApiStruct<global::Aspose.ThreeD.Utilities.Vector3>)global::Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(self)).Value.Z = iarg_0;
             }
             catch (global::Aspose.WrpGen.Interop.PyInterruptContextException)
             {
@@ -459,7 +459,7 @@ namespace WrpNs_Aspose.WrpNs_ThreeD.WrpNs_Utilities
         {
             try
             {
-                return global::Aspose.WrpGen.Interop.GenericMarshaler.FromNotNullInstance(new global::Aspose.PyGC.SiApiStruct<global::Aspose.ThreeD.Utilities.Vector3>(global::Aspose.ThreeD.Utilities.Vector3.Zero));
+                return global::Aspose.WrpGen.Interop.GenericMarshaler.FromNotNullInstance(new global::Aspose.PyGC.WrpValueTypes.SiApiStruct<global::Aspose.ThreeD.Utilities.Vector3>(global::Aspose.ThreeD.Utilities.Vector3.Zero));
             }
             catch (global::Aspose.WrpGen.Interop.PyInterruptContextException)
             {
@@ -476,7 +476,7 @@ namespace WrpNs_Aspose.WrpNs_ThreeD.WrpNs_Utilities
         {
             try
             {
-                return global::Aspose.WrpGen.Interop.GenericMarshaler.FromNotNullInstance(new global::Aspose.PyGC.SiApiStruct<global::Aspose.ThreeD.Utilities.Vector3>(global::Aspose.ThreeD.Utilities.Vector3.One));
+                return global::Aspose.WrpGen.Interop.GenericMarshaler.FromNotNullInstance(new global::Aspose.PyGC.WrpValueTypes.SiApiStruct<global::Aspose.ThreeD.Utilities.Vector3>(global::Aspose.ThreeD.Utilities.Vector3.One));
             }
             catch (global::Aspose.WrpGen.Interop.PyInterruptContextException)
             {
@@ -493,7 +493,7 @@ namespace WrpNs_Aspose.WrpNs_ThreeD.WrpNs_Utilities
         {
             try
             {
-                return global::Aspose.WrpGen.Interop.GenericMarshaler.FromNotNullInstance(new global::Aspose.PyGC.SiApiStruct<global::Aspose.ThreeD.Utilities.Vector3>(global::Aspose.ThreeD.Utilities.Vector3.UnitX));
+                return global::Aspose.WrpGen.Interop.GenericMarshaler.FromNotNullInstance(new global::Aspose.PyGC.WrpValueTypes.SiApiStruct<global::Aspose.ThreeD.Utilities.Vector3>(global::Aspose.ThreeD.Utilities.Vector3.UnitX));
             }
             catch (global::Aspose.WrpGen.Interop.PyInterruptContextException)
             {
@@ -510,7 +510,7 @@ namespace WrpNs_Aspose.WrpNs_ThreeD.WrpNs_Utilities
         {
             try
             {
-                return global::Aspose.WrpGen.Interop.GenericMarshaler.FromNotNullInstance(new global::Aspose.PyGC.SiApiStruct<global::Aspose.ThreeD.Utilities.Vector3>(global::Aspose.ThreeD.Utilities.Vector3.UnitY));
+                return global::Aspose.WrpGen.Interop.GenericMarshaler.FromNotNullInstance(new global::Aspose.PyGC.WrpValueTypes.SiApiStruct<global::Aspose.ThreeD.Utilities.Vector3>(global::Aspose.ThreeD.Utilities.Vector3.UnitY));
             }
             catch (global::Aspose.WrpGen.Interop.PyInterruptContextException)
             {
@@ -527,7 +527,7 @@ namespace WrpNs_Aspose.WrpNs_ThreeD.WrpNs_Utilities
         {
             try
             {
-                return global::Aspose.WrpGen.Interop.GenericMarshaler.FromNotNullInstance(new global::Aspose.PyGC.SiApiStruct<global::Aspose.ThreeD.Utilities.Vector3>(global::Aspose.ThreeD.Utilities.Vector3.UnitZ));
+                return global::Aspose.WrpGen.Interop.GenericMarshaler.FromNotNullInstance(new global::Aspose.PyGC.WrpValueTypes.SiApiStruct<global::Aspose.ThreeD.Utilities.Vector3>(global::Aspose.ThreeD.Utilities.Vector3.UnitZ));
             }
             catch (global::Aspose.WrpGen.Interop.PyInterruptContextException)
             {
@@ -549,7 +549,7 @@ namespace WrpNs_Aspose.WrpNs_ThreeD.WrpNs_Utilities
             {
                 // Taking the field by ref means the read goes to the boxed struct held by the
                 // wrapper, not to a copy of it.
-                ref global::Aspose.ThreeD.Utilities.Vector3 co = ref ((global::Aspose.PyGC.SiApiStruct<global::Aspose.ThreeD.Utilities.Vector3>)global::Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(self)).Value;
+                ref global::Aspose.ThreeD.Utilities.Vector3 co = ref ((global::Aspose.PyGC.WrpValueTypes.SiApiStruct<global::Aspose.ThreeD.Utilities.Vector3>)global::Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(self)).Value;
                 *oarg_0 = co[index];
                 // Code 0 means success, and the component value has been written through oarg_0.
                 // The caller must supply a valid, writable pointer.
@@ -584,7 +584,7 @@ namespace WrpNs_Aspose.WrpNs_ThreeD.WrpNs_Utilities
         {
             try
             {
-                ((global::Aspose.PyGC.SiApiStruct<global::Aspose.ThreeD.Utilities.Vector3>)global::Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(self)).Value[index] = iarg_0;
+                ((global::Aspose.PyGC.WrpValueTypes.SiApiStruct<global::Aspose.ThreeD.Utilities.Vector3>)global::Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(self)).Value[index] = iarg_0;
                 // Writes go through .Value on the shared wrapper, so the host object sees the
                 // change in place. A write to a copy would be silently lost.
                 return 0;
@@ -620,7 +620,7 @@ namespace WrpNs_Aspose.WrpNs_ThreeD.WrpNs_Utilities
                 if (vl is global::Aspose.ThreeD.Utilities.Vector3)
                 {
                     global::Aspose.ThreeD.Utilities.Vector3 uj = (global::Aspose.ThreeD.Utilities.Vector3)vl;
-                    *oarg_1 = global::Aspose.WrpGen.Interop.GenericMarshaler.FromNotNullInstance(new global::Aspose.PyGC.SiApiStruct<global::Aspose.ThreeD.Utilities.Vector3>(uj));
+                    *oarg_1 = global::Aspose.WrpGen.Interop.GenericMarshaler.FromNotNullInstance(new global::Aspose.PyGC.WrpValueTypes.SiApiStruct<global::Aspose.ThreeD.Utilities.Vector3>(uj));
                     return 1;
                 }
                 return 0;
@@ -645,7 +645,7 @@ namespace WrpNs_Aspose.WrpNs_ThreeD.WrpNs_Utilities
         {
             try
             {
-                ref global::Aspose.ThreeD.Utilities.Vector3 uj = ref ((global::Aspose.PyGC.SiApiStruct<global::Aspose.ThreeD.Utilities.Vector3>)global::Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(self)).Value;
+                ref global::Aspose.ThreeD.Utilities.Vector3 uj = ref ((global::Aspose.PyGC.WrpValueTypes.SiApiStruct<global::Aspose.ThreeD.Utilities.Vector3>)global::Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(self)).Value;
                 if (((global::System.Type)global::Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(iarg_0)) == (typeof(global::Aspose.ThreeD.Utilities.FVector3)))
                 {
                     *oarg_1 = global::Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance((object)(global::Aspose.ThreeD.Utilities.FVector3)uj);
@@ -677,7 +677,7 @@ namespace WrpNs_Aspose.WrpNs_ThreeD.WrpNs_Utilities
                 if (vl is global::Aspose.ThreeD.Utilities.Vector3)
                 {
                     uj = (global::Aspose.ThreeD.Utilities.Vector3)vl;
-                    *oarg_1 = global::Aspose.WrpGen.Interop.GenericMarshaler.FromNotNullInstance(new global::Aspose.PyGC.SiApiStruct<global::Aspose.ThreeD.Utilities.Vector3>(uj));
+                    *oarg_1 = global::Aspose.WrpGen.Interop.GenericMarshaler.FromNotNullInstance(new global::Aspose.PyGC.WrpValueTypes.SiApiStruct<global::Aspose.ThreeD.Utilities.Vector3>(uj));
                     return 1;
                 }
                 return 0;
@@ -711,7 +711,7 @@ namespace WrpNs_Aspose.WrpNs_ThreeD.WrpNs_Utilities
         {
             try
             {
-                *oarg_1 = global::Aspose.WrpGen.Interop.GenericMarshaler.FromNotNullInstance(new global::Aspose.PyGC.SiApiStruct<global::Aspose.ThreeD.Utilities.Vector3>(((global::Aspose.ThreeD.Utilities.Vector3)global::Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(iarg_0))));
+                *oarg_1 = global::Aspose.WrpGen.Interop.GenericMarshaler.FromNotNullInstance(new global::Aspose.PyGC.WrpValueTypes.SiApiStruct<global::Aspose.ThreeD.Utilities.Vector3>(((global::Aspose.ThreeD.Utilities.Vector3)global::Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(iarg_0))));
                 return 1;
             }
             catch (global::Aspose.WrpGen.Interop.PyInterruptContextException)
@@ -755,7 +755,7 @@ namespace WrpNs_Aspose.WrpNs_ThreeD.WrpNs_Utilities
         {
             try
             {
-                return global::Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(new global::System.Func<global::Aspose.ThreeD.Utilities.Vector3, object>(x => new global::Aspose.PyGC.SiApiStruct<global::Aspose.ThreeD.Utilities.Vector3>(x)));
+                return global::Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(new global::System.Func<global::Aspose.ThreeD.Utilities.Vector3, object>(x => new global::Aspose.PyGC.WrpValueTypes.SiApiStruct<global::Aspose.ThreeD.Utilities.Vector3>(x)));
             }
             catch (global::Aspose.WrpGen.Interop.PyInterruptContextException)
             {
@@ -776,7 +776,7 @@ namespace WrpNs_Aspose.WrpNs_ThreeD.WrpNs_Utilities
         {
             try
             {
-                return global::Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(new global::System.Func<object, object>(x => new global::Aspose.PyGC.SiApiStruct<global::Aspose.ThreeD.Utilities.Vector3>(x)));
+                return global::Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(new global::System.Func<object, object>(x => new global::Aspose.PyGC.WrpValueTypes.SiApiStruct<global::Aspose.ThreeD.Utilities.Vector3>(x)));
             }
             catch (global::Aspose.WrpGen.Interop.PyInterruptContextException)
             {

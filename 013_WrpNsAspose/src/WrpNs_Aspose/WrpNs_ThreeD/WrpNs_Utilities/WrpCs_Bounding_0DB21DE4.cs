@@ -1,7 +1,6 @@
 using System;
 using Aspose.WrpGen.Interop;
 using Aspose.PyGC;
-using Aspose.PyGC.WrpSys;
 using Aspose.PyGC.WrpValueTypes;
 using Aspose.ThreeD.Utilities;
 

@@ -18,7 +18,7 @@ namespace WrpNs_Aspose.WrpNs_ThreeD.WrpNs_Utilities {
     /// </summary>
     public static System.IntPtr ctor_000_FVector4(float iarg_0, float iarg_1, float iarg_2, float iarg_3) {
       try   {
-        return global::Aspose.WrpGen.Interop.GenericMarshaler.FromNotNullInstance(new global::Aspose.PyGC.SiApiStruct<FVector4>(new FVector4(iarg_0, iarg_1, iarg_2, iarg_3)));
+        return global::Aspose.WrpGen.Interop.GenericMarshaler.FromNotNullInstance(new global::Aspose.PyGC.WrpValueTypes.SiApiStruct<FVector4>(new FVector4(iarg_0, iarg_1, iarg_2, iarg_3)));
       } catch (global::Aspose.WrpGen.Interop.PyInterruptContextException) {
         // An interrupt is not reported, so the host must tell an interrupt apart from a failure by
         // its own state, since both return IntPtr.Zero.
@@ -35,7 +35,7 @@ namespace WrpNs_Aspose.WrpNs_ThreeD.WrpNs_Utilities {
     /// </summary>
     public static unsafe System.IntPtr ctor_001_FVector4(global::Aspose.WrpGen.Interop.VariantArg* iarg_0, float iarg_1) {
       try   {
-        return global::Aspose.WrpGen.Interop.GenericMarshaler.FromNotNullInstance(new global::Aspose.PyGC.SiApiStruct<FVector4>(new FVector4(global::Aspose.WrpGen.Interop.GenericMarshaler.ToStcInstance<FVector3>(iarg_0), iarg_1)));
+        return global::Aspose.WrpGen.Interop.GenericMarshaler.FromNotNullInstance(new global::Aspose.PyGC.WrpValueTypes.SiApiStruct<FVector4>(new FVector4(global::Aspose.WrpGen.Interop.GenericMarshaler.ToStcInstance<FVector3>(iarg_0), iarg_1)));
       } catch (global::Aspose.WrpGen.Interop.PyInterruptContextException) {
         return System.IntPtr.Zero;
       } catch (global::System.Exception iarg_2) {
@@ -50,7 +50,7 @@ namespace WrpNs_Aspose.WrpNs_ThreeD.WrpNs_Utilities {
     /// </summary>
     public static System.IntPtr ctor_002_FVector4(float iarg_0, float iarg_1, float iarg_2) {
       try   {
-        return global::Aspose.WrpGen.Interop.GenericMarshaler.FromNotNullInstance(new global::Aspose.PyGC.SiApiStruct<FVector4>(new FVector4(iarg_0, iarg_1, iarg_2)));
+        return global::Aspose.WrpGen.Interop.GenericMarshaler.FromNotNullInstance(new global::Aspose.PyGC.WrpValueTypes.SiApiStruct<FVector4>(new FVector4(iarg_0, iarg_1, iarg_2)));
       } catch (global::Aspose.WrpGen.Interop.PyInterruptContextException) {
         return System.IntPtr.Zero;
       } catch (global::System.Exception iarg_3) {
@@ -65,7 +65,7 @@ namespace WrpNs_Aspose.WrpNs_ThreeD.WrpNs_Utilities {
     /// </summary>
     public static unsafe System.IntPtr ctor_003_FVector4(global::Aspose.WrpGen.Interop.VariantArg* iarg_0) {
       try   {
-        return global::Aspose.WrpGen.Interop.GenericMarshaler.FromNotNullInstance(new global::Aspose.PyGC.SiApiStruct<FVector4>(new FVector4(global::Aspose.WrpGen.Interop.GenericMarshaler.ToStcInstance<Vector4>(iarg_0))));
+        return global::Aspose.WrpGen.Interop.GenericMarshaler.FromNotNullInstance(new global::Aspose.PyGC.WrpValueTypes.SiApiStruct<FVector4>(new FVector4(global::Aspose.WrpGen.Interop.GenericMarshaler.ToStcInstance<Vector4>(iarg_0))));
       } catch (global::Aspose.WrpGen.Interop.PyInterruptContextException) {
         return System.IntPtr.Zero;
       } catch (global::System.Exception iarg_1) {
@@ -79,7 +79,7 @@ namespace WrpNs_Aspose.WrpNs_ThreeD.WrpNs_Utilities {
     /// </summary>
     public static unsafe System.IntPtr ctor_004_FVector4(global::Aspose.WrpGen.Interop.VariantArg* iarg_0) {
       try   {
-        return global::Aspose.WrpGen.Interop.GenericMarshaler.FromNotNullInstance(new global::Aspose.PyGC.SiApiStruct<FVector4>(new FVector4(global::Aspose.WrpGen.Interop.GenericMarshaler.ToStcInstance<Vector3>(iarg_0))));
+        return global::Aspose.WrpGen.Interop.GenericMarshaler.FromNotNullInstance(new global::Aspose.PyGC.WrpValueTypes.SiApiStruct<FVector4>(new FVector4(global::Aspose.WrpGen.Interop.GenericMarshaler.ToStcInstance<Vector3>(iarg_0))));
       } catch (global::Aspose.WrpGen.Interop.PyInterruptContextException) {
         return System.IntPtr.Zero;
       } catch (global::System.Exception iarg_1) {
@@ -93,7 +93,7 @@ namespace WrpNs_Aspose.WrpNs_ThreeD.WrpNs_Utilities {
     /// </summary>
     public static unsafe System.IntPtr ctor_005_FVector4(global::Aspose.WrpGen.Interop.VariantArg* iarg_0, float iarg_1) {
       try   {
-        return global::Aspose.WrpGen.Interop.GenericMarshaler.FromNotNullInstance(new global::Aspose.PyGC.SiApiStruct<FVector4>(new FVector4(global::Aspose.WrpGen.Interop.GenericMarshaler.ToStcInstance<Vector3>(iarg_0), iarg_1)));
+        return global::Aspose.WrpGen.Interop.GenericMarshaler.FromNotNullInstance(new global::Aspose.PyGC.WrpValueTypes.SiApiStruct<FVector4>(new FVector4(global::Aspose.WrpGen.Interop.GenericMarshaler.ToStcInstance<Vector3>(iarg_0), iarg_1)));
       } catch (global::Aspose.WrpGen.Interop.PyInterruptContextException) {
         return System.IntPtr.Zero;
       } catch (global::System.Exception iarg_2) {
@@ -107,7 +107,7 @@ namespace WrpNs_Aspose.WrpNs_ThreeD.WrpNs_Utilities {
     /// </summary>
     public static System.IntPtr ctor_006_FVector4() {
       try   {
-        return global::Aspose.WrpGen.Interop.GenericMarshaler.FromNotNullInstance(new global::Aspose.PyGC.SiApiStruct<FVector4>());
+        return global::Aspose.WrpGen.Interop.GenericMarshaler.FromNotNullInstance(new global::Aspose.PyGC.WrpValueTypes.SiApiStruct<FVector4>());
       } catch (global::Aspose.WrpGen.Interop.PyInterruptContextException) {
         return System.IntPtr.Zero;
       } catch (global::System.Exception iarg_0) {
@@ -122,7 +122,7 @@ namespace WrpNs_Aspose.WrpNs_ThreeD.WrpNs_Utilities {
     /// </summary>
     public static unsafe int call_000_CompareTo(System.IntPtr self, global::Aspose.WrpGen.Interop.VariantArg* iarg_0) {
       try   {
-        return ((global::Aspose.PyGC.SiApiStruct<FVector4>)global::Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(self)).Value.CompareTo(global::Aspose.WrpGen.Interop.GenericMarshaler.ToStcInstance<FVector4>(iarg_0));
+        return ((global::Aspose.PyGC.WrpValueTypes.SiApiStruct<FVector4>)global::Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(self)).Value.CompareTo(global::Aspose.WrpGen.Interop.GenericMarshaler.ToStcInstance<FVector4>(iarg_0));
       } catch (global::Aspose.WrpGen.Interop.PyInterruptContextException) {
         return 0;
       } catch (global::System.Exception iarg_1) {
@@ -137,7 +137,7 @@ namespace WrpNs_Aspose.WrpNs_ThreeD.WrpNs_Utilities {
     /// </summary>
     public static float get_X(System.IntPtr self) {
       try   {
-        return ((global::Aspose.PyGC.SiApiStruct<FVector4>)global::Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(self)).Value.X;
+        return ((global::Aspose.PyGC.WrpValueTypes.SiApiStruct<FVector4>)global::Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(self)).Value.X;
       } catch (global::Aspose.WrpGen.Interop.PyInterruptContextException) {
         return 0;
       } catch (global::System.Exception iarg_0) {
@@ -152,7 +152,7 @@ namespace WrpNs_Aspose.WrpNs_ThreeD.WrpNs_Utilities {
     /// </summary>
     public static void set_X(System.IntPtr self, float iarg_0) {
       try   {
-        ((global::Aspose.PyGC.SiApiStruct<FVector4>)global::Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(self)).Value.X = iarg_0;
+        ((global::Aspose.PyGC.WrpValueTypes.SiApiStruct<FVector4>)global::Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(self)).Value.X = iarg_0;
       } catch (global::Aspose.WrpGen.Interop.PyInterruptContextException) {
         return;
       } catch (global::System.Exception iarg_1) {
@@ -166,7 +166,7 @@ namespace WrpNs_Aspose.WrpNs_ThreeD.WrpNs_Utilities {
     /// </summary>
     public static float get_Y(System.IntPtr self) {
       try   {
-        return ((global::Aspose.PyGC.SiApiStruct<FVector4>)global::Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(self)).Value.Y;
+        return ((global::Aspose.PyGC.WrpValueTypes.SiApiStruct<FVector4>)global::Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(self)).Value.Y;
       } catch (global::Aspose.WrpGen.Interop.PyInterruptContextException) {
         return 0;
       } catch (global::System.Exception iarg_0) {
@@ -180,7 +180,7 @@ namespace WrpNs_Aspose.WrpNs_ThreeD.WrpNs_Utilities {
     /// </summary>
     public static void set_Y(System.IntPtr self, float iarg_0) {
       try   {
-        ((global::Aspose.PyGC.SiApiStruct<FVector4>)global::Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(self)).Value.Y = iarg_0;
+        ((global::Aspose.PyGC.WrpValueTypes.SiApiStruct<FVector4>)global::Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(self)).Value.Y = iarg_0;
       } catch (global::Aspose.WrpGen.Interop.PyInterruptContextException) {
         return;
       } catch (global::System.Exception iarg_1) {
@@ -194,7 +194,7 @@ namespace WrpNs_Aspose.WrpNs_ThreeD.WrpNs_Utilities {
     /// </summary>
     public static float get_Z(System.IntPtr self) {
       try   {
-        return ((global::Aspose.PyGC.SiApiStruct<FVector4>)global::Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(self)).Value.Z;
+        return ((global::Aspose.PyGC.WrpValueTypes.SiApiStruct<FVector4>)global::Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(self)).Value.Z;
       } catch (global::Aspose.WrpGen.Interop.PyInterruptContextException) {
         return 0;
       } catch (global::System.Exception iarg_0) {
@@ -208,7 +208,7 @@ namespace WrpNs_Aspose.WrpNs_ThreeD.WrpNs_Utilities {
     /// </summary>
     public static void set_Z(System.IntPtr self, float iarg_0) {
       try   {
-        ((global::Aspose.PyGC.SiApiStruct<FVector4>)global::Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(self)).Value.Z = iarg_0;
+        ((global::Aspose.PyGC.WrpValueTypes.SiApiStruct<FVector4>)global::Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(self)).Value.Z = iarg_0;
       } catch (global::Aspose.WrpGen.Interop.PyInterruptContextException) {
         return;
       } catch (global::System.Exception iarg_1) {
@@ -222,7 +222,7 @@ namespace WrpNs_Aspose.WrpNs_ThreeD.WrpNs_Utilities {
     /// </summary>
     public static float get_W(System.IntPtr self) {
       try   {
-        return ((global::Aspose.PyGC.SiApiStruct<FVector4>)global::Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(self)).Value.W;
+        return ((global::Aspose.PyGC.WrpValueTypes.SiApiStruct<FVector4>)global::Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(self)).Value.W;
       } catch (global::Aspose.WrpGen.Interop.PyInterruptContextException) {
         return 0;
       } catch (global::System.Exception iarg_0) {
@@ -236,7 +236,7 @@ namespace WrpNs_Aspose.WrpNs_ThreeD.WrpNs_Utilities {
     /// </summary>
     public static void set_W(System.IntPtr self, float iarg_0) {
       try   {
-        ((global::Aspose.PyGC.SiApiStruct<FVector4>)global::Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(self)).Value.W = iarg_0;
+        ((global::Aspose.PyGC.WrpValueTypes.SiApiStruct<FVector4>)global::Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(self)).Value.W = iarg_0;
       } catch (global::Aspose.WrpGen.Interop.PyInterruptContextException) {
         return;
       } catch (global::System.Exception iarg_1) {
@@ -255,7 +255,7 @@ namespace WrpNs_Aspose.WrpNs_ThreeD.WrpNs_Utilities {
         // A null instance fails the is test, so null returns 0 here rather than a null handle.
         if (iarg_2 is FVector4) {
           var iarg_3 = (FVector4)iarg_2;
-          *oarg_1 = global::Aspose.WrpGen.Interop.GenericMarshaler.FromNotNullInstance(new global::Aspose.PyGC.SiApiStruct<FVector4>(iarg_3));
+          *oarg_1 = global::Aspose.WrpGen.Interop.GenericMarshaler.FromNotNullInstance(new global::Aspose.PyGC.WrpValueTypes.SiApiStruct<FVector4>(iarg_3));
           return 1;
         }
         return 0;
@@ -273,7 +273,7 @@ namespace WrpNs_Aspose.WrpNs_ThreeD.WrpNs_Utilities {
     /// </summary>
     public static unsafe int btp_CastFrom(System.IntPtr self, System.IntPtr iarg_0, System.IntPtr* oarg_1) {
       try   {
-        var iarg_2 = ((global::Aspose.PyGC.SiApiStruct<FVector4>)global::Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(self)).Value;
+        var iarg_2 = ((global::Aspose.PyGC.WrpValueTypes.SiApiStruct<FVector4>)global::Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(self)).Value;
         if ((Type)global::Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(iarg_0) == typeof(Vector4)) {
           *oarg_1 = global::Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance((object)(Vector4)iarg_2);
           return 1;
@@ -297,7 +297,7 @@ namespace WrpNs_Aspose.WrpNs_ThreeD.WrpNs_Utilities {
         var iarg_3 = global::Aspose.WrpGen.Interop.GenericMarshaler.ToDualGensNotNullInstance(iarg_0);
         if (iarg_3 is FVector4) {
           iarg_2 = (FVector4)iarg_3;
-          *oarg_1 = global::Aspose.WrpGen.Interop.GenericMarshaler.FromNotNullInstance(new global::Aspose.PyGC.SiApiStruct<FVector4>(iarg_2));
+          *oarg_1 = global::Aspose.WrpGen.Interop.GenericMarshaler.FromNotNullInstance(new global::Aspose.PyGC.WrpValueTypes.SiApiStruct<FVector4>(iarg_2));
           return 1;
         }
         return 0;
@@ -322,7 +322,7 @@ namespace WrpNs_Aspose.WrpNs_ThreeD.WrpNs_Utilities {
     /// </summary>
     public static unsafe int btp_ReInterpretObj(System.IntPtr iarg_0, System.IntPtr* oarg_1) {
       try   {
-        *oarg_1 = global::Aspose.WrpGen.Interop.GenericMarshaler.FromNotNullInstance(new global::Aspose.PyGC.SiApiStruct<FVector4>((FVector4)global::Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(iarg_0)));
+        *oarg_1 = global::Aspose.WrpGen.Interop.GenericMarshaler.FromNotNullInstance(new global::Aspose.PyGC.WrpValueTypes.SiApiStruct<FVector4>((FVector4)global::Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(iarg_0)));
         return 1;
       } catch (global::Aspose.WrpGen.Interop.PyInterruptContextException) {
         return 0;
@@ -353,7 +353,7 @@ namespace WrpNs_Aspose.WrpNs_ThreeD.WrpNs_Utilities {
     public static System.IntPtr btp_GetTpExtraBind() {
       try   {
         return global::Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(new Func<FVector4, object>((iarg_0) => {
-          return new global::Aspose.PyGC.SiApiStruct<FVector4>(iarg_0);
+          return new global::Aspose.PyGC.WrpValueTypes.SiApiStruct<FVector4>(iarg_0);
         }));
       } catch (global::Aspose.WrpGen.Interop.PyInterruptContextException) {
         return System.IntPtr.Zero;
@@ -370,7 +370,7 @@ namespace WrpNs_Aspose.WrpNs_ThreeD.WrpNs_Utilities {
     public static System.IntPtr btp_GetTpExtraTie() {
       try   {
         return global::Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(new Func<object, object>((iarg_0) => {
-          return new global::Aspose.PyGC.SiApiStruct<FVector4>(iarg_0);
+          return new global::Aspose.PyGC.WrpValueTypes.SiApiStruct<FVector4>(iarg_0);
         }));
       } catch (global::Aspose.WrpGen.Interop.PyInterruptContextException) {
         return System.IntPtr.Zero;

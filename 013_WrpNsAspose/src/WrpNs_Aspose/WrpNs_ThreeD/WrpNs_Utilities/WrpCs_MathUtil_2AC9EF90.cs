@@ -15,7 +15,7 @@ namespace WrpNs_Aspose.WrpNs_ThreeD.WrpNs_Utilities {
     /// </summary>
     public static unsafe System.IntPtr call_000_ToDegree(global::Aspose.WrpGen.Interop.VariantArg* iarg_0) {
       try   {
-        return global::Aspose.WrpGen.Interop.GenericMarshaler.FromNotNullInstance(new global::Aspose.PyGC.SiApiStruct<Vector3>(global::Aspose.ThreeD.Utilities.MathUtils.ToDegree(global::Aspose.WrpGen.Interop.GenericMarshaler.ToStcInstance<Vector3>(iarg_0))));
+        return global::Aspose.WrpGen.Interop.GenericMarshaler.FromNotNullInstance(new global::Aspose.PyGC.WrpValueTypes.SiApiStruct<Vector3>(global::Aspose.ThreeD.Utilities.MathUtils.ToDegree(global::Aspose.WrpGen.Interop.GenericMarshaler.ToStcInstance<Vector3>(iarg_0))));
       } catch (global::Aspose.WrpGen.Interop.PyInterruptContextException) {
         return System.IntPtr.Zero;
       } catch (global::System.Exception iarg_1) {
@@ -54,7 +54,7 @@ namespace WrpNs_Aspose.WrpNs_ThreeD.WrpNs_Utilities {
     /// </summary>
     public static System.IntPtr call_003_ToDegree(double iarg_0, double iarg_1, double iarg_2) {
       try   {
-        return global::Aspose.WrpGen.Interop.GenericMarshaler.FromNotNullInstance(new global::Aspose.PyGC.SiApiStruct<Vector3>(global::Aspose.ThreeD.Utilities.MathUtils.ToDegree(iarg_0, iarg_1, iarg_2)));
+        return global::Aspose.WrpGen.Interop.GenericMarshaler.FromNotNullInstance(new global::Aspose.PyGC.WrpValueTypes.SiApiStruct<Vector3>(global::Aspose.ThreeD.Utilities.MathUtils.ToDegree(iarg_0, iarg_1, iarg_2)));
       } catch (global::Aspose.WrpGen.Interop.PyInterruptContextException) {
         return System.IntPtr.Zero;
       } catch (global::System.Exception iarg_3) {
@@ -68,7 +68,7 @@ namespace WrpNs_Aspose.WrpNs_ThreeD.WrpNs_Utilities {
     /// </summary>
     public static unsafe System.IntPtr call_000_ToRadian(global::Aspose.WrpGen.Interop.VariantArg* iarg_0) {
       try   {
-        return global::Aspose.WrpGen.Interop.GenericMarshaler.FromNotNullInstance(new global::Aspose.PyGC.SiApiStruct<Vector3>(global::Aspose.ThreeD.Utilities.MathUtils.ToRadian(global::Aspose.WrpGen.Interop.GenericMarshaler.ToStcInstance<Vector3>(iarg_0))));
+        return global::Aspose.WrpGen.Interop.GenericMarshaler.FromNotNullInstance(new global::Aspose.PyGC.WrpValueTypes.SiApiStruct<Vector3>(global::Aspose.ThreeD.Utilities.MathUtils.ToRadian(global::Aspose.WrpGen.Interop.GenericMarshaler.ToStcInstance<Vector3>(iarg_0))));
       } catch (global::Aspose.WrpGen.Interop.PyInterruptContextException) {
         return System.IntPtr.Zero;
       } catch (global::System.Exception iarg_1) {
@@ -107,7 +107,7 @@ namespace WrpNs_Aspose.WrpNs_ThreeD.WrpNs_Utilities {
     /// </summary>
     public static System.IntPtr call_003_ToRadian(double iarg_0, double iarg_1, double iarg_2) {
       try   {
-        return global::Aspose.WrpGen.Interop.GenericMarshaler.FromNotNullInstance(new global::Aspose.PyGC.SiApiStruct<Vector3>(global::Aspose.ThreeD.Utilities.MathUtils.ToRadian(iarg_0, iarg_1, iarg_2)));
+        return global::Aspose.WrpGen.Interop.GenericMarshaler.FromNotNullInstance(new global::Aspose.PyGC.WrpValueTypes.SiApiStruct<Vector3>(global::Aspose.ThreeD.Utilities.MathUtils.ToRadian(iarg_0, iarg_1, iarg_2)));
       } catch (global::Aspose.WrpGen.Interop.PyInterruptContextException) {
         return System.IntPtr.Zero;
       } catch (global::System.Exception iarg_3) {
@@ -123,7 +123,7 @@ namespace WrpNs_Aspose.WrpNs_ThreeD.WrpNs_Utilities {
     /// </summary>
     public static unsafe System.IntPtr call_000_CalcNormal(global::Aspose.WrpGen.Interop.VariantArg* iarg_0) {
       try   {
-        return global::Aspose.WrpGen.Interop.GenericMarshaler.FromNotNullInstance(new global::Aspose.PyGC.SiApiStruct<Vector3>(global::Aspose.ThreeD.Utilities.MathUtils.CalcNormal(global::Aspose.WrpGen.Generic.SiApiArray_A8761733.ToProtoArray(iarg_0, global::Aspose.WrpGen.Interop.PyExceptionOrigin.PyInterrupt))));
+        return global::Aspose.WrpGen.Interop.GenericMarshaler.FromNotNullInstance(new global::Aspose.PyGC.WrpValueTypes.SiApiStruct<Vector3>(global::Aspose.ThreeD.Utilities.MathUtils.CalcNormal(global::Aspose.WrpGen.Generic.SiApiArray_A8761733.ToProtoArray(iarg_0, global::Aspose.WrpGen.Interop.PyExceptionOrigin.PyInterrupt))));
       } catch (global::Aspose.WrpGen.Interop.PyInterruptContextException) {
         return System.IntPtr.Zero;
       } catch (global::System.Exception iarg_1) {

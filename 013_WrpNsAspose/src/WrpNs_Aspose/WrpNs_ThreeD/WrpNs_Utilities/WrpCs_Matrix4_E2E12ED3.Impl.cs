@@ -25,7 +25,7 @@ public static unsafe global::System.IntPtr ctor_000_Matrix4(global::Aspose.WrpGe
         // Each of the four Vector4 arguments is converted separately, in the order iarg_0 to
         // iarg_3, and then passed to the Matrix4 constructor in that same order. If any conversion
         // throws, no matrix is built and the host receives a zero handle.
-        return global::Aspose.WrpGen.Interop.GenericMarshaler.FromNotNullInstance(new global::Aspose.PyGC.SiApiStruct<global::Aspose.ThreeD.Utilities.Matrix4>(new global::Aspose.ThreeD.Utilities.Matrix4(global::Aspose.WrpGen.Interop.GenericMarshaler.ToStcInstance<global::Aspose.ThreeD.Utilities.Vector4>(iarg_0), global::Aspose.WrpGen.Interop.GenericMarshaler.ToStcInstance<global::Aspose.ThreeD.Utilities.Vector4>(iarg_1), global::Aspose.WrpGen.Interop.GenericMarshaler.ToStcInstance<global::Aspose.ThreeD.Utilities.Vector4>(iarg_2), global::Aspose.WrpGen.Interop.GenericMarshaler.ToStcInstance<global::Aspose.ThreeD.Utilities.Vector4>(iarg_3))));
+        return global::Aspose.WrpGen.Interop.GenericMarshaler.FromNotNullInstance(new global::Aspose.PyGC.WrpValueTypes.SiApiStruct<global::Aspose.ThreeD.Utilities.Matrix4>(new global::Aspose.ThreeD.Utilities.Matrix4(global::Aspose.WrpGen.Interop.GenericMarshaler.ToStcInstance<global::Aspose.ThreeD.Utilities.Vector4>(iarg_0), global::Aspose.WrpGen.Interop.GenericMarshaler.ToStcInstance<global::Aspose.ThreeD.Utilities.Vector4>(iarg_1), global::Aspose.WrpGen.Interop.GenericMarshaler.ToStcInstance<global::Aspose.ThreeD.Utilities.Vector4>(iarg_2), global::Aspose.WrpGen.Interop.GenericMarshaler.ToStcInstance<global::Aspose.ThreeD.Utilities.Vector4>(iarg_3))));
     }
     catch (global::Aspose.WrpGen.Interop.PyInterruptContextException)
     {
@@ -66,7 +66,7 @@ public static global::System.IntPtr ctor_001_Matrix4(global::System.Double iarg_
     {
         // The sixteen doubles are passed straight through in the order m00, m01 … m33. Swapping
         // any two arguments silently changes which matrix entry they fill.
-        return global::Aspose.WrpGen.Interop.GenericMarshaler.FromNotNullInstance(new global::Aspose.PyGC.SiApiStruct<global::Aspose.ThreeD.Utilities.Matrix4>(new global::Aspose.ThreeD.Utilities.Matrix4(iarg_0, iarg_1, iarg_2, iarg_3, iarg_4, iarg_5, iarg_6, iarg_7, iarg_8, iarg_9, iarg_10, iarg_11, iarg_12, iarg_13, iarg_14, iarg_15)));
+        return global::Aspose.WrpGen.Interop.GenericMarshaler.FromNotNullInstance(new global::Aspose.PyGC.WrpValueTypes.SiApiStruct<global::Aspose.ThreeD.Utilities.Matrix4>(new global::Aspose.ThreeD.Utilities.Matrix4(iarg_0, iarg_1, iarg_2, iarg_3, iarg_4, iarg_5, iarg_6, iarg_7, iarg_8, iarg_9, iarg_10, iarg_11, iarg_12, iarg_13, iarg_14, iarg_15)));
     }
     catch (global::Aspose.WrpGen.Interop.PyInterruptContextException)
     {
@@ -87,7 +87,7 @@ public static unsafe global::System.IntPtr ctor_002_Matrix4(global::Aspose.WrpGe
     {
         // The FMatrix4 argument is converted from its variant before the constructor runs. A
         // conversion failure is reported through the generic catch below.
-        return global::Aspose.WrpGen.Interop.GenericMarshaler.FromNotNullInstance(new global::Aspose.PyGC.SiApiStruct<global::Aspose.ThreeD.Utilities.Matrix4>(new global::Aspose.ThreeD.Utilities.Matrix4(global::Aspose.WrpGen.Interop.GenericMarshaler.ToStcInstance<global::Aspose.ThreeD.Utilities.FMatrix4>(iarg_0))));
+        return global::Aspose.WrpGen.Interop.GenericMarshaler.FromNotNullInstance(new global::Aspose.PyGC.WrpValueTypes.SiApiStruct<global::Aspose.ThreeD.Utilities.Matrix4>(new global::Aspose.ThreeD.Utilities.Matrix4(global::Aspose.WrpGen.Interop.GenericMarshaler.ToStcInstance<global::Aspose.ThreeD.Utilities.FMatrix4>(iarg_0))));
     }
     catch (global::Aspose.WrpGen.Interop.PyInterruptContextException)
     {
@@ -109,7 +109,7 @@ public static unsafe global::System.IntPtr ctor_003_Matrix4(global::Aspose.WrpGe
         // Although the mapped overload takes a string, the argument goes through ToProtoArray with
         // the PyInterrupt origin. An interrupt raised during that conversion therefore lands in
         // the first catch.
-        return global::Aspose.WrpGen.Interop.GenericMarshaler.FromNotNullInstance(new global::Aspose.PyGC.SiApiStruct<global::Aspose.ThreeD.Utilities.Matrix4>(new global::Aspose.ThreeD.Utilities.Matrix4(global::Aspose.WrpGen.Generic.SiApiArray_A4A4219C.ToProtoArray(iarg_0, global::Aspose.WrpGen.Interop.PyExceptionOrigin.PyInterrupt))));
+        return global::Aspose.WrpGen.Interop.GenericMarshaler.FromNotNullInstance(new global::Aspose.PyGC.WrpValueTypes.SiApiStruct<global::Aspose.ThreeD.Utilities.Matrix4>(new global::Aspose.ThreeD.Utilities.Matrix4(global::Aspose.WrpGen.Generic.SiApiArray_A4A4219C.ToProtoArray(iarg_0, global::Aspose.WrpGen.Interop.PyExceptionOrigin.PyInterrupt))));
     }
     catch (global::Aspose.WrpGen.Interop.PyInterruptContextException)
     {
@@ -130,7 +130,7 @@ public static unsafe global::System.IntPtr ctor_004_Matrix4(global::Aspose.WrpGe
     {
         // The FVector4 array is converted as a whole with ToProtoArray before the constructor
         // runs. The constructor sees only the converted array.
-        return global::Aspose.WrpGen.Interop.GenericMarshaler.FromNotNullInstance(new global::Aspose.PyGC.SiApiStruct<global::Aspose.ThreeD.Utilities.Matrix4>(new global::Aspose.ThreeD.Utilities.Matrix4(global::Aspose.WrpGen.Generic.SiApiArray_23DE84C0.ToProtoArray(iarg_0, global::Aspose.WrpGen.Interop.PyExceptionOrigin.PyInterrupt))));
+        return global::Aspose.WrpGen.Interop.GenericMarshaler.FromNotNullInstance(new global::Aspose.PyGC.WrpValueTypes.SiApiStruct<global::Aspose.ThreeD.Utilities.Matrix4>(new global::Aspose.ThreeD.Utilities.Matrix4(global::Aspose.WrpGen.Generic.SiApiArray_23DE84C0.ToProtoArray(iarg_0, global::Aspose.WrpGen.Interop.PyExceptionOrigin.PyInterrupt))));
     }
     catch (global::Aspose.WrpGen.Interop.PyInterruptContextException)
     {
@@ -150,7 +150,7 @@ public static global::System.IntPtr ctor_005_Matrix4()
     {
         // This builds the wrapper with its parameterless constructor and does not call a Matrix4
         // constructor itself.
-        return global::Aspose.WrpGen.Interop.GenericMarshaler.FromNotNullInstance(new global::Aspose.PyGC.SiApiStruct<global::Aspose.ThreeD.Utilities.Matrix4>());
+        return global::Aspose.WrpGen.Interop.GenericMarshaler.FromNotNullInstance(new global::Aspose.PyGC.WrpValueTypes.SiApiStruct<global::Aspose.ThreeD.Utilities.Matrix4>());
     }
     catch (global::Aspose.WrpGen.Interop.PyInterruptContextException)
     {
@@ -172,7 +172,7 @@ public static unsafe global::System.IntPtr call_000_Translate(global::Aspose.Wrp
         // Translate is static, so there is no self handle here. The result is a new matrix wrapped
         // in a new host object.
         var value = global::Aspose.ThreeD.Utilities.Matrix4.Translate(global::Aspose.WrpGen.Interop.GenericMarshaler.ToStcInstance<global::Aspose.ThreeD.Utilities.Vector3>(iarg_0));
-        return global::Aspose.WrpGen.Interop.GenericMarshaler.FromNotNullInstance(new global::Aspose.PyGC.SiApiStruct<global::Aspose.ThreeD.Utilities.Matrix4>(value));
+        return global::Aspose.WrpGen.Interop.GenericMarshaler.FromNotNullInstance(new global::Aspose.PyGC.WrpValueTypes.SiApiStruct<global::Aspose.ThreeD.Utilities.Matrix4>(value));
     }
     catch (global::Aspose.WrpGen.Interop.PyInterruptContextException)
     {
@@ -194,7 +194,7 @@ public static global::System.IntPtr call_001_Translate(global::System.Double iar
     try
     {
         var value = global::Aspose.ThreeD.Utilities.Matrix4.Translate(iarg_0, iarg_1, iarg_2);
-        return global::Aspose.WrpGen.Interop.GenericMarshaler.FromNotNullInstance(new global::Aspose.PyGC.SiApiStruct<global::Aspose.ThreeD.Utilities.Matrix4>(value));
+        return global::Aspose.WrpGen.Interop.GenericMarshaler.FromNotNullInstance(new global::Aspose.PyGC.WrpValueTypes.SiApiStruct<global::Aspose.ThreeD.Utilities.Matrix4>(value));
     }
     catch (global::Aspose.WrpGen.Interop.PyInterruptContextException)
     {
@@ -216,7 +216,7 @@ public static unsafe global::System.IntPtr call_000_Scale(global::Aspose.WrpGen.
         // Scale from a Vector3 takes one factor per axis. The single-double overload below passes
         // one factor for all axes.
         var value = global::Aspose.ThreeD.Utilities.Matrix4.Scale(global::Aspose.WrpGen.Interop.GenericMarshaler.ToStcInstance<global::Aspose.ThreeD.Utilities.Vector3>(iarg_0));
-        return global::Aspose.WrpGen.Interop.GenericMarshaler.FromNotNullInstance(new global::Aspose.PyGC.SiApiStruct<global::Aspose.ThreeD.Utilities.Matrix4>(value));
+        return global::Aspose.WrpGen.Interop.GenericMarshaler.FromNotNullInstance(new global::Aspose.PyGC.WrpValueTypes.SiApiStruct<global::Aspose.ThreeD.Utilities.Matrix4>(value));
     }
     catch (global::Aspose.WrpGen.Interop.PyInterruptContextException)
     {
@@ -236,7 +236,7 @@ public static global::System.IntPtr call_001_Scale(global::System.Double iarg_0)
     try
     {
         var value = global::Aspose.ThreeD.Utilities.Matrix4.Scale(iarg_0);
-        return global::Aspose.WrpGen.Interop.GenericMarshaler.FromNotNullInstance(new global::Aspose.PyGC.SiApiStruct<global::Aspose.ThreeD.Utilities.Matrix4>(value));
+        return global::Aspose.WrpGen.Interop.GenericMarshaler.FromNotNullInstance(new global::Aspose.PyGC.WrpValueTypes.SiApiStruct<global::Aspose.ThreeD.Utilities.Matrix4>(value));
     }
     catch (global::Aspose.WrpGen.Interop.PyInterruptContextException)
     {
@@ -258,7 +258,7 @@ public static global::System.IntPtr call_002_Scale(global::System.Double iarg_0,
     try
     {
         var value = global::Aspose.ThreeD.Utilities.Matrix4.Scale(iarg_0, iarg_1, iarg_2);
-        return global::Aspose.WrpGen.Interop.GenericMarshaler.FromNotNullInstance(new global::Aspose.PyGC.SiApiStruct<global::Aspose.ThreeD.Utilities.Matrix4>(value));
+        return global::Aspose.WrpGen.Interop.GenericMarshaler.FromNotNullInstance(new global::Aspose.PyGC.WrpValueTypes.SiApiStruct<global::Aspose.ThreeD.Utilities.Matrix4>(value));
     }
     catch (global::Aspose.WrpGen.Interop.PyInterruptContextException)
     {
@@ -278,7 +278,7 @@ public static unsafe global::System.IntPtr call_000_RotateFromEuler(global::Aspo
     try
     {
         var value = global::Aspose.ThreeD.Utilities.Matrix4.RotateFromEuler(global::Aspose.WrpGen.Interop.GenericMarshaler.ToStcInstance<global::Aspose.ThreeD.Utilities.Vector3>(iarg_0));
-        return global::Aspose.WrpGen.Interop.GenericMarshaler.FromNotNullInstance(new global::Aspose.PyGC.SiApiStruct<global::Aspose.ThreeD.Utilities.Matrix4>(value));
+        return global::Aspose.WrpGen.Interop.GenericMarshaler.FromNotNullInstance(new global::Aspose.PyGC.WrpValueTypes.SiApiStruct<global::Aspose.ThreeD.Utilities.Matrix4>(value));
     }
     catch (global::Aspose.WrpGen.Interop.PyInterruptContextException)
     {
@@ -300,7 +300,7 @@ public static global::System.IntPtr call_001_RotateFromEuler(global::System.Doub
     try
     {
         var value = global::Aspose.ThreeD.Utilities.Matrix4.RotateFromEuler(iarg_0, iarg_1, iarg_2);
-        return global::Aspose.WrpGen.Interop.GenericMarshaler.FromNotNullInstance(new global::Aspose.PyGC.SiApiStruct<global::Aspose.ThreeD.Utilities.Matrix4>(value));
+        return global::Aspose.WrpGen.Interop.GenericMarshaler.FromNotNullInstance(new global::Aspose.PyGC.WrpValueTypes.SiApiStruct<global::Aspose.ThreeD.Utilities.Matrix4>(value));
     }
     catch (global::Aspose.WrpGen.Interop.PyInterruptContextException)
     {
@@ -323,7 +323,7 @@ public static unsafe global::System.IntPtr call_000_Rotate(global::System.Double
         // The angle is passed as a plain double, and only the axis is converted from a variant. A
         // bad axis argument is reported and yields a zero handle.
         var value = global::Aspose.ThreeD.Utilities.Matrix4.Rotate(iarg_0, global::Aspose.WrpGen.Interop.GenericMarshaler.ToStcInstance<global::Aspose.ThreeD.Utilities.Vector3>(iarg_1));
-        return global::Aspose.WrpGen.Interop.GenericMarshaler.FromNotNullInstance(new global::Aspose.PyGC.SiApiStruct<global::Aspose.ThreeD.Utilities.Matrix4>(value));
+        return global::Aspose.WrpGen.Interop.GenericMarshaler.FromNotNullInstance(new global::Aspose.PyGC.WrpValueTypes.SiApiStruct<global::Aspose.ThreeD.Utilities.Matrix4>(value));
     }
     catch (global::Aspose.WrpGen.Interop.PyInterruptContextException)
     {
@@ -343,7 +343,7 @@ public static unsafe global::System.IntPtr call_001_Rotate(global::Aspose.WrpGen
     try
     {
         var value = global::Aspose.ThreeD.Utilities.Matrix4.Rotate(global::Aspose.WrpGen.Interop.GenericMarshaler.ToStcInstance<global::Aspose.ThreeD.Utilities.Quaternion>(iarg_0));
-        return global::Aspose.WrpGen.Interop.GenericMarshaler.FromNotNullInstance(new global::Aspose.PyGC.SiApiStruct<global::Aspose.ThreeD.Utilities.Matrix4>(value));
+        return global::Aspose.WrpGen.Interop.GenericMarshaler.FromNotNullInstance(new global::Aspose.PyGC.WrpValueTypes.SiApiStruct<global::Aspose.ThreeD.Utilities.Matrix4>(value));
     }
     catch (global::Aspose.WrpGen.Interop.PyInterruptContextException)
     {
@@ -364,11 +364,11 @@ public static unsafe global::System.IntPtr call_000_Concatenate(global::System.I
     {
         // If the handle does not refer to a SiApiStruct of Matrix4, this cast throws
         // InvalidCastException. The exception is reported and the host gets a zero handle.
-        var selfObj = ((global::Aspose.PyGC.SiApiStruct<global::Aspose.ThreeD.Utilities.Matrix4>)global::Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(self));
+        var selfObj = ((global::Aspose.PyGC.WrpValueTypes.SiApiStruct<global::Aspose.ThreeD.Utilities.Matrix4>)global::Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(self));
         // The argument matrix is converted before Concatenate runs. The result is wrapped as a new
         // host object rather than returned through the self handle.
         var value = selfObj.Value.Concatenate(global::Aspose.WrpGen.Interop.GenericMarshaler.ToStcInstance<global::Aspose.ThreeD.Utilities.Matrix4>(iarg_0));
-        return global::Aspose.WrpGen.Interop.GenericMarshaler.FromNotNullInstance(new global::Aspose.PyGC.SiApiStruct<global::Aspose.ThreeD.Utilities.Matrix4>(value));
+        return global::Aspose.WrpGen.Interop.GenericMarshaler.FromNotNullInstance(new global::Aspose.PyGC.WrpValueTypes.SiApiStruct<global::Aspose.ThreeD.Utilities.Matrix4>(value));
     }
     catch (global::Aspose.WrpGen.Interop.PyInterruptContextException)
     {
@@ -386,11 +386,11 @@ public static global::System.IntPtr call_000_Transpose(global::System.IntPtr sel
 {
     try
     {
-        var selfObj = ((global::Aspose.PyGC.SiApiStruct<global::Aspose.ThreeD.Utilities.Matrix4>)global::Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(self));
+        var selfObj = ((global::Aspose.PyGC.WrpValueTypes.SiApiStruct<global::Aspose.ThreeD.Utilities.Matrix4>)global::Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(self));
         // The transposed result is wrapped in a new host object. The self handle stays the object
         // it was.
         var value = selfObj.Value.Transpose();
-        return global::Aspose.WrpGen.Interop.GenericMarshaler.FromNotNullInstance(new global::Aspose.PyGC.SiApiStruct<global::Aspose.ThreeD.Utilities.Matrix4>(value));
+        return global::Aspose.WrpGen.Interop.GenericMarshaler.FromNotNullInstance(new global::Aspose.PyGC.WrpValueTypes.SiApiStruct<global::Aspose.ThreeD.Utilities.Matrix4>(value));
     }
     catch (global::Aspose.WrpGen.Interop.PyInterruptContextException)
     {
@@ -408,9 +408,9 @@ public static global::System.IntPtr call_000_Normalize(global::System.IntPtr sel
 {
     try
     {
-        var selfObj = ((global::Aspose.PyGC.SiApiStruct<global::Aspose.ThreeD.Utilities.Matrix4>)global::Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(self));
+        var selfObj = ((global::Aspose.PyGC.WrpValueTypes.SiApiStruct<global::Aspose.ThreeD.Utilities.Matrix4>)global::Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(self));
         var value = selfObj.Value.Normalize();
-        return global::Aspose.WrpGen.Interop.GenericMarshaler.FromNotNullInstance(new global::Aspose.PyGC.SiApiStruct<global::Aspose.ThreeD.Utilities.Matrix4>(value));
+        return global::Aspose.WrpGen.Interop.GenericMarshaler.FromNotNullInstance(new global::Aspose.PyGC.WrpValueTypes.SiApiStruct<global::Aspose.ThreeD.Utilities.Matrix4>(value));
     }
     catch (global::Aspose.WrpGen.Interop.PyInterruptContextException)
     {
@@ -428,11 +428,11 @@ public static global::System.IntPtr call_000_Inverse(global::System.IntPtr self)
 {
     try
     {
-        var selfObj = ((global::Aspose.PyGC.SiApiStruct<global::Aspose.ThreeD.Utilities.Matrix4>)global::Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(self));
+        var selfObj = ((global::Aspose.PyGC.WrpValueTypes.SiApiStruct<global::Aspose.ThreeD.Utilities.Matrix4>)global::Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(self));
         // Any exception from Inverse is reported, and the host receives a zero handle rather than
         // a matrix.
         var value = selfObj.Value.Inverse();
-        return global::Aspose.WrpGen.Interop.GenericMarshaler.FromNotNullInstance(new global::Aspose.PyGC.SiApiStruct<global::Aspose.ThreeD.Utilities.Matrix4>(value));
+        return global::Aspose.WrpGen.Interop.GenericMarshaler.FromNotNullInstance(new global::Aspose.PyGC.WrpValueTypes.SiApiStruct<global::Aspose.ThreeD.Utilities.Matrix4>(value));
     }
     catch (global::Aspose.WrpGen.Interop.PyInterruptContextException)
     {
@@ -453,7 +453,7 @@ public static unsafe void call_000_SetTRS(global::System.IntPtr self, global::As
 {
     try
     {
-        var selfObj = ((global::Aspose.PyGC.SiApiStruct<global::Aspose.ThreeD.Utilities.Matrix4>)global::Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(self));
+        var selfObj = ((global::Aspose.PyGC.WrpValueTypes.SiApiStruct<global::Aspose.ThreeD.Utilities.Matrix4>)global::Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(self));
         // This call returns nothing, so the host can learn of a failure only through
         // ReportException.
         selfObj.Value.SetTRS(global::Aspose.WrpGen.Interop.GenericMarshaler.ToStcInstance<global::Aspose.ThreeD.Utilities.Vector3>(iarg_0), global::Aspose.WrpGen.Interop.GenericMarshaler.ToStcInstance<global::Aspose.ThreeD.Utilities.Vector3>(iarg_1), global::Aspose.WrpGen.Interop.GenericMarshaler.ToStcInstance<global::Aspose.ThreeD.Utilities.Vector3>(iarg_2));
@@ -472,7 +472,7 @@ public static global::System.IntPtr call_000_ToArray(global::System.IntPtr self)
 {
     try
     {
-        var selfObj = ((global::Aspose.PyGC.SiApiStruct<global::Aspose.ThreeD.Utilities.Matrix4>)global::Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(self));
+        var selfObj = ((global::Aspose.PyGC.WrpValueTypes.SiApiStruct<global::Aspose.ThreeD.Utilities.Matrix4>)global::Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(self));
         // ToArray yields a reference-type array. It is therefore passed with FromObjInstance
         // rather than wrapped in a SiApiStruct like the matrix results.
         var value = selfObj.Value.ToArray();
@@ -498,7 +498,7 @@ public static unsafe global::System.Boolean call_000_Decompose(global::System.In
 {
     try
     {
-        var selfObj = ((global::Aspose.PyGC.SiApiStruct<global::Aspose.ThreeD.Utilities.Matrix4>)global::Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(self));
+        var selfObj = ((global::Aspose.PyGC.WrpValueTypes.SiApiStruct<global::Aspose.ThreeD.Utilities.Matrix4>)global::Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(self));
         // These locals receive Decompose's out values. They are marshalled to the host only after
         // Decompose returns normally.
         global::Aspose.ThreeD.Utilities.Vector3 translation;
@@ -508,9 +508,9 @@ public static unsafe global::System.Boolean call_000_Decompose(global::System.In
         // left untouched and the method returns false, so the caller must not read them then. The
         // caller must also pass writable, non-null pointers.
         var value = selfObj.Value.Decompose(out translation, out rotation, out scaling);
-        *oarg_0 = global::Aspose.WrpGen.Interop.GenericMarshaler.FromNotNullInstance(new global::Aspose.PyGC.SiApiStruct<global::Aspose.ThreeD.Utilities.Vector3>(translation));
-        *oarg_1 = global::Aspose.WrpGen.Interop.GenericMarshaler.FromNotNullInstance(new global::Aspose.PyGC.SiApiStruct<global::Aspose.ThreeD.Utilities.Vector3>(rotation));
-        *oarg_2 = global::Aspose.WrpGen.Interop.GenericMarshaler.FromNotNullInstance(new global::Aspose.PyGC.SiApiStruct<global::Aspose.ThreeD.Utilities.Quaternion>(scaling));
+        *oarg_0 = global::Aspose.WrpGen.Interop.GenericMarshaler.FromNotNullInstance(new global::Aspose.PyGC.WrpValueTypes.SiApiStruct<global::Aspose.ThreeD.Utilities.Vector3>(translation));
+        *oarg_1 = global::Aspose.WrpGen.Interop.GenericMarshaler.FromNotNullInstance(new global::Aspose.PyGC.WrpValueTypes.SiApiStruct<global::Aspose.ThreeD.Utilities.Vector3>(rotation));
+        *oarg_2 = global::Aspose.WrpGen.Interop.GenericMarshaler.FromNotNullInstance(new global::Aspose.PyGC.WrpValueTypes.SiApiStruct<global::Aspose.ThreeD.Utilities.Quaternion>(scaling));
         // This returns the boolean from Decompose itself, so false can mean the library declined
         // the decomposition even though no exception occurred.
         return value;
@@ -533,7 +533,7 @@ public static global::System.Double get_Determinant(global::System.IntPtr self)
 {
     try
     {
-        var selfObj = ((global::Aspose.PyGC.SiApiStruct<global::Aspose.ThreeD.Utilities.Matrix4>)global::Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(self));
+        var selfObj = ((global::Aspose.PyGC.WrpValueTypes.SiApiStruct<global::Aspose.ThreeD.Utilities.Matrix4>)global::Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(self));
         // A determinant of 0.0 is also what the catch blocks return. The host must check its error
         // state to tell a singular matrix from a failed call.
         var ret__ = selfObj.Value.Determinant;
@@ -556,7 +556,7 @@ public static global::System.Double get_m00(global::System.IntPtr self)
 {
     try
     {
-        var selfObj = ((global::Aspose.PyGC.SiApiStruct<global::Aspose.ThreeD.Utilities.Matrix4>)global::Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(self));
+        var selfObj = ((global::Aspose.PyGC.WrpValueTypes.SiApiStruct<global::Aspose.ThreeD.Utilities.Matrix4>)global::Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(self));
         // A failed read returns 0.0, which is a valid matrix entry. Only the host's error state
         // separates the two cases.
         var ret__ = selfObj.Value.m00;
@@ -578,7 +578,7 @@ public static void set_m00(global::System.IntPtr self, global::System.Double iar
 {
     try
     {
-        var selfObj = ((global::Aspose.PyGC.SiApiStruct<global::Aspose.ThreeD.Utilities.Matrix4>)global::Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(self));
+        var selfObj = ((global::Aspose.PyGC.WrpValueTypes.SiApiStruct<global::Aspose.ThreeD.Utilities.Matrix4>)global::Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(self));
         // Setters return nothing, so a failure is visible to the host only through
         // ReportException.
         selfObj.Value.m00 = iarg_0;
@@ -597,7 +597,7 @@ public static global::System.Double get_m01(global::System.IntPtr self)
 {
     try
     {
-        var selfObj = ((global::Aspose.PyGC.SiApiStruct<global::Aspose.ThreeD.Utilities.Matrix4>)global::Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(self));
+        var selfObj = ((global::Aspose.PyGC.WrpValueTypes.SiApiStruct<global::Aspose.ThreeD.Utilities.Matrix4>)global::Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(self));
         var ret__ = selfObj.Value.m01;
         return ret__;
     }
@@ -617,7 +617,7 @@ public static void set_m01(global::System.IntPtr self, global::System.Double iar
 {
     try
     {
-        var selfObj = ((global::Aspose.PyGC.SiApiStruct<global::Aspose.ThreeD.Utilities.Matrix4>)global::Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(self));
+        var selfObj = ((global::Aspose.PyGC.WrpValueTypes.SiApiStruct<global::Aspose.ThreeD.Utilities.Matrix4>)global::Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(self));
         selfObj.Value.m01 = iarg_0;
     }
     catch (global::Aspose.WrpGen.Interop.PyInterruptContextException)
@@ -634,7 +634,7 @@ public static global::System.Double get_m02(global::System.IntPtr self)
 {
     try
     {
-        var selfObj = ((global::Aspose.PyGC.SiApiStruct<global::Aspose.ThreeD.Utilities.Matrix4>)global::Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(self));
+        var selfObj = ((global::Aspose.PyGC.WrpValueTypes.SiApiStruct<global::Aspose.ThreeD.Utilities.Matrix4>)global::Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(self));
         var ret__ = selfObj.Value.m02;
         return ret__;
     }
@@ -654,7 +654,7 @@ public static void set_m02(global::System.IntPtr self, global::System.Double iar
 {
     try
     {
-        var selfObj = ((global::Aspose.PyGC.SiApiStruct<global::Aspose.ThreeD.Utilities.Matrix4>)global::Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(self));
+        var selfObj = ((global::Aspose.PyGC.WrpValueTypes.SiApiStruct<global::Aspose.ThreeD.Utilities.Matrix4>)global::Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(self));
         selfObj.Value.m02 = iarg_0;
     }
     catch (global::Aspose.WrpGen.Interop.PyInterruptContextException)
@@ -671,7 +671,7 @@ public static global::System.Double get_m03(global::System.IntPtr self)
 {
     try
     {
-        var selfObj = ((global::Aspose.PyGC.SiApiStruct<global::Aspose.ThreeD.Utilities.Matrix4>)global::Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(self));
+        var selfObj = ((global::Aspose.PyGC.WrpValueTypes.SiApiStruct<global::Aspose.ThreeD.Utilities.Matrix4>)global::Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(self));
         var ret__ = selfObj.Value.m03;
         return ret__;
     }
@@ -691,7 +691,7 @@ public static void set_m03(global::System.IntPtr self, global::System.Double iar
 {
     try
     {
-        var selfObj = ((global::Aspose.PyGC.SiApiStruct<global::Aspose.ThreeD.Utilities.Matrix4>)global::Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(self));
+        var selfObj = ((global::Aspose.PyGC.WrpValueTypes.SiApiStruct<global::Aspose.ThreeD.Utilities.Matrix4>)global::Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(self));
         selfObj.Value.m03 = iarg_0;
     }
     catch (global::Aspose.WrpGen.Interop.PyInterruptContextException)
@@ -708,7 +708,7 @@ public static global::System.Double get_m10(global::System.IntPtr self)
 {
     try
     {
-        var selfObj = ((global::Aspose.PyGC.SiApiStruct<global::Aspose.ThreeD.Utilities.Matrix4>)global::Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(self));
+        var selfObj = ((global::Aspose.PyGC.WrpValueTypes.SiApiStruct<global::Aspose.ThreeD.Utilities.Matrix4>)global::Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(self));
         var ret__ = selfObj.Value.m10;
         return ret__;
     }
@@ -728,7 +728,7 @@ public static void set_m10(global::System.IntPtr self, global::System.Double iar
 {
     try
     {
-        var selfObj = ((global::Aspose.PyGC.SiApiStruct<global::Aspose.ThreeD.Utilities.Matrix4>)global::Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(self));
+        var selfObj = ((global::Aspose.PyGC.WrpValueTypes.SiApiStruct<global::Aspose.ThreeD.Utilities.Matrix4>)global::Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(self));
         selfObj.Value.m10 = iarg_0;
     }
     catch (global::Aspose.WrpGen.Interop.PyInterruptContextException)
@@ -745,7 +745,7 @@ public static global::System.Double get_m11(global::System.IntPtr self)
 {
     try
     {
-        var selfObj = ((global::Aspose.PyGC.SiApiStruct<global::Aspose.ThreeD.Utilities.Matrix4>)global::Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(self));
+        var selfObj = ((global::Aspose.PyGC.WrpValueTypes.SiApiStruct<global::Aspose.ThreeD.Utilities.Matrix4>)global::Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(self));
         var ret__ = selfObj.Value.m11;
         return ret__;
     }
@@ -765,7 +765,7 @@ public static void set_m11(global::System.IntPtr self, global::System.Double iar
 {
     try
     {
-        var selfObj = ((global::Aspose.PyGC.SiApiStruct<global::Aspose.ThreeD.Utilities.Matrix4>)global::Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(self));
+        var selfObj = ((global::Aspose.PyGC.WrpValueTypes.SiApiStruct<global::Aspose.ThreeD.Utilities.Matrix4>)global::Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(self));
         selfObj.Value.m11 = iarg_0;
     }
     catch (global::Aspose.WrpGen.Interop.PyInterruptContextException)
@@ -782,7 +782,7 @@ public static global::System.Double get_m12(global::System.IntPtr self)
 {
     try
     {
-        var selfObj = ((global::Aspose.PyGC.SiApiStruct<global::Aspose.ThreeD.Utilities.Matrix4>)global::Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(self));
+        var selfObj = ((global::Aspose.PyGC.WrpValueTypes.SiApiStruct<global::Aspose.ThreeD.Utilities.Matrix4>)global::Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(self));
         var ret__ = selfObj.Value.m12;
         return ret__;
     }
@@ -802,7 +802,7 @@ public static void set_m12(global::System.IntPtr self, global::System.Double iar
 {
     try
     {
-        var selfObj = ((global::Aspose.PyGC.SiApiStruct<global::Aspose.ThreeD.Utilities.Matrix4>)global::Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(self));
+        var selfObj = ((global::Aspose.PyGC.WrpValueTypes.SiApiStruct<global::Aspose.ThreeD.Utilities.Matrix4>)global::Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(self));
         selfObj.Value.m12 = iarg_0;
     }
     catch (global::Aspose.WrpGen.Interop.PyInterruptContextException)
@@ -819,7 +819,7 @@ public static global::System.Double get_m13(global::System.IntPtr self)
 {
     try
     {
-        var selfObj = ((global::Aspose.PyGC.SiApiStruct<global::Aspose.ThreeD.Utilities.Matrix4>)global::Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(self));
+        var selfObj = ((global::Aspose.PyGC.WrpValueTypes.SiApiStruct<global::Aspose.ThreeD.Utilities.Matrix4>)global::Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(self));
         var ret__ = selfObj.Value.m13;
         return ret__;
     }
@@ -839,7 +839,7 @@ public static void set_m13(global::System.IntPtr self, global::System.Double iar
 {
     try
     {
-        var selfObj = ((global::Aspose.PyGC.SiApiStruct<global::Aspose.ThreeD.Utilities.Matrix4>)global::Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(self));
+        var selfObj = ((global::Aspose.PyGC.WrpValueTypes.SiApiStruct<global::Aspose.ThreeD.Utilities.Matrix4>)global::Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(self));
         selfObj.Value.m13 = iarg_0;
     }
     catch (global::Aspose.WrpGen.Interop.PyInterruptContextException)
@@ -856,7 +856,7 @@ public static global::System.Double get_m20(global::System.IntPtr self)
 {
     try
     {
-        var selfObj = ((global::Aspose.PyGC.SiApiStruct<global::Aspose.ThreeD.Utilities.Matrix4>)global::Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(self));
+        var selfObj = ((global::Aspose.PyGC.WrpValueTypes.SiApiStruct<global::Aspose.ThreeD.Utilities.Matrix4>)global::Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(self));
         var ret__ = selfObj.Value.m20;
         return ret__;
     }
@@ -876,7 +876,7 @@ public static void set_m20(global::System.IntPtr self, global::System.Double iar
 {
     try
     {
-        var selfObj = ((global::Aspose.PyGC.SiApiStruct<global::Aspose.ThreeD.Utilities.Matrix4>)global::Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(self));
+        var selfObj = ((global::Aspose.PyGC.WrpValueTypes.SiApiStruct<global::Aspose.ThreeD.Utilities.Matrix4>)global::Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(self));
         selfObj.Value.m20 = iarg_0;
     }
     catch (global::Aspose.WrpGen.Interop.PyInterruptContextException)
@@ -893,7 +893,7 @@ public static global::System.Double get_m21(global::System.IntPtr self)
 {
     try
     {
-        var selfObj = ((global::Aspose.PyGC.SiApiStruct<global::Aspose.ThreeD.Utilities.Matrix4>)global::Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(self));
+        var selfObj = ((global::Aspose.PyGC.WrpValueTypes.SiApiStruct<global::Aspose.ThreeD.Utilities.Matrix4>)global::Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(self));
         var ret__ = selfObj.Value.m21;
         return ret__;
     }
@@ -913,7 +913,7 @@ public static void set_m21(global::System.IntPtr self, global::System.Double iar
 {
     try
     {
-        var selfObj = ((global::Aspose.PyGC.SiApiStruct<global::Aspose.ThreeD.Utilities.Matrix4>)global::Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(self));
+        var selfObj = ((global::Aspose.PyGC.WrpValueTypes.SiApiStruct<global::Aspose.ThreeD.Utilities.Matrix4>)global::Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(self));
         selfObj.Value.m21 = iarg_0;
     }
     catch (global::Aspose.WrpGen.Interop.PyInterruptContextException)
@@ -930,7 +930,7 @@ public static global::System.Double get_m22(global::System.IntPtr self)
 {
     try
     {
-        var selfObj = ((global::Aspose.PyGC.SiApiStruct<global::Aspose.ThreeD.Utilities.Matrix4>)global::Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(self));
+        var selfObj = ((global::Aspose.PyGC.WrpValueTypes.SiApiStruct<global::Aspose.ThreeD.Utilities.Matrix4>)global::Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(self));
         var ret__ = selfObj.Value.m22;
         return ret__;
     }
@@ -950,7 +950,7 @@ public static void set_m22(global::System.IntPtr self, global::System.Double iar
 {
     try
     {
-        var selfObj = ((global::Aspose.PyGC.SiApiStruct<global::Aspose.ThreeD.Utilities.Matrix4>)global::Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(self));
+        var selfObj = ((global::Aspose.PyGC.WrpValueTypes.SiApiStruct<global::Aspose.ThreeD.Utilities.Matrix4>)global::Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(self));
         selfObj.Value.m22 = iarg_0;
     }
     catch (global::Aspose.WrpGen.Interop.PyInterruptContextException)
@@ -967,7 +967,7 @@ public static global::System.Double get_m23(global::System.IntPtr self)
 {
     try
     {
-        var selfObj = ((global::Aspose.PyGC.SiApiStruct<global::Aspose.ThreeD.Utilities.Matrix4>)global::Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(self));
+        var selfObj = ((global::Aspose.PyGC.WrpValueTypes.SiApiStruct<global::Aspose.ThreeD.Utilities.Matrix4>)global::Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(self));
         var ret__ = selfObj.Value.m23;
         return ret__;
     }
@@ -987,7 +987,7 @@ public static void set_m23(global::System.IntPtr self, global::System.Double iar
 {
     try
     {
-        var selfObj = ((global::Aspose.PyGC.SiApiStruct<global::Aspose.ThreeD.Utilities.Matrix4>)global::Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(self));
+        var selfObj = ((global::Aspose.PyGC.WrpValueTypes.SiApiStruct<global::Aspose.ThreeD.Utilities.Matrix4>)global::Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(self));
         selfObj.Value.m23 = iarg_0;
     }
     catch (global::Aspose.WrpGen.Interop.PyInterruptContextException)
@@ -1004,7 +1004,7 @@ public static global::System.Double get_m30(global::System.IntPtr self)
 {
     try
     {
-        var selfObj = ((global::Aspose.PyGC.SiApiStruct<global::Aspose.ThreeD.Utilities.Matrix4>)global::Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(self));
+        var selfObj = ((global::Aspose.PyGC.WrpValueTypes.SiApiStruct<global::Aspose.ThreeD.Utilities.Matrix4>)global::Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(self));
         var ret__ = selfObj.Value.m30;
         return ret__;
     }
@@ -1024,7 +1024,7 @@ public static void set_m30(global::System.IntPtr self, global::System.Double iar
 {
     try
     {
-        var selfObj = ((global::Aspose.PyGC.SiApiStruct<global::Aspose.ThreeD.Utilities.Matrix4>)global::Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(self));
+        var selfObj = ((global::Aspose.PyGC.WrpValueTypes.SiApiStruct<global::Aspose.ThreeD.Utilities.Matrix4>)global::Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(self));
         selfObj.Value.m30 = iarg_0;
     }
     catch (global::Aspose.WrpGen.Interop.PyInterruptContextException)
@@ -1041,7 +1041,7 @@ public static global::System.Double get_m31(global::System.IntPtr self)
 {
     try
     {
-        var selfObj = ((global::Aspose.PyGC.SiApiStruct<global::Aspose.ThreeD.Utilities.Matrix4>)global::Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(self));
+        var selfObj = ((global::Aspose.PyGC.WrpValueTypes.SiApiStruct<global::Aspose.ThreeD.Utilities.Matrix4>)global::Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(self));
         var ret__ = selfObj.Value.m31;
         return ret__;
     }
@@ -1061,7 +1061,7 @@ public static void set_m31(global::System.IntPtr self, global::System.Double iar
 {
     try
     {
-        var selfObj = ((global::Aspose.PyGC.SiApiStruct<global::Aspose.ThreeD.Utilities.Matrix4>)global::Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(self));
+        var selfObj = ((global::Aspose.PyGC.WrpValueTypes.SiApiStruct<global::Aspose.ThreeD.Utilities.Matrix4>)global::Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(self));
         selfObj.Value.m31 = iarg_0;
     }
     catch (global::Aspose.WrpGen.Interop.PyInterruptContextException)
@@ -1078,7 +1078,7 @@ public static global::System.Double get_m32(global::System.IntPtr self)
 {
     try
     {
-        var selfObj = ((global::Aspose.PyGC.SiApiStruct<global::Aspose.ThreeD.Utilities.Matrix4>)global::Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(self));
+        var selfObj = ((global::Aspose.PyGC.WrpValueTypes.SiApiStruct<global::Aspose.ThreeD.Utilities.Matrix4>)global::Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(self));
         var ret__ = selfObj.Value.m32;
         return ret__;
     }
@@ -1098,7 +1098,7 @@ public static void set_m32(global::System.IntPtr self, global::System.Double iar
 {
     try
     {
-        var selfObj = ((global::Aspose.PyGC.SiApiStruct<global::Aspose.ThreeD.Utilities.Matrix4>)global::Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(self));
+        var selfObj = ((global::Aspose.PyGC.WrpValueTypes.SiApiStruct<global::Aspose.ThreeD.Utilities.Matrix4>)global::Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(self));
         selfObj.Value.m32 = iarg_0;
     }
     catch (global::Aspose.WrpGen.Interop.PyInterruptContextException)
@@ -1115,7 +1115,7 @@ public static global::System.Double get_m33(global::System.IntPtr self)
 {
     try
     {
-        var selfObj = ((global::Aspose.PyGC.SiApiStruct<global::Aspose.ThreeD.Utilities.Matrix4>)global::Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(self));
+        var selfObj = ((global::Aspose.PyGC.WrpValueTypes.SiApiStruct<global::Aspose.ThreeD.Utilities.Matrix4>)global::Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(self));
         var ret__ = selfObj.Value.m33;
         return ret__;
     }
@@ -1135,7 +1135,7 @@ public static void set_m33(global::System.IntPtr self, global::System.Double iar
 {
     try
     {
-        var selfObj = ((global::Aspose.PyGC.SiApiStruct<global::Aspose.ThreeD.Utilities.Matrix4>)global::Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(self));
+        var selfObj = ((global::Aspose.PyGC.WrpValueTypes.SiApiStruct<global::Aspose.ThreeD.Utilities.Matrix4>)global::Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(self));
         selfObj.Value.m33 = iarg_0;
     }
     catch (global::Aspose.WrpGen.Interop.PyInterruptContextException)
@@ -1155,7 +1155,7 @@ public static global::System.IntPtr getsa_Identity()
         // Each call wraps Identity in a new host object. Two calls therefore give two separate
         // handles.
         var ret__ = global::Aspose.ThreeD.Utilities.Matrix4.Identity;
-        return global::Aspose.WrpGen.Interop.GenericMarshaler.FromNotNullInstance(new global::Aspose.PyGC.SiApiStruct<global::Aspose.ThreeD.Utilities.Matrix4>(ret__));
+        return global::Aspose.WrpGen.Interop.GenericMarshaler.FromNotNullInstance(new global::Aspose.PyGC.WrpValueTypes.SiApiStruct<global::Aspose.ThreeD.Utilities.Matrix4>(ret__));
     }
     catch (global::Aspose.WrpGen.Interop.PyInterruptContextException)
     {
@@ -1183,7 +1183,7 @@ public static unsafe global::System.Int32 btp_CastTo(global::Aspose.WrpGen.Inter
         if (oVal is global::Aspose.ThreeD.Utilities.Matrix4)
         {
             var rVal = (global::Aspose.ThreeD.Utilities.Matrix4)oVal;
-            *oarg_1 = global::Aspose.WrpGen.Interop.GenericMarshaler.FromNotNullInstance(new global::Aspose.PyGC.SiApiStruct<global::Aspose.ThreeD.Utilities.Matrix4>(rVal));
+            *oarg_1 = global::Aspose.WrpGen.Interop.GenericMarshaler.FromNotNullInstance(new global::Aspose.PyGC.WrpValueTypes.SiApiStruct<global::Aspose.ThreeD.Utilities.Matrix4>(rVal));
             // Return codes: 1 means the value matched and oarg_1 was written, 0 means no match,
             // and -1 means an exception occurred. Callers must read oarg_1 only when the result is
             // 1.
@@ -1217,7 +1217,7 @@ public static unsafe global::System.Int32 btp_CastAs(global::Aspose.WrpGen.Inter
         if (oVal is global::Aspose.ThreeD.Utilities.Matrix4)
         {
             var rVal = (global::Aspose.ThreeD.Utilities.Matrix4)oVal;
-            *oarg_1 = global::Aspose.WrpGen.Interop.GenericMarshaler.FromNotNullInstance(new global::Aspose.PyGC.SiApiStruct<global::Aspose.ThreeD.Utilities.Matrix4>(rVal));
+            *oarg_1 = global::Aspose.WrpGen.Interop.GenericMarshaler.FromNotNullInstance(new global::Aspose.PyGC.WrpValueTypes.SiApiStruct<global::Aspose.ThreeD.Utilities.Matrix4>(rVal));
             return 1;
         }
         return 0;
@@ -1250,7 +1250,7 @@ public static unsafe global::System.Int32 btp_ReInterpretObj(global::System.IntP
 {
     try
     {
-        *oarg_1 = global::Aspose.WrpGen.Interop.GenericMarshaler.FromNotNullInstance(new global::Aspose.PyGC.SiApiStruct<global::Aspose.ThreeD.Utilities.Matrix4>((global::Aspose.ThreeD.Utilities.Matrix4)global::Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(iarg_0)));
+        *oarg_1 = global::Aspose.WrpGen.Interop.GenericMarshaler.FromNotNullInstance(new global::Aspose.PyGC.WrpValueTypes.SiApiStruct<global::Aspose.ThreeD.Utilities.Matrix4>((global::Aspose.ThreeD.Utilities.Matrix4)global::Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(iarg_0)));
         // Here 1 means success. Unlike CastTo, this method has no -1 code, and failure is 0.
         return 1;
     }
@@ -1293,7 +1293,7 @@ public static global::System.IntPtr btp_GetTpExtraBind()
     {
         // The delegate takes a typed Matrix4 and wraps it in a SiApiStruct, so the host can box
         // matrices produced elsewhere the same way these entry points do.
-        return global::Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance((global::System.Func<global::Aspose.ThreeD.Utilities.Matrix4, global::System.Object>)((global::Aspose.ThreeD.Utilities.Matrix4 x) => new global::Aspose.PyGC.SiApiStruct<global::Aspose.ThreeD.Utilities.Matrix4>(x)));
+        return global::Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance((global::System.Func<global::Aspose.ThreeD.Utilities.Matrix4, global::System.Object>)((global::Aspose.ThreeD.Utilities.Matrix4 x) => new global::Aspose.PyGC.WrpValueTypes.SiApiStruct<global::Aspose.ThreeD.Utilities.Matrix4>(x)));
     }
     catch (global::Aspose.WrpGen.Interop.PyInterruptContextException)
     {
@@ -1314,7 +1314,7 @@ public static global::System.IntPtr btp_GetTpExtraTie()
     {
         // This variant takes an untyped object and passes it to the SiApiStruct object-taking
         // constructor, with no Matrix4 type check in this lambda.
-        return global::Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance((global::System.Func<global::System.Object, global::System.Object>)((global::System.Object x) => new global::Aspose.PyGC.SiApiStruct<global::Aspose.ThreeD.Utilities.Matrix4>(x)));
+        return global::Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance((global::System.Func<global::System.Object, global::System.Object>)((global::System.Object x) => new global::Aspose.PyGC.WrpValueTypes.SiApiStruct<global::Aspose.ThreeD.Utilities.Matrix4>(x)));
     }
     catch (global::Aspose.WrpGen.Interop.PyInterruptContextException)
     {

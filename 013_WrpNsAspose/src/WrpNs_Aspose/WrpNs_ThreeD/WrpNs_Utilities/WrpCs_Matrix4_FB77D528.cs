@@ -4,7 +4,6 @@ using System;
 using System.Runtime.InteropServices;
 using Aspose.PyGC;
 using Aspose.PyGC.WrpValueTypes;
-using Aspose.PyGC.WrpPyExceptions;
 
 namespace WrpNs_Aspose.WrpNs_ThreeD.WrpNs_Utilities
 {

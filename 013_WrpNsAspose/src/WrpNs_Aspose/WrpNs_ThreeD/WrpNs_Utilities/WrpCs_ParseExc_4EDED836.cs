@@ -1,11 +1,7 @@
 using Aspose.WrpGen.Interop;
 using System;
 using System.Runtime.CompilerServices;
-using Aspose.PyGC.Interop;
-using Aspose.PyGC.Collections;
 using Aspose.PyGC.WrpValueTypes;
-using Aspose.PyGC.WrpHelpers.GC;
-using Aspose.PyGC.WrpHelpers;
 
 
 namespace WrpNs_Aspose.WrpNs_ThreeD.WrpNs_Utilities

@@ -14,7 +14,7 @@ namespace WrpNs_Aspose.WrpNs_ThreeD.WrpNs_Utilities
         public static nint ctor_000_Quaternion(double iarg_0, double iarg_1, double iarg_2, double iarg_3)
         {
             try {
-                return global::Aspose.WrpGen.Interop.GenericMarshaler.FromNotNullInstance(new global::Aspose.PyGC.SiApiStruct<global::Aspose.ThreeD.Utilities.Quaternion>(new global::Aspose.ThreeD.Utilities.Quaternion(iarg_0, iarg_1, iarg_2, iarg_3)));
+                return global::Aspose.WrpGen.Interop.GenericMarshaler.FromNotNullInstance(new global::Aspose.PyGC.WrpValueTypes.SiApiStruct<global::Aspose.ThreeD.Utilities.Quaternion>(new global::Aspose.ThreeD.Utilities.Quaternion(iarg_0, iarg_1, iarg_2, iarg_3)));
             } catch (global::Aspose.WrpGen.Interop.PyInterruptContextException) {
                 return 0;
             } catch (global::System.Exception val_2) {
@@ -29,7 +29,7 @@ namespace WrpNs_Aspose.WrpNs_ThreeD.WrpNs_Utilities
         public static nint ctor_001_Quaternion()
         {
             try {
-                return global::Aspose.WrpGen.Interop.GenericMarshaler.FromNotNullInstance(new global::Aspose.PyGC.SiApiStruct<global::Aspose.ThreeD.Utilities.Quaternion>());
+                return global::Aspose.WrpGen.Interop.GenericMarshaler.FromNotNullInstance(new global::Aspose.PyGC.WrpValueTypes.SiApiStruct<global::Aspose.ThreeD.Utilities.Quaternion>());
             } catch (global::Aspose.WrpGen.Interop.PyInterruptContextException) {
                 return 0;
             } catch (global::System.Exception val_2) {
@@ -40,7 +40,7 @@ namespace WrpNs_Aspose.WrpNs_ThreeD.WrpNs_Utilities
         public static nint call_000_FromEulerAngle(double iarg_0, double iarg_1, double iarg_2)
         {
             try {
-                return global::Aspose.WrpGen.Interop.GenericMarshaler.FromNotNullInstance(new global::Aspose.PyGC.SiApiStruct<global::Aspose.ThreeD.Utilities.Quaternion>(global::Aspose.ThreeD.Utilities.Quaternion.FromEulerAngle(iarg_0, iarg_1, iarg_2)));
+                return global::Aspose.WrpGen.Interop.GenericMarshaler.FromNotNullInstance(new global::Aspose.PyGC.WrpValueTypes.SiApiStruct<global::Aspose.ThreeD.Utilities.Quaternion>(global::Aspose.ThreeD.Utilities.Quaternion.FromEulerAngle(iarg_0, iarg_1, iarg_2)));
             } catch (global::Aspose.WrpGen.Interop.PyInterruptContextException) {
                 return 0;
             } catch (global::System.Exception val_2) {
@@ -55,7 +55,7 @@ namespace WrpNs_Aspose.WrpNs_ThreeD.WrpNs_Utilities
         public unsafe static nint call_001_FromEulerAngle(global::Aspose.WrpGen.Interop.VariantArg* iarg_0)
         {
             try {
-                return global::Aspose.WrpGen.Interop.GenericMarshaler.FromNotNullInstance(new global::Aspose.PyGC.SiApiStruct<global::Aspose.ThreeD.Utilities.Quaternion>(global::Aspose.ThreeD.Utilities.Quaternion.FromEulerAngle(global::Aspose.WrpGen.Interop.GenericMarshaler.ToStcInstance<global::Aspose.ThreeD.Utilities.Vector3>(iarg_0))));
+                return global::Aspose.WrpGen.Interop.GenericMarshaler.FromNotNullInstance(new global::Aspose.PyGC.WrpValueTypes.SiApiStruct<global::Aspose.ThreeD.Utilities.Quaternion>(global::Aspose.ThreeD.Utilities.Quaternion.FromEulerAngle(global::Aspose.WrpGen.Interop.GenericMarshaler.ToStcInstance<global::Aspose.ThreeD.Utilities.Vector3>(iarg_0))));
             } catch (global::Aspose.WrpGen.Interop.PyInterruptContextException) {
                 return 0;
             } catch (global::System.Exception val_2) {
@@ -70,7 +70,7 @@ namespace WrpNs_Aspose.WrpNs_ThreeD.WrpNs_Utilities
         public static nint call_000_ToMatrix(nint self)
         {
             try {
-                return global::Aspose.WrpGen.Interop.GenericMarshaler.FromNotNullInstance(new global::Aspose.PyGC.SiApiStruct<global::Aspose.ThreeD.Utilities.Matrix4>(((global::Aspose.PyGC.SiApiStruct<global::Aspose.ThreeD.Utilities.Quaternion>)global::Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(self)).Value.ToMatrix()));
+                return global::Aspose.WrpGen.Interop.GenericMarshaler.FromNotNullInstance(new global::Aspose.PyGC.WrpValueTypes.SiApiStruct<global::Aspose.ThreeD.Utilities.Matrix4>(((global::Aspose.PyGC.WrpValueTypes.SiApiStruct<global::Aspose.ThreeD.Utilities.Quaternion>)global::Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(self)).Value.ToMatrix()));
             } catch (global::Aspose.WrpGen.Interop.PyInterruptContextException) {
                 return 0;
             } catch (global::System.Exception val_2) {
@@ -81,7 +81,7 @@ namespace WrpNs_Aspose.WrpNs_ThreeD.WrpNs_Utilities
         public unsafe static nint call_001_ToMatrix(nint self, global::Aspose.WrpGen.Interop.VariantArg* iarg_0)
         {
             try {
-                return global::Aspose.WrpGen.Interop.GenericMarshaler.FromNotNullInstance(new global::Aspose.PyGC.SiApiStruct<global::Aspose.ThreeD.Utilities.Matrix4>(((global::Aspose.PyGC.SiApiStruct<global::Aspose.ThreeD.Utilities.Quaternion>)global::Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(self)).Value.ToMatrix(global::Aspose.WrpGen.Interop.GenericMarshaler.ToStcInstance<global::Aspose.ThreeD.Utilities.Vector3>(iarg_0))));
+                return global::Aspose.WrpGen.Interop.GenericMarshaler.FromNotNullInstance(new global::Aspose.PyGC.WrpValueTypes.SiApiStruct<global::Aspose.ThreeD.Utilities.Matrix4>(((global::Aspose.PyGC.WrpValueTypes.SiApiStruct<global::Aspose.ThreeD.Utilities.Quaternion>)global::Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(self)).Value.ToMatrix(global::Aspose.WrpGen.Interop.GenericMarshaler.ToStcInstance<global::Aspose.ThreeD.Utilities.Vector3>(iarg_0))));
             } catch (global::Aspose.WrpGen.Interop.PyInterruptContextException) {
                 return 0;
             } catch (global::System.Exception val_2) {
@@ -92,7 +92,7 @@ namespace WrpNs_Aspose.WrpNs_ThreeD.WrpNs_Utilities
         public static nint call_000_Conjugate(nint self)
         {
             try {
-                return global::Aspose.WrpGen.Interop.GenericMarshaler.FromNotNullInstance(new global::Aspose.PyGC.SiApiStruct<global::Aspose.ThreeD.Utilities.Quaternion>(((global::Aspose.PyGC.SiApiStruct<global::Aspose.ThreeD.Utilities.Quaternion>)global::Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(self)).Value.Conjugate()));
+                return global::Aspose.WrpGen.Interop.GenericMarshaler.FromNotNullInstance(new global::Aspose.PyGC.WrpValueTypes.SiApiStruct<global::Aspose.ThreeD.Utilities.Quaternion>(((global::Aspose.PyGC.WrpValueTypes.SiApiStruct<global::Aspose.ThreeD.Utilities.Quaternion>)global::Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(self)).Value.Conjugate()));
             } catch (global::Aspose.WrpGen.Interop.PyInterruptContextException) {
                 return 0;
             } catch (global::System.Exception val_2) {
@@ -103,7 +103,7 @@ namespace WrpNs_Aspose.WrpNs_ThreeD.WrpNs_Utilities
         public static nint call_000_Inverse(nint self)
         {
             try {
-                return global::Aspose.WrpGen.Interop.GenericMarshaler.FromNotNullInstance(new global::Aspose.PyGC.SiApiStruct<global::Aspose.ThreeD.Utilities.Quaternion>(((global::Aspose.PyGC.SiApiStruct<global::Aspose.ThreeD.Utilities.Quaternion>)global::Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(self)).Value.Inverse()));
+                return global::Aspose.WrpGen.Interop.GenericMarshaler.FromNotNullInstance(new global::Aspose.PyGC.WrpValueTypes.SiApiStruct<global::Aspose.ThreeD.Utilities.Quaternion>(((global::Aspose.PyGC.WrpValueTypes.SiApiStruct<global::Aspose.ThreeD.Utilities.Quaternion>)global::Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(self)).Value.Inverse()));
             } catch (global::Aspose.WrpGen.Interop.PyInterruptContextException) {
                 return 0;
             } catch (global::System.Exception val_2) {
@@ -118,7 +118,7 @@ namespace WrpNs_Aspose.WrpNs_ThreeD.WrpNs_Utilities
         public unsafe static double call_000_Dot(nint self, global::Aspose.WrpGen.Interop.VariantArg* iarg_0)
         {
             try {
-                return ((global::Aspose.PyGC.SiApiStruct<global::Aspose.ThreeD.Utilities.Quaternion>)global::Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(self)).Value.Dot(global::Aspose.WrpGen.Interop.GenericMarshaler.ToStcInstance<global::Aspose.ThreeD.Utilities.Quaternion>(iarg_0));
+                return ((global::Aspose.PyGC.WrpValueTypes.SiApiStruct<global::Aspose.ThreeD.Utilities.Quaternion>)global::Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(self)).Value.Dot(global::Aspose.WrpGen.Interop.GenericMarshaler.ToStcInstance<global::Aspose.ThreeD.Utilities.Quaternion>(iarg_0));
             } catch (global::Aspose.WrpGen.Interop.PyInterruptContextException) {
                 return 0d;
             } catch (global::System.Exception val_2) {
@@ -129,7 +129,7 @@ namespace WrpNs_Aspose.WrpNs_ThreeD.WrpNs_Utilities
         public static nint call_000_EulerAngles(nint self)
         {
             try {
-                return global::Aspose.WrpGen.Interop.GenericMarshaler.FromNotNullInstance(new global::Aspose.PyGC.SiApiStruct<global::Aspose.ThreeD.Utilities.Vector3>(((global::Aspose.PyGC.SiApiStruct<global::Aspose.ThreeD.Utilities.Quaternion>)global::Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(self)).Value.EulerAngles()));
+                return global::Aspose.WrpGen.Interop.GenericMarshaler.FromNotNullInstance(new global::Aspose.PyGC.WrpValueTypes.SiApiStruct<global::Aspose.ThreeD.Utilities.Vector3>(((global::Aspose.PyGC.WrpValueTypes.SiApiStruct<global::Aspose.ThreeD.Utilities.Quaternion>)global::Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(self)).Value.EulerAngles()));
             } catch (global::Aspose.WrpGen.Interop.PyInterruptContextException) {
                 return 0;
             } catch (global::System.Exception val_2) {
@@ -140,7 +140,7 @@ namespace WrpNs_Aspose.WrpNs_ThreeD.WrpNs_Utilities
         public static nint call_000_Normalize(nint self)
         {
             try {
-                return global::Aspose.WrpGen.Interop.GenericMarshaler.FromNotNullInstance(new global::Aspose.PyGC.SiApiStruct<global::Aspose.ThreeD.Utilities.Quaternion>(((global::Aspose.PyGC.SiApiStruct<global::Aspose.ThreeD.Utilities.Quaternion>)global::Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(self)).Value.Normalize()));
+                return global::Aspose.WrpGen.Interop.GenericMarshaler.FromNotNullInstance(new global::Aspose.PyGC.WrpValueTypes.SiApiStruct<global::Aspose.ThreeD.Utilities.Quaternion>(((global::Aspose.PyGC.WrpValueTypes.SiApiStruct<global::Aspose.ThreeD.Utilities.Quaternion>)global::Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(self)).Value.Normalize()));
             } catch (global::Aspose.WrpGen.Interop.PyInterruptContextException) {
                 return 0;
             } catch (global::System.Exception val_2) {
@@ -157,9 +157,9 @@ namespace WrpNs_Aspose.WrpNs_ThreeD.WrpNs_Utilities
             try {
                 double val_0;
                 global::Aspose.ThreeD.Utilities.Vector3 val_1;
-                ((global::Aspose.PyGC.SiApiStruct<global::Aspose.ThreeD.Utilities.Quaternion>)global::Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(self)).Value.ToAngleAxis(out val_0, out val_1);
+                ((global::Aspose.PyGC.WrpValueTypes.SiApiStruct<global::Aspose.ThreeD.Utilities.Quaternion>)global::Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(self)).Value.ToAngleAxis(out val_0, out val_1);
                 *oarg_0 = val_0;
-                *oarg_1 = global::Aspose.WrpGen.Interop.GenericMarshaler.FromNotNullInstance(new global::Aspose.PyGC.SiApiStruct<global::Aspose.ThreeD.Utilities.Vector3>(val_1));
+                *oarg_1 = global::Aspose.WrpGen.Interop.GenericMarshaler.FromNotNullInstance(new global::Aspose.PyGC.WrpValueTypes.SiApiStruct<global::Aspose.ThreeD.Utilities.Vector3>(val_1));
             } catch (global::Aspose.WrpGen.Interop.PyInterruptContextException) {
             } catch (global::System.Exception val_7) {
                 global::Aspose.WrpGen.Interop.ExchangeHost.ReportException(val_7);
@@ -168,7 +168,7 @@ namespace WrpNs_Aspose.WrpNs_ThreeD.WrpNs_Utilities
         public unsafe static nint call_000_Concat(nint self, global::Aspose.WrpGen.Interop.VariantArg* iarg_0)
         {
             try {
-                return global::Aspose.WrpGen.Interop.GenericMarshaler.FromNotNullInstance(new global::Aspose.PyGC.SiApiStruct<global::Aspose.ThreeD.Utilities.Quaternion>(((global::Aspose.PyGC.SiApiStruct<global::Aspose.ThreeD.Utilities.Quaternion>)global::Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(self)).Value.Concat(global::Aspose.WrpGen.Interop.GenericMarshaler.ToStcInstance<global::Aspose.ThreeD.Utilities.Quaternion>(iarg_0))));
+                return global::Aspose.WrpGen.Interop.GenericMarshaler.FromNotNullInstance(new global::Aspose.PyGC.WrpValueTypes.SiApiStruct<global::Aspose.ThreeD.Utilities.Quaternion>(((global::Aspose.PyGC.WrpValueTypes.SiApiStruct<global::Aspose.ThreeD.Utilities.Quaternion>)global::Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(self)).Value.Concat(global::Aspose.WrpGen.Interop.GenericMarshaler.ToStcInstance<global::Aspose.ThreeD.Utilities.Quaternion>(iarg_0))));
             } catch (global::Aspose.WrpGen.Interop.PyInterruptContextException) {
                 return 0;
             } catch (global::System.Exception val_2) {
@@ -179,7 +179,7 @@ namespace WrpNs_Aspose.WrpNs_ThreeD.WrpNs_Utilities
         public unsafe static nint call_000_FromAngleAxis(double iarg_0, global::Aspose.WrpGen.Interop.VariantArg* iarg_1)
         {
             try {
-                return global::Aspose.WrpGen.Interop.GenericMarshaler.FromNotNullInstance(new global::Aspose.PyGC.SiApiStruct<global::Aspose.ThreeD.Utilities.Quaternion>(global::Aspose.ThreeD.Utilities.Quaternion.FromAngleAxis(iarg_0, global::Aspose.WrpGen.Interop.GenericMarshaler.ToStcInstance<global::Aspose.ThreeD.Utilities.Vector3>(iarg_1))));
+                return global::Aspose.WrpGen.Interop.GenericMarshaler.FromNotNullInstance(new global::Aspose.PyGC.WrpValueTypes.SiApiStruct<global::Aspose.ThreeD.Utilities.Quaternion>(global::Aspose.ThreeD.Utilities.Quaternion.FromAngleAxis(iarg_0, global::Aspose.WrpGen.Interop.GenericMarshaler.ToStcInstance<global::Aspose.ThreeD.Utilities.Vector3>(iarg_1))));
             } catch (global::Aspose.WrpGen.Interop.PyInterruptContextException) {
                 return 0;
             } catch (global::System.Exception val_2) {
@@ -190,7 +190,7 @@ namespace WrpNs_Aspose.WrpNs_ThreeD.WrpNs_Utilities
         public unsafe static nint call_000_FromRotation(global::Aspose.WrpGen.Interop.VariantArg* iarg_0, global::Aspose.WrpGen.Interop.VariantArg* iarg_1)
         {
             try {
-                return global::Aspose.WrpGen.Interop.GenericMarshaler.FromNotNullInstance(new global::Aspose.PyGC.SiApiStruct<global::Aspose.ThreeD.Utilities.Quaternion>(global::Aspose.ThreeD.Utilities.Quaternion.FromRotation(global::Aspose.WrpGen.Interop.GenericMarshaler.ToStcInstance<global::Aspose.ThreeD.Utilities.Vector3>(iarg_0), global::Aspose.WrpGen.Interop.GenericMarshaler.ToStcInstance<global::Aspose.ThreeD.Utilities.Vector3>(iarg_1))));
+                return global::Aspose.WrpGen.Interop.GenericMarshaler.FromNotNullInstance(new global::Aspose.PyGC.WrpValueTypes.SiApiStruct<global::Aspose.ThreeD.Utilities.Quaternion>(global::Aspose.ThreeD.Utilities.Quaternion.FromRotation(global::Aspose.WrpGen.Interop.GenericMarshaler.ToStcInstance<global::Aspose.ThreeD.Utilities.Vector3>(iarg_0), global::Aspose.WrpGen.Interop.GenericMarshaler.ToStcInstance<global::Aspose.ThreeD.Utilities.Vector3>(iarg_1))));
             } catch (global::Aspose.WrpGen.Interop.PyInterruptContextException) {
                 return 0;
             } catch (global::System.Exception val_2) {
@@ -204,7 +204,7 @@ namespace WrpNs_Aspose.WrpNs_ThreeD.WrpNs_Utilities
         public unsafe static nint call_000_Interpolate(float iarg_0, global::Aspose.WrpGen.Interop.VariantArg* iarg_1, global::Aspose.WrpGen.Interop.VariantArg* iarg_2)
         {
             try {
-                return global::Aspose.WrpGen.Interop.GenericMarshaler.FromNotNullInstance(new global::Aspose.PyGC.SiApiStruct<global::Aspose.ThreeD.Utilities.Quaternion>(global::Aspose.ThreeD.Utilities.Quaternion.Interpolate(iarg_0, global::Aspose.WrpGen.Interop.GenericMarshaler.ToStcInstance<global::Aspose.ThreeD.Utilities.Quaternion>(iarg_1), global::Aspose.WrpGen.Interop.GenericMarshaler.ToStcInstance<global::Aspose.ThreeD.Utilities.Quaternion>(iarg_2))));
+                return global::Aspose.WrpGen.Interop.GenericMarshaler.FromNotNullInstance(new global::Aspose.PyGC.WrpValueTypes.SiApiStruct<global::Aspose.ThreeD.Utilities.Quaternion>(global::Aspose.ThreeD.Utilities.Quaternion.Interpolate(iarg_0, global::Aspose.WrpGen.Interop.GenericMarshaler.ToStcInstance<global::Aspose.ThreeD.Utilities.Quaternion>(iarg_1), global::Aspose.WrpGen.Interop.GenericMarshaler.ToStcInstance<global::Aspose.ThreeD.Utilities.Quaternion>(iarg_2))));
             } catch (global::Aspose.WrpGen.Interop.PyInterruptContextException) {
                 return 0;
             } catch (global::System.Exception val_2) {
@@ -215,7 +215,7 @@ namespace WrpNs_Aspose.WrpNs_ThreeD.WrpNs_Utilities
         public unsafe static nint call_000_Slerp(double iarg_0, global::Aspose.WrpGen.Interop.VariantArg* iarg_1, global::Aspose.WrpGen.Interop.VariantArg* iarg_2)
         {
             try {
-                return global::Aspose.WrpGen.Interop.GenericMarshaler.FromNotNullInstance(new global::Aspose.PyGC.SiApiStruct<global::Aspose.ThreeD.Utilities.Quaternion>(global::Aspose.ThreeD.Utilities.Quaternion.Slerp(iarg_0, global::Aspose.WrpGen.Interop.GenericMarshaler.ToStcInstance<global::Aspose.ThreeD.Utilities.Quaternion>(iarg_1), global::Aspose.WrpGen.Interop.GenericMarshaler.ToStcInstance<global::Aspose.ThreeD.Utilities.Quaternion>(iarg_2))));
+                return global::Aspose.WrpGen.Interop.GenericMarshaler.FromNotNullInstance(new global::Aspose.PyGC.WrpValueTypes.SiApiStruct<global::Aspose.ThreeD.Utilities.Quaternion>(global::Aspose.ThreeD.Utilities.Quaternion.Slerp(iarg_0, global::Aspose.WrpGen.Interop.GenericMarshaler.ToStcInstance<global::Aspose.ThreeD.Utilities.Quaternion>(iarg_1), global::Aspose.WrpGen.Interop.GenericMarshaler.ToStcInstance<global::Aspose.ThreeD.Utilities.Quaternion>(iarg_2))));
             } catch (global::Aspose.WrpGen.Interop.PyInterruptContextException) {
                 return 0;
             } catch (global::System.Exception val_2) {
@@ -229,7 +229,7 @@ namespace WrpNs_Aspose.WrpNs_ThreeD.WrpNs_Utilities
         public static double get_Length(nint self)
         {
             try {
-                return ((global::Aspose.PyGC.SiApiStruct<global::Aspose.ThreeD.Utilities.Quaternion>)global::Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(self)).Value.Length;
+                return ((global::Aspose.PyGC.WrpValueTypes.SiApiStruct<global::Aspose.ThreeD.Utilities.Quaternion>)global::Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(self)).Value.Length;
             } catch (global::Aspose.WrpGen.Interop.PyInterruptContextException) {
                 return 0d;
             } catch (global::System.Exception val_2) {
@@ -240,7 +240,7 @@ namespace WrpNs_Aspose.WrpNs_ThreeD.WrpNs_Utilities
         public static double get_W(nint self)
         {
             try {
-                return ((global::Aspose.PyGC.SiApiStruct<global::Aspose.ThreeD.Utilities.Quaternion>)global::Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(self)).Value.W;
+                return ((global::Aspose.PyGC.WrpValueTypes.SiApiStruct<global::Aspose.ThreeD.Utilities.Quaternion>)global::Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(self)).Value.W;
             } catch (global::Aspose.WrpGen.Interop.PyInterruptContextException) {
                 return 0d;
             } catch (global::System.Exception val_2) {
@@ -255,7 +255,7 @@ namespace WrpNs_Aspose.WrpNs_ThreeD.WrpNs_Utilities
         public static void set_W(nint self, double iarg_0)
         {
             try {
-                ((global::Aspose.PyGC.SiApiStruct<global::Aspose.ThreeD.Utilities.Quaternion>)global::Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(self)).Value.W = iarg_0;
+                ((global::Aspose.PyGC.WrpValueTypes.SiApiStruct<global::Aspose.ThreeD.Utilities.Quaternion>)global::Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(self)).Value.W = iarg_0;
             } catch (global::Aspose.WrpGen.Interop.PyInterruptContextException) {
             } catch (global::System.Exception val_2) {
                 global::Aspose.WrpGen.Interop.ExchangeHost.ReportException(val_2);
@@ -264,7 +264,7 @@ namespace WrpNs_Aspose.WrpNs_ThreeD.WrpNs_Utilities
         public static double get_X(nint self)
         {
             try {
-                return ((global::Aspose.PyGC.SiApiStruct<global::Aspose.ThreeD.Utilities.Quaternion>)global::Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(self)).Value.X;
+                return ((global::Aspose.PyGC.WrpValueTypes.SiApiStruct<global::Aspose.ThreeD.Utilities.Quaternion>)global::Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(self)).Value.X;
             } catch (global::Aspose.WrpGen.Interop.PyInterruptContextException) {
                 return 0d;
             } catch (global::System.Exception val_2) {
@@ -275,7 +275,7 @@ namespace WrpNs_Aspose.WrpNs_ThreeD.WrpNs_Utilities
         public static void set_X(nint self, double iarg_0)
         {
             try {
-                ((global::Aspose.PyGC.SiApiStruct<global::Aspose.ThreeD.Utilities.Quaternion>)global::Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(self)).Value.X = iarg_0;
+                ((global::Aspose.PyGC.WrpValueTypes.SiApiStruct<global::Aspose.ThreeD.Utilities.Quaternion>)global::Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(self)).Value.X = iarg_0;
             } catch (global::Aspose.WrpGen.Interop.PyInterruptContextException) {
             } catch (global::System.Exception val_2) {
                 global::Aspose.WrpGen.Interop.ExchangeHost.ReportException(val_2);
@@ -284,7 +284,7 @@ namespace WrpNs_Aspose.WrpNs_ThreeD.WrpNs_Utilities
         public static double get_Y(nint self)
         {
             try {
-                return ((global::Aspose.PyGC.SiApiStruct<global::Aspose.ThreeD.Utilities.Quaternion>)global::Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(self)).Value.Y;
+                return ((global::Aspose.PyGC.WrpValueTypes.SiApiStruct<global::Aspose.ThreeD.Utilities.Quaternion>)global::Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(self)).Value.Y;
             } catch (global::Aspose.WrpGen.Interop.PyInterruptContextException) {
                 return 0d;
             } catch (global::System.Exception val_2) {
@@ -295,7 +295,7 @@ namespace WrpNs_Aspose.WrpNs_ThreeD.WrpNs_Utilities
         public static void set_Y(nint self, double iarg_0)
         {
             try {
-                ((global::Aspose.PyGC.SiApiStruct<global::Aspose.ThreeD.Utilities.Quaternion>)global::Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(self)).Value.Y = iarg_0;
+                ((global::Aspose.PyGC.WrpValueTypes.SiApiStruct<global::Aspose.ThreeD.Utilities.Quaternion>)global::Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(self)).Value.Y = iarg_0;
             } catch (global::Aspose.WrpGen.Interop.PyInterruptContextException) {
             } catch (global::System.Exception val_2) {
                 global::Aspose.WrpGen.Interop.ExchangeHost.ReportException(val_2);
@@ -304,7 +304,7 @@ namespace WrpNs_Aspose.WrpNs_ThreeD.WrpNs_Utilities
         public static double get_Z(nint self)
         {
             try {
-                return ((global::Aspose.PyGC.SiApiStruct<global::Aspose.ThreeD.Utilities.Quaternion>)global::Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(self)).Value.Z;
+                return ((global::Aspose.PyGC.WrpValueTypes.SiApiStruct<global::Aspose.ThreeD.Utilities.Quaternion>)global::Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(self)).Value.Z;
             } catch (global::Aspose.WrpGen.Interop.PyInterruptContextException) {
                 return 0d;
             } catch (global::System.Exception val_2) {
@@ -315,7 +315,7 @@ namespace WrpNs_Aspose.WrpNs_ThreeD.WrpNs_Utilities
         public static void set_Z(nint self, double iarg_0)
         {
             try {
-                ((global::Aspose.PyGC.SiApiStruct<global::Aspose.ThreeD.Utilities.Quaternion>)global::Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(self)).Value.Z = iarg_0;
+                ((global::Aspose.PyGC.WrpValueTypes.SiApiStruct<global::Aspose.ThreeD.Utilities.Quaternion>)global::Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(self)).Value.Z = iarg_0;
             } catch (global::Aspose.WrpGen.Interop.PyInterruptContextException) {
             } catch (global::System.Exception val_2) {
                 global::Aspose.WrpGen.Interop.ExchangeHost.ReportException(val_2);
@@ -328,7 +328,7 @@ namespace WrpNs_Aspose.WrpNs_ThreeD.WrpNs_Utilities
         public static nint getsa_Identity()
         {
             try {
-                return global::Aspose.WrpGen.Interop.GenericMarshaler.FromNotNullInstance(new global::Aspose.PyGC.SiApiStruct<global::Aspose.ThreeD.Utilities.Quaternion>(global::Aspose.ThreeD.Utilities.Quaternion.Identity));
+                return global::Aspose.WrpGen.Interop.GenericMarshaler.FromNotNullInstance(new global::Aspose.PyGC.WrpValueTypes.SiApiStruct<global::Aspose.ThreeD.Utilities.Quaternion>(global::Aspose.ThreeD.Utilities.Quaternion.Identity));
             } catch (global::Aspose.WrpGen.Interop.PyInterruptContextException) {
                 return 0;
             } catch (global::System.Exception val_2) {
@@ -348,7 +348,7 @@ namespace WrpNs_Aspose.WrpNs_ThreeD.WrpNs_Utilities
                 // storage with the input.
                 if(val_0 is global::Aspose.ThreeD.Utilities.Quaternion) {
                     global::Aspose.ThreeD.Utilities.Quaternion val_2 = (global::Aspose.ThreeD.Utilities.Quaternion)val_0;
-                    *oarg_1 = global::Aspose.WrpGen.Interop.GenericMarshaler.FromNotNullInstance(new global::Aspose.PyGC.SiApiStruct<global::Aspose.ThreeD.Utilities.Quaternion>(val_2));
+                    *oarg_1 = global::Aspose.WrpGen.Interop.GenericMarshaler.FromNotNullInstance(new global::Aspose.PyGC.WrpValueTypes.SiApiStruct<global::Aspose.ThreeD.Utilities.Quaternion>(val_2));
                     return 1;
                 }
                 return 0;
@@ -370,7 +370,7 @@ namespace WrpNs_Aspose.WrpNs_ThreeD.WrpNs_Utilities
                 object val_1 = global::Aspose.WrpGen.Interop.GenericMarshaler.ToDualGensNotNullInstance(iarg_0);
                 if(val_1 is global::Aspose.ThreeD.Utilities.Quaternion) {
                     val_3 = (global::Aspose.ThreeD.Utilities.Quaternion)val_1;
-                    *oarg_1 = global::Aspose.WrpGen.Interop.GenericMarshaler.FromNotNullInstance(new global::Aspose.PyGC.SiApiStruct<global::Aspose.ThreeD.Utilities.Quaternion>(val_3));
+                    *oarg_1 = global::Aspose.WrpGen.Interop.GenericMarshaler.FromNotNullInstance(new global::Aspose.PyGC.WrpValueTypes.SiApiStruct<global::Aspose.ThreeD.Utilities.Quaternion>(val_3));
                     return 1;
                 }
                 return 0;
@@ -395,7 +395,7 @@ namespace WrpNs_Aspose.WrpNs_ThreeD.WrpNs_Utilities
         public unsafe static int btp_ReInterpretObj(nint iarg_0, nint* oarg_1)
         {
             try {
-                *oarg_1 = global::Aspose.WrpGen.Interop.GenericMarshaler.FromNotNullInstance(new global::Aspose.PyGC.SiApiStruct<global::Aspose.ThreeD.Utilities.Quaternion>((global::Aspose.ThreeD.Utilities.Quaternion)global::Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(iarg_0)));
+                *oarg_1 = global::Aspose.WrpGen.Interop.GenericMarshaler.FromNotNullInstance(new global::Aspose.PyGC.WrpValueTypes.SiApiStruct<global::Aspose.ThreeD.Utilities.Quaternion>((global::Aspose.ThreeD.Utilities.Quaternion)global::Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(iarg_0)));
                 return 1;
             } catch (global::Aspose.WrpGen.Interop.PyInterruptContextException) {
                 return 0;
@@ -423,7 +423,7 @@ namespace WrpNs_Aspose.WrpNs_ThreeD.WrpNs_Utilities
         public static nint btp_GetTpExtraBind()
         {
             try {
-                return global::Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(new global::System.Func<global::Aspose.ThreeD.Utilities.Quaternion, object>((global::Aspose.ThreeD.Utilities.Quaternion val_1) => { return new global::Aspose.PyGC.SiApiStruct<global::Aspose.ThreeD.Utilities.Quaternion>(val_1); }));
+                return global::Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(new global::System.Func<global::Aspose.ThreeD.Utilities.Quaternion, object>((global::Aspose.ThreeD.Utilities.Quaternion val_1) => { return new global::Aspose.PyGC.WrpValueTypes.SiApiStruct<global::Aspose.ThreeD.Utilities.Quaternion>(val_1); }));
             } catch (global::Aspose.WrpGen.Interop.PyInterruptContextException) {
                 return global::System.IntPtr.Zero;
             } catch (global::System.Exception val_2) {
@@ -437,7 +437,7 @@ namespace WrpNs_Aspose.WrpNs_ThreeD.WrpNs_Utilities
                 // Takes an untyped object and hands it to the SiApiStruct constructor; what that
                 // constructor accepts is decided there, and failures happen when the delegate is
                 // invoked, not here.
-                return global::Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(new global::System.Func<object, object>((object val_1) => { return new global::Aspose.PyGC.SiApiStruct<global::Aspose.ThreeD.Utilities.Quaternion>(val_1); }));
+                return global::Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(new global::System.Func<object, object>((object val_1) => { return new global::Aspose.PyGC.WrpValueTypes.SiApiStruct<global::Aspose.ThreeD.Utilities.Quaternion>(val_1); }));
             } catch (global::Aspose.WrpGen.Interop.PyInterruptContextException) {
                 return global::System.IntPtr.Zero;
             } catch (global::System.Exception val_8) {

@@ -3,11 +3,7 @@ using System;
 using System.Linq;
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
-using Aspose.PyGC.Interop;
-using Aspose.PyGC.Collections;
 using Aspose.PyGC.WrpValueTypes;
-using Aspose.PyGC.WrpHelpers.GC;
-using Aspose.PyGC.WrpHelpers;
 
 
 namespace WrpNs_Aspose.WrpNs_ThreeD.WrpNs_Utilities

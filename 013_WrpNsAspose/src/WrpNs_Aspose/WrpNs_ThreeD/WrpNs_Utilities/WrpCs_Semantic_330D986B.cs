@@ -1,5 +1,4 @@
 using System;
-using SkiaSharp;
 using Aspose.WrpGen.Interop;
 using Aspose.ThreeD;
 using Aspose.ThreeD.Utilities;

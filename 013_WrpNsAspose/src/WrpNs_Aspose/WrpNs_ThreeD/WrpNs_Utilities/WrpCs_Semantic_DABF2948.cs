@@ -10,7 +10,7 @@ using Aspose.ThreeD.Formats;
 using Aspose.ThreeD.Render;
 using Aspose.ThreeD.Runtime;
 using Aspose.ThreeD.Shading;
-using Aspose.ThreeD.Shading.Texture;
+using static Aspose.ThreeD.Shading.Texture;
 using Aspose.ThreeD.Utilities;
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices.ComTypes;

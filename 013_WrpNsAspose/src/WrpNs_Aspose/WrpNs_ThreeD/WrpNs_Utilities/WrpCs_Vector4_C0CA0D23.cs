@@ -25,7 +25,7 @@ namespace WrpNs_Aspose.WrpNs_ThreeD.WrpNs_Utilities
                 var oret_val = new global::Aspose.ThreeD.Utilities.Vector4(GenericMarshaler.ToStcInstance<Aspose.ThreeD.Utilities.Vector3>(iarg_0), (double)iarg_1);
                 // Boxing the struct gives it an identity the host can hold and mutate; returning
                 // the bare struct would hand out a copy with no shared state.
-                var oret = new global::Aspose.PyGC.SiApiStruct<global::Aspose.ThreeD.Utilities.Vector4>(oret_val);
+                var oret = new global::Aspose.PyGC.WrpValueTypes.SiApiStruct<global::Aspose.ThreeD.Utilities.Vector4>(oret_val);
                 return GenericMarshaler.FromNotNullInstance(oret);
             }
             catch(PyInterruptContextException)
@@ -48,7 +48,7 @@ namespace WrpNs_Aspose.WrpNs_ThreeD.WrpNs_Utilities
                 // Same Vector3 conversion as the two-argument overload, with no fourth component
                 // supplied.
                 var oret_val = new global::Aspose.ThreeD.Utilities.Vector4(GenericMarshaler.ToStcInstance<Aspose.ThreeD.Utilities.Vector3>(iarg_0));
-                var oret = new global::Aspose.PyGC.SiApiStruct<global::Aspose.ThreeD.Utilities.Vector4>(oret_val);
+                var oret = new global::Aspose.PyGC.WrpValueTypes.SiApiStruct<global::Aspose.ThreeD.Utilities.Vector4>(oret_val);
                 return GenericMarshaler.FromNotNullInstance(oret);
             }
             catch(PyInterruptContextException)
@@ -68,7 +68,7 @@ namespace WrpNs_Aspose.WrpNs_ThreeD.WrpNs_Utilities
             {
                 // Widens a single-precision FVector4 into this double-precision vector.
                 var oret_val = new global::Aspose.ThreeD.Utilities.Vector4(GenericMarshaler.ToStcInstance<Aspose.ThreeD.Utilities.FVector4>(iarg_0));
-                var oret = new global::Aspose.PyGC.SiApiStruct<global::Aspose.ThreeD.Utilities.Vector4>(oret_val);
+                var oret = new global::Aspose.PyGC.WrpValueTypes.SiApiStruct<global::Aspose.ThreeD.Utilities.Vector4>(oret_val);
                 return GenericMarshaler.FromNotNullInstance(oret);
             }
             catch(PyInterruptContextException)
@@ -88,7 +88,7 @@ namespace WrpNs_Aspose.WrpNs_ThreeD.WrpNs_Utilities
             {
                 // Three components only; the fourth is left to the Vector4 constructor.
                 var oret_val = new global::Aspose.ThreeD.Utilities.Vector4((double)iarg_0, (double)iarg_1, (double)iarg_2);
-                var oret = new global::Aspose.PyGC.SiApiStruct<global::Aspose.ThreeD.Utilities.Vector4>(oret_val);
+                var oret = new global::Aspose.PyGC.WrpValueTypes.SiApiStruct<global::Aspose.ThreeD.Utilities.Vector4>(oret_val);
                 return GenericMarshaler.FromNotNullInstance(oret);
             }
             catch(PyInterruptContextException)
@@ -107,7 +107,7 @@ namespace WrpNs_Aspose.WrpNs_ThreeD.WrpNs_Utilities
             try
             {
                 var oret_val = new global::Aspose.ThreeD.Utilities.Vector4((double)iarg_0, (double)iarg_1, (double)iarg_2, (double)iarg_3);
-                var oret = new global::Aspose.PyGC.SiApiStruct<global::Aspose.ThreeD.Utilities.Vector4>(oret_val);
+                var oret = new global::Aspose.PyGC.WrpValueTypes.SiApiStruct<global::Aspose.ThreeD.Utilities.Vector4>(oret_val);
                 return GenericMarshaler.FromNotNullInstance(oret);
             }
             catch(PyInterruptContextException)
@@ -127,7 +127,7 @@ namespace WrpNs_Aspose.WrpNs_ThreeD.WrpNs_Utilities
             {
                 // The parameterless SiApiStruct holds the default Vector4, with every component
                 // zero.
-                var oret = new global::Aspose.PyGC.SiApiStruct<global::Aspose.ThreeD.Utilities.Vector4>();
+                var oret = new global::Aspose.PyGC.WrpValueTypes.SiApiStruct<global::Aspose.ThreeD.Utilities.Vector4>();
                 return GenericMarshaler.FromNotNullInstance(oret);
             }
             catch(PyInterruptContextException)
@@ -386,7 +386,7 @@ namespace WrpNs_Aspose.WrpNs_ThreeD.WrpNs_Utilities
                     var dgc = (global::Aspose.ThreeD.Utilities.Vector4)dgn_check;
                     // A new box is made, so the result does not share state with any other holder
                     // of the same vector.
-                    var oret = new global::Aspose.PyGC.SiApiStruct<global::Aspose.ThreeD.Utilities.Vector4>(dgc);
+                    var oret = new global::Aspose.PyGC.WrpValueTypes.SiApiStruct<global::Aspose.ThreeD.Utilities.Vector4>(dgc);
                     *oarg_1 = GenericMarshaler.FromNotNullInstance(oret);
                     return WrpConstant.iTrue;
                 }
@@ -452,7 +452,7 @@ namespace WrpNs_Aspose.WrpNs_ThreeD.WrpNs_Utilities
                 var dgn_check = GenericMarshaler.ToDualGensNotNullInstance(iarg_0);
                 if(dgn_check is global::Aspose.ThreeD.Utilities.Vector4 dgc)
                 {
-                    var oret = new global::Aspose.PyGC.SiApiStruct<global::Aspose.ThreeD.Utilities.Vector4>(dgc);
+                    var oret = new global::Aspose.PyGC.WrpValueTypes.SiApiStruct<global::Aspose.ThreeD.Utilities.Vector4>(dgc);
                     *oarg_1 = GenericMarshaler.FromNotNullInstance(oret);
                     return WrpConstant.iTrue;
                 }
@@ -491,7 +491,7 @@ namespace WrpNs_Aspose.WrpNs_ThreeD.WrpNs_Utilities
             try
             {
                 var cs_obj = (global::Aspose.ThreeD.Utilities.Vector4)GenericMarshaler.ToObjInstance(iarg_0);
-                var oret = new global::Aspose.PyGC.SiApiStruct<global::Aspose.ThreeD.Utilities.Vector4>(cs_obj);
+                var oret = new global::Aspose.PyGC.WrpValueTypes.SiApiStruct<global::Aspose.ThreeD.Utilities.Vector4>(cs_obj);
                 *oarg_1 = GenericMarshaler.FromNotNullInstance(oret);
                 return WrpConstant.iTrue;
             }

@@ -38,7 +38,7 @@ namespace WrpNs_Aspose.WrpNs_ThreeD.WrpNs_Utilities
 				// Vector4 is a value type, so it is wrapped in an SiApiStruct to give the host an
 				// object handle. FromNotNullInstance fits here because the wrapper is newly
 				// created and never null.
-				return Aspose.WrpGen.Interop.GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.SiApiStruct<Aspose.ThreeD.Utilities.Vector4>((result0)));
+				return Aspose.WrpGen.Interop.GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.ThreeD.Utilities.Vector4>((result0)));
 			}
 			catch (Aspose.WrpGen.Interop.PyInterruptContextException ex)
 			{
@@ -57,7 +57,7 @@ namespace WrpNs_Aspose.WrpNs_ThreeD.WrpNs_Utilities
 				var result0 = ((Aspose.ThreeD.Utilities.Vertex)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(self)).ReadFVector4((Aspose.ThreeD.Utilities.VertexField)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(iarg_0));
 				// ReadFVector4 returns the single-precision FVector4 and is boxed the same way.
 				// The precision of the result follows the method called, not the field.
-				return Aspose.WrpGen.Interop.GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.SiApiStruct<Aspose.ThreeD.Utilities.FVector4>((result0)));
+				return Aspose.WrpGen.Interop.GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.ThreeD.Utilities.FVector4>((result0)));
 			}
 			catch (Aspose.WrpGen.Interop.PyInterruptContextException ex)
 			{
@@ -74,7 +74,7 @@ namespace WrpNs_Aspose.WrpNs_ThreeD.WrpNs_Utilities
 			try
 			{
 				var result0 = ((Aspose.ThreeD.Utilities.Vertex)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(self)).ReadVector3((Aspose.ThreeD.Utilities.VertexField)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(iarg_0));
-				return Aspose.WrpGen.Interop.GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.SiApiStruct<Aspose.ThreeD.Utilities.Vector3>((result0)));
+				return Aspose.WrpGen.Interop.GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.ThreeD.Utilities.Vector3>((result0)));
 			}
 			catch (Aspose.WrpGen.Interop.PyInterruptContextException ex)
 			{
@@ -91,7 +91,7 @@ namespace WrpNs_Aspose.WrpNs_ThreeD.WrpNs_Utilities
 			try
 			{
 				var result0 = ((Aspose.ThreeD.Utilities.Vertex)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(self)).ReadFVector3((Aspose.ThreeD.Utilities.VertexField)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(iarg_0));
-				return Aspose.WrpGen.Interop.GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.SiApiStruct<Aspose.ThreeD.Utilities.FVector3>((result0)));
+				return Aspose.WrpGen.Interop.GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.ThreeD.Utilities.FVector3>((result0)));
 			}
 			catch (Aspose.WrpGen.Interop.PyInterruptContextException ex)
 			{
@@ -108,7 +108,7 @@ namespace WrpNs_Aspose.WrpNs_ThreeD.WrpNs_Utilities
 			try
 			{
 				var result0 = ((Aspose.ThreeD.Utilities.Vertex)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(self)).ReadVector2((Aspose.ThreeD.Utilities.VertexField)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(iarg_0));
-				return Aspose.WrpGen.Interop.GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.SiApiStruct<Aspose.ThreeD.Utilities.Vector2>((result0)));
+				return Aspose.WrpGen.Interop.GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.ThreeD.Utilities.Vector2>((result0)));
 			}
 			catch (Aspose.WrpGen.Interop.PyInterruptContextException ex)
 			{
@@ -125,7 +125,7 @@ namespace WrpNs_Aspose.WrpNs_ThreeD.WrpNs_Utilities
 			try
 			{
 				var result0 = ((Aspose.ThreeD.Utilities.Vertex)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(self)).ReadFVector2((Aspose.ThreeD.Utilities.VertexField)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(iarg_0));
-				return Aspose.WrpGen.Interop.GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.SiApiStruct<Aspose.ThreeD.Utilities.FVector2>((result0)));
+				return Aspose.WrpGen.Interop.GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.ThreeD.Utilities.FVector2>((result0)));
 			}
 			catch (Aspose.WrpGen.Interop.PyInterruptContextException ex)
 			{

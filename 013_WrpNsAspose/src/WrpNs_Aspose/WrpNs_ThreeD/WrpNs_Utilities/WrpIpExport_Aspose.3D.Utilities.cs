@@ -17,7 +17,7 @@ namespace WrpNs_Aspose.WrpNs_ThreeD.WrpNs_Utilities
                 // The sixteen floats are passed to the FMatrix4 constructor in parameter order,
                 // iarg_0 first and iarg_15 last. Reordering the arguments here silently changes
                 // which element each host value lands in.
-                return Aspose.WrpGen.Interop.GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.SiApiStruct<Aspose.ThreeD.Utilities.FMatrix4>(new Aspose.ThreeD.Utilities.FMatrix4(iarg_0, iarg_1, iarg_2, iarg_3, iarg_4, iarg_5, iarg_6, iarg_7, iarg_8, iarg_9, iarg_10, iarg_11, iarg_12, iarg_13, iarg_14, iarg_15)));
+                return Aspose.WrpGen.Interop.GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.ThreeD.Utilities.FMatrix4>(new Aspose.ThreeD.Utilities.FMatrix4(iarg_0, iarg_1, iarg_2, iarg_3, iarg_4, iarg_5, iarg_6, iarg_7, iarg_8, iarg_9, iarg_10, iarg_11, iarg_12, iarg_13, iarg_14, iarg_15)));
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException)
             {
@@ -44,7 +44,7 @@ namespace WrpNs_Aspose.WrpNs_ThreeD.WrpNs_Utilities
             {
                 // ToStcInstance must yield a Matrix4 value. If the variant holds something else,
                 // the resulting exception is reported and the handle is 0.
-                return Aspose.WrpGen.Interop.GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.SiApiStruct<Aspose.ThreeD.Utilities.FMatrix4>(new Aspose.ThreeD.Utilities.FMatrix4(Aspose.WrpGen.Interop.GenericMarshaler.ToStcInstance<Aspose.ThreeD.Utilities.Matrix4>(iarg_0))));
+                return Aspose.WrpGen.Interop.GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.ThreeD.Utilities.FMatrix4>(new Aspose.ThreeD.Utilities.FMatrix4(Aspose.WrpGen.Interop.GenericMarshaler.ToStcInstance<Aspose.ThreeD.Utilities.Matrix4>(iarg_0))));
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException)
             {
@@ -66,7 +66,7 @@ namespace WrpNs_Aspose.WrpNs_ThreeD.WrpNs_Utilities
         {
             try
             {
-                return Aspose.WrpGen.Interop.GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.SiApiStruct<Aspose.ThreeD.Utilities.FMatrix4>(new Aspose.ThreeD.Utilities.FMatrix4(Aspose.WrpGen.Interop.GenericMarshaler.ToStcInstance<Aspose.ThreeD.Utilities.FVector4>(iarg_0), Aspose.WrpGen.Interop.GenericMarshaler.ToStcInstance<Aspose.ThreeD.Utilities.FVector4>(iarg_1), Aspose.WrpGen.Interop.GenericMarshaler.ToStcInstance<Aspose.ThreeD.Utilities.FVector4>(iarg_2), Aspose.WrpGen.Interop.GenericMarshaler.ToStcInstance<Aspose.ThreeD.Utilities.FVector4>(iarg_3))));
+                return Aspose.WrpGen.Interop.GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.ThreeD.Utilities.FMatrix4>(new Aspose.ThreeD.Utilities.FMatrix4(Aspose.WrpGen.Interop.GenericMarshaler.ToStcInstance<Aspose.ThreeD.Utilities.FVector4>(iarg_0), Aspose.WrpGen.Interop.GenericMarshaler.ToStcInstance<Aspose.ThreeD.Utilities.FVector4>(iarg_1), Aspose.WrpGen.Interop.GenericMarshaler.ToStcInstance<Aspose.ThreeD.Utilities.FVector4>(iarg_2), Aspose.WrpGen.Interop.GenericMarshaler.ToStcInstance<Aspose.ThreeD.Utilities.FVector4>(iarg_3))));
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException)
             {
@@ -87,7 +87,7 @@ namespace WrpNs_Aspose.WrpNs_ThreeD.WrpNs_Utilities
         {
             try
             {
-                return Aspose.WrpGen.Interop.GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.SiApiStruct<Aspose.ThreeD.Utilities.FMatrix4>());
+                return Aspose.WrpGen.Interop.GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.ThreeD.Utilities.FMatrix4>());
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException)
             {
@@ -110,7 +110,7 @@ namespace WrpNs_Aspose.WrpNs_ThreeD.WrpNs_Utilities
             {
                 // self is cast straight to SiApiStruct<FMatrix4>. A handle to any other wrapper
                 // type throws InvalidCastException, which is reported, and 0 is returned.
-                return Aspose.WrpGen.Interop.GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.SiApiStruct<Aspose.ThreeD.Utilities.FMatrix4>((((Aspose.PyGC.SiApiStruct<Aspose.ThreeD.Utilities.FMatrix4>)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(self))).Value.Concatenate(Aspose.WrpGen.Interop.GenericMarshaler.ToStcInstance<Aspose.ThreeD.Utilities.FMatrix4>(iarg_0))));
+                return Aspose.WrpGen.Interop.GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.ThreeD.Utilities.FMatrix4>((((Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.ThreeD.Utilities.FMatrix4>)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(self))).Value.Concatenate(Aspose.WrpGen.Interop.GenericMarshaler.ToStcInstance<Aspose.ThreeD.Utilities.FMatrix4>(iarg_0))));
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException)
             {
@@ -132,7 +132,7 @@ namespace WrpNs_Aspose.WrpNs_ThreeD.WrpNs_Utilities
         {
             try
             {
-                return Aspose.WrpGen.Interop.GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.SiApiStruct<Aspose.ThreeD.Utilities.FMatrix4>((((Aspose.PyGC.SiApiStruct<Aspose.ThreeD.Utilities.FMatrix4>)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(self))).Value.Concatenate(Aspose.WrpGen.Interop.GenericMarshaler.ToStcInstance<Aspose.ThreeD.Utilities.Matrix4>(iarg_0))));
+                return Aspose.WrpGen.Interop.GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.ThreeD.Utilities.FMatrix4>((((Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.ThreeD.Utilities.FMatrix4>)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(self))).Value.Concatenate(Aspose.WrpGen.Interop.GenericMarshaler.ToStcInstance<Aspose.ThreeD.Utilities.Matrix4>(iarg_0))));
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException)
             {
@@ -152,7 +152,7 @@ namespace WrpNs_Aspose.WrpNs_ThreeD.WrpNs_Utilities
         {
             try
             {
-                return Aspose.WrpGen.Interop.GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.SiApiStruct<Aspose.ThreeD.Utilities.FMatrix4>((((Aspose.PyGC.SiApiStruct<Aspose.ThreeD.Utilities.FMatrix4>)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(self))).Value.Transpose()));
+                return Aspose.WrpGen.Interop.GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.ThreeD.Utilities.FMatrix4>((((Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.ThreeD.Utilities.FMatrix4>)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(self))).Value.Transpose()));
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException)
             {
@@ -173,7 +173,7 @@ namespace WrpNs_Aspose.WrpNs_ThreeD.WrpNs_Utilities
         {
             try
             {
-                return Aspose.WrpGen.Interop.GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.SiApiStruct<Aspose.ThreeD.Utilities.FMatrix4>((((Aspose.PyGC.SiApiStruct<Aspose.ThreeD.Utilities.FMatrix4>)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(self))).Value.Inverse()));
+                return Aspose.WrpGen.Interop.GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.ThreeD.Utilities.FMatrix4>((((Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.ThreeD.Utilities.FMatrix4>)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(self))).Value.Inverse()));
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException)
             {
@@ -195,7 +195,7 @@ namespace WrpNs_Aspose.WrpNs_ThreeD.WrpNs_Utilities
             try
             {
                 // Reads the field from the value held by the wrapper. Nothing is copied back.
-                return (((Aspose.PyGC.SiApiStruct<Aspose.ThreeD.Utilities.FMatrix4>)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(self))).Value.m00;
+                return (((Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.ThreeD.Utilities.FMatrix4>)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(self))).Value.m00;
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException)
             {
@@ -216,7 +216,7 @@ namespace WrpNs_Aspose.WrpNs_ThreeD.WrpNs_Utilities
         {
             try
             {
-                (((Aspose.PyGC.SiApiStruct<Aspose.ThreeD.Utilities.FMatrix4>)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(self))).Value.m00 = iarg_0;
+                (((Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.ThreeD.Utilities.FMatrix4>)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(self))).Value.m00 = iarg_0;
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException)
             {
@@ -233,7 +233,7 @@ namespace WrpNs_Aspose.WrpNs_ThreeD.WrpNs_Utilities
         {
             try
             {
-                return (((Aspose.PyGC.SiApiStruct<Aspose.ThreeD.Utilities.FMatrix4>)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(self))).Value.m01;
+                return (((Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.ThreeD.Utilities.FMatrix4>)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(self))).Value.m01;
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException)
             {
@@ -250,7 +250,7 @@ namespace WrpNs_Aspose.WrpNs_ThreeD.WrpNs_Utilities
         {
             try
             {
-                (((Aspose.PyGC.SiApiStruct<Aspose.ThreeD.Utilities.FMatrix4>)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(self))).Value.m01 = iarg_0;
+                (((Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.ThreeD.Utilities.FMatrix4>)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(self))).Value.m01 = iarg_0;
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException)
             {
@@ -265,7 +265,7 @@ namespace WrpNs_Aspose.WrpNs_ThreeD.WrpNs_Utilities
         {
             try
             {
-                return (((Aspose.PyGC.SiApiStruct<Aspose.ThreeD.Utilities.FMatrix4>)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(self))).Value.m02;
+                return (((Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.ThreeD.Utilities.FMatrix4>)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(self))).Value.m02;
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException)
             {
@@ -282,7 +282,7 @@ namespace WrpNs_Aspose.WrpNs_ThreeD.WrpNs_Utilities
         {
             try
             {
-                (((Aspose.PyGC.SiApiStruct<Aspose.ThreeD.Utilities.FMatrix4>)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(self))).Value.m02 = iarg_0;
+                (((Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.ThreeD.Utilities.FMatrix4>)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(self))).Value.m02 = iarg_0;
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException)
             {
@@ -297,7 +297,7 @@ namespace WrpNs_Aspose.WrpNs_ThreeD.WrpNs_Utilities
         {
             try
             {
-                return (((Aspose.PyGC.SiApiStruct<Aspose.ThreeD.Utilities.FMatrix4>)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(self))).Value.m03;
+                return (((Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.ThreeD.Utilities.FMatrix4>)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(self))).Value.m03;
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException)
             {
@@ -314,7 +314,7 @@ namespace WrpNs_Aspose.WrpNs_ThreeD.WrpNs_Utilities
         {
             try
             {
-                (((Aspose.PyGC.SiApiStruct<Aspose.ThreeD.Utilities.FMatrix4>)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(self))).Value.m03 = iarg_0;
+                (((Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.ThreeD.Utilities.FMatrix4>)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(self))).Value.m03 = iarg_0;
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException)
             {
@@ -329,7 +329,7 @@ namespace WrpNs_Aspose.WrpNs_ThreeD.WrpNs_Utilities
         {
             try
             {
-                return (((Aspose.PyGC.SiApiStruct<Aspose.ThreeD.Utilities.FMatrix4>)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(self))).Value.m10;
+                return (((Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.ThreeD.Utilities.FMatrix4>)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(self))).Value.m10;
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException)
             {
@@ -346,7 +346,7 @@ namespace WrpNs_Aspose.WrpNs_ThreeD.WrpNs_Utilities
         {
             try
             {
-                (((Aspose.PyGC.SiApiStruct<Aspose.ThreeD.Utilities.FMatrix4>)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(self))).Value.m10 = iarg_0;
+                (((Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.ThreeD.Utilities.FMatrix4>)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(self))).Value.m10 = iarg_0;
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException)
             {
@@ -361,7 +361,7 @@ namespace WrpNs_Aspose.WrpNs_ThreeD.WrpNs_Utilities
         {
             try
             {
-                return (((Aspose.PyGC.SiApiStruct<Aspose.ThreeD.Utilities.FMatrix4>)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(self))).Value.m11;
+                return (((Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.ThreeD.Utilities.FMatrix4>)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(self))).Value.m11;
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException)
             {
@@ -378,7 +378,7 @@ namespace WrpNs_Aspose.WrpNs_ThreeD.WrpNs_Utilities
         {
             try
             {
-                (((Aspose.PyGC.SiApiStruct<Aspose.ThreeD.Utilities.FMatrix4>)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(self))).Value.m11 = iarg_0;
+                (((Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.ThreeD.Utilities.FMatrix4>)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(self))).Value.m11 = iarg_0;
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException)
             {
@@ -393,7 +393,7 @@ namespace WrpNs_Aspose.WrpNs_ThreeD.WrpNs_Utilities
         {
             try
             {
-                return (((Aspose.PyGC.SiApiStruct<Aspose.ThreeD.Utilities.FMatrix4>)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(self))).Value.m12;
+                return (((Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.ThreeD.Utilities.FMatrix4>)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(self))).Value.m12;
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException)
             {
@@ -410,7 +410,7 @@ namespace WrpNs_Aspose.WrpNs_ThreeD.WrpNs_Utilities
         {
             try
             {
-                (((Aspose.PyGC.SiApiStruct<Aspose.ThreeD.Utilities.FMatrix4>)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(self))).Value.m12 = iarg_0;
+                (((Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.ThreeD.Utilities.FMatrix4>)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(self))).Value.m12 = iarg_0;
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException)
             {
@@ -425,7 +425,7 @@ namespace WrpNs_Aspose.WrpNs_ThreeD.WrpNs_Utilities
         {
             try
             {
-                return (((Aspose.PyGC.SiApiStruct<Aspose.ThreeD.Utilities.FMatrix4>)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(self))).Value.m13;
+                return (((Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.ThreeD.Utilities.FMatrix4>)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(self))).Value.m13;
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException)
             {
@@ -442,7 +442,7 @@ namespace WrpNs_Aspose.WrpNs_ThreeD.WrpNs_Utilities
         {
             try
             {
-                (((Aspose.PyGC.SiApiStruct<Aspose.ThreeD.Utilities.FMatrix4>)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(self))).Value.m13 = iarg_0;
+                (((Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.ThreeD.Utilities.FMatrix4>)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(self))).Value.m13 = iarg_0;
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException)
             {
@@ -457,7 +457,7 @@ namespace WrpNs_Aspose.WrpNs_ThreeD.WrpNs_Utilities
         {
             try
             {
-                return (((Aspose.PyGC.SiApiStruct<Aspose.ThreeD.Utilities.FMatrix4>)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(self))).Value.m20;
+                return (((Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.ThreeD.Utilities.FMatrix4>)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(self))).Value.m20;
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException)
             {
@@ -474,7 +474,7 @@ namespace WrpNs_Aspose.WrpNs_ThreeD.WrpNs_Utilities
         {
             try
             {
-                (((Aspose.PyGC.SiApiStruct<Aspose.ThreeD.Utilities.FMatrix4>)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(self))).Value.m20 = iarg_0;
+                (((Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.ThreeD.Utilities.FMatrix4>)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(self))).Value.m20 = iarg_0;
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException)
             {
@@ -489,7 +489,7 @@ namespace WrpNs_Aspose.WrpNs_ThreeD.WrpNs_Utilities
         {
             try
             {
-                return (((Aspose.PyGC.SiApiStruct<Aspose.ThreeD.Utilities.FMatrix4>)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(self))).Value.m21;
+                return (((Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.ThreeD.Utilities.FMatrix4>)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(self))).Value.m21;
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException)
             {
@@ -506,7 +506,7 @@ namespace WrpNs_Aspose.WrpNs_ThreeD.WrpNs_Utilities
         {
             try
             {
-                (((Aspose.PyGC.SiApiStruct<Aspose.ThreeD.Utilities.FMatrix4>)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(self))).Value.m21 = iarg_0;
+                (((Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.ThreeD.Utilities.FMatrix4>)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(self))).Value.m21 = iarg_0;
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException)
             {
@@ -521,7 +521,7 @@ namespace WrpNs_Aspose.WrpNs_ThreeD.WrpNs_Utilities
         {
             try
             {
-                return (((Aspose.PyGC.SiApiStruct<Aspose.ThreeD.Utilities.FMatrix4>)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(self))).Value.m22;
+                return (((Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.ThreeD.Utilities.FMatrix4>)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(self))).Value.m22;
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException)
             {
@@ -538,7 +538,7 @@ namespace WrpNs_Aspose.WrpNs_ThreeD.WrpNs_Utilities
         {
             try
             {
-                (((Aspose.PyGC.SiApiStruct<Aspose.ThreeD.Utilities.FMatrix4>)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(self))).Value.m22 = iarg_0;
+                (((Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.ThreeD.Utilities.FMatrix4>)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(self))).Value.m22 = iarg_0;
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException)
             {
@@ -553,7 +553,7 @@ namespace WrpNs_Aspose.WrpNs_ThreeD.WrpNs_Utilities
         {
             try
             {
-                return (((Aspose.PyGC.SiApiStruct<Aspose.ThreeD.Utilities.FMatrix4>)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(self))).Value.m23;
+                return (((Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.ThreeD.Utilities.FMatrix4>)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(self))).Value.m23;
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException)
             {
@@ -570,7 +570,7 @@ namespace WrpNs_Aspose.WrpNs_ThreeD.WrpNs_Utilities
         {
             try
             {
-                (((Aspose.PyGC.SiApiStruct<Aspose.ThreeD.Utilities.FMatrix4>)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(self))).Value.m23 = iarg_0;
+                (((Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.ThreeD.Utilities.FMatrix4>)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(self))).Value.m23 = iarg_0;
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException)
             {
@@ -585,7 +585,7 @@ namespace WrpNs_Aspose.WrpNs_ThreeD.WrpNs_Utilities
         {
             try
             {
-                return (((Aspose.PyGC.SiApiStruct<Aspose.ThreeD.Utilities.FMatrix4>)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(self))).Value.m30;
+                return (((Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.ThreeD.Utilities.FMatrix4>)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(self))).Value.m30;
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException)
             {
@@ -602,7 +602,7 @@ namespace WrpNs_Aspose.WrpNs_ThreeD.WrpNs_Utilities
         {
             try
             {
-                (((Aspose.PyGC.SiApiStruct<Aspose.ThreeD.Utilities.FMatrix4>)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(self))).Value.m30 = iarg_0;
+                (((Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.ThreeD.Utilities.FMatrix4>)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(self))).Value.m30 = iarg_0;
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException)
             {
@@ -617,7 +617,7 @@ namespace WrpNs_Aspose.WrpNs_ThreeD.WrpNs_Utilities
         {
             try
             {
-                return (((Aspose.PyGC.SiApiStruct<Aspose.ThreeD.Utilities.FMatrix4>)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(self))).Value.m31;
+                return (((Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.ThreeD.Utilities.FMatrix4>)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(self))).Value.m31;
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException)
             {
@@ -634,7 +634,7 @@ namespace WrpNs_Aspose.WrpNs_ThreeD.WrpNs_Utilities
         {
             try
             {
-                (((Aspose.PyGC.SiApiStruct<Aspose.ThreeD.Utilities.FMatrix4>)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(self))).Value.m31 = iarg_0;
+                (((Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.ThreeD.Utilities.FMatrix4>)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(self))).Value.m31 = iarg_0;
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException)
             {
@@ -649,7 +649,7 @@ namespace WrpNs_Aspose.WrpNs_ThreeD.WrpNs_Utilities
         {
             try
             {
-                return (((Aspose.PyGC.SiApiStruct<Aspose.ThreeD.Utilities.FMatrix4>)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(self))).Value.m32;
+                return (((Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.ThreeD.Utilities.FMatrix4>)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(self))).Value.m32;
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException)
             {
@@ -666,7 +666,7 @@ namespace WrpNs_Aspose.WrpNs_ThreeD.WrpNs_Utilities
         {
             try
             {
-                (((Aspose.PyGC.SiApiStruct<Aspose.ThreeD.Utilities.FMatrix4>)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(self))).Value.m32 = iarg_0;
+                (((Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.ThreeD.Utilities.FMatrix4>)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(self))).Value.m32 = iarg_0;
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException)
             {
@@ -681,7 +681,7 @@ namespace WrpNs_Aspose.WrpNs_ThreeD.WrpNs_Utilities
         {
             try
             {
-                return (((Aspose.PyGC.SiApiStruct<Aspose.ThreeD.Utilities.FMatrix4>)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(self))).Value.m33;
+                return (((Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.ThreeD.Utilities.FMatrix4>)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(self))).Value.m33;
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException)
             {
@@ -698,7 +698,7 @@ namespace WrpNs_Aspose.WrpNs_ThreeD.WrpNs_Utilities
         {
             try
             {
-                (((Aspose.PyGC.SiApiStruct<Aspose.ThreeD.Utilities.FMatrix4>)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(self))).Value.m33 = iarg_0;
+                (((Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.ThreeD.Utilities.FMatrix4>)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(self))).Value.m33 = iarg_0;
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException)
             {
@@ -717,7 +717,7 @@ namespace WrpNs_Aspose.WrpNs_ThreeD.WrpNs_Utilities
         {
             try
             {
-                return Aspose.WrpGen.Interop.GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.SiApiStruct<Aspose.ThreeD.Utilities.FMatrix4>(Aspose.ThreeD.Utilities.FMatrix4.Identity));
+                return Aspose.WrpGen.Interop.GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.ThreeD.Utilities.FMatrix4>(Aspose.ThreeD.Utilities.FMatrix4.Identity));
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException)
             {
@@ -744,7 +744,7 @@ namespace WrpNs_Aspose.WrpNs_ThreeD.WrpNs_Utilities
                 object o_temp = Aspose.WrpGen.Interop.GenericMarshaler.ToDualGensInstance(iarg_0);
                 if (o_temp is Aspose.ThreeD.Utilities.FMatrix4 y_temp)
                 {
-                    *oarg_1 = Aspose.WrpGen.Interop.GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.SiApiStruct<Aspose.ThreeD.Utilities.FMatrix4>(y_temp));
+                    *oarg_1 = Aspose.WrpGen.Interop.GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.ThreeD.Utilities.FMatrix4>(y_temp));
                     return 1;
                 }
 
@@ -772,7 +772,7 @@ namespace WrpNs_Aspose.WrpNs_ThreeD.WrpNs_Utilities
                 object o_temp = Aspose.WrpGen.Interop.GenericMarshaler.ToDualGensNotNullInstance(iarg_0);
                 if (o_temp is Aspose.ThreeD.Utilities.FMatrix4 y_temp)
                 {
-                    *oarg_1 = Aspose.WrpGen.Interop.GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.SiApiStruct<Aspose.ThreeD.Utilities.FMatrix4>(y_temp));
+                    *oarg_1 = Aspose.WrpGen.Interop.GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.ThreeD.Utilities.FMatrix4>(y_temp));
                     return 1;
                 }
 
@@ -806,7 +806,7 @@ namespace WrpNs_Aspose.WrpNs_ThreeD.WrpNs_Utilities
         {
             try
             {
-                *oarg_1 = Aspose.WrpGen.Interop.GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.SiApiStruct<Aspose.ThreeD.Utilities.FMatrix4>((Aspose.ThreeD.Utilities.FMatrix4)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(iarg_0)));
+                *oarg_1 = Aspose.WrpGen.Interop.GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.ThreeD.Utilities.FMatrix4>((Aspose.ThreeD.Utilities.FMatrix4)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(iarg_0)));
                 return 1;
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException)
@@ -853,7 +853,7 @@ namespace WrpNs_Aspose.WrpNs_ThreeD.WrpNs_Utilities
                 // The lambda is not run here. Any error it raises surfaces later, when the host
                 // invokes the delegate, and not inside this try block.
                 return Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(new System.Func<Aspose.ThreeD.Utilities.FMatrix4, object>((Aspose.ThreeD.Utilities.FMatrix4 x_temp1_lw) => {
-                    return new Aspose.PyGC.SiApiStruct<Aspose.ThreeD.Utilities.FMatrix4>(x_temp1_lw);
+                    return new Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.ThreeD.Utilities.FMatrix4>(x_temp1_lw);
                 }
 ));
             }
@@ -879,7 +879,7 @@ namespace WrpNs_Aspose.WrpNs_ThreeD.WrpNs_Utilities
                 // As in btp_GetTpExtraBind, only the creation of the delegate is guarded here.
                 // Failures inside its body are left to whoever calls it.
                 return Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(new System.Func<object, object>((object x_temp2_lw) => {
-                    return new Aspose.PyGC.SiApiStruct<Aspose.ThreeD.Utilities.FMatrix4>(x_temp2_lw);
+                    return new Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.ThreeD.Utilities.FMatrix4>(x_temp2_lw);
                 }
 ));
             }

@@ -12,7 +12,7 @@ namespace WrpNs_Aspose.WrpNs_ThreeD.WrpNs_Utilities
         public static unsafe IntPtr ctor_000_Vector2(Double iarg_0)
         {
             try {
-                return GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.SiApiStruct<Aspose.ThreeD.Utilities.Vector2>(new Aspose.ThreeD.Utilities.Vector2(iarg_0)));
+                return GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.ThreeD.Utilities.Vector2>(new Aspose.ThreeD.Utilities.Vector2(iarg_0)));
             }
             catch (PyInterruptContextException __ex) {
                 return IntPtr.Zero;
@@ -30,7 +30,7 @@ namespace WrpNs_Aspose.WrpNs_ThreeD.WrpNs_Utilities
         public static unsafe IntPtr ctor_001_Vector2(VariantArg* iarg_0)
         {
             try {
-                return GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.SiApiStruct<Aspose.ThreeD.Utilities.Vector2>(new Aspose.ThreeD.Utilities.Vector2(GenericMarshaler.ToStcInstance<Aspose.ThreeD.Utilities.Vector3>(iarg_0))));
+                return GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.ThreeD.Utilities.Vector2>(new Aspose.ThreeD.Utilities.Vector2(GenericMarshaler.ToStcInstance<Aspose.ThreeD.Utilities.Vector3>(iarg_0))));
             }
             catch (PyInterruptContextException __ex) {
                 return IntPtr.Zero;
@@ -48,7 +48,7 @@ namespace WrpNs_Aspose.WrpNs_ThreeD.WrpNs_Utilities
         public static unsafe IntPtr ctor_002_Vector2(VariantArg* iarg_0)
         {
             try {
-                return GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.SiApiStruct<Aspose.ThreeD.Utilities.Vector2>(new Aspose.ThreeD.Utilities.Vector2(GenericMarshaler.ToStcInstance<Aspose.ThreeD.Utilities.FVector2>(iarg_0))));
+                return GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.ThreeD.Utilities.Vector2>(new Aspose.ThreeD.Utilities.Vector2(GenericMarshaler.ToStcInstance<Aspose.ThreeD.Utilities.FVector2>(iarg_0))));
             }
             catch (PyInterruptContextException __ex) {
                 return IntPtr.Zero;
@@ -62,7 +62,7 @@ namespace WrpNs_Aspose.WrpNs_ThreeD.WrpNs_Utilities
         public static unsafe IntPtr ctor_003_Vector2(Double iarg_0, Double iarg_1)
         {
             try {
-                return GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.SiApiStruct<Aspose.ThreeD.Utilities.Vector2>(new Aspose.ThreeD.Utilities.Vector2(iarg_0, iarg_1)));
+                return GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.ThreeD.Utilities.Vector2>(new Aspose.ThreeD.Utilities.Vector2(iarg_0, iarg_1)));
             }
             catch (PyInterruptContextException __ex) {
                 return IntPtr.Zero;
@@ -80,7 +80,7 @@ namespace WrpNs_Aspose.WrpNs_ThreeD.WrpNs_Utilities
         public static unsafe IntPtr ctor_004_Vector2()
         {
             try {
-                return GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.SiApiStruct<Aspose.ThreeD.Utilities.Vector2>());
+                return GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.ThreeD.Utilities.Vector2>());
             }
             catch (PyInterruptContextException __ex) {
                 return IntPtr.Zero;
@@ -94,7 +94,7 @@ namespace WrpNs_Aspose.WrpNs_ThreeD.WrpNs_Utilities
         public static unsafe Double call_000_Dot(IntPtr self, VariantArg* iarg_0)
         {
             try {
-                return ((Aspose.PyGC.SiApiStruct<Aspose.ThreeD.Utilities.Vector2>)GenericMarshaler.ToObjInstance(self)).Value.Dot(GenericMarshaler.ToStcInstance<Aspose.ThreeD.Utilities.Vector2>(iarg_0));
+                return ((Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.ThreeD.Utilities.Vector2>)GenericMarshaler.ToObjInstance(self)).Value.Dot(GenericMarshaler.ToStcInstance<Aspose.ThreeD.Utilities.Vector2>(iarg_0));
             }
             catch (PyInterruptContextException __ex) {
                 return 0.0;
@@ -109,7 +109,7 @@ namespace WrpNs_Aspose.WrpNs_ThreeD.WrpNs_Utilities
         public static unsafe bool call_000_Equals(IntPtr self, VariantArg* iarg_0)
         {
             try {
-                return ((Aspose.PyGC.SiApiStruct<Aspose.ThreeD.Utilities.Vector2>)GenericMarshaler.ToObjInstance(self)).Value.Equals(GenericMarshaler.ToStcInstance<Aspose.ThreeD.Utilities.Vector2>(iarg_0));
+                return ((Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.ThreeD.Utilities.Vector2>)GenericMarshaler.ToObjInstance(self)).Value.Equals(GenericMarshaler.ToStcInstance<Aspose.ThreeD.Utilities.Vector2>(iarg_0));
             }
             catch (PyInterruptContextException __ex) {
                 return false;
@@ -123,7 +123,7 @@ namespace WrpNs_Aspose.WrpNs_ThreeD.WrpNs_Utilities
         public static unsafe Double call_000_Cross(IntPtr self, VariantArg* iarg_0)
         {
             try {
-                return ((Aspose.PyGC.SiApiStruct<Aspose.ThreeD.Utilities.Vector2>)GenericMarshaler.ToObjInstance(self)).Value.Cross(GenericMarshaler.ToStcInstance<Aspose.ThreeD.Utilities.Vector2>(iarg_0));
+                return ((Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.ThreeD.Utilities.Vector2>)GenericMarshaler.ToObjInstance(self)).Value.Cross(GenericMarshaler.ToStcInstance<Aspose.ThreeD.Utilities.Vector2>(iarg_0));
             }
             catch (PyInterruptContextException __ex) {
                 return 0.0;
@@ -140,7 +140,7 @@ namespace WrpNs_Aspose.WrpNs_ThreeD.WrpNs_Utilities
         public static unsafe IntPtr call_000_Normalize(IntPtr self)
         {
             try {
-                return GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.SiApiStruct<Aspose.ThreeD.Utilities.Vector2>(((Aspose.PyGC.SiApiStruct<Aspose.ThreeD.Utilities.Vector2>)GenericMarshaler.ToObjInstance(self)).Value.Normalize()));
+                return GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.ThreeD.Utilities.Vector2>(((Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.ThreeD.Utilities.Vector2>)GenericMarshaler.ToObjInstance(self)).Value.Normalize()));
             }
             catch (PyInterruptContextException __ex) {
                 return IntPtr.Zero;
@@ -154,7 +154,7 @@ namespace WrpNs_Aspose.WrpNs_ThreeD.WrpNs_Utilities
         public static unsafe Int32 call_000_CompareTo(IntPtr self, VariantArg* iarg_0)
         {
             try {
-                return ((Aspose.PyGC.SiApiStruct<Aspose.ThreeD.Utilities.Vector2>)GenericMarshaler.ToObjInstance(self)).Value.CompareTo(GenericMarshaler.ToStcInstance<Aspose.ThreeD.Utilities.Vector2>(iarg_0));
+                return ((Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.ThreeD.Utilities.Vector2>)GenericMarshaler.ToObjInstance(self)).Value.CompareTo(GenericMarshaler.ToStcInstance<Aspose.ThreeD.Utilities.Vector2>(iarg_0));
             }
             catch (PyInterruptContextException __ex) {
                 return 0;
@@ -168,7 +168,7 @@ namespace WrpNs_Aspose.WrpNs_ThreeD.WrpNs_Utilities
         public static unsafe Double get_U(IntPtr self)
         {
             try {
-                return ((Aspose.PyGC.SiApiStruct<Aspose.ThreeD.Utilities.Vector2>)GenericMarshaler.ToObjInstance(self)).Value.U;
+                return ((Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.ThreeD.Utilities.Vector2>)GenericMarshaler.ToObjInstance(self)).Value.U;
             }
             catch (PyInterruptContextException __ex) {
                 return 0.0;
@@ -186,7 +186,7 @@ namespace WrpNs_Aspose.WrpNs_ThreeD.WrpNs_Utilities
         public static unsafe void set_U(IntPtr self, Double iarg_0)
         {
             try {
-                ((Aspose.PyGC.SiApiStruct<Aspose.ThreeD.Utilities.Vector2>)GenericMarshaler.ToObjInstance(self)).Value.U = iarg_0;
+                ((Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.ThreeD.Utilities.Vector2>)GenericMarshaler.ToObjInstance(self)).Value.U = iarg_0;
             }
             catch (PyInterruptContextException __ex) {
             }
@@ -198,7 +198,7 @@ namespace WrpNs_Aspose.WrpNs_ThreeD.WrpNs_Utilities
         public static unsafe Double get_V(IntPtr self)
         {
             try {
-                return ((Aspose.PyGC.SiApiStruct<Aspose.ThreeD.Utilities.Vector2>)GenericMarshaler.ToObjInstance(self)).Value.V;
+                return ((Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.ThreeD.Utilities.Vector2>)GenericMarshaler.ToObjInstance(self)).Value.V;
             }
             catch (PyInterruptContextException __ex) {
                 return 0.0;
@@ -212,7 +212,7 @@ namespace WrpNs_Aspose.WrpNs_ThreeD.WrpNs_Utilities
         public static unsafe void set_V(IntPtr self, Double iarg_0)
         {
             try {
-                ((Aspose.PyGC.SiApiStruct<Aspose.ThreeD.Utilities.Vector2>)GenericMarshaler.ToObjInstance(self)).Value.V = iarg_0;
+                ((Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.ThreeD.Utilities.Vector2>)GenericMarshaler.ToObjInstance(self)).Value.V = iarg_0;
             }
             catch (PyInterruptContextException __ex) {
             }
@@ -228,7 +228,7 @@ namespace WrpNs_Aspose.WrpNs_ThreeD.WrpNs_Utilities
         public static unsafe Double get_Length(IntPtr self)
         {
             try {
-                return ((Aspose.PyGC.SiApiStruct<Aspose.ThreeD.Utilities.Vector2>)GenericMarshaler.ToObjInstance(self)).Value.Length;
+                return ((Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.ThreeD.Utilities.Vector2>)GenericMarshaler.ToObjInstance(self)).Value.Length;
             }
             catch (PyInterruptContextException __ex) {
                 return 0.0;
@@ -242,7 +242,7 @@ namespace WrpNs_Aspose.WrpNs_ThreeD.WrpNs_Utilities
         public static unsafe Double get_X(IntPtr self)
         {
             try {
-                return ((Aspose.PyGC.SiApiStruct<Aspose.ThreeD.Utilities.Vector2>)GenericMarshaler.ToObjInstance(self)).Value.X;
+                return ((Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.ThreeD.Utilities.Vector2>)GenericMarshaler.ToObjInstance(self)).Value.X;
             }
             catch (PyInterruptContextException __ex) {
                 return 0.0;
@@ -260,7 +260,7 @@ namespace WrpNs_Aspose.WrpNs_ThreeD.WrpNs_Utilities
         public static unsafe void set_X(IntPtr self, Double iarg_0)
         {
             try {
-                ((Aspose.PyGC.SiApiStruct<Aspose.ThreeD.Utilities.Vector2>)GenericMarshaler.ToObjInstance(self)).Value.X = iarg_0;
+                ((Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.ThreeD.Utilities.Vector2>)GenericMarshaler.ToObjInstance(self)).Value.X = iarg_0;
             }
             catch (PyInterruptContextException __ex) {
             }
@@ -272,7 +272,7 @@ namespace WrpNs_Aspose.WrpNs_ThreeD.WrpNs_Utilities
         public static unsafe Double get_Y(IntPtr self)
         {
             try {
-                return ((Aspose.PyGC.SiApiStruct<Aspose.ThreeD.Utilities.Vector2>)GenericMarshaler.ToObjInstance(self)).Value.Y;
+                return ((Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.ThreeD.Utilities.Vector2>)GenericMarshaler.ToObjInstance(self)).Value.Y;
             }
             catch (PyInterruptContextException __ex) {
                 return 0.0;
@@ -286,7 +286,7 @@ namespace WrpNs_Aspose.WrpNs_ThreeD.WrpNs_Utilities
         public static unsafe void set_Y(IntPtr self, Double iarg_0)
         {
             try {
-                ((Aspose.PyGC.SiApiStruct<Aspose.ThreeD.Utilities.Vector2>)GenericMarshaler.ToObjInstance(self)).Value.Y = iarg_0;
+                ((Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.ThreeD.Utilities.Vector2>)GenericMarshaler.ToObjInstance(self)).Value.Y = iarg_0;
             }
             catch (PyInterruptContextException __ex) {
             }
@@ -308,7 +308,7 @@ namespace WrpNs_Aspose.WrpNs_ThreeD.WrpNs_Utilities
                 object __tval = GenericMarshaler.ToDualGensInstance(iarg_0);
                 if (__tval is Aspose.ThreeD.Utilities.Vector2) {
                     var __val = (Aspose.ThreeD.Utilities.Vector2)__tval;
-                    *oarg_1 = GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.SiApiStruct<Aspose.ThreeD.Utilities.Vector2>(__val));
+                    *oarg_1 = GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.ThreeD.Utilities.Vector2>(__val));
                     return 1;
                 }
 
@@ -331,10 +331,10 @@ namespace WrpNs_Aspose.WrpNs_ThreeD.WrpNs_Utilities
         public static unsafe Int32 btp_CastFrom(IntPtr self, IntPtr iarg_0, IntPtr* oarg_1)
         {
             try {
-                var __self = (Aspose.PyGC.SiApiStruct<Aspose.ThreeD.Utilities.Vector2>)GenericMarshaler.ToObjInstance(self);
+                var __self = (Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.ThreeD.Utilities.Vector2>)GenericMarshaler.ToObjInstance(self);
                 // This is a ref to the stored value, so the conversion reads it in place and does
                 // not copy the struct first.
-                ref var __value = ref ((Aspose.PyGC.SiApiStruct<Aspose.ThreeD.Utilities.Vector2>)__self).Value;
+                ref var __value = ref ((Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.ThreeD.Utilities.Vector2>)__self).Value;
                 var __lhst = (System.Type)GenericMarshaler.ToObjInstance(iarg_0);
                 if (__lhst == typeof(Aspose.ThreeD.Utilities.FVector2)) {
                     *oarg_1 = GenericMarshaler.FromObjInstance((object)(Aspose.ThreeD.Utilities.FVector2)__value);
@@ -362,7 +362,7 @@ namespace WrpNs_Aspose.WrpNs_ThreeD.WrpNs_Utilities
                 var __tval = GenericMarshaler.ToDualGensNotNullInstance(iarg_0);
                 if (__tval is Aspose.ThreeD.Utilities.Vector2) {
                     var __val = (Aspose.ThreeD.Utilities.Vector2)__tval;
-                    *oarg_1 = GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.SiApiStruct<Aspose.ThreeD.Utilities.Vector2>(__val));
+                    *oarg_1 = GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.ThreeD.Utilities.Vector2>(__val));
                     return 1;
                 }
 
@@ -397,7 +397,7 @@ namespace WrpNs_Aspose.WrpNs_ThreeD.WrpNs_Utilities
         public static unsafe Int32 btp_ReInterpretObj(IntPtr iarg_0, IntPtr* oarg_1)
         {
             try {
-                *oarg_1 = GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.SiApiStruct<Aspose.ThreeD.Utilities.Vector2>((Aspose.ThreeD.Utilities.Vector2)GenericMarshaler.ToObjInstance(iarg_0)));
+                *oarg_1 = GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.ThreeD.Utilities.Vector2>((Aspose.ThreeD.Utilities.Vector2)GenericMarshaler.ToObjInstance(iarg_0)));
                 return 1;
             }
             catch (PyInterruptContextException __ex) {
@@ -435,7 +435,7 @@ namespace WrpNs_Aspose.WrpNs_ThreeD.WrpNs_Utilities
         public static IntPtr btp_GetTpExtraBind()
         {
             try {
-                return GenericMarshaler.FromObjInstance(new Func<Aspose.ThreeD.Utilities.Vector2, object>(x => new Aspose.PyGC.SiApiStruct<Aspose.ThreeD.Utilities.Vector2>(x)));
+                return GenericMarshaler.FromObjInstance(new Func<Aspose.ThreeD.Utilities.Vector2, object>(x => new Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.ThreeD.Utilities.Vector2>(x)));
             }
             catch (PyInterruptContextException __ex) {
                 return IntPtr.Zero;
@@ -453,7 +453,7 @@ namespace WrpNs_Aspose.WrpNs_ThreeD.WrpNs_Utilities
         public static IntPtr btp_GetTpExtraTie()
         {
             try {
-                return GenericMarshaler.FromObjInstance(new Func<object, object>(x => new Aspose.PyGC.SiApiStruct<Aspose.ThreeD.Utilities.Vector2>(x)));
+                return GenericMarshaler.FromObjInstance(new Func<object, object>(x => new Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.ThreeD.Utilities.Vector2>(x)));
             }
             catch (PyInterruptContextException __ex) {
                 return IntPtr.Zero;

@@ -122,7 +122,7 @@ public static unsafe class SiApiCntCollection_EFCFD2F1// Aspose.Zip.Cpio.CpioEnt
 			var list = (ICollection<Aspose.Zip.Cpio.CpioEntry>) GCHandle.FromIntPtr(listPtr).Target;
 			// A Kind of 0 means the handle targets the source directly. Other kinds point to an
 			// ISiApiStruct whose Target holds the source.
-			var src = srcPtr->Kind == 0 ? GCHandle.FromIntPtr(srcPtr->Value).Target : (object) ((PyGC::WrpValueTypes.ISiApiStruct) GCHandle.FromIntPtr(srcPtr->Value).Target).Target;
+			var src = srcPtr->Kind == 0 ? GCHandle.FromIntPtr(srcPtr->Value).Target : (object) ((PyGC::ISiApiStruct) GCHandle.FromIntPtr(srcPtr->Value).Target).Target;
 
 			// Self-concatenation becomes a doubling, so the collection is never enumerated while
 			// it is being modified.

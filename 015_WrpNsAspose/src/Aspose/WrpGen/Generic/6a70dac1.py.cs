@@ -130,7 +130,7 @@ public static unsafe class SiApiCntCollection_BD1F72B1// Aspose.Zip.Lha.LhaArchi
 			var list = (ICollection<Aspose.Zip.Lha.LhaArchiveEntry>) GCHandle.FromIntPtr(listPtr).Target;
 			// When Kind is 0, the handle targets the source object directly. Any other Kind means
 			// the handle targets an ISiApiStruct wrapper, and its Target is used instead.
-			var src = srcPtr->Kind == 0 ? GCHandle.FromIntPtr(srcPtr->Value).Target : (object) ((PyGC::WrpValueTypes.ISiApiStruct) GCHandle.FromIntPtr(srcPtr->Value).Target).Target;
+			var src = srcPtr->Kind == 0 ? GCHandle.FromIntPtr(srcPtr->Value).Target : (object) ((PyGC::ISiApiStruct) GCHandle.FromIntPtr(srcPtr->Value).Target).Target;
 
 			// Concatenating a collection with itself would enumerate it while adding to it.
 			// Repeating it twice gives the same result without that enumeration.

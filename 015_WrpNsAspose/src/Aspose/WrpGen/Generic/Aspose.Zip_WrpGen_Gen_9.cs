@@ -7,7 +7,6 @@ using Aspose.PyGC;
 using Aspose.WrpGen;
 using Aspose.WrpGen.Interop;
 using Aspose.WrpGen.Generic;
-using BasePtrStorage=Aspose.WrpGen.Interop.BasePtrStorage;
 using btp = Aspose.Zip;
 
 namespace Aspose.WrpGen.Generic

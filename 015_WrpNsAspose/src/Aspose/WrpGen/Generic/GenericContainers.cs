@@ -167,7 +167,7 @@ namespace Aspose.WrpGen.Generic
                 // throws into the catch if it is not.
                 object src = ((srcPtr->Kind == (int)VariantArgKind.ObjectWrapper) ?
                     GCHandle.FromIntPtr(srcPtr->Value).Target :
-                    ((PyGC.WrpValueTypes.ISiApiStruct)GCHandle.FromIntPtr(srcPtr->Value).Target).Target
+                    ((PyGC.ISiApiStruct)GCHandle.FromIntPtr(srcPtr->Value).Target).Target
                 );
 
                 // For list += list, enumerating the list while adding to it would break the
@@ -433,7 +433,7 @@ namespace Aspose.WrpGen.Generic
 
                 object src = ((srcPtr->Kind == (int)VariantArgKind.ObjectWrapper) ?
                     GCHandle.FromIntPtr(srcPtr->Value).Target :
-                    ((PyGC.WrpValueTypes.ISiApiStruct)GCHandle.FromIntPtr(srcPtr->Value).Target).Target
+                    ((PyGC.ISiApiStruct)GCHandle.FromIntPtr(srcPtr->Value).Target).Target
                 );
 
                 // The self-concatenation case doubles the list in place rather than enumerating
@@ -679,7 +679,7 @@ namespace Aspose.WrpGen.Generic
 
                 object src = ((srcPtr->Kind == (int)VariantArgKind.ObjectWrapper) ?
                     GCHandle.FromIntPtr(srcPtr->Value).Target :
-                    ((PyGC.WrpValueTypes.ISiApiStruct)GCHandle.FromIntPtr(srcPtr->Value).Target).Target
+                    ((PyGC.ISiApiStruct)GCHandle.FromIntPtr(srcPtr->Value).Target).Target
                 );
 
                 // list += list doubles the list in place, which avoids enumerating the list while
@@ -925,7 +925,7 @@ namespace Aspose.WrpGen.Generic
 
                 object src = ((srcPtr->Kind == (int)VariantArgKind.ObjectWrapper) ?
                     GCHandle.FromIntPtr(srcPtr->Value).Target :
-                    ((PyGC.WrpValueTypes.ISiApiStruct)GCHandle.FromIntPtr(srcPtr->Value).Target).Target
+                    ((PyGC.ISiApiStruct)GCHandle.FromIntPtr(srcPtr->Value).Target).Target
                 );
 
                 // list += list doubles the list in place rather than enumerating the list being

@@ -3,7 +3,6 @@ namespace Aspose.WrpGen.Generic {
 	using System.Runtime.InteropServices;
 	using Aspose.PyGC;
 	using Aspose.WrpGen.Interop;
-	using Aspose.WrpGen.SpecialWrappers;
 	using System.Collections;
 	using System.Collections.Generic;
 

@@ -11,7 +11,6 @@ using System.Runtime.InteropServices;
 using System.Security;
 using Aspose.WrpGen.Interop;
 using Aspose.Zip.Egg;
-using PyGCHost = Aspose.PyGC.GCHost;
 using Aspose.PyGC;
 
 namespace Aspose.WrpGen.Generic

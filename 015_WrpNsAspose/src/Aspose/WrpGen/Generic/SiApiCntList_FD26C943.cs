@@ -249,7 +249,7 @@ namespace Aspose.WrpGen.Generic
                 if ((*srcPtr).Kind == VariantType.Py)
                     obj = GCHandle.FromIntPtr((*srcPtr).Value).Target;
                 else
-                    obj = ((global::Aspose.PyGC.WrpValueTypes.ISiApiStruct)GCHandle.FromIntPtr((*srcPtr).Value).Target).Target;
+                    obj = ((global::Aspose.PyGC.ISiApiStruct)GCHandle.FromIntPtr((*srcPtr).Value).Target).Target;
                 // When the list is extended with itself, it is doubled by repetition instead,
                 // because enumerating a list while adding to it would fail.
                 if (object.ReferenceEquals(list, obj))
@@ -336,7 +336,7 @@ namespace Aspose.WrpGen.Generic
                 if ((*srcPtr).Kind != VariantType.Py)
                 {
                     handle = GCHandle.FromIntPtr((*srcPtr).Value);
-                    obj = ((global::Aspose.PyGC.WrpValueTypes.ISiApiStruct)handle.Target).Target;
+                    obj = ((global::Aspose.PyGC.ISiApiStruct)handle.Target).Target;
                 }
                 else
                 {

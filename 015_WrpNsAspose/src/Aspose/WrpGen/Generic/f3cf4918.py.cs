@@ -123,7 +123,7 @@ public static unsafe class SiApiCntCollection_FD26C943// Aspose.Zip.SevenZip.Sev
 			var list = (ICollection<Aspose.Zip.SevenZip.SevenZipArchiveEntry>) GCHandle.FromIntPtr(listPtr).Target;
 			// For Kind 0, the handle's target is the source. Otherwise the handle holds an
 			// ISiApiStruct, and its Target is the source.
-			var src = srcPtr->Kind == 0 ? GCHandle.FromIntPtr(srcPtr->Value).Target : (object) ((PyGC::WrpValueTypes.ISiApiStruct) GCHandle.FromIntPtr(srcPtr->Value).Target).Target;
+			var src = srcPtr->Kind == 0 ? GCHandle.FromIntPtr(srcPtr->Value).Target : (object) ((PyGC::ISiApiStruct) GCHandle.FromIntPtr(srcPtr->Value).Target).Target;
 
 			// When the source is the list itself, it is doubled instead of enumerated, which
 			// avoids reading the collection while adding to it.

@@ -4,7 +4,7 @@ using System.Runtime.InteropServices;
 using Aspose.WrpGen.Generic;
 using Aspose.WrpGen.Interop;
 using Aspose.PyGC;
-namespace GarvaLin.WrpNs_Zip.WrpNs_Saving
+namespace WrpNs_Aspose.WrpNs_Zip.WrpNs_Saving
 {
 /// <summary>
 /// Native function pointers for the host-side IVolumeStreamProvider callbacks. They are resolved

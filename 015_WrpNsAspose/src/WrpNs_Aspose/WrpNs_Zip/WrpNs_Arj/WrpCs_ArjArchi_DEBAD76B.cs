@@ -51,7 +51,7 @@ namespace WrpNs_Aspose.WrpNs_Zip.WrpNs_Arj
                 if (obj == null) { *oarg_1 = obj.FromObjInstance(); return 1; }
 
                 ov = obj is global::Aspose.Zip.Arj.ArjArchive ina0;
-                if (ov) { *oarg_1 = ina0.FromObjInstance(); return 1; }
+                if (ov) { *oarg_1 = obj.FromObjInstance(); return 1; }
                 return 0;
             }
             catch (PyInterruptContextException) { return -1; }

@@ -2,7 +2,6 @@ using System;
 using System.Runtime.CompilerServices;
 using Aspose.WrpGen.Interop;
 using Aspose.WrpGen.Generic;
-using static Aspose.WrpGen.Interop.ImportAide;
 namespace WrpNs_Aspose.WrpNs_Zip.WrpNs_Iso
 {
 	// Type: Aspose.Zip.Iso.EventsBag

@@ -11,7 +11,6 @@ using T_LzmaArchive = Aspose.Zip.LZMA.LzmaArchive;
 using T_LzmaArchiveSettings = Aspose.Zip.LZMA.LzmaArchiveSettings;
 using T_NullString = System.String;
 using T_Object = System.Object;
-using T_PyGC = Aspose.PyGC.PyGC;
 using T_Stream = System.IO.Stream;
 
 namespace WrpNs_Aspose.WrpNs_Zip.WrpNs_LZMA

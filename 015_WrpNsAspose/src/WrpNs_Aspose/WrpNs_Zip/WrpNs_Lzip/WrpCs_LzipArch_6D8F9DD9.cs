@@ -6,7 +6,6 @@ using T_Int64 = System.Int64;
 using T_LzipArchiveSettings = Aspose.Zip.Lzip.LzipArchiveSettings;
 using T_NullString = System.String;
 using T_Object = System.Object;
-using T_PyGC = Aspose.PyGC.PyGC;
 
 namespace WrpNs_Aspose.WrpNs_Zip.WrpNs_Lzip
 {

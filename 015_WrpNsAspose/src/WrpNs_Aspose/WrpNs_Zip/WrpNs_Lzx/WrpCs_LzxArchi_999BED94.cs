@@ -3,7 +3,6 @@ namespace WrpNs_Aspose.WrpNs_Zip.WrpNs_Lzx;
 using System;
 using Aspose.WrpGen.Generic;
 using Aspose.WrpGen.Interop;
-using static Aspose.WrpGen.Interop.WrpInteropH;
 
 /// <summary>
 /// Python entry points for LzxArchive. They follow the same failure rules as the RAR bridge: zero

@@ -4,7 +4,6 @@ using System;
 using System.Security.Cryptography.X509Certificates;
 using Aspose.WrpGen.Generic;
 using Aspose.WrpGen.Interop;
-using static Aspose.WrpGen.Interop.WrpInteropH;
 
 /// <summary>
 /// Getters and extraction for a single LzxArchiveEntry, called from Python.

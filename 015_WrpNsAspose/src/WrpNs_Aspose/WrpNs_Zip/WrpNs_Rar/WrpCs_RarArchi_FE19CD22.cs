@@ -3,7 +3,6 @@ namespace WrpNs_Aspose.WrpNs_Zip.WrpNs_Rar;
 using System;
 using Aspose.WrpGen.Generic;
 using Aspose.WrpGen.Interop;
-using static Aspose.WrpGen.Interop.WrpInteropH;
 
 /// <summary>
 /// Entry points called from Python for a RarArchive. Each one catches every exception so that none

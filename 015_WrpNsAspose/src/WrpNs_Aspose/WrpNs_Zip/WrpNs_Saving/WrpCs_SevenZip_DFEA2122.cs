@@ -1,6 +1,5 @@
 using System;
 using Aspose.Zip;
-using Aspose.Zip.Archive;
 using Aspose.Zip.Dicom;
 using Aspose.Zip.Factories;
 using Aspose.Zip.Macho;

@@ -1,6 +1,5 @@
 using System;
 using Aspose.Zip;
-using Aspose.Zip.Archive;
 using Aspose.Zip.Crypto;
 using Aspose.Zip.Dicom;
 using Aspose.Zip.Factories;

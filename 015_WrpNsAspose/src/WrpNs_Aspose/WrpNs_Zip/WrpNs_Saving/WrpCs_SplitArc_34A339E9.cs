@@ -1,7 +1,6 @@
 using System;
 using System.Text;
 using Aspose.Zip;
-using Aspose.Zip.Archive;
 using Aspose.Zip.Dicom;
 using Aspose.Zip.Factories;
 using Aspose.Zip.Macho;

@@ -1,7 +1,6 @@
 using System;
 using System.Security.Cryptography.X509Certificates;
 using Aspose.WrpGen.Interop;
-using Aspose.PyGC.Interop;
 namespace WrpNs_Aspose.WrpNs_Zip.WrpNs_Saving
 {
 	/// <summary>

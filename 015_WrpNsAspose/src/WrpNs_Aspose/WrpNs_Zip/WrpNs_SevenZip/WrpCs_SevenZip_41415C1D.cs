@@ -123,7 +123,7 @@ namespace WrpNs_Aspose.WrpNs_Zip.WrpNs_SevenZip
             {
                 // Each element of the host sequence becomes one stream, and the streams are passed
                 // in order.
-                System.IO.Stream[] arg_0_arrFtch782 = SiApiArray_CBE911FC.ToProtoArray(arg_0, Aspose.WrpGen.Interop.PyExceptionOrigin.PyInterrupt);
+                System.IO.Stream[] arg_0_arrFtch782 = Aspose.WrpGen.Generic.ProtoArrayMarshaler.ToProtoArray<System.IO.Stream>(arg_0, Aspose.WrpGen.Interop.PyExceptionOrigin.PyInterrupt);
                 System.String tmp_1 = Aspose.WrpGen.Interop.GenericMarshaler.ToString(arg_1);
                 Aspose.Zip.SevenZip.SevenZipArchive tmpCnvRes = new Aspose.Zip.SevenZip.SevenZipArchive(arg_0_arrFtch782, tmp_1);
                 return Aspose.WrpGen.Interop.GenericMarshaler.FromNotNullInstance(tmpCnvRes);

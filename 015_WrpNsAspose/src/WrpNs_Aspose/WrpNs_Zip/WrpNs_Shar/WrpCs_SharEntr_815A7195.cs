@@ -1,6 +1,5 @@
 using System;
 using Aspose.WrpGen.Interop;
-using Aspose.WrpGen.Interop.CrossCall;
 using WrpNs_Aspose.WrpNs_Zip;
 using WrpNs_Aspose.WrpNs_Zip.WrpNs_Shar;
 using StrCodeWrapper = Aspose.WrpGen.Interop.StrCodeWrapper;

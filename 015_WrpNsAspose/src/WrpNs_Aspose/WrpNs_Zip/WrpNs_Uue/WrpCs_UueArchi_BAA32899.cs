@@ -3,7 +3,6 @@ using Aspose.Zip;
 using Aspose.Zip.Uue;
 using Aspose.WrpGen.Interop;
 using Aspose.WrpGen.Generic;
-using bgen_import;
 using WrpNs_Aspose.WrpNs_Zip;
 using WrpNs_Aspose.WrpNs_Zip.WrpNs_Uue;
 using System.IO;

@@ -2,7 +2,6 @@ using System;
 using Aspose.Zip.Wim;
 using Aspose.WrpGen.Interop;
 using Aspose.WrpGen.Generic;
-using bgen_import;
 using WrpNs_Aspose.WrpNs_Zip;
 using WrpNs_Aspose.WrpNs_Zip.WrpNs_Wim;
 

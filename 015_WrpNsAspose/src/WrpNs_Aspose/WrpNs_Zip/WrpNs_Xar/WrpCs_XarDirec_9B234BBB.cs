@@ -1,9 +1,5 @@
 using System;
 using Aspose.WrpGen.Interop;
-using Aspose.WrpGen.Interop.ExtIntrop;
-using SkelApiInterfaceNs;
-using SkeletonSpaceNs;
-using CodeWrappersNs;
 using System.Security.Cryptography.X509Certificates;
 using Aspose.Zip.Xar;
 

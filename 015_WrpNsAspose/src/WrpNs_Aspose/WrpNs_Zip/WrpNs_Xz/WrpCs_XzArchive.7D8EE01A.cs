@@ -220,7 +220,7 @@ namespace WrpNs_Aspose.WrpNs_Zip.WrpNs_Xz
 				var target = (global::Aspose.Zip.IArchiveFileEntry)GenericMarshaler.ToObjInstance(self);
 				// If reading Length throws, the result slot stays unwritten and keeps the caller's
 				// prior value.
-				long rve = target.Length;
+				long? rve = target.Length;
 				*rbpval = NullBlittMarshaler.FromValue_BF619653(rve);
 			} catch (PyInterruptContextException) {
 				return;

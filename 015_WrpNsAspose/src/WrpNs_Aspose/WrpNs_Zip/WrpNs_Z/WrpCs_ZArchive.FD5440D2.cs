@@ -199,7 +199,7 @@ namespace WrpNs_Aspose.WrpNs_Zip.WrpNs_Z
 				var target = (global::Aspose.Zip.IArchiveFileEntry)GenericMarshaler.ToObjInstance(self);
 				// If this throws, the result slot is never written and the caller keeps the value
 				// it held before the call.
-				long rve = target.Length;
+				long? rve = target.Length;
 				*rbpval = NullBlittMarshaler.FromValue_BF619653(rve);
 			} catch (PyInterruptContextException) {
 				return;

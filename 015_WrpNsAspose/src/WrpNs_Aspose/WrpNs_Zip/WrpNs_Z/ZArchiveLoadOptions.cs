@@ -12,7 +12,6 @@ namespace WrpNs_Aspose.WrpNs_Zip.WrpNs_Z
     using global::System.Collections.Specialized;
     using global::System.IO;
     using global::System;
-    using global::Aspose.WrpGen.Utils;
     using global::Aspose.WrpGen.Generic;
 
     using global::Aspose.WrpGen.Interop;

@@ -1,12 +1,10 @@
 using Aspose.WrpGen.Generic;
 using Aspose.WrpGen.Interop;
 using System;
-using WrpNs_System.WrpNs_Collections.WrpNs_Generic;
 using WrpNs_Aspose.WrpNs_Zip;
 using WrpNs_Aspose.WrpNs_Zip.WrpNs_Z;
 using WrpNs_System;
 using WrpNs_System.WrpNs_IO;
-using WrpNs_System.WrpNs_Security.WrpNs_Cryptography.WrpNs_X509Certificates;
 
 namespace WrpNs_Aspose.WrpNs_Zip.WrpNs_Zstandard {
 	/// <summary>

@@ -1,7 +1,6 @@
 using System;
 using System.Runtime.InteropServices;
 
-using Aspose.PyGC.WrpCoreTypes;
 
 using Aspose.WrpGen.Generic;
 using Aspose.WrpGen.Interop;

@@ -1,6 +1,5 @@
 using System;
 
-using Aspose.PyGC.WrpCoreTypes;
 
 using Aspose.WrpGen.Generic;
 using Aspose.WrpGen.Interop;

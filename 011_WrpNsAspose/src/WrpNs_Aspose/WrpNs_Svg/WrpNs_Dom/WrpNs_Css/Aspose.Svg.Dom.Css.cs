@@ -1,6 +1,5 @@
 using System;
 using Aspose.WrpGen.Interop;
-using Aspose.WrpGen.Interop.Slices;
 using Aspose.Svg.Dom.Css;
 
 namespace WrpNs_Aspose.WrpNs_Svg.WrpNs_Dom.WrpNs_Css

@@ -1,7 +1,6 @@
 using System;
 using static Aspose.WrpGen.Interop.GenericMarshaler;
 using static Aspose.WrpGen.Interop.ExchangeHost;
-using static Aspose.WrpGen.Interop.GenericOut;
 using Aspose.WrpGen.Interop;
 using _m = Aspose.Svg.Dom.Css;
 

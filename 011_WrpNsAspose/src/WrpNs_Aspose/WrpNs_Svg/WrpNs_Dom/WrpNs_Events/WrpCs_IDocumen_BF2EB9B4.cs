@@ -1,9 +1,5 @@
 using System;
 using Aspose.WrpGen.Interop;
-using WrpCs_System = WrpNs_Aspose.WrpNs_SystemNS.WrpCs_SystemNS;
-using WrpCs_Aspose_Svg = WrpNs_Aspose.WrpNs_Svg.WrpCs_Svg;
-using WrpCs_Aspose_Svg_Dom = WrpNs_Aspose.WrpNs_Svg.WrpNs_Dom.WrpCs_Dom;
-using WrpCs_Aspose_Svg_Dom_Events = WrpNs_Aspose.WrpNs_Svg.WrpNs_Dom.WrpNs_Events.WrpCs_Events;
 using Aspose.Svg.Dom.Events;
 namespace WrpNs_Aspose.WrpNs_Svg.WrpNs_Dom.WrpNs_Events
 {

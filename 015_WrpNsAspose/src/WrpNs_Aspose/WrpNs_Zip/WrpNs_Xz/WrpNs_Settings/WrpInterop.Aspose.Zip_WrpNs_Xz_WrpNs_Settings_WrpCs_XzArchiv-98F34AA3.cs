@@ -44,7 +44,7 @@ public unsafe static nint ctor_001_XzArchiveSettings(VariantArg* iarg_0, long ia
     {
         // The check type crosses as a byte and is cast straight to the enum, so a byte with no
         // defined member still passes here unchecked.
-        return(GenericMarshaler.FromNotNullInstance(new Aspose.Zip.Xz.Settings.XzArchiveSettings(((byte[])SiApiArray_EF141D2F.ToProtoArray(iarg_0, PyExceptionOrigin.PyInterrupt)), ((System.Int64)(iarg_1)), ((Aspose.Zip.Xz.Settings.XzCheckType)iarg_2)))
+        return(GenericMarshaler.FromNotNullInstance(new Aspose.Zip.Xz.Settings.XzArchiveSettings((SiApiArray_EF141D2F.ToProtoArray(iarg_0, PyExceptionOrigin.PyInterrupt)), ((System.Int64)(iarg_1)), ((Aspose.Zip.Xz.Settings.XzCheckType)iarg_2)))
         );
     }
     catch (PyInterruptContextException)

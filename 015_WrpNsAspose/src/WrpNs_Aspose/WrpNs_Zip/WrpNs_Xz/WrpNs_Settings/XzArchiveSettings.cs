@@ -12,7 +12,6 @@ namespace WrpNs_Aspose.WrpNs_Zip.WrpNs_Xz.WrpNs_Settings
     using global::System.Collections.Specialized;
     using global::System.IO;
     using global::System;
-    using global::Aspose.WrpGen.Utils;
     using global::Aspose.WrpGen.Generic;
 
     using global::Aspose.WrpGen.Interop;
@@ -60,7 +59,7 @@ namespace WrpNs_Aspose.WrpNs_Zip.WrpNs_Xz.WrpNs_Settings
                 // check type crosses the boundary as a byte and is cast to the enum unchecked, so
                 // a byte that matches no named member still produces an enum value.
                 // compressionThreads is passed as a long, while the property exposes an int.
-                return GenericMarshaler.FromNotNullInstance(new global::Aspose.Zip.Xz.Settings.XzArchiveSettings(Aspose.WrpGen.Generic.SiApiArray_0D384B23.ToProtoArray(arg_0, PyExceptionOrigin.PyInterrupt), arg_1, (global::Aspose.Zip.Xz.Settings.XzCheckType)arg_2));
+                return GenericMarshaler.FromNotNullInstance(new global::Aspose.Zip.Xz.Settings.XzArchiveSettings(Aspose.WrpGen.Generic.SiApiArray_EF141D2F.ToProtoArray(arg_0, PyExceptionOrigin.PyInterrupt), arg_1, (global::Aspose.Zip.Xz.Settings.XzCheckType)arg_2));
             }
             catch (PyInterruptContextException __inctx__exc__)
             {

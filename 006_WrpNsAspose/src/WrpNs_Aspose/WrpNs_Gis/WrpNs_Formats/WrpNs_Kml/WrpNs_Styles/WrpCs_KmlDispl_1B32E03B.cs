@@ -2,7 +2,6 @@ using System;
 
 using System.Collections.Generic;
 using IL = System.Collections.IList;
-using Model = Aspose.Gis.Model;
 using SystemSE = System;
 using Aspose.WrpGen.Interop;
 using Aspose.Gis.Exceptions;

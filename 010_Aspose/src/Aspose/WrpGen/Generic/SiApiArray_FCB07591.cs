@@ -172,7 +172,7 @@ namespace Aspose.WrpGen.Generic
                 var src = (srcPtr->Kind) switch
                 {
                     0 => System.Runtime.InteropServices.GCHandle.FromIntPtr(srcPtr->Value).Target,
-                    _ => ((Aspose.PyGC.WrpValueTypes.ISiApiStruct)System.Runtime.InteropServices.GCHandle.FromIntPtr(srcPtr->Value).Target).Target
+                    _ => ((Aspose.PyGC.ISiApiStruct)System.Runtime.InteropServices.GCHandle.FromIntPtr(srcPtr->Value).Target).Target
                 };
 
                 // When the source is the target array itself, the array is reversed if step is

@@ -37,7 +37,7 @@ namespace Aspose.WrpGen.Interop
             // colour from its channels. FromArgb throws when a channel is outside 0 to 255.
             Color netInst = (arg->IsEmpty == 1) ? Color.Empty : Color.FromArgb((int)arg->A, (int)arg->R, (int)arg->G, (int)arg->B);
             // The rebuilt value is boxed in SiApiStruct so the Python side gets a handle object.
-            return GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.SiApiStruct<Color>(netInst));
+            return GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.WrpValueTypes.SiApiStruct<Color>(netInst));
         }
 
         public static unsafe int ToPoint(VariantArg* arg, ShlPointObject* value)
@@ -60,7 +60,7 @@ namespace Aspose.WrpGen.Interop
 		public static unsafe IntPtr FromPoint(ShlPointObject* arg)
         {
             Point netInst = new Point(arg->X, arg->Y);
-            return GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.SiApiStruct<Point>(netInst));
+            return GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.WrpValueTypes.SiApiStruct<Point>(netInst));
         }
 
         public static unsafe int ToPointF(VariantArg* arg, ShlPointFObject* value)
@@ -85,7 +85,7 @@ namespace Aspose.WrpGen.Interop
             // The casts turn the shared fields into float. If those fields are wider, precision
             // may be lost.
             PointF netInst = new PointF((float)arg->X, (float)arg->Y);
-            return GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.SiApiStruct<PointF>(netInst));
+            return GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.WrpValueTypes.SiApiStruct<PointF>(netInst));
         }
 
         public static unsafe int ToSize(VariantArg* arg, ShlSizeObject* value)
@@ -108,7 +108,7 @@ namespace Aspose.WrpGen.Interop
 		public static unsafe IntPtr FromSize(ShlSizeObject* arg)
         {
             Size netInst = new Size(arg->Width, arg->Height);
-            return GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.SiApiStruct<Size>(netInst));
+            return GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.WrpValueTypes.SiApiStruct<Size>(netInst));
         }
 
         public static unsafe int ToSizeF(VariantArg* arg, ShlSizeFObject* value)
@@ -131,7 +131,7 @@ namespace Aspose.WrpGen.Interop
 		public static unsafe IntPtr FromSizeF(ShlSizeFObject* arg)
         {
             SizeF netInst = new SizeF((float)arg->Width, (float)arg->Height);
-            return GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.SiApiStruct<SizeF>(netInst));
+            return GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.WrpValueTypes.SiApiStruct<SizeF>(netInst));
         }
 
         public static unsafe int ToRectangle(VariantArg* arg, ShlRectangleObject* value)
@@ -158,7 +158,7 @@ namespace Aspose.WrpGen.Interop
             // Width and height are stored as given. Negative values pass through without being
             // normalised.
             Rectangle netInst = new Rectangle(arg->X, arg->Y, arg->Width, arg->Height);
-            return GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.SiApiStruct<Rectangle>(netInst));
+            return GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.WrpValueTypes.SiApiStruct<Rectangle>(netInst));
         }
 
         public static unsafe int ToRectangleF(VariantArg* arg, ShlRectangleFObject* value)
@@ -183,7 +183,7 @@ namespace Aspose.WrpGen.Interop
 		public static unsafe IntPtr FromRectangleF(ShlRectangleFObject* arg)
         {
             RectangleF netInst = new RectangleF((float)arg->X, (float)arg->Y, (float)arg->Width, (float)arg->Height);
-            return GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.SiApiStruct<RectangleF>(netInst));
+            return GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.WrpValueTypes.SiApiStruct<RectangleF>(netInst));
         }
     }
 }

@@ -1,0 +1,39 @@
+// Generated helper of this part: reads a host list or sequence into a managed array.
+namespace Aspose.WrpGen.Generic
+{
+    using global::System;
+    using Aspose.WrpGen.Interop;
+
+    /// <summary>
+    /// Turns a host argument into a string[]: a handle gives the managed array itself, a host list
+    /// is copied item by item; any other kind is not supported.
+    /// </summary>
+    internal static class SiApiArray_CBE911FC
+    {
+        internal static string[] CreateArrayFromPyList(IntPtr obj, PyExceptionOrigin origin)
+        {
+            int length = PyApiUcol.ListLength.Value.Invoke(obj);
+            if (length < 0)
+                throw PyExceptionFactory.FromOrigin(origin);
+            string[] rc = new string[length];
+            for (int i = 0; i < length; ++i)
+            {
+                if (PyApiList_CBE911FC.GetItem(obj, i, out var item) < 0)
+                    throw PyExceptionFactory.FromOrigin(origin);
+                rc[i] = item;
+            }
+            return rc;
+        }
+
+        internal static unsafe string[] ToProtoArray(VariantArg* arg, PyExceptionOrigin origin)
+        {
+            if ((*arg).Kind == VariantKind.Object)
+                return (string[])GenericMarshaler.ToObjInstance((*arg).Value);
+
+            if ((*arg).Kind == VariantKind.PyList)
+                return CreateArrayFromPyList((*arg).Value, origin);
+
+            throw new NotSupportedException();
+        }
+    }
+}

@@ -1,0 +1,13 @@
+namespace Aspose.WrpGen.Interop
+{
+    /// <summary>
+    /// Names of the VariantArg.Kind values (see VariantKind).
+    /// </summary>
+    public static class ArgKind
+    {
+        public const int Instance = VariantKind.Object;
+        public const int Object = VariantKind.Object;
+        public const int PyList = VariantKind.PyList;
+        public const int PySequence = VariantKind.PySequence;
+    }
+}

@@ -1,0 +1,14 @@
+namespace Aspose.WrpGen.Interop
+{
+    /// <summary>
+    /// Returns of the indexed list entry points under another name: 0 done, 1 pop from an empty
+    /// list, 2 index out of range, 3 an exception was reported to the host.
+    /// </summary>
+    public enum IApiStatus
+    {
+        id_StatusSuccess = 0,
+        id_StatusEmptyError = 1,
+        id_StatusIndexError = 2,
+        id_StatusException = 3,
+    }
+}

@@ -1,0 +1,12 @@
+namespace Aspose.WrpGen.Interop
+{
+    /// <summary>
+    /// Names of the VariantArg.Kind values (see VariantKind).
+    /// </summary>
+    public static class VarArgKind
+    {
+        public const int Reference = VariantKind.Object;
+        public const int PyObject = VariantKind.PyList;
+        public const int PySequence = VariantKind.PySequence;
+    }
+}

@@ -1,0 +1,8 @@
+namespace Aspose.WrpGen.Interop
+{
+    /// <summary>Names of the VariantKind values compared with VariantArg.Kind.</summary>
+    public static class VariantType
+    {
+        public const int Py = VariantKind.Object;
+    }
+}
