@@ -14,6 +14,8 @@ namespace Example
             Core.Run();
             Part009.Run();
             Part003.Run();
+            Part015.Run();
+            Part005.Run();
         }
     }
 }

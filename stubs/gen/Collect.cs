@@ -16,6 +16,7 @@ namespace StandInGen
     sealed class Glue
     {
         public const string LibAssembly = "StandIn.Generated";
+        public static Glue Current;
         public string[] Roots;
         public HashSet<string> Fq = new HashSet<string>();          // segment prefixes of library paths written out in full
         public HashSet<string> GlueNames = new HashSet<string>();   // names written under the glue's own namespaces
@@ -282,7 +283,7 @@ namespace StandInGen
                     if (n.OriginalDefinition.SpecialType == SpecialType.System_Nullable_T) return TRef.Nullable(FromSymbol(n.TypeArguments[0], tp));
                     var args = n.TypeArguments.Select(a => FromSymbol(a, tp)).ToArray();
                     if (args.Any(a => a == null)) return null;
-                    return n.ContainingAssembly?.Name == Glue.LibAssembly ? TRef.Lib(LibPathOf(n), args) : TRef.Named(FqOf(n), args);
+                    return n.ContainingAssembly?.Name == Glue.LibAssembly ? TRef.Lib(Glue.Current.Redir(LibPathOf(n)), args) : TRef.Named(FqOf(n), args);
             }
             return null;
         }
@@ -434,11 +435,7 @@ namespace StandInGen
             if (r.K == EK.Value && r.T != null && r.T.IsLib && !r.Inferred && !(e is TypeSyntax && SyntaxFacts.IsInTypeOnlyContext(e)))
             {
                 var (ct, tier) = Ctx(e);
-                if (ct != null && tier >= 1 && ct.Code != r.T.Code && ct.Usable)
-                {
-                    E.Convs.Add((r.T, ct, tier));
-                    if (Environment.GetEnvironmentVariable("GEN_DBG") is string dbg && ct.Code.Contains(dbg)) Console.Error.WriteLine($"convsite {e.GetLocation().GetLineSpan()} {r.T} -> {ct}");
-                }
+                if (ct != null && tier >= 1 && ct.Code != r.T.Code && ct.Usable) E.Convs.Add((r.T, ct, tier));
             }
             return r;
         }
@@ -650,7 +647,7 @@ namespace StandInGen
             switch (sym)
             {
                 case INamespaceSymbol _: return new Ent { K = EK.Path, Path = q };
-                case INamedTypeSymbol t when IsLib(t):
+                case INamedTypeSymbol t when IsLib(t) && G.Redir(LibPathOf(t)) == LibPathOf(t):
                     E.TypeRole.Add(LibPathOf(t));
                     return new Ent { K = EK.Type, T = FromSymbol(t) ?? TRef.Lib(LibPathOf(t)) };
                 case ISymbol m when IsLib(m) && m.ContainingType != null && !(m is ITypeSymbol):

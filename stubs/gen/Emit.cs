@@ -90,6 +90,7 @@ namespace StandInGen
 
         string Mods(MemberDef m, bool iface)
         {
+            if (iface && m.Static) return "public static ";   // a static member of an interface has a body like a class's
             if (iface || m.ExplicitOf != null) return "";
             return "public " + (m.Static ? "static " : "") + (m.New ? "new " : "") + (m.Override ? "override " : m.Virtual && !m.Static ? "virtual " : "");
         }
@@ -117,6 +118,7 @@ namespace StandInGen
         void Property(TypeDef d, MemberDef m, int ind, bool iface)
         {
             var head = Mods(m, iface) + m.Type.Code + " " + MemberName(m);
+            if (m.Static) iface = false;
             if (iface) { Line(ind, head + " { " + (m.Get ? "get; " : "") + (m.Set ? "set; " : "") + "}"); return; }
             if (m.Const) { Line(ind, "public const " + m.Type.Code + " " + MemberName(m) + " = default;"); return; }
             if (m.ExplicitOf != null) { Line(ind, head + " { " + (m.Get ? "get => default; " : "") + (m.Set ? "set { } " : "") + "}"); return; }
@@ -145,6 +147,7 @@ namespace StandInGen
             NameParams(m.Params);
             var tps = m.TypeParams == 0 ? "" : "<" + string.Join(", ", Enumerable.Range(1, m.TypeParams).Select(i => "TM" + i)) + ">";
             var head = Mods(m, iface) + (m.Type?.Code ?? "void") + " " + MemberName(m) + tps + "(" + Params(m) + ")";
+            if (m.Static) iface = false;
             if (iface) { Line(ind, head + ";"); return; }
             var outs = string.Concat(m.Params.Where(p => p.Ref == RefKind.Out).Select(p => Id(p.Name) + " = default; "));
             if (m.Type == null) Line(ind, head + " { " + outs + "}");

@@ -231,7 +231,6 @@ namespace StandInGen
                     to = to.Subst(x => map.FirstOrDefault(m => m.Code == x.Code).Item2);
                 }
                 if (to.Shape != 'N' || !to.Usable) continue;
-                if (Environment.GetEnvironmentVariable("GEN_DBG") is string dbg && (from0.Code.Contains(dbg) || to.Code.Contains(dbg))) Console.Error.WriteLine($"conv {from0} -> {to} ({to0}) tier {tier}");
                 if (to.IsLib)
                 {
                     if (!Defs.TryGetValue(to.LibPath, out var T) || T == F) continue;
@@ -427,11 +426,11 @@ namespace StandInGen
                 // One kind per name: a method if it is called anywhere, static if mostly so.
                 var kind = gr.Any(u => u.Kind == MK.Indexer) ? MK.Indexer : gr.Any(u => u.Kind == MK.Method) ? MK.Method : MK.Property;
                 var same = gr.Where(u => u.Kind == kind).ToList();
-                bool isStatic = d.Kind != TK.Interface && same.Count(u => u.Static) * 2 > same.Count;
+                bool isStatic = same.Count(u => u.Static) * 2 > same.Count;
                 same = same.Where(u => u.Static == isStatic).ToList();
                 if (kind == MK.Property)
                 {
-                    var t = Pick(same.Select(u => (u.Ctx, u.Tier)).Concat(same.Where(u => u.Set).Select(u => (u.SetType, 3))));
+                    var t = Settle(same.Select(u => (u.Ctx, u.Tier)).Concat(same.Where(u => u.Set).Select(u => (u.SetType, 3))));
                     if (t == null || t.IsKw("object") && !same.Any(u => u.Set)) t = Named(d, name) ?? (isStatic && d.Kind != TK.Interface ? d.Self : null) ?? t ?? TRef.Object;
                     d.Members.Add(new MemberDef { Kind = MK.Property, Name = name, Static = isStatic, Type = t, Get = true, Set = same.Any(u => u.Set), Virtual = same.Any(u => u.Virtual),
                         Const = isStatic && d.Kind != TK.Interface && same.Any(u => u.Const) && !same.Any(u => u.Set) });
@@ -440,7 +439,7 @@ namespace StandInGen
                 foreach (var (ps, group) in MergeSignatures(same))
                 {
                     var m = new MemberDef { Kind = kind, Name = name, Static = isStatic, Params = ps, TypeParams = group.Max(u => u.TypeArgs.Length), Virtual = group.Any(u => u.Virtual) };
-                    var t = Pick(group.Select(u => (u.Ctx, u.Tier)).Concat(group.Where(u => u.Set).Select(u => (u.SetType, 3))));
+                    var t = Settle(group.Select(u => (u.Ctx, u.Tier)).Concat(group.Where(u => u.Set).Select(u => (u.SetType, 3))));
                     if (kind == MK.Indexer) { m.Type = t ?? TRef.Object; m.Set = group.Any(u => u.Set); }
                     else if (t == null || t.IsKw("object"))
                     {
@@ -454,6 +453,23 @@ namespace StandInGen
             if (d.Kind == TK.Interface) return;
             foreach (var (ps, _) in MergeSignatures(us.Where(u => u.Kind == MK.Ctor).ToList()))
                 if (!(d.Kind == TK.Struct && ps.Count == 0)) d.Members.Add(new MemberDef { Kind = MK.Ctor, Name = d.Name, Params = ps });
+        }
+
+        /// <summary>The type of a member's value; where the glue expects it as two unrelated library interfaces, the chosen one extends the other
+        /// (unless a glue class implements the one and not the other).</summary>
+        TRef Settle(IEnumerable<(TRef T, int Tier)> ev)
+        {
+            var l = ev.Where(x => x.T != null && x.T.Usable).ToList();
+            var t = Pick(l);
+            if (t == null || !t.IsLib || !Defs.TryGetValue(t.LibPath, out var dt) || dt.Kind != TK.Interface) return t;
+            int max = l.Max(x => x.Tier);
+            foreach (var u in l.Where(x => x.Tier == max && x.T.IsLib && x.T.Code != t.Code).Select(x => x.T).Distinct())
+            {
+                if (!Defs.TryGetValue(u.LibPath, out var du) || du.Kind != TK.Interface || Converts(t, u) || Converts(u, t)) continue;
+                var it = impl.GetValueOrDefault(dt.Key); var iu = impl.GetValueOrDefault(du.Key);
+                if (it == null || iu != null && it.IsSubsetOf(iu)) AddIface(dt, u);
+            }
+            return t;
         }
 
         /// <summary>A library type with exactly this name, nearest to d's namespace: the usual type of a member named after its type.</summary>
@@ -503,9 +519,10 @@ namespace StandInGen
         // ---------- interfaces implemented by the glue, members overridden by it ----------
 
         /// <summary>I extends J when every glue class implementing I also implements J (and some implement J alone).</summary>
+        readonly Dictionary<string, HashSet<string>> impl = new Dictionary<string, HashSet<string>>();
+
         void InterfaceInheritance()
         {
-            var impl = new Dictionary<string, HashSet<string>>();
             foreach (var (iface, _, cls) in ev.Impls)
             {
                 if (!Defs.TryGetValue(iface.LibPath, out var d) || d.Kind != TK.Interface) continue;
@@ -547,7 +564,7 @@ namespace StandInGen
                 var sets = byIface[key].Select(x => x.Ms).ToList();
                 var common = sets.Skip(1).Aggregate(new HashSet<string>(sets[0].Keys), (acc, st) => { acc.IntersectWith(st.Keys); return acc; });
                 var inherited = new HashSet<string>(Ancestors(d).SelectMany(a => a.Members).Select(m => Sig(m) + ":" + m.Type?.Code));
-                d.Members.Clear();
+                d.Members.RemoveAll(m => !m.Static);
                 foreach (var sig in common.OrderBy(x => x, StringComparer.Ordinal))
                 {
                     var md = sets[0][sig];

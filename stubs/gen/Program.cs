@@ -68,7 +68,7 @@ namespace StandInGen
             if (globals.Count > 0)
                 trees.Add(CSharpSyntaxTree.ParseText(string.Concat(globals.Select(n => "global using global::" + n + ";\n")), parse, "ProjectUsings.g.cs"));
 
-            var G = new Glue { Roots = roots.OrderByDescending(r => r.Length).ToArray() };
+            var G = Glue.Current = new Glue { Roots = roots.OrderByDescending(r => r.Length).ToArray() };
             PrePass(trees, G);
             var aliases = new[] { "global" }.Concat(G.ExternAliases.OrderBy(a => a, StringComparer.Ordinal)).ToArray();
             bool aspnet = trees.Any(t => t.GetText().ToString().Contains("Microsoft.AspNetCore"));
@@ -97,7 +97,6 @@ namespace StandInGen
                 output = new Emitter(inf, header).Files(rootOf);
                 var all = string.Join("\n", output.Select(kv => kv.Key + "\n" + kv.Value));
                 Console.WriteLine($"pass {pass}: {inf.Defs.Count} types, {inf.Defs.Values.Sum(d => d.Members.Count + d.EnumMembers.Count)} members, {all.Length / 1024} KB ({(clock.Elapsed - t0).TotalSeconds:F1}s)");
-                if (Environment.GetEnvironmentVariable("GEN_TRACE") is string trace) File.WriteAllText(trace + pass, all);
                 if (all == prev) break;
                 prev = all;
                 G.PrevCands = ev.SimpleCands; G.PrevLibTypical = ev.LibTypical; G.PrevTypes = new HashSet<string>(inf.Defs.Keys);
@@ -125,8 +124,7 @@ namespace StandInGen
                 var mine = errs.Where(d => AboutLibrary(d, G, inf)).ToList();
                 Console.WriteLine($"report: {errs.Count} errors in the part, {mine.Count} name the library");
                 foreach (var gr in mine.GroupBy(d => d.Id).OrderByDescending(x => x.Count())) Console.WriteLine($"  {gr.Key} x{gr.Count()}");
-                foreach (var d in mine.Take(60)) Console.WriteLine("  " + d);
-                if (Environment.GetEnvironmentVariable("GEN_DUMP") is string dump) File.WriteAllLines(dump, errs.Select(d => d.ToString()));
+                foreach (var d in mine) Console.WriteLine("  " + d);
             }
             Console.WriteLine($"done in {clock.Elapsed.TotalSeconds:F1}s");
             return libErrors.Count == 0 ? 0 : 1;
