@@ -380,6 +380,7 @@ namespace StandInGen
             if (Clean(t) && !(t is ITypeParameterSymbol)) return FromSymbol(t);
             foreach (var sr in s.DeclaringSyntaxReferences)
             {
+                if (!G.Comp.ContainsSyntaxTree(sr.SyntaxTree)) continue;   // declared in the stand-in of an earlier pass, not in the glue
                 var node = sr.GetSyntax();
                 var c = sr.SyntaxTree == M.SyntaxTree ? this : new Collector(G, G.Model(sr.SyntaxTree), new Evidence());
                 TypeSyntax ts = node switch

@@ -70,7 +70,7 @@ namespace StandInGen
             var bases = new List<string>();
             if (d.Kind == TK.Class && d.Base != null) bases.Add(d.Base.Code);
             bases.AddRange(d.Ifaces.Select(i => i.Code).Distinct());
-            Line(ind, "public " + (d.Kind == TK.Class ? "partial " : d.Kind == TK.Struct ? "partial " : "partial ") + kw + " " + Id(d.Name) + TypeParams(d) + (bases.Count > 0 ? " : " + string.Join(", ", bases) : ""));
+            Line(ind, "public partial " + kw + " " + Id(d.Name) + TypeParams(d) + (bases.Count > 0 ? " : " + string.Join(", ", bases) : ""));
             Line(ind, "{");
             bool iface = d.Kind == TK.Interface;
             var ms = d.Members.OrderBy(m => m.Kind == MK.Ctor ? 0 : m.Kind == MK.Property ? 1 : m.Kind == MK.Indexer ? 2 : 3)
@@ -138,7 +138,7 @@ namespace StandInGen
         {
             NameParams(m.Params);
             var head = Mods(m, iface) + m.Type.Code + " " + (m.ExplicitOf != null ? m.ExplicitOf.Code + "." : "") + "this[" + Params(m) + "]";
-            if (iface || m.Override && false) { Line(ind, head + " { get; " + (m.Set ? "set; " : "") + "}"); return; }
+            if (iface) { Line(ind, head + " { get; " + (m.Set ? "set; " : "") + "}"); return; }
             Line(ind, head + " { get => default; " + (m.Set ? "set { } " : "") + "}");
         }
 
@@ -198,7 +198,7 @@ namespace StandInGen
                     if (prop != null) assign.Add("this." + Id(prop.Name) + " = " + Id(p.Name) + ";");
                     else if (p.Name == "message" && p.Type.IsKw("string") && d.Base?.Code == "global::System.Exception" && myChain == "") myChain = " : base(" + Id(p.Name) + ")";
                 }
-                Line(ind, (d.Kind == TK.Struct ? "public " : "public ") + Id(d.Name) + "(" + Params(c) + ")" + myChain + " { " + string.Concat(assign.Select(a => a + " ")) + "}");
+                Line(ind, "public " + Id(d.Name) + "(" + Params(c) + ")" + myChain + " { " + string.Concat(assign.Select(a => a + " ")) + "}");
             }
             if (d.Kind == TK.Class && ctors.Count > 0 && !ctors.Any(c => c.Params.Count == 0))
                 Line(ind, (d.CollKind != null ? "public " : "protected ") + Id(d.Name) + "()" + chain + " { }");

@@ -123,7 +123,6 @@ namespace StandInGen
         public List<(TRef Base, MemberDesc M)> Overrides = new List<(TRef, MemberDesc)>();
         public Dictionary<string, HashSet<string>> SimpleCands = new Dictionary<string, HashSet<string>>();
         public HashSet<string> LibTypical = new HashSet<string>();
-        public HashSet<string> UsingSlipsCand = new HashSet<string>();
         public List<List<string>> Conflicts = new List<List<string>>();
         public HashSet<string> Sole = new HashSet<string>();   // library types an unqualified name can only mean in some file
         public List<(TRef Iface, TRef Base)> Extends = new List<(TRef, TRef)>();
@@ -143,7 +142,6 @@ namespace StandInGen
             foreach (var kv in o.SimpleCands)
                 if (SimpleCands.TryGetValue(kv.Key, out var s)) s.IntersectWith(kv.Value); else SimpleCands[kv.Key] = new HashSet<string>(kv.Value);
             LibTypical.UnionWith(o.LibTypical);
-            UsingSlipsCand.UnionWith(o.UsingSlipsCand);
             Conflicts.AddRange(o.Conflicts); Extends.AddRange(o.Extends); Sole.UnionWith(o.Sole);
         }
     }
