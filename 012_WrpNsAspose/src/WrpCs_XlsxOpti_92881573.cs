@@ -8,7 +8,6 @@ using Aspose.PyGC;
 using Aspose.Tasks.Visualization;
 using Aspose.Tasks.Saving;
 using Aspose.WrpGen.Interop;
-using Aspose.WrpGen.Interop.Exchange;
 
 namespace WrpNs_Aspose . WrpNs_Tasks . WrpNs_Saving
 {

@@ -238,7 +238,7 @@ namespace WrpNs_Aspose
               /*C#CodeTemplate:ExpressionStatementMstBlockStmt*/
               /*C#CodeTemplateEnd*/
               { /*MappingClassification.CS_UT*/
-                /*C#CodeTemplateObjToObjInstance*/ (Device<PdfDevice.PdfGraphicContext, PdfRenderingOptions>)GenericMarshaler.ToObjInstance(arg_self)/*CodeTemplateEmptyStr*/.SaveGraphicContext();
+                /*C#CodeTemplateObjToObjInstance*/ ((Device<PdfDevice.PdfGraphicContext, PdfRenderingOptions>)GenericMarshaler.ToObjInstance(arg_self))/*CodeTemplateEmptyStr*/.SaveGraphicContext();
                 /*MappingClassification.CS_VR*/ /*End*/ /* Mapping.TrgIsVoid*/ /*C#EmptyReturning Empty() */
               }
             }
@@ -263,7 +263,7 @@ namespace WrpNs_Aspose
               /*C#CodeTemplate:ExpressionStatementMstBlockStmt*/
               /*C#CodeTemplateEnd*/
               { /*MappingClassification.CS_UT*/
-                /*C#CodeTemplateObjToObjInstance*/ (Device<PdfDevice.PdfGraphicContext, PdfRenderingOptions>)GenericMarshaler.ToObjInstance(arg_self)/*CodeTemplateEmptyStr*/.RestoreGraphicContext();
+                /*C#CodeTemplateObjToObjInstance*/ ((Device<PdfDevice.PdfGraphicContext, PdfRenderingOptions>)GenericMarshaler.ToObjInstance(arg_self))/*CodeTemplateEmptyStr*/.RestoreGraphicContext();
                 /*MappingClassification.CS_VR*/ /*End*/ /* Mapping.TrgIsVoid*/ /*C#EmptyReturning Empty() */
               }
             }
@@ -287,7 +287,7 @@ namespace WrpNs_Aspose
               /*C#CodeTemplate:ExpressionStatementMstBlockStmt*/
               /*C#CodeTemplateEnd*/
               { /*MappingClassification.CS_UT*/
-                /*C#CodeTemplateObjToObjInstance*/ (Device<PdfDevice.PdfGraphicContext, PdfRenderingOptions>)GenericMarshaler.ToObjInstance(arg_self)/*CodeTemplateEmptyStr*/.BeginDocument(/*MappingClassification.CS_UT*/ /*C#CodeTemplateObjToObjInstance*/ (Document)GenericMarshaler.ToObjInstance(arg_0) /*CodeTemplateEmptyStr*/);
+                /*C#CodeTemplateObjToObjInstance*/ ((Device<PdfDevice.PdfGraphicContext, PdfRenderingOptions>)GenericMarshaler.ToObjInstance(arg_self))/*CodeTemplateEmptyStr*/.BeginDocument(/*MappingClassification.CS_UT*/ /*C#CodeTemplateObjToObjInstance*/ (Document)GenericMarshaler.ToObjInstance(arg_0) /*CodeTemplateEmptyStr*/);
                 /*MappingClassification.CS_VR*/ /*End*/ /* Mapping.TrgIsVoid*/ /*C#EmptyReturning Empty() */
               }
             }
@@ -311,7 +311,7 @@ namespace WrpNs_Aspose
               /*C#CodeTemplate:ExpressionStatementMstBlockStmt*/
               /*C#CodeTemplateEnd*/
               { /*MappingClassification.CS_UT*/
-                /*C#CodeTemplateObjToObjInstance*/ (Device<PdfDevice.PdfGraphicContext, PdfRenderingOptions>)GenericMarshaler.ToObjInstance(arg_self)/*CodeTemplateEmptyStr*/.EndDocument();
+                /*C#CodeTemplateObjToObjInstance*/ ((Device<PdfDevice.PdfGraphicContext, PdfRenderingOptions>)GenericMarshaler.ToObjInstance(arg_self))/*CodeTemplateEmptyStr*/.EndDocument();
                 /*MappingClassification.CS_VR*/ /*End*/ /* Mapping.TrgIsVoid*/ /*C#EmptyReturning Empty() */
               }
             }
@@ -335,7 +335,7 @@ namespace WrpNs_Aspose
               /*C#CodeTemplate:ExpressionStatementMstBlockStmt*/
               /*C#CodeTemplateEnd*/
               { /*MappingClassification.CS_UT*/
-                /*C#CodeTemplateObjToObjInstance*/ (Device<PdfDevice.PdfGraphicContext, PdfRenderingOptions>)GenericMarshaler.ToObjInstance(arg_self)/*CodeTemplateEmptyStr*/.BeginPage(/*MappingClassification.COMPLEXDATATYPE*/ /*C#CodeTemplateComplexDataTypeToNative*/ DrawingMarshaler.ToSizeF(arg_0)/*CodeTemplateEmptyStr*/);
+                /*C#CodeTemplateObjToObjInstance*/ ((Device<PdfDevice.PdfGraphicContext, PdfRenderingOptions>)GenericMarshaler.ToObjInstance(arg_self))/*CodeTemplateEmptyStr*/.BeginPage(/*MappingClassification.COMPLEXDATATYPE*/ /*C#CodeTemplateComplexDataTypeToNative*/ DrawingMarshaler.ToSizeF(arg_0)/*CodeTemplateEmptyStr*/);
                 /*MappingClassification.CS_VR*/ /*End*/ /* Mapping.TrgIsVoid*/ /*C#EmptyReturning Empty() */
               }
             }
@@ -355,7 +355,7 @@ namespace WrpNs_Aspose
               /*C#CodeTemplate:ExpressionStatementMstBlockStmt*/
               /*C#CodeTemplateEnd*/
               { /*MappingClassification.CS_UT*/
-                /*C#CodeTemplateObjToObjInstance*/ (Device<PdfDevice.PdfGraphicContext, PdfRenderingOptions>)GenericMarshaler.ToObjInstance(arg_self)/*CodeTemplateEmptyStr*/.EndPage();
+                /*C#CodeTemplateObjToObjInstance*/ ((Device<PdfDevice.PdfGraphicContext, PdfRenderingOptions>)GenericMarshaler.ToObjInstance(arg_self))/*CodeTemplateEmptyStr*/.EndPage();
                 /*MappingClassification.CS_VR*/ /*End*/ /* Mapping.TrgIsVoid*/ /*C#EmptyReturning Empty() */
               }
             }
@@ -379,7 +379,7 @@ namespace WrpNs_Aspose
               /*C#CodeTemplate:ExpressionStatementMstBlockStmt*/
               /*C#CodeTemplateEnd*/
               { /*MappingClassification.CS_UT*/
-                /*C#CodeTemplateObjToObjInstance*/ (Device<PdfDevice.PdfGraphicContext, PdfRenderingOptions>)GenericMarshaler.ToObjInstance(arg_self)/*CodeTemplateEmptyStr*/.Flush();
+                /*C#CodeTemplateObjToObjInstance*/ ((Device<PdfDevice.PdfGraphicContext, PdfRenderingOptions>)GenericMarshaler.ToObjInstance(arg_self))/*CodeTemplateEmptyStr*/.Flush();
                 /*MappingClassification.CS_VR*/ /*End*/ /* Mapping.TrgIsVoid*/ /*C#EmptyReturning Empty() */
               }
             }
@@ -408,7 +408,7 @@ namespace WrpNs_Aspose
               {
                 /*MappingClassification.CS_UT*/
                 /*C#CodeTemplateReturn*/ return
-                /*MappingClassification.CS_UT*/ /*C#CodeTemplateObjToObjInstance*/ (Device<PdfDevice.PdfGraphicContext, PdfRenderingOptions>)GenericMarshaler.ToObjInstance(arg_self)/*CodeTemplateEmptyStr*/.BeginElement(/*MappingClassification.CS_UT*/ /*C#CodeTemplateObjToObjInstance*/ (Element)GenericMarshaler.ToObjInstance(arg_0) /*CodeTemplateEmptyStr*/,/*MappingClassification.COMPLEXDATATYPE*/ /*C#CodeTemplateComplexDataTypeToNative*/ DrawingMarshaler.ToRectangleF(arg_1)/*CodeTemplateEmptyStr*/);
+                /*MappingClassification.CS_UT*/ /*C#CodeTemplateObjToObjInstance*/ ((Device<PdfDevice.PdfGraphicContext, PdfRenderingOptions>)GenericMarshaler.ToObjInstance(arg_self))/*CodeTemplateEmptyStr*/.BeginElement(/*MappingClassification.CS_UT*/ /*C#CodeTemplateObjToObjInstance*/ (Element)GenericMarshaler.ToObjInstance(arg_0) /*CodeTemplateEmptyStr*/,/*MappingClassification.COMPLEXDATATYPE*/ /*C#CodeTemplateComplexDataTypeToNative*/ DrawingMarshaler.ToRectangleF(arg_1)/*CodeTemplateEmptyStr*/);
                 /*C#CodeTemplateEnd*/
               }
             }
@@ -435,7 +435,7 @@ namespace WrpNs_Aspose
               /*C#CodeTemplate:ExpressionStatementMstBlockStmt*/
               /*C#CodeTemplateEnd*/
               { /*MappingClassification.CS_UT*/
-                /*C#CodeTemplateObjToObjInstance*/ (Device<PdfDevice.PdfGraphicContext, PdfRenderingOptions>)GenericMarshaler.ToObjInstance(arg_self)/*CodeTemplateEmptyStr*/.EndElement(/*MappingClassification.CS_UT*/ /*C#CodeTemplateObjToObjInstance*/ (Element)GenericMarshaler.ToObjInstance(arg_0) /*CodeTemplateEmptyStr*/);
+                /*C#CodeTemplateObjToObjInstance*/ ((Device<PdfDevice.PdfGraphicContext, PdfRenderingOptions>)GenericMarshaler.ToObjInstance(arg_self))/*CodeTemplateEmptyStr*/.EndElement(/*MappingClassification.CS_UT*/ /*C#CodeTemplateObjToObjInstance*/ (Element)GenericMarshaler.ToObjInstance(arg_0) /*CodeTemplateEmptyStr*/);
                 /*MappingClassification.CS_VR*/ /*End*/ /* Mapping.TrgIsVoid*/ /*C#EmptyReturning Empty() */
               }
             }
@@ -455,7 +455,7 @@ namespace WrpNs_Aspose
               /*C#CodeTemplate:ExpressionStatementMstBlockStmt*/
               /*C#CodeTemplateEnd*/
               { /*MappingClassification.CS_UT*/
-                /*C#CodeTemplateObjToObjInstance*/ (Device<PdfDevice.PdfGraphicContext, PdfRenderingOptions>)GenericMarshaler.ToObjInstance(arg_self)/*CodeTemplateEmptyStr*/.ClosePath();
+                /*C#CodeTemplateObjToObjInstance*/ ((Device<PdfDevice.PdfGraphicContext, PdfRenderingOptions>)GenericMarshaler.ToObjInstance(arg_self))/*CodeTemplateEmptyStr*/.ClosePath();
                 /*MappingClassification.CS_VR*/ /*End*/ /* Mapping.TrgIsVoid*/ /*C#EmptyReturning Empty() */
               }
             }
@@ -479,7 +479,7 @@ namespace WrpNs_Aspose
               /*C#CodeTemplate:ExpressionStatementMstBlockStmt*/
               /*C#CodeTemplateEnd*/
               { /*MappingClassification.CS_UT*/
-                /*C#CodeTemplateObjToObjInstance*/ (Device<PdfDevice.PdfGraphicContext, PdfRenderingOptions>)GenericMarshaler.ToObjInstance(arg_self)/*CodeTemplateEmptyStr*/.MoveTo(/*MappingClassification.COMPLEXDATATYPE*/ /*C#CodeTemplateComplexDataTypeToNative*/ DrawingMarshaler.ToPointF(arg_0)/*CodeTemplateEmptyStr*/);
+                /*C#CodeTemplateObjToObjInstance*/ ((Device<PdfDevice.PdfGraphicContext, PdfRenderingOptions>)GenericMarshaler.ToObjInstance(arg_self))/*CodeTemplateEmptyStr*/.MoveTo(/*MappingClassification.COMPLEXDATATYPE*/ /*C#CodeTemplateComplexDataTypeToNative*/ DrawingMarshaler.ToPointF(arg_0)/*CodeTemplateEmptyStr*/);
                 /*MappingClassification.CS_VR*/ /*End*/ /* Mapping.TrgIsVoid*/ /*C#EmptyReturning Empty() */
               }
             }
@@ -499,7 +499,7 @@ namespace WrpNs_Aspose
               /*C#CodeTemplate:ExpressionStatementMstBlockStmt*/
               /*C#CodeTemplateEnd*/
               { /*MappingClassification.CS_UT*/
-                /*C#CodeTemplateObjToObjInstance*/ (Device<PdfDevice.PdfGraphicContext, PdfRenderingOptions>)GenericMarshaler.ToObjInstance(arg_self)/*CodeTemplateEmptyStr*/.LineTo(/*MappingClassification.COMPLEXDATATYPE*/ /*C#CodeTemplateComplexDataTypeToNative*/ DrawingMarshaler.ToPointF(arg_0)/*CodeTemplateEmptyStr*/);
+                /*C#CodeTemplateObjToObjInstance*/ ((Device<PdfDevice.PdfGraphicContext, PdfRenderingOptions>)GenericMarshaler.ToObjInstance(arg_self))/*CodeTemplateEmptyStr*/.LineTo(/*MappingClassification.COMPLEXDATATYPE*/ /*C#CodeTemplateComplexDataTypeToNative*/ DrawingMarshaler.ToPointF(arg_0)/*CodeTemplateEmptyStr*/);
                 /*MappingClassification.CS_VR*/ /*End*/ /* Mapping.TrgIsVoid*/ /*C#EmptyReturning Empty() */
               }
             }
@@ -519,7 +519,7 @@ namespace WrpNs_Aspose
               /*C#CodeTemplate:ExpressionStatementMstBlockStmt*/
               /*C#CodeTemplateEnd*/
               { /*MappingClassification.CS_UT*/
-                /*C#CodeTemplateObjToObjInstance*/ (Device<PdfDevice.PdfGraphicContext, PdfRenderingOptions>)GenericMarshaler.ToObjInstance(arg_self)/*CodeTemplateEmptyStr*/.AddRect(/*MappingClassification.COMPLEXDATATYPE*/ /*C#CodeTemplateComplexDataTypeToNative*/ DrawingMarshaler.ToRectangleF(arg_0)/*CodeTemplateEmptyStr*/);
+                /*C#CodeTemplateObjToObjInstance*/ ((Device<PdfDevice.PdfGraphicContext, PdfRenderingOptions>)GenericMarshaler.ToObjInstance(arg_self))/*CodeTemplateEmptyStr*/.AddRect(/*MappingClassification.COMPLEXDATATYPE*/ /*C#CodeTemplateComplexDataTypeToNative*/ DrawingMarshaler.ToRectangleF(arg_0)/*CodeTemplateEmptyStr*/);
                 /*MappingClassification.CS_VR*/ /*End*/ /* Mapping.TrgIsVoid*/ /*C#EmptyReturning Empty() */
               }
             }
@@ -543,7 +543,7 @@ namespace WrpNs_Aspose
               /*C#CodeTemplate:ExpressionStatementMstBlockStmt*/
               /*C#CodeTemplateEnd*/
               { /*MappingClassification.CS_UT*/
-                /*C#CodeTemplateObjToObjInstance*/ (Device<PdfDevice.PdfGraphicContext, PdfRenderingOptions>)GenericMarshaler.ToObjInstance(arg_self)/*CodeTemplateEmptyStr*/.CubicBezierTo(/*MappingClassification.COMPLEXDATATYPE*/ /*C#CodeTemplateComplexDataTypeToNative*/ DrawingMarshaler.ToPointF(arg_0)/*CodeTemplateEmptyStr*/,/*MappingClassification.COMPLEXDATATYPE*/ /*C#CodeTemplateComplexDataTypeToNative*/ DrawingMarshaler.ToPointF(arg_1)/*CodeTemplateEmptyStr*/,/*MappingClassification.COMPLEXDATATYPE*/ /*C#CodeTemplateComplexDataTypeToNative*/ DrawingMarshaler.ToPointF(arg_2)/*CodeTemplateEmptyStr*/);
+                /*C#CodeTemplateObjToObjInstance*/ ((Device<PdfDevice.PdfGraphicContext, PdfRenderingOptions>)GenericMarshaler.ToObjInstance(arg_self))/*CodeTemplateEmptyStr*/.CubicBezierTo(/*MappingClassification.COMPLEXDATATYPE*/ /*C#CodeTemplateComplexDataTypeToNative*/ DrawingMarshaler.ToPointF(arg_0)/*CodeTemplateEmptyStr*/,/*MappingClassification.COMPLEXDATATYPE*/ /*C#CodeTemplateComplexDataTypeToNative*/ DrawingMarshaler.ToPointF(arg_1)/*CodeTemplateEmptyStr*/,/*MappingClassification.COMPLEXDATATYPE*/ /*C#CodeTemplateComplexDataTypeToNative*/ DrawingMarshaler.ToPointF(arg_2)/*CodeTemplateEmptyStr*/);
                 /*MappingClassification.CS_VR*/ /*End*/ /* Mapping.TrgIsVoid*/ /*C#EmptyReturning Empty() */
               }
             }
@@ -563,7 +563,7 @@ namespace WrpNs_Aspose
               /*C#CodeTemplate:ExpressionStatementMstBlockStmt*/
               /*C#CodeTemplateEnd*/
               { /*MappingClassification.CS_UT*/
-                /*C#CodeTemplateObjToObjInstance*/ (Device<PdfDevice.PdfGraphicContext, PdfRenderingOptions>)GenericMarshaler.ToObjInstance(arg_self)/*CodeTemplateEmptyStr*/.Stroke();
+                /*C#CodeTemplateObjToObjInstance*/ ((Device<PdfDevice.PdfGraphicContext, PdfRenderingOptions>)GenericMarshaler.ToObjInstance(arg_self))/*CodeTemplateEmptyStr*/.Stroke();
                 /*MappingClassification.CS_VR*/ /*End*/ /* Mapping.TrgIsVoid*/ /*C#EmptyReturning Empty() */
               }
             }
@@ -587,7 +587,7 @@ namespace WrpNs_Aspose
               /*C#CodeTemplate:ExpressionStatementMstBlockStmt*/
               /*C#CodeTemplateEnd*/
               { /*MappingClassification.CS_UT*/
-                /*C#CodeTemplateObjToObjInstance*/ (Device<PdfDevice.PdfGraphicContext, PdfRenderingOptions>)GenericMarshaler.ToObjInstance(arg_self)/*CodeTemplateEmptyStr*/.Fill((FillRule)arg_0);
+                /*C#CodeTemplateObjToObjInstance*/ ((Device<PdfDevice.PdfGraphicContext, PdfRenderingOptions>)GenericMarshaler.ToObjInstance(arg_self))/*CodeTemplateEmptyStr*/.Fill((FillRule)arg_0);
                 /*MappingClassification.CS_VR*/ /*End*/ /* Mapping.TrgIsVoid*/ /*C#EmptyReturning Empty() */
               }
             }
@@ -611,7 +611,7 @@ namespace WrpNs_Aspose
               /*C#CodeTemplate:ExpressionStatementMstBlockStmt*/
               /*C#CodeTemplateEnd*/
               { /*MappingClassification.CS_UT*/
-                /*C#CodeTemplateObjToObjInstance*/ (Device<PdfDevice.PdfGraphicContext, PdfRenderingOptions>)GenericMarshaler.ToObjInstance(arg_self)/*CodeTemplateEmptyStr*/.Clip((FillRule)arg_0);
+                /*C#CodeTemplateObjToObjInstance*/ ((Device<PdfDevice.PdfGraphicContext, PdfRenderingOptions>)GenericMarshaler.ToObjInstance(arg_self))/*CodeTemplateEmptyStr*/.Clip((FillRule)arg_0);
                 /*MappingClassification.CS_VR*/ /*End*/ /* Mapping.TrgIsVoid*/ /*C#EmptyReturning Empty() */
               }
             }
@@ -635,7 +635,7 @@ namespace WrpNs_Aspose
               /*C#CodeTemplate:ExpressionStatementMstBlockStmt*/
               /*C#CodeTemplateEnd*/
               { /*MappingClassification.CS_UT*/
-                /*C#CodeTemplateObjToObjInstance*/ (Device<PdfDevice.PdfGraphicContext, PdfRenderingOptions>)GenericMarshaler.ToObjInstance(arg_self)/*CodeTemplateEmptyStr*/.StrokeAndFill((FillRule)arg_0);
+                /*C#CodeTemplateObjToObjInstance*/ ((Device<PdfDevice.PdfGraphicContext, PdfRenderingOptions>)GenericMarshaler.ToObjInstance(arg_self))/*CodeTemplateEmptyStr*/.StrokeAndFill((FillRule)arg_0);
                 /*MappingClassification.CS_VR*/ /*End*/ /* Mapping.TrgIsVoid*/ /*C#EmptyReturning Empty() */
               }
             }
@@ -659,7 +659,7 @@ namespace WrpNs_Aspose
               /*C#CodeTemplate:ExpressionStatementMstBlockStmt*/
               /*C#CodeTemplateEnd*/
               { /*MappingClassification.CS_UT*/
-                /*C#CodeTemplateObjToObjInstance*/ (Device<PdfDevice.PdfGraphicContext, PdfRenderingOptions>)GenericMarshaler.ToObjInstance(arg_self)/*CodeTemplateEmptyStr*/.FillText(/*MappingClassification.CS_SS*/ /*C#TemplateHasToInstanceMapping:IMethodArgument.Arg*/ GenericMarshaler.ToString(arg_0) /*TypeMapping.StrPtrToNetString@IMethodArgument.Arg*/ /*FullToPointerMapping:IMethodArgument.Arg*/ /*CodeTemplateEmptyStr*/,/*MappingClassification.COMPLEXDATATYPE*/ /*C#CodeTemplateComplexDataTypeToNative*/ DrawingMarshaler.ToPointF(arg_1)/*CodeTemplateEmptyStr*/);
+                /*C#CodeTemplateObjToObjInstance*/ ((Device<PdfDevice.PdfGraphicContext, PdfRenderingOptions>)GenericMarshaler.ToObjInstance(arg_self))/*CodeTemplateEmptyStr*/.FillText(/*MappingClassification.CS_SS*/ /*C#TemplateHasToInstanceMapping:IMethodArgument.Arg*/ GenericMarshaler.ToString(arg_0) /*TypeMapping.StrPtrToNetString@IMethodArgument.Arg*/ /*FullToPointerMapping:IMethodArgument.Arg*/ /*CodeTemplateEmptyStr*/,/*MappingClassification.COMPLEXDATATYPE*/ /*C#CodeTemplateComplexDataTypeToNative*/ DrawingMarshaler.ToPointF(arg_1)/*CodeTemplateEmptyStr*/);
                 /*MappingClassification.CS_VR*/ /*End*/ /* Mapping.TrgIsVoid*/ /*C#EmptyReturning Empty() */
               }
             }
@@ -679,7 +679,7 @@ namespace WrpNs_Aspose
               /*C#CodeTemplate:ExpressionStatementMstBlockStmt*/
               /*C#CodeTemplateEnd*/
               { /*MappingClassification.CS_UT*/
-                /*C#CodeTemplateObjToObjInstance*/ (Device<PdfDevice.PdfGraphicContext, PdfRenderingOptions>)GenericMarshaler.ToObjInstance(arg_self)/*CodeTemplateEmptyStr*/.StrokeText(/*MappingClassification.CS_SS*/ /*C#TemplateHasToInstanceMapping:IMethodArgument.Arg*/ GenericMarshaler.ToString(arg_0) /*TypeMapping.StrPtrToNetString@IMethodArgument.Arg*/ /*FullToPointerMapping:IMethodArgument.Arg*/ /*CodeTemplateEmptyStr*/,/*MappingClassification.COMPLEXDATATYPE*/ /*C#CodeTemplateComplexDataTypeToNative*/ DrawingMarshaler.ToPointF(arg_1)/*CodeTemplateEmptyStr*/);
+                /*C#CodeTemplateObjToObjInstance*/ ((Device<PdfDevice.PdfGraphicContext, PdfRenderingOptions>)GenericMarshaler.ToObjInstance(arg_self))/*CodeTemplateEmptyStr*/.StrokeText(/*MappingClassification.CS_SS*/ /*C#TemplateHasToInstanceMapping:IMethodArgument.Arg*/ GenericMarshaler.ToString(arg_0) /*TypeMapping.StrPtrToNetString@IMethodArgument.Arg*/ /*FullToPointerMapping:IMethodArgument.Arg*/ /*CodeTemplateEmptyStr*/,/*MappingClassification.COMPLEXDATATYPE*/ /*C#CodeTemplateComplexDataTypeToNative*/ DrawingMarshaler.ToPointF(arg_1)/*CodeTemplateEmptyStr*/);
                 /*MappingClassification.CS_VR*/ /*End*/ /* Mapping.TrgIsVoid*/ /*C#EmptyReturning Empty() */
               }
             }
@@ -704,7 +704,7 @@ namespace WrpNs_Aspose
               /*C#CodeTemplate:ExpressionStatementMstBlockStmt*/
               /*C#CodeTemplateEnd*/
               { /*MappingClassification.CS_UT*/
-                /*C#CodeTemplateObjToObjInstance*/ (Device<PdfDevice.PdfGraphicContext, PdfRenderingOptions>)GenericMarshaler.ToObjInstance(arg_self)/*CodeTemplateEmptyStr*/.DrawImage(/*C#TemplateHasToInstanceMapping:IMethodArgument.Arg*/ GenericMarshaler.ToBytes(arg_0) /*FullToPointerMapping:IMethodArgument.Arg*/ /*CodeTemplateEmptyStr*/,/*C#TemplateHasToInstanceMapping:ShlCastExpression*/ (WebImageFormat)arg_1 /*TypeMapping.NeTypeArg@ShlCastExpression*/ /*CodeTemplateEmptyStr*/,/*MappingClassification.COMPLEXDATATYPE*/ /*C#CodeTemplateComplexDataTypeToNative*/ DrawingMarshaler.ToRectangleF(arg_2)/*CodeTemplateEmptyStr*/);
+                /*C#CodeTemplateObjToObjInstance*/ ((Device<PdfDevice.PdfGraphicContext, PdfRenderingOptions>)GenericMarshaler.ToObjInstance(arg_self))/*CodeTemplateEmptyStr*/.DrawImage(/*C#TemplateHasToInstanceMapping:IMethodArgument.Arg*/ GenericMarshaler.ToBytes(arg_0) /*FullToPointerMapping:IMethodArgument.Arg*/ /*CodeTemplateEmptyStr*/,/*C#TemplateHasToInstanceMapping:ShlCastExpression*/ (WebImageFormat)arg_1 /*TypeMapping.NeTypeArg@ShlCastExpression*/ /*CodeTemplateEmptyStr*/,/*MappingClassification.COMPLEXDATATYPE*/ /*C#CodeTemplateComplexDataTypeToNative*/ DrawingMarshaler.ToRectangleF(arg_2)/*CodeTemplateEmptyStr*/);
                 /*MappingClassification.CS_VR*/ /*End*/ /* Mapping.TrgIsVoid*/ /*C#EmptyReturning Empty() */
               }
             }
@@ -734,7 +734,7 @@ namespace WrpNs_Aspose
                 /*MappingClassification.CS_UT*/
                 /*C#CodeTemplateReturn*/ return
                 /*MappingClassification.CS_UT*/ /*C#TemplateRefVariable:expression statement*/
-                /*C#CodeTemplateMstReferenceType*/GenericMarshaler. /*CodeTemplateManagedTypeToOpaqueTypeCheckısObjectTypeToNet*/ FromObjInstance /*OpaqueTypeConversionServices.WpDotnetToC*/ (/*C#CodeTemplateObjToObjInstance*/ (Device<PdfDevice.PdfGraphicContext, PdfRenderingOptions>)GenericMarshaler.ToObjInstance(arg_self)/*CodeTemplateEmptyStr*/.
+                /*C#CodeTemplateMstReferenceType*/GenericMarshaler. /*CodeTemplateManagedTypeToOpaqueTypeCheckısObjectTypeToNet*/ FromObjInstance /*OpaqueTypeConversionServices.WpDotnetToC*/ (/*C#CodeTemplateObjToObjInstance*/ ((Device<PdfDevice.PdfGraphicContext, PdfRenderingOptions>)GenericMarshaler.ToObjInstance(arg_self))/*CodeTemplateEmptyStr*/.
                   Options);
                 /*C#CodeTemplateEnd*/
               }
@@ -767,7 +767,7 @@ namespace WrpNs_Aspose
                 /*MappingClassification.CS_UT*/
                 /*C#CodeTemplateReturn*/ return
                 /*MappingClassification.CS_UT*/ /*C#TemplateRefVariable:expression statement*/
-                /*C#CodeTemplateMstReferenceType*/GenericMarshaler. /*CodeTemplateManagedTypeToOpaqueTypeCheckısObjectTypeToNet*/ FromObjInstance /*OpaqueTypeConversionServices.WpDotnetToC*/ (/*C#CodeTemplateObjToObjInstance*/ (Device<PdfDevice.PdfGraphicContext, PdfRenderingOptions>)GenericMarshaler.ToObjInstance(arg_self)/*CodeTemplateEmptyStr*/.
+                /*C#CodeTemplateMstReferenceType*/GenericMarshaler. /*CodeTemplateManagedTypeToOpaqueTypeCheckısObjectTypeToNet*/ FromObjInstance /*OpaqueTypeConversionServices.WpDotnetToC*/ (/*C#CodeTemplateObjToObjInstance*/ ((Device<PdfDevice.PdfGraphicContext, PdfRenderingOptions>)GenericMarshaler.ToObjInstance(arg_self))/*CodeTemplateEmptyStr*/.
                   GraphicContext);
                 /*C#CodeTemplateEnd*/
               }

@@ -42,7 +42,7 @@ namespace WrpNs_Aspose {
             /// so Python code runs as each page is saved.
             /// </summary>
             internal class RwpCs_IPageSav_D2AFE788 
-                : Aspose.PyGC.PyObjectHolder
+                : Aspose.WrpGen.Interop.PyObjectHolder
                 , Saving .IPageSavingCallback
             {
                 public unsafe void PageSaving( Saving .PageSavingArgs parg_0 )

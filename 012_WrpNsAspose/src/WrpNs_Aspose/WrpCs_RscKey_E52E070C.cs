@@ -6,7 +6,6 @@ using System.Runtime.InteropServices;
 using Array = System.Array;
 using Aspose.WrpGen.Interop;
 using Aspose.Tasks;
-using Aspose.WrpGen.Python.Binding;
 namespace WrpNs_Aspose { namespace WrpNs_Tasks {
     /// <summary>
     /// Exposes the numeric value of each RscKey member to the host, plus conversion and type-handle

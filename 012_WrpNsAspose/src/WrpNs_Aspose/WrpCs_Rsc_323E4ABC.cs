@@ -6,7 +6,6 @@ using System.Runtime.InteropServices;
 using Array = System.Array;
 using Aspose.WrpGen.Interop;
 using Aspose.Tasks;
-using Aspose.WrpGen.Python.Binding;
 namespace WrpNs_Aspose { namespace WrpNs_Tasks {
     /// <summary>
     /// Its only entry point returns a handle to the Rsc Type object. 1 means argOut_0 was written;

@@ -187,7 +187,7 @@ namespace WrpNs_Aspose.WrpNs_Gis
                 // and its inner Target is used.
                 if ((srcPtr->Kind != VariantArgKind.ManagedObject)) {
                     System.Runtime.InteropServices.GCHandle my_src_handle = System.Runtime.InteropServices.GCHandle.FromIntPtr(srcPtr->Value);
-                    src = ((Aspose.PyGC.WrpValueTypes.ISiApiStruct)(my_src_handle.Target)).Target;
+                    src = ((Aspose.PyGC.ISiApiStruct)(my_src_handle.Target)).Target;
                 }
                 else {
                     System.Runtime.InteropServices.GCHandle my_src_handle = System.Runtime.InteropServices.GCHandle.FromIntPtr(srcPtr->Value);

@@ -23,7 +23,7 @@ namespace WrpNs_Aspose.WrpNs_Gis
                 // The cast throws if the handle does not refer to a FileDriver. The exception is
                 // then reported and the caller gets IntPtr.Zero.
                 FileDriver eq_value = ((FileDriver)GenericMarshaler.ToObjInstance(arg_self));
-                Layer res = eq_value.OpenLayer(GenericMarshaler.ToString(arg_0));
+                var res = eq_value.OpenLayer(GenericMarshaler.ToString(arg_0));
                 return GenericMarshaler.FromObjInstance(res);
             }
             catch (PyInterruptContextException)
@@ -46,7 +46,7 @@ namespace WrpNs_Aspose.WrpNs_Gis
             try
             {
                 FileDriver eq_value = ((FileDriver)GenericMarshaler.ToObjInstance(arg_self));
-                Layer res = eq_value.OpenLayer(((AbstractPath)GenericMarshaler.ToObjInstance(arg_0)));
+                var res = eq_value.OpenLayer(((AbstractPath)GenericMarshaler.ToObjInstance(arg_0)));
                 return GenericMarshaler.FromObjInstance(res);
             }
             catch (PyInterruptContextException)
@@ -69,7 +69,7 @@ namespace WrpNs_Aspose.WrpNs_Gis
             try
             {
                 FileDriver eq_value = ((FileDriver)GenericMarshaler.ToObjInstance(arg_self));
-                Layer res = eq_value.OpenLayer(GenericMarshaler.ToString(arg_0), ((DriverOptions)GenericMarshaler.ToObjInstance(arg_1)));
+                var res = eq_value.OpenLayer(GenericMarshaler.ToString(arg_0), ((DriverOptions)GenericMarshaler.ToObjInstance(arg_1)));
                 return GenericMarshaler.FromObjInstance(res);
             }
             catch (PyInterruptContextException)
@@ -88,7 +88,7 @@ namespace WrpNs_Aspose.WrpNs_Gis
             try
             {
                 FileDriver eq_value = ((FileDriver)GenericMarshaler.ToObjInstance(arg_self));
-                Layer res = eq_value.OpenLayer(((AbstractPath)GenericMarshaler.ToObjInstance(arg_0)), ((DriverOptions)GenericMarshaler.ToObjInstance(arg_1)));
+                var res = eq_value.OpenLayer(((AbstractPath)GenericMarshaler.ToObjInstance(arg_0)), ((DriverOptions)GenericMarshaler.ToObjInstance(arg_1)));
                 return GenericMarshaler.FromObjInstance(res);
             }
             catch (PyInterruptContextException)
@@ -112,7 +112,7 @@ namespace WrpNs_Aspose.WrpNs_Gis
             try
             {
                 FileDriver eq_value = ((FileDriver)GenericMarshaler.ToObjInstance(arg_self));
-                Layer res = eq_value.CreateLayer(GenericMarshaler.ToString(arg_0));
+                var res = eq_value.CreateLayer(GenericMarshaler.ToString(arg_0));
                 return GenericMarshaler.FromObjInstance(res);
             }
             catch (PyInterruptContextException)
@@ -131,7 +131,7 @@ namespace WrpNs_Aspose.WrpNs_Gis
             try
             {
                 FileDriver eq_value = ((FileDriver)GenericMarshaler.ToObjInstance(arg_self));
-                Layer res = eq_value.CreateLayer(((AbstractPath)GenericMarshaler.ToObjInstance(arg_0)));
+                var res = eq_value.CreateLayer(((AbstractPath)GenericMarshaler.ToObjInstance(arg_0)));
                 return GenericMarshaler.FromObjInstance(res);
             }
             catch (PyInterruptContextException)
@@ -150,7 +150,7 @@ namespace WrpNs_Aspose.WrpNs_Gis
             try
             {
                 FileDriver eq_value = ((FileDriver)GenericMarshaler.ToObjInstance(arg_self));
-                Layer res = eq_value.CreateLayer(GenericMarshaler.ToString(arg_0), ((DriverOptions)GenericMarshaler.ToObjInstance(arg_1)));
+                var res = eq_value.CreateLayer(GenericMarshaler.ToString(arg_0), ((DriverOptions)GenericMarshaler.ToObjInstance(arg_1)));
                 return GenericMarshaler.FromObjInstance(res);
             }
             catch (PyInterruptContextException)
@@ -169,7 +169,7 @@ namespace WrpNs_Aspose.WrpNs_Gis
             try
             {
                 FileDriver eq_value = ((FileDriver)GenericMarshaler.ToObjInstance(arg_self));
-                Layer res = eq_value.CreateLayer(((AbstractPath)GenericMarshaler.ToObjInstance(arg_0)), ((DriverOptions)GenericMarshaler.ToObjInstance(arg_1)));
+                var res = eq_value.CreateLayer(((AbstractPath)GenericMarshaler.ToObjInstance(arg_0)), ((DriverOptions)GenericMarshaler.ToObjInstance(arg_1)));
                 return GenericMarshaler.FromObjInstance(res);
             }
             catch (PyInterruptContextException)
@@ -192,7 +192,7 @@ namespace WrpNs_Aspose.WrpNs_Gis
             try
             {
                 FileDriver eq_value = ((FileDriver)GenericMarshaler.ToObjInstance(arg_self));
-                Layer res = eq_value.CreateLayer(GenericMarshaler.ToString(arg_0), ((Aspose.Gis.SpatialReferencing.SpatialReferenceSystem)GenericMarshaler.ToObjInstance(arg_1)));
+                var res = eq_value.CreateLayer(GenericMarshaler.ToString(arg_0), ((Aspose.Gis.SpatialReferencing.SpatialReferenceSystem)GenericMarshaler.ToObjInstance(arg_1)));
                 return GenericMarshaler.FromObjInstance(res);
             }
             catch (PyInterruptContextException)
@@ -211,7 +211,7 @@ namespace WrpNs_Aspose.WrpNs_Gis
             try
             {
                 FileDriver eq_value = ((FileDriver)GenericMarshaler.ToObjInstance(arg_self));
-                Layer res = eq_value.CreateLayer(((AbstractPath)GenericMarshaler.ToObjInstance(arg_0)), ((Aspose.Gis.SpatialReferencing.SpatialReferenceSystem)GenericMarshaler.ToObjInstance(arg_1)));
+                var res = eq_value.CreateLayer(((AbstractPath)GenericMarshaler.ToObjInstance(arg_0)), ((Aspose.Gis.SpatialReferencing.SpatialReferenceSystem)GenericMarshaler.ToObjInstance(arg_1)));
                 return GenericMarshaler.FromObjInstance(res);
             }
             catch (PyInterruptContextException)
@@ -234,7 +234,7 @@ namespace WrpNs_Aspose.WrpNs_Gis
             try
             {
                 FileDriver eq_value = ((FileDriver)GenericMarshaler.ToObjInstance(arg_self));
-                Layer res = eq_value.CreateLayer(GenericMarshaler.ToString(arg_0), ((DriverOptions)GenericMarshaler.ToObjInstance(arg_1)), ((Aspose.Gis.SpatialReferencing.SpatialReferenceSystem)GenericMarshaler.ToObjInstance(arg_2)));
+                var res = eq_value.CreateLayer(GenericMarshaler.ToString(arg_0), ((DriverOptions)GenericMarshaler.ToObjInstance(arg_1)), ((Aspose.Gis.SpatialReferencing.SpatialReferenceSystem)GenericMarshaler.ToObjInstance(arg_2)));
                 return GenericMarshaler.FromObjInstance(res);
             }
             catch (PyInterruptContextException)
@@ -253,7 +253,7 @@ namespace WrpNs_Aspose.WrpNs_Gis
             try
             {
                 FileDriver eq_value = ((FileDriver)GenericMarshaler.ToObjInstance(arg_self));
-                Layer res = eq_value.CreateLayer(((AbstractPath)GenericMarshaler.ToObjInstance(arg_0)), ((DriverOptions)GenericMarshaler.ToObjInstance(arg_1)), ((Aspose.Gis.SpatialReferencing.SpatialReferenceSystem)GenericMarshaler.ToObjInstance(arg_2)));
+                var res = eq_value.CreateLayer(((AbstractPath)GenericMarshaler.ToObjInstance(arg_0)), ((DriverOptions)GenericMarshaler.ToObjInstance(arg_1)), ((Aspose.Gis.SpatialReferencing.SpatialReferenceSystem)GenericMarshaler.ToObjInstance(arg_2)));
                 return GenericMarshaler.FromObjInstance(res);
             }
             catch (PyInterruptContextException)
@@ -276,7 +276,7 @@ namespace WrpNs_Aspose.WrpNs_Gis
             try
             {
                 FileDriver eq_value = ((FileDriver)GenericMarshaler.ToObjInstance(arg_self));
-                Layer res = eq_value.EditLayer(GenericMarshaler.ToString(arg_0), ((DriverOptions)GenericMarshaler.ToObjInstance(arg_1)));
+                var res = eq_value.EditLayer(GenericMarshaler.ToString(arg_0), ((DriverOptions)GenericMarshaler.ToObjInstance(arg_1)));
                 return GenericMarshaler.FromObjInstance(res);
             }
             catch (PyInterruptContextException)
@@ -295,7 +295,7 @@ namespace WrpNs_Aspose.WrpNs_Gis
             try
             {
                 FileDriver eq_value = ((FileDriver)GenericMarshaler.ToObjInstance(arg_self));
-                Layer res = eq_value.EditLayer(((AbstractPath)GenericMarshaler.ToObjInstance(arg_0)), ((DriverOptions)GenericMarshaler.ToObjInstance(arg_1)));
+                var res = eq_value.EditLayer(((AbstractPath)GenericMarshaler.ToObjInstance(arg_0)), ((DriverOptions)GenericMarshaler.ToObjInstance(arg_1)));
                 return GenericMarshaler.FromObjInstance(res);
             }
             catch (PyInterruptContextException)

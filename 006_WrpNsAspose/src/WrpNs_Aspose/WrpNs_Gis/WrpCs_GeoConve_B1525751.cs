@@ -61,7 +61,7 @@ namespace WrpNs_Aspose.WrpNs_Gis
         {
             try
             {
-                SimplePoint res = GeoConvert.ParsePointText(GenericMarshaler.ToString(arg_0));
+                var res = GeoConvert.ParsePointText(GenericMarshaler.ToString(arg_0));
                 GenericMarshaler.FromImplInstance((object)res, argRes);
             }
             catch (PyInterruptContextException)

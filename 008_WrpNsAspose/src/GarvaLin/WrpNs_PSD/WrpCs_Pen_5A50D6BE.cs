@@ -3,7 +3,6 @@ using System.Runtime.InteropServices;
 using Aspose.PyGC.WrpValueTypes;
 using Aspose.WrpGen.Generic;
 using Aspose.WrpGen.Interop;
-using Aspose.WrpGen.Interop.Wasm_New;
 
 namespace GarvaLin.WrpNs_PSD
 {

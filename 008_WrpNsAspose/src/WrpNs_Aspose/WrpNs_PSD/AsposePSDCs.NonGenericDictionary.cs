@@ -2,7 +2,6 @@
 namespace WrpNs_Aspose.WrpNs_PSD
 {
     using System;
-    using System.Security.BuiltInTools;
     using AM = System.Collections.Generic;
     using System.Runtime.InteropServices;
     using Aspose.PSD;

@@ -12,7 +12,7 @@ namespace WrpNs_Aspose.WrpNs_PSD
     /// Lets a Python object stand in for IAdvancedBufferProcessor by forwarding each call through
     /// its PyObjId.
     /// </summary>
-    internal class RwpCs_IAdvance_048E264D : Aspose.PyGC.PyObjectHolder, IAdvancedBufferProcessor
+    internal class RwpCs_IAdvance_048E264D : Aspose.WrpGen.Interop.PyObjectHolder, IAdvancedBufferProcessor
     {
         public unsafe void FinishRow ()
         {

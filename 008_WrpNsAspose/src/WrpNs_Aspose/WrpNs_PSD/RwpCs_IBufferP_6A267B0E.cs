@@ -11,7 +11,7 @@ namespace WrpNs_Aspose.WrpNs_PSD
     /// <summary>
     /// Lets a Python object stand in for IBufferProcessor.
     /// </summary>
-    internal class RwpCs_IBufferP_6A267B0E : Aspose.PyGC.PyObjectHolder, IBufferProcessor
+    internal class RwpCs_IBufferP_6A267B0E : Aspose.WrpGen.Interop.PyObjectHolder, IBufferProcessor
     {
         public unsafe void ProcessBuffer (byte[] parg_0, int parg_1)
         {

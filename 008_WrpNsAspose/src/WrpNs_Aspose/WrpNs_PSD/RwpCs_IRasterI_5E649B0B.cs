@@ -9,7 +9,7 @@ namespace WrpNs_Aspose.WrpNs_PSD
 	/// Adapter that lets a script-side object act as a .NET ARGB32 pixel loader and raw data
 	/// loader; every member forwards to a callback looked up for PyObjId.
 	/// </summary>
-	internal class RwpCs_IRasterI_5E649B0B : global::Aspose.PyGC.PyObjectHolder, global::Aspose.PSD.IRasterImageArgb32PixelLoader, global::Aspose.PSD.IRasterImageRawDataLoader
+	internal class RwpCs_IRasterI_5E649B0B : global::Aspose.WrpGen.Interop.PyObjectHolder, global::Aspose.PSD.IRasterImageArgb32PixelLoader, global::Aspose.PSD.IRasterImageRawDataLoader
 	{
 		public void LoadPartialArgb32Pixels(global::Aspose.PSD.Rectangle parg_0, global::Aspose.PSD.IPartialArgb32PixelLoader parg_1)
 		{

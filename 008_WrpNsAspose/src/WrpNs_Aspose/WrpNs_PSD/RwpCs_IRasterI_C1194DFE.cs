@@ -9,7 +9,7 @@ namespace WrpNs_Aspose.WrpNs_PSD
 	/// Same forwarding adapter as the ARGB32 variant, but it implements the plain pixel loader
 	/// interface.
 	/// </summary>
-	internal class RwpCs_IRasterI_C1194DFE : global::Aspose.PyGC.PyObjectHolder, global::Aspose.PSD.IRasterImagePixelLoader, global::Aspose.PSD.IRasterImageRawDataLoader
+	internal class RwpCs_IRasterI_C1194DFE : global::Aspose.WrpGen.Interop.PyObjectHolder, global::Aspose.PSD.IRasterImagePixelLoader, global::Aspose.PSD.IRasterImageRawDataLoader
 	{
 		public void LoadPartialPixels(global::Aspose.PSD.Rectangle parg_0, global::Aspose.PSD.IPartialPixelLoader parg_1)
 		{

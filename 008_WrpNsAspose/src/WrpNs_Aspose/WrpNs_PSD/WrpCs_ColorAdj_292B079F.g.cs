@@ -6,7 +6,6 @@ using Aspose.PSD;
 using Aspose.PyGC.WrpValueTypes;
 using Aspose.WrpGen.Interop;
 using Aspose.WrpGen.Generic;
-using ISource = Aspose.WrpGen.Generic.ISource;
 using FileStream = System.IO.FileStream;
 using FileMode = System.IO.FileMode;
 using FileAccess = System.IO.FileAccess;

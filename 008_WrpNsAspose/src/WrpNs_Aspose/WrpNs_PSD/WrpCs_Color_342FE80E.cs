@@ -1,7 +1,5 @@
 using Aspose.WrpGen.Interop;
 using System.Runtime.InteropServices;
-using GCHandleUtils = Aspose.PyGC.GCHandleUtils;
-using WrapAttribs = Aspose.PyGC.WrpValueTypes.WrapAttribs;
 using System.Runtime.CompilerServices;
 using out_String = System.IntPtr;
 

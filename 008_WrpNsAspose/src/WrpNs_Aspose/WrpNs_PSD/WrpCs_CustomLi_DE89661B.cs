@@ -104,7 +104,7 @@ namespace WrpNs_Aspose.WrpNs_PSD
             // If GetStrokeCaps throws, neither out pointer is written. The caller should treat
             // both as unset after a reported error.
             global::Aspose.PSD.LineCap r2_ = (global::Aspose.PSD.LineCap)arg_1;
-            ((global::Aspose.PSD.CustomLineCap)global::Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_self)).GetStrokeCaps(ref r1_, ref r2_);
+            ((global::Aspose.PSD.CustomLineCap)global::Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_self)).GetStrokeCaps(out r1_, out r2_);
             *argOut_0 = (int)r1_;
             *argOut_1 = (int)r2_;
          }

@@ -3,7 +3,6 @@ using System.Runtime.CompilerServices;
 using System.Drawing.Drawing2D;
 using System.Drawing.Imaging;
 using System.Text.Encodings;
-using Aspose.PySrcSystem.Interop;
 using Aspose.WrpGen.Generic;
 using Aspose.WrpGen.Interop;
 using Aspose.PyGC;

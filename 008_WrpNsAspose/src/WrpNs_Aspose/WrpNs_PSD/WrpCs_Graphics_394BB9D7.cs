@@ -6,7 +6,6 @@ using System.Runtime.InteropServices;
 using System.Linq;
 using System.Collections.Concurrent;
 using Aspose.WrpGen.Generic;
-using Aspose.WrpGen.Models;
 using Aspose.WrpGen.Interop;
 using SysVersion = System.Version;
 using StreamReader=System.IO.StreamReader;

@@ -2,7 +2,6 @@ using System;
 using System.Linq;
 using Aspose.WrpGen.Generic;
 using Aspose.WrpGen.Interop;
-using Aspose.WrpGen.Exceptions;
 
 namespace WrpNs_Aspose.WrpNs_PSD
 {

@@ -13,22 +13,13 @@ using System.Security.Principal;
 using System.Security;
 using Aspose.WrpGen.Generic;
 using Aspose.WrpGen.Interop;
-using Aspose.Font.Internal;
-using Aspose.Font.Ttf;
-using Aspose.Font;
 using Aspose.PSD.Internal.Ionic.Zlib;
 using Aspose.PSD.Internal.System.ComponentModel;
 using Aspose.PSD.Internal.Xmp;
 using Aspose.PSD.Internal;
 using Aspose.PSD;
 using Aspose.PyGC;
-using Newtonsoft.Json;
-using WrpNs_Newtonsoft.WrpNs_Json;
-using WrpNs_Newtonsoft.WrpNs_Json.WrpNs_Linq;
-using WrpNs_System.WrpNs_IO.WrpNs_Compression;
 using WrpNs_System.WrpNs_IO;
-using WrpNs_System.WrpNs_Text.WrpNs_RegularExpressions;
-using WrpNs_System.WrpNs_Text;
 
 
 

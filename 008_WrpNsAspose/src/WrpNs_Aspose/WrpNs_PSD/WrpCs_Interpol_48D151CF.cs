@@ -1,7 +1,6 @@
 using System;
 using Aspose.WrpGen.Generic;
 using Aspose.WrpGen.Interop;
-using Aspose.WrpGen.Exceptions;
 
 namespace WrpNs_Aspose.WrpNs_PSD
 {

@@ -2,7 +2,6 @@ using System;
 using Aspose.PyGC;
 using Aspose.WrpGen.Interop;
 using Aspose.WrpGen.Generic;
-using Aspose.WrpGen.Utils;
 using Aspose.PSD;
 using Aspose.PSD.FileFormats.Psd;
 using Aspose.PSD.FileFormats.Psd.Layers.FillSettings;

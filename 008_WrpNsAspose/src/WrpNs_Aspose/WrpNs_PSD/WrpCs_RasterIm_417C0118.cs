@@ -1,13 +1,9 @@
 namespace WrpNs_Aspose.WrpNs_PSD {
 using System;
 using Aspose.PyGC;
-using Aspose.WrpGen.Format;
 using Aspose.WrpGen.Generic;
 using Aspose.WrpGen.Interop;
-using Aspose.WrpGen.Interop.WrpCapsule;
-using Aspose.WrpGen.Interop.WrpCapsule.Container;
 using Aspose.PSD;
-using Aspose.PSD.Cache;
 using Aspose.PSD.ColorAdjustment;
 using Aspose.PSD.CompoundFiles;
 using Aspose.PSD.Core;
@@ -23,7 +19,6 @@ using Aspose.PSD.ImageOptions;
 using Aspose.PSD.ImageSaveCommands;
 using Aspose.PSD.IntelligentSearch;
 using Aspose.PSD.IO;
-using Aspose.PSD.LoadOptions;
 using Aspose.PSD.NinePatch;
 using Aspose.PSD.Sources;
 using Aspose.PSD.System;

@@ -7,8 +7,6 @@ namespace WrpNs_Aspose.WrpNs_PSD
     using System.Security.Cryptography;
     using global::Aspose.PSD;
     using global::Aspose.PSD.FileFormats;
-    using global::Aspose.Sketch.ContentBuilder;
-    using global::Aspose.Sketch.Models.ResourcesModels;
 
     /// <summary>
     /// Entry points through which the host reaches Source objects. Every exported method catches

@@ -8,8 +8,6 @@ namespace WrpNs_Aspose.WrpNs_PSD
     using System.Security.Cryptography;
     using global::Aspose.PSD;
     using global::Aspose.PSD.FileFormats;
-    using global::Aspose.Sketch.ContentBuilder;
-    using global::Aspose.Sketch.Models.ResourcesModels;
 
     /// <summary>
     /// Entry points for SplitStreamContainer. Members inherited from StreamContainer are called

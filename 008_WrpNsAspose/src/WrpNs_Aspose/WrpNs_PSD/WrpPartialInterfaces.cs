@@ -4,7 +4,6 @@ using Aspose.PSD;
 using Aspose.PyGC.WrpValueTypes;
 using Aspose.WrpGen.Generic;
 using Aspose.WrpGen.Interop;
-using Aspose.WrpGen.WrpValueTypes;
 
 
 namespace WrpNs_Aspose.WrpNs_PSD

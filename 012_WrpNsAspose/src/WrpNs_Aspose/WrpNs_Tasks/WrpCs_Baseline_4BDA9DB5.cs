@@ -1,6 +1,5 @@
 using System;
 using Aspose.WrpGen.Interop;
-using Aspose.PyGC.WrpEnums;
 using Aspose.PyGC.WrpValueTypes;
 namespace WrpNs_Aspose.WrpNs_Tasks
 {

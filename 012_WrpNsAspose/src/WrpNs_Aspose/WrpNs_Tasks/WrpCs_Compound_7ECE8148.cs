@@ -3,9 +3,6 @@ using Aspose.PyGC.WrpValueTypes;
 using Aspose.Tasks;
 using Aspose.WrpGen.Generic;
 using Aspose.WrpGen.Interop;
-using Aspose.WrpGen.Program;
-using Aspose.WrpGen.TypeSystem;
-using GIL;
 using System;
 
 namespace WrpNs_Aspose.WrpNs_Tasks

@@ -5,20 +5,10 @@ using System.Collections.Concurrent;
 using Aspose.WrpGen.Interop;
 using ExchangeHost = Aspose.WrpGen.Interop.ExchangeHost;
 using PyInterruptContextException = Aspose.WrpGen.Interop.PyInterruptContextException;
-using PyOverriden = Aspose.WrpGen.Interop.PyOverriden;
-using PyRefCountMode = Aspose.WrpGen.Interop.PyRefCountMode;
-using ItemSpecIndex = Aspose.WrpGen.Interop.ItemSpecIndex;
 using GenericMarshaler = Aspose.WrpGen.Interop.GenericMarshaler;
-using TypeSpecIndex = Aspose.WrpGen.Interop.TypeSpecIndex;
-using DualGuard = Aspose.WrpGen.Interop.DualGuard;
-using EnumDef = Aspose.WrpGen.Interop.EnumDef;
 using PyStringArg = Aspose.WrpGen.Interop.PyStringArg;
-using CallGuard = Aspose.WrpGen.Interop.CallGuard;
-using RefCountGuard = Aspose.WrpGen.Interop.RefCountGuard;
 using PyExceptionOrigin = Aspose.WrpGen.Interop.PyExceptionOrigin;
 
-using SiApiDisposeReference = Aspose.PyGC.SiApiDisposeReference;
-using SiApiStruct = Aspose.PyGC.SiApiStruct;
 
 namespace WrpNs_Aspose.WrpNs_Tasks
 {

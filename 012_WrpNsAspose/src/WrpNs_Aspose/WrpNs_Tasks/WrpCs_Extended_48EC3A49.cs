@@ -5,7 +5,6 @@ namespace WrpNs_Aspose.WrpNs_Tasks {
     using System;
     using System.Runtime.InteropServices;
     using WrpNs_System;
-    using WrpNs_System.WrpNs_Collections.WrpNs_Generic;
     
     
     /// <summary>

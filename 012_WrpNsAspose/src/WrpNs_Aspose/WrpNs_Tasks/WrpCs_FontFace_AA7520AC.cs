@@ -8,12 +8,6 @@ using Aspose.Tasks.Reports;
 using Aspose.Tasks.Saving;
 using Aspose.WrpGen.Generic;
 using Aspose.WrpGen.Interop;
-using WrpNs_Aspose.WrpNs_Tasks.WrpCs_ConsoleClr_9F90A72B;
-using WrpNs_Aspose.WrpNs_Tasks.WrpCs_Graphic_3EEF98EF;
-using WrpNs_Aspose.WrpNs_Tasks.WrpCs_Options_CB55A184;
-using WrpNs_System.WrpCs_Collecti_B441B8D3;
-using WrpNs_System.WrpCs_Collecti_E30F7BAD;
-using WrpNs_System.WrpCs_Drawing_F1EBA209;
 
 namespace WrpNs_Aspose.WrpNs_Tasks
 {

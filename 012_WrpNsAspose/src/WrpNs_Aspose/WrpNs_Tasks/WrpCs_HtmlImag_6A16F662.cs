@@ -6,7 +6,6 @@ using System.Security;
 #pragma warning disable 0618
 #pragma warning restore 0618
 #pragma warning disable 0649
-using WrpWellKnownAsmInfo = Aspose.Tasks.WrpWellKnownAsmInfo;
 
 namespace WrpNs_Aspose.WrpNs_Tasks
 {

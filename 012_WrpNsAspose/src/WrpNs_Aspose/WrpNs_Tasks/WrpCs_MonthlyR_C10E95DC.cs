@@ -2,6 +2,7 @@ namespace WrpNs_Aspose.WrpNs_Tasks
 {
     using System;
     using System.Runtime.InteropServices;
+    using System.Runtime.CompilerServices;
 
     using Aspose.WrpGen.Interop;
 

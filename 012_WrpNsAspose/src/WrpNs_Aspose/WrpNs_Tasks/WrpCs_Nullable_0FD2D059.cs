@@ -5,7 +5,6 @@ namespace WrpNs_Aspose.WrpNs_Tasks
     using System;
     using System.Runtime.InteropServices;
     using Aspose.WrpGen.Interop;
-    using Aspose.WrpNs_Tasks;
     using SiApiStructT_Aspose_Tasks_Nullable_generic10 = Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.Tasks.NullableBool>;
 
     /// <summary>

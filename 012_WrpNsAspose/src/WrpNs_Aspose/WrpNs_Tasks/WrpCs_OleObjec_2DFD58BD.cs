@@ -4,7 +4,6 @@ namespace WrpNs_Aspose.WrpNs_Tasks
 {
     using System;
     using Aspose.WrpGen.Interop;
-    using Aspose.WrpNs_Tasks;
     using System.Collections.Generic;
 
     /// <summary>

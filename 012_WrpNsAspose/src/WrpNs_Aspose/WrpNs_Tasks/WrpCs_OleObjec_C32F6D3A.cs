@@ -5,7 +5,6 @@ namespace WrpNs_Aspose.WrpNs_Tasks
     using System;
     using System.Runtime.InteropServices;
     using Aspose.WrpGen.Interop;
-    using Aspose.WrpNs_Tasks;
 
     /// <summary>
     /// Native entry points for OleObject properties; getters return a zero handle, false or 0 on

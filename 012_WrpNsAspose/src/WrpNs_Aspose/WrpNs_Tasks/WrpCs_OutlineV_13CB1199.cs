@@ -4,7 +4,6 @@ using System.Runtime;
 using Aspose.Tasks;
 using Aspose.WrpGen.Interop;
 using Aspose.PyGC.WrpValueTypes;
-using Aspose.WrpNs_Aspose.WrpNs_Tasks;
 namespace WrpNs_Aspose.WrpNs_Tasks {
     /// <summary>
     /// Export surface for OutlineValue: each method takes a handle from the host, unwraps it, and

@@ -3,7 +3,6 @@ using System.Runtime;
 using Aspose.Tasks;
 using Aspose.WrpGen.Interop;
 using Aspose.PyGC.WrpValueTypes;
-using Aspose.WrpNs_Aspose.WrpNs_Tasks;
 namespace WrpNs_Aspose.WrpNs_Tasks {
     /// <summary>
     /// Type checks and conversions for OutlineValueCollection; no members are exported from this

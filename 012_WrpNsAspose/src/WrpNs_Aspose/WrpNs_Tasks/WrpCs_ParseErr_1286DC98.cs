@@ -3,7 +3,6 @@ using System.Runtime;
 using Aspose.Tasks;
 using Aspose.WrpGen.Interop;
 using Aspose.PyGC.WrpValueTypes;
-using Aspose.WrpNs_Aspose.WrpNs_Tasks;
 namespace WrpNs_Aspose.WrpNs_Tasks {
     /// <summary>
     /// Read-only view of ParseErrorArgs for the host; no setters or constructor are exported.

@@ -4,7 +4,6 @@ using System.Runtime;
 using Aspose.Tasks;
 using Aspose.WrpGen.Interop;
 using Aspose.PyGC.WrpValueTypes;
-using Aspose.WrpNs_Aspose.WrpNs_Tasks;
 namespace WrpNs_Aspose.WrpNs_Tasks {
     /// <summary>
     /// Exports for PrimaveraReadOptions; the host creates one, sets it up through these accessors,

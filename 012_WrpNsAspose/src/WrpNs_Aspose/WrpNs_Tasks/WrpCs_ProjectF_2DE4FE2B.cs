@@ -2,7 +2,6 @@ using System;
 using System.Runtime.InteropServices;
 using System.Runtime.CompilerServices;
 using Aspose.WrpGen.Interop;
-using Aspose.WrpGen.Interop.PyNetMarshal;
 using ClassA = Aspose.Tasks.ProjectFileInfo;
 using IntPtr = System.IntPtr;
 

@@ -2,7 +2,6 @@ using System;
 using System.Runtime.InteropServices;
 using System.Runtime.CompilerServices;
 using Aspose.WrpGen.Interop;
-using Aspose.WrpGen.Interop.PyNetMarshal;
 using ClassA = Aspose.Tasks.ProjectInfo;
 using IntPtr = System.IntPtr;
 

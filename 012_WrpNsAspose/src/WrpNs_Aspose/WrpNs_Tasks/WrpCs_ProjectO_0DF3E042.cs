@@ -1,7 +1,6 @@
 using System;
 using System.Runtime.CompilerServices;
 using Aspose.WrpGen.Interop;
-using Aspose.WrpGen.Interop.PyNetMarshal;
 using ClassA = Aspose.Tasks.ProjectOnlineException;
 using IntPtr = System.IntPtr;
 

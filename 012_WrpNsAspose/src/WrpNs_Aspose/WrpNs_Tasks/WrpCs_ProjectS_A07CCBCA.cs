@@ -4,7 +4,6 @@ using Aspose.PyGC;
 
 
 using Aspose.WrpGen.Interop;
-using Aspose.WrpGen.Interop.KnownTypes;
 
 namespace WrpNs_Aspose.WrpNs_Tasks
 {

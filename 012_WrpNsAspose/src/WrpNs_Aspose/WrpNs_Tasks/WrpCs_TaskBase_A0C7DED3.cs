@@ -1,6 +1,5 @@
 using Aspose.Tasks;
 using Aspose.WrpGen.Interop;
-using Aspose.WrpGen.Interop.Attributes;
 using System;
 
 namespace WrpNs_Aspose.WrpNs_Tasks

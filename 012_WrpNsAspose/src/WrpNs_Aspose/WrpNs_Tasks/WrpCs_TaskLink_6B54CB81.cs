@@ -3,7 +3,6 @@ using System.Runtime.InteropServices;
 using Aspose.PyGC.WrpValueTypes;
 using Aspose.Tasks;
 using Aspose.WrpGen.Interop;
-using Aspose.WrpGen.Interop.Attributes;
 
 namespace WrpNs_Aspose.WrpNs_Tasks {
    /// <summary>

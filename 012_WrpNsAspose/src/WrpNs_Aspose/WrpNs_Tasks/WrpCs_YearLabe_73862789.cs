@@ -1,6 +1,5 @@
 using System;
 using Aspose.WrpGen.Interop;
-using Rth = Aspose.WrpGen.Interop.RtHelpers;
 
 namespace WrpNs_Aspose.WrpNs_Tasks
 {

@@ -1,5 +1,4 @@
 namespace WrpNs_Aspose.WrpNs_Tasks {
-	using Aspose.WrpGen.Condition;
 	using Aspose.WrpGen.Interop;
 	using System;
 	using System.Linq;
@@ -756,7 +755,6 @@ namespace WrpNs_Aspose.WrpNs_Tasks {
 }
 
 namespace WrpNs_Aspose.WrpNs_Tasks.WrpNs_Visualization {
-	using Aspose.WrpGen.Condition;
 	using Aspose.WrpGen.Interop;
 	using System;
 	using System.Linq;

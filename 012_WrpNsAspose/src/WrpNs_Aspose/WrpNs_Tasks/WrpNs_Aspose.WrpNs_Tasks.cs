@@ -1,7 +1,6 @@
 using System;
 using Aspose.Tasks;
 using Aspose.WrpGen.Interop;
-using WrpConvNs_Aspose.WrpConvNs_Tasks;
 
 #nullable disable
 #pragma warning disable 2002

@@ -3,9 +3,7 @@ using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
 using Aspose.WrpGen.Interop;
 using PyStringArg = Aspose.WrpGen.Interop.PyStringArg;
-using PyArrayArg = Aspose.WrpGen.Interop.PyArrayArg;
 using PyCollectionArg = Aspose.WrpGen.Interop.PyCollectionArg;
-using PyDictArg = Aspose.WrpGen.Interop.PyDictArg;
 using VariantArg = Aspose.WrpGen.Interop.VariantArg;
 
 namespace WrpNs_Aspose.WrpNs_ThreeD

@@ -2,9 +2,7 @@ using System;
 using System.Runtime.CompilerServices;
 using Aspose.WrpGen.Interop;
 using PyStringArg = Aspose.WrpGen.Interop.PyStringArg;
-using PyArrayArg = Aspose.WrpGen.Interop.PyArrayArg;
 using PyCollectionArg = Aspose.WrpGen.Interop.PyCollectionArg;
-using PyDictArg = Aspose.WrpGen.Interop.PyDictArg;
 using VariantArg = Aspose.WrpGen.Interop.VariantArg;
 
 namespace WrpNs_Aspose.WrpNs_ThreeD

@@ -152,7 +152,7 @@ namespace Aspose.WrpGen.Generic
                 var targetList = (Coordinate[])grd.Target;
                 // The source is resolved by Kind just as in the raster version, and grd is
                 // overwritten, so the target array must be taken from it first.
-                object srcCollection = ((*srcPtr).Kind != 0) ? ((Aspose.PyGC.WrpValueTypes.ISiApiStruct)((grd = System.Runtime.InteropServices.GCHandle.FromIntPtr((*srcPtr).Value)).Target)).Target : ((grd = System.Runtime.InteropServices.GCHandle.FromIntPtr((*srcPtr).Value)).Target);
+                object srcCollection = ((*srcPtr).Kind != 0) ? ((Aspose.PyGC.ISiApiStruct)((grd = System.Runtime.InteropServices.GCHandle.FromIntPtr((*srcPtr).Value)).Target)).Target : ((grd = System.Runtime.InteropServices.GCHandle.FromIntPtr((*srcPtr).Value)).Target);
                 // Only the case where the source is the very same array is handled without
                 // enumeration; a negative step reverses it whole, otherwise nothing changes.
                 if (targetList == srcCollection)

@@ -151,7 +151,7 @@ namespace Aspose.WrpGen.Generic
                 // The source handle is read from Kind: nonzero means a boxed struct wrapper whose
                 // inner Target is the collection, zero means the handle target itself; grd is
                 // reassigned here, so the target array must already have been read above.
-                object srcCollection = ((*srcPtr).Kind != 0) ? ((Aspose.PyGC.WrpValueTypes.ISiApiStruct)((grd = System.Runtime.InteropServices.GCHandle.FromIntPtr((*srcPtr).Value)).Target)).Target : ((grd = System.Runtime.InteropServices.GCHandle.FromIntPtr((*srcPtr).Value)).Target);
+                object srcCollection = ((*srcPtr).Kind != 0) ? ((Aspose.PyGC.ISiApiStruct)((grd = System.Runtime.InteropServices.GCHandle.FromIntPtr((*srcPtr).Value)).Target)).Target : ((grd = System.Runtime.InteropServices.GCHandle.FromIntPtr((*srcPtr).Value)).Target);
                 // Assigning an array to a slice of itself cannot be enumerated while writing, so
                 // this branch only handles the whole-array case: a negative step reverses in
                 // place, any other step leaves the contents as they were.

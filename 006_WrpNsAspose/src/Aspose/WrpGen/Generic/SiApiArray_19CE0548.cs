@@ -176,7 +176,7 @@ public static class SiApiArray_19CE0548 {
             // A source of any kind other than a plain .NET instance is unwrapped through
             // ISiApiStruct to get the object it holds.
             object src = (srcPtr->Kind != global::Aspose.WrpGen.Generic.ValueType.kSourceCsInstance) ?
-                (handle = GCHandle.FromIntPtr(srcPtr->Value), ((global::Aspose.PyGC.WrpValueTypes.ISiApiStruct)handle.Target).Target)
+                (handle = GCHandle.FromIntPtr(srcPtr->Value), ((global::Aspose.PyGC.ISiApiStruct)handle.Target).Target)
                 :
                 (handle = GCHandle.FromIntPtr(srcPtr->Value), handle.Target);
 

@@ -157,7 +157,7 @@ public static class SiApiArray_1BA766B5 {
             // A source of any kind other than a plain .NET instance is unwrapped through
             // ISiApiStruct to get the object it holds.
             object src = (srcPtr->Kind != global::Aspose.WrpGen.Generic.ValueType.kSourceCsInstance) ?
-                (handle = GCHandle.FromIntPtr(srcPtr->Value), ((global::Aspose.PyGC.WrpValueTypes.ISiApiStruct)handle.Target).Target)
+                (handle = GCHandle.FromIntPtr(srcPtr->Value), ((global::Aspose.PyGC.ISiApiStruct)handle.Target).Target)
                 :
                 (handle = GCHandle.FromIntPtr(srcPtr->Value), handle.Target);
 

@@ -170,7 +170,7 @@ namespace Aspose.WrpGen.Generic
         if ((*srcPtr).Kind != 0)
         {
           tmp = GCHandle.FromIntPtr((*srcPtr).Value);
-          src = ((PyGC.WrpValueTypes.ISiApiStruct)tmp.Target).Target;
+          src = ((PyGC.ISiApiStruct)tmp.Target).Target;
         }
         else
         {

@@ -115,7 +115,7 @@ namespace Aspose.WrpGen.Generic
                 // A value from the Python side is the handle target itself. Any other kind is
                 // unwrapped through ISiApiStruct to get the underlying object.
                 var src = (*srcPtr).Kind == VarKind.Py ?
-                    GCHandle.FromIntPtr((*srcPtr).Value).Target : (GCHandle.FromIntPtr((*srcPtr).Value).Target as Aspose.PyGC.WrpValueTypes.ISiApiStruct).Target;
+                    GCHandle.FromIntPtr((*srcPtr).Value).Target : (GCHandle.FromIntPtr((*srcPtr).Value).Target as Aspose.PyGC.ISiApiStruct).Target;
                 // Concatenating a collection with itself is treated as doubling it. Enumerating
                 // the same collection while adding to it would invalidate the enumerator.
                 if (System.Object.ReferenceEquals(list, src))

@@ -203,7 +203,7 @@ namespace Aspose.WrpGen.Generic
             {
                 var list = GCHandle.FromIntPtr(listPtr).Target as IList<Aspose.Gis.Common.Formats.DBase.DBaseField>;
                 var src = (*srcPtr).Kind == VarKind.Py ?
-                    GCHandle.FromIntPtr((*srcPtr).Value).Target : (GCHandle.FromIntPtr((*srcPtr).Value).Target as Aspose.PyGC.WrpValueTypes.ISiApiStruct).Target;
+                    GCHandle.FromIntPtr((*srcPtr).Value).Target : (GCHandle.FromIntPtr((*srcPtr).Value).Target as Aspose.PyGC.ISiApiStruct).Target;
                 // Concatenating a list with itself is handled as doubling it, which avoids
                 // enumerating the list while appending to it.
                 if (System.Object.ReferenceEquals(list, src))
@@ -249,7 +249,7 @@ namespace Aspose.WrpGen.Generic
             {
                 var list = GCHandle.FromIntPtr(listPtr).Target as IList<Aspose.Gis.Common.Formats.DBase.DBaseField>;
                 var src = (*srcPtr).Kind == VarKind.Py ?
-                    GCHandle.FromIntPtr((*srcPtr).Value).Target : (GCHandle.FromIntPtr((*srcPtr).Value).Target as Aspose.PyGC.WrpValueTypes.ISiApiStruct).Target;
+                    GCHandle.FromIntPtr((*srcPtr).Value).Target : (GCHandle.FromIntPtr((*srcPtr).Value).Target as Aspose.PyGC.ISiApiStruct).Target;
                 // Assigning a list to its own full slice leaves it unchanged, or reversed when the
                 // step is negative. This branch does not look at start or length.
                 if (System.Object.ReferenceEquals(list, src))

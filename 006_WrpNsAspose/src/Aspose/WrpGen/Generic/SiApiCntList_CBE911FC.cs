@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Runtime.InteropServices;
+using static Aspose.WrpGen.Interop.ParamKinds;
 namespace Aspose.WrpGen.Generic {using Aspose.WrpGen.Interop;using Aspose.PyGC;using Aspose.PyGC.WrpValueTypes;public static
 class SiApiCntList_CBE911FC {unsafe public static int SqGetItem(IntPtr listPtr, int index, void** argOut_0) {
 // Status codes: 0 success, 2 index out of range, 3 an exception was reported or an interrupt was

@@ -1,5 +1,6 @@
 using System;
 using System.Runtime.InteropServices;
+using static Aspose.WrpGen.Interop.ParamKinds;
 namespace Aspose.WrpGen.Generic {using Aspose.WrpGen.Interop;using Aspose.PyGC;using Aspose.PyGC.WrpValueTypes;using Aspose.Gis.Common.Formats.MapInfo;public static class SiApiCntReadOnlyCollection_049D6E78 {public static int SqLength(IntPtr listPtr) {
 // -1 marks a reported exception or an interrupt; a length is never negative.
 try {var instance = (System.Collections.Generic.IReadOnlyCollection<Column>)GCHandle.FromIntPtr(listPtr).Target;return instance.Count;}

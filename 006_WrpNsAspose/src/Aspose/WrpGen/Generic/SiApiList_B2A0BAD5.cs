@@ -323,7 +323,7 @@ public static class SiApiList_B2A0BAD5 {
             self = (List<KmlRegionInfo>)(GCHandle.FromIntPtr(listPtr).Target);
             // Kind 0 means the handle targets the object directly; any other kind wraps it in an
             // ISiApiStruct whose Target holds the value.
-            rhsInst = (*srcPtr).Kind == 0 ? GCHandle.FromIntPtr((*srcPtr).Value).Target : ((Aspose.PyGC.WrpValueTypes.ISiApiStruct)(GCHandle.FromIntPtr((*srcPtr).Value).Target)).Target;
+            rhsInst = (*srcPtr).Kind == 0 ? GCHandle.FromIntPtr((*srcPtr).Value).Target : ((Aspose.PyGC.ISiApiStruct)(GCHandle.FromIntPtr((*srcPtr).Value).Target)).Target;
             // Reference comparison, not equality: only the very same list instance takes this
             // path.
             if ((object)self == rhsInst) {
@@ -386,7 +386,7 @@ public static class SiApiList_B2A0BAD5 {
             List<KmlRegionInfo> self;
             var handle = GCHandle.FromIntPtr(listPtr);
             self = (List<KmlRegionInfo>)handle.Target;
-            object rhsInst = (*srcPtr).Kind == 0 ? GCHandle.FromIntPtr((*srcPtr).Value).Target : ((Aspose.PyGC.WrpValueTypes.ISiApiStruct)(GCHandle.FromIntPtr((*srcPtr).Value).Target)).Target;
+            object rhsInst = (*srcPtr).Kind == 0 ? GCHandle.FromIntPtr((*srcPtr).Value).Target : ((Aspose.PyGC.ISiApiStruct)(GCHandle.FromIntPtr((*srcPtr).Value).Target)).Target;
             // When the source is the list itself, a negative step reverses it in place, and any
             // other step writes each element back onto its own slot.
             if ((object)self == rhsInst) {

@@ -62,7 +62,7 @@ namespace WrpNs_Aspose.WrpNs_Gis.WrpNs_Indexing.WrpNs_RTree
 
                 // FromObjInstance rather than FromNotNullInstance is used, because Open's result
                 // is not guaranteed non-null by anything shown here.
-                GenericMarshaler wrp_ret_vwm = GenericMarshaler.FromObjInstance(wrp_ret);
+                nint wrp_ret_vwm = GenericMarshaler.FromObjInstance(wrp_ret);
 
                 return wrp_ret_vwm;
             }
@@ -95,7 +95,7 @@ namespace WrpNs_Aspose.WrpNs_Gis.WrpNs_Indexing.WrpNs_RTree
                 wrp_ret = global::Aspose.Gis.Indexing.RTree.RTree.Open(GenericMarshaler.ToString(arg_0),
                     (global::Aspose.Gis.Indexing.RTree.RTreeOptions)GenericMarshaler.ToObjInstance(/* comp = Wrappable */arg_1));
 
-                GenericMarshaler wrp_ret_vwm = GenericMarshaler.FromObjInstance(wrp_ret);
+                nint wrp_ret_vwm = GenericMarshaler.FromObjInstance(wrp_ret);
 
                 return wrp_ret_vwm;
             }
@@ -130,7 +130,7 @@ namespace WrpNs_Aspose.WrpNs_Gis.WrpNs_Indexing.WrpNs_RTree
                 wrp_ret = global::Aspose.Gis.Indexing.RTree.RTree.Open(
                     cst_WrpTy_Abstract_1C5113DC_1, (global::Aspose.Gis.Indexing.RTree.RTreeOptions)GenericMarshaler.ToObjInstance(/* comp = Wrappable */arg_1));
 
-                GenericMarshaler wrp_ret_vwm = GenericMarshaler.FromObjInstance(wrp_ret);
+                nint wrp_ret_vwm = GenericMarshaler.FromObjInstance(wrp_ret);
 
                 return wrp_ret_vwm;
             }
@@ -160,7 +160,7 @@ namespace WrpNs_Aspose.WrpNs_Gis.WrpNs_Indexing.WrpNs_RTree
                 wrp_ret = global::Aspose.Gis.Indexing.RTree.RTree.OpenInMemory(
                     arg_0);
 
-                GenericMarshaler wrp_ret_vwm = GenericMarshaler.FromObjInstance(wrp_ret);
+                nint wrp_ret_vwm = GenericMarshaler.FromObjInstance(wrp_ret);
 
                 return wrp_ret_vwm;
             }

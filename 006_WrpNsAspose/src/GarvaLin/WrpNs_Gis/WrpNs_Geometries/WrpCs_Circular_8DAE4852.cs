@@ -377,7 +377,7 @@ namespace GarvaLin.WrpNs_Gis.WrpNs_Geometries {
                 // real object; a nullable source's handle points at the object itself.
                 if(((*srcPtr).Kind != Aspose.WrpGen.Interop.MarshalVariantKind.Nullable)) {
                     System.Runtime.InteropServices.GCHandle gch = System.Runtime.InteropServices.GCHandle.FromIntPtr((*srcPtr).Value);
-                    pytObj = ((Aspose.PyGC.WrpValueTypes.ISiApiStruct)(gch.Target)).Target;
+                    pytObj = ((Aspose.PyGC.ISiApiStruct)(gch.Target)).Target;
                 } else {
                     System.Runtime.InteropServices.GCHandle gch = System.Runtime.InteropServices.GCHandle.FromIntPtr((*srcPtr).Value);
                     pytObj = gch.Target;

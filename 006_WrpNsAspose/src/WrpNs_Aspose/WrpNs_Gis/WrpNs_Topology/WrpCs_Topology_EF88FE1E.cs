@@ -116,7 +116,7 @@ namespace WrpNs_Aspose.WrpNs_Gis.WrpNs_Topology
         {
             try
             {
-                ((global::Aspose.Gis.Topology.TopologyGeometry)GenericMarshaler.ToObjInstance(arg_self!)).AddPoint(arg_0->Kind == VariantType.Object ? ((SiApiStruct<global::Aspose.Gis.Common.Coordinate>)GCHandle.FromIntPtr(arg_0->Value).Target).Value : (global::Aspose.Gis.Common.Coordinate)GCHandle.FromIntPtr(arg_0->Value).Target);
+                ((global::Aspose.Gis.Topology.TopologyGeometry)GenericMarshaler.ToObjInstance(arg_self!)).AddPoint(arg_0->Kind != VariantType.Object ? ((SiApiStruct<global::Aspose.Gis.Common.Coordinate>)GCHandle.FromIntPtr(arg_0->Value).Target).Value : (global::Aspose.Gis.Common.Coordinate)GCHandle.FromIntPtr(arg_0->Value).Target);
             }
             catch (PyInterruptContextException)
             {

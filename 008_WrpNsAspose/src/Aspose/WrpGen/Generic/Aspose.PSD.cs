@@ -1,3 +1,4 @@
+using System.Runtime.CompilerServices;
 namespace Aspose.WrpGen.Generic
 {
     using System;

@@ -4,9 +4,6 @@ using System.Collections.Generic;
 using Aspose.PyGC;
 using Aspose.PyGC.WrpValueTypes;
 using Aspose.WrpGen.Interop;
-using Aspose.WrpGen.Interop.BridgeMarshalers;
-using Aspose.WrpGen.Mappings.VariantMappings;
-using Aspose.WrpGen.Mappings.MethodMappings;
 
 namespace Aspose.WrpGen.Generic
 {

@@ -5,16 +5,11 @@ namespace Aspose.WrpGen.Generic
     using System.Reflection.Emit;
     using System.Collections.Generic;
     using Aspose.WrpGen.Interop;
-    using WrpFuncUtil = WrpNs_Aspose.WrpNs_PSD.WrpNs_FileFormats.WrpNs_Psd.WrpNs_Layers.WrpNs_LayerEffects.RwpCs_Fu_F0EAE516;
-    using WrpInterUtil = WrpNs_Aspose.WrpNs_PSD.WrpNs_FileFormats.WrpNs_Psd.WrpNs_Layers.WrpNs_LayerEffects.RwpCs_Um_FB79A93F;
-    using WrpMeterUtil = WrpNs_Aspose.WrpNs_PSD.WrpNs_FileFormats.WrpNs_Psd.WrpNs_Layers.WrpNs_LayerEffects.RwpCs_Cm_32BC6FD6;
-    using WrpStubUtil = WrpNs_Aspose.WrpNs_PSD.WrpNs_FileFormats.WrpNs_Psd.WrpNs_Layers.WrpNs_LayerEffects.RwpCs_Sm_D43F643E;
     using WrpProp = WrpNs_Aspose.WrpNs_PSD.WrpNs_FileFormats.WrpNs_Psd.WrpNs_Layers.WrpNs_LayerEffects.RwpCs_ILayerEf_68D6F970;
     using WrpFunc = WrpNs_Aspose.WrpNs_PSD.WrpNs_FileFormats.WrpNs_Psd.WrpNs_Layers.WrpNs_LayerEffects.RwpCs_ILayerEf_68D6F970;
     using WrpInter = WrpNs_Aspose.WrpNs_PSD.WrpNs_FileFormats.WrpNs_Psd.WrpNs_Layers.WrpNs_LayerEffects.RwpCs_ILayerEf_68D6F970;
     using WrpMeter = WrpNs_Aspose.WrpNs_PSD.WrpNs_FileFormats.WrpNs_Psd.WrpNs_Layers.WrpNs_LayerEffects.RwpCs_ILayerEf_68D6F970;
     using WrpStub = WrpNs_Aspose.WrpNs_PSD.WrpNs_FileFormats.WrpNs_Psd.WrpNs_Layers.WrpNs_LayerEffects.RwpCs_ILayerEf_68D6F970;
-    using WrpExcep = WrpNs_Aspose.WrpNs_PSD.WrpNs_FileFormats.WrpNs_Psd.WrpNs_Layers.WrpNs_LayerEffects.RwpCs_FileFormatException_2108DD4C;
     using btp_TwinEl = Aspose.PSD.FileFormats.Psd.Layers.LayerEffects.ILayerEffect;
     using btp_TwinTy = Aspose.PSD.FileFormats.Psd.Layers.LayerEffects.ILayerEffect[];
     using btp_OrgnEl = Aspose.PSD.FileFormats.Psd.Layers.LayerEffects.ILayerEffect;

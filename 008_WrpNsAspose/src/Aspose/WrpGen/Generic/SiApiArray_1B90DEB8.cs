@@ -19,11 +19,7 @@ using Aspose.PSD.XmpProperty.Primitives;
 using Aspose.PSD.XmpProperty.Structured;
 using Aspose.PSD.XmpProperty.Presets;
 using Aspose.PSD.FileFormats.Psd;
-using Aspose.PSD.Graphics;
-using Aspose.PSD.Graphics.Blending;
-using Aspose.PSD.Graphics.Document;
 using Aspose.PyGC;
-using Aspose.PyGC.PyApi;
 
 namespace Aspose.WrpGen.Generic
 {

@@ -7,7 +7,6 @@ using System.Reflection.Metadata;
 using Aspose.WrpGen.Interop;
 using Aspose.PSD;
 using Aspose.PyGC;
-using Aspose.PyGC.PyApi;
 
 namespace Aspose.WrpGen.Generic
 {

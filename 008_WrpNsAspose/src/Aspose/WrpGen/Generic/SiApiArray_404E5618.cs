@@ -4,8 +4,6 @@ using System.Runtime.InteropServices;
 using Aspose.WrpGen.Interop;
 using System.Linq;
 using Aspose.PyGC.WrpValueTypes;
-using Aspose.PyGC.WrpCore;
-using Aspose.PyGC.WrpOps;
 using Aspose.WrpGen.Generic;
 using Aspose.PSD.FileFormats.Psd.Layers;
 

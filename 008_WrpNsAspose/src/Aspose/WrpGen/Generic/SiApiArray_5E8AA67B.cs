@@ -6,7 +6,6 @@ namespace Aspose.WrpGen.Generic
     using System.Runtime.InteropServices;
     using Aspose;
     using Aspose.PyGC;
-    using Aspose.WrpGen.Metadata;
     using Aspose.WrpGen.Interop;
     using System.Diagnostics.CodeAnalysis;
 

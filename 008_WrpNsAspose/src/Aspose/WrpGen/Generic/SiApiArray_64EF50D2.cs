@@ -4,7 +4,6 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Runtime.InteropServices;
 using Aspose.PyGC;
-using static Aspose.WrpGen.Interop.NativeMethods;
 // Entry class
 namespace Aspose.WrpGen.Generic
 {

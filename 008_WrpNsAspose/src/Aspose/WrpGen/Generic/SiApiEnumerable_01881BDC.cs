@@ -10,7 +10,6 @@ using Aspose.WrpGen.Interop;
 using static Aspose.WrpGen.Interop.GenericMarshaler;
 using static Aspose.WrpGen.Interop.ExchangeHost;
 using static Aspose.WrpGen.Interop.PyExceptionFactory;
-using static Aspose.WrpGen.Interop.PyVarApiConvExtern;
 #pragma warning disable 1591
 namespace Aspose.WrpGen.Generic
 {

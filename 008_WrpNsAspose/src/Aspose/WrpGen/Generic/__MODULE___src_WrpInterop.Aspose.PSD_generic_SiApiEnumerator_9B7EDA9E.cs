@@ -35,9 +35,6 @@ using Aspose.PSD.FileFormats.Tiff.PhotoshopTiff;
 using Aspose.PSD.Fonts;
 using Aspose.PSD.Fonts.TrueType;
 using Aspose.PSD.FontSource;
-using Aspose.PSD.Graphics;
-using Aspose.PSD.Graphics.Colors;
-using Aspose.PSD.Graphics.Colors.Management;
 using Aspose.PSD.Masking;
 using Aspose.PSD.Metadata;
 using Aspose.PSD.Progressive;
@@ -52,12 +49,10 @@ using Aspose.PSD.xmp.Schemas.XmpTPg;
 using System.Collections;
 using System.Collections.Generic;
 using Aspose.WrpGen.Interop;
-using Aspose.WrpGen.Interop.CoType;
 using System.Runtime.InteropServices;
 using Aspose.WrpGen;
 using Aspose.WrpGen.Generic;
 using Aspose.PyGC.WrpValueTypes;
-using WrpInterop.Aspose.PSD.exception;
 
 namespace Aspose.WrpGen.Generic
 {

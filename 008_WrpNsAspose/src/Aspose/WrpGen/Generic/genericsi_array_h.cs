@@ -38,7 +38,6 @@ using LDOUBLE = System.Double;
 using POINT = System.IntPtr;
 using VOIDP = System.IntPtr;
 using VOIDP64 = System.IntPtr;
-using VOID = System.Void;
 using LPVOID = System.IntPtr;
 
 namespace Aspose.WrpGen.Generic

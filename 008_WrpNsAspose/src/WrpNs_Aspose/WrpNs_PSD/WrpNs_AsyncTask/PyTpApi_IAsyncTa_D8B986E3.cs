@@ -2,12 +2,7 @@ using System;
 using System.Runtime.InteropServices;
 using System.Security.Cryptography.X509Certificates;
 using Aspose.PyGC;
-using Aspose.PyGC.CBool;
-using Aspose.PyGC.CNumeric;
-using Aspose.PyGC.KeepSen;
-using Aspose.PyGC.KSafeEnm;
 using Aspose.WrpGen.Interop;
-using Aspose.PSD.AsyncTask;
 using Aspose.PSD;
 using WrpNs_Aspose.WrpNs_PSD;
 

@@ -1,5 +1,4 @@
 using System;
-using Aspose.PSD.AsyncTask;
 using Aspose.WrpGen.Interop;
 
 namespace WrpNs_Aspose.WrpNs_PSD.WrpNs_AsyncTask

@@ -1,6 +1,5 @@
 using System;
 using System.Runtime.InteropServices;
-using Aspose.PSD.AsyncTask;
 using Aspose.WrpGen.Interop;
 
 namespace WrpNs_Aspose.WrpNs_PSD.WrpNs_AsyncTask

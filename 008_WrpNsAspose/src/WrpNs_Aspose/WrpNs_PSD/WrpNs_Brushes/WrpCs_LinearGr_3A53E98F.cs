@@ -6,9 +6,6 @@ using System.Runtime.InteropServices;
 using System.Diagnostics.CodeAnalysis;
 using Aspose.WrpGen.Interop;
 // Ns_root (start)
-using Aspose.WrpGen.HelperClass.Basic;
-using Aspose.WrpPs_Root.WrpNs_Basic;
-using Aspose.WrpPs_Root.WrpCs_Type_7A131F9F;
 // Ns_root (end)
 using Aspose.PSD;
 using Aspose.PyGC.WrpValueTypes;

@@ -39,8 +39,6 @@ using Aspose.PSD.FileFormats.Wmf;
 using Aspose.PSD.Multithreading;
 using Aspose.PSD.Sources;
 using Aspose.PSD.FileFormats.Psd.AdjustmentLayers;
-using Aspose.PySharp.Rt.Mem;
-using Aspose.PyGC.Context;
 using Aspose.WrpGen.Generic;
 using Aspose.WrpGen.Interop;
 using Aspose.PyGC.WrpValueTypes;

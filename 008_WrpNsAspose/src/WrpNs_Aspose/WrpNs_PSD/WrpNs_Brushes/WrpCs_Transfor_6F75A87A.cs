@@ -1,10 +1,6 @@
 using System;
 using System.Security.Cryptography.X509Certificates;
 using Aspose.PyGC;
-using Aspose.PyGC.CBool;
-using Aspose.PyGC.CNumeric;
-using Aspose.PyGC.KeepSen;
-using Aspose.PyGC.KSafeEnm;
 using Aspose.WrpGen.Interop;
 using Aspose.PSD.Brushes;
 using Aspose.PSD;

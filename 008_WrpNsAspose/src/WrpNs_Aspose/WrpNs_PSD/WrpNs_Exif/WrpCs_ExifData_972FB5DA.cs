@@ -5,11 +5,9 @@ using System.Collections.Concurrent;
 using System.Linq;
 using Aspose.WrpGen;
 using Aspose.WrpGen.Interop;
-using Aspose.WrpGen.Code;
 using Aspose.WrpGen.Generic;
 using WrpNs_Aspose.WrpNs_PSD;
 using WrpNs_Aspose.WrpNs_PSD.WrpNs_Exif;
-using static Aspose.WrpGen.Generic.Symbols;
 
 namespace WrpNs_Aspose.WrpNs_PSD.WrpNs_Exif
 {

@@ -5,7 +5,6 @@ namespace WrpNs_Aspose.WrpNs_PSD.WrpNs_Extensions
     using System;
     using System.Drawing;
     using System.Drawing.Imaging;
-    using Aspose.Font;
     using Aspose.PSD;
     using Aspose.PSD.Exceptions;
     using Aspose.PSD.Multithreading;

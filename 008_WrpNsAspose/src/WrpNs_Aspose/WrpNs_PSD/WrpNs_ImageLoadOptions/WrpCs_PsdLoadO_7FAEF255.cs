@@ -4,7 +4,6 @@ using Aspose.WrpGen.Interop;
 using Aspose.PSD.ImageLoadOptions;
 using Aspose.PSD.ImageOptions;
 using Aspose.PSD;
-using CancelStateDelegate = Aspose.PSD.CancelStateDelegate;
 using System.Drawing;
 using Aspose.PSD.FileFormats.Tiff;
 using ByteArray = System.Byte[];

@@ -1,5 +1,4 @@
 using Aspose.WrpGen.Interop;
-using Aspose.WrpGen.Interop.Ctx;
 using rt = System.Runtime;
 using System;
 

@@ -6,7 +6,6 @@ using static Aspose.WrpGen.Generic.SiApiArray_61F2E343;
 
 namespace WrpNs_Aspose.WrpNs_PSD.WrpNs_ImageOptions
 {
-using WrpNs_System_Drawing;
 using WrpNs_Aspose.WrpNs_PSD;
 /// <summary>
 ///     WrpClass Aspose.PSD.ImageOptions.VectorRasterizationOptions SharpInterfaceWrapper.

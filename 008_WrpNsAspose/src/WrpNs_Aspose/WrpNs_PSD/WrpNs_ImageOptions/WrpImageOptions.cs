@@ -8,7 +8,6 @@ using Aspose.WrpGen.Interop;
 using Aspose.WrpGen.Generic;
 
 using System.Runtime.CompilerServices;
-using Aspose.WrpGen.Interop.ProtoObjects;
 
 namespace WrpNs_Aspose.WrpNs_PSD.WrpNs_ImageOptions
 {

@@ -9,12 +9,6 @@ using Aspose.WrpGen.Interop;
 using Aspose.PyGC;
 using Aspose.PyGC.WrpValueTypes;
 #region C# Namespace Reference Aliases [${ALIAS_CHAIN}]
-using WrpNs_Aspose_Shapes_B3B2F0E8=Aspose.WrpGen.Generic.WrpNs_System.WrpNs_Drawing.WrpNs_Drawing2D;
-using WrpNs_Aspose_F420177A=Aspose.WrpGen.Generic.WrpNs_Aspose;
-using WrpNs_Aspose_6912F63F=Aspose.WrpGen.Generic.WrpNs_System.WrpNs_Drawing;
-using WrpNs_Aspose_Images_964D7DA5=Aspose.WrpGen.Generic.WrpNs_Aspose.WrpNs_PSD;
-using WrpNs_Aspose_Shapes_39B3A4DD=Aspose.WrpGen.Generic.WrpNs_Aspose.WrpNs_PSD.WrpNs_Shapes;
-using WrpNs_Aspose_B30E837B=Aspose.WrpGen.Generic.WrpNs_System.WrpNs_Collections.WrpNs_Generic;
 #endregion
 namespace WrpNs_Aspose.WrpNs_PSD.WrpNs_Shapes {
     /// <summary>

@@ -17,7 +17,7 @@ namespace WrpNs_Aspose.WrpNs_PSD.WrpNs_Xmp
     using Aspose.PSD.Xmp.Schemas.Photoshop;
     using Aspose.PSD.Xmp.Schemas.XmpBasic;
     /// <summary>(Reverse P/Invoke Adapter) Cs-to-spcs interop helper for the <see cref="T:Aspose.PSD.Xmp.IXmlValue" /> interface type instance.</summary>
-    internal class RwpCs_IXmlValu_0E967259 : global::Aspose.PyGC.PyObjectHolder, global::Aspose.PSD.Xmp.IXmlValue
+    internal class RwpCs_IXmlValu_0E967259 : global::Aspose.WrpGen.Interop.PyObjectHolder, global::Aspose.PSD.Xmp.IXmlValue
     {
         /// <summary>
         /// Forwards GetXmlValue to the Python object identified by PyObjId.

@@ -36,7 +36,6 @@ using Ns_4_Aspose_PSD_FileFormats_Psd_Layers = Aspose.PSD.FileFormats.Psd.Layers
 using Ns_5_Aspose_PSD_FileFormats_Psd_Layers_SmartObjects = Aspose.PSD.FileFormats.Psd.Layers.SmartObjects;
 using Ns_6_Aspose_PSD_FileFormats_Psd_Layers_Text = Aspose.PSD.FileFormats.Psd.Layers.Text;
 using Ns_7_Aspose_PSD_FileFormats_Psd_Layers_Text_Rendering = Aspose.PSD.FileFormats.Psd.Layers.Text.Rendering;
-using Ns_8_Aspose_PSD_FileFormats_Psd_XSD_SaveOptions = Aspose.PSD.FileFormats.Psd.XSD.SaveOptions;
 using Ns_9_Aspose_PSD_FileFormats_Webp = Aspose.PSD.FileFormats.Webp;
 using Ns_10_Aspose_PSD_ImageLoadOptions = Aspose.PSD.ImageLoadOptions;
 using Ns_11_Aspose_PSD_ImageOptions = Aspose.PSD.ImageOptions;

@@ -5,6 +5,7 @@ namespace Aspose.WrpGen.Interop
     /// </summary>
     public static class ArgKind
     {
+        public const int U8 = VariantKind.Object;
         public const int Instance = VariantKind.Object;
         public const int Object = VariantKind.Object;
         public const int PyList = VariantKind.PyList;

@@ -12,6 +12,9 @@ namespace Aspose.WrpGen.Interop
         public CntListSortHelper(bool reverse = false) =>
             mComparer = reverse ? new ReverseComparer<T>(Comparer<T>.Default) : Comparer<T>.Default;
 
+        public CntListSortHelper(IComparer<T> comparer, bool reverse = false) =>
+            mComparer = reverse ? new ReverseComparer<T>(comparer) : comparer;
+
         public void Sort(object list)
         {
             if (list is List<T> items)

@@ -37,6 +37,9 @@ namespace Aspose.WrpGen.Interop
         /// </summary>
         public static object ToStcInstance(nint handle) => ((ISiApiStruct) ToNotNullInstance(handle)).Target;
 
+        /// <summary>The struct value of type T behind the handle of a struct wrapper.</summary>
+        public static T ToStcInstance<T>(nint handle) => (T) ToStcInstance(handle);
+
         public static nint FromObjInstance(object instance) => instance is null ? 0 : GCHandle.ToIntPtr(GCHandle.Alloc(instance));
 
         public static nint FromObjInstance<T>(T instance) => FromObjInstance((object) instance);
@@ -161,6 +164,18 @@ namespace Aspose.WrpGen.Interop
         public static void FromDateTime(DateTime value, long* ticks) => *ticks = value.Ticks;
 
         public static nint FromDateTime(DateTime value, PyExceptionOrigin origin) => FromObjInstance(value);
+
+        /// <summary>Fills the host's version slot; a null version fills it with -1s.</summary>
+        public static void FromVersion(Version value, PySysVersionArg* res)
+        {
+            res->Major = value?.Major ?? -1;
+            res->Minor = value?.Minor ?? -1;
+            res->Build = value?.Build ?? -1;
+            res->Revision = value?.Revision ?? -1;
+        }
+
+        /// <summary>A host object for the version (0 for null).</summary>
+        public static nint FromVersion(Version value, PyExceptionOrigin origin) => FromObjInstance(value);
 
         public static nint FromTimeSpan(TimeSpan value) => FromObjInstance(value);
 

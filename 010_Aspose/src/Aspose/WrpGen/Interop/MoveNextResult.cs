@@ -12,5 +12,8 @@ namespace Aspose.WrpGen.Interop
         Eof = 0,
         MoreItems = 1,
         Item = MoreItems,
+        success = MoreItems,
+        endReached = Eof,
+        Ok = MoreItems,
     }
 }

@@ -16,7 +16,9 @@ namespace Aspose.WrpGen.Interop
         /// <summary>Names of the Kind values, as some glue spells them.</summary>
         public static class VariantKind
         {
+            public const int VK_VALUE_TYPE = Interop.VariantKind.SiApiStruct;
             public const int ObjectInstance = Interop.VariantKind.Object;
+            public const int Class = Interop.VariantKind.SiApiStruct;
         }
 
         public static class kind
@@ -35,6 +37,21 @@ namespace Aspose.WrpGen.Interop
         public const int Kind_PySequence = Interop.VariantKind.PySequence;
         public const int KindPyUnicode = Interop.VariantKind.PyUnicode;
 
+        public static class ArgKind
+        {
+            public const int AKND_TWIN = Interop.VariantKind.Object;
+            public const int AKND_LIST = Interop.VariantKind.PyList;
+            public const int AKND_SEQ = Interop.VariantKind.PySequence;
+            public const int AsObjHandle = Interop.VariantKind.Object;
+            public const int AsList = Interop.VariantKind.PyList;
+            public const int AsSequence = Interop.VariantKind.PySequence;
+        }
+
+        public static class ObjKind
+        {
+            public const int ManagedStruct = Interop.VariantKind.SiApiStruct;
+        }
+
         public static class VKIND
         {
             public const int WrpEPyObj = Interop.VariantKind.Object;
@@ -49,6 +66,8 @@ namespace Aspose.WrpGen.Interop
         }
 
         public object ToVarInstance() => GenericMarshaler.ToDualGensInstance(Kind, Value);
+
+        public T ToVarInstance<T>() => (T) ToVarInstance();
 
         public object ToDualGensInstance() => ToVarInstance();
 

@@ -5,6 +5,8 @@ namespace Aspose.WrpGen.Interop
     /// </summary>
     public static class VariantArgKind
     {
+        public const int oHandleGCValue = VariantKind.SiApiStruct;
+        public const int Sequence = VariantKind.PySequence;
         public const int Object = VariantKind.Object;
         public const int DotNet = VariantKind.Object;
         public const int ObjectAddress = VariantKind.Object;
@@ -19,6 +21,9 @@ namespace Aspose.WrpGen.Interop
         public const int ObjInstance = VariantKind.Object;
         public const int ManagedProxy = VariantKind.SiApiStruct;
         public const int Tuple = VariantKind.PySequence;
+        public const int ManagedObject = VariantKind.Object;
+        public const int Plain = VariantKind.SiApiStruct;
+        public const int Value = VariantKind.SiApiStruct;
     }
 
     public static class VariantObjectKind

@@ -6,6 +6,16 @@ namespace Aspose.WrpGen.Interop
     /// </summary>
     public static class VariantKind
     {
+        public const int StructType = SiApiStruct;
+        public const int Struct = SiApiStruct;
+        public const int Invalid = SiApiStruct;
+        public const int ChrArray2InstPtr = SiApiStruct;
+        public const int ValueType = SiApiStruct;
+        public const int ApiStruct = SiApiStruct;
+        public const int OpaqueObject = Object;
+        public const int Py = Object;
+        public const int PyObject = PyList;
+        public const int SequenceEmulationNotSupportedPyObject = PySequence;
         public const int Object = 0;
         public const int ARG_INSTANCE = Object;
         public const int Default = Object;
@@ -20,5 +30,9 @@ namespace Aspose.WrpGen.Interop
         public const int Native = SiApiStruct;
         public const int LiteSiApiStruct = SiApiStruct;
         public const int Entity = Object;
+        public const int ObjHandle = Object;
+        public const int PySeq = PySequence;
+        public const int Handle = SiApiStruct;
+        public const int HandleSimAPI = SiApiStruct;
     }
 }

@@ -4,5 +4,6 @@ namespace Aspose.WrpGen.Interop
     public static class VariantType
     {
         public const int Py = VariantKind.Object;
+        public const int Object = VariantKind.Object;
     }
 }

@@ -2,6 +2,7 @@ using System;
 using System.Runtime.InteropServices;
 using Aspose.WrpGen.Generic;
 using Aspose.WrpGen.Interop;
+using static Aspose.WrpGen.Interop.DrawingMarshaler;
 using static Aspose.WrpGen.Interop.ExchangeHost;
 using static Aspose.WrpGen.Interop.GenericMarshaler;
 using static Aspose.WrpGen.Interop.VariantMarshaler;

@@ -4,7 +4,6 @@ using System.Collections.Generic;
 using Sys = System;
 using Aspose.PyGC;
 using Aspose.Tasks;
-using Aspose.WrpGen.Python;
 using System.Linq;
 using System.Collections;
 

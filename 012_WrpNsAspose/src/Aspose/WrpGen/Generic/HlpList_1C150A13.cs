@@ -1,8 +1,6 @@
 using System;
 using System.Collections.Generic;
 
-using Aspose.WrpGen.NetEnv;
-using Aspose.WrpGen.Collections;
 using Aspose.WrpGen.Interop;
 using RwpNs_System = WrpNs_System;
 

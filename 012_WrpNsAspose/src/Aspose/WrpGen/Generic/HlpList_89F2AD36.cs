@@ -22,8 +22,6 @@ using Aspose.Tasks.Tools.PlainExcel;
 using Aspose.Tasks.UI;
 using Aspose.Tasks.Tools.Privacy;
 
-using Aspose.WrpGen.NetEnv;
-using Aspose.WrpGen.Collections;
 using Aspose.WrpGen.Interop;
 using RwpNs_System = WrpNs_System;
 

@@ -9,7 +9,6 @@ using Aspose.PyGC;
 using Aspose.Tasks;
 using Aspose.WrpGen.Interop;
 using Ex = Aspose.WrpGen.Interop.ExchangeHost;
-using Tab = Aspose.WrpGen.Interop.TabHost;
 
 namespace Aspose.WrpGen.Generic;
 

@@ -5,7 +5,6 @@ using System.Security.Cryptography.X509Certificates;
 using Aspose.Tasks;
 using Aspose.WrpGen.Interop;
 using Ex = Aspose.WrpGen.Interop.ExchangeHost;
-using Tab = Aspose.WrpGen.Interop.TabHost;
 
 namespace Aspose.WrpGen.Generic;
 

@@ -8,7 +8,6 @@ namespace Aspose.WrpGen.Generic
     using Aspose.WrpGen.Interop;
     using Aspose.PyGC;
     using WrpVT = Aspose.PyGC.WrpValueTypes;
-    using WrpS = Aspose.PyGC.WrpValueTypes.Support;
 
     /// <summary>
     /// Exposes an OutlineValue collection to the scripting host through GCHandle pointers; every

@@ -2,8 +2,6 @@ namespace Aspose.WrpGen.Generic
 {
     using System.Runtime.InteropServices;
     using Aspose.WrpGen.Interop;
-    using Aspose.WrpGen.Interop.Native;
-    using Aspose.WrpGen.Interop.Native.Typization;
     using Aspose.PyGC;
     using System;
     using System.Collections;

@@ -5,7 +5,6 @@ using System.Collections.Generic;
 using System.Resources;
 using System.Runtime.InteropServices;
 using System.Security.Cryptography.X509Certificates;
-using System.Text.RegularExpressions;
 
 namespace Aspose.WrpGen.Generic
 {

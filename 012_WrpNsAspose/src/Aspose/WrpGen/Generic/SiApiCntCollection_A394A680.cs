@@ -8,7 +8,6 @@ namespace Aspose.WrpGen.Generic
     using System.Runtime.Remoting;
     using Aspose.WrpGen.Interop;
     using Aspose.PyGC;
-    using Aspose.PyGC.Interop;
     using Aspose;
     using Aspose;
 

@@ -6,7 +6,6 @@ using System.Runtime.InteropServices;
 using Aspose.WrpGen;
 using Aspose.WrpGen.Interop;
 using Aspose.PyGC;
-using Aspose.PyGC.NextApi;
 using Aspose.Tasks;
 
 namespace Aspose.WrpGen.Generic

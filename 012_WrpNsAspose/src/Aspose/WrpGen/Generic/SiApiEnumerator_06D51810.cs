@@ -4,7 +4,7 @@ using System.Security.Cryptography.X509Certificates;
 using Aspose.Tasks;
 using Aspose.Tasks.Saving;
 using Aspose.Tasks.Visualization;
-using Aspose.Tasks.Visualization.RecurringInterval;
+using static Aspose.Tasks.Visualization.RecurringInterval;
 using System.Collections;
 using System.Runtime.InteropServices;
 using Aspose.WrpGen.Interop;

@@ -2,11 +2,7 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.Runtime.InteropServices;
-using Aspose.WrpUtils;
-using Aspose.WrpUtils.Reflection;
 using Aspose.WrpGen.Interop;
-using Wrp.Interop;
-using Wrp;
 
 
 namespace Aspose.WrpGen.Generic

@@ -3,10 +3,8 @@ using System.Collections.Generic;
 using System.Runtime.InteropServices;
 using Aspose.WrpGen.Interop;
 using Aspose.WrpGen.Generic;
-using __primewarp = Aspose.WrpGen.Interop.Primewarp;
 using __vm = Aspose.WrpGen.Interop.VariantMarshaler;
 using __gm = Aspose.WrpGen.Interop.GenericMarshaler;
-using __em = Aspose.WrpGen.Interop.ExchangeMemory;
 using __eh = Aspose.WrpGen.Interop.ExchangeHost;
 #pragma warning disable 1591
 

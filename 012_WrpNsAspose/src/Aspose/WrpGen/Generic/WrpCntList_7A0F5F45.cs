@@ -8,6 +8,7 @@ using System.Runtime.CompilerServices;
 using Aspose.Tasks;
 using Aspose.Tasks.Visualization;
 using Aspose.PyGC;
+using Aspose.WrpGen.Interop;
 
 namespace Aspose.WrpGen.Generic
 {

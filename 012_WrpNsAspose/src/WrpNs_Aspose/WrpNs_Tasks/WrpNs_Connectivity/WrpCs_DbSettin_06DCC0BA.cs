@@ -24,14 +24,11 @@ using Aspose.Tasks.UI;
 using Aspose.Tasks.Tools.Privacy;
 
 using WrpNs_Aspose.WrpNs_Tasks.WrpNs_Visualization;
-using WrpNs_Aspose.WrpNs_Tasks.WrpInterfaces;
 
-using Aspose.WrpGen.NetEnv;
-using Aspose.WrpGen.Collections;
 using Aspose.WrpGen.Interop;
 using RwpNs_System = WrpNs_System;
 using Aspose.WrpGen.Generic;
-using RwpCs_IProgres_CD28A6A6 = global::WrpNs_Aspose.WrpNs_Tasks.WrpNs_Connectivity.RwpCs_IProgressNotificationCallback;
+using RwpCs_IProgres_CD28A6A6 = global::GarvaLin.WrpNs_Tasks.RwpCs_IProgres_CD28A6A6;
 
 namespace WrpNs_Aspose.WrpNs_Tasks.WrpNs_Connectivity
 {

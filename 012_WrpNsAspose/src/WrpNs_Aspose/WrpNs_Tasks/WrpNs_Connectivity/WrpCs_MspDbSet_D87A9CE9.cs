@@ -24,10 +24,7 @@ using Aspose.Tasks.UI;
 using Aspose.Tasks.Tools.Privacy;
 
 using WrpNs_Aspose.WrpNs_Tasks.WrpNs_Visualization;
-using WrpNs_Aspose.WrpNs_Tasks.WrpInterfaces;
 
-using Aspose.WrpGen.NetEnv;
-using Aspose.WrpGen.Collections;
 using Aspose.WrpGen.Interop;
 using RwpNs_System = WrpNs_System;
 using Aspose.WrpGen.Generic;

@@ -1,4 +1,3 @@
-using Aspose.PyGC.Interop.Python;
 using Aspose.WrpGen.Generic;
 using Aspose.Tasks.Leveling;
 using Aspose.Tasks.Schedule;

@@ -1,4 +1,3 @@
-using Aspose.PyGC.Interop.Python;
 using Aspose.Tasks.Primavera;
 using Aspose.WrpGen.Interop;
 using System;

@@ -1,8 +1,6 @@
 using System;
 using System.Runtime.CompilerServices;
 using Aspose.WrpGen.Interop;
-using Aspose.WrpGen.Interop.Marshaler;
-using Aspose.WrpGen.Interop.HelperMarshalers;
 
 namespace WrpNs_Aspose.WrpNs_Tasks.WrpNs_RiskAnalysis {
   /// <summary>

@@ -3,7 +3,6 @@ using Aspose.WrpGen.Interop;
 using Aspose.Tasks;
 using Aspose.Tasks.Saving;
 using Aspose.Tasks.Saving.Web;
-using static WrpNs_Aspose.WrpNs_Tasks.WrpCs_ResPrv_BD67839B;
 namespace WrpNs_Aspose.WrpNs_Tasks.WrpNs_Saving
 {
     /// <summary>

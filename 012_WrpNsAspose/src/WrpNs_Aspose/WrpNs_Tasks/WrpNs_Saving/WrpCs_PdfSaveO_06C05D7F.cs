@@ -4,7 +4,6 @@ using Aspose.Tasks;
 using Aspose.Tasks.Saving;
 using Aspose.Tasks.Saving.Web;
 using Aspose.WrpGen.Generic;
-using static WrpNs_Aspose.WrpNs_Tasks.WrpCs_ResPrv_BD67839B;
 namespace WrpNs_Aspose.WrpNs_Tasks.WrpNs_Saving
 {
     /// <summary>

@@ -1,7 +1,6 @@
 using System;
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
-using WrpNs_System_Drawing = WrpNs_System.WrpNs_Drawing;
 
 #nullable enable
 namespace WrpNs_Aspose.WrpNs_Tasks.WrpNs_Saving

@@ -1,6 +1,5 @@
 using System;
 using System.Runtime.CompilerServices;
-using WrpNs_System_Drawing = WrpNs_System.WrpNs_Drawing;
 
 #nullable enable
 namespace WrpNs_Aspose.WrpNs_Tasks.WrpNs_Saving

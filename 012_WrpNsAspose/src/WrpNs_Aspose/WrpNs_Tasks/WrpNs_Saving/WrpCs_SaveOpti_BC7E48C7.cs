@@ -1,15 +1,9 @@
 using System;
 using System.Drawing;
 
-using WrpNs_Aspose.WrpNs_Tasks.WrpNs_Tasks.WrpNs_Visualization;
 using WrpNs_Aspose.WrpNs_Tasks;
 using WrpNs_Aspose.WrpNs_Tasks.WrpNs_Visualization;
 using WrpNs_Aspose.WrpNs_Tasks.WrpNs_Saving;
-using WrpNs_Aspose.WrpNs_Tasks.WrpNs_Drawing;
-using WrpNs_Aspose.WrpNs_Tasks.WrpNs_Drawing.WrpNs_Styles;
-using WrpNs_Aspose.WrpNs_Tasks.WrpNs_Customoptions;
-using WrpNs_Aspose.WrpNs_Tasks.WrpNs_Drawing.WrpNs_Caption;
-using WrpNs_Aspose.WrpNs_Tasks.WrpNs_Drawing.WrpNs_Shapes;
 using WrpGen = Aspose.WrpGen;
 
 namespace WrpNs_Aspose.WrpNs_Tasks.WrpNs_Saving {

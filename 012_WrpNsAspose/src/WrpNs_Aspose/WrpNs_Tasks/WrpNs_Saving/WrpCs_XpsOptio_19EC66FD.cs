@@ -2,8 +2,6 @@ using System;
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
 using Aspose.WrpGen.Interop;
-using Aspose.WrpGen.Interop.Marshaler;
-using Aspose.WrpGen.Interop.HelperMarshalers;
 
 namespace WrpNs_Aspose.WrpNs_Tasks.WrpNs_Saving {
   /// <summary>

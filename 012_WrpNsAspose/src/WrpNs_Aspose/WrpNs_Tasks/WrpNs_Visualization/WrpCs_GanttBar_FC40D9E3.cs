@@ -1,9 +1,7 @@
 using System;
-using Aspose.WrpGen.Macro;
 using Aspose.WrpGen.Interop;
 using WrpNs_Aspose.WrpNs_Tasks.WrpNs_Visualization;
 using Aspose.Tasks.Visualization;
-using WrpNs_System.WrpNs_Drawing;
 namespace WrpNs_Aspose.WrpNs_Tasks.WrpNs_Visualization
 {
 /// <summary>

@@ -1,10 +1,8 @@
 using System;
 using System.Drawing;
-using Aspose.WrpGen.Macro;
 using Aspose.WrpGen.Interop;
 using WrpNs_Aspose.WrpNs_Tasks.WrpNs_Visualization;
 using Aspose.Tasks.Visualization;
-using WrpNs_System.WrpNs_Drawing;
 using WrpNs_System;
 using Aspose.WrpGen.Generic;
 namespace WrpNs_Aspose.WrpNs_Tasks.WrpNs_Visualization

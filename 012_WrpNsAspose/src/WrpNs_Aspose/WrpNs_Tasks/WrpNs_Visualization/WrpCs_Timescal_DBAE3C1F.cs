@@ -1,6 +1,5 @@
 using System;
 using System.Runtime.InteropServices;
-using Aspose.PyGC.WrpInterop;
 using Aspose.WrpGen.Interop;
 
 using Aspose.Tasks;

@@ -1,5 +1,4 @@
 using System;
-using Aspose.PyGC.WrpInterop;
 using Aspose.WrpGen.Interop;
 
 using Aspose.Tasks;

@@ -4,8 +4,6 @@ using System;
 using System.Runtime.InteropServices;
 using Aspose.PyGC;
 using Aspose.WrpGen.Interop;
-using ApiListImplementation = Aspose.WrpGen.Interop.InteropList<string,string>;
-using NativeListImplementation = Aspose.WrpGen.Interop.InteropList<string,string>;
 using PyStringArg = Aspose.WrpGen.Interop.PyStringArg;
 
 namespace Aspose.WrpGen.Generic

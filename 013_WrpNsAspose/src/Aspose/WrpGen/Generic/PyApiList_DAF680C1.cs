@@ -4,8 +4,6 @@ using System;
 using System.Runtime.InteropServices;
 using Aspose.PyGC;
 using Aspose.WrpGen.Interop;
-using ApiListImplementation = Aspose.WrpGen.Interop.InteropList<Int32,Int32>;
-using NativeListImplementation = Aspose.WrpGen.Interop.InteropList<int[],int[]>;
 using PyExceptionOrigin = Aspose.WrpGen.Interop.PyExceptionOrigin;
 
 namespace Aspose.WrpGen.Generic

@@ -4,8 +4,6 @@ using System;
 using System.Runtime.InteropServices;
 using Aspose.PyGC;
 using Aspose.WrpGen.Interop;
-using ApiListImplementation = Aspose.WrpGen.Interop.InteropList<Aspose.ThreeD.Node,Aspose.ThreeD.Node>;
-using NativeListImplementation = Aspose.WrpGen.Interop.InteropList<Aspose.ThreeD.Node,Aspose.ThreeD.Node>;
 
 namespace Aspose.WrpGen.Generic
 {

@@ -4,8 +4,6 @@ using System;
 using System.Runtime.InteropServices;
 using Aspose.PyGC;
 using Aspose.WrpGen.Interop;
-using ApiListImplementation = Aspose.WrpGen.Interop.InteropList<System.Double,System.Double>;
-using NativeListImplementation = Aspose.WrpGen.Interop.InteropList<System.Double,System.Double>;
 
 namespace Aspose.WrpGen.Generic
 {

@@ -5,8 +5,6 @@ using System.Runtime.InteropServices;
 using Aspose.PyGC;
 using Aspose.WrpGen.Interop;
 using SiApiStruct = Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.ThreeD.Utilities.Vector4>;
-using ApiListImplementation = Aspose.WrpGen.Interop.InteropList<Aspose.ThreeD.Utilities.Vector4,SiApiStruct>;
-using NativeListImplementation = Aspose.WrpGen.Interop.InteropList<Aspose.ThreeD.Utilities.Vector4,SiApiStruct>;
 
 namespace Aspose.WrpGen.Generic
 {

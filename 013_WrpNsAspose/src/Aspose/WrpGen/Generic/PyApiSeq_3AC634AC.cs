@@ -4,8 +4,6 @@ using System;
 using System.Runtime.InteropServices;
 using Aspose.PyGC;
 using Aspose.WrpGen.Interop;
-using ApiListImplementation = Aspose.WrpGen.Interop.InteropList<System.Boolean,System.Boolean>;
-using NativeListImplementation = Aspose.WrpGen.Interop.InteropList<System.Boolean,System.Boolean>;
 
 namespace Aspose.WrpGen.Generic
 {

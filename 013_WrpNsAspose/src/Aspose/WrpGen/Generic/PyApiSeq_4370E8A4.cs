@@ -4,8 +4,6 @@ using System;
 using System.Runtime.InteropServices;
 using Aspose.PyGC;
 using Aspose.WrpGen.Interop;
-using ApiListImplementation = Aspose.WrpGen.Interop.InteropList<Aspose.ThreeD.Formats.GLTF.StructuralMetadata.EnumValue,Aspose.ThreeD.Formats.GLTF.StructuralMetadata.EnumValue>;
-using NativeListImplementation = Aspose.WrpGen.Interop.InteropList<Aspose.ThreeD.Formats.GLTF.StructuralMetadata.EnumValue,Aspose.ThreeD.Formats.GLTF.StructuralMetadata.EnumValue>;
 
 namespace Aspose.WrpGen.Generic
 {

@@ -4,8 +4,6 @@ using System;
 using System.Runtime.InteropServices;
 using Aspose.PyGC;
 using Aspose.WrpGen.Interop;
-using ApiListImplementation = Aspose.WrpGen.Interop.InteropList<System.UInt16,System.UInt16>;
-using NativeListImplementation = Aspose.WrpGen.Interop.InteropList<System.UInt16,System.UInt16>;
 
 namespace Aspose.WrpGen.Generic
 {

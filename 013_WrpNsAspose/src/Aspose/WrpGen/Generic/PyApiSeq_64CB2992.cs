@@ -4,8 +4,6 @@ using System;
 using System.Runtime.InteropServices;
 using Aspose.PyGC;
 using Aspose.WrpGen.Interop;
-using ApiListImplementation = Aspose.WrpGen.Interop.InteropList<Aspose.ThreeD.Formats.GLTF.StructuralMetadata.Property,Aspose.ThreeD.Formats.GLTF.StructuralMetadata.Property>;
-using NativeListImplementation = Aspose.WrpGen.Interop.InteropList<Aspose.ThreeD.Formats.GLTF.StructuralMetadata.Property,Aspose.ThreeD.Formats.GLTF.StructuralMetadata.Property>;
 
 namespace Aspose.WrpGen.Generic
 {

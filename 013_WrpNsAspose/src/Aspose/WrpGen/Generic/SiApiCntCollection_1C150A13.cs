@@ -18,14 +18,9 @@ namespace Aspose.WrpGen.Generic
     using B = System.Boolean;
     using UC = System.Char;
     using CI = System.UInt16;
-    using NI = Aspose.WrpGen.Interop.NoInstance;
-    using NO = Aspose.PyGC.NoObject<object>;
     using API = Aspose.ThreeD;
-    using CNT = Aspose.WrpGen.Interop.Constants;
     using CLE = System.Collections.IEnumerable;
     using CLEN = System.Collections.IEnumerator;
-    using ERR = Aspose.WrpGen.WrpDbg.ErrorCodes;
-    using APIEXT = Aspose.WrpGen.WrpDbg.ApiExt;
     using System.Runtime.CompilerServices;
     public static class SiApiCntCollection_1C150A13
     {

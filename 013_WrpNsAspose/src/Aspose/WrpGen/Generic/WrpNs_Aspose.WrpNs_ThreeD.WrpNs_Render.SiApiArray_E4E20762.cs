@@ -4,7 +4,6 @@ using System.Collections.Concurrent;
 using System.Runtime.InteropServices;
 using Aspose.PyGC;
 using Aspose.WrpGen.Interop;
-using static Aspose.WrpGen.Interop.SafePyCall;
 using Aspose.ThreeD;
 using Aspose.ThreeD.Animation;
 using Aspose.ThreeD.Collections.Generic;

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Concurrent;
 using Aspose.PyGC;
 using Aspose.WrpGen.Interop;
-using static Aspose.WrpGen.Interop.SafePyCall;
 using Aspose.ThreeD;
 using Aspose.ThreeD.Animation;
 using Aspose.ThreeD.Collections.Generic;

@@ -4,7 +4,6 @@ using Aspose.ThreeD.Entities;
 using Aspose.ThreeD.Utilities;
 using Aspose.ThreeD.Shading;
 using Aspose.WrpGen.Interop;
-using WrpCs_ISpecularReflectionProperty_3BBC5E93 = WrpCs_IKeyNoOverride_AC4F5ADB;
 
 namespace WrpNs_Aspose.WrpNs_ThreeD.WrpNs_Entities
 {

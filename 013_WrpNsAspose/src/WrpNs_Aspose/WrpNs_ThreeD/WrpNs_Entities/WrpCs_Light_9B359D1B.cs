@@ -85,7 +85,7 @@ namespace WrpNs_Aspose.WrpNs_ThreeD.WrpNs_Entities
 			{
 				// Vector3 is a struct, so it is wrapped in SiApiStruct to give the host a handle,
 				// and the host sees a snapshot rather than a live view of the light.
-				return GenericMarshaler.FromNotNullInstance(new NSPyGC.SiApiStruct<NSUtilities.Vector3>(((NSThreeDEntities.Light)GenericMarshaler.ToObjInstance(self)).Color));
+				return GenericMarshaler.FromNotNullInstance(new NSPyGC.WrpValueTypes.SiApiStruct<NSUtilities.Vector3>(((NSThreeDEntities.Light)GenericMarshaler.ToObjInstance(self)).Color));
 			}
 			catch (PyInterruptContextException)
 			{
@@ -419,7 +419,7 @@ namespace WrpNs_Aspose.WrpNs_ThreeD.WrpNs_Entities
 		{
 			try
 			{
-				return GenericMarshaler.FromNotNullInstance(new NSPyGC.SiApiStruct<NSUtilities.Vector3>(((NSThreeDEntities.Light)GenericMarshaler.ToObjInstance(self)).ShadowColor));
+				return GenericMarshaler.FromNotNullInstance(new NSPyGC.WrpValueTypes.SiApiStruct<NSUtilities.Vector3>(((NSThreeDEntities.Light)GenericMarshaler.ToObjInstance(self)).ShadowColor));
 			}
 			catch (PyInterruptContextException)
 			{

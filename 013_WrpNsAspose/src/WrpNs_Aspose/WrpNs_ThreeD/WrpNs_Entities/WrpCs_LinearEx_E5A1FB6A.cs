@@ -115,7 +115,7 @@ namespace WrpNs_Aspose.WrpNs_ThreeD.WrpNs_Entities
 			{
 				// Direction is a struct copy wrapped for the host, so changes on the host side
 				// need set_Direction to take effect.
-				return GenericMarshaler.FromNotNullInstance(new NSPyGC.SiApiStruct<NSUtilities.Vector3>(((NSThreeDEntities.LinearExtrusion)GenericMarshaler.ToObjInstance(self)).Direction));
+				return GenericMarshaler.FromNotNullInstance(new NSPyGC.WrpValueTypes.SiApiStruct<NSUtilities.Vector3>(((NSThreeDEntities.LinearExtrusion)GenericMarshaler.ToObjInstance(self)).Direction));
 			}
 			catch (PyInterruptContextException)
 			{
@@ -245,7 +245,7 @@ namespace WrpNs_Aspose.WrpNs_ThreeD.WrpNs_Entities
 		{
 			try
 			{
-				return GenericMarshaler.FromNotNullInstance(new NSPyGC.SiApiStruct<NSUtilities.Vector3>(((NSThreeDEntities.LinearExtrusion)GenericMarshaler.ToObjInstance(self)).TwistOffset));
+				return GenericMarshaler.FromNotNullInstance(new NSPyGC.WrpValueTypes.SiApiStruct<NSUtilities.Vector3>(((NSThreeDEntities.LinearExtrusion)GenericMarshaler.ToObjInstance(self)).TwistOffset));
 			}
 			catch (PyInterruptContextException)
 			{

@@ -1,6 +1,5 @@
 namespace WrpNs_Aspose.WrpNs_ThreeD.WrpNs_Formats {
   using noint = System.Int32;
-  using sc_status = Aspose.WrpGen.Interop.BridgeInterop.StatusCode;
 
   // Static marshaler for Aspose.ThreeD.Formats.Microsoft3MFSaveOptions
   public static class WrpCs_Microsof_C82F02E0 {

@@ -1,22 +1,8 @@
 using System;
 using System.Drawing;
 using pel = Aspose.WrpGen.Interop.PyExceptionOrigin;
-using api = Aspose.WrpGen.Interop.NcgApiMarshal;
 using g_m = Aspose.WrpGen.Interop.GenericMarshaler;
-using fu_gr = Aspose.WrpGen.Interop.FunctionGroupKind;
-using mp_tag = Aspose.WrpGen.Interop.MarshalingTag;
-using co_tag = Aspose.WrpGen.Interop.CtorTag;
 using xh = Aspose.WrpGen.Interop.ExchangeHost;
-using sl_mo = Aspose.WrpGen.Interop.NcgSourceFileScope;
-using cla_k = Aspose.WrpGen.Interop.NcgClassKind;
-using intf_k = Aspose.WrpGen.Interop.NcgInterfaceKind;
-using del_k = Aspose.WrpGen.Interop.NcgDelegateKind;
-using enm_k = Aspose.WrpGen.Interop.NcgEnumKind;
-using gen_k = Aspose.WrpGen.Interop.NcgGenericParameterKind;
-using ovl_k = Aspose.WrpGen.Interop.NcgOverloadGroupKind;
-using fld_k = Aspose.WrpGen.Interop.NcgFieldKind;
-using prp_k = Aspose.WrpGen.Interop.NcgPropertyKind;
-using evnt_k = Aspose.WrpGen.Interop.NcgEventKind;
 using xso = Aspose.PyGC.WrpValueTypes;
 using qas = System.Runtime.InteropServices;
 

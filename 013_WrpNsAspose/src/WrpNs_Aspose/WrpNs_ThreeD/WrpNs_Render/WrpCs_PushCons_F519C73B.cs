@@ -3,7 +3,6 @@ using Aspose.PyGC;
 using Aspose.WrpGen.Interop;
 using Aspose.ThreeD.Render;
 using Aspose.ThreeD.Utilities;
-using RwpCs_ICommand_39C38BC9 = WrpGen_Aspose.WrpNs_ThreeD.WrpNs_Render.WrpCs_ICommand_39C38BC9.ResidentWrp;
 
 namespace WrpNs_Aspose.WrpNs_ThreeD.WrpNs_Render {
     /// <summary>

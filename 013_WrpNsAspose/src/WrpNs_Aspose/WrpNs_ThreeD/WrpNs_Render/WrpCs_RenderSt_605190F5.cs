@@ -4,8 +4,6 @@ using System.Runtime.InteropServices;
 
 using Aspose.WrpGen.Interop;
 using Aspose.PyGC;
-using SpObj = Aspose.WrpGen.Interop.SpecialGenericObject;
-using NamespaceMarshaler = Aspose.WrpGen.Interop.DiagObjectMarshaler<Aspose.ThreeD.Render.RenderState>;
 
 namespace WrpNs_Aspose.WrpNs_ThreeD.WrpNs_Render
 {

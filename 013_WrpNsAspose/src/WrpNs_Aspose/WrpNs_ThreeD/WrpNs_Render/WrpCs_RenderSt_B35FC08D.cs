@@ -3,8 +3,6 @@ using System;
 
 using Aspose.WrpGen.Interop;
 using Aspose.PyGC;
-using SpObj = Aspose.WrpGen.Interop.SpecialGenericObject;
-using EnumMarshaler = Aspose.WrpGen.Interop.EnumObjectMarshaler<global::Aspose.ThreeD.Render.RenderStage, global::Aspose.ThreeD.Render.RenderStage>;
 
 namespace WrpNs_Aspose.WrpNs_ThreeD.WrpNs_Render
 {

@@ -3,8 +3,6 @@ using System;
 
 using Aspose.WrpGen.Interop;
 using Aspose.PyGC;
-using SpObj = Aspose.WrpGen.Interop.SpecialGenericObject;
-using ExcMarshaler = Aspose.WrpGen.Interop.DiagObjectMarshaler<Aspose.ThreeD.Render.ShaderException>;
 
 namespace WrpNs_Aspose.WrpNs_ThreeD.WrpNs_Render
 {

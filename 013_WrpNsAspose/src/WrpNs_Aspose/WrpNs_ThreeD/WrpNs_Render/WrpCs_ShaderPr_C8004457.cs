@@ -3,8 +3,6 @@ using System;
 
 using Aspose.WrpGen.Interop;
 using Aspose.PyGC;
-using SpObj = Aspose.WrpGen.Interop.SpecialGenericObject;
-using NamespaceMarshaler = Aspose.WrpGen.Interop.DiagObjectMarshaler<Aspose.ThreeD.Render.ShaderProgram>;
 
 namespace WrpNs_Aspose.WrpNs_ThreeD.WrpNs_Render
 {

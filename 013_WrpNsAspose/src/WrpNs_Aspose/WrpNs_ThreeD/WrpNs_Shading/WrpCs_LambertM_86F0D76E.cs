@@ -3,17 +3,12 @@ using System.Runtime.InteropServices;
 using Aspose.ThreeD.Shading;
 using Aspose.ThreeD.Utilities;
 using ExchangeHost = Aspose.WrpGen.Interop.ExchangeHost;
-using ExchangeManager = Aspose.WrpGen.Interop.ExchangeManager;
 using GenericMarshaler = Aspose.WrpGen.Interop.GenericMarshaler;
-using IMarshaler = Aspose.WrpGen.Interop.IMarshaler;
-using IPyBorrowedRef = Aspose.WrpGen.Interop.IPyBorrowedRef;
-using IPyNewRef = Aspose.WrpGen.Interop.IPyNewRef;
-using IPyTransferrableRef = Aspose.WrpGen.Interop.IPyTransferrableRef;
 using PyExceptionOrigin = Aspose.WrpGen.Interop.PyExceptionOrigin;
 using PyInterruptContextException = Aspose.WrpGen.Interop.PyInterruptContextException;
 using PyStringArg = Aspose.WrpGen.Interop.PyStringArg;
 using VariantArg = Aspose.WrpGen.Interop.VariantArg;
-using SiApiStruct = Aspose.PyGC.WrpValueTypes.SiApiStruct;
+using Aspose.PyGC.WrpValueTypes;
 
 namespace WrpNs_Aspose.WrpNs_ThreeD.WrpNs_Shading
 {

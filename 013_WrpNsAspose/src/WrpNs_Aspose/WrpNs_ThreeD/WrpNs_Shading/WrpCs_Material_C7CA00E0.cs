@@ -1,12 +1,7 @@
 using System;
 using Aspose.ThreeD.Shading;
 using ExchangeHost = Aspose.WrpGen.Interop.ExchangeHost;
-using ExchangeManager = Aspose.WrpGen.Interop.ExchangeManager;
 using GenericMarshaler = Aspose.WrpGen.Interop.GenericMarshaler;
-using IMarshaler = Aspose.WrpGen.Interop.IMarshaler;
-using IPyBorrowedRef = Aspose.WrpGen.Interop.IPyBorrowedRef;
-using IPyNewRef = Aspose.WrpGen.Interop.IPyNewRef;
-using IPyTransferrableRef = Aspose.WrpGen.Interop.IPyTransferrableRef;
 using PyExceptionOrigin = Aspose.WrpGen.Interop.PyExceptionOrigin;
 using PyInterruptContextException = Aspose.WrpGen.Interop.PyInterruptContextException;
 using PyStringArg = Aspose.WrpGen.Interop.PyStringArg;

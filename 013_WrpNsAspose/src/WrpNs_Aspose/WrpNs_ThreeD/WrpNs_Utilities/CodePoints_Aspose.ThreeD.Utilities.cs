@@ -3,7 +3,6 @@ using System.Linq;
 using System.Runtime.InteropServices;
 using Aspose.PyGC;
 using Aspose.WrpGen.Interop;
-using TMan = Aspose.WrpGen.Interop.Runtime.RuntimeManager;
 namespace WrpNs_Aspose.WrpNs_ThreeD.WrpNs_Utilities
 {
   using ExP = ExportPointAttribute;

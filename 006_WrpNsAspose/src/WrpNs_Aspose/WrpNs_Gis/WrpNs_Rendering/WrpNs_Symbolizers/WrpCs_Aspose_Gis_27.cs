@@ -183,7 +183,7 @@ public static class WrpCs_MarkerCl_4091CA22
         // box, so its Value is unwrapped. Any other kind means the handle's Target is cast
         // straight to Measurement. A handle of the wrong shape throws InvalidCastException, which
         // is reported to the host, and zero is returned.
-        return Aspose.WrpGen.Interop.GenericMarshaler.FromNotNullInstance(new Aspose.Gis.Rendering.Symbolizers.MarkerCluster(((Aspose.WrpGen.Interop.VariantArg)*arg_0).Kind == 1 ? ((SiApiStruct<Aspose.Gis.Rendering.Measurement>)System.Runtime.InteropServices.GCHandle.FromIntPtr(((Aspose.WrpGen.Interop.VariantArg)*arg_0).Value).Target).Value : (Aspose.Gis.Rendering.Measurement)System.Runtime.InteropServices.GCHandle.FromIntPtr(((Aspose.WrpGen.Interop.VariantArg)*arg_0).Value).Target));
+        return Aspose.WrpGen.Interop.GenericMarshaler.FromNotNullInstance(new Aspose.Gis.Rendering.Symbolizers.MarkerCluster(((Aspose.WrpGen.Interop.VariantArg)(*arg_0)).Kind == 1 ? ((SiApiStruct<Aspose.Gis.Rendering.Measurement>)System.Runtime.InteropServices.GCHandle.FromIntPtr(((Aspose.WrpGen.Interop.VariantArg)(*arg_0)).Value).Target).Value : (Aspose.Gis.Rendering.Measurement)System.Runtime.InteropServices.GCHandle.FromIntPtr(((Aspose.WrpGen.Interop.VariantArg)(*arg_0)).Value).Target));
     }
     catch (Aspose.WrpGen.Interop.PyInterruptContextException)
     {
@@ -410,7 +410,7 @@ public static class WrpCs_MarkerLi_447D9F11
     {
     try
     {
-        ((Aspose.Gis.Rendering.Symbolizers.MarkerLine)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_self)).Interval = ((Aspose.WrpGen.Interop.VariantArg)*arg_0).Kind == 1 ? ((SiApiStruct<Aspose.Gis.Rendering.Measurement>)System.Runtime.InteropServices.GCHandle.FromIntPtr(((Aspose.WrpGen.Interop.VariantArg)*arg_0).Value).Target).Value : (Aspose.Gis.Rendering.Measurement)System.Runtime.InteropServices.GCHandle.FromIntPtr(((Aspose.WrpGen.Interop.VariantArg)*arg_0).Value).Target;
+        ((Aspose.Gis.Rendering.Symbolizers.MarkerLine)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_self)).Interval = ((Aspose.WrpGen.Interop.VariantArg)(*arg_0)).Kind == 1 ? ((SiApiStruct<Aspose.Gis.Rendering.Measurement>)System.Runtime.InteropServices.GCHandle.FromIntPtr(((Aspose.WrpGen.Interop.VariantArg)(*arg_0)).Value).Target).Value : (Aspose.Gis.Rendering.Measurement)System.Runtime.InteropServices.GCHandle.FromIntPtr(((Aspose.WrpGen.Interop.VariantArg)(*arg_0)).Value).Target;
     }
     catch (Aspose.WrpGen.Interop.PyInterruptContextException)
     {
@@ -442,7 +442,7 @@ public static class WrpCs_MarkerLi_447D9F11
     {
     try
     {
-        ((Aspose.Gis.Rendering.Symbolizers.MarkerLine)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_self)).OffsetAlongLine = ((Aspose.WrpGen.Interop.VariantArg)*arg_0).Kind == 1 ? ((SiApiStruct<Aspose.Gis.Rendering.Measurement>)System.Runtime.InteropServices.GCHandle.FromIntPtr(((Aspose.WrpGen.Interop.VariantArg)*arg_0).Value).Target).Value : (Aspose.Gis.Rendering.Measurement)System.Runtime.InteropServices.GCHandle.FromIntPtr(((Aspose.WrpGen.Interop.VariantArg)*arg_0).Value).Target;
+        ((Aspose.Gis.Rendering.Symbolizers.MarkerLine)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_self)).OffsetAlongLine = ((Aspose.WrpGen.Interop.VariantArg)(*arg_0)).Kind == 1 ? ((SiApiStruct<Aspose.Gis.Rendering.Measurement>)System.Runtime.InteropServices.GCHandle.FromIntPtr(((Aspose.WrpGen.Interop.VariantArg)(*arg_0)).Value).Target).Value : (Aspose.Gis.Rendering.Measurement)System.Runtime.InteropServices.GCHandle.FromIntPtr(((Aspose.WrpGen.Interop.VariantArg)(*arg_0)).Value).Target;
     }
     catch (Aspose.WrpGen.Interop.PyInterruptContextException)
     {
@@ -473,7 +473,7 @@ public static class WrpCs_MarkerLi_447D9F11
     {
     try
     {
-        ((Aspose.Gis.Rendering.Symbolizers.MarkerLine)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_self)).Offset = ((Aspose.WrpGen.Interop.VariantArg)*arg_0).Kind == 1 ? ((SiApiStruct<Aspose.Gis.Rendering.Measurement>)System.Runtime.InteropServices.GCHandle.FromIntPtr(((Aspose.WrpGen.Interop.VariantArg)*arg_0).Value).Target).Value : (Aspose.Gis.Rendering.Measurement)System.Runtime.InteropServices.GCHandle.FromIntPtr(((Aspose.WrpGen.Interop.VariantArg)*arg_0).Value).Target;
+        ((Aspose.Gis.Rendering.Symbolizers.MarkerLine)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_self)).Offset = ((Aspose.WrpGen.Interop.VariantArg)(*arg_0)).Kind == 1 ? ((SiApiStruct<Aspose.Gis.Rendering.Measurement>)System.Runtime.InteropServices.GCHandle.FromIntPtr(((Aspose.WrpGen.Interop.VariantArg)(*arg_0)).Value).Target).Value : (Aspose.Gis.Rendering.Measurement)System.Runtime.InteropServices.GCHandle.FromIntPtr(((Aspose.WrpGen.Interop.VariantArg)(*arg_0)).Value).Target;
     }
     catch (Aspose.WrpGen.Interop.PyInterruptContextException)
     {

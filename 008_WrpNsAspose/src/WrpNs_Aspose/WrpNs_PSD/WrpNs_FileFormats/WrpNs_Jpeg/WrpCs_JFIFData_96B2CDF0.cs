@@ -1,11 +1,6 @@
 using System;
 using Aspose.WrpGen.Interop;
 using RefBridgeNs = Aspose.WrpGen.Interop.GenericMarshaler;
-using JsonCvtNs = Aspose.WrpGen.Interop.JsonConvertMarshaler;
-using TRawJson = Aspose.WrpGen.Interop.StringMashalAdap;
-using TAIJson = Aspose.WrpGen.Interop.JsonArgMarshaler;
-using TAOJson = Aspose.WrpGen.Interop.JsonRtnMarshaler;
-using UniCvtNs = Aspose.WrpGen.Interop.AS2UnicodeConvertMarshaler;
 namespace WrpNs_Aspose.WrpNs_PSD.WrpNs_FileFormats.WrpNs_Jpeg
 {
     /// <summary>

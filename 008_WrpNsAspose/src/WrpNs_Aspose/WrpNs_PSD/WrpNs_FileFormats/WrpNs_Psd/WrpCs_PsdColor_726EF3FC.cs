@@ -5,7 +5,6 @@ using Aspose.WrpGen.Generic;
 using Aspose.PyGC;
 using Aspose.PSD;
 using Aspose.PSD.FileFormats.Psd;
-using RwpCs_IColorPa_94ABF788 = Aspose.WrpGen.Generic.ItfAdapter_INoStarImpl_93148F59<Aspose.PSD.IColorPalette>;
 
 namespace WrpNs_Aspose.WrpNs_PSD.WrpNs_FileFormats.WrpNs_Psd
 {

@@ -4,7 +4,6 @@ using Aspose.PSD;
 using Aspose.PSD.ImageFilters;
 using Aspose.PSD.ImageFilters.FilterOptions;
 using Aspose.PSD.ImageOptions;
-using CancelStateDelegate = Aspose.PSD.CancelStateDelegate;
 using System.Drawing;
 using Aspose.PSD.FileFormats.Tiff;
 using ByteArray = System.Byte[];

@@ -5,7 +5,6 @@ using System.Runtime.CompilerServices;
 using System.Resources;
 using Aspose.WrpGen.Interop;
 using Aspose.WrpGen.Generic;
-using Aspose.WrpGen.Twins;
 using WrpNs_Aspose;
 
 namespace WrpNs_Aspose.WrpNs_PSD.WrpNs_FileFormats.WrpNs_Psd.WrpNs_Layers

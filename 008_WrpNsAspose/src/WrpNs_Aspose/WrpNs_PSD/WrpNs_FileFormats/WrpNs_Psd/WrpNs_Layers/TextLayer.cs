@@ -10,9 +10,6 @@ namespace WrpNs_Aspose.WrpNs_PSD.WrpNs_FileFormats.WrpNs_Psd.WrpNs_Layers
     using Aspose.WrpGen.Generic;
     using Aspose.PyGC.WrpValueTypes;
     using System.Runtime.InteropServices;
-    using W32 = Aspose.WrpGen.Interop.SizeT32;
-    using W64 = Aspose.WrpGen.Interop.SizeT64;
-    using Tsabi = Aspose.WrpGen.Interop.TypedStructArrayBuilder;
 
     public static class WrpCs_TextLaye_C0216142 
     {
@@ -503,9 +500,6 @@ namespace WrpNs_Aspose.WrpNs_PSD.WrpNs_FileFormats.WrpNs_Psd.WrpNs_Layers.WrpNs_
     using Aspose.WrpGen.Generic;
     using Aspose.PyGC.WrpValueTypes;
     using System.Runtime.InteropServices;
-    using W32 = Aspose.WrpGen.Interop.SizeT32;
-    using W64 = Aspose.WrpGen.Interop.SizeT64;
-    using Tsabi = Aspose.WrpGen.Interop.TypedStructArrayBuilder;
 
     /// <summary>
     /// Converts between RenderQuality and its Int32 form for the host. The enumeration crosses the

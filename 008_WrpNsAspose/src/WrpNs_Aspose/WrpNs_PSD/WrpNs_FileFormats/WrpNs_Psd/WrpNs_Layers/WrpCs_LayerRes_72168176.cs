@@ -6,8 +6,6 @@ namespace WrpNs_Aspose.WrpNs_PSD.WrpNs_FileFormats.WrpNs_Psd.WrpNs_Layers
     using Aspose.PSD.FileFormats.Psd.Layers;
     using Aspose.PyGC;
     using Aspose.WrpGen.Interop;
-    using WrpIrNs_Aspose.WrpIrNs_PSD.WrpIrNs_FileFormats.WrpIrNs_Psd.WrpIrNs_Layers;
-    using RwpNs_Aspose.RwpNs_PSD.RwpNs_FileFormats.RwpNs_Psd.RwpNs_Layers;
 
     #region W0 
 

@@ -3,7 +3,6 @@ using System.Drawing.Drawing2D;
 using System.Drawing.Imaging;
 using Aspose.PSD;
 using Aspose.PSD.FileFormats.Psd.Layers.LayerResources;
-using WrpNs_Newtonsoft;
 using Aspose.WrpGen.Interop;
 using Aspose.PSD.FileFormats.Psd;
 using Aspose.PSD.FileFormats.Psd.Resources;

@@ -5,7 +5,6 @@ using System.Drawing.Imaging;
 using Aspose.PSD;
 using Aspose.PSD.FileFormats.Psd.Layers.LayerResources;
 using Aspose.PyGC;
-using WrpNs_Newtonsoft;
 using Aspose.WrpGen.Interop;
 using Aspose.PSD.FileFormats.Psd;
 using Aspose.PSD.FileFormats.Psd.Resources;

@@ -1,8 +1,6 @@
 using System;
 using Aspose.WrpGen.Interop;
 using Cs = Aspose.WrpGen.Interop.GenericMarshaler;
-using WrpCs_Resources_646FF5EE = WrpNs_Aspose.WrpNs_PSD.WrpNs_FileFormats.WrpNs_Psd.WrpNs_Resources.WrpCs_Resources_646FF5EE;
-using WrpCs_Interfaces_6649DCFE = WrpNs_Aspose.WrpNs_PSD.WrpNs_FileFormats.WrpNs_Psd.WrpNs_Resources.WrpCs_Resources_646FF5EE.WrpCs_Interfaces_6649DCFE;
 namespace WrpNs_Aspose.WrpNs_PSD.WrpNs_FileFormats.WrpNs_Psd.WrpNs_Resources
 {
     public static class WrpCs_FixedPoi_14E914A2

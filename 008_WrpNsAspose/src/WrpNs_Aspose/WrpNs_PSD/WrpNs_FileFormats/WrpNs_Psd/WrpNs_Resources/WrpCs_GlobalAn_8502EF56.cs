@@ -1,7 +1,6 @@
 using System;
 using Aspose.WrpGen.Interop;
 using Cs = Aspose.WrpGen.Interop.GenericMarshaler;
-using WrpCs_Resources_646FF5EE = WrpNs_Aspose.WrpNs_PSD.WrpNs_FileFormats.WrpNs_Psd.WrpNs_Resources.WrpCs_Resources_646FF5EE;
 namespace WrpNs_Aspose.WrpNs_PSD.WrpNs_FileFormats.WrpNs_Psd.WrpNs_Resources
 {
     /// <summary>

@@ -2,7 +2,6 @@ using System;
 using Aspose.PSD;
 using Aspose.PSD.FileFormats.Psd.Resources;
 using Aspose.PSD.FileFormats.Psd;
-using Aspose.WrpGen.Common.deps;
 using Aspose.WrpGen.Generic;
 using Aspose.WrpGen.Interop;
 namespace WrpNs_Aspose.WrpNs_PSD.WrpNs_FileFormats.WrpNs_Psd.WrpNs_Resources

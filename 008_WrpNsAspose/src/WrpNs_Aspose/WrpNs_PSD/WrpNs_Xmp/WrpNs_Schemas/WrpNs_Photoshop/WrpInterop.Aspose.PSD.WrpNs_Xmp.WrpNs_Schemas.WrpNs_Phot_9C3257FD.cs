@@ -3,7 +3,6 @@ using System.Runtime.CompilerServices;
 using System.Runtime.ExceptionServices;
 using Aspose.WrpGen.Interop;
 using Aspose.WrpGen.Generic;
-using BtpCs_String = Aspose.WrpGen.Generic.BtpCs_String_0AE0FEAF;
 
 using Aspose.PSD.Xmp.Schemas.Photoshop;
 

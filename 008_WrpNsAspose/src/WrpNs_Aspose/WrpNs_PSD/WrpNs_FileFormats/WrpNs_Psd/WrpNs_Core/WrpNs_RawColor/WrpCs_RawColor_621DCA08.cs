@@ -1,7 +1,6 @@
 using Aspose.PSD.FileFormats.Psd.Core.RawColor;
 using Aspose.WrpGen.Generic;
 using Aspose.WrpGen.Interop;
-using Aspose.WrpGen.Interop.Helpers;
 using System;
 using System.Security.Cryptography.X509Certificates;
 

@@ -1,8 +1,6 @@
 using Aspose.WrpGen.Interop;
 using System;
 using System.Runtime.InteropServices.ComTypes;
-using WrpNs_ExceptionProtection_D9255276;
-using WrpNs_UnmanagedUtils_DB3C86E7;
 using WrpNs_Aspose.WrpNs_PSD.WrpNs_FileFormats.WrpNs_Psd.WrpNs_Layers.WrpNs_AdjustmentLayers;
 
 namespace WrpNs_Aspose.WrpNs_PSD.WrpNs_FileFormats.WrpNs_Psd.WrpNs_Layers.WrpNs_AdjustmentLayers

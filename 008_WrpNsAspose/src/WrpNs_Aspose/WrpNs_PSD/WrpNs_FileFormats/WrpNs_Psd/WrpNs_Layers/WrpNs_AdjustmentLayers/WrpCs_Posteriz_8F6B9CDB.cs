@@ -2,26 +2,12 @@ using System;
 using System.Dynamic;
 using Aspose.WrpGen.Interop;
 using Aspose.WrpGen;
-using WrpNs_Aspose.WrpNs_Gh;
-using WrpNs_Aspose.WrpNs_IO.WrpNs_FileSystem;
-using WrpNs_Aspose.WrpNs_Psd.WrpNs_FileSystem;
 using WrpNs_Aspose.WrpNs_PSD.WrpNs_FileFormats.WrpNs_Psd;
 using WrpNs_Aspose.WrpNs_PSD.WrpNs_FileFormats.WrpNs_Psd.WrpNs_Layers;
-using WrpNs_Aspose.WrpNs_PSD.WrpNs_FileFormats.WrpNs_Psd.WrpNs_LayerResources;
 using WrpNs_Aspose.WrpNs_PSD.WrpNs_FileFormats.WrpNs_Psd.WrpNs_Layers.WrpNs_LayerEffects;
 using WrpNs_Aspose.WrpNs_PSD.WrpNs_FileFormats.WrpNs_Psd.WrpNs_Layers.WrpNs_SmartFilters;
-using NSNs_Aspose1 = WrpNs_Aspose.WrpNs_Layers;
-using NSNs_Aspose2 = WrpNs_Aspose.WrpNs_Layers.WrpNs_SkiaSharp;
-using NSNs_Aspose3 = WrpNs_Aspose.WrpNs_Layers.WrpNs_SkiaSharp.WrpNs_RenderingSetup;
-using NSNs_Aspose4 = WrpNs_Aspose.WrpNs_PSD.WrpNs_Common;
-using NSNs_Aspose5 = WrpNs_Aspose.WrpNs_PSD.WrpNs_Common.WrpNs_SkiaSharp;
-using NSNs_Aspose6 = WrpNs_Aspose.WrpNs_PSD.WrpNs_Common.WrpNs_SkiaSharp.WrpNs_Palettes;
-using NSNs_Aspose7 = WrpNs_Aspose.WrpNs_PSD.WrpNs_Common.WrpNs_Spiral;
-using NSNs_Aspose8 = WrpNs_Aspose.WrpNs_PSD.WrpNs_Common.WrpNs_Wmf;
 using NSNs_Aspose9 = WrpNs_Aspose.WrpNs_PSD.WrpNs_FileFormats.WrpNs_Psd.WrpNs_Layers.WrpNs_AdjustmentLayers;
 using NSNs_Aspose10 = WrpNs_Aspose.WrpNs_PSD.WrpNs_FileFormats.WrpNs_Psd.WrpNs_Layers.WrpNs_LayerEffects;
-using NSNs_Aspose11 = WrpNs_Aspose.WrpNs_SupportedFormats;
-using NSNs_Aspose12 = WrpNs_Aspose.WrpNs_SupportedFormats.WrpNs_PhotoShop;
 namespace WrpNs_Aspose.WrpNs_PSD.WrpNs_FileFormats.WrpNs_Psd.WrpNs_Layers.WrpNs_AdjustmentLayers
 {
     /// <summary>

@@ -2,7 +2,6 @@ using System;
 using System.IO.Compression;
 using System.Runtime.CompilerServices;
 using Aspose.WrpGen.Interop;
-using Newtonsoft.Json;
 
 namespace WrpNs_Aspose.WrpNs_PSD.WrpNs_FileFormats.WrpNs_Psd.WrpNs_Layers.WrpNs_AdjustmentLayers
 {

@@ -3,7 +3,6 @@ using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
 
 using Aspose.WrpGen.Interop;
-using Aspose.WrpGen.Interop.SEHProtect;
 using static Aspose.WrpGen.Interop.GenericMarshaler;
 
 using Aspose.PSD.FileFormats.Psd.Layers.AdjustmentLayers;

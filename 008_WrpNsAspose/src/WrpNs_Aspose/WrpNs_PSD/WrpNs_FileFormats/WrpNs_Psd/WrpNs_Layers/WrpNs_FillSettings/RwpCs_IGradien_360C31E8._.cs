@@ -3,11 +3,6 @@ using System.Runtime.CompilerServices;
 using Microsoft.Win32.SafeHandles;
 using Aspose.WrpGen.Interop;
 using Aspose.PyGC;
-using Aspose.PyGC.SiCl;
-using Aspose.PyGC.SiSeCo;
-using static Aspose.PyGC.Platform;
-using static Aspose.WrpGen.Interop.PyImport;
-using static Aspose.WrpGen.Interop.PyMemory;
 
 namespace WrpNs_Aspose.WrpNs_PSD.WrpNs_FileFormats.WrpNs_Psd.WrpNs_Layers.WrpNs_FillSettings
 {

@@ -3,7 +3,6 @@ using System.Collections;
 using System.Runtime;
 using System.Runtime.InteropServices.ComTypes;
 using Aspose.PSD;
-using Aspose.WrpGen.Context;
 using Aspose.WrpGen.Generic;
 using IStructuralComparable = System.Collections.IStructuralComparable;
 using IStructuralEquatable = System.Collections.IStructuralEquatable;

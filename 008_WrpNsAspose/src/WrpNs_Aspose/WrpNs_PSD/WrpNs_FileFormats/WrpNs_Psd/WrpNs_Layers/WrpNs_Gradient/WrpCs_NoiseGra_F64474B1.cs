@@ -4,7 +4,6 @@ using System.Runtime;
 using System.Runtime.InteropServices;
 using System.Runtime.InteropServices.ComTypes;
 using Aspose.PSD;
-using Aspose.WrpGen.Context;
 using Aspose.WrpGen.Generic;
 using IStructuralComparable = System.Collections.IStructuralComparable;
 using IStructuralEquatable = System.Collections.IStructuralEquatable;

@@ -1,7 +1,6 @@
 using System;
 using System.Runtime;
 using Aspose.WrpGen.Interop;
-using WrpInterop.Aspose.PSD;
 
 namespace WrpNs_Aspose.WrpNs_PSD.WrpNs_FileFormats.WrpNs_Psd.WrpNs_Layers.WrpNs_LayerEffects
 {

@@ -8,7 +8,6 @@ namespace WrpNs_Aspose.WrpNs_PSD.WrpNs_FileFormats.WrpNs_Psd.WrpNs_Layers.WrpNs_
 {
   using unsafe WSec = Aspose.WrpGen.Interop.VariantArg*;
   using WSos = int;
-  using ReW = Aspose.WrpGen.Interop.ExchangedRefRC;
   using RgW = Aspose.WrpGen.Interop.VariantArg;
   /// <summary>
   /// Static bridge entry points for an OuterGlowEffect held by the scripting host. Each entry point

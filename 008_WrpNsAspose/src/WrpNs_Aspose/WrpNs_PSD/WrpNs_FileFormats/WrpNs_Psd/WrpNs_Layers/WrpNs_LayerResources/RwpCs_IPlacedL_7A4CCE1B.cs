@@ -19,7 +19,7 @@ namespace WrpNs_Aspose.WrpNs_PSD.WrpNs_FileFormats.WrpNs_Psd.WrpNs_Layers.WrpNs_
 	/// are declared with "new", so they hide the inherited members of the same name rather than
 	/// overriding them.
 	/// </summary>
-	internal unsafe class RwpCs_IPlacedL_7A4CCE1B : Aspose.PyGC.PyObjectHolder, Aspose.PSD.FileFormats.Psd.Layers.LayerResources.IPlacedLayerResource
+	internal unsafe class RwpCs_IPlacedL_7A4CCE1B : Aspose.WrpGen.Interop.PyObjectHolder, Aspose.PSD.FileFormats.Psd.Layers.LayerResources.IPlacedLayerResource
     {
 		/// <summary>
 		/// Read-only. No setter is exposed, so the version can only change on the Python side.

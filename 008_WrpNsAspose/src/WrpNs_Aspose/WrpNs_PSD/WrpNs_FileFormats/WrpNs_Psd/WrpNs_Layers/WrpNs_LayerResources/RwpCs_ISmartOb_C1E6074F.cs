@@ -8,7 +8,7 @@ namespace WrpNs_Aspose.WrpNs_PSD.WrpNs_FileFormats.WrpNs_Psd.WrpNs_Layers.WrpNs_
 {
     /// <summary>Aspose.PSD.FileFormats.Psd.Layers.LayerResources.ISmartObjectLayerResource of py module Aspose.PSD.FileFormats.Psd.Layers.LayerResources
     /// </summary>
-    internal class RwpCs_ISmartOb_C1E6074F : Aspose.PyGC.PyObjectHolder, Aspose.PSD.FileFormats.Psd.Layers.LayerResources.ISmartObjectLayerResource, Aspose.PSD.FileFormats.Psd.Layers.LayerResources.IPlacedLayerResource
+    internal class RwpCs_ISmartOb_C1E6074F : Aspose.WrpGen.Interop.PyObjectHolder, Aspose.PSD.FileFormats.Psd.Layers.LayerResources.ISmartObjectLayerResource, Aspose.PSD.FileFormats.Psd.Layers.LayerResources.IPlacedLayerResource
     {
         /// <summary>Getter,setter of csharp property PlacedId
         /// </summary>

@@ -3,7 +3,6 @@ using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
 using Aspose.WrpGen.Generic;
 using Aspose.WrpGen.Interop;
-using Aspose.WrpGen.PyHelpers;
 using Aspose.PyGC.WrpValueTypes;
 using Aspose.PSD;
 using Aspose.PSD.FileFormats.Psd;

@@ -1,7 +1,6 @@
 using System;
 using System.Runtime.CompilerServices;
 using Aspose.WrpGen.Interop;
-using Aspose.WrpGen.Interop.Forwarders.Base;
 
 
 
@@ -13,7 +12,6 @@ using Aspose.WrpGen.Interop.Forwarders.Base;
 
 
 
-using Aspose.WrpGen.Interop.WeakReferencers;
 using Aspose.PSD;
 using Aspose.PSD.CoreExceptions;
 

@@ -25,8 +25,6 @@ using Aspose.PSD.FileFormats.Psd.Layers.FontFormat.Consts;
 using Aspose.WrpGen.Generic;
 using Aspose.WrpGen.Interop;
 using WrpNs_System.WrpNs_IO;
-using WrpNs_System.WrpNs_Diagnostics;
-using WrpNs_System.WrpNs_Reflection;
 using WrpNs_Aspose.WrpNs_PSD.WrpNs_FileFormats.WrpNs_Psd.WrpNs_Layers;
 
 namespace WrpNs_Aspose.WrpNs_PSD.WrpNs_FileFormats.WrpNs_Psd.WrpNs_Layers.WrpNs_LayerResources

@@ -1,6 +1,5 @@
 using Aspose.WrpGen.Interop;
 using System;
-using static Aspose.WrpGen.Interop.HandyRuntimeHelpers;
 
 namespace WrpNs_Aspose.WrpNs_PSD.WrpNs_FileFormats.WrpNs_Psd.WrpNs_Layers.WrpNs_LayerResources
 {

@@ -1,7 +1,6 @@
 using System;
 using Aspose.WrpGen.Generic;
 using Aspose.WrpGen.Interop;
-using Aspose.WrpGen.Interop.PythonLink;
 using System.Drawing.Drawing2D;
 using System.Runtime.CompilerServices;
 using Aspose.PSD.FileFormats.Psd.Layers;

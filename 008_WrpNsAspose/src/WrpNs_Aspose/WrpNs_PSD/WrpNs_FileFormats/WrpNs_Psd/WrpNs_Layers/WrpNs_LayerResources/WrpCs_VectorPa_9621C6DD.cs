@@ -2,7 +2,6 @@ using System;
 using System.Runtime.InteropServices;
 using Aspose.WrpGen.Generic;
 using Aspose.WrpGen.Interop;
-using Aspose.WrpGen.Interop.PythonLink;
 using System.Drawing.Drawing2D;
 using System.Runtime.CompilerServices;
 using Aspose.PSD.FileFormats.Psd.Layers.LayerResources;

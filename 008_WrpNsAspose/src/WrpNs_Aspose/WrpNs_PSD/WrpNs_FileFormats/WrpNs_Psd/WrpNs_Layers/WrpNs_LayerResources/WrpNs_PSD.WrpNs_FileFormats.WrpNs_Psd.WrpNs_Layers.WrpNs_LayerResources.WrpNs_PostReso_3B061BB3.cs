@@ -78,7 +78,6 @@ using Aspose.PSD.XmpPackage.Xmp.XmpRightsManagement1;
 using Aspose.PSD.DataLoaders;
 using Aspose.PSD.FileFormats.Vsdx;
 using Aspose.PyGC;
-using Aspose.PyGC.Coll;
 using Aspose.PyGC.WrpValueTypes;
 using Aspose.WrpGen.Interop;
 

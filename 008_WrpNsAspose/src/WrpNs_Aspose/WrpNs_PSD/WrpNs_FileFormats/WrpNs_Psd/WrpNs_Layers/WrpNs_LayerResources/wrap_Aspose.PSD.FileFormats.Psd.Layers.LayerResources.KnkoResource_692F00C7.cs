@@ -2,7 +2,6 @@ using System;
 using System.Runtime.InteropServices;
 using Aspose.WrpGen.Interop;
 using Aspose.PSD.FileFormats.Psd.Layers.LayerResources;
-using Aspose.WrpNs_PSD.WrpNs_FileFormats.WrpNs_Psd.WrpNs_Layers.WrpNs_LayerResources;
 
 namespace WrpNs_Aspose.WrpNs_PSD.WrpNs_FileFormats.WrpNs_Psd.WrpNs_Layers.WrpNs_LayerResources
 {

@@ -1,5 +1,4 @@
 using System;
-using Aspose.WrpGen.Algorithms;
 using Aspose.WrpGen.Interop;
 
 namespace WrpNs_Aspose.WrpNs_PSD.WrpNs_FileFormats.WrpNs_Psd.WrpNs_Layers.WrpNs_SmartFilters

@@ -4,7 +4,6 @@ namespace WrpNs_Aspose.WrpNs_PSD.WrpNs_FileFormats.WrpNs_Psd.WrpNs_Layers.WrpNs_
     using Aspose.WrpGen.Interop;
     using Aspose.PyGC;
 
-    using WrpImpt_Aspose.WrpImpt_PSD.WrpImpt_FileFormats.WrpImpt_Psd.WrpImpt_Layers.WrpImpt_Text;
 
     /// <summary>
     /// Wrapgen static wrapper class for <see cref="global::Aspose.PSD.FileFormats.Psd.Layers.Text.ITextStyle"/>.

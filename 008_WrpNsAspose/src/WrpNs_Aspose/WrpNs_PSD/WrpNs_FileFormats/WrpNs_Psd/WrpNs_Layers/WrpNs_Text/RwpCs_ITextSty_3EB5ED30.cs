@@ -12,7 +12,7 @@ namespace WrpNs_Aspose.WrpNs_PSD.WrpNs_FileFormats.WrpNs_Psd.WrpNs_Layers.WrpNs_
     /// PyObjId. Each callback returns 1 on success, and any other value becomes an InvalidOperation
     /// exception, so a failing script never yields a default value silently.
     /// </summary>
-    internal unsafe class RwpCs_ITextSty_3EB5ED30 : Aspose.PyGC.PyObjectHolder, Aspose.PSD.FileFormats.Psd.Layers.Text.ITextStyle
+    internal unsafe class RwpCs_ITextSty_3EB5ED30 : Aspose.WrpGen.Interop.PyObjectHolder, Aspose.PSD.FileFormats.Psd.Layers.Text.ITextStyle
     {
         public void Apply(Aspose.PSD.FileFormats.Psd.Layers.Text.ITextStyle parg_0) {
             // Two handle slots the callback may fill with references it hands back. Both start at

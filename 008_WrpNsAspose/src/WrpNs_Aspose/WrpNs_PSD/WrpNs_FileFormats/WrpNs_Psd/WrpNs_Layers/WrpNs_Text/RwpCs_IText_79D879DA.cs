@@ -7,7 +7,7 @@ namespace WrpNs_Aspose.WrpNs_PSD.WrpNs_FileFormats.WrpNs_Psd.WrpNs_Layers.WrpNs_
     /// into it; every member forwards to a callback slot and treats any return other than 1 as
     /// failure.
     /// </summary>
-    internal class RwpCs_IText_79D879DA : global::Aspose.PyGC.PyObjectHolder, global::Aspose.PSD.FileFormats.Psd.Layers.Text.IText
+    internal class RwpCs_IText_79D879DA : global::Aspose.WrpGen.Interop.PyObjectHolder, global::Aspose.PSD.FileFormats.Psd.Layers.Text.IText
     {
         #region ImplicitMethods
 

@@ -5,27 +5,11 @@ namespace WrpNs_Aspose.WrpNs_PSD.WrpNs_FileFormats.WrpNs_Psd.WrpNs_Layers.WrpNs_
 using System;
 using System.Runtime.CompilerServices;
 using Aspose.WrpGen.Interop;
-using WrpDef = Aspose.WrpGen.Interop.WrpDef;
-using RawDynArrayRes = Aspose.WrpGen.Interop.RawDynArrayRes;
-using ExceptionManager = Aspose.WrpGen.Interop.ExceptionManager;
-using AbortException = Aspose.WrpGen.Interop.AbortException;
-using ExceptionThrower = Aspose.WrpGen.Interop.ExceptionThrower;
-using Variant = Aspose.WrpGen.Interop.Variant;
 using VariantArg = Aspose.WrpGen.Interop.VariantArg;
-using VarArrayArg = Aspose.WrpGen.Interop.VarArrayArg;
-using PyObject = Aspose.WrpGen.Interop.PyObject;
 using PyObjectOutArg = Aspose.WrpGen.Interop.PyObjectOutArg;
-using PyArray = Aspose.WrpGen.Interop.PyArray;
-using PyObjArgArray = Aspose.WrpGen.Interop.PyObjArgArray;
-using PyObjArray = Aspose.WrpGen.Interop.PyObjArray;
-using PyObjOutArgArray = Aspose.WrpGen.Interop.PyObjOutArgArray;
 using PyStringArg = Aspose.WrpGen.Interop.PyStringArg;
-using PyStringOutArg = Aspose.WrpGen.Interop.PyStringOutArg;
-using StrArray = Aspose.WrpGen.Interop.StrArray;
 using GenericMarshaler = Aspose.WrpGen.Interop.GenericMarshaler;
 using ExchangeHost = Aspose.WrpGen.Interop.ExchangeHost;
-using PyErrorException = Aspose.WrpGen.Interop.PyErrorException;
-using PyInterruptException = Aspose.WrpGen.Interop.PyInterruptException;
 using PyInterruptContextException = Aspose.WrpGen.Interop.PyInterruptContextException;
 using PyExceptionOrigin = Aspose.WrpGen.Interop.PyExceptionOrigin;
 

@@ -3,8 +3,6 @@ using System.Runtime.InteropServices;
 using Aspose.PyGC;
 using Aspose.PyGC.WrpValueTypes;
 using Aspose.WrpGen.Interop;
-using Aspose.WrpGen.ShimLcg;
-using Aspose.WrpGen.UniClr;
 using System.Drawing;
 using SiApi_binWriter = System.IO.BinaryWriter;
 using SiApi_binReader = System.IO.BinaryReader;

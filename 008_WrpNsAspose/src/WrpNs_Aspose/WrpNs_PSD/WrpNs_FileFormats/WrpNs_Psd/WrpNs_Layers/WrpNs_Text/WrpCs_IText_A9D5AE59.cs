@@ -3,13 +3,10 @@ using Aspose.PSD.FileFormats.Psd.Layers.Text;
 using Aspose.WrpGen.Interop;
 using PyExceptionOrigin = Aspose.WrpGen.Interop.PyExceptionOrigin;
 using ExchangeHost = Aspose.WrpGen.Interop.ExchangeHost;
-using PyObject = Aspose.WrpGen.Interop.PyObject;
 using PyObjectOutArg = Aspose.WrpGen.Interop.PyObjectOutArg;
 using VariantArg = Aspose.WrpGen.Interop.VariantArg;
-using VariantDesc = Aspose.WrpGen.Interop.VariantDesc;
 using GenericMarshaler = Aspose.WrpGen.Interop.GenericMarshaler;
 using SiApiArray_CBE911FC = Aspose.WrpGen.Generic.SiApiArray_CBE911FC;
-using PyException = Aspose.WrpGen.Interop.PyException;
 using PyInterruptContextException = Aspose.WrpGen.Interop.PyInterruptContextException;
 
 namespace WrpNs_Aspose.WrpNs_PSD.WrpNs_FileFormats.WrpNs_Psd.WrpNs_Layers.WrpNs_Text

@@ -1,9 +1,6 @@
 using System;
 using System.Collections.Concurrent;
 using Aspose.WrpGen.Interop;
-using Aspose.WrpGen.Services.ClrRuntime;
-using Aspose.WrpGen.MetaObjects;
-using Aspose.WrpGen.BaseFx;
 using Aspose.WrpGen.Generic;
 using System.Runtime.CompilerServices;
 using System.Runtime.ExceptionServices;

@@ -1,8 +1,6 @@
 using System;
 using System.Runtime.CompilerServices;
 using Aspose.WrpGen.Interop;
-using AWRIB = Aspose.WrpGen.Interop.WrpBoundaryAttribute;
-using AWRJIT = Aspose.WrpGen.Interop.WrpJITSafeAttribute;
 
 namespace WrpNs_Aspose.WrpNs_PSD.WrpNs_Xmp.WrpNs_Types.WrpNs_Complex.WrpNs_Colorant {
 	/// <summary>

@@ -1,7 +1,6 @@
 using System;
 using System.Runtime.CompilerServices;
 using System.Security.Cryptography;
-using Newtonsoft.Json;
 using Aspose.WrpGen.Interop;
 using WrpGenImpl = Aspose.WrpGen.Generic;
 

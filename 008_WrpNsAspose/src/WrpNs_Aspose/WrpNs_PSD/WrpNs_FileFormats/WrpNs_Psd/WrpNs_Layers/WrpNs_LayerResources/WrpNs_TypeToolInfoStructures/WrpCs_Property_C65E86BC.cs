@@ -1,9 +1,6 @@
 using System;
 using Aspose.WrpGen.Generic;
 using Aspose.WrpGen.Interop;
-using Aspose.WrpGen.Utils;
-using RawArr = Aspose.WrpGen.Utils.RawArray;
-using RawStr = Aspose.WrpGen.Utils.RawString;
 
 using Aspose.PSD.FileFormats.Psd.Layers.LayerResources;
 using Aspose.PSD.FileFormats.Psd.Layers.LayerResources.TypeToolInfoStructures;

@@ -29,7 +29,7 @@ namespace WrpNs_Aspose.WrpNs_PSD.WrpNs_FileFormats.WrpNs_Psd.WrpNs_Layers.WrpNs_
     /// A .NET ISmartFilterRenderer whose Render is carried out by the script object held by
     /// PyObjId.
     /// </summary>
-    internal class RwpCs_ISmartFi_888D2252 : Aspose.PyGC.PyObjectHolder, ISmartFilterRenderer
+    internal class RwpCs_ISmartFi_888D2252 : Aspose.WrpGen.Interop.PyObjectHolder, ISmartFilterRenderer
     {
         public unsafe PixelsData Render(PixelsData parg_0)
         {

@@ -1,0 +1,12 @@
+namespace Aspose.WrpGen.Interop
+{
+    /// <summary>Marker: the proto ReInterpretObj operation an entry point provides.</summary>
+    [System.AttributeUsage(System.AttributeTargets.All, AllowMultiple = true)]
+    public sealed class PyWrapperTypeReInterpretAttribute : System.Attribute
+    {
+        public PyWrapperTypeReInterpretAttribute(string pyName, int flags, string doc) { PyName = pyName; Flags = flags; Doc = doc; }
+        public string PyName { get; }
+        public int Flags { get; }
+        public string Doc { get; }
+    }
+}
