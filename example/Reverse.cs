@@ -4,14 +4,17 @@ using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
 using System.Text;
 using Aspose.WrpGen.Interop;
+using Aspose.CellsGridJs;
 using Aspose.Zip.Saving;
 using PyHost;
+using WrpNs_Aspose.WrpNs_CellsGridJs;
 using WrpNs_Aspose.WrpNs_Zip.WrpNs_Saving;
 
 namespace Example
 {
     /// <summary>
-    /// A host object standing in for a library interface: part 015's volume stream provider.
+    /// Host objects standing in for library interfaces: part 015's volume stream provider and part
+    /// 005's co-work user provider.
     /// </summary>
     static unsafe class Reverse
     {
@@ -32,8 +35,27 @@ namespace Example
         [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvStdcall) })]
         static int VolumeCompletedFails(nint self, int volume, VariantArg stream, int isLast, nint* toDecRef) => 0;
 
+        /// <summary>
+        /// The host's GetCurrentUserName: "user " and the host object's text; the chars stay with
+        /// the host, as a Python str's do.
+        /// </summary>
+        [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvStdcall) })]
+        static int CurrentUserName(nint self, PyStringArg* result, nint* toDecRef)
+        {
+            *result = Host.StrArg("user " + (string) Host.Value(self));
+            return 1;
+        }
+
+        /// <summary>
+        /// The host's GetCurrentUserId fails, as a Python method that raises.
+        /// </summary>
+        [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvStdcall) })]
+        static int CurrentUserIdFails(nint self, long* result, nint* toDecRef) => 0;
+
         public static void Fill()
         {
+            Host.SetReglTpFx(0, (nint) (delegate* unmanaged[Stdcall]<nint, PyStringArg*, nint*, int>) &CurrentUserName);
+            Host.SetReglTpFx(1, (nint) (delegate* unmanaged[Stdcall]<nint, long*, nint*, int>) &CurrentUserIdFails);
             Host.SetReglTpFx(4, (nint) (delegate* unmanaged[Stdcall]<nint, VariantArg*, nint*, int>) &NextVolume);
             Host.SetReglTpFx(5, (nint) (delegate* unmanaged[Stdcall]<nint, int, VariantArg, int, nint*, int>) &VolumeCompletedFails);
         }
@@ -41,12 +63,17 @@ namespace Example
         /// <summary>
         /// Creates the wrapper through the factory the part hands out and gives it a host object.
         /// </summary>
-        public static IVolumeStreamProvider NewProvider(nint hostObject)
+        public static IVolumeStreamProvider NewProvider(nint hostObject) =>
+            (IVolumeStreamProvider) NewWrapper(WrpCs_IVolumeS_112FED66.btp_GetTpExtraBind(), hostObject);
+
+        public static CoWorkUserProvider NewUserProvider(nint hostObject) =>
+            (CoWorkUserProvider) NewWrapper(WrpCs_CoWorkUs_086E07AA.btp_GetTpExtraBind(), hostObject);
+
+        static object NewWrapper(nint factoryHandle, nint hostObject)
         {
-            var factory = (Func<object>) Host.Target(WrpCs_IVolumeS_112FED66.btp_GetTpExtraBind());
-            var provider = factory();
-            ((IPyObjectHolder) provider).SetHandle(hostObject);
-            return (IVolumeStreamProvider) provider;
+            var wrapper = ((Func<object>) Host.Target(factoryHandle))();
+            ((IPyObjectHolder) wrapper).SetHandle(hostObject);
+            return wrapper;
         }
 
         public static void Run()
@@ -69,6 +96,21 @@ namespace Example
             Console.WriteLine($"host references before Dispose: {Host.RefCount(hostObject)}");
             ((IDisposable) provider).Dispose();
             Console.WriteLine($"host references after Dispose: {Host.RefCount(hostObject)} (released)");
+
+            Console.WriteLine("== reverse wrapper (005 CoWorkUserProvider)");
+            var userObject = Host.NewObject("ann");
+            var users = NewUserProvider(userObject);
+            Console.WriteLine($"GetCurrentUserName from the host: \"{users.GetCurrentUserName()}\"");
+            try
+            {
+                users.GetCurrentUserId();
+            }
+            catch (Exception e)
+            {
+                Console.WriteLine($"GetCurrentUserId failing on the host side: {e.GetType().Name}");
+            }
+            ((IDisposable) users).Dispose();
+            Console.WriteLine($"host references after Dispose: {Host.RefCount(userObject)} (released)");
         }
     }
 }

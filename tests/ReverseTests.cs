@@ -31,6 +31,17 @@ namespace Tests
         }
 
         [Fact]
+        public void UserProviderAsksTheHostAndReleasesItsObject()
+        {
+            var hostObject = Host.NewObject("bob");
+            var users = Reverse.NewUserProvider(hostObject);
+            Assert.Equal("user bob", users.GetCurrentUserName());
+            Assert.Throws<PyInterruptContextException>(() => users.GetCurrentUserId());
+            ((IDisposable) users).Dispose();
+            Assert.Equal(0, Host.RefCount(hostObject));
+        }
+
+        [Fact]
         public void HandleSetTwiceThrows()
         {
             var provider = Reverse.NewProvider(Host.NewObject("a"));

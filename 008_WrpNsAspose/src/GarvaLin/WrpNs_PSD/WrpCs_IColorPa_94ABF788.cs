@@ -70,7 +70,7 @@ namespace GarvaLin.WrpNs_PSD {
             IntPtr result;
             try
             {
-                result = Aspose.WrpGen.Interop.GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.SiApiStruct<Aspose.PSD.Color>(((Aspose.PSD.IColorPalette)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(self)).GetColor(iarg_0)));
+                result = Aspose.WrpGen.Interop.GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.PSD.Color>(((Aspose.PSD.IColorPalette)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(self)).GetColor(iarg_0)));
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException) { result = IntPtr.Zero; }
             catch (Exception ex)

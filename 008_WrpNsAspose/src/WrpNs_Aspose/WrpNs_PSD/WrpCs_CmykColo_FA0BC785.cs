@@ -75,7 +75,7 @@ public static class WrpCs_CmykColo_FA0BC785
     public static nint call_001_ToArgb(int iarg_0)
     {
         try {
-            return GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.SiApiStruct<Aspose.PSD.Color>(Aspose.PSD.CmykColorHelper.ToArgb(iarg_0)));
+            return GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.PSD.Color>(Aspose.PSD.CmykColorHelper.ToArgb(iarg_0)));
             } catch (PyInterruptContextException) { return default; } catch (System.Exception ex) { ExchangeHost.ReportException(ex); return default; }
 
     }
@@ -103,7 +103,7 @@ public static class WrpCs_CmykColo_FA0BC785
     public static nint call_002_ToArgbIcc(int iarg_0)
     {
         try {
-            return GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.SiApiStruct<Aspose.PSD.Color>(Aspose.PSD.CmykColorHelper.ToArgbIcc(iarg_0)));
+            return GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.PSD.Color>(Aspose.PSD.CmykColorHelper.ToArgbIcc(iarg_0)));
             } catch (PyInterruptContextException) { return default; } catch (System.Exception ex) { ExchangeHost.ReportException(ex); return default; }
 
     }
@@ -114,7 +114,7 @@ public static class WrpCs_CmykColo_FA0BC785
     public static unsafe nint call_003_ToArgbIcc(int iarg_0, VariantArg* iarg_1, VariantArg* iarg_2)
     {
         try {
-            return GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.SiApiStruct<Aspose.PSD.Color>(Aspose.PSD.CmykColorHelper.ToArgbIcc(iarg_0, WrpStream.ToProtoStream(iarg_1), WrpStream.ToProtoStream(iarg_2))));
+            return GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.PSD.Color>(Aspose.PSD.CmykColorHelper.ToArgbIcc(iarg_0, WrpStream.ToProtoStream(iarg_1), WrpStream.ToProtoStream(iarg_2))));
             } catch (PyInterruptContextException) { return default; } catch (System.Exception ex) { ExchangeHost.ReportException(ex); return default; }
 
     }

@@ -129,7 +129,7 @@ public static class WrpCs_ColorPal_EDA7A033 {
     {
         try {
             // The Color struct is boxed in SiApiStruct so the host can hold it through a handle.
-            return GenericMarshaler.FromNotNullInstance(new global::Aspose.PyGC.SiApiStruct<Aspose.PSD.Color>(((Aspose.PSD.ColorPalette)GenericMarshaler.ToObjInstance(self)).GetColor(iarg_0)));
+            return GenericMarshaler.FromNotNullInstance(new global::Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.PSD.Color>(((Aspose.PSD.ColorPalette)GenericMarshaler.ToObjInstance(self)).GetColor(iarg_0)));
         } catch (PyInterruptContextException) {
             return 0;
         } catch (Exception e) {

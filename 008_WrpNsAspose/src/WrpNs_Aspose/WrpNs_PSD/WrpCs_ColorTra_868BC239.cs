@@ -14,7 +14,7 @@ public static class WrpCs_ColorTra_868BC239 {
         try {
             // The string is converted from the host first. A parse error from FromHtml is
             // reported, and 0 is returned.
-            return GenericMarshaler.FromNotNullInstance(new global::Aspose.PyGC.SiApiStruct<Aspose.PSD.Color>(Aspose.PSD.ColorTranslator.FromHtml(GenericMarshaler.ToString(iarg_0))));
+            return GenericMarshaler.FromNotNullInstance(new global::Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.PSD.Color>(Aspose.PSD.ColorTranslator.FromHtml(GenericMarshaler.ToString(iarg_0))));
         } catch (PyInterruptContextException) {
             return 0;
         } catch (Exception e) {
@@ -26,7 +26,7 @@ public static class WrpCs_ColorTra_868BC239 {
     public static nint call_000_FromOle(int iarg_0)
     {
         try {
-            return GenericMarshaler.FromNotNullInstance(new global::Aspose.PyGC.SiApiStruct<Aspose.PSD.Color>(Aspose.PSD.ColorTranslator.FromOle(iarg_0)));
+            return GenericMarshaler.FromNotNullInstance(new global::Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.PSD.Color>(Aspose.PSD.ColorTranslator.FromOle(iarg_0)));
         } catch (PyInterruptContextException) {
             return 0;
         } catch (Exception e) {
@@ -38,7 +38,7 @@ public static class WrpCs_ColorTra_868BC239 {
     public static nint call_000_FromWin32(int iarg_0)
     {
         try {
-            return GenericMarshaler.FromNotNullInstance(new global::Aspose.PyGC.SiApiStruct<Aspose.PSD.Color>(Aspose.PSD.ColorTranslator.FromWin32(iarg_0)));
+            return GenericMarshaler.FromNotNullInstance(new global::Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.PSD.Color>(Aspose.PSD.ColorTranslator.FromWin32(iarg_0)));
         } catch (PyInterruptContextException) {
             return 0;
         } catch (Exception e) {

@@ -32,7 +32,7 @@ namespace WrpNs_Aspose.WrpNs_PSD
             {
                 // Uses the parameterless SiApiStruct constructor instead of passing a Color, so
                 // the wrapped value is whatever that constructor sets.
-                return GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.SiApiStruct<Aspose.PSD.Color>());
+                return GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.PSD.Color>());
             }
             catch (PyInterruptContextException)
             {
@@ -67,7 +67,7 @@ namespace WrpNs_Aspose.WrpNs_PSD
         {
             try
             {
-                return GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.SiApiStruct<Aspose.PSD.Color>(Aspose.PSD.Color.FromArgb( iarg_0 )));
+                return GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.PSD.Color>(Aspose.PSD.Color.FromArgb( iarg_0 )));
             }
             catch (PyInterruptContextException)
             {
@@ -88,7 +88,7 @@ namespace WrpNs_Aspose.WrpNs_PSD
         {
             try
             {
-                return GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.SiApiStruct<Aspose.PSD.Color>(Aspose.PSD.Color.FromArgb( iarg_0, iarg_1, iarg_2, iarg_3 )));
+                return GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.PSD.Color>(Aspose.PSD.Color.FromArgb( iarg_0, iarg_1, iarg_2, iarg_3 )));
             }
             catch (PyInterruptContextException)
             {
@@ -110,7 +110,7 @@ namespace WrpNs_Aspose.WrpNs_PSD
         {
             try
             {
-                return GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.SiApiStruct<Aspose.PSD.Color>(Aspose.PSD.Color.FromArgb(iarg_0, GenericMarshaler.ToStcInstance<Aspose.PSD.Color>(iarg_1))));
+                return GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.PSD.Color>(Aspose.PSD.Color.FromArgb(iarg_0, GenericMarshaler.ToStcInstance<Aspose.PSD.Color>(iarg_1))));
             }
             catch (PyInterruptContextException)
             {
@@ -131,7 +131,7 @@ namespace WrpNs_Aspose.WrpNs_PSD
         {
             try
             {
-                return GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.SiApiStruct<Aspose.PSD.Color>(Aspose.PSD.Color.FromArgb( iarg_0, iarg_1, iarg_2 )));
+                return GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.PSD.Color>(Aspose.PSD.Color.FromArgb( iarg_0, iarg_1, iarg_2 )));
             }
             catch (PyInterruptContextException)
             {
@@ -177,7 +177,7 @@ namespace WrpNs_Aspose.WrpNs_PSD
         {
             try
             {
-                return GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.SiApiStruct<Aspose.PSD.CmykColor>(Aspose.PSD.Color.ToCmyk(GenericMarshaler.ToStcInstance<Aspose.PSD.Color>(iarg_0))));
+                return GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.PSD.CmykColor>(Aspose.PSD.Color.ToCmyk(GenericMarshaler.ToStcInstance<Aspose.PSD.Color>(iarg_0))));
             }
             catch (PyInterruptContextException)
             {
@@ -201,7 +201,7 @@ namespace WrpNs_Aspose.WrpNs_PSD
             {
                 // A single color gives a CmykColor value, so it is boxed in SiApiStruct<CmykColor>
                 // the same way Color results are boxed elsewhere in this class.
-                return GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.SiApiStruct<Aspose.PSD.CmykColor>(Aspose.PSD.Color.ToCmykIcc(GenericMarshaler.ToStcInstance<Aspose.PSD.Color>(iarg_0))));
+                return GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.PSD.CmykColor>(Aspose.PSD.Color.ToCmykIcc(GenericMarshaler.ToStcInstance<Aspose.PSD.Color>(iarg_0))));
             }
             catch (PyInterruptContextException)
             {
@@ -272,7 +272,7 @@ namespace WrpNs_Aspose.WrpNs_PSD
             {
                 // The arguments are converted left to right: the color first, then each stream.
                 // The first conversion that throws stops the rest.
-                return GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.SiApiStruct<Aspose.PSD.CmykColor>(Aspose.PSD.Color.ToCmykIcc(GenericMarshaler.ToStcInstance<Aspose.PSD.Color>(iarg_0), WrpStream.ToProtoStream(iarg_1), WrpStream.ToProtoStream(iarg_2))));
+                return GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.PSD.CmykColor>(Aspose.PSD.Color.ToCmykIcc(GenericMarshaler.ToStcInstance<Aspose.PSD.Color>(iarg_0), WrpStream.ToProtoStream(iarg_1), WrpStream.ToProtoStream(iarg_2))));
             }
             catch (PyInterruptContextException)
             {
@@ -297,7 +297,7 @@ namespace WrpNs_Aspose.WrpNs_PSD
             {
                 // The cast and the call happen in one expression, so no range check can be placed
                 // between them without splitting the line.
-                return GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.SiApiStruct<Aspose.PSD.Color>(Aspose.PSD.Color.FromKnownColor((Aspose.PSD.KnownColor)iarg_0)));
+                return GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.PSD.Color>(Aspose.PSD.Color.FromKnownColor((Aspose.PSD.KnownColor)iarg_0)));
             }
             catch (PyInterruptContextException)
             {
@@ -318,7 +318,7 @@ namespace WrpNs_Aspose.WrpNs_PSD
         {
             try
             {
-                return GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.SiApiStruct<Aspose.PSD.Color>(Aspose.PSD.Color.FromName(GenericMarshaler.ToString(iarg_0))));
+                return GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.PSD.Color>(Aspose.PSD.Color.FromName(GenericMarshaler.ToString(iarg_0))));
             }
             catch (PyInterruptContextException)
             {
@@ -351,7 +351,7 @@ namespace WrpNs_Aspose.WrpNs_PSD
                 // makes the explicit cast throw InvalidCastException. A handle that resolves to
                 // null passes the cast but throws NullReferenceException at .Value. Both are
                 // reported and give 0f.
-                return ((Aspose.PyGC.SiApiStruct<Aspose.PSD.Color>)GenericMarshaler.ToObjInstance(self)).Value.GetBrightness();
+                return ((Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.PSD.Color>)GenericMarshaler.ToObjInstance(self)).Value.GetBrightness();
             }
             catch (PyInterruptContextException)
             {
@@ -372,7 +372,7 @@ namespace WrpNs_Aspose.WrpNs_PSD
         {
             try
             {
-                return ((Aspose.PyGC.SiApiStruct<Aspose.PSD.Color>)GenericMarshaler.ToObjInstance(self)).Value.GetHue();
+                return ((Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.PSD.Color>)GenericMarshaler.ToObjInstance(self)).Value.GetHue();
             }
             catch (PyInterruptContextException)
             {
@@ -392,7 +392,7 @@ namespace WrpNs_Aspose.WrpNs_PSD
         {
             try
             {
-                return ((Aspose.PyGC.SiApiStruct<Aspose.PSD.Color>)GenericMarshaler.ToObjInstance(self)).Value.GetSaturation();
+                return ((Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.PSD.Color>)GenericMarshaler.ToObjInstance(self)).Value.GetSaturation();
             }
             catch (PyInterruptContextException)
             {
@@ -413,7 +413,7 @@ namespace WrpNs_Aspose.WrpNs_PSD
         {
             try
             {
-                return ((Aspose.PyGC.SiApiStruct<Aspose.PSD.Color>)GenericMarshaler.ToObjInstance(self)).Value.ToArgb();
+                return ((Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.PSD.Color>)GenericMarshaler.ToObjInstance(self)).Value.ToArgb();
             }
             catch (PyInterruptContextException)
             {
@@ -438,7 +438,7 @@ namespace WrpNs_Aspose.WrpNs_PSD
             {
                 // The (int) conversion keeps the enum's underlying value as is. For example, a
                 // member whose value is 7 crosses to the host as 7.
-                return (int)((Aspose.PyGC.SiApiStruct<Aspose.PSD.Color>)GenericMarshaler.ToObjInstance(self)).Value.ToKnownColor();
+                return (int)((Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.PSD.Color>)GenericMarshaler.ToObjInstance(self)).Value.ToKnownColor();
             }
             catch (PyInterruptContextException)
             {
@@ -467,7 +467,7 @@ namespace WrpNs_Aspose.WrpNs_PSD
         {
             try
             {
-                return ((Aspose.PyGC.SiApiStruct<Aspose.PSD.Color>)GenericMarshaler.ToObjInstance(self)).Value.R;
+                return ((Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.PSD.Color>)GenericMarshaler.ToObjInstance(self)).Value.R;
             }
             catch (PyInterruptContextException)
             {
@@ -487,7 +487,7 @@ namespace WrpNs_Aspose.WrpNs_PSD
         {
             try
             {
-                return ((Aspose.PyGC.SiApiStruct<Aspose.PSD.Color>)GenericMarshaler.ToObjInstance(self)).Value.G;
+                return ((Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.PSD.Color>)GenericMarshaler.ToObjInstance(self)).Value.G;
             }
             catch (PyInterruptContextException)
             {
@@ -507,7 +507,7 @@ namespace WrpNs_Aspose.WrpNs_PSD
         {
             try
             {
-                return ((Aspose.PyGC.SiApiStruct<Aspose.PSD.Color>)GenericMarshaler.ToObjInstance(self)).Value.B;
+                return ((Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.PSD.Color>)GenericMarshaler.ToObjInstance(self)).Value.B;
             }
             catch (PyInterruptContextException)
             {
@@ -528,7 +528,7 @@ namespace WrpNs_Aspose.WrpNs_PSD
         {
             try
             {
-                return ((Aspose.PyGC.SiApiStruct<Aspose.PSD.Color>)GenericMarshaler.ToObjInstance(self)).Value.A;
+                return ((Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.PSD.Color>)GenericMarshaler.ToObjInstance(self)).Value.A;
             }
             catch (PyInterruptContextException)
             {
@@ -549,7 +549,7 @@ namespace WrpNs_Aspose.WrpNs_PSD
         {
             try
             {
-                return Convert.ToInt32(((Aspose.PyGC.SiApiStruct<Aspose.PSD.Color>)GenericMarshaler.ToObjInstance(self)).Value.IsKnownColor);
+                return Convert.ToInt32(((Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.PSD.Color>)GenericMarshaler.ToObjInstance(self)).Value.IsKnownColor);
             }
             catch (PyInterruptContextException)
             {
@@ -569,7 +569,7 @@ namespace WrpNs_Aspose.WrpNs_PSD
         {
             try
             {
-                return Convert.ToInt32(((Aspose.PyGC.SiApiStruct<Aspose.PSD.Color>)GenericMarshaler.ToObjInstance(self)).Value.IsEmpty);
+                return Convert.ToInt32(((Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.PSD.Color>)GenericMarshaler.ToObjInstance(self)).Value.IsEmpty);
             }
             catch (PyInterruptContextException)
             {
@@ -589,7 +589,7 @@ namespace WrpNs_Aspose.WrpNs_PSD
         {
             try
             {
-                return Convert.ToInt32(((Aspose.PyGC.SiApiStruct<Aspose.PSD.Color>)GenericMarshaler.ToObjInstance(self)).Value.IsNamedColor);
+                return Convert.ToInt32(((Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.PSD.Color>)GenericMarshaler.ToObjInstance(self)).Value.IsNamedColor);
             }
             catch (PyInterruptContextException)
             {
@@ -611,7 +611,7 @@ namespace WrpNs_Aspose.WrpNs_PSD
         {
             try
             {
-                return GenericMarshaler.FromString(((Aspose.PyGC.SiApiStruct<Aspose.PSD.Color>)GenericMarshaler.ToObjInstance(self)).Value.Name, PyExceptionOrigin.PyInterrupt);
+                return GenericMarshaler.FromString(((Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.PSD.Color>)GenericMarshaler.ToObjInstance(self)).Value.Name, PyExceptionOrigin.PyInterrupt);
             }
             catch (PyInterruptContextException)
             {
@@ -638,7 +638,7 @@ namespace WrpNs_Aspose.WrpNs_PSD
             {
                 // The static is read inside the try, so an exception raised while reading it is
                 // reported and gives 0, like any other failure.
-                return GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.SiApiStruct<Aspose.PSD.Color>(Aspose.PSD.Color.Empty));
+                return GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.PSD.Color>(Aspose.PSD.Color.Empty));
             }
             catch (PyInterruptContextException)
             {
@@ -659,7 +659,7 @@ namespace WrpNs_Aspose.WrpNs_PSD
         {
             try
             {
-                return GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.SiApiStruct<Aspose.PSD.Color>(Aspose.PSD.Color.Transparent));
+                return GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.PSD.Color>(Aspose.PSD.Color.Transparent));
             }
             catch (PyInterruptContextException)
             {
@@ -681,7 +681,7 @@ namespace WrpNs_Aspose.WrpNs_PSD
         {
             try
             {
-                return GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.SiApiStruct<Aspose.PSD.Color>(Aspose.PSD.Color.AliceBlue));
+                return GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.PSD.Color>(Aspose.PSD.Color.AliceBlue));
             }
             catch (PyInterruptContextException)
             {
@@ -698,7 +698,7 @@ namespace WrpNs_Aspose.WrpNs_PSD
         {
             try
             {
-                return GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.SiApiStruct<Aspose.PSD.Color>(Aspose.PSD.Color.AntiqueWhite));
+                return GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.PSD.Color>(Aspose.PSD.Color.AntiqueWhite));
             }
             catch (PyInterruptContextException)
             {
@@ -715,7 +715,7 @@ namespace WrpNs_Aspose.WrpNs_PSD
         {
             try
             {
-                return GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.SiApiStruct<Aspose.PSD.Color>(Aspose.PSD.Color.Aqua));
+                return GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.PSD.Color>(Aspose.PSD.Color.Aqua));
             }
             catch (PyInterruptContextException)
             {
@@ -732,7 +732,7 @@ namespace WrpNs_Aspose.WrpNs_PSD
         {
             try
             {
-                return GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.SiApiStruct<Aspose.PSD.Color>(Aspose.PSD.Color.Aquamarine));
+                return GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.PSD.Color>(Aspose.PSD.Color.Aquamarine));
             }
             catch (PyInterruptContextException)
             {
@@ -749,7 +749,7 @@ namespace WrpNs_Aspose.WrpNs_PSD
         {
             try
             {
-                return GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.SiApiStruct<Aspose.PSD.Color>(Aspose.PSD.Color.Azure));
+                return GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.PSD.Color>(Aspose.PSD.Color.Azure));
             }
             catch (PyInterruptContextException)
             {
@@ -766,7 +766,7 @@ namespace WrpNs_Aspose.WrpNs_PSD
         {
             try
             {
-                return GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.SiApiStruct<Aspose.PSD.Color>(Aspose.PSD.Color.Beige));
+                return GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.PSD.Color>(Aspose.PSD.Color.Beige));
             }
             catch (PyInterruptContextException)
             {
@@ -783,7 +783,7 @@ namespace WrpNs_Aspose.WrpNs_PSD
         {
             try
             {
-                return GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.SiApiStruct<Aspose.PSD.Color>(Aspose.PSD.Color.Bisque));
+                return GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.PSD.Color>(Aspose.PSD.Color.Bisque));
             }
             catch (PyInterruptContextException)
             {
@@ -800,7 +800,7 @@ namespace WrpNs_Aspose.WrpNs_PSD
         {
             try
             {
-                return GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.SiApiStruct<Aspose.PSD.Color>(Aspose.PSD.Color.Black));
+                return GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.PSD.Color>(Aspose.PSD.Color.Black));
             }
             catch (PyInterruptContextException)
             {
@@ -817,7 +817,7 @@ namespace WrpNs_Aspose.WrpNs_PSD
         {
             try
             {
-                return GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.SiApiStruct<Aspose.PSD.Color>(Aspose.PSD.Color.BlanchedAlmond));
+                return GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.PSD.Color>(Aspose.PSD.Color.BlanchedAlmond));
             }
             catch (PyInterruptContextException)
             {
@@ -834,7 +834,7 @@ namespace WrpNs_Aspose.WrpNs_PSD
         {
             try
             {
-                return GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.SiApiStruct<Aspose.PSD.Color>(Aspose.PSD.Color.Blue));
+                return GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.PSD.Color>(Aspose.PSD.Color.Blue));
             }
             catch (PyInterruptContextException)
             {
@@ -851,7 +851,7 @@ namespace WrpNs_Aspose.WrpNs_PSD
         {
             try
             {
-                return GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.SiApiStruct<Aspose.PSD.Color>(Aspose.PSD.Color.BlueViolet));
+                return GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.PSD.Color>(Aspose.PSD.Color.BlueViolet));
             }
             catch (PyInterruptContextException)
             {
@@ -868,7 +868,7 @@ namespace WrpNs_Aspose.WrpNs_PSD
         {
             try
             {
-                return GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.SiApiStruct<Aspose.PSD.Color>(Aspose.PSD.Color.Brown));
+                return GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.PSD.Color>(Aspose.PSD.Color.Brown));
             }
             catch (PyInterruptContextException)
             {
@@ -885,7 +885,7 @@ namespace WrpNs_Aspose.WrpNs_PSD
         {
             try
             {
-                return GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.SiApiStruct<Aspose.PSD.Color>(Aspose.PSD.Color.BurlyWood));
+                return GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.PSD.Color>(Aspose.PSD.Color.BurlyWood));
             }
             catch (PyInterruptContextException)
             {
@@ -902,7 +902,7 @@ namespace WrpNs_Aspose.WrpNs_PSD
         {
             try
             {
-                return GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.SiApiStruct<Aspose.PSD.Color>(Aspose.PSD.Color.CadetBlue));
+                return GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.PSD.Color>(Aspose.PSD.Color.CadetBlue));
             }
             catch (PyInterruptContextException)
             {
@@ -919,7 +919,7 @@ namespace WrpNs_Aspose.WrpNs_PSD
         {
             try
             {
-                return GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.SiApiStruct<Aspose.PSD.Color>(Aspose.PSD.Color.Chartreuse));
+                return GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.PSD.Color>(Aspose.PSD.Color.Chartreuse));
             }
             catch (PyInterruptContextException)
             {
@@ -936,7 +936,7 @@ namespace WrpNs_Aspose.WrpNs_PSD
         {
             try
             {
-                return GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.SiApiStruct<Aspose.PSD.Color>(Aspose.PSD.Color.Chocolate));
+                return GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.PSD.Color>(Aspose.PSD.Color.Chocolate));
             }
             catch (PyInterruptContextException)
             {
@@ -953,7 +953,7 @@ namespace WrpNs_Aspose.WrpNs_PSD
         {
             try
             {
-                return GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.SiApiStruct<Aspose.PSD.Color>(Aspose.PSD.Color.Coral));
+                return GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.PSD.Color>(Aspose.PSD.Color.Coral));
             }
             catch (PyInterruptContextException)
             {
@@ -970,7 +970,7 @@ namespace WrpNs_Aspose.WrpNs_PSD
         {
             try
             {
-                return GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.SiApiStruct<Aspose.PSD.Color>(Aspose.PSD.Color.CornflowerBlue));
+                return GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.PSD.Color>(Aspose.PSD.Color.CornflowerBlue));
             }
             catch (PyInterruptContextException)
             {
@@ -987,7 +987,7 @@ namespace WrpNs_Aspose.WrpNs_PSD
         {
             try
             {
-                return GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.SiApiStruct<Aspose.PSD.Color>(Aspose.PSD.Color.Cornsilk));
+                return GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.PSD.Color>(Aspose.PSD.Color.Cornsilk));
             }
             catch (PyInterruptContextException)
             {
@@ -1004,7 +1004,7 @@ namespace WrpNs_Aspose.WrpNs_PSD
         {
             try
             {
-                return GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.SiApiStruct<Aspose.PSD.Color>(Aspose.PSD.Color.Crimson));
+                return GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.PSD.Color>(Aspose.PSD.Color.Crimson));
             }
             catch (PyInterruptContextException)
             {
@@ -1021,7 +1021,7 @@ namespace WrpNs_Aspose.WrpNs_PSD
         {
             try
             {
-                return GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.SiApiStruct<Aspose.PSD.Color>(Aspose.PSD.Color.Cyan));
+                return GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.PSD.Color>(Aspose.PSD.Color.Cyan));
             }
             catch (PyInterruptContextException)
             {
@@ -1038,7 +1038,7 @@ namespace WrpNs_Aspose.WrpNs_PSD
         {
             try
             {
-                return GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.SiApiStruct<Aspose.PSD.Color>(Aspose.PSD.Color.DarkBlue));
+                return GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.PSD.Color>(Aspose.PSD.Color.DarkBlue));
             }
             catch (PyInterruptContextException)
             {
@@ -1055,7 +1055,7 @@ namespace WrpNs_Aspose.WrpNs_PSD
         {
             try
             {
-                return GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.SiApiStruct<Aspose.PSD.Color>(Aspose.PSD.Color.DarkCyan));
+                return GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.PSD.Color>(Aspose.PSD.Color.DarkCyan));
             }
             catch (PyInterruptContextException)
             {
@@ -1072,7 +1072,7 @@ namespace WrpNs_Aspose.WrpNs_PSD
         {
             try
             {
-                return GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.SiApiStruct<Aspose.PSD.Color>(Aspose.PSD.Color.DarkGoldenrod));
+                return GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.PSD.Color>(Aspose.PSD.Color.DarkGoldenrod));
             }
             catch (PyInterruptContextException)
             {
@@ -1089,7 +1089,7 @@ namespace WrpNs_Aspose.WrpNs_PSD
         {
             try
             {
-                return GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.SiApiStruct<Aspose.PSD.Color>(Aspose.PSD.Color.DarkGray));
+                return GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.PSD.Color>(Aspose.PSD.Color.DarkGray));
             }
             catch (PyInterruptContextException)
             {
@@ -1106,7 +1106,7 @@ namespace WrpNs_Aspose.WrpNs_PSD
         {
             try
             {
-                return GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.SiApiStruct<Aspose.PSD.Color>(Aspose.PSD.Color.DarkGreen));
+                return GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.PSD.Color>(Aspose.PSD.Color.DarkGreen));
             }
             catch (PyInterruptContextException)
             {
@@ -1123,7 +1123,7 @@ namespace WrpNs_Aspose.WrpNs_PSD
         {
             try
             {
-                return GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.SiApiStruct<Aspose.PSD.Color>(Aspose.PSD.Color.DarkKhaki));
+                return GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.PSD.Color>(Aspose.PSD.Color.DarkKhaki));
             }
             catch (PyInterruptContextException)
             {
@@ -1140,7 +1140,7 @@ namespace WrpNs_Aspose.WrpNs_PSD
         {
             try
             {
-                return GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.SiApiStruct<Aspose.PSD.Color>(Aspose.PSD.Color.DarkMagenta));
+                return GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.PSD.Color>(Aspose.PSD.Color.DarkMagenta));
             }
             catch (PyInterruptContextException)
             {
@@ -1157,7 +1157,7 @@ namespace WrpNs_Aspose.WrpNs_PSD
         {
             try
             {
-                return GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.SiApiStruct<Aspose.PSD.Color>(Aspose.PSD.Color.DarkOliveGreen));
+                return GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.PSD.Color>(Aspose.PSD.Color.DarkOliveGreen));
             }
             catch (PyInterruptContextException)
             {
@@ -1174,7 +1174,7 @@ namespace WrpNs_Aspose.WrpNs_PSD
         {
             try
             {
-                return GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.SiApiStruct<Aspose.PSD.Color>(Aspose.PSD.Color.DarkOrange));
+                return GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.PSD.Color>(Aspose.PSD.Color.DarkOrange));
             }
             catch (PyInterruptContextException)
             {
@@ -1191,7 +1191,7 @@ namespace WrpNs_Aspose.WrpNs_PSD
         {
             try
             {
-                return GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.SiApiStruct<Aspose.PSD.Color>(Aspose.PSD.Color.DarkOrchid));
+                return GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.PSD.Color>(Aspose.PSD.Color.DarkOrchid));
             }
             catch (PyInterruptContextException)
             {
@@ -1208,7 +1208,7 @@ namespace WrpNs_Aspose.WrpNs_PSD
         {
             try
             {
-                return GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.SiApiStruct<Aspose.PSD.Color>(Aspose.PSD.Color.DarkRed));
+                return GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.PSD.Color>(Aspose.PSD.Color.DarkRed));
             }
             catch (PyInterruptContextException)
             {
@@ -1225,7 +1225,7 @@ namespace WrpNs_Aspose.WrpNs_PSD
         {
             try
             {
-                return GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.SiApiStruct<Aspose.PSD.Color>(Aspose.PSD.Color.DarkSalmon));
+                return GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.PSD.Color>(Aspose.PSD.Color.DarkSalmon));
             }
             catch (PyInterruptContextException)
             {
@@ -1242,7 +1242,7 @@ namespace WrpNs_Aspose.WrpNs_PSD
         {
             try
             {
-                return GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.SiApiStruct<Aspose.PSD.Color>(Aspose.PSD.Color.DarkSeaGreen));
+                return GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.PSD.Color>(Aspose.PSD.Color.DarkSeaGreen));
             }
             catch (PyInterruptContextException)
             {
@@ -1259,7 +1259,7 @@ namespace WrpNs_Aspose.WrpNs_PSD
         {
             try
             {
-                return GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.SiApiStruct<Aspose.PSD.Color>(Aspose.PSD.Color.DarkSlateBlue));
+                return GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.PSD.Color>(Aspose.PSD.Color.DarkSlateBlue));
             }
             catch (PyInterruptContextException)
             {
@@ -1276,7 +1276,7 @@ namespace WrpNs_Aspose.WrpNs_PSD
         {
             try
             {
-                return GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.SiApiStruct<Aspose.PSD.Color>(Aspose.PSD.Color.DarkSlateGray));
+                return GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.PSD.Color>(Aspose.PSD.Color.DarkSlateGray));
             }
             catch (PyInterruptContextException)
             {
@@ -1293,7 +1293,7 @@ namespace WrpNs_Aspose.WrpNs_PSD
         {
             try
             {
-                return GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.SiApiStruct<Aspose.PSD.Color>(Aspose.PSD.Color.DarkTurquoise));
+                return GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.PSD.Color>(Aspose.PSD.Color.DarkTurquoise));
             }
             catch (PyInterruptContextException)
             {
@@ -1310,7 +1310,7 @@ namespace WrpNs_Aspose.WrpNs_PSD
         {
             try
             {
-                return GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.SiApiStruct<Aspose.PSD.Color>(Aspose.PSD.Color.DarkViolet));
+                return GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.PSD.Color>(Aspose.PSD.Color.DarkViolet));
             }
             catch (PyInterruptContextException)
             {
@@ -1327,7 +1327,7 @@ namespace WrpNs_Aspose.WrpNs_PSD
         {
             try
             {
-                return GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.SiApiStruct<Aspose.PSD.Color>(Aspose.PSD.Color.DeepPink));
+                return GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.PSD.Color>(Aspose.PSD.Color.DeepPink));
             }
             catch (PyInterruptContextException)
             {
@@ -1344,7 +1344,7 @@ namespace WrpNs_Aspose.WrpNs_PSD
         {
             try
             {
-                return GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.SiApiStruct<Aspose.PSD.Color>(Aspose.PSD.Color.DeepSkyBlue));
+                return GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.PSD.Color>(Aspose.PSD.Color.DeepSkyBlue));
             }
             catch (PyInterruptContextException)
             {
@@ -1361,7 +1361,7 @@ namespace WrpNs_Aspose.WrpNs_PSD
         {
             try
             {
-                return GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.SiApiStruct<Aspose.PSD.Color>(Aspose.PSD.Color.DimGray));
+                return GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.PSD.Color>(Aspose.PSD.Color.DimGray));
             }
             catch (PyInterruptContextException)
             {
@@ -1378,7 +1378,7 @@ namespace WrpNs_Aspose.WrpNs_PSD
         {
             try
             {
-                return GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.SiApiStruct<Aspose.PSD.Color>(Aspose.PSD.Color.DodgerBlue));
+                return GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.PSD.Color>(Aspose.PSD.Color.DodgerBlue));
             }
             catch (PyInterruptContextException)
             {
@@ -1395,7 +1395,7 @@ namespace WrpNs_Aspose.WrpNs_PSD
         {
             try
             {
-                return GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.SiApiStruct<Aspose.PSD.Color>(Aspose.PSD.Color.Firebrick));
+                return GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.PSD.Color>(Aspose.PSD.Color.Firebrick));
             }
             catch (PyInterruptContextException)
             {
@@ -1412,7 +1412,7 @@ namespace WrpNs_Aspose.WrpNs_PSD
         {
             try
             {
-                return GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.SiApiStruct<Aspose.PSD.Color>(Aspose.PSD.Color.FloralWhite));
+                return GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.PSD.Color>(Aspose.PSD.Color.FloralWhite));
             }
             catch (PyInterruptContextException)
             {
@@ -1429,7 +1429,7 @@ namespace WrpNs_Aspose.WrpNs_PSD
         {
             try
             {
-                return GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.SiApiStruct<Aspose.PSD.Color>(Aspose.PSD.Color.ForestGreen));
+                return GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.PSD.Color>(Aspose.PSD.Color.ForestGreen));
             }
             catch (PyInterruptContextException)
             {
@@ -1446,7 +1446,7 @@ namespace WrpNs_Aspose.WrpNs_PSD
         {
             try
             {
-                return GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.SiApiStruct<Aspose.PSD.Color>(Aspose.PSD.Color.Fuchsia));
+                return GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.PSD.Color>(Aspose.PSD.Color.Fuchsia));
             }
             catch (PyInterruptContextException)
             {
@@ -1463,7 +1463,7 @@ namespace WrpNs_Aspose.WrpNs_PSD
         {
             try
             {
-                return GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.SiApiStruct<Aspose.PSD.Color>(Aspose.PSD.Color.Gainsboro));
+                return GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.PSD.Color>(Aspose.PSD.Color.Gainsboro));
             }
             catch (PyInterruptContextException)
             {
@@ -1480,7 +1480,7 @@ namespace WrpNs_Aspose.WrpNs_PSD
         {
             try
             {
-                return GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.SiApiStruct<Aspose.PSD.Color>(Aspose.PSD.Color.GhostWhite));
+                return GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.PSD.Color>(Aspose.PSD.Color.GhostWhite));
             }
             catch (PyInterruptContextException)
             {
@@ -1497,7 +1497,7 @@ namespace WrpNs_Aspose.WrpNs_PSD
         {
             try
             {
-                return GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.SiApiStruct<Aspose.PSD.Color>(Aspose.PSD.Color.Gold));
+                return GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.PSD.Color>(Aspose.PSD.Color.Gold));
             }
             catch (PyInterruptContextException)
             {
@@ -1514,7 +1514,7 @@ namespace WrpNs_Aspose.WrpNs_PSD
         {
             try
             {
-                return GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.SiApiStruct<Aspose.PSD.Color>(Aspose.PSD.Color.Goldenrod));
+                return GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.PSD.Color>(Aspose.PSD.Color.Goldenrod));
             }
             catch (PyInterruptContextException)
             {
@@ -1531,7 +1531,7 @@ namespace WrpNs_Aspose.WrpNs_PSD
         {
             try
             {
-                return GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.SiApiStruct<Aspose.PSD.Color>(Aspose.PSD.Color.Gray));
+                return GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.PSD.Color>(Aspose.PSD.Color.Gray));
             }
             catch (PyInterruptContextException)
             {
@@ -1548,7 +1548,7 @@ namespace WrpNs_Aspose.WrpNs_PSD
         {
             try
             {
-                return GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.SiApiStruct<Aspose.PSD.Color>(Aspose.PSD.Color.Green));
+                return GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.PSD.Color>(Aspose.PSD.Color.Green));
             }
             catch (PyInterruptContextException)
             {
@@ -1565,7 +1565,7 @@ namespace WrpNs_Aspose.WrpNs_PSD
         {
             try
             {
-                return GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.SiApiStruct<Aspose.PSD.Color>(Aspose.PSD.Color.GreenYellow));
+                return GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.PSD.Color>(Aspose.PSD.Color.GreenYellow));
             }
             catch (PyInterruptContextException)
             {
@@ -1582,7 +1582,7 @@ namespace WrpNs_Aspose.WrpNs_PSD
         {
             try
             {
-                return GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.SiApiStruct<Aspose.PSD.Color>(Aspose.PSD.Color.Honeydew));
+                return GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.PSD.Color>(Aspose.PSD.Color.Honeydew));
             }
             catch (PyInterruptContextException)
             {
@@ -1599,7 +1599,7 @@ namespace WrpNs_Aspose.WrpNs_PSD
         {
             try
             {
-                return GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.SiApiStruct<Aspose.PSD.Color>(Aspose.PSD.Color.HotPink));
+                return GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.PSD.Color>(Aspose.PSD.Color.HotPink));
             }
             catch (PyInterruptContextException)
             {
@@ -1616,7 +1616,7 @@ namespace WrpNs_Aspose.WrpNs_PSD
         {
             try
             {
-                return GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.SiApiStruct<Aspose.PSD.Color>(Aspose.PSD.Color.IndianRed));
+                return GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.PSD.Color>(Aspose.PSD.Color.IndianRed));
             }
             catch (PyInterruptContextException)
             {
@@ -1633,7 +1633,7 @@ namespace WrpNs_Aspose.WrpNs_PSD
         {
             try
             {
-                return GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.SiApiStruct<Aspose.PSD.Color>(Aspose.PSD.Color.Indigo));
+                return GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.PSD.Color>(Aspose.PSD.Color.Indigo));
             }
             catch (PyInterruptContextException)
             {
@@ -1650,7 +1650,7 @@ namespace WrpNs_Aspose.WrpNs_PSD
         {
             try
             {
-                return GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.SiApiStruct<Aspose.PSD.Color>(Aspose.PSD.Color.Ivory));
+                return GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.PSD.Color>(Aspose.PSD.Color.Ivory));
             }
             catch (PyInterruptContextException)
             {
@@ -1667,7 +1667,7 @@ namespace WrpNs_Aspose.WrpNs_PSD
         {
             try
             {
-                return GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.SiApiStruct<Aspose.PSD.Color>(Aspose.PSD.Color.Khaki));
+                return GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.PSD.Color>(Aspose.PSD.Color.Khaki));
             }
             catch (PyInterruptContextException)
             {
@@ -1684,7 +1684,7 @@ namespace WrpNs_Aspose.WrpNs_PSD
         {
             try
             {
-                return GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.SiApiStruct<Aspose.PSD.Color>(Aspose.PSD.Color.Lavender));
+                return GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.PSD.Color>(Aspose.PSD.Color.Lavender));
             }
             catch (PyInterruptContextException)
             {
@@ -1701,7 +1701,7 @@ namespace WrpNs_Aspose.WrpNs_PSD
         {
             try
             {
-                return GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.SiApiStruct<Aspose.PSD.Color>(Aspose.PSD.Color.LavenderBlush));
+                return GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.PSD.Color>(Aspose.PSD.Color.LavenderBlush));
             }
             catch (PyInterruptContextException)
             {
@@ -1718,7 +1718,7 @@ namespace WrpNs_Aspose.WrpNs_PSD
         {
             try
             {
-                return GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.SiApiStruct<Aspose.PSD.Color>(Aspose.PSD.Color.LawnGreen));
+                return GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.PSD.Color>(Aspose.PSD.Color.LawnGreen));
             }
             catch (PyInterruptContextException)
             {
@@ -1735,7 +1735,7 @@ namespace WrpNs_Aspose.WrpNs_PSD
         {
             try
             {
-                return GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.SiApiStruct<Aspose.PSD.Color>(Aspose.PSD.Color.LemonChiffon));
+                return GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.PSD.Color>(Aspose.PSD.Color.LemonChiffon));
             }
             catch (PyInterruptContextException)
             {
@@ -1752,7 +1752,7 @@ namespace WrpNs_Aspose.WrpNs_PSD
         {
             try
             {
-                return GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.SiApiStruct<Aspose.PSD.Color>(Aspose.PSD.Color.LightBlue));
+                return GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.PSD.Color>(Aspose.PSD.Color.LightBlue));
             }
             catch (PyInterruptContextException)
             {
@@ -1769,7 +1769,7 @@ namespace WrpNs_Aspose.WrpNs_PSD
         {
             try
             {
-                return GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.SiApiStruct<Aspose.PSD.Color>(Aspose.PSD.Color.LightCoral));
+                return GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.PSD.Color>(Aspose.PSD.Color.LightCoral));
             }
             catch (PyInterruptContextException)
             {
@@ -1786,7 +1786,7 @@ namespace WrpNs_Aspose.WrpNs_PSD
         {
             try
             {
-                return GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.SiApiStruct<Aspose.PSD.Color>(Aspose.PSD.Color.LightCyan));
+                return GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.PSD.Color>(Aspose.PSD.Color.LightCyan));
             }
             catch (PyInterruptContextException)
             {
@@ -1803,7 +1803,7 @@ namespace WrpNs_Aspose.WrpNs_PSD
         {
             try
             {
-                return GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.SiApiStruct<Aspose.PSD.Color>(Aspose.PSD.Color.LightGoldenrodYellow));
+                return GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.PSD.Color>(Aspose.PSD.Color.LightGoldenrodYellow));
             }
             catch (PyInterruptContextException)
             {
@@ -1820,7 +1820,7 @@ namespace WrpNs_Aspose.WrpNs_PSD
         {
             try
             {
-                return GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.SiApiStruct<Aspose.PSD.Color>(Aspose.PSD.Color.LightGreen));
+                return GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.PSD.Color>(Aspose.PSD.Color.LightGreen));
             }
             catch (PyInterruptContextException)
             {
@@ -1837,7 +1837,7 @@ namespace WrpNs_Aspose.WrpNs_PSD
         {
             try
             {
-                return GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.SiApiStruct<Aspose.PSD.Color>(Aspose.PSD.Color.LightGray));
+                return GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.PSD.Color>(Aspose.PSD.Color.LightGray));
             }
             catch (PyInterruptContextException)
             {
@@ -1854,7 +1854,7 @@ namespace WrpNs_Aspose.WrpNs_PSD
         {
             try
             {
-                return GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.SiApiStruct<Aspose.PSD.Color>(Aspose.PSD.Color.LightPink));
+                return GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.PSD.Color>(Aspose.PSD.Color.LightPink));
             }
             catch (PyInterruptContextException)
             {
@@ -1871,7 +1871,7 @@ namespace WrpNs_Aspose.WrpNs_PSD
         {
             try
             {
-                return GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.SiApiStruct<Aspose.PSD.Color>(Aspose.PSD.Color.LightSalmon));
+                return GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.PSD.Color>(Aspose.PSD.Color.LightSalmon));
             }
             catch (PyInterruptContextException)
             {
@@ -1888,7 +1888,7 @@ namespace WrpNs_Aspose.WrpNs_PSD
         {
             try
             {
-                return GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.SiApiStruct<Aspose.PSD.Color>(Aspose.PSD.Color.LightSeaGreen));
+                return GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.PSD.Color>(Aspose.PSD.Color.LightSeaGreen));
             }
             catch (PyInterruptContextException)
             {
@@ -1905,7 +1905,7 @@ namespace WrpNs_Aspose.WrpNs_PSD
         {
             try
             {
-                return GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.SiApiStruct<Aspose.PSD.Color>(Aspose.PSD.Color.LightSkyBlue));
+                return GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.PSD.Color>(Aspose.PSD.Color.LightSkyBlue));
             }
             catch (PyInterruptContextException)
             {
@@ -1922,7 +1922,7 @@ namespace WrpNs_Aspose.WrpNs_PSD
         {
             try
             {
-                return GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.SiApiStruct<Aspose.PSD.Color>(Aspose.PSD.Color.LightSlateGray));
+                return GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.PSD.Color>(Aspose.PSD.Color.LightSlateGray));
             }
             catch (PyInterruptContextException)
             {
@@ -1939,7 +1939,7 @@ namespace WrpNs_Aspose.WrpNs_PSD
         {
             try
             {
-                return GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.SiApiStruct<Aspose.PSD.Color>(Aspose.PSD.Color.LightSteelBlue));
+                return GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.PSD.Color>(Aspose.PSD.Color.LightSteelBlue));
             }
             catch (PyInterruptContextException)
             {
@@ -1956,7 +1956,7 @@ namespace WrpNs_Aspose.WrpNs_PSD
         {
             try
             {
-                return GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.SiApiStruct<Aspose.PSD.Color>(Aspose.PSD.Color.LightYellow));
+                return GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.PSD.Color>(Aspose.PSD.Color.LightYellow));
             }
             catch (PyInterruptContextException)
             {
@@ -1973,7 +1973,7 @@ namespace WrpNs_Aspose.WrpNs_PSD
         {
             try
             {
-                return GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.SiApiStruct<Aspose.PSD.Color>(Aspose.PSD.Color.Lime));
+                return GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.PSD.Color>(Aspose.PSD.Color.Lime));
             }
             catch (PyInterruptContextException)
             {
@@ -1990,7 +1990,7 @@ namespace WrpNs_Aspose.WrpNs_PSD
         {
             try
             {
-                return GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.SiApiStruct<Aspose.PSD.Color>(Aspose.PSD.Color.LimeGreen));
+                return GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.PSD.Color>(Aspose.PSD.Color.LimeGreen));
             }
             catch (PyInterruptContextException)
             {
@@ -2007,7 +2007,7 @@ namespace WrpNs_Aspose.WrpNs_PSD
         {
             try
             {
-                return GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.SiApiStruct<Aspose.PSD.Color>(Aspose.PSD.Color.Linen));
+                return GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.PSD.Color>(Aspose.PSD.Color.Linen));
             }
             catch (PyInterruptContextException)
             {
@@ -2024,7 +2024,7 @@ namespace WrpNs_Aspose.WrpNs_PSD
         {
             try
             {
-                return GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.SiApiStruct<Aspose.PSD.Color>(Aspose.PSD.Color.Magenta));
+                return GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.PSD.Color>(Aspose.PSD.Color.Magenta));
             }
             catch (PyInterruptContextException)
             {
@@ -2041,7 +2041,7 @@ namespace WrpNs_Aspose.WrpNs_PSD
         {
             try
             {
-                return GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.SiApiStruct<Aspose.PSD.Color>(Aspose.PSD.Color.Maroon));
+                return GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.PSD.Color>(Aspose.PSD.Color.Maroon));
             }
             catch (PyInterruptContextException)
             {
@@ -2058,7 +2058,7 @@ namespace WrpNs_Aspose.WrpNs_PSD
         {
             try
             {
-                return GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.SiApiStruct<Aspose.PSD.Color>(Aspose.PSD.Color.MediumAquamarine));
+                return GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.PSD.Color>(Aspose.PSD.Color.MediumAquamarine));
             }
             catch (PyInterruptContextException)
             {
@@ -2075,7 +2075,7 @@ namespace WrpNs_Aspose.WrpNs_PSD
         {
             try
             {
-                return GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.SiApiStruct<Aspose.PSD.Color>(Aspose.PSD.Color.MediumBlue));
+                return GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.PSD.Color>(Aspose.PSD.Color.MediumBlue));
             }
             catch (PyInterruptContextException)
             {
@@ -2092,7 +2092,7 @@ namespace WrpNs_Aspose.WrpNs_PSD
         {
             try
             {
-                return GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.SiApiStruct<Aspose.PSD.Color>(Aspose.PSD.Color.MediumOrchid));
+                return GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.PSD.Color>(Aspose.PSD.Color.MediumOrchid));
             }
             catch (PyInterruptContextException)
             {
@@ -2109,7 +2109,7 @@ namespace WrpNs_Aspose.WrpNs_PSD
         {
             try
             {
-                return GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.SiApiStruct<Aspose.PSD.Color>(Aspose.PSD.Color.MediumPurple));
+                return GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.PSD.Color>(Aspose.PSD.Color.MediumPurple));
             }
             catch (PyInterruptContextException)
             {
@@ -2126,7 +2126,7 @@ namespace WrpNs_Aspose.WrpNs_PSD
         {
             try
             {
-                return GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.SiApiStruct<Aspose.PSD.Color>(Aspose.PSD.Color.MediumSeaGreen));
+                return GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.PSD.Color>(Aspose.PSD.Color.MediumSeaGreen));
             }
             catch (PyInterruptContextException)
             {
@@ -2143,7 +2143,7 @@ namespace WrpNs_Aspose.WrpNs_PSD
         {
             try
             {
-                return GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.SiApiStruct<Aspose.PSD.Color>(Aspose.PSD.Color.MediumSlateBlue));
+                return GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.PSD.Color>(Aspose.PSD.Color.MediumSlateBlue));
             }
             catch (PyInterruptContextException)
             {
@@ -2160,7 +2160,7 @@ namespace WrpNs_Aspose.WrpNs_PSD
         {
             try
             {
-                return GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.SiApiStruct<Aspose.PSD.Color>(Aspose.PSD.Color.MediumSpringGreen));
+                return GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.PSD.Color>(Aspose.PSD.Color.MediumSpringGreen));
             }
             catch (PyInterruptContextException)
             {
@@ -2177,7 +2177,7 @@ namespace WrpNs_Aspose.WrpNs_PSD
         {
             try
             {
-                return GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.SiApiStruct<Aspose.PSD.Color>(Aspose.PSD.Color.MediumTurquoise));
+                return GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.PSD.Color>(Aspose.PSD.Color.MediumTurquoise));
             }
             catch (PyInterruptContextException)
             {
@@ -2194,7 +2194,7 @@ namespace WrpNs_Aspose.WrpNs_PSD
         {
             try
             {
-                return GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.SiApiStruct<Aspose.PSD.Color>(Aspose.PSD.Color.MediumVioletRed));
+                return GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.PSD.Color>(Aspose.PSD.Color.MediumVioletRed));
             }
             catch (PyInterruptContextException)
             {
@@ -2211,7 +2211,7 @@ namespace WrpNs_Aspose.WrpNs_PSD
         {
             try
             {
-                return GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.SiApiStruct<Aspose.PSD.Color>(Aspose.PSD.Color.MidnightBlue));
+                return GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.PSD.Color>(Aspose.PSD.Color.MidnightBlue));
             }
             catch (PyInterruptContextException)
             {
@@ -2228,7 +2228,7 @@ namespace WrpNs_Aspose.WrpNs_PSD
         {
             try
             {
-                return GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.SiApiStruct<Aspose.PSD.Color>(Aspose.PSD.Color.MintCream));
+                return GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.PSD.Color>(Aspose.PSD.Color.MintCream));
             }
             catch (PyInterruptContextException)
             {
@@ -2245,7 +2245,7 @@ namespace WrpNs_Aspose.WrpNs_PSD
         {
             try
             {
-                return GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.SiApiStruct<Aspose.PSD.Color>(Aspose.PSD.Color.MistyRose));
+                return GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.PSD.Color>(Aspose.PSD.Color.MistyRose));
             }
             catch (PyInterruptContextException)
             {
@@ -2262,7 +2262,7 @@ namespace WrpNs_Aspose.WrpNs_PSD
         {
             try
             {
-                return GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.SiApiStruct<Aspose.PSD.Color>(Aspose.PSD.Color.Moccasin));
+                return GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.PSD.Color>(Aspose.PSD.Color.Moccasin));
             }
             catch (PyInterruptContextException)
             {
@@ -2279,7 +2279,7 @@ namespace WrpNs_Aspose.WrpNs_PSD
         {
             try
             {
-                return GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.SiApiStruct<Aspose.PSD.Color>(Aspose.PSD.Color.NavajoWhite));
+                return GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.PSD.Color>(Aspose.PSD.Color.NavajoWhite));
             }
             catch (PyInterruptContextException)
             {
@@ -2296,7 +2296,7 @@ namespace WrpNs_Aspose.WrpNs_PSD
         {
             try
             {
-                return GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.SiApiStruct<Aspose.PSD.Color>(Aspose.PSD.Color.Navy));
+                return GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.PSD.Color>(Aspose.PSD.Color.Navy));
             }
             catch (PyInterruptContextException)
             {
@@ -2313,7 +2313,7 @@ namespace WrpNs_Aspose.WrpNs_PSD
         {
             try
             {
-                return GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.SiApiStruct<Aspose.PSD.Color>(Aspose.PSD.Color.OldLace));
+                return GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.PSD.Color>(Aspose.PSD.Color.OldLace));
             }
             catch (PyInterruptContextException)
             {
@@ -2330,7 +2330,7 @@ namespace WrpNs_Aspose.WrpNs_PSD
         {
             try
             {
-                return GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.SiApiStruct<Aspose.PSD.Color>(Aspose.PSD.Color.Olive));
+                return GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.PSD.Color>(Aspose.PSD.Color.Olive));
             }
             catch (PyInterruptContextException)
             {
@@ -2347,7 +2347,7 @@ namespace WrpNs_Aspose.WrpNs_PSD
         {
             try
             {
-                return GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.SiApiStruct<Aspose.PSD.Color>(Aspose.PSD.Color.OliveDrab));
+                return GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.PSD.Color>(Aspose.PSD.Color.OliveDrab));
             }
             catch (PyInterruptContextException)
             {
@@ -2364,7 +2364,7 @@ namespace WrpNs_Aspose.WrpNs_PSD
         {
             try
             {
-                return GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.SiApiStruct<Aspose.PSD.Color>(Aspose.PSD.Color.Orange));
+                return GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.PSD.Color>(Aspose.PSD.Color.Orange));
             }
             catch (PyInterruptContextException)
             {
@@ -2381,7 +2381,7 @@ namespace WrpNs_Aspose.WrpNs_PSD
         {
             try
             {
-                return GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.SiApiStruct<Aspose.PSD.Color>(Aspose.PSD.Color.OrangeRed));
+                return GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.PSD.Color>(Aspose.PSD.Color.OrangeRed));
             }
             catch (PyInterruptContextException)
             {
@@ -2398,7 +2398,7 @@ namespace WrpNs_Aspose.WrpNs_PSD
         {
             try
             {
-                return GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.SiApiStruct<Aspose.PSD.Color>(Aspose.PSD.Color.Orchid));
+                return GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.PSD.Color>(Aspose.PSD.Color.Orchid));
             }
             catch (PyInterruptContextException)
             {
@@ -2415,7 +2415,7 @@ namespace WrpNs_Aspose.WrpNs_PSD
         {
             try
             {
-                return GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.SiApiStruct<Aspose.PSD.Color>(Aspose.PSD.Color.PaleGoldenrod));
+                return GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.PSD.Color>(Aspose.PSD.Color.PaleGoldenrod));
             }
             catch (PyInterruptContextException)
             {
@@ -2432,7 +2432,7 @@ namespace WrpNs_Aspose.WrpNs_PSD
         {
             try
             {
-                return GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.SiApiStruct<Aspose.PSD.Color>(Aspose.PSD.Color.PaleGreen));
+                return GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.PSD.Color>(Aspose.PSD.Color.PaleGreen));
             }
             catch (PyInterruptContextException)
             {
@@ -2449,7 +2449,7 @@ namespace WrpNs_Aspose.WrpNs_PSD
         {
             try
             {
-                return GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.SiApiStruct<Aspose.PSD.Color>(Aspose.PSD.Color.PaleTurquoise));
+                return GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.PSD.Color>(Aspose.PSD.Color.PaleTurquoise));
             }
             catch (PyInterruptContextException)
             {
@@ -2466,7 +2466,7 @@ namespace WrpNs_Aspose.WrpNs_PSD
         {
             try
             {
-                return GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.SiApiStruct<Aspose.PSD.Color>(Aspose.PSD.Color.PaleVioletRed));
+                return GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.PSD.Color>(Aspose.PSD.Color.PaleVioletRed));
             }
             catch (PyInterruptContextException)
             {
@@ -2483,7 +2483,7 @@ namespace WrpNs_Aspose.WrpNs_PSD
         {
             try
             {
-                return GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.SiApiStruct<Aspose.PSD.Color>(Aspose.PSD.Color.PapayaWhip));
+                return GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.PSD.Color>(Aspose.PSD.Color.PapayaWhip));
             }
             catch (PyInterruptContextException)
             {
@@ -2500,7 +2500,7 @@ namespace WrpNs_Aspose.WrpNs_PSD
         {
             try
             {
-                return GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.SiApiStruct<Aspose.PSD.Color>(Aspose.PSD.Color.PeachPuff));
+                return GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.PSD.Color>(Aspose.PSD.Color.PeachPuff));
             }
             catch (PyInterruptContextException)
             {
@@ -2517,7 +2517,7 @@ namespace WrpNs_Aspose.WrpNs_PSD
         {
             try
             {
-                return GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.SiApiStruct<Aspose.PSD.Color>(Aspose.PSD.Color.Peru));
+                return GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.PSD.Color>(Aspose.PSD.Color.Peru));
             }
             catch (PyInterruptContextException)
             {
@@ -2534,7 +2534,7 @@ namespace WrpNs_Aspose.WrpNs_PSD
         {
             try
             {
-                return GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.SiApiStruct<Aspose.PSD.Color>(Aspose.PSD.Color.Pink));
+                return GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.PSD.Color>(Aspose.PSD.Color.Pink));
             }
             catch (PyInterruptContextException)
             {
@@ -2551,7 +2551,7 @@ namespace WrpNs_Aspose.WrpNs_PSD
         {
             try
             {
-                return GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.SiApiStruct<Aspose.PSD.Color>(Aspose.PSD.Color.Plum));
+                return GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.PSD.Color>(Aspose.PSD.Color.Plum));
             }
             catch (PyInterruptContextException)
             {
@@ -2568,7 +2568,7 @@ namespace WrpNs_Aspose.WrpNs_PSD
         {
             try
             {
-                return GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.SiApiStruct<Aspose.PSD.Color>(Aspose.PSD.Color.PowderBlue));
+                return GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.PSD.Color>(Aspose.PSD.Color.PowderBlue));
             }
             catch (PyInterruptContextException)
             {
@@ -2585,7 +2585,7 @@ namespace WrpNs_Aspose.WrpNs_PSD
         {
             try
             {
-                return GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.SiApiStruct<Aspose.PSD.Color>(Aspose.PSD.Color.Purple));
+                return GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.PSD.Color>(Aspose.PSD.Color.Purple));
             }
             catch (PyInterruptContextException)
             {
@@ -2602,7 +2602,7 @@ namespace WrpNs_Aspose.WrpNs_PSD
         {
             try
             {
-                return GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.SiApiStruct<Aspose.PSD.Color>(Aspose.PSD.Color.Red));
+                return GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.PSD.Color>(Aspose.PSD.Color.Red));
             }
             catch (PyInterruptContextException)
             {
@@ -2619,7 +2619,7 @@ namespace WrpNs_Aspose.WrpNs_PSD
         {
             try
             {
-                return GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.SiApiStruct<Aspose.PSD.Color>(Aspose.PSD.Color.RosyBrown));
+                return GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.PSD.Color>(Aspose.PSD.Color.RosyBrown));
             }
             catch (PyInterruptContextException)
             {
@@ -2636,7 +2636,7 @@ namespace WrpNs_Aspose.WrpNs_PSD
         {
             try
             {
-                return GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.SiApiStruct<Aspose.PSD.Color>(Aspose.PSD.Color.RoyalBlue));
+                return GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.PSD.Color>(Aspose.PSD.Color.RoyalBlue));
             }
             catch (PyInterruptContextException)
             {
@@ -2653,7 +2653,7 @@ namespace WrpNs_Aspose.WrpNs_PSD
         {
             try
             {
-                return GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.SiApiStruct<Aspose.PSD.Color>(Aspose.PSD.Color.SaddleBrown));
+                return GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.PSD.Color>(Aspose.PSD.Color.SaddleBrown));
             }
             catch (PyInterruptContextException)
             {
@@ -2670,7 +2670,7 @@ namespace WrpNs_Aspose.WrpNs_PSD
         {
             try
             {
-                return GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.SiApiStruct<Aspose.PSD.Color>(Aspose.PSD.Color.Salmon));
+                return GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.PSD.Color>(Aspose.PSD.Color.Salmon));
             }
             catch (PyInterruptContextException)
             {
@@ -2687,7 +2687,7 @@ namespace WrpNs_Aspose.WrpNs_PSD
         {
             try
             {
-                return GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.SiApiStruct<Aspose.PSD.Color>(Aspose.PSD.Color.SandyBrown));
+                return GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.PSD.Color>(Aspose.PSD.Color.SandyBrown));
             }
             catch (PyInterruptContextException)
             {
@@ -2704,7 +2704,7 @@ namespace WrpNs_Aspose.WrpNs_PSD
         {
             try
             {
-                return GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.SiApiStruct<Aspose.PSD.Color>(Aspose.PSD.Color.SeaGreen));
+                return GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.PSD.Color>(Aspose.PSD.Color.SeaGreen));
             }
             catch (PyInterruptContextException)
             {
@@ -2721,7 +2721,7 @@ namespace WrpNs_Aspose.WrpNs_PSD
         {
             try
             {
-                return GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.SiApiStruct<Aspose.PSD.Color>(Aspose.PSD.Color.SeaShell));
+                return GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.PSD.Color>(Aspose.PSD.Color.SeaShell));
             }
             catch (PyInterruptContextException)
             {
@@ -2738,7 +2738,7 @@ namespace WrpNs_Aspose.WrpNs_PSD
         {
             try
             {
-                return GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.SiApiStruct<Aspose.PSD.Color>(Aspose.PSD.Color.Sienna));
+                return GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.PSD.Color>(Aspose.PSD.Color.Sienna));
             }
             catch (PyInterruptContextException)
             {
@@ -2755,7 +2755,7 @@ namespace WrpNs_Aspose.WrpNs_PSD
         {
             try
             {
-                return GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.SiApiStruct<Aspose.PSD.Color>(Aspose.PSD.Color.Silver));
+                return GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.PSD.Color>(Aspose.PSD.Color.Silver));
             }
             catch (PyInterruptContextException)
             {
@@ -2772,7 +2772,7 @@ namespace WrpNs_Aspose.WrpNs_PSD
         {
             try
             {
-                return GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.SiApiStruct<Aspose.PSD.Color>(Aspose.PSD.Color.SkyBlue));
+                return GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.PSD.Color>(Aspose.PSD.Color.SkyBlue));
             }
             catch (PyInterruptContextException)
             {
@@ -2789,7 +2789,7 @@ namespace WrpNs_Aspose.WrpNs_PSD
         {
             try
             {
-                return GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.SiApiStruct<Aspose.PSD.Color>(Aspose.PSD.Color.SlateBlue));
+                return GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.PSD.Color>(Aspose.PSD.Color.SlateBlue));
             }
             catch (PyInterruptContextException)
             {
@@ -2806,7 +2806,7 @@ namespace WrpNs_Aspose.WrpNs_PSD
         {
             try
             {
-                return GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.SiApiStruct<Aspose.PSD.Color>(Aspose.PSD.Color.SlateGray));
+                return GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.PSD.Color>(Aspose.PSD.Color.SlateGray));
             }
             catch (PyInterruptContextException)
             {
@@ -2823,7 +2823,7 @@ namespace WrpNs_Aspose.WrpNs_PSD
         {
             try
             {
-                return GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.SiApiStruct<Aspose.PSD.Color>(Aspose.PSD.Color.Snow));
+                return GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.PSD.Color>(Aspose.PSD.Color.Snow));
             }
             catch (PyInterruptContextException)
             {
@@ -2840,7 +2840,7 @@ namespace WrpNs_Aspose.WrpNs_PSD
         {
             try
             {
-                return GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.SiApiStruct<Aspose.PSD.Color>(Aspose.PSD.Color.SpringGreen));
+                return GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.PSD.Color>(Aspose.PSD.Color.SpringGreen));
             }
             catch (PyInterruptContextException)
             {
@@ -2857,7 +2857,7 @@ namespace WrpNs_Aspose.WrpNs_PSD
         {
             try
             {
-                return GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.SiApiStruct<Aspose.PSD.Color>(Aspose.PSD.Color.SteelBlue));
+                return GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.PSD.Color>(Aspose.PSD.Color.SteelBlue));
             }
             catch (PyInterruptContextException)
             {
@@ -2874,7 +2874,7 @@ namespace WrpNs_Aspose.WrpNs_PSD
         {
             try
             {
-                return GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.SiApiStruct<Aspose.PSD.Color>(Aspose.PSD.Color.Tan));
+                return GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.PSD.Color>(Aspose.PSD.Color.Tan));
             }
             catch (PyInterruptContextException)
             {
@@ -2891,7 +2891,7 @@ namespace WrpNs_Aspose.WrpNs_PSD
         {
             try
             {
-                return GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.SiApiStruct<Aspose.PSD.Color>(Aspose.PSD.Color.Teal));
+                return GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.PSD.Color>(Aspose.PSD.Color.Teal));
             }
             catch (PyInterruptContextException)
             {
@@ -2908,7 +2908,7 @@ namespace WrpNs_Aspose.WrpNs_PSD
         {
             try
             {
-                return GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.SiApiStruct<Aspose.PSD.Color>(Aspose.PSD.Color.Thistle));
+                return GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.PSD.Color>(Aspose.PSD.Color.Thistle));
             }
             catch (PyInterruptContextException)
             {
@@ -2925,7 +2925,7 @@ namespace WrpNs_Aspose.WrpNs_PSD
         {
             try
             {
-                return GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.SiApiStruct<Aspose.PSD.Color>(Aspose.PSD.Color.Tomato));
+                return GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.PSD.Color>(Aspose.PSD.Color.Tomato));
             }
             catch (PyInterruptContextException)
             {
@@ -2942,7 +2942,7 @@ namespace WrpNs_Aspose.WrpNs_PSD
         {
             try
             {
-                return GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.SiApiStruct<Aspose.PSD.Color>(Aspose.PSD.Color.Turquoise));
+                return GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.PSD.Color>(Aspose.PSD.Color.Turquoise));
             }
             catch (PyInterruptContextException)
             {
@@ -2959,7 +2959,7 @@ namespace WrpNs_Aspose.WrpNs_PSD
         {
             try
             {
-                return GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.SiApiStruct<Aspose.PSD.Color>(Aspose.PSD.Color.Violet));
+                return GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.PSD.Color>(Aspose.PSD.Color.Violet));
             }
             catch (PyInterruptContextException)
             {
@@ -2976,7 +2976,7 @@ namespace WrpNs_Aspose.WrpNs_PSD
         {
             try
             {
-                return GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.SiApiStruct<Aspose.PSD.Color>(Aspose.PSD.Color.Wheat));
+                return GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.PSD.Color>(Aspose.PSD.Color.Wheat));
             }
             catch (PyInterruptContextException)
             {
@@ -2996,7 +2996,7 @@ namespace WrpNs_Aspose.WrpNs_PSD
         {
             try
             {
-                return GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.SiApiStruct<Aspose.PSD.Color>(Aspose.PSD.Color.White));
+                return GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.PSD.Color>(Aspose.PSD.Color.White));
             }
             catch (PyInterruptContextException)
             {
@@ -3013,7 +3013,7 @@ namespace WrpNs_Aspose.WrpNs_PSD
         {
             try
             {
-                return GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.SiApiStruct<Aspose.PSD.Color>(Aspose.PSD.Color.WhiteSmoke));
+                return GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.PSD.Color>(Aspose.PSD.Color.WhiteSmoke));
             }
             catch (PyInterruptContextException)
             {
@@ -3030,7 +3030,7 @@ namespace WrpNs_Aspose.WrpNs_PSD
         {
             try
             {
-                return GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.SiApiStruct<Aspose.PSD.Color>(Aspose.PSD.Color.Yellow));
+                return GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.PSD.Color>(Aspose.PSD.Color.Yellow));
             }
             catch (PyInterruptContextException)
             {
@@ -3050,7 +3050,7 @@ namespace WrpNs_Aspose.WrpNs_PSD
         {
             try
             {
-                return GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.SiApiStruct<Aspose.PSD.Color>(Aspose.PSD.Color.YellowGreen));
+                return GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.PSD.Color>(Aspose.PSD.Color.YellowGreen));
             }
             catch (PyInterruptContextException)
             {
@@ -3083,7 +3083,7 @@ namespace WrpNs_Aspose.WrpNs_PSD
                 // wrapped.
                 if (GenericMarshaler.ToDualGensInstance(iarg_0) is Aspose.PSD.Color castObj)
                 {
-                    *oarg_1 = GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.SiApiStruct<Aspose.PSD.Color>(castObj));
+                    *oarg_1 = GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.PSD.Color>(castObj));
                     return 1;
                 }
                 // Reached when the converted value is absent or not a Color. No exception is
@@ -3118,7 +3118,7 @@ namespace WrpNs_Aspose.WrpNs_PSD
                 // produces a handle from this method.
                 if (GenericMarshaler.ToDualGensNotNullInstance(iarg_0) is Aspose.PSD.Color castObj)
                 {
-                    *oarg_1 = GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.SiApiStruct<Aspose.PSD.Color>(castObj));
+                    *oarg_1 = GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.PSD.Color>(castObj));
                     return 1;
                 }
                 // Not a Color. *oarg_1 is untouched.
@@ -3158,7 +3158,7 @@ namespace WrpNs_Aspose.WrpNs_PSD
         {
             try
             {
-                *oarg_1 = GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.SiApiStruct<Aspose.PSD.Color>((Aspose.PSD.Color)GenericMarshaler.ToObjInstance(iarg_0)));
+                *oarg_1 = GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.PSD.Color>((Aspose.PSD.Color)GenericMarshaler.ToObjInstance(iarg_0)));
                 // *oarg_1 is written only on this path. The result is two-state: 1 means the
                 // handle was written and 0 means failure. Unlike btp_CastTo and btp_CastAs, there
                 // is no separate -1 for exceptions, so a caller that checks for -1 here will never
@@ -3209,7 +3209,7 @@ namespace WrpNs_Aspose.WrpNs_PSD
             {
                 // The lambda's parameter type is Color, so only a Color value can reach the
                 // wrapper through this delegate.
-                return GenericMarshaler.FromObjInstance(new Func<Aspose.PSD.Color, object>((Aspose.PSD.Color x) => new Aspose.PyGC.SiApiStruct<Aspose.PSD.Color>(x)));
+                return GenericMarshaler.FromObjInstance(new Func<Aspose.PSD.Color, object>((Aspose.PSD.Color x) => new Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.PSD.Color>(x)));
             }
             catch (PyInterruptContextException)
             {
@@ -3233,7 +3233,7 @@ namespace WrpNs_Aspose.WrpNs_PSD
             {
                 // Each invocation of this delegate creates a new wrapper, and this method creates
                 // a new delegate on every call.
-                return GenericMarshaler.FromObjInstance(new Func<object, object>((object x) => new Aspose.PyGC.SiApiStruct<Aspose.PSD.Color>(x)));
+                return GenericMarshaler.FromObjInstance(new Func<object, object>((object x) => new Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.PSD.Color>(x)));
             }
             catch (PyInterruptContextException)
             {

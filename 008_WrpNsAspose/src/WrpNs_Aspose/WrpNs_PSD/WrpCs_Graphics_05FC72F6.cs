@@ -581,7 +581,7 @@ namespace WrpNs_Aspose.WrpNs_PSD
 			{
 				// The cast to ObjectWithBounds picks the GetBounds declared on that type for this
 				// call.
-				return GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.SiApiStruct<RectangleF>(((ObjectWithBounds)(GraphicsPath)GenericMarshaler.ToObjInstance(self)).GetBounds((Matrix)GenericMarshaler.ToObjInstance(iarg_0))));
+				return GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.WrpValueTypes.SiApiStruct<RectangleF>(((ObjectWithBounds)(GraphicsPath)GenericMarshaler.ToObjInstance(self)).GetBounds((Matrix)GenericMarshaler.ToObjInstance(iarg_0))));
 			}
 			catch (PyInterruptContextException)
 			{
@@ -598,7 +598,7 @@ namespace WrpNs_Aspose.WrpNs_PSD
 		{
 			try
 			{
-				return GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.SiApiStruct<RectangleF>(((ObjectWithBounds)(GraphicsPath)GenericMarshaler.ToObjInstance(self)).GetBounds((Matrix)GenericMarshaler.ToObjInstance(iarg_0), (Pen)GenericMarshaler.ToObjInstance(iarg_1))));
+				return GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.WrpValueTypes.SiApiStruct<RectangleF>(((ObjectWithBounds)(GraphicsPath)GenericMarshaler.ToObjInstance(self)).GetBounds((Matrix)GenericMarshaler.ToObjInstance(iarg_0), (Pen)GenericMarshaler.ToObjInstance(iarg_1))));
 			}
 			catch (PyInterruptContextException)
 			{
@@ -815,7 +815,7 @@ namespace WrpNs_Aspose.WrpNs_PSD
 		{
 			try
 			{
-				return GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.SiApiStruct<RectangleF>(((ObjectWithBounds)(GraphicsPath)GenericMarshaler.ToObjInstance(self)).Bounds));
+				return GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.WrpValueTypes.SiApiStruct<RectangleF>(((ObjectWithBounds)(GraphicsPath)GenericMarshaler.ToObjInstance(self)).Bounds));
 			}
 			catch (PyInterruptContextException)
 			{

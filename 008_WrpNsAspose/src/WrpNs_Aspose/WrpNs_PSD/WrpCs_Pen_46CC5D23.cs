@@ -734,7 +734,7 @@ namespace WrpNs_Aspose.WrpNs_PSD
             try
             {
                 var self_p = (cs::Aspose.PSD.Pen)cs::Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(self);
-                return cs::Aspose.WrpGen.Interop.GenericMarshaler.FromNotNullInstance(new cs::Aspose.PyGC.SiApiStruct<cs::Aspose.PSD.Color>(self_p.Color));
+                return cs::Aspose.WrpGen.Interop.GenericMarshaler.FromNotNullInstance(new cs::Aspose.PyGC.WrpValueTypes.SiApiStruct<cs::Aspose.PSD.Color>(self_p.Color));
             }
             catch (cs::Aspose.WrpGen.Interop.PyInterruptContextException)
             {

@@ -82,7 +82,7 @@ namespace WrpNs_Aspose.WrpNs_PSD
 			{
 				// Rectangle is a struct, so the getter boxes a copy. Changes made through the
 				// returned handle do not affect this PixelsData until set_Bounds is called.
-				return GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.SiApiStruct<Aspose.PSD.Rectangle>(((Aspose.PSD.PixelsData)GenericMarshaler.ToObjInstance(self)).Bounds));
+				return GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.PSD.Rectangle>(((Aspose.PSD.PixelsData)GenericMarshaler.ToObjInstance(self)).Bounds));
 			}
 			catch (PyInterruptContextException)
 			{

@@ -18,7 +18,7 @@ namespace WrpNs_Aspose.WrpNs_PSD
 			// every entry point catches everything and returns a sentinel.
 			try
 			{
-				return GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.SiApiStruct<Aspose.PSD.PointF>(new Aspose.PSD.PointF(iarg_0, iarg_1)));
+				return GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.PSD.PointF>(new Aspose.PSD.PointF(iarg_0, iarg_1)));
 			}
 			catch (PyInterruptContextException)
 			{
@@ -41,7 +41,7 @@ namespace WrpNs_Aspose.WrpNs_PSD
 		{
 			try
 			{
-				return GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.SiApiStruct<Aspose.PSD.PointF>());
+				return GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.PSD.PointF>());
 			}
 			catch (PyInterruptContextException)
 			{
@@ -63,7 +63,7 @@ namespace WrpNs_Aspose.WrpNs_PSD
 			{
 				// The Size and SizeF overloads are exported under separate numbered names because
 				// native callers cannot pick an overload by argument type.
-				return GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.SiApiStruct<Aspose.PSD.PointF>(Aspose.PSD.PointF.Add(GenericMarshaler.ToStcInstance<Aspose.PSD.PointF>(iarg_0), GenericMarshaler.ToStcInstance<Aspose.PSD.Size>(iarg_1))));
+				return GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.PSD.PointF>(Aspose.PSD.PointF.Add(GenericMarshaler.ToStcInstance<Aspose.PSD.PointF>(iarg_0), GenericMarshaler.ToStcInstance<Aspose.PSD.Size>(iarg_1))));
 			}
 			catch (PyInterruptContextException)
 			{
@@ -83,7 +83,7 @@ namespace WrpNs_Aspose.WrpNs_PSD
 		{
 			try
 			{
-				return GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.SiApiStruct<Aspose.PSD.PointF>(Aspose.PSD.PointF.Add(GenericMarshaler.ToStcInstance<Aspose.PSD.PointF>(iarg_0), GenericMarshaler.ToStcInstance<Aspose.PSD.SizeF>(iarg_1))));
+				return GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.PSD.PointF>(Aspose.PSD.PointF.Add(GenericMarshaler.ToStcInstance<Aspose.PSD.PointF>(iarg_0), GenericMarshaler.ToStcInstance<Aspose.PSD.SizeF>(iarg_1))));
 			}
 			catch (PyInterruptContextException)
 			{
@@ -103,7 +103,7 @@ namespace WrpNs_Aspose.WrpNs_PSD
 		{
 			try
 			{
-				return GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.SiApiStruct<Aspose.PSD.PointF>(Aspose.PSD.PointF.Subtract(GenericMarshaler.ToStcInstance<Aspose.PSD.PointF>(iarg_0), GenericMarshaler.ToStcInstance<Aspose.PSD.Size>(iarg_1))));
+				return GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.PSD.PointF>(Aspose.PSD.PointF.Subtract(GenericMarshaler.ToStcInstance<Aspose.PSD.PointF>(iarg_0), GenericMarshaler.ToStcInstance<Aspose.PSD.Size>(iarg_1))));
 			}
 			catch (PyInterruptContextException)
 			{
@@ -123,7 +123,7 @@ namespace WrpNs_Aspose.WrpNs_PSD
 		{
 			try
 			{
-				return GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.SiApiStruct<Aspose.PSD.PointF>(Aspose.PSD.PointF.Subtract(GenericMarshaler.ToStcInstance<Aspose.PSD.PointF>(iarg_0), GenericMarshaler.ToStcInstance<Aspose.PSD.SizeF>(iarg_1))));
+				return GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.PSD.PointF>(Aspose.PSD.PointF.Subtract(GenericMarshaler.ToStcInstance<Aspose.PSD.PointF>(iarg_0), GenericMarshaler.ToStcInstance<Aspose.PSD.SizeF>(iarg_1))));
 			}
 			catch (PyInterruptContextException)
 			{
@@ -145,7 +145,7 @@ namespace WrpNs_Aspose.WrpNs_PSD
 			{
 				// A bool cannot cross the native boundary as is, so it goes out as 1 for true and
 				// 0 for false.
-				return Convert.ToInt32((((Aspose.PyGC.SiApiStruct<Aspose.PSD.PointF>)GenericMarshaler.ToObjInstance(self)).Value).IsEmpty);
+				return Convert.ToInt32((((Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.PSD.PointF>)GenericMarshaler.ToObjInstance(self)).Value).IsEmpty);
 			}
 			catch (PyInterruptContextException)
 			{
@@ -165,7 +165,7 @@ namespace WrpNs_Aspose.WrpNs_PSD
 		{
 			try
 			{
-				return (((Aspose.PyGC.SiApiStruct<Aspose.PSD.PointF>)GenericMarshaler.ToObjInstance(self)).Value).X;
+				return (((Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.PSD.PointF>)GenericMarshaler.ToObjInstance(self)).Value).X;
 			}
 			catch (PyInterruptContextException)
 			{
@@ -187,7 +187,7 @@ namespace WrpNs_Aspose.WrpNs_PSD
 		{
 			try
 			{
-				((Aspose.PyGC.SiApiStruct<Aspose.PSD.PointF>)GenericMarshaler.ToObjInstance(self)).Value.X = iarg_0;
+				((Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.PSD.PointF>)GenericMarshaler.ToObjInstance(self)).Value.X = iarg_0;
 			}
 			catch (PyInterruptContextException)
 			{
@@ -209,7 +209,7 @@ namespace WrpNs_Aspose.WrpNs_PSD
 			{
 				// This reads from the boxed copy held in the SiApiStruct, so later set_Y calls on
 				// the same handle are visible here.
-				return (((Aspose.PyGC.SiApiStruct<Aspose.PSD.PointF>)GenericMarshaler.ToObjInstance(self)).Value).Y;
+				return (((Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.PSD.PointF>)GenericMarshaler.ToObjInstance(self)).Value).Y;
 			}
 			catch (PyInterruptContextException)
 			{
@@ -229,7 +229,7 @@ namespace WrpNs_Aspose.WrpNs_PSD
 		{
 			try
 			{
-				((Aspose.PyGC.SiApiStruct<Aspose.PSD.PointF>)GenericMarshaler.ToObjInstance(self)).Value.Y = iarg_0;
+				((Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.PSD.PointF>)GenericMarshaler.ToObjInstance(self)).Value.Y = iarg_0;
 			}
 			catch (PyInterruptContextException)
 			{
@@ -251,7 +251,7 @@ namespace WrpNs_Aspose.WrpNs_PSD
 			{
 				// Each call wraps Empty in a new box, so handles returned by separate calls are
 				// separate objects.
-				return GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.SiApiStruct<Aspose.PSD.PointF>(Aspose.PSD.PointF.Empty));
+				return GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.PSD.PointF>(Aspose.PSD.PointF.Empty));
 			}
 			catch (PyInterruptContextException)
 			{
@@ -280,7 +280,7 @@ namespace WrpNs_Aspose.WrpNs_PSD
 				// when the value is not a PointF, and -1 on an exception.
 				case Aspose.PSD.PointF typedVar_0:
 				{
-					*oarg_1 = GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.SiApiStruct<Aspose.PSD.PointF>(typedVar_0));
+					*oarg_1 = GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.PSD.PointF>(typedVar_0));
 					return 1;
 				}
 				}
@@ -312,7 +312,7 @@ namespace WrpNs_Aspose.WrpNs_PSD
 				{
 				case Aspose.PSD.PointF typedVar_0:
 				{
-					*oarg_1 = GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.SiApiStruct<Aspose.PSD.PointF>(typedVar_0));
+					*oarg_1 = GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.PSD.PointF>(typedVar_0));
 					return 1;
 				}
 				}
@@ -348,7 +348,7 @@ namespace WrpNs_Aspose.WrpNs_PSD
 			// exception and returns 0, so here 0 means failure, not "no match".
 			try
 			{
-				*oarg_1 = GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.SiApiStruct<Aspose.PSD.PointF>((Aspose.PSD.PointF)GenericMarshaler.ToObjInstance(iarg_0)));
+				*oarg_1 = GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.PSD.PointF>((Aspose.PSD.PointF)GenericMarshaler.ToObjInstance(iarg_0)));
 				return 1;
 			}
 			catch (PyInterruptContextException)
@@ -391,7 +391,7 @@ namespace WrpNs_Aspose.WrpNs_PSD
 			{
 				// This delegate boxes a typed PointF the same way the other entry points do. The
 				// host keeps the returned delegate handle.
-				return GenericMarshaler.FromObjInstance(new Func<Aspose.PSD.PointF, object>((Aspose.PSD.PointF x) => { return new Aspose.PyGC.SiApiStruct<Aspose.PSD.PointF>(x); }));
+				return GenericMarshaler.FromObjInstance(new Func<Aspose.PSD.PointF, object>((Aspose.PSD.PointF x) => { return new Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.PSD.PointF>(x); }));
 			}
 			catch (PyInterruptContextException)
 			{
@@ -412,7 +412,7 @@ namespace WrpNs_Aspose.WrpNs_PSD
 			{
 				// This delegate takes an untyped object and passes it to the SiApiStruct
 				// constructor, so the check that it really is a PointF happens there.
-				return GenericMarshaler.FromObjInstance(new Func<object, object>((object x) => { return new Aspose.PyGC.SiApiStruct<Aspose.PSD.PointF>(x); }));
+				return GenericMarshaler.FromObjInstance(new Func<object, object>((object x) => { return new Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.PSD.PointF>(x); }));
 			}
 			catch (PyInterruptContextException)
 			{

@@ -19,7 +19,7 @@ namespace WrpNs_Aspose.WrpNs_PSD
 		{
 			try
 			{
-				var retval = new Aspose.PyGC.SiApiStruct<Aspose.PSD.Point>(new Aspose.PSD.Point(iarg_0, iarg_1));
+				var retval = new Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.PSD.Point>(new Aspose.PSD.Point(iarg_0, iarg_1));
 				return GenericMarshaler.FromNotNullInstance(retval);
 			}
 			catch (PyInterruptContextException)
@@ -42,7 +42,7 @@ namespace WrpNs_Aspose.WrpNs_PSD
 		{
 			try
 			{
-				var retval = new Aspose.PyGC.SiApiStruct<Aspose.PSD.Point>(new Aspose.PSD.Point(GenericMarshaler.ToStcInstance<Aspose.PSD.Size>(iarg_0)));
+				var retval = new Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.PSD.Point>(new Aspose.PSD.Point(GenericMarshaler.ToStcInstance<Aspose.PSD.Size>(iarg_0)));
 				return GenericMarshaler.FromNotNullInstance(retval);
 			}
 			catch (PyInterruptContextException)
@@ -64,7 +64,7 @@ namespace WrpNs_Aspose.WrpNs_PSD
 		{
 			try
 			{
-				var retval = new Aspose.PyGC.SiApiStruct<Aspose.PSD.Point>(new Aspose.PSD.Point(iarg_0));
+				var retval = new Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.PSD.Point>(new Aspose.PSD.Point(iarg_0));
 				return GenericMarshaler.FromNotNullInstance(retval);
 			}
 			catch (PyInterruptContextException)
@@ -85,7 +85,7 @@ namespace WrpNs_Aspose.WrpNs_PSD
 		{
 			try
 			{
-				var retval = new Aspose.PyGC.SiApiStruct<Aspose.PSD.Point>();
+				var retval = new Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.PSD.Point>();
 				return GenericMarshaler.FromNotNullInstance(retval);
 			}
 			catch (PyInterruptContextException)
@@ -107,7 +107,7 @@ namespace WrpNs_Aspose.WrpNs_PSD
 		{
 			try
 			{
-				((Aspose.PyGC.SiApiStruct<Aspose.PSD.Point>)GenericMarshaler.ToObjInstance(self)).Value.Offset(GenericMarshaler.ToStcInstance<Aspose.PSD.Point>(iarg_0));
+				((Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.PSD.Point>)GenericMarshaler.ToObjInstance(self)).Value.Offset(GenericMarshaler.ToStcInstance<Aspose.PSD.Point>(iarg_0));
 			}
 			catch (PyInterruptContextException)
 			{
@@ -126,7 +126,7 @@ namespace WrpNs_Aspose.WrpNs_PSD
 		{
 			try
 			{
-				((Aspose.PyGC.SiApiStruct<Aspose.PSD.Point>)GenericMarshaler.ToObjInstance(self)).Value.Offset(iarg_0, iarg_1);
+				((Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.PSD.Point>)GenericMarshaler.ToObjInstance(self)).Value.Offset(iarg_0, iarg_1);
 			}
 			catch (PyInterruptContextException)
 			{
@@ -145,7 +145,7 @@ namespace WrpNs_Aspose.WrpNs_PSD
 		{
 			try
 			{
-				var retval = new Aspose.PyGC.SiApiStruct<Aspose.PSD.Point>(Aspose.PSD.Point.Add(GenericMarshaler.ToStcInstance<Aspose.PSD.Point>(iarg_0), GenericMarshaler.ToStcInstance<Aspose.PSD.Size>(iarg_1)));
+				var retval = new Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.PSD.Point>(Aspose.PSD.Point.Add(GenericMarshaler.ToStcInstance<Aspose.PSD.Point>(iarg_0), GenericMarshaler.ToStcInstance<Aspose.PSD.Size>(iarg_1)));
 				return GenericMarshaler.FromNotNullInstance(retval);
 			}
 			catch (PyInterruptContextException)
@@ -167,7 +167,7 @@ namespace WrpNs_Aspose.WrpNs_PSD
 		{
 			try
 			{
-				var retval = new Aspose.PyGC.SiApiStruct<Aspose.PSD.Point>(Aspose.PSD.Point.Subtract(GenericMarshaler.ToStcInstance<Aspose.PSD.Point>(iarg_0), GenericMarshaler.ToStcInstance<Aspose.PSD.Size>(iarg_1)));
+				var retval = new Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.PSD.Point>(Aspose.PSD.Point.Subtract(GenericMarshaler.ToStcInstance<Aspose.PSD.Point>(iarg_0), GenericMarshaler.ToStcInstance<Aspose.PSD.Size>(iarg_1)));
 				return GenericMarshaler.FromNotNullInstance(retval);
 			}
 			catch (PyInterruptContextException)
@@ -189,7 +189,7 @@ namespace WrpNs_Aspose.WrpNs_PSD
 		{
 			try
 			{
-				var retval = new Aspose.PyGC.SiApiStruct<Aspose.PSD.Point>(Aspose.PSD.Point.Ceiling(GenericMarshaler.ToStcInstance<Aspose.PSD.PointF>(iarg_0)));
+				var retval = new Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.PSD.Point>(Aspose.PSD.Point.Ceiling(GenericMarshaler.ToStcInstance<Aspose.PSD.PointF>(iarg_0)));
 				return GenericMarshaler.FromNotNullInstance(retval);
 			}
 			catch (PyInterruptContextException)
@@ -207,7 +207,7 @@ namespace WrpNs_Aspose.WrpNs_PSD
 		{
 			try
 			{
-				var retval = new Aspose.PyGC.SiApiStruct<Aspose.PSD.Point>(Aspose.PSD.Point.Round(GenericMarshaler.ToStcInstance<Aspose.PSD.PointF>(iarg_0)));
+				var retval = new Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.PSD.Point>(Aspose.PSD.Point.Round(GenericMarshaler.ToStcInstance<Aspose.PSD.PointF>(iarg_0)));
 				return GenericMarshaler.FromNotNullInstance(retval);
 			}
 			catch (PyInterruptContextException)
@@ -225,7 +225,7 @@ namespace WrpNs_Aspose.WrpNs_PSD
 		{
 			try
 			{
-				var retval = new Aspose.PyGC.SiApiStruct<Aspose.PSD.Point>(Aspose.PSD.Point.Truncate(GenericMarshaler.ToStcInstance<Aspose.PSD.PointF>(iarg_0)));
+				var retval = new Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.PSD.Point>(Aspose.PSD.Point.Truncate(GenericMarshaler.ToStcInstance<Aspose.PSD.PointF>(iarg_0)));
 				return GenericMarshaler.FromNotNullInstance(retval);
 			}
 			catch (PyInterruptContextException)
@@ -247,7 +247,7 @@ namespace WrpNs_Aspose.WrpNs_PSD
 		{
 			try
 			{
-				var retval = ((Aspose.PyGC.SiApiStruct<Aspose.PSD.Point>)GenericMarshaler.ToObjInstance(self)).Value.IsEmpty;
+				var retval = ((Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.PSD.Point>)GenericMarshaler.ToObjInstance(self)).Value.IsEmpty;
 				return Convert.ToInt32(retval);
 			}
 			catch (PyInterruptContextException)
@@ -268,7 +268,7 @@ namespace WrpNs_Aspose.WrpNs_PSD
 		{
 			try
 			{
-				var retval = ((Aspose.PyGC.SiApiStruct<Aspose.PSD.Point>)GenericMarshaler.ToObjInstance(self)).Value.X;
+				var retval = ((Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.PSD.Point>)GenericMarshaler.ToObjInstance(self)).Value.X;
 				return retval;
 			}
 			catch (PyInterruptContextException)
@@ -290,7 +290,7 @@ namespace WrpNs_Aspose.WrpNs_PSD
 		{
 			try
 			{
-				((Aspose.PyGC.SiApiStruct<Aspose.PSD.Point>)GenericMarshaler.ToObjInstance(self)).Value.X = iarg_0;
+				((Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.PSD.Point>)GenericMarshaler.ToObjInstance(self)).Value.X = iarg_0;
 			}
 			catch (PyInterruptContextException)
 			{
@@ -305,7 +305,7 @@ namespace WrpNs_Aspose.WrpNs_PSD
 		{
 			try
 			{
-				var retval = ((Aspose.PyGC.SiApiStruct<Aspose.PSD.Point>)GenericMarshaler.ToObjInstance(self)).Value.Y;
+				var retval = ((Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.PSD.Point>)GenericMarshaler.ToObjInstance(self)).Value.Y;
 				return retval;
 			}
 			catch (PyInterruptContextException)
@@ -323,7 +323,7 @@ namespace WrpNs_Aspose.WrpNs_PSD
 		{
 			try
 			{
-				((Aspose.PyGC.SiApiStruct<Aspose.PSD.Point>)GenericMarshaler.ToObjInstance(self)).Value.Y = iarg_0;
+				((Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.PSD.Point>)GenericMarshaler.ToObjInstance(self)).Value.Y = iarg_0;
 			}
 			catch (PyInterruptContextException)
 			{
@@ -342,7 +342,7 @@ namespace WrpNs_Aspose.WrpNs_PSD
 		{
 			try
 			{
-				var retval = new Aspose.PyGC.SiApiStruct<Aspose.PSD.Point>(Aspose.PSD.Point.Empty);
+				var retval = new Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.PSD.Point>(Aspose.PSD.Point.Empty);
 				return GenericMarshaler.FromNotNullInstance(retval);
 			}
 			catch (PyInterruptContextException)
@@ -368,7 +368,7 @@ namespace WrpNs_Aspose.WrpNs_PSD
 				{
 					if (originalValue is Aspose.PSD.Point value)
 					{
-						*oarg_1 = GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.SiApiStruct<Aspose.PSD.Point>(value));
+						*oarg_1 = GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.PSD.Point>(value));
 						return 1;
 					}
 				}
@@ -393,7 +393,7 @@ namespace WrpNs_Aspose.WrpNs_PSD
 			try
 			{
 				// A ref to the boxed value avoids copying it before the conversion.
-				ref var value = ref ((Aspose.PyGC.SiApiStruct<Aspose.PSD.Point>)GenericMarshaler.ToObjInstance(self)).Value;
+				ref var value = ref ((Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.PSD.Point>)GenericMarshaler.ToObjInstance(self)).Value;
 				Type st = (Type)GenericMarshaler.ToObjInstance(iarg_0);
 				if (st == typeof(Aspose.PSD.Size))
 				{
@@ -428,7 +428,7 @@ namespace WrpNs_Aspose.WrpNs_PSD
 				{
 					if (originalValue is Aspose.PSD.Point value)
 					{
-						*oarg_1 = GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.SiApiStruct<Aspose.PSD.Point>(value));
+						*oarg_1 = GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.PSD.Point>(value));
 						return 1;
 					}
 				}
@@ -460,7 +460,7 @@ namespace WrpNs_Aspose.WrpNs_PSD
 		{
 			try
 			{
-				*oarg_1 = GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.SiApiStruct<Aspose.PSD.Point>((Aspose.PSD.Point)GenericMarshaler.ToObjInstance(iarg_0)));
+				*oarg_1 = GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.PSD.Point>((Aspose.PSD.Point)GenericMarshaler.ToObjInstance(iarg_0)));
 				return 1;
 			}
 			catch (PyInterruptContextException)
@@ -499,7 +499,7 @@ namespace WrpNs_Aspose.WrpNs_PSD
 		{
 			try
 			{
-				return GenericMarshaler.FromObjInstance(new Func<Aspose.PSD.Point, object>(static x => new Aspose.PyGC.SiApiStruct<Aspose.PSD.Point>(x)));
+				return GenericMarshaler.FromObjInstance(new Func<Aspose.PSD.Point, object>(static x => new Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.PSD.Point>(x)));
 			}
 			catch (PyInterruptContextException)
 			{
@@ -516,7 +516,7 @@ namespace WrpNs_Aspose.WrpNs_PSD
 		{
 			try
 			{
-				return GenericMarshaler.FromObjInstance(new Func<object, object>(static x => new Aspose.PyGC.SiApiStruct<Aspose.PSD.Point>(x)));
+				return GenericMarshaler.FromObjInstance(new Func<object, object>(static x => new Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.PSD.Point>(x)));
 			}
 			catch (PyInterruptContextException)
 			{

@@ -36,7 +36,7 @@ namespace GarvaLin.WrpNs_Tasks
                 var_0 = GenericMarshaler.FromDateTime(parg_0, PyExceptionOrigin.PyCallback);
                 // The Duration struct is boxed in SiApiStruct and is released with XcFreeInstance,
                 // not PyXdecRef, on the failure path.
-                var_1 = GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.SiApiStruct<Aspose.Tasks.Duration>(parg_1));
+                var_1 = GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.Tasks.Duration>(parg_1));
                 long var_3 = 0;
                 unw1 = false;
                 // Only a return of exactly 1 counts as success; any other value, including 0, ends
@@ -223,7 +223,7 @@ namespace GarvaLin.WrpNs_Tasks
             try
             {
                 var_0 = GenericMarshaler.FromDateTime(parg_0, PyExceptionOrigin.PyCallback);
-                var_1 = GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.SiApiStruct<Aspose.Tasks.Duration>(parg_1));
+                var_1 = GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.Tasks.Duration>(parg_1));
                 long var_3 = 0;
                 unw1 = false;
                 if (PyTpApi_ICalenda_3E674946.PyField_000_GetFinishDateByStartAndWork.Value(base.PyObjId, var_0, var_1, &var_3, var_2) != 1)

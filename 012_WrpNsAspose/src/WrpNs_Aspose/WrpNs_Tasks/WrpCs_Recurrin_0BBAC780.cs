@@ -69,7 +69,7 @@ namespace WrpNs_Aspose.WrpNs_Tasks
             {
                 return GenericMarshaler.FromNotNullInstance
                 (
-                    new Aspose.PyGC.SiApiStruct<Aspose.Tasks.Duration>(((Aspose.Tasks.RecurringTaskParameters)ToObjInstance(self)).Duration)
+                    new Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.Tasks.Duration>(((Aspose.Tasks.RecurringTaskParameters)ToObjInstance(self)).Duration)
                 );
             }
             catch (PyInterruptContextException)

@@ -135,7 +135,7 @@ namespace WrpNs_Aspose.WrpNs_Tasks
             {
                 return GenericMarshaler.FromNotNullInstance
                 (
-                    new Aspose.PyGC.SiApiStruct<Aspose.Tasks.Duration>(((Aspose.Tasks.RecurringTaskInfo)ToObjInstance(self)).Duration)
+                    new Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.Tasks.Duration>(((Aspose.Tasks.RecurringTaskInfo)ToObjInstance(self)).Duration)
                 );
             }
             catch (PyInterruptContextException)

@@ -308,7 +308,7 @@ namespace WrpNs_Aspose.WrpNs_Tasks
         {
             try
             {
-                return GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.SiApiStruct<NullableBool>(((Task)GenericMarshaler.ToObjInstance(self)).IsNull));
+                return GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.WrpValueTypes.SiApiStruct<NullableBool>(((Task)GenericMarshaler.ToObjInstance(self)).IsNull));
             }
             catch (PyInterruptContextException)
             {
@@ -665,7 +665,7 @@ namespace WrpNs_Aspose.WrpNs_Tasks
         {
             try
             {
-                return GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.SiApiStruct<Duration>(((Task)GenericMarshaler.ToObjInstance(self)).Duration));
+                return GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.WrpValueTypes.SiApiStruct<Duration>(((Task)GenericMarshaler.ToObjInstance(self)).Duration));
             }
             catch (PyInterruptContextException)
             {
@@ -699,7 +699,7 @@ namespace WrpNs_Aspose.WrpNs_Tasks
         {
             try
             {
-                return GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.SiApiStruct<Duration>(((Task)GenericMarshaler.ToObjInstance(self)).DurationVariance));
+                return GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.WrpValueTypes.SiApiStruct<Duration>(((Task)GenericMarshaler.ToObjInstance(self)).DurationVariance));
             }
             catch (PyInterruptContextException)
             {
@@ -770,7 +770,7 @@ namespace WrpNs_Aspose.WrpNs_Tasks
         {
             try
             {
-                return GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.SiApiStruct<Duration>(((Task)GenericMarshaler.ToObjInstance(self)).Work));
+                return GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.WrpValueTypes.SiApiStruct<Duration>(((Task)GenericMarshaler.ToObjInstance(self)).Work));
             }
             catch (PyInterruptContextException)
             {
@@ -869,7 +869,7 @@ namespace WrpNs_Aspose.WrpNs_Tasks
         {
             try
             {
-                return GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.SiApiStruct<NullableBool>(((Task)GenericMarshaler.ToObjInstance(self)).IsResumeValid));
+                return GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.WrpValueTypes.SiApiStruct<NullableBool>(((Task)GenericMarshaler.ToObjInstance(self)).IsResumeValid));
             }
             catch (PyInterruptContextException)
             {
@@ -902,7 +902,7 @@ namespace WrpNs_Aspose.WrpNs_Tasks
         {
             try
             {
-                return GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.SiApiStruct<NullableBool>(((Task)GenericMarshaler.ToObjInstance(self)).IsEffortDriven));
+                return GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.WrpValueTypes.SiApiStruct<NullableBool>(((Task)GenericMarshaler.ToObjInstance(self)).IsEffortDriven));
             }
             catch (PyInterruptContextException)
             {
@@ -935,7 +935,7 @@ namespace WrpNs_Aspose.WrpNs_Tasks
         {
             try
             {
-                return GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.SiApiStruct<NullableBool>(((Task)GenericMarshaler.ToObjInstance(self)).IsRecurring));
+                return GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.WrpValueTypes.SiApiStruct<NullableBool>(((Task)GenericMarshaler.ToObjInstance(self)).IsRecurring));
             }
             catch (PyInterruptContextException)
             {
@@ -1003,7 +1003,7 @@ namespace WrpNs_Aspose.WrpNs_Tasks
         {
             try
             {
-                return GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.SiApiStruct<NullableBool>(((Task)GenericMarshaler.ToObjInstance(self)).IsOverallocated));
+                return GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.WrpValueTypes.SiApiStruct<NullableBool>(((Task)GenericMarshaler.ToObjInstance(self)).IsOverallocated));
             }
             catch (PyInterruptContextException)
             {
@@ -1036,7 +1036,7 @@ namespace WrpNs_Aspose.WrpNs_Tasks
         {
             try
             {
-                return GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.SiApiStruct<NullableBool>(((Task)GenericMarshaler.ToObjInstance(self)).IsEstimated));
+                return GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.WrpValueTypes.SiApiStruct<NullableBool>(((Task)GenericMarshaler.ToObjInstance(self)).IsEstimated));
             }
             catch (PyInterruptContextException)
             {
@@ -1069,7 +1069,7 @@ namespace WrpNs_Aspose.WrpNs_Tasks
         {
             try
             {
-                return GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.SiApiStruct<NullableBool>(((Task)GenericMarshaler.ToObjInstance(self)).IsMilestone));
+                return GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.WrpValueTypes.SiApiStruct<NullableBool>(((Task)GenericMarshaler.ToObjInstance(self)).IsMilestone));
             }
             catch (PyInterruptContextException)
             {
@@ -1102,7 +1102,7 @@ namespace WrpNs_Aspose.WrpNs_Tasks
         {
             try
             {
-                return GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.SiApiStruct<NullableBool>(((Task)GenericMarshaler.ToObjInstance(self)).IsCritical));
+                return GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.WrpValueTypes.SiApiStruct<NullableBool>(((Task)GenericMarshaler.ToObjInstance(self)).IsCritical));
             }
             catch (PyInterruptContextException)
             {
@@ -1168,7 +1168,7 @@ namespace WrpNs_Aspose.WrpNs_Tasks
         {
             try
             {
-                return GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.SiApiStruct<NullableBool>(((Task)GenericMarshaler.ToObjInstance(self)).IsSubprojectReadOnly));
+                return GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.WrpValueTypes.SiApiStruct<NullableBool>(((Task)GenericMarshaler.ToObjInstance(self)).IsSubprojectReadOnly));
             }
             catch (PyInterruptContextException)
             {
@@ -1534,7 +1534,7 @@ namespace WrpNs_Aspose.WrpNs_Tasks
         {
             try
             {
-                return GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.SiApiStruct<Duration>(((Task)GenericMarshaler.ToObjInstance(self)).StartVariance));
+                return GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.WrpValueTypes.SiApiStruct<Duration>(((Task)GenericMarshaler.ToObjInstance(self)).StartVariance));
             }
             catch (PyInterruptContextException)
             {
@@ -1564,7 +1564,7 @@ namespace WrpNs_Aspose.WrpNs_Tasks
         {
             try
             {
-                return GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.SiApiStruct<Duration>(((Task)GenericMarshaler.ToObjInstance(self)).FinishVariance));
+                return GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.WrpValueTypes.SiApiStruct<Duration>(((Task)GenericMarshaler.ToObjInstance(self)).FinishVariance));
             }
             catch (PyInterruptContextException)
             {
@@ -1591,7 +1591,7 @@ namespace WrpNs_Aspose.WrpNs_Tasks
         {
             try
             {
-                return GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.SiApiStruct<Duration>(((Task)GenericMarshaler.ToObjInstance(self)).WorkVariance));
+                return GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.WrpValueTypes.SiApiStruct<Duration>(((Task)GenericMarshaler.ToObjInstance(self)).WorkVariance));
             }
             catch (PyInterruptContextException)
             {
@@ -2051,7 +2051,7 @@ namespace WrpNs_Aspose.WrpNs_Tasks
         {
             try
             {
-                return GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.SiApiStruct<Duration>(((Task)GenericMarshaler.ToObjInstance(self)).ActualDuration));
+                return GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.WrpValueTypes.SiApiStruct<Duration>(((Task)GenericMarshaler.ToObjInstance(self)).ActualDuration));
             }
             catch (PyInterruptContextException)
             {
@@ -2147,7 +2147,7 @@ namespace WrpNs_Aspose.WrpNs_Tasks
         {
             try
             {
-                return GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.SiApiStruct<Duration>(((Task)GenericMarshaler.ToObjInstance(self)).ActualWork));
+                return GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.WrpValueTypes.SiApiStruct<Duration>(((Task)GenericMarshaler.ToObjInstance(self)).ActualWork));
             }
             catch (PyInterruptContextException)
             {
@@ -2174,7 +2174,7 @@ namespace WrpNs_Aspose.WrpNs_Tasks
         {
             try
             {
-                return GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.SiApiStruct<Duration>(((Task)GenericMarshaler.ToObjInstance(self)).ActualOvertimeWork));
+                return GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.WrpValueTypes.SiApiStruct<Duration>(((Task)GenericMarshaler.ToObjInstance(self)).ActualOvertimeWork));
             }
             catch (PyInterruptContextException)
             {
@@ -2201,7 +2201,7 @@ namespace WrpNs_Aspose.WrpNs_Tasks
         {
             try
             {
-                return GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.SiApiStruct<Duration>(((Task)GenericMarshaler.ToObjInstance(self)).RegularWork));
+                return GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.WrpValueTypes.SiApiStruct<Duration>(((Task)GenericMarshaler.ToObjInstance(self)).RegularWork));
             }
             catch (PyInterruptContextException)
             {
@@ -2228,7 +2228,7 @@ namespace WrpNs_Aspose.WrpNs_Tasks
         {
             try
             {
-                return GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.SiApiStruct<Duration>(((Task)GenericMarshaler.ToObjInstance(self)).OvertimeWork));
+                return GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.WrpValueTypes.SiApiStruct<Duration>(((Task)GenericMarshaler.ToObjInstance(self)).OvertimeWork));
             }
             catch (PyInterruptContextException)
             {
@@ -2255,7 +2255,7 @@ namespace WrpNs_Aspose.WrpNs_Tasks
         {
             try
             {
-                return GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.SiApiStruct<Duration>(((Task)GenericMarshaler.ToObjInstance(self)).RemainingDuration));
+                return GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.WrpValueTypes.SiApiStruct<Duration>(((Task)GenericMarshaler.ToObjInstance(self)).RemainingDuration));
             }
             catch (PyInterruptContextException)
             {
@@ -2315,7 +2315,7 @@ namespace WrpNs_Aspose.WrpNs_Tasks
         {
             try
             {
-                return GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.SiApiStruct<Duration>(((Task)GenericMarshaler.ToObjInstance(self)).RemainingWork));
+                return GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.WrpValueTypes.SiApiStruct<Duration>(((Task)GenericMarshaler.ToObjInstance(self)).RemainingWork));
             }
             catch (PyInterruptContextException)
             {
@@ -2342,7 +2342,7 @@ namespace WrpNs_Aspose.WrpNs_Tasks
         {
             try
             {
-                return GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.SiApiStruct<Duration>(((Task)GenericMarshaler.ToObjInstance(self)).RemainingOvertimeWork));
+                return GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.WrpValueTypes.SiApiStruct<Duration>(((Task)GenericMarshaler.ToObjInstance(self)).RemainingOvertimeWork));
             }
             catch (PyInterruptContextException)
             {
@@ -2603,7 +2603,7 @@ namespace WrpNs_Aspose.WrpNs_Tasks
         {
             try
             {
-                return GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.SiApiStruct<NullableBool>(((Task)GenericMarshaler.ToObjInstance(self)).LevelAssignments));
+                return GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.WrpValueTypes.SiApiStruct<NullableBool>(((Task)GenericMarshaler.ToObjInstance(self)).LevelAssignments));
             }
             catch (PyInterruptContextException)
             {
@@ -2633,7 +2633,7 @@ namespace WrpNs_Aspose.WrpNs_Tasks
         {
             try
             {
-                return GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.SiApiStruct<NullableBool>(((Task)GenericMarshaler.ToObjInstance(self)).LevelingCanSplit));
+                return GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.WrpValueTypes.SiApiStruct<NullableBool>(((Task)GenericMarshaler.ToObjInstance(self)).LevelingCanSplit));
             }
             catch (PyInterruptContextException)
             {
@@ -2663,7 +2663,7 @@ namespace WrpNs_Aspose.WrpNs_Tasks
         {
             try
             {
-                return GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.SiApiStruct<Duration>(((Task)GenericMarshaler.ToObjInstance(self)).LevelingDelay));
+                return GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.WrpValueTypes.SiApiStruct<Duration>(((Task)GenericMarshaler.ToObjInstance(self)).LevelingDelay));
             }
             catch (PyInterruptContextException)
             {
@@ -2834,7 +2834,7 @@ namespace WrpNs_Aspose.WrpNs_Tasks
         {
             try
             {
-                return GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.SiApiStruct<NullableBool>(((Task)GenericMarshaler.ToObjInstance(self)).IgnoreResourceCalendar));
+                return GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.WrpValueTypes.SiApiStruct<NullableBool>(((Task)GenericMarshaler.ToObjInstance(self)).IgnoreResourceCalendar));
             }
             catch (PyInterruptContextException)
             {
@@ -2864,7 +2864,7 @@ namespace WrpNs_Aspose.WrpNs_Tasks
         {
             try
             {
-                return GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.SiApiStruct<NullableBool>(((Task)GenericMarshaler.ToObjInstance(self)).HideBar));
+                return GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.WrpValueTypes.SiApiStruct<NullableBool>(((Task)GenericMarshaler.ToObjInstance(self)).HideBar));
             }
             catch (PyInterruptContextException)
             {
@@ -2894,7 +2894,7 @@ namespace WrpNs_Aspose.WrpNs_Tasks
         {
             try
             {
-                return GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.SiApiStruct<NullableBool>(((Task)GenericMarshaler.ToObjInstance(self)).IsRollup));
+                return GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.WrpValueTypes.SiApiStruct<NullableBool>(((Task)GenericMarshaler.ToObjInstance(self)).IsRollup));
             }
             catch (PyInterruptContextException)
             {
@@ -3056,7 +3056,7 @@ namespace WrpNs_Aspose.WrpNs_Tasks
         {
             try
             {
-                return GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.SiApiStruct<Duration>(((Task)GenericMarshaler.ToObjInstance(self)).ActualWorkProtected));
+                return GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.WrpValueTypes.SiApiStruct<Duration>(((Task)GenericMarshaler.ToObjInstance(self)).ActualWorkProtected));
             }
             catch (PyInterruptContextException)
             {
@@ -3086,7 +3086,7 @@ namespace WrpNs_Aspose.WrpNs_Tasks
         {
             try
             {
-                return GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.SiApiStruct<Duration>(((Task)GenericMarshaler.ToObjInstance(self)).ActualOvertimeWorkProtected));
+                return GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.WrpValueTypes.SiApiStruct<Duration>(((Task)GenericMarshaler.ToObjInstance(self)).ActualOvertimeWorkProtected));
             }
             catch (PyInterruptContextException)
             {
@@ -3116,7 +3116,7 @@ namespace WrpNs_Aspose.WrpNs_Tasks
         {
             try
             {
-                return GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.SiApiStruct<NullableBool>(((Task)GenericMarshaler.ToObjInstance(self)).IsPublished));
+                return GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.WrpValueTypes.SiApiStruct<NullableBool>(((Task)GenericMarshaler.ToObjInstance(self)).IsPublished));
             }
             catch (PyInterruptContextException)
             {
@@ -3289,7 +3289,7 @@ namespace WrpNs_Aspose.WrpNs_Tasks
         {
             try
             {
-                return GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.SiApiStruct<NullableBool>(((Task)GenericMarshaler.ToObjInstance(self)).IsManual));
+                return GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.WrpValueTypes.SiApiStruct<NullableBool>(((Task)GenericMarshaler.ToObjInstance(self)).IsManual));
             }
             catch (PyInterruptContextException)
             {
@@ -3319,7 +3319,7 @@ namespace WrpNs_Aspose.WrpNs_Tasks
         {
             try
             {
-                return GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.SiApiStruct<NullableBool>(((Task)GenericMarshaler.ToObjInstance(self)).IsExpanded));
+                return GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.WrpValueTypes.SiApiStruct<NullableBool>(((Task)GenericMarshaler.ToObjInstance(self)).IsExpanded));
             }
             catch (PyInterruptContextException)
             {
@@ -3500,7 +3500,7 @@ namespace WrpNs_Aspose.WrpNs_Tasks
         {
             try
             {
-                return GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.SiApiStruct<Duration>(((Task)GenericMarshaler.ToObjInstance(self)).ManualDuration));
+                return GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.WrpValueTypes.SiApiStruct<Duration>(((Task)GenericMarshaler.ToObjInstance(self)).ManualDuration));
             }
             catch (PyInterruptContextException)
             {
@@ -3530,7 +3530,7 @@ namespace WrpNs_Aspose.WrpNs_Tasks
         {
             try
             {
-                return GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.SiApiStruct<Duration>(((Task)GenericMarshaler.ToObjInstance(self)).BudgetWork));
+                return GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.WrpValueTypes.SiApiStruct<Duration>(((Task)GenericMarshaler.ToObjInstance(self)).BudgetWork));
             }
             catch (PyInterruptContextException)
             {
@@ -3593,7 +3593,7 @@ namespace WrpNs_Aspose.WrpNs_Tasks
         {
             try
             {
-                return GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.SiApiStruct<NullableBool>(((Task)GenericMarshaler.ToObjInstance(self)).DisplayAsSummary));
+                return GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.WrpValueTypes.SiApiStruct<NullableBool>(((Task)GenericMarshaler.ToObjInstance(self)).DisplayAsSummary));
             }
             catch (PyInterruptContextException)
             {
@@ -3623,7 +3623,7 @@ namespace WrpNs_Aspose.WrpNs_Tasks
         {
             try
             {
-                return GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.SiApiStruct<NullableBool>(((Task)GenericMarshaler.ToObjInstance(self)).IsActive));
+                return GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.WrpValueTypes.SiApiStruct<NullableBool>(((Task)GenericMarshaler.ToObjInstance(self)).IsActive));
             }
             catch (PyInterruptContextException)
             {

@@ -146,7 +146,7 @@ namespace Aspose.WrpGen.Generic {
 				// through ISiApiStruct.Target.
 				if((*srcPtr).Kind != VariantArgKind.ProtoType) {
 					hnd = System.Runtime.InteropServices.GCHandle.FromIntPtr((*srcPtr).Value);
-					src = ((global::Aspose.PyGC.WrpValueTypes.ISiApiStruct)hnd.Target).Target;
+					src = ((global::Aspose.PyGC.ISiApiStruct)hnd.Target).Target;
 				} else {
 					hnd = System.Runtime.InteropServices.GCHandle.FromIntPtr((*srcPtr).Value);
 					src = hnd.Target;

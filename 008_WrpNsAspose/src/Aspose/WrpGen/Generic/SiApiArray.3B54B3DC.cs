@@ -132,7 +132,7 @@ namespace Aspose.WrpGen.Generic {
 				object src;
 				if((*srcPtr).Kind != VariantArgKind.ProtoType) {
 					hnd = System.Runtime.InteropServices.GCHandle.FromIntPtr((*srcPtr).Value);
-					src = ((global::Aspose.PyGC.WrpValueTypes.ISiApiStruct)hnd.Target).Target;
+					src = ((global::Aspose.PyGC.ISiApiStruct)hnd.Target).Target;
 				} else {
 					hnd = System.Runtime.InteropServices.GCHandle.FromIntPtr((*srcPtr).Value);
 					src = hnd.Target;

@@ -194,7 +194,7 @@ namespace Aspose.WrpGen.Generic
                 if ((*srcPtr).Kind != 0)
                 {
                     pinned = GCHandle.FromIntPtr((*srcPtr).Value);
-                    src_obj = ((Aspose.PyGC.WrpValueTypes.ISiApiStruct)pinned.Target).Target;
+                    src_obj = ((Aspose.PyGC.ISiApiStruct)pinned.Target).Target;
                 }
                 else
                 {

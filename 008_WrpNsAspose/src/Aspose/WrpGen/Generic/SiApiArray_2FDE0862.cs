@@ -188,7 +188,7 @@ namespace Aspose.WrpGen.Generic
                 if (((*srcPtr).Kind != 0))
                 {
                     handle = GCHandle.FromIntPtr((*srcPtr).Value);
-                    src = ((Aspose.PyGC.WrpValueTypes.ISiApiStruct)handle.Target).Target;
+                    src = ((Aspose.PyGC.ISiApiStruct)handle.Target).Target;
                 }
                 else
                 {

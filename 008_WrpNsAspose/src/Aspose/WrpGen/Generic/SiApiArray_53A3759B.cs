@@ -183,7 +183,7 @@ namespace Aspose.WrpGen.Generic
                 if ((*srcPtr).Kind != VariantArg.PyTypeCodes.Any)
                 {
                     handle = GCHandle.FromIntPtr((*srcPtr).Value);
-                    source = ((Aspose.PyGC.WrpValueTypes.ISiApiStruct) handle.Target).Target;
+                    source = ((Aspose.PyGC.ISiApiStruct) handle.Target).Target;
                 }
                 else
                 {

@@ -150,7 +150,7 @@ namespace Aspose.WrpGen.Generic
             {
                 var handle = GCHandle.FromIntPtr(listPtr);
                 var list = (Aspose.PSD.FileFormats.Psd.Layers.SmartFilters.SmartFilter[])handle.Target;
-                object value = srcPtr->Kind != VariantKind.Object ? ((Aspose.PyGC.WrpValueTypes.ISiApiStruct)GCHandle.FromIntPtr(srcPtr->Value).Target).Target : GCHandle.FromIntPtr(srcPtr->Value).Target;
+                object value = srcPtr->Kind != VariantKind.Object ? ((Aspose.PyGC.ISiApiStruct)GCHandle.FromIntPtr(srcPtr->Value).Target).Target : GCHandle.FromIntPtr(srcPtr->Value).Target;
                 // A value that is not a plain object is a boxed struct wrapper, so the array or
                 // sequence it holds is read through its Target rather than taken from the handle
                 // directly.

@@ -181,7 +181,7 @@ namespace Aspose.WrpGen.Generic
                 // source object is its Target. Kind 0 means the handle targets the object
                 // directly.
                 object other = (srcPtr->Kind != 0) ?
-                    ((global::Aspose.PyGC.WrpValueTypes.ISiApiStruct)GCHandle.FromIntPtr(srcPtr->Value).Target).Target : GCHandle.FromIntPtr(srcPtr->Value).Target;
+                    ((global::Aspose.PyGC.ISiApiStruct)GCHandle.FromIntPtr(srcPtr->Value).Target).Target : GCHandle.FromIntPtr(srcPtr->Value).Target;
                 // Assigning the array to a slice of itself is handled here without enumerating,
                 // because writing into the array while enumerating it is not possible. A negative
                 // step reverses the whole array.

@@ -171,7 +171,7 @@ namespace Aspose.WrpGen.Generic
                     // A source of any kind other than None is read as a boxed struct wrapper, and
                     // its Target is used as the source.
                     gch = GCHandle.FromIntPtr(srcPtr->Value);
-                    srcObj = ((Aspose.PyGC.WrpValueTypes.ISiApiStruct)gch.Target).Target;
+                    srcObj = ((Aspose.PyGC.ISiApiStruct)gch.Target).Target;
                 }
                 else
                 {

@@ -231,7 +231,7 @@ namespace Aspose.WrpGen.Generic
                 // A wrapped argument is unwrapped to its target, so a slice assignment from the
                 // same array is detected by reference below.
                 object? source = (srcPtr->Kind != VariantArg.RequestType.Unmarshalled
-                                        ? ((Aspose.PyGC.WrpValueTypes.ISiApiStruct)GCHandle.FromIntPtr(srcPtr->Value).Target).Target
+                                        ? ((Aspose.PyGC.ISiApiStruct)GCHandle.FromIntPtr(srcPtr->Value).Target).Target
                                         : GCHandle.FromIntPtr(srcPtr->Value).Target);
 
                 // Self-assignment means the whole array is assigned to itself; a negative step, as

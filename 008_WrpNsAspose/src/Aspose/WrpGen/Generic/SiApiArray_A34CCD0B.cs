@@ -182,7 +182,7 @@ public static class SiApiArray_A34CCD0B
             if (srcPtr->Kind != Interop.VariantKind.AsObject)
             {
                 pinListHandle = GCHandle.FromIntPtr(srcPtr->Value);
-                recvSrc = ((Aspose.PyGC.WrpValueTypes.ISiApiStruct)pinListHandle.Target).Target;
+                recvSrc = ((Aspose.PyGC.ISiApiStruct)pinListHandle.Target).Target;
             }
             else
             {

@@ -176,7 +176,7 @@ public static class SiApiArray_A4A29720
             if (srcPtr->Kind != Interop.VariantKind.AsObject)
             {
                 pinListHandle = GCHandle.FromIntPtr(srcPtr->Value);
-                recvSrc = ((Aspose.PyGC.WrpValueTypes.ISiApiStruct)pinListHandle.Target).Target;
+                recvSrc = ((Aspose.PyGC.ISiApiStruct)pinListHandle.Target).Target;
             }
             else
             {

@@ -168,7 +168,7 @@ namespace Aspose.WrpGen.Generic
                 if ((*srcPtr).Kind != VariantKind.Object)
                 {
                     glist = GCHandle.FromIntPtr((*srcPtr).Value);
-                    srci = ((Aspose.PyGC.WrpValueTypes.ISiApiStruct)glist.Target).Target;
+                    srci = ((Aspose.PyGC.ISiApiStruct)glist.Target).Target;
                 }
                 else
                 {

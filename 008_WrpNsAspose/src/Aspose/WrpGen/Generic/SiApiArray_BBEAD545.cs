@@ -114,7 +114,7 @@ namespace Aspose.WrpGen.Generic
                 if((*srcPtr).Kind != VarKind.Object)
                 {
                     handle = GCHandle.FromIntPtr((*srcPtr).Value);
-                    src = ((Aspose.PyGC.WrpValueTypes.ISiApiStruct)handle.Target).Target;
+                    src = ((Aspose.PyGC.ISiApiStruct)handle.Target).Target;
                 }
                 else
                 {

@@ -127,7 +127,7 @@ namespace Aspose.WrpGen.Generic
                 if((*srcPtr).Kind != PyValueKind.Object)
                 {
                     target = GCHandle.FromIntPtr((*srcPtr).Value);
-                    v_0 = ((Aspose.PyGC.WrpValueTypes.ISiApiStruct)target.Target).Target;
+                    v_0 = ((Aspose.PyGC.ISiApiStruct)target.Target).Target;
                 }
                 else
                 {

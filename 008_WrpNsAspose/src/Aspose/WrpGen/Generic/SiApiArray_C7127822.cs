@@ -89,7 +89,7 @@ namespace Aspose.WrpGen.Generic
 	        			var h_1 = System.Runtime.InteropServices.GCHandle.FromIntPtr(srcPtr->Value);
 	        			// A struct wrapper is unwrapped to the value it holds, and a class handle
 	        			// is used as it stands.
-	        			src = srcPtr->Kind != VarKind.Class ? ((Aspose.PyGC.WrpValueTypes.ISiApiStruct)h_1.Target).Target
+	        			src = srcPtr->Kind != VarKind.Class ? ((Aspose.PyGC.ISiApiStruct)h_1.Target).Target
 							: h_1.Target;
 							
         			}

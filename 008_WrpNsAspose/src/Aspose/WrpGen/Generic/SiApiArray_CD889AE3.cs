@@ -69,7 +69,7 @@ namespace Aspose.WrpGen.Generic
                 if (index < 0 || index >= array.Length)
                     return 2;
 
-                *oarg_0 = Interop.GenericMarshaler.FromNotNullInstance(new global::Aspose.PyGC.SiApiStruct<global::Aspose.PSD.PointF>(array[index]));
+                *oarg_0 = Interop.GenericMarshaler.FromNotNullInstance(new global::Aspose.PyGC.WrpValueTypes.SiApiStruct<global::Aspose.PSD.PointF>(array[index]));
                 return 0;
             }
             catch (Interop.PyInterruptContextException)
@@ -90,7 +90,7 @@ namespace Aspose.WrpGen.Generic
             try
             {
                 var listHandle = GCHandle.FromIntPtr(listPtr);
-                return Interop.GenericMarshaler.FromNotNullInstance(new global::Aspose.PyGC.SiApiStruct<global::Aspose.PSD.PointF>(((global::Aspose.PSD.PointF[])listHandle.Target)[index]));
+                return Interop.GenericMarshaler.FromNotNullInstance(new global::Aspose.PyGC.WrpValueTypes.SiApiStruct<global::Aspose.PSD.PointF>(((global::Aspose.PSD.PointF[])listHandle.Target)[index]));
             }
             catch (Interop.PyInterruptContextException)
             { return IntPtr.Zero; }

@@ -176,7 +176,7 @@ namespace Aspose.WrpGen.Generic
                 if (srcPtr->Kind != 0) // is not fully-derived
                 {
                     gch = GCHandle.FromIntPtr(srcPtr->Value);
-                    src = ((Aspose.PyGC.WrpValueTypes.ISiApiStruct)gch.Target).Target;
+                    src = ((Aspose.PyGC.ISiApiStruct)gch.Target).Target;
                 }
                 else // is fully-derived
                 {

@@ -23,7 +23,7 @@ namespace Aspose.WrpGen.Generic
                 // changes made through the wrapper do not reach the sequence.
                 if (nativeRef.MoveNext())
                 {
-                    *oarg_0 = GenericMarshaler.FromNotNullInstance<Aspose.PyGC.SiApiStruct<Aspose.PSD.PointF>>(new Aspose.PyGC.SiApiStruct<Aspose.PSD.PointF>((Aspose.PSD.PointF)nativeRef.Current));
+                    *oarg_0 = GenericMarshaler.FromNotNullInstance<Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.PSD.PointF>>(new Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.PSD.PointF>((Aspose.PSD.PointF)nativeRef.Current));
                     return (int)ReturnCode.Success;
                 }
             }

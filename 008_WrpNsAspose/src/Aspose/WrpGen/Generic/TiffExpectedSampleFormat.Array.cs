@@ -176,7 +176,7 @@ namespace Aspose.WrpGen.Generic
                 if (srcPtr->Kind != 0)
                 {
                     var srcHandle = GCHandle.FromIntPtr(srcPtr->Value);
-                    srcObj = ((Aspose.PyGC.WrpValueTypes.ISiApiStruct)srcHandle.Target).Target;
+                    srcObj = ((Aspose.PyGC.ISiApiStruct)srcHandle.Target).Target;
                 }
                 else 
                 {

@@ -182,7 +182,7 @@ namespace Aspose.WrpGen.Generic
         			if ((*srcPtr).Kind != 0)
         			{
                     var gch_X = System.Runtime.InteropServices.GCHandle.FromIntPtr((*srcPtr).Value);
-                    nseqrhs = ((Aspose.PyGC.WrpValueTypes.ISiApiStruct)gch_X.Target).Target;
+                    nseqrhs = ((Aspose.PyGC.ISiApiStruct)gch_X.Target).Target;
         			}
         			else
         			{
@@ -701,7 +701,7 @@ namespace Aspose.WrpGen.Generic
         			if ((*srcPtr).Kind != 0)
         			{
                     var gch_X = System.Runtime.InteropServices.GCHandle.FromIntPtr((*srcPtr).Value);
-                    nseqrhs = ((Aspose.PyGC.WrpValueTypes.ISiApiStruct)gch_X.Target).Target;
+                    nseqrhs = ((Aspose.PyGC.ISiApiStruct)gch_X.Target).Target;
         			}
         			else
         			{

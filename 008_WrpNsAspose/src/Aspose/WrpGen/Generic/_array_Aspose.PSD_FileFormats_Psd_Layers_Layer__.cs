@@ -190,7 +190,7 @@ namespace Aspose.WrpGen.Generic
                 if ((*srcPtr).Kind != 0)
                 {
                     handle = GCHandle.FromIntPtr((*srcPtr).Value);
-                    var structMakers = ((Aspose.PyGC.WrpValueTypes.ISiApiStruct)handle.Target);
+                    var structMakers = ((Aspose.PyGC.ISiApiStruct)handle.Target);
                     obj = structMakers.Target;
                 }
                 else

@@ -29,7 +29,7 @@ public static class WrpCs_HatchBru_C5BB326A
     {
     	try
     	{
-    		return GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.SiApiStruct<Aspose.PSD.Color>(((Aspose.PSD.Brushes.HatchBrush)GenericMarshaler.ToObjInstance(self)).ForegroundColor));
+    		return GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.PSD.Color>(((Aspose.PSD.Brushes.HatchBrush)GenericMarshaler.ToObjInstance(self)).ForegroundColor));
     	}
     	catch (PyInterruptContextException) { return 0; } 
 		catch (Exception e) { ExchangeHost.ReportException(e); return 0; }
@@ -49,7 +49,7 @@ public static class WrpCs_HatchBru_C5BB326A
     {
     	try
     	{
-    		return GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.SiApiStruct<Aspose.PSD.Color>(((Aspose.PSD.Brushes.HatchBrush)GenericMarshaler.ToObjInstance(self)).BackgroundColor));
+    		return GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.PSD.Color>(((Aspose.PSD.Brushes.HatchBrush)GenericMarshaler.ToObjInstance(self)).BackgroundColor));
     	}
     	catch (PyInterruptContextException) { return 0; } 
 		catch (Exception e) { ExchangeHost.ReportException(e); return 0; }

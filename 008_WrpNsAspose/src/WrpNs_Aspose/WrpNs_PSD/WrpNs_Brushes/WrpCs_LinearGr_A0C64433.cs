@@ -187,7 +187,7 @@ public static class WrpCs_LinearGr_A0C64433
     	{
     		// The colour struct is boxed into SiApiStruct to get a handle; editing that copy does
     		// not change the brush's start colour.
-    		return GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.SiApiStruct<Aspose.PSD.Color>(((Aspose.PSD.Brushes.LinearGradientBrush)GenericMarshaler.ToObjInstance(self)).StartColor));
+    		return GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.PSD.Color>(((Aspose.PSD.Brushes.LinearGradientBrush)GenericMarshaler.ToObjInstance(self)).StartColor));
     	}
     	catch (PyInterruptContextException) { return 0; } 
 		catch (Exception e) { ExchangeHost.ReportException(e); return 0; }
@@ -207,7 +207,7 @@ public static class WrpCs_LinearGr_A0C64433
     {
     	try
     	{
-    		return GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.SiApiStruct<Aspose.PSD.Color>(((Aspose.PSD.Brushes.LinearGradientBrush)GenericMarshaler.ToObjInstance(self)).EndColor));
+    		return GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.PSD.Color>(((Aspose.PSD.Brushes.LinearGradientBrush)GenericMarshaler.ToObjInstance(self)).EndColor));
     	}
     	catch (PyInterruptContextException) { return 0; } 
 		catch (Exception e) { ExchangeHost.ReportException(e); return 0; }

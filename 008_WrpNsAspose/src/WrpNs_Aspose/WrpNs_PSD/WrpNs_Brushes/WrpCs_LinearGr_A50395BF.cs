@@ -16,7 +16,7 @@ namespace WrpNs_Aspose.WrpNs_PSD.WrpNs_Brushes {
 		/// </summary>
 		public static IntPtr get_Rectangle(IntPtr self) {
 			try {
-				return GenericMarshaler.FromNotNullInstance(new global::Aspose.PyGC.SiApiStruct<global::Aspose.PSD.RectangleF>(((global::Aspose.PSD.Brushes.LinearGradientBrushBase) GenericMarshaler.ToObjInstance(self)).Rectangle));
+				return GenericMarshaler.FromNotNullInstance(new global::Aspose.PyGC.WrpValueTypes.SiApiStruct<global::Aspose.PSD.RectangleF>(((global::Aspose.PSD.Brushes.LinearGradientBrushBase) GenericMarshaler.ToObjInstance(self)).Rectangle));
 			} catch (PyInterruptContextException) {
 				return default;
 			} catch (Exception x) {

@@ -147,7 +147,7 @@ namespace WrpNs_Aspose.WrpNs_PSD.WrpNs_Brushes {
 		/// </summary>
 		public static IntPtr get_CenterColor(IntPtr self) {
 			try {
-				return GenericMarshaler.FromNotNullInstance(new global::Aspose.PyGC.SiApiStruct<global::Aspose.PSD.Color>(((global::Aspose.PSD.Brushes.PathGradientBrush) GenericMarshaler.ToObjInstance(self)).CenterColor));
+				return GenericMarshaler.FromNotNullInstance(new global::Aspose.PyGC.WrpValueTypes.SiApiStruct<global::Aspose.PSD.Color>(((global::Aspose.PSD.Brushes.PathGradientBrush) GenericMarshaler.ToObjInstance(self)).CenterColor));
 			} catch (PyInterruptContextException) {
 				return default;
 			} catch (Exception x) {

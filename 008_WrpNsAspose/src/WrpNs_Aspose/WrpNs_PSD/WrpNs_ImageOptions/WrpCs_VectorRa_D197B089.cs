@@ -140,7 +140,7 @@ public static class WrpCs_VectorRa_D197B089
       {
             try
             {
-                  Aspose.PyGC.SiApiStruct<Aspose.PSD.SizeF> res0  = new Aspose.PyGC.SiApiStruct<Aspose.PSD.SizeF>(((global::Aspose.PSD.ImageOptions.VectorRasterizationOptions)GenericMarshaler.ToObjInstance(self)).PageSize);
+                  Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.PSD.SizeF> res0  = new Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.PSD.SizeF>(((global::Aspose.PSD.ImageOptions.VectorRasterizationOptions)GenericMarshaler.ToObjInstance(self)).PageSize);
                   return(GenericMarshaler.FromNotNullInstance(res0));
             }
             catch (PyInterruptContextException ) { return 0; }
@@ -190,7 +190,7 @@ public static class WrpCs_VectorRa_D197B089
       {
             try
             {
-                  Aspose.PyGC.SiApiStruct<Aspose.PSD.Color> res0  = new Aspose.PyGC.SiApiStruct<Aspose.PSD.Color>(((global::Aspose.PSD.ImageOptions.VectorRasterizationOptions)GenericMarshaler.ToObjInstance(self)).BackgroundColor);
+                  Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.PSD.Color> res0  = new Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.PSD.Color>(((global::Aspose.PSD.ImageOptions.VectorRasterizationOptions)GenericMarshaler.ToObjInstance(self)).BackgroundColor);
                   return(GenericMarshaler.FromNotNullInstance(res0));
             }
             catch (PyInterruptContextException ) { return 0; }
@@ -211,7 +211,7 @@ public static class WrpCs_VectorRa_D197B089
       {
             try
             {
-                  Aspose.PyGC.SiApiStruct<Aspose.PSD.Color> res0  = new Aspose.PyGC.SiApiStruct<Aspose.PSD.Color>(((global::Aspose.PSD.ImageOptions.VectorRasterizationOptions)GenericMarshaler.ToObjInstance(self)).DrawColor);
+                  Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.PSD.Color> res0  = new Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.PSD.Color>(((global::Aspose.PSD.ImageOptions.VectorRasterizationOptions)GenericMarshaler.ToObjInstance(self)).DrawColor);
                   return(GenericMarshaler.FromNotNullInstance(res0));
             }
             catch (PyInterruptContextException ) { return 0; }

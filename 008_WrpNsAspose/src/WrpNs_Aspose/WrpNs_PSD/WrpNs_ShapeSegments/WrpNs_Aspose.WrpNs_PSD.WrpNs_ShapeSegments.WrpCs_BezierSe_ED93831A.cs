@@ -26,7 +26,7 @@ namespace WrpNs_Aspose.WrpNs_PSD.WrpNs_ShapeSegments
 			{
 				// The point is a value type, so it is wrapped in a struct holder before a handle
 				// can be made for it.
-				return Aspose.WrpGen.Interop.GenericMarshaler.FromNotNullInstance(new global::Aspose.PyGC.SiApiStruct<global::Aspose.PSD.PointF>(((global::Aspose.PSD.ShapeSegments.BezierSegment)GenericMarshaler.ToObjInstance(self)).FirstControlPoint));
+				return Aspose.WrpGen.Interop.GenericMarshaler.FromNotNullInstance(new global::Aspose.PyGC.WrpValueTypes.SiApiStruct<global::Aspose.PSD.PointF>(((global::Aspose.PSD.ShapeSegments.BezierSegment)GenericMarshaler.ToObjInstance(self)).FirstControlPoint));
 			}
 			catch (PyInterruptContextException) { return default(nint); }
 			catch (Exception e) { ExchangeHost.ReportException(e); return default(nint); }
@@ -36,7 +36,7 @@ namespace WrpNs_Aspose.WrpNs_PSD.WrpNs_ShapeSegments
 		{
 			try
 			{
-				return Aspose.WrpGen.Interop.GenericMarshaler.FromNotNullInstance(new global::Aspose.PyGC.SiApiStruct<global::Aspose.PSD.PointF>(((global::Aspose.PSD.ShapeSegments.BezierSegment)GenericMarshaler.ToObjInstance(self)).SecondControlPoint));
+				return Aspose.WrpGen.Interop.GenericMarshaler.FromNotNullInstance(new global::Aspose.PyGC.WrpValueTypes.SiApiStruct<global::Aspose.PSD.PointF>(((global::Aspose.PSD.ShapeSegments.BezierSegment)GenericMarshaler.ToObjInstance(self)).SecondControlPoint));
 			}
 			catch (PyInterruptContextException) { return default(nint); }
 			catch (Exception e) { ExchangeHost.ReportException(e); return default(nint); }

@@ -25,7 +25,7 @@ namespace WrpNs_Aspose.WrpNs_PSD.WrpNs_ShapeSegments
 			{
 				// The getter goes through the base shape segment type, and the point is boxed in a
 				// struct holder because it is a value type.
-				return Aspose.WrpGen.Interop.GenericMarshaler.FromNotNullInstance(new global::Aspose.PyGC.SiApiStruct<global::Aspose.PSD.PointF>(((global::Aspose.PSD.ShapeSegment)(global::Aspose.PSD.ShapeSegments.LineSegment)GenericMarshaler.ToObjInstance(self)).StartPoint));
+				return Aspose.WrpGen.Interop.GenericMarshaler.FromNotNullInstance(new global::Aspose.PyGC.WrpValueTypes.SiApiStruct<global::Aspose.PSD.PointF>(((global::Aspose.PSD.ShapeSegment)(global::Aspose.PSD.ShapeSegments.LineSegment)GenericMarshaler.ToObjInstance(self)).StartPoint));
 			}
 			catch (PyInterruptContextException) { return default(nint); }
 			catch (Exception e) { ExchangeHost.ReportException(e); return default(nint); }
@@ -35,7 +35,7 @@ namespace WrpNs_Aspose.WrpNs_PSD.WrpNs_ShapeSegments
 		{
 			try
 			{
-				return Aspose.WrpGen.Interop.GenericMarshaler.FromNotNullInstance(new global::Aspose.PyGC.SiApiStruct<global::Aspose.PSD.PointF>(((global::Aspose.PSD.ShapeSegment)(global::Aspose.PSD.ShapeSegments.LineSegment)GenericMarshaler.ToObjInstance(self)).EndPoint));
+				return Aspose.WrpGen.Interop.GenericMarshaler.FromNotNullInstance(new global::Aspose.PyGC.WrpValueTypes.SiApiStruct<global::Aspose.PSD.PointF>(((global::Aspose.PSD.ShapeSegment)(global::Aspose.PSD.ShapeSegments.LineSegment)GenericMarshaler.ToObjInstance(self)).EndPoint));
 			}
 			catch (PyInterruptContextException) { return default(nint); }
 			catch (Exception e) { ExchangeHost.ReportException(e); return default(nint); }

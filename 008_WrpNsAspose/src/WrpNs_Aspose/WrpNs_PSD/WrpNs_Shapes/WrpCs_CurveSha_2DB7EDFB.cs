@@ -89,7 +89,7 @@ namespace WrpNs_Aspose.WrpNs_PSD.WrpNs_Shapes {
         {
             // Bounds come back as a value struct, so they are boxed before a handle is made; later
             // changes to the shape do not alter a rectangle already returned.
-            nint r = global::Aspose.WrpGen.Interop.GenericMarshaler.FromNotNullInstance(new global::Aspose.PyGC.SiApiStruct<global::Aspose.PSD.RectangleF>((((ObjectWithBounds)((CurveShape)global::Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(self))).GetBounds(((Matrix)global::Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(iarg_0))))));
+            nint r = global::Aspose.WrpGen.Interop.GenericMarshaler.FromNotNullInstance(new global::Aspose.PyGC.WrpValueTypes.SiApiStruct<global::Aspose.PSD.RectangleF>((((ObjectWithBounds)((CurveShape)global::Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(self))).GetBounds(((Matrix)global::Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(iarg_0))))));
             return r;
         }
         catch (global::Aspose.WrpGen.Interop.PyInterruptContextException) { return default; }
@@ -104,7 +104,7 @@ namespace WrpNs_Aspose.WrpNs_PSD.WrpNs_Shapes {
             // This overload also takes the pen into account when measuring; both the matrix and
             // the pen handles must resolve to objects of those types, otherwise the cast fails and
             // the error is reported.
-            nint r = global::Aspose.WrpGen.Interop.GenericMarshaler.FromNotNullInstance(new global::Aspose.PyGC.SiApiStruct<global::Aspose.PSD.RectangleF>((((ObjectWithBounds)((CurveShape)global::Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(self))).GetBounds(((Matrix)global::Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(iarg_0)), ((Pen)global::Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(iarg_1))))));
+            nint r = global::Aspose.WrpGen.Interop.GenericMarshaler.FromNotNullInstance(new global::Aspose.PyGC.WrpValueTypes.SiApiStruct<global::Aspose.PSD.RectangleF>((((ObjectWithBounds)((CurveShape)global::Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(self))).GetBounds(((Matrix)global::Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(iarg_0)), ((Pen)global::Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(iarg_1))))));
             return r;
         }
         catch (global::Aspose.WrpGen.Interop.PyInterruptContextException) { return default; }
@@ -145,7 +145,7 @@ namespace WrpNs_Aspose.WrpNs_PSD.WrpNs_Shapes {
         {
             // Reads the bounds through the base class that declares them; the result is boxed like
             // the result of GetBounds.
-            nint r = global::Aspose.WrpGen.Interop.GenericMarshaler.FromNotNullInstance(new global::Aspose.PyGC.SiApiStruct<global::Aspose.PSD.RectangleF>((((ObjectWithBounds)((CurveShape)global::Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(self))).Bounds)));
+            nint r = global::Aspose.WrpGen.Interop.GenericMarshaler.FromNotNullInstance(new global::Aspose.PyGC.WrpValueTypes.SiApiStruct<global::Aspose.PSD.RectangleF>((((ObjectWithBounds)((CurveShape)global::Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(self))).Bounds)));
             return r;
         }
         catch (global::Aspose.WrpGen.Interop.PyInterruptContextException) { return default; }
@@ -158,7 +158,7 @@ namespace WrpNs_Aspose.WrpNs_PSD.WrpNs_Shapes {
         try
         {
             // The centre is a point struct and is boxed the same way as the bounds.
-            nint r = global::Aspose.WrpGen.Interop.GenericMarshaler.FromNotNullInstance(new global::Aspose.PyGC.SiApiStruct<global::Aspose.PSD.PointF>((((Shape)((CurveShape)global::Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(self))).Center)));
+            nint r = global::Aspose.WrpGen.Interop.GenericMarshaler.FromNotNullInstance(new global::Aspose.PyGC.WrpValueTypes.SiApiStruct<global::Aspose.PSD.PointF>((((Shape)((CurveShape)global::Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(self))).Center)));
             return r;
         }
         catch (global::Aspose.WrpGen.Interop.PyInterruptContextException) { return default; }

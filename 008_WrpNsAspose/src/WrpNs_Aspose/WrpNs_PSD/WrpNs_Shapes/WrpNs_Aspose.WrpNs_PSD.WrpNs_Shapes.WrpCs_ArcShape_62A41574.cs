@@ -50,7 +50,7 @@ namespace WrpNs_Aspose.WrpNs_PSD.WrpNs_Shapes
 			{
 				// The matrix argument is cast with a hard cast, so a handle of the wrong type
 				// throws and the host gets a zero handle.
-				return Aspose.WrpGen.Interop.GenericMarshaler.FromNotNullInstance(new global::Aspose.PyGC.SiApiStruct<global::Aspose.PSD.RectangleF>(((global::Aspose.PSD.ObjectWithBounds)(global::Aspose.PSD.Shapes.ArcShape)GenericMarshaler.ToObjInstance(self)).GetBounds((global::Aspose.PSD.Matrix)GenericMarshaler.ToObjInstance(iarg_0))));
+				return Aspose.WrpGen.Interop.GenericMarshaler.FromNotNullInstance(new global::Aspose.PyGC.WrpValueTypes.SiApiStruct<global::Aspose.PSD.RectangleF>(((global::Aspose.PSD.ObjectWithBounds)(global::Aspose.PSD.Shapes.ArcShape)GenericMarshaler.ToObjInstance(self)).GetBounds((global::Aspose.PSD.Matrix)GenericMarshaler.ToObjInstance(iarg_0))));
 			}
 			catch (PyInterruptContextException) { return default(nint); }
 			catch (Exception e) { ExchangeHost.ReportException(e); return default(nint); }
@@ -62,7 +62,7 @@ namespace WrpNs_Aspose.WrpNs_PSD.WrpNs_Shapes
 			{
 				// This overload also takes a pen, and both arguments are hard cast in the same way
 				// as in the single-argument version.
-				return Aspose.WrpGen.Interop.GenericMarshaler.FromNotNullInstance(new global::Aspose.PyGC.SiApiStruct<global::Aspose.PSD.RectangleF>(((global::Aspose.PSD.ObjectWithBounds)(global::Aspose.PSD.Shapes.ArcShape)GenericMarshaler.ToObjInstance(self)).GetBounds((global::Aspose.PSD.Matrix)GenericMarshaler.ToObjInstance(iarg_0), (global::Aspose.PSD.Pen)GenericMarshaler.ToObjInstance(iarg_1))));
+				return Aspose.WrpGen.Interop.GenericMarshaler.FromNotNullInstance(new global::Aspose.PyGC.WrpValueTypes.SiApiStruct<global::Aspose.PSD.RectangleF>(((global::Aspose.PSD.ObjectWithBounds)(global::Aspose.PSD.Shapes.ArcShape)GenericMarshaler.ToObjInstance(self)).GetBounds((global::Aspose.PSD.Matrix)GenericMarshaler.ToObjInstance(iarg_0), (global::Aspose.PSD.Pen)GenericMarshaler.ToObjInstance(iarg_1))));
 			}
 			catch (PyInterruptContextException) { return default(nint); }
 			catch (Exception e) { ExchangeHost.ReportException(e); return default(nint); }
@@ -97,7 +97,7 @@ namespace WrpNs_Aspose.WrpNs_PSD.WrpNs_Shapes
 		{
 			try
 			{
-				return Aspose.WrpGen.Interop.GenericMarshaler.FromNotNullInstance(new global::Aspose.PyGC.SiApiStruct<global::Aspose.PSD.PointF>(((global::Aspose.PSD.Shapes.ArcShape)GenericMarshaler.ToObjInstance(self)).StartPoint));
+				return Aspose.WrpGen.Interop.GenericMarshaler.FromNotNullInstance(new global::Aspose.PyGC.WrpValueTypes.SiApiStruct<global::Aspose.PSD.PointF>(((global::Aspose.PSD.Shapes.ArcShape)GenericMarshaler.ToObjInstance(self)).StartPoint));
 			}
 			catch (PyInterruptContextException) { return default(nint); }
 			catch (Exception e) { ExchangeHost.ReportException(e); return default(nint); }
@@ -107,7 +107,7 @@ namespace WrpNs_Aspose.WrpNs_PSD.WrpNs_Shapes
 		{
 			try
 			{
-				return Aspose.WrpGen.Interop.GenericMarshaler.FromNotNullInstance(new global::Aspose.PyGC.SiApiStruct<global::Aspose.PSD.PointF>(((global::Aspose.PSD.Shapes.ArcShape)GenericMarshaler.ToObjInstance(self)).EndPoint));
+				return Aspose.WrpGen.Interop.GenericMarshaler.FromNotNullInstance(new global::Aspose.PyGC.WrpValueTypes.SiApiStruct<global::Aspose.PSD.PointF>(((global::Aspose.PSD.Shapes.ArcShape)GenericMarshaler.ToObjInstance(self)).EndPoint));
 			}
 			catch (PyInterruptContextException) { return default(nint); }
 			catch (Exception e) { ExchangeHost.ReportException(e); return default(nint); }

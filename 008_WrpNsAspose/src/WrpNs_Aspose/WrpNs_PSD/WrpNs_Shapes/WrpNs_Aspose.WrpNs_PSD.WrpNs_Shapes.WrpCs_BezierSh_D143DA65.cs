@@ -48,7 +48,7 @@ namespace WrpNs_Aspose.WrpNs_PSD.WrpNs_Shapes
 			{
 				// The matrix is hard cast, so an argument of the wrong type throws and gives a
 				// zero handle.
-				return Aspose.WrpGen.Interop.GenericMarshaler.FromNotNullInstance(new global::Aspose.PyGC.SiApiStruct<global::Aspose.PSD.RectangleF>(((global::Aspose.PSD.ObjectWithBounds)(global::Aspose.PSD.Shapes.BezierShape)GenericMarshaler.ToObjInstance(self)).GetBounds((global::Aspose.PSD.Matrix)GenericMarshaler.ToObjInstance(iarg_0))));
+				return Aspose.WrpGen.Interop.GenericMarshaler.FromNotNullInstance(new global::Aspose.PyGC.WrpValueTypes.SiApiStruct<global::Aspose.PSD.RectangleF>(((global::Aspose.PSD.ObjectWithBounds)(global::Aspose.PSD.Shapes.BezierShape)GenericMarshaler.ToObjInstance(self)).GetBounds((global::Aspose.PSD.Matrix)GenericMarshaler.ToObjInstance(iarg_0))));
 			}
 			catch (PyInterruptContextException) { return default(nint); }
 			catch (Exception e) { ExchangeHost.ReportException(e); return default(nint); }
@@ -60,7 +60,7 @@ namespace WrpNs_Aspose.WrpNs_PSD.WrpNs_Shapes
 			{
 				// The pen overload hard casts both arguments in the same way as the matrix-only
 				// overload.
-				return Aspose.WrpGen.Interop.GenericMarshaler.FromNotNullInstance(new global::Aspose.PyGC.SiApiStruct<global::Aspose.PSD.RectangleF>(((global::Aspose.PSD.ObjectWithBounds)(global::Aspose.PSD.Shapes.BezierShape)GenericMarshaler.ToObjInstance(self)).GetBounds((global::Aspose.PSD.Matrix)GenericMarshaler.ToObjInstance(iarg_0), (global::Aspose.PSD.Pen)GenericMarshaler.ToObjInstance(iarg_1))));
+				return Aspose.WrpGen.Interop.GenericMarshaler.FromNotNullInstance(new global::Aspose.PyGC.WrpValueTypes.SiApiStruct<global::Aspose.PSD.RectangleF>(((global::Aspose.PSD.ObjectWithBounds)(global::Aspose.PSD.Shapes.BezierShape)GenericMarshaler.ToObjInstance(self)).GetBounds((global::Aspose.PSD.Matrix)GenericMarshaler.ToObjInstance(iarg_0), (global::Aspose.PSD.Pen)GenericMarshaler.ToObjInstance(iarg_1))));
 			}
 			catch (PyInterruptContextException) { return default(nint); }
 			catch (Exception e) { ExchangeHost.ReportException(e); return default(nint); }
@@ -71,7 +71,7 @@ namespace WrpNs_Aspose.WrpNs_PSD.WrpNs_Shapes
 			try
 			{
 				// Bounds is a value type, so it is boxed in a struct holder before it is returned.
-				return Aspose.WrpGen.Interop.GenericMarshaler.FromNotNullInstance(new global::Aspose.PyGC.SiApiStruct<global::Aspose.PSD.RectangleF>(((global::Aspose.PSD.ObjectWithBounds)(global::Aspose.PSD.Shapes.BezierShape)GenericMarshaler.ToObjInstance(self)).Bounds));
+				return Aspose.WrpGen.Interop.GenericMarshaler.FromNotNullInstance(new global::Aspose.PyGC.WrpValueTypes.SiApiStruct<global::Aspose.PSD.RectangleF>(((global::Aspose.PSD.ObjectWithBounds)(global::Aspose.PSD.Shapes.BezierShape)GenericMarshaler.ToObjInstance(self)).Bounds));
 			}
 			catch (PyInterruptContextException) { return default(nint); }
 			catch (Exception e) { ExchangeHost.ReportException(e); return default(nint); }
@@ -81,7 +81,7 @@ namespace WrpNs_Aspose.WrpNs_PSD.WrpNs_Shapes
 		{
 			try
 			{
-				return Aspose.WrpGen.Interop.GenericMarshaler.FromNotNullInstance(new global::Aspose.PyGC.SiApiStruct<global::Aspose.PSD.PointF>(((global::Aspose.PSD.Shape)(global::Aspose.PSD.Shapes.BezierShape)GenericMarshaler.ToObjInstance(self)).Center));
+				return Aspose.WrpGen.Interop.GenericMarshaler.FromNotNullInstance(new global::Aspose.PyGC.WrpValueTypes.SiApiStruct<global::Aspose.PSD.PointF>(((global::Aspose.PSD.Shape)(global::Aspose.PSD.Shapes.BezierShape)GenericMarshaler.ToObjInstance(self)).Center));
 			}
 			catch (PyInterruptContextException) { return default(nint); }
 			catch (Exception e) { ExchangeHost.ReportException(e); return default(nint); }
@@ -115,7 +115,7 @@ namespace WrpNs_Aspose.WrpNs_PSD.WrpNs_Shapes
 			try
 			{
 				// EndPoint is read through the polygon shape base type.
-				return Aspose.WrpGen.Interop.GenericMarshaler.FromNotNullInstance(new global::Aspose.PyGC.SiApiStruct<global::Aspose.PSD.PointF>(((global::Aspose.PSD.Shapes.PolygonShape)(global::Aspose.PSD.Shapes.BezierShape)GenericMarshaler.ToObjInstance(self)).EndPoint));
+				return Aspose.WrpGen.Interop.GenericMarshaler.FromNotNullInstance(new global::Aspose.PyGC.WrpValueTypes.SiApiStruct<global::Aspose.PSD.PointF>(((global::Aspose.PSD.Shapes.PolygonShape)(global::Aspose.PSD.Shapes.BezierShape)GenericMarshaler.ToObjInstance(self)).EndPoint));
 			}
 			catch (PyInterruptContextException) { return default(nint); }
 			catch (Exception e) { ExchangeHost.ReportException(e); return default(nint); }

@@ -5,10 +5,15 @@ namespace Aspose.WrpGen.Interop
     /// </summary>
     public static class ArgKind
     {
+        public const int Info = VariantKind.Object;
+        public const int ExtObj = VariantKind.Object;
         public const int U8 = VariantKind.Object;
         public const int Instance = VariantKind.Object;
         public const int Object = VariantKind.Object;
         public const int PyList = VariantKind.PyList;
         public const int PySequence = VariantKind.PySequence;
+        public const int ObjInstance = VariantKind.Object;
+        public const int List = VariantKind.PyList;
+        public const int Sequence = VariantKind.PySequence;
     }
 }

@@ -67,6 +67,23 @@ namespace Aspose.WrpGen.Interop
         }
 
 
+        /// <summary>Runs an entry point's body: its result, or 0 after an interrupt or a reported exception.</summary>
+        internal static nint Let(Func<nint> body)
+        {
+            try { return body(); }
+            catch (PyInterruptContextException) { return 0; }
+            catch (Exception ex) { ReportException(ex); return 0; }
+        }
+
+        /// <summary>Runs an entry point's body that writes its out slot: 1 when done, -1 after an interrupt or a reported exception.</summary>
+        internal static int Let(Action body)
+        {
+            try { body(); return 1; }
+            catch (PyInterruptContextException) { return -1; }
+            catch (Exception ex) { ReportException(ex); return -1; }
+        }
+
+
         internal static void ReportExceptionIfCan(Exception ex)
         {
             // Unlike ReportException, silently does nothing when no reporter is set.

@@ -87,6 +87,13 @@ namespace Aspose.WrpGen.Interop
 
         public static object ToVarInstance(VariantArg* arg) => ToDualGensInstance(arg);
 
+        /// <summary>The same operations on a VariantArg the host passes by reference (in).</summary>
+        public static object ToDualGensInstance(in VariantArg arg) => ToDualGensInstance(arg.Kind, arg.Value);
+
+        public static object ToDualGensNotNullInstance(in VariantArg arg) => ToDualGensNotNullInstance(arg.Kind, arg.Value);
+
+        public static T ToStcInstance<T>(in VariantArg arg) => (T) ToDualGensNotNullInstance(arg.Kind, arg.Value);
+
         public static object ToObjInstancePendingArg(VariantArg* arg) => ToDualGensInstance(arg);
 
         public static object ToObjInstancePendingContextArg(VariantArg* arg) => ToDualGensInstance(arg);

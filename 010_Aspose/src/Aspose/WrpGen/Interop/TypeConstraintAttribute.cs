@@ -8,6 +8,11 @@ namespace Aspose.WrpGen.Interop
     {
         public TypeConstraintAttribute(Type type) { Type = type; }
 
+        /// <summary>A string parameter, with the encoding the host hands it in.</summary>
+        public TypeConstraintAttribute(Type type, string encoding) { Type = type; Encoding = encoding; }
+
         public Type Type { get; }
+
+        public string Encoding { get; }
     }
 }

@@ -3,8 +3,15 @@ namespace Aspose.WrpGen.Interop
     /// <summary>VariantArg.Kind values under the names some entry points use (see VariantKind).</summary>
     public static class VarKind
     {
+        public const int PyObject = VariantKind.Object;
         public const int WrpValueType = VariantKind.SiApiStruct;
         public const int Py = VariantKind.Object;
         public const int DotNet = VariantKind.SiApiStruct;
+        public const int List = VariantKind.PyList;
+        public const int Entity = VariantKind.Object;
+        public const int Sequence = VariantKind.PySequence;
+        public const int Object = VariantKind.Object;
+        public const int Class = VariantKind.SiApiStruct;
+        public const int Seqv = VariantKind.PySequence;
     }
 }

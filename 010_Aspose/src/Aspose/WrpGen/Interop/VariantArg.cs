@@ -19,6 +19,7 @@ namespace Aspose.WrpGen.Interop
             public const int VK_VALUE_TYPE = Interop.VariantKind.SiApiStruct;
             public const int ObjectInstance = Interop.VariantKind.Object;
             public const int Class = Interop.VariantKind.SiApiStruct;
+            public const int SiApiStruct = Interop.VariantKind.SiApiStruct;
         }
 
         public static class kind
@@ -36,6 +37,77 @@ namespace Aspose.WrpGen.Interop
         public const int KindPySequence = Interop.VariantKind.PySequence;
         public const int Kind_PySequence = Interop.VariantKind.PySequence;
         public const int KindPyUnicode = Interop.VariantKind.PyUnicode;
+
+        public static class VariantArgKind
+        {
+            public const int WrpRec = Interop.VariantKind.SiApiStruct;
+        }
+
+        public static class RequestType
+        {
+            public const int Marshalled = Interop.VariantKind.SiApiStruct;
+            public const int Unmarshalled = Interop.VariantKind.Object;
+            public const int List = Interop.VariantKind.PyList;
+            public const int Sequence = Interop.VariantKind.PySequence;
+        }
+
+        public static class KindStatus
+        {
+            public const int Struct = Interop.VariantKind.SiApiStruct;
+        }
+
+        public static class PyTypeCodes
+        {
+            public const int Any = Interop.VariantKind.Object;
+            public const int List = Interop.VariantKind.PyList;
+            public const int Sequence = Interop.VariantKind.PySequence;
+        }
+
+        public static class Kind_t
+        {
+            public const int RefOType = Interop.VariantKind.SiApiStruct;
+        }
+
+        public static class Kinds
+        {
+            public const int SiApiStruct = Interop.VariantKind.SiApiStruct;
+        }
+
+        public static class VarantKind
+        {
+            public const int ObjInstance = Interop.VariantKind.Object;
+            public const int PyList = Interop.VariantKind.PyList;
+            public const int PySequence = Interop.VariantKind.PySequence;
+        }
+
+        public static class KindCode
+        {
+            public const int ImplObject = Interop.VariantKind.Object;
+            public const int PyList = Interop.VariantKind.PyList;
+            public const int PySequence = Interop.VariantKind.PySequence;
+        }
+
+        public static class KIND
+        {
+            public const int Object = Interop.VariantKind.Object;
+        }
+
+        public static class EnumKind
+        {
+            public const int PyGcRef = Interop.VariantKind.SiApiStruct;
+        }
+
+        public static class VarType
+        {
+            public const int SiApiStruct = Interop.VariantKind.SiApiStruct;
+        }
+        public const int BasEmbedded = Interop.VariantKind.SiApiStruct;
+        public const int BasUnmanaged = Interop.VariantKind.Object;
+        public const int BasList = Interop.VariantKind.PyList;
+        public const int BasSeq = Interop.VariantKind.PySequence;
+        public const int StandardKind = Interop.VariantKind.Object;
+        public const int PyListKind = Interop.VariantKind.PyList;
+        public const int PySequenceKind = Interop.VariantKind.PySequence;
 
         public static class ArgKind
         {

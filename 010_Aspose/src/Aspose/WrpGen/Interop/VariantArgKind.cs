@@ -5,6 +5,8 @@ namespace Aspose.WrpGen.Interop
     /// </summary>
     public static class VariantArgKind
     {
+        public const int Native = VariantKind.Object;
+        public const int CliRef = VariantKind.SiApiStruct;
         public const int oHandleGCValue = VariantKind.SiApiStruct;
         public const int Sequence = VariantKind.PySequence;
         public const int Object = VariantKind.Object;
@@ -24,6 +26,14 @@ namespace Aspose.WrpGen.Interop
         public const int ManagedObject = VariantKind.Object;
         public const int Plain = VariantKind.SiApiStruct;
         public const int Value = VariantKind.SiApiStruct;
+        public const int Var = VariantKind.Object;
+        public const int Simple = VariantKind.Object;
+        public const int ProtoType = VariantKind.Object;
+        public const int VariantArgObject = VariantKind.Object;
+        public const int VariantArgStruct = VariantKind.SiApiStruct;
+        public const int VariantArgList = VariantKind.PyList;
+        public const int VariantArgTuple = VariantKind.PySequence;
+        public const int PySeq = VariantKind.PySequence;
     }
 
     public static class VariantObjectKind

@@ -6,6 +6,13 @@ namespace Aspose.WrpGen.Interop
     /// </summary>
     public static class VariantKind
     {
+        public const int ObjectInstance = Object;
+        public const int Instance = Object;
+        public const int GcObject = Object;
+        public const int CsObject = Object;
+        public const int PinnedCsObject = Object;
+        public const int PyIArgument = Object;
+        public const int ChrPtr = Object;
         public const int StructType = SiApiStruct;
         public const int Struct = SiApiStruct;
         public const int Invalid = SiApiStruct;
@@ -34,5 +41,21 @@ namespace Aspose.WrpGen.Interop
         public const int PySeq = PySequence;
         public const int Handle = SiApiStruct;
         public const int HandleSimAPI = SiApiStruct;
+        public const int Createable = SiApiStruct;
+        public const int Obj = Object;
+        public const int Si = SiApiStruct;
+        public const int AsObject = Object;
+        public const int Casted = Object;
+        public const int Null = SiApiStruct;
+        public const int AsPySequence = PySequence;
+        public const int AsPyList = PyList;
+        public const int Sequence = PySequence;
+        public const int Sequance = PySequence;
+        public const int SEQ = PySequence;
+        public const int Reference = Object;
+        public const int Pinned = SiApiStruct;
+        public const int OBJ = Object;
+        public const int LIST = PyList;
+        public const int InteropType = SiApiStruct;
     }
 }

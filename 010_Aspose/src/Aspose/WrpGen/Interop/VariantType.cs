@@ -5,5 +5,8 @@ namespace Aspose.WrpGen.Interop
     {
         public const int Py = VariantKind.Object;
         public const int Object = VariantKind.Object;
+        public const int NotVariant = VariantKind.Object;
+        public const int PyIterable = VariantKind.PySequence;
+        public const int PySequence = VariantKind.PySequence;
     }
 }

@@ -4,5 +4,6 @@ namespace Aspose.WrpGen.Interop
     public static class WrpTypeKind
     {
         public const int ApiStruct = VariantKind.SiApiStruct;
+        public const int WPK_SI_API_STRUCT = VariantKind.SiApiStruct;
     }
 }

@@ -507,7 +507,7 @@ namespace Aspose.WrpGen.Generic
                     nativeSrcObj =  GCHandle.FromIntPtr((*srcPtr).Value).Target;
                 }
                 else { 
-                    nativeSrcObj = ((Aspose.PyGC.WrpValueTypes.ISiApiStruct)GCHandle.FromIntPtr((*srcPtr).Value).Target).Target;
+                    nativeSrcObj = ((Aspose.PyGC.ISiApiStruct)GCHandle.FromIntPtr((*srcPtr).Value).Target).Target;
                 }
                 
                 // A list cannot be enumerated while items are added to it. For that reason,
@@ -609,7 +609,7 @@ namespace Aspose.WrpGen.Generic
                 }
                 else { 
                     itemHandle = GCHandle.FromIntPtr((*srcPtr).Value);
-                    nativeSrcObj = ((Aspose.PyGC.WrpValueTypes.ISiApiStruct)itemHandle.Target).Target;
+                    nativeSrcObj = ((Aspose.PyGC.ISiApiStruct)itemHandle.Target).Target;
                 }
                 
                 // When the list is assigned from itself, the source is never enumerated while the

@@ -120,7 +120,7 @@ namespace Aspose.WrpGen.Generic
 				ICollection<GanttBarShowFor> list = (ICollection<GanttBarShowFor>)listHandle.Target;
 				// An Object variant's handle targets the source itself; any other kind targets an
 				// ISiApiStruct wrapper whose Target holds the source.
-				object srcTarget = srcPtr->Kind == global::Aspose.WrpGen.Interop.VariantKind.Object ? GCHandle.FromIntPtr(srcPtr->Value).Target : ((global::Aspose.PyGC.WrpValueTypes.ISiApiStruct)GCHandle.FromIntPtr(srcPtr->Value).Target).Target;
+				object srcTarget = srcPtr->Kind == global::Aspose.WrpGen.Interop.VariantKind.Object ? GCHandle.FromIntPtr(srcPtr->Value).Target : ((global::Aspose.PyGC.ISiApiStruct)GCHandle.FromIntPtr(srcPtr->Value).Target).Target;
 				// Appending a list to itself is done by doubling it, so the source is never
 				// enumerated while it grows.
 				if (object.ReferenceEquals(list, srcTarget))

@@ -430,7 +430,7 @@ namespace Aspose.WrpGen.Generic
             {
                 var nativeHndl = global::System.Runtime.InteropServices.GCHandle.FromIntPtr(listPtr);
                 var iconSelf = (global::System.Collections.Generic.List<global::Aspose.Tasks.WorkWeek>)nativeHndl.Target;
-                var src = (srcPtr)->Kind == global::Aspose.WrpGen.Interop.VariantArg.VariantKind.ObjInstance ? global::System.Runtime.InteropServices.GCHandle.FromIntPtr((srcPtr)->Value).Target : ((global::Aspose.PyGC.WrpValueTypes.ISiApiStruct)global::System.Runtime.InteropServices.GCHandle.FromIntPtr((srcPtr)->Value).Target).Target;
+                var src = (srcPtr)->Kind == global::Aspose.WrpGen.Interop.VariantArg.VariantKind.ObjInstance ? global::System.Runtime.InteropServices.GCHandle.FromIntPtr((srcPtr)->Value).Target : ((global::Aspose.PyGC.ISiApiStruct)global::System.Runtime.InteropServices.GCHandle.FromIntPtr((srcPtr)->Value).Target).Target;
                 // Appending a list to itself is done as a doubling, because enumerating the list
                 // while adding to it would throw once the list changes during enumeration.
                 if (ReferenceEquals(iconSelf, src))
@@ -502,7 +502,7 @@ namespace Aspose.WrpGen.Generic
             {
                 var nativeHndl = global::System.Runtime.InteropServices.GCHandle.FromIntPtr(listPtr);
                 var iconSelf = (global::System.Collections.Generic.List<global::Aspose.Tasks.WorkWeek>)nativeHndl.Target;
-                var src = (srcPtr)->Kind == global::Aspose.WrpGen.Interop.VariantArg.VariantKind.ObjInstance ? global::System.Runtime.InteropServices.GCHandle.FromIntPtr((srcPtr)->Value).Target : ((global::Aspose.PyGC.WrpValueTypes.ISiApiStruct)global::System.Runtime.InteropServices.GCHandle.FromIntPtr((srcPtr)->Value).Target).Target;
+                var src = (srcPtr)->Kind == global::Aspose.WrpGen.Interop.VariantArg.VariantKind.ObjInstance ? global::System.Runtime.InteropServices.GCHandle.FromIntPtr((srcPtr)->Value).Target : ((global::Aspose.PyGC.ISiApiStruct)global::System.Runtime.InteropServices.GCHandle.FromIntPtr((srcPtr)->Value).Target).Target;
                 if (ReferenceEquals(iconSelf, src))
                 {
                     if (step < 0)

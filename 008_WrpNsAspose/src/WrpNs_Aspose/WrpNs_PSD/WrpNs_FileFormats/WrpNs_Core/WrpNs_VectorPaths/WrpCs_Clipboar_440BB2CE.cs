@@ -63,7 +63,7 @@ namespace WrpNs_Aspose.WrpNs_PSD.WrpNs_FileFormats.WrpNs_Core.WrpNs_VectorPaths
 			{
 				Aspose.PSD.FileFormats.Core.VectorPaths.ClipboardRecord __py_self__ = (Aspose.PSD.FileFormats.Core.VectorPaths.ClipboardRecord)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(self);
 				Aspose.PSD.RectangleF return_value_ = __py_self__.BoundingRect;
-				var __st_obx_ = new Aspose.PyGC.SiApiStruct<Aspose.PSD.RectangleF>(return_value_);
+				var __st_obx_ = new Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.PSD.RectangleF>(return_value_);
 				return Aspose.WrpGen.Interop.GenericMarshaler.FromNotNullInstance(__st_obx_);
 			}
 			catch (Aspose.WrpGen.Interop.PyInterruptContextException)

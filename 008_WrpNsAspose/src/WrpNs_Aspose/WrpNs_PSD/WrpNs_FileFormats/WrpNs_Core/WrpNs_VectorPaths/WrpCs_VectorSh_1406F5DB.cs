@@ -304,7 +304,7 @@ namespace WrpNs_Aspose.WrpNs_PSD.WrpNs_FileFormats.WrpNs_Core.WrpNs_VectorPaths
             {
                 global::Aspose.PSD.FileFormats.Core.VectorPaths.VectorShapeBoundingBox rm_self = (global::Aspose.PSD.FileFormats.Core.VectorPaths.VectorShapeBoundingBox)global::Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(self)!;
                 global::Aspose.PSD.Rectangle rt = rm_self.Bounds;
-                return global::Aspose.WrpGen.Interop.GenericMarshaler.FromNotNullInstance(new global::Aspose.PyGC.SiApiStruct<global::Aspose.PSD.Rectangle>(rt));
+                return global::Aspose.WrpGen.Interop.GenericMarshaler.FromNotNullInstance(new global::Aspose.PyGC.WrpValueTypes.SiApiStruct<global::Aspose.PSD.Rectangle>(rt));
             }
             catch (global::Aspose.WrpGen.Interop.PyInterruptContextException)
             {

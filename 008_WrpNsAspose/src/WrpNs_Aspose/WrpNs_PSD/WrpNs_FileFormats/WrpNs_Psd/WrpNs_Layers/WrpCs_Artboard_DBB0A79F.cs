@@ -17,7 +17,7 @@ namespace WrpNs_Aspose.WrpNs_PSD.WrpNs_FileFormats.WrpNs_Psd.WrpNs_Layers
             {
                 // The colour is a struct, so it is wrapped in SiApiStruct before marshaling; the
                 // host receives a handle to that wrapper, and 0 means failure.
-                return GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.SiApiStruct<Aspose.PSD.Color>(((Aspose.PSD.Image)(Aspose.PSD.FileFormats.Psd.Layers.ArtboardLayer)GenericMarshaler.ToObjInstance(self)).BackgroundColor));
+                return GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.PSD.Color>(((Aspose.PSD.Image)(Aspose.PSD.FileFormats.Psd.Layers.ArtboardLayer)GenericMarshaler.ToObjInstance(self)).BackgroundColor));
             }
             catch (PyInterruptContextException err) { return 0; }
             catch (Exception err) { ExchangeHost.ReportException(err); return 0; }

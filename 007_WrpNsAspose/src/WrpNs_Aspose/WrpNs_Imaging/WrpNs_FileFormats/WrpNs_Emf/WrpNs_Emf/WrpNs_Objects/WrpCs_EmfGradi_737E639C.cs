@@ -4,7 +4,6 @@ using System.Runtime.Loader;
 using System.Runtime.Versioning;
 using System.Security.Cryptography;
 using System.Security.Cryptography.X509Certificates;
-using Python.Runtime;
 using Aspose.WrpGen.Interop;
 using Codecs = Aspose.WrpGen.Interop.Codecs;
 using Aspose.Imaging;

@@ -148,7 +148,7 @@ namespace WrpNs_Aspose.WrpNs_PSD.WrpNs_FileFormats.WrpNs_Psd.WrpNs_Layers.WrpNs_
 		{
             try
             {
-                return Aspose.WrpGen.Interop.GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.SiApiStruct<Aspose.PSD.Point>(((Aspose.PSD.FileFormats.Psd.Layers.Animation.LayerState)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(self)).PositionOffset));
+                return Aspose.WrpGen.Interop.GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.PSD.Point>(((Aspose.PSD.FileFormats.Psd.Layers.Animation.LayerState)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(self)).PositionOffset));
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException)
             {

@@ -43,7 +43,7 @@ public static IntPtr get_Color(IntPtr self)
         try
 		{
             Aspose.PSD.FileFormats.Psd.Layers.FillSettings.IColorFillSettings nobj = (Aspose.PSD.FileFormats.Psd.Layers.FillSettings.IColorFillSettings)GenericMarshaler.ToObjInstance(self);
-            return GenericMarshaler.FromNotNullInstance<Aspose.PyGC.SiApiStruct<Aspose.PSD.Color>>(new Aspose.PyGC.SiApiStruct<Aspose.PSD.Color>(nobj.Color));
+            return GenericMarshaler.FromNotNullInstance<Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.PSD.Color>>(new Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.PSD.Color>(nobj.Color));
         }
         catch (PyInterruptContextException)
 		{

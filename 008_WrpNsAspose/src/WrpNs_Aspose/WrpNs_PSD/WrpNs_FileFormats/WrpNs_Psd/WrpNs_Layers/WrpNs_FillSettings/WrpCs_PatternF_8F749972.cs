@@ -90,7 +90,7 @@ namespace WrpNs_Aspose.WrpNs_PSD.WrpNs_FileFormats.WrpNs_Psd.WrpNs_Layers.WrpNs_
 
                 // Color is a struct, so it is wrapped in SiApiStruct to give the host a heap
                 // object it can hold a handle to.
-                return GenericMarshaler.FromNotNullInstance(new global::Aspose.PyGC.SiApiStruct<global::Aspose.PSD.Color>( color ));
+                return GenericMarshaler.FromNotNullInstance(new global::Aspose.PyGC.WrpValueTypes.SiApiStruct<global::Aspose.PSD.Color>( color ));
             }
             catch (PyInterruptContextException)
             {

@@ -30,7 +30,7 @@ namespace WrpNs_Aspose.WrpNs_PSD.WrpNs_FileFormats.WrpNs_Psd.WrpNs_Layers.WrpNs_
             {
                 // The rectangle is boxed and marshaled into a handle that the callback receives in
                 // place of the struct itself.
-                iarg_0 = Aspose.WrpGen.Interop.GenericMarshaler.FromNotNullInstance(new global::Aspose.PyGC.SiApiStruct<global::Aspose.PSD.Rectangle>(parg_0));
+                iarg_0 = Aspose.WrpGen.Interop.GenericMarshaler.FromNotNullInstance(new global::Aspose.PyGC.WrpValueTypes.SiApiStruct<global::Aspose.PSD.Rectangle>(parg_0));
                 global::Aspose.WrpGen.Interop.VariantArg resarg = default(global::Aspose.WrpGen.Interop.VariantArg);
                 // After this point the handle belongs to the callback, and freeing it here as well
                 // would release it twice.

@@ -20,7 +20,7 @@ namespace WrpNs_Aspose.WrpNs_PSD.WrpNs_FileFormats.WrpNs_Psd.WrpNs_Layers.WrpNs_
             {
                 // The result is wrapped in SiApiStruct so the host receives a value-type rectangle
                 // through a non-null instance handle.
-                return GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.SiApiStruct<Aspose.PSD.Rectangle>(((Aspose.PSD.FileFormats.Psd.Layers.LayerEffects.StrokeEffect)GenericMarshaler.ToObjInstance(self)).GetEffectBounds(GenericMarshaler.ToStcInstance<Aspose.PSD.Rectangle>(iarg_0), iarg_1 != 0 ? true : false)));
+                return GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.PSD.Rectangle>(((Aspose.PSD.FileFormats.Psd.Layers.LayerEffects.StrokeEffect)GenericMarshaler.ToObjInstance(self)).GetEffectBounds(GenericMarshaler.ToStcInstance<Aspose.PSD.Rectangle>(iarg_0), iarg_1 != 0 ? true : false)));
             }
             catch (PyInterruptContextException) { return IntPtr.Zero; }
             catch (Exception exc_) { ExchangeHost.ReportException(exc_); return IntPtr.Zero; }

@@ -18,7 +18,7 @@ namespace WrpNs_Aspose.WrpNs_PSD.WrpNs_FileFormats.WrpNs_Psd.WrpNs_Layers.WrpNs_
 			{
 				// The Color struct is boxed in SiApiStruct before a handle is made, just as in the
 				// concrete effect bridge.
-				return WrpLibInterop.GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.SiApiStruct<Aspose.PSD.Color>(((Aspose.PSD.FileFormats.Psd.Layers.LayerEffects.IShadowEffect)WrpLibInterop.GenericMarshaler.ToObjInstance(self)).Color));
+				return WrpLibInterop.GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.PSD.Color>(((Aspose.PSD.FileFormats.Psd.Layers.LayerEffects.IShadowEffect)WrpLibInterop.GenericMarshaler.ToObjInstance(self)).Color));
 			}
 			catch (PyInterruptContextException)
 			{

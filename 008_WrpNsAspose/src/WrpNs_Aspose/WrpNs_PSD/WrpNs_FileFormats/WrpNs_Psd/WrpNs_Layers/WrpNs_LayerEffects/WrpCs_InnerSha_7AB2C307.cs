@@ -22,7 +22,7 @@ namespace WrpNs_Aspose.WrpNs_PSD.WrpNs_FileFormats.WrpNs_Psd.WrpNs_Layers.WrpNs_
 		{
 			try
 			{
-				return WrpLibInterop.GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.SiApiStruct<Aspose.PSD.Rectangle>(((Aspose.PSD.FileFormats.Psd.Layers.LayerEffects.InnerShadowEffect)WrpLibInterop.GenericMarshaler.ToObjInstance(self)).GetEffectBounds(WrpLibInterop.GenericMarshaler.ToStcInstance<Aspose.PSD.Rectangle>(iarg_0), iarg_1)));
+				return WrpLibInterop.GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.PSD.Rectangle>(((Aspose.PSD.FileFormats.Psd.Layers.LayerEffects.InnerShadowEffect)WrpLibInterop.GenericMarshaler.ToObjInstance(self)).GetEffectBounds(WrpLibInterop.GenericMarshaler.ToStcInstance<Aspose.PSD.Rectangle>(iarg_0), iarg_1)));
 			}
 			catch (PyInterruptContextException)
 			{
@@ -61,7 +61,7 @@ namespace WrpNs_Aspose.WrpNs_PSD.WrpNs_FileFormats.WrpNs_Psd.WrpNs_Layers.WrpNs_
 		{
 			try
 			{
-				return WrpLibInterop.GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.SiApiStruct<Aspose.PSD.Color>(((Aspose.PSD.FileFormats.Psd.Layers.LayerEffects.InnerShadowEffect)WrpLibInterop.GenericMarshaler.ToObjInstance(self)).Color));
+				return WrpLibInterop.GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.PSD.Color>(((Aspose.PSD.FileFormats.Psd.Layers.LayerEffects.InnerShadowEffect)WrpLibInterop.GenericMarshaler.ToObjInstance(self)).Color));
 			}
 			catch (PyInterruptContextException)
 			{

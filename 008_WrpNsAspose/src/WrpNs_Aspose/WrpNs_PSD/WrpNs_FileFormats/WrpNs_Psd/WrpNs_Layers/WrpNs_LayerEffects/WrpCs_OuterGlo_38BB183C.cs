@@ -25,7 +25,7 @@ namespace WrpNs_Aspose.WrpNs_PSD.WrpNs_FileFormats.WrpNs_Psd.WrpNs_Layers.WrpNs_
     {
       try
       {
-        return Aspose.WrpGen.Interop.GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.SiApiStruct<Aspose.PSD.Rectangle>(((Aspose.PSD.FileFormats.Psd.Layers.LayerEffects.OuterGlowEffect)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(self)).GetEffectBounds(Aspose.WrpGen.Interop.GenericMarshaler.ToStcInstance<Aspose.PSD.Rectangle>(iarg_0), (int)iarg_1)));
+        return Aspose.WrpGen.Interop.GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.PSD.Rectangle>(((Aspose.PSD.FileFormats.Psd.Layers.LayerEffects.OuterGlowEffect)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(self)).GetEffectBounds(Aspose.WrpGen.Interop.GenericMarshaler.ToStcInstance<Aspose.PSD.Rectangle>(iarg_0), (int)iarg_1)));
       }
       catch (Aspose.WrpGen.Interop.PyInterruptContextException)
       {

@@ -393,7 +393,7 @@ namespace WrpNs_Aspose.WrpNs_PSD.WrpNs_FileFormats.WrpNs_Psd.WrpNs_Layers.WrpNs_
                 // Rectangle is a value type, so it is wrapped in SiApiStruct and marshalled as an
                 // object handle; the host gets a boxed snapshot, and changing it does not touch
                 // Bounds until set_Bounds is called.
-                return global::Aspose.WrpGen.Interop.GenericMarshaler.FromNotNullInstance(new global::Aspose.PyGC.SiApiStruct<global::Aspose.PSD.Rectangle>(((global::Aspose.PSD.FileFormats.Psd.Layers.LayerResources.IPlacedLayerResource)global::Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(self)).Bounds));
+                return global::Aspose.WrpGen.Interop.GenericMarshaler.FromNotNullInstance(new global::Aspose.PyGC.WrpValueTypes.SiApiStruct<global::Aspose.PSD.Rectangle>(((global::Aspose.PSD.FileFormats.Psd.Layers.LayerResources.IPlacedLayerResource)global::Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(self)).Bounds));
             }
             catch( global::Aspose.WrpGen.Interop.PyInterruptContextException )
             {

@@ -55,7 +55,7 @@ namespace WrpNs_Aspose.WrpNs_PSD.WrpNs_FileFormats.WrpNs_Psd.WrpNs_Layers.WrpNs_
         /// </summary>
         public static nint call_000_GetCurvePointByIndex(nint self, int iarg_0, int iarg_1) {
             try {
-                return GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.SiApiStruct<Aspose.PSD.Point>(((Aspose.PSD.FileFormats.Psd.Layers.LayerResources.CurvesContinuousManager)GenericMarshaler.ToObjInstance(self)).GetCurvePointByIndex(iarg_0, iarg_1)));
+                return GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.PSD.Point>(((Aspose.PSD.FileFormats.Psd.Layers.LayerResources.CurvesContinuousManager)GenericMarshaler.ToObjInstance(self)).GetCurvePointByIndex(iarg_0, iarg_1)));
             }
             catch(PyInterruptContextException) {
                 return 0;

@@ -63,7 +63,7 @@ namespace WrpNs_Aspose.WrpNs_PSD.WrpNs_FileFormats.WrpNs_Psd.WrpNs_Layers.WrpNs_
                 // The upcast to PhflResource selects the GetRgbColor declared on that base type.
                 // The inner cast to PhflResourceVersion3 still rejects handles to other Phfl
                 // versions.
-                return Aspose.WrpGen.Interop.GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.SiApiStruct<Aspose.PSD.Color>(((Aspose.PSD.FileFormats.Psd.Layers.LayerResources.PhflResource)(Aspose.PSD.FileFormats.Psd.Layers.LayerResources.PhflResourceVersion3)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(self)).GetRgbColor()));
+                return Aspose.WrpGen.Interop.GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.PSD.Color>(((Aspose.PSD.FileFormats.Psd.Layers.LayerResources.PhflResource)(Aspose.PSD.FileFormats.Psd.Layers.LayerResources.PhflResourceVersion3)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(self)).GetRgbColor()));
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException)
             {

@@ -40,7 +40,7 @@ namespace WrpNs_Aspose.WrpNs_PSD.WrpNs_FileFormats.WrpNs_Psd.WrpNs_Layers.WrpNs_
             // The colour is a value type, so it is boxed in SiApiStruct to give the host a handle
             // to hold. A failed call returns a zero handle that the caller must check.
             try
-            { return GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.SiApiStruct<Aspose.PSD.Color>(((Aspose.PSD.FileFormats.Psd.Layers.LayerResources.PhflResourceVersion2)GenericMarshaler.ToObjInstance(self)).GetRgbColor())); }
+            { return GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.PSD.Color>(((Aspose.PSD.FileFormats.Psd.Layers.LayerResources.PhflResourceVersion2)GenericMarshaler.ToObjInstance(self)).GetRgbColor())); }
             catch (PyInterruptContextException e)
             { return default; }
             catch (Exception e)

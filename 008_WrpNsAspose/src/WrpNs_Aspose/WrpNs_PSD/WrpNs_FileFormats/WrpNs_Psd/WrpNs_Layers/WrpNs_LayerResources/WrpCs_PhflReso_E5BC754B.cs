@@ -13,7 +13,7 @@ namespace WrpNs_Aspose.WrpNs_PSD.WrpNs_FileFormats.WrpNs_Psd.WrpNs_Layers.WrpNs_
             // The colour struct is boxed in SiApiStruct so the host receives an object handle. A
             // failure returns a zero handle.
             try
-            { return GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.SiApiStruct<Aspose.PSD.Color>(((Aspose.PSD.FileFormats.Psd.Layers.LayerResources.PhflResource)GenericMarshaler.ToObjInstance(self)).GetRgbColor())); }
+            { return GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.PSD.Color>(((Aspose.PSD.FileFormats.Psd.Layers.LayerResources.PhflResource)GenericMarshaler.ToObjInstance(self)).GetRgbColor())); }
             catch (PyInterruptContextException e)
             { return default; }
             catch (Exception e)

@@ -153,7 +153,7 @@ namespace WrpNs_Aspose.WrpNs_PSD.WrpNs_FileFormats.WrpNs_Psd.WrpNs_Layers.WrpNs_
             // Rectangle is a struct, so it is wrapped in SiApiStruct before marshalling to give
             // the host a handle object. FromNotNullInstance fits because a freshly built wrapper
             // is never null.
-            try { return Aspose.WrpGen.Interop.GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.SiApiStruct<global::Aspose.PSD.Rectangle>(((global::Aspose.PSD.FileFormats.Psd.Layers.LayerResources.PlacedResource)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(self)).Bounds)); }
+            try { return Aspose.WrpGen.Interop.GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.WrpValueTypes.SiApiStruct<global::Aspose.PSD.Rectangle>(((global::Aspose.PSD.FileFormats.Psd.Layers.LayerResources.PlacedResource)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(self)).Bounds)); }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException) { return System.IntPtr.Zero; }
             catch (System.Exception ex) { Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex); return System.IntPtr.Zero; }
         }

@@ -410,7 +410,7 @@ _retval_[ 1 ] = nint.Zero;
                     // The Color struct is boxed into a wrapper so it can cross as an object
                     // handle. A non-null instance is always supplied here, because the wrapper is
                     // always constructed.
-                    _marshaler_0_ = GenericMarshaler.FromNotNullInstance((object?)new global::Aspose.PyGC.SiApiStruct<global::Aspose.PSD.Color>( value ) );
+                    _marshaler_0_ = GenericMarshaler.FromNotNullInstance((object?)new global::Aspose.PyGC.WrpValueTypes.SiApiStruct<global::Aspose.PSD.Color>( value ) );
                     _release_marshalers_ = false;
                     int _result_ = PyTpApi_ITextSty_3EB5ED30.PyField_000_Set_FillColor.Value( PyObjId, _marshaler_0_ , &_retval_proxy_ );
                     if( _result_ != 1 )
@@ -451,7 +451,7 @@ _retval_[ 1 ] = nint.Zero;
                 nint _marshaler_0_ = default;
                 bool _release_marshalers_ = true;
                 try {
-                    _marshaler_0_ = GenericMarshaler.FromNotNullInstance((object?)new global::Aspose.PyGC.SiApiStruct<global::Aspose.PSD.Color>( value ) );
+                    _marshaler_0_ = GenericMarshaler.FromNotNullInstance((object?)new global::Aspose.PyGC.WrpValueTypes.SiApiStruct<global::Aspose.PSD.Color>( value ) );
                     _release_marshalers_ = false;
                     int _result_ = PyTpApi_ITextSty_3EB5ED30.PyField_000_Set_StrokeColor.Value( PyObjId, _marshaler_0_ , &_retval_proxy_ );
                     if( _result_ != 1 )

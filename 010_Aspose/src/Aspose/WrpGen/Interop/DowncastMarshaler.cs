@@ -1,5 +1,3 @@
-using Aspose.Cells;
-using Aspose.WrpCommon;
 using System;
 using System.Collections.Generic;
 using System.Drawing;
@@ -13,7 +11,7 @@ namespace Aspose.WrpGen.Interop
         private const int KindNil = 2;
         private const int KindObject = 6;
 
-        private static Dictionary<string, PyNewByTpName> mEndTypes;
+        private static Dictionary<string, PyNewByTpName> mEndTypes = new Dictionary<string, PyNewByTpName>();
         /// <summary>
         /// Dispatches on the exact runtime type name, so a subclass without its own entry in
         /// mEndTypes gets the generic conversion rather than its base type's wrapper.

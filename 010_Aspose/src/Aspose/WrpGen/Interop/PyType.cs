@@ -1,0 +1,9 @@
+namespace Aspose.WrpGen.Interop
+{
+    /// <summary>Kind values of VariantArg under another name (int constants).</summary>
+    public static class PyType
+    {
+        public const int List = VariantKind.PyList;
+        public const int Sequence = VariantKind.PySequence;
+    }
+}
