@@ -16,6 +16,7 @@ namespace Example
             Part003.Run();
             Part015.Run();
             Part005.Run();
+            Part006.Run();
             Reverse.Run();
         }
     }

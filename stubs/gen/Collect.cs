@@ -40,7 +40,9 @@ namespace StandInGen
         readonly ConcurrentDictionary<SyntaxTree, SemanticModel> models = new ConcurrentDictionary<SyntaxTree, SemanticModel>();
 
         public SemanticModel Model(SyntaxTree t) => models.GetOrAdd(t, x => Comp.GetSemanticModel(x, ignoreAccessibility: true));
-        public void NewPass(CSharpCompilation c) { Comp = c; models.Clear(); }
+        public void NewPass(CSharpCompilation c) { Comp = c; models.Clear(); RuntimeBound = c.GetTypeByMetadataName("Aspose.WrpGen.Interop.GenericMarshaler") != null; }
+        /// <summary>The runtime (010) is among the references: a glue name left unbound on a library value is then the library's member.</summary>
+        public bool RuntimeBound;
 
         public bool UnderRoot(string p) => p != null && Roots.Any(r => p == r || p.StartsWith(r + ".", StringComparison.Ordinal));
         public bool RootPrefix(string p) => p != null && Roots.Any(r => r.StartsWith(p + ".", StringComparison.Ordinal));
@@ -80,6 +82,7 @@ namespace StandInGen
                     case UsingDirectiveSyntax u: Using(u); break;
                     case MemberAccessExpressionSyntax _:
                     case ObjectCreationExpressionSyntax _:
+                    case ImplicitObjectCreationExpressionSyntax _:
                     case CastExpressionSyntax _:
                     case ElementAccessExpressionSyntax _:
                     case InvocationExpressionSyntax _:
@@ -168,11 +171,9 @@ namespace StandInGen
             var name = Seg(n);
             if (G.IsGlueName(n.Identifier.ValueText)) return null;
             var sc = ScopeOf(n);
-            if (sc.Lib.Count == 0)
-            {
-                foreach (var st in sc.Static) if (G.Fq.Contains(st + "." + name)) return st + "." + name;
-                return null;
-            }
+            // A nested type brought in by 'using static' is the one meant (C# would call it ambiguous otherwise).
+            foreach (var st in sc.Static) if (G.Fq.Contains(st + "." + name)) return st + "." + name;
+            if (sc.Lib.Count == 0) return null;
             bool typical = LibTypical(n);
             if (typical) E.LibTypical.Add(name);
             if (E.SimpleCands.TryGetValue(name, out var cs)) cs.IntersectWith(sc.Lib); else E.SimpleCands[name] = new HashSet<string>(sc.Lib);
@@ -347,6 +348,8 @@ namespace StandInGen
             if (ent.K == EK.Path) return TRef.Lib(ent.Path, args);
             if (ent.K == EK.Type && ent.T != null)
             {
+                // A generic name bound to the non-generic type of the same name (Lib<T> beside Lib): the generic one is meant.
+                if (ent.T.IsLib && gen != null && args.Length > 0 && ent.T.Args.Length == 0 && !ent.T.LibPath.Contains('`')) return TRef.Lib(ent.T.LibPath + "`" + args.Length, args);
                 if (ent.T.IsLib) return TRef.Lib(ent.T.LibPath, args.Length == ent.T.Args.Length ? args : ent.T.Args);
                 if (ent.T.Shape == 'N' && args.Length > 0) return TRef.Named(ent.T.Name, args);
                 return ent.T;
@@ -457,6 +460,7 @@ namespace StandInGen
                         {
                             if (t.IsLib && it.IsIntegral) Under(t, it.Name);
                             else if (t.IsIntegral && it.IsLib) Under(it, t.Name);
+                            else if (t.IsLib && ConvOperand(it) || it.IsLib && ConvOperand(t)) E.Ops.Add((it, t));
                         }
                         return Ent.Val(t);
                     }
@@ -499,6 +503,18 @@ namespace StandInGen
                         }
                         return Ent.Val(t);
                     }
+                case ImplicitObjectCreationExpressionSyntax io:
+                    {
+                        // new (args) takes the type its target names.
+                        var (t, _) = CtxCore(io, 0);
+                        var args = Args(io.ArgumentList);
+                        if (t?.IsLib == true)
+                        {
+                            E.H(t.LibPath).Newed = true;
+                            E.Uses.Add(new Use { Owner = t.LibPath, Receiver = t, Name = ".ctor", Kind = MK.Ctor, Args = args });
+                        }
+                        return Ent.Val(t);
+                    }
                 case ElementAccessExpressionSyntax ea:
                     {
                         var recv = Eval(ea.Expression);
@@ -528,6 +544,8 @@ namespace StandInGen
                 default: return Ent.Val(SemType(e));
             }
         }
+
+        static bool ConvOperand(TRef t) => t.Shape == 'K' && (t.Name is "string" or "double" or "float" or "decimal" or "bool" or "char");
 
         void Under(TRef t, string kw) { var h = E.H(t.LibPath); h.Underlying[kw] = h.Underlying.GetValueOrDefault(kw) + 1; }
 
@@ -628,7 +646,7 @@ namespace StandInGen
                         if (sym is ITypeSymbol) return FromBinding(node);
                         // A glue name read off an explicit cast to a library type is still the library's member ((Lib)x).Value.
                         bool castRecv = node is MemberAccessExpressionSyntax cm && cm.Expression is ParenthesizedExpressionSyntax { Expression: CastExpressionSyntax };
-                        if (sym is IMethodSymbol xm && xm.ReducedFrom != null && !IsLib(xm) || G.IsGlueName(right.Identifier.ValueText) && !castRecv
+                        if (sym is IMethodSymbol xm && xm.ReducedFrom != null && !IsLib(xm) || G.IsGlueName(right.Identifier.ValueText) && !castRecv && !(G.RuntimeBound && (sym == null || IsLib(sym)))
                             || Regex.IsMatch(right.Identifier.ValueText, "^(To|From)[A-Z][A-Za-z]*(Instance|Ref)$")) return FromBinding(node);
                         var u = new Use { Owner = sym?.ContainingType != null && IsLib(sym) ? LibPathOf(sym.ContainingType) : left.T.LibPath, Receiver = left.T, Name = right.Identifier.ValueText };
                         Member(u, node, right);
@@ -747,6 +765,7 @@ namespace StandInGen
             switch (p)
             {
                 case CastExpressionSyntax c: return (TypeRef(c.Type), 1);
+                case BinaryExpressionSyntax ab when ab.IsKind(SyntaxKind.AsExpression) && ab.Left == n && ab.Right is TypeSyntax at: return (TypeRef(at), 1);
                 case EqualsValueClauseSyntax eq when eq.Parent is VariableDeclaratorSyntax vd && vd.Parent is VariableDeclarationSyntax decl:
                     if (decl.Type is IdentifierNameSyntax vi && vi.IsVar) return depth < 3 ? CtxOfLocal(vd, depth + 1) : (null, -1);
                     return (TypeRef(decl.Type), 3);
@@ -757,7 +776,9 @@ namespace StandInGen
                 case ArgumentSyntax arg: return CtxOfArg(arg);
                 case MemberAccessExpressionSyntax rm when rm.Expression == n && rm.Parent is InvocationExpressionSyntax rinv && rinv.Expression == rm && rm.Name.Identifier.ValueText.StartsWith("From"):
                     {
-                        // The receiver of a runtime helper called as an extension (x.FromFileSystemInfo()): the helper's first parameter.
+                        // The receiver of a runtime helper called as an extension (x.FromFileSystemInfo()): the helper's first parameter,
+                        // or the type argument written for it (x.FromObjInstance<Lib>()).
+                        if (rm.Name is GenericNameSyntax rg && rg.TypeArgumentList.Arguments.Count == 1 && TypeRef(rg.TypeArgumentList.Arguments[0]) is { IsLib: true } rta) return (rta, 3);
                         var rs = SymbolOf(rinv) as IMethodSymbol;
                         if (rs != null && IsLib(rs)) return (null, -1);
                         if (rs?.ReducedFrom is IMethodSymbol ext && ext.Parameters.Length > 0 && !(ext.Parameters[0].Type is ITypeParameterSymbol) && Clean(ext.Parameters[0].Type))
@@ -801,14 +822,23 @@ namespace StandInGen
             var local = M.GetDeclaredSymbol(vd);
             var body = vd.Ancestors().FirstOrDefault(a => a is BlockSyntax || a is MemberDeclarationSyntax);
             if (local == null || body == null) return (null, -1);
-            (TRef, int) best = (null, -1);
+            (TRef, int) best = (null, -1), inner = (null, -1);
+            bool nullable = false;
             foreach (var id in body.DescendantNodes().OfType<IdentifierNameSyntax>())
             {
                 if (id.Identifier.ValueText != vd.Identifier.ValueText || id.SpanStart < vd.Span.End) continue;
                 if (!SymbolEqualityComparer.Default.Equals(M.GetSymbolInfo(id).Symbol, local)) continue;
+                // x.HasValue / x.Value on a local the library fills: a nullable value type, its value typed by where .Value goes.
+                if (id.Parent is MemberAccessExpressionSyntax ma && ma.Expression == id && ma.Name.Identifier.ValueText is "HasValue" or "Value")
+                {
+                    if (ma.Name.Identifier.ValueText == "HasValue") nullable = true;
+                    else { var iv = Ctx(ma, depth); if (iv.Item1 != null && iv.Item2 > inner.Item2) inner = iv; }
+                    continue;
+                }
                 var c = Ctx(id, depth);
                 if (c.Item1 != null && c.Item2 > best.Item2) best = c;
             }
+            if (nullable && inner.Item1 != null && !inner.Item1.IsKw("object") && inner.Item1.Shape != 'Q') return (TRef.Nullable(inner.Item1), Math.Max(inner.Item2, best.Item2));
             return best;
         }
 
@@ -839,11 +869,14 @@ namespace StandInGen
             int idx = list.Arguments.IndexOf(arg);
             var call = list.Parent;
             var sym = SymbolOf(call);
-            // Overloads that differ in this parameter (Convert.ToUInt16(bool|char|…)) say nothing about the argument.
+            // Overloads that differ in this parameter (Convert.ToUInt16(bool|char|…)) say nothing about the argument;
+            // only those that take as many arguments as written count.
             var csi = M.GetSymbolInfo(call);
-            if (csi.Symbol == null && csi.CandidateSymbols.Length > 1 && idx >= 0
-                && csi.CandidateSymbols.OfType<IMethodSymbol>().Select(c => idx < c.Parameters.Length ? c.Parameters[idx].Type.ToDisplayString() : "").Distinct().Count() > 1)
+            var fit = csi.CandidateSymbols.OfType<IMethodSymbol>().Where(c => c.Parameters.Length == list.Arguments.Count || c.Parameters.Any(x => x.IsParams)).ToList();
+            if (csi.Symbol == null && fit.Count > 1 && idx >= 0
+                && fit.Select(c => idx < c.Parameters.Length ? c.Parameters[idx].Type.ToDisplayString() : "").Distinct().Count() > 1)
                 return (null, -1);
+            if (csi.Symbol == null && fit.Count == 1) sym = fit[0];
             if (sym is IMethodSymbol ms && !IsLib(ms))
             {
                 var ps = ms.Parameters;

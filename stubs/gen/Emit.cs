@@ -84,6 +84,10 @@ namespace StandInGen
                 else if (m.Kind == MK.Indexer) Indexer(m, ind + 1, iface);
                 else Method(m, ind + 1, iface);
             }
+            if (d.Kind == TK.Class || d.Kind == TK.Struct)
+                foreach (var (from, to) in inf.Ev.Ops.Where(o => o.From.LibPath == d.Key && !o.To.IsLib || o.To.LibPath == d.Key && !o.From.IsLib)
+                             .GroupBy(o => o.From.Code + ">" + o.To.Code).Select(gr => gr.First()).OrderBy(o => o.From.Code + ">" + o.To.Code, StringComparer.Ordinal))
+                    Line(ind + 1, "public static explicit operator " + (to.IsLib ? d.Self.Code : to.Code) + "(" + (from.IsLib ? d.Self.Code : from.Code) + " value) => default;");
             foreach (var n in d.Nested.OrderBy(x => x.Key, StringComparer.Ordinal)) { sb.Append('\n'); Type(n, ind + 1); }
             Line(ind, "}");
         }
@@ -176,7 +180,7 @@ namespace StandInGen
         {
             var ctors = d.Members.Where(m => m.Kind == MK.Ctor).OrderBy(m => m.Params.Count).ThenBy(m => m.Sig, StringComparer.Ordinal).ToList();
             string chain = d.Base != null && d.Base.Name == "global::System.Collections.ObjectModel.ReadOnlyCollection"
-                ? " : base(new global::System.Collections.Generic.List<" + d.Base.Args[0].Code + ">())" : "";
+                ? " : base(new global::System.Collections.Generic.List<" + d.Base.Args[0].Code + ">())" : d.BaseCtorChain ?? "";
             var props = Settable(d).ToList();
             foreach (var c in ctors)
             {
@@ -203,7 +207,7 @@ namespace StandInGen
             if (d.Kind == TK.Class && ctors.Count > 0 && !ctors.Any(c => c.Params.Count == 0))
                 Line(ind, (d.CollKind != null ? "public " : "protected ") + Id(d.Name) + "()" + chain + " { }");
             else if (d.Kind == TK.Class && ctors.Count == 0 && chain != "")
-                Line(ind, "public " + Id(d.Name) + "()" + chain + " { }");
+                Line(ind, (d.BaseCtorChain != null ? "protected " : "public ") + Id(d.Name) + "()" + chain + " { }");
         }
     }
 }

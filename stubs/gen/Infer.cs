@@ -19,6 +19,7 @@ namespace StandInGen
         public readonly SortedSet<string> Slips = new SortedSet<string>(StringComparer.Ordinal);
 
         public Infer(Evidence ev, Glue g) { this.ev = ev; this.g = g; }
+        public Evidence Ev => ev;
 
         public void Run()
         {
@@ -645,7 +646,8 @@ namespace StandInGen
 
         void FrameworkBases()
         {
-            foreach (var d in Defs.Values.Where(x => x.Kind == TK.Class || x.Kind == TK.Struct))
+            var shims = new List<TypeDef>();
+            foreach (var d in Defs.Values.Where(x => x.Kind == TK.Class || x.Kind == TK.Struct).ToList())
             {
                 // A member the framework base has already needs no declaration; one that differs only in type hides it.
                 var fwBase = d.Base != null && !d.Base.IsLib ? d.Base : Root(d).Base is TRef rb && !rb.IsLib ? rb : null;
@@ -666,13 +668,26 @@ namespace StandInGen
                     d.Members.Remove(m);
                 }
                 if (d.Base == null || d.Base.IsLib) continue;
+                if (d.Kind == TK.Class && Fw(d.Base) is INamedTypeSymbol fb && d.Base.Args.Length == 0)
+                {
+                    var cs = fb.InstanceConstructors.Where(c => c.DeclaredAccessibility is Accessibility.Public or Accessibility.Protected or Accessibility.ProtectedOrInternal).ToList();
+                    if (cs.Count > 0 && !cs.Any(c => c.Parameters.Length == 0))
+                    {
+                        var pick = cs.Where(c => c.Parameters.All(p => p.RefKind == RefKind.None)).OrderBy(c => c.Parameters.Length)
+                            .ThenBy(c => c.Parameters.Count(p => p.Type.SpecialType == SpecialType.System_String)).FirstOrDefault();
+                        if (pick != null) d.BaseCtorChain = " : base(" + string.Join(", ", pick.Parameters.Select(p => "default(" + p.Type.ToDisplayString(SymbolDisplayFormat.FullyQualifiedFormat) + ")")) + ")";
+                    }
+                }
                 // Abstract members of the framework base get plain overrides.
                 var done = new HashSet<string>(d.Members.Select(Sig));
                 var overridden = new HashSet<string>();
+                var added = new List<MemberDef>(); bool clash = false;
                 foreach (var (m, sig, t) in FwMembers(d.Base))
                 {
                     if (m.IsOverride) { overridden.Add(sig); continue; }
-                    if (!m.IsAbstract || overridden.Contains(sig) || done.Contains(sig)) continue;
+                    // An abstract member the class hides with a member of its own (a setter the base lacks): the override goes on a base of its own.
+                    if (m.IsAbstract && !overridden.Contains(sig) && done.Contains(sig) && d.Members.Any(x => Sig(x) == sig && x.New)) clash = true;
+                    else if (!m.IsAbstract || overridden.Contains(sig) || done.Contains(sig)) continue;
                     var owner = m.ContainingType;
                     var md = new MemberDef { Name = m.Name, Override = true, Type = t != null && t.IsKw("void") ? null : t };
                     if (m is IMethodSymbol ms)
@@ -689,9 +704,18 @@ namespace StandInGen
                     }
                     if (md.Params.Any(p => p.Type == null) || md.Type == null && md.Kind != MK.Method) continue;
                     done.Add(sig);
-                    d.Members.Add(md);
+                    added.Add(md);
                 }
+                if (clash && d.Kind == TK.Class && d.Arity == 0 && d.Outer == null)
+                {
+                    var shim = new TypeDef { Key = (d.Namespace == "" ? "" : d.Namespace + ".") + d.Name + "StandInBase", Name = d.Name + "StandInBase", Namespace = d.Namespace, Kind = TK.Class, Base = d.Base };
+                    shim.Members.AddRange(added);
+                    shims.Add(shim);
+                    d.Base = TRef.Lib(shim.Key);
+                }
+                else d.Members.AddRange(added);
             }
+            foreach (var x in shims) Defs[x.Key] = x;
         }
 
         /// <summary>Every class has what its interfaces declare: the library's copied in, the framework's implemented explicitly.</summary>

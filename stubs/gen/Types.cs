@@ -126,6 +126,7 @@ namespace StandInGen
         public List<List<string>> Conflicts = new List<List<string>>();
         public HashSet<string> Sole = new HashSet<string>();   // library types an unqualified name can only mean in some file
         public List<(TRef Iface, TRef Base)> Extends = new List<(TRef, TRef)>();
+        public List<(TRef From, TRef To)> Ops = new List<(TRef, TRef)>();   // explicit casts between a library class and a framework value type or string: user-defined conversions
 
         public Hints H(string key) { if (!Hints.TryGetValue(key, out var h)) Hints[key] = h = new Hints(); return h; }
 
@@ -138,7 +139,7 @@ namespace StandInGen
                 foreach (var u in x.Underlying) h.Underlying[u.Key] = h.Underlying.GetValueOrDefault(u.Key) + u.Value;
                 h.Struct |= x.Struct; h.Iface |= x.Iface; h.Exception |= x.Exception; h.Flags |= x.Flags; h.Newed |= x.Newed; h.ClassBase |= x.ClassBase;
             }
-            Uses.AddRange(o.Uses); PathUses.AddRange(o.PathUses); Convs.AddRange(o.Convs); Impls.AddRange(o.Impls); Overrides.AddRange(o.Overrides);
+            Uses.AddRange(o.Uses); PathUses.AddRange(o.PathUses); Convs.AddRange(o.Convs); Ops.AddRange(o.Ops); Impls.AddRange(o.Impls); Overrides.AddRange(o.Overrides);
             foreach (var kv in o.SimpleCands)
                 if (SimpleCands.TryGetValue(kv.Key, out var s)) s.IntersectWith(kv.Value); else SimpleCands[kv.Key] = new HashSet<string>(kv.Value);
             LibTypical.UnionWith(o.LibTypical);
@@ -167,6 +168,7 @@ namespace StandInGen
         public SortedDictionary<string, long?> EnumMembers = new SortedDictionary<string, long?>(StringComparer.Ordinal);
         public List<MemberDef> Members = new List<MemberDef>();
         public List<TypeDef> Nested = new List<TypeDef>();
+        public string BaseCtorChain;   // " : base(default…)" where the framework base has no parameterless constructor
         public TRef Elem; public string CollKind; // collection: element type and List / ReadOnlyCollection / Dictionary
         public TRef Self => TRef.Lib(Key, Enumerable.Range(0, Arity).Select(i => TRef.Param(TypeParamName(i, Arity))).ToArray());
         public static string TypeParamName(int i, int n) => n == 1 ? "T" : "T" + (i + 1);

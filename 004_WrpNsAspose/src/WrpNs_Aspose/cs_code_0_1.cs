@@ -2,8 +2,6 @@ using Aspose.WrpGen.Interop;
 
 using WrpNs_Aspose.WrpNs_Cells.WrpNs_Rendering;
 using WrpNs_Aspose.WrpNs_Cells;
-using WrpNs_Aspose.WrpNs_System.WrpNs_Drawing;
-using WrpNs_Aspose.WrpNs_System.WrpNs_Collections.WrpNs_Generic;
 
 using System;
 

@@ -46,8 +46,8 @@ namespace WrpNs_LowCode
             try
             {
                 TBase                                        varSelf_0 = (TBase)GenericMarshaler.ToObjInstance(arg_self);
-                 Aspose.WrpGen.Generic.SiApiArray_CBE911FC   var_0p    = Aspose.WrpGen.Generic.SiApiArray_CBE911FC.ToProtoArray(arg_0    , PyExceptionOrigin.PyInterrupt);
-                 Aspose.WrpGen.Generic.SiApiArray_F372CE9B   var_1p    = Aspose.WrpGen.Generic.SiApiArray_F372CE9B.ToProtoArray(arg_1    , PyExceptionOrigin.PyInterrupt);
+                 var                                         var_0p    = Aspose.WrpGen.Generic.SiApiArray_CBE911FC.ToProtoArray(arg_0    , PyExceptionOrigin.PyInterrupt);
+                 var                                         var_1p    = Aspose.WrpGen.Generic.SiApiArray_F372CE9B.ToProtoArray(arg_1    , PyExceptionOrigin.PyInterrupt);
                                  // Called for its effect on the context; nothing is returned, so
                                  // the host sees a failure only through the reported exception.
                                  varSelf_0 .SetSimpleDataSource(         var_0p    ,                   var_1p                 );

@@ -2,12 +2,8 @@ using System;
 using System.Runtime;
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
-using Aspose.WrpGen.Delegates;
 using Aspose.WrpGen.Generic;
 using Aspose.WrpGen.Interop;
-using Aspose.WrpGen.Marshaling;
-using Aspose.WrpGen.SharedPublics;
-using Aspose.WrpGen.Strings;
 
 using WrpNs_Aspose.WrpNs_Cells;
 

@@ -1,11 +1,6 @@
 using System;
 using Aspose.WrpGen.Interop;
 using SD = System.Drawing;
-using SSW = SkiaSharp.Wrapper;
-using ASS = Aspose.WrpSys.Sys;
-using SDW = System.Drawing.Wrapper;
-using ACeW = Aspose.Cells.Wrapper;
-using ASS1 = Aspose.WrpSys.Sys;
 
 namespace WrpNs_Aspose.WrpNs_Cells
 {

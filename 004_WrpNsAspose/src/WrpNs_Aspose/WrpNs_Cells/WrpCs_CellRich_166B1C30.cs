@@ -2,7 +2,6 @@ using System;
 using System.Drawing;
 using Aspose.Cells;
 using Aspose.WrpGen.Interop;
-using Aspose.PyGC.Interop;
 using Aspose.PyGC.WrpValueTypes;
 using CellsNs = WrpNs_Aspose.WrpNs_Cells;
 

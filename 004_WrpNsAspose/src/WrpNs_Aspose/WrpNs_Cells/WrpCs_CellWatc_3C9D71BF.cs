@@ -1,9 +1,7 @@
 using Aspose.Cells;
 using System;
 using Aspose.WrpGen.Interop;
-using SF = Aspose.WrpGen.Interop.StringMarshaller;
 using Aspose.WrpGen.Generic;
-using WrpCs_Cove_EB7735DE = Aspose.WrpGen.Pytra.WrpCs_Cove_EB7735DE;
 
 namespace WrpNs_Aspose.WrpNs_Cells
 {

@@ -3,7 +3,6 @@ using System.Drawing;
 using System.Runtime.InteropServices;
 using Aspose.Cells;
 using Aspose.WrpGen.Interop;
-using Aspose.PyGC.Interop;
 using Aspose.PyGC.WrpValueTypes;
 using CellsNs = WrpNs_Aspose.WrpNs_Cells;
 

@@ -1,7 +1,5 @@
 using System;
 
-using unvapi_common;
-using profasblib_unvapi;
 
 using Aspose.WrpGen.Interop;
 namespace WrpNs_Aspose.WrpNs_Cells

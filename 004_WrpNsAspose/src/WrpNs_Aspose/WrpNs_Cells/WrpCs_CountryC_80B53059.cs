@@ -1,7 +1,6 @@
 using System;
 using System.Runtime.CompilerServices;
 using System.Runtime.ExceptionServices;
-using SkiaSharp;
 
 using Aspose;
 using Aspose.Cells;

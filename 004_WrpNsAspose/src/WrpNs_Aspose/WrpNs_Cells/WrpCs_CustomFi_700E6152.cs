@@ -3,7 +3,6 @@ using System.Runtime.CompilerServices;
 using System.Runtime.ExceptionServices;
 using System.Collections;
 using System.Collections.Generic;
-using SkiaSharp;
 
 using Aspose;
 using Aspose.Cells;

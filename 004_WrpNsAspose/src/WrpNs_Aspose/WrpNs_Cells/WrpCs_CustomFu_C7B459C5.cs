@@ -1,7 +1,6 @@
 using System;
 using Aspose.WrpGen.Generic;
 using Aspose.WrpGen.Interop;
-using Aspose.WrpGen.Sim;
 using Aspose.Cells;
 using System.Runtime.CompilerServices;
 

@@ -2,7 +2,6 @@ using System;
 using System.Runtime.InteropServices;
 using Aspose.WrpGen.Interop;
 using NI = Aspose.WrpGen.Interop;
-using Navtive_TClusterizerLib;
 
 namespace WrpNs_Aspose.WrpNs_Cells
 {

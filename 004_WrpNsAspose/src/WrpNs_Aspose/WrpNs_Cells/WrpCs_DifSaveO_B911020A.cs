@@ -1,7 +1,6 @@
 using System;
 using Aspose.WrpGen.Interop;
 using NI = Aspose.WrpGen.Interop;
-using Navtive_TClusterizerLib;
 
 namespace WrpNs_Aspose.WrpNs_Cells
 {

@@ -1,6 +1,5 @@
 using System;
 using System.Runtime.CompilerServices;
-using Aspose.WrpGen.Discover;
 using Aspose.WrpGen.Interop;
 using Aspose.Cells;
 

@@ -1,7 +1,6 @@
 using System;
 using WrpGen = Aspose.WrpGen.Interop;
 using System.Runtime.CompilerServices;
-using Aspose.WrpGen.Discover;
 using Aspose.WrpGen.Interop;
 using Aspose.Cells;
 

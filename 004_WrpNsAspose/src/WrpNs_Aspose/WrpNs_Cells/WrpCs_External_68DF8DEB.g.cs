@@ -6,9 +6,6 @@ using Aspose.WrpGen.Interop;
 
 using DateTime = System.DateTime;
 using Boolean = System.Boolean;
-using STB = Aspose.WrpGen.Interop.StringTranscoderBox;
-using static Aspose.WrpGen.Interop.StringTranscoderBox;
-using static Aspose.WrpGen.Interop.HostTranscoder;
 using static Aspose.WrpGen.Interop.ExchangeHost;
 
 namespace WrpNs_Aspose.WrpNs_Cells {

@@ -1,32 +1,6 @@
 #pragma warning disable
-using U030 = Aspose.WrpGen.Generic.SiApiArray_A93BF322;
 using U125 = Aspose.WrpGen.Interop.VariantArg;
-using U334 = Aspose.WrpGen.Generic.SiApiArray_8424496C;
-using U336 = Aspose.WrpGen.Generic.SiApiArray_95886D54;
-using U337 = Aspose.WrpGen.Generic.SiApiArray_743EE3C7;
-using U338 = Aspose.WrpGen.Generic.SiApiArray_79538E3A;
-using U346 = Aspose.WrpGen.Generic.SiApiArray_E904B3D6;
-using U347 = Aspose.WrpGen.Generic.SiApiArray_CC1FE14E;
-using U348 = Aspose.WrpGen.Generic.SiApiArray_EA97C99D;
-using U349 = Aspose.WrpGen.Generic.SiApiArray_29DF9B95;
-using U350 = Aspose.WrpGen.Generic.SiApiArray_DEBC0283;
-using U351 = Aspose.WrpGen.Generic.SiApiArray_120012DE;
-using U352 = Aspose.WrpGen.Generic.SiApiArray_EE2FC839;
-using U353 = Aspose.WrpGen.Generic.SiApiArray_1FA8784F;
-using U354 = Aspose.WrpGen.Generic.SiApiArray_4A8D8A6C;
-using U355 = Aspose.WrpGen.Generic.SiApiArray_F40A9230;
-using U356 = Aspose.WrpGen.Generic.SiApiArray_F9C22898;
-using U360 = Aspose.WrpGen.Generic.SiApiArray_C590BFE5;
-using U361 = Aspose.WrpGen.Generic.SiApiArray_F2FAA65E;
-using U421 = Aspose.WrpGen.Generic.SiApiArray_622A9682;
-using U423 = Aspose.WrpGen.Generic.SiApiArray_B32DC78D;
-using U424 = Aspose.WrpGen.Generic.SiApiArray_22F0F8AA;
-using U425 = Aspose.WrpGen.Generic.SiApiArray_995F9F63;
 using U426 = Aspose.WrpGen.Generic.SiApiArray_A4A29720;
-using U463 = Aspose.WrpGen.Generic.SiApiArray_D0F0D20F;
-using U468 = Aspose.WrpGen.Generic.SiApiArray_6C6CB376;
-using U469 = Aspose.WrpGen.Generic.SiApiArray_CF4ACF20;
-using U488 = Aspose.WrpGen.Generic.SiApiArray_C15F2ADE;
 namespace WrpNs_Aspose.WrpNs_Cells {
 // number: value
 // code: c_sharp_enum

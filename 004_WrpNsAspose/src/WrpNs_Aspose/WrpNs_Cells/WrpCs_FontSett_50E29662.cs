@@ -3,7 +3,6 @@ using System.Drawing;
 using Aspose.Cells;
 using Aspose.WrpGen.Interop;
 using WrpNs_System;
-using WrpNs_System.WrpNs_Reflection;
 using Aspose.Cells.Drawing;
 
 namespace WrpNs_Aspose.WrpNs_Cells

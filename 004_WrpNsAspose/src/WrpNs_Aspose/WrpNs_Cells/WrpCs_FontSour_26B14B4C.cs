@@ -2,7 +2,6 @@ using System;
 using Aspose.Cells;
 using Aspose.WrpGen.Interop;
 using WrpNs_System;
-using WrpNs_System.WrpNs_Reflection;
 using Aspose.Cells.Drawing;
 
 namespace WrpNs_Aspose.WrpNs_Cells

@@ -14,9 +14,7 @@ namespace WrpNs_Aspose.WrpNs_Cells
 	using System.Text;
 	using System.Reflection.Emit;
 	using System.Linq.Expressions;
-	using static Aspose.WrpGen.Interop.CsPyPkgMain;
 	using Aspose.WrpGen.Interop;
-	using Aspose.WrpGen.Interop.Declarative;
 
 	/// <summary>
 	/// Static entry points the native bridge calls for Aspose.Cells.HtmlSaveOptions. Every member

@@ -5,7 +5,6 @@ namespace WrpNs_Aspose.WrpNs_Cells {
     using System.Diagnostics.CodeAnalysis;
     using Aspose.WrpGen.Generic;
     using Aspose.WrpGen.Interop;
-    using AKN = Aspose.WrpGen.Interop.AsposeErrorCodesTemplate;
     using _MISC_ = Aspose.WrpGen.Interop.GenericMarshaler;
     
     

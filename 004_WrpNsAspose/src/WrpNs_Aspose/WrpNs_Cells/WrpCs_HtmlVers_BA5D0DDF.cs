@@ -3,7 +3,6 @@ namespace WrpNs_Aspose.WrpNs_Cells {
     using System.CodeDom.Compiler;
     using System.Diagnostics.CodeAnalysis;
     using Aspose.WrpGen.Interop;
-    using AKN = Aspose.WrpGen.Interop.AsposeErrorCodesTemplate;
     using _MISC_ = Aspose.WrpGen.Interop.GenericMarshaler;
     
     

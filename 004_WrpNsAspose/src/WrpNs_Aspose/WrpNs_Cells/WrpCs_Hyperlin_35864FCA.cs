@@ -6,7 +6,6 @@ using CallbackString = Aspose.WrpGen.Interop.VariantArg;
 using CallbackHtmlString = Aspose.WrpGen.Interop.VariantArg;
 using CallbackCssString = Aspose.WrpGen.Interop.VariantArg;
 using CallbackColor = Aspose.WrpGen.Interop.VariantArg;
-using ResultValue = Aspose.WrpGen.Interop.VariantResult;
 using Aspose.WrpGen.Generic;
 using Aspose.WrpGen.Interop;
 

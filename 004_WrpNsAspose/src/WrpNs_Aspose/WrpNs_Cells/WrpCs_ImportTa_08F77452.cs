@@ -1,36 +1,13 @@
 using System;
 using System.Runtime.InteropServices;
 
-using WrpImA = Aspose.WrpGen.Interop.WrpMarshaler;
 using WrpImT = Aspose.WrpGen.Interop.GenericMarshaler;
-using WrpSiA = Aspose.WrpGen.Generic.WrpSignedMarshaler;
-using WrpSt = Aspose.WrpGen.Helpers.StringIoUtil;
-using WrpBtp = Aspose.WrpGen.Interop.WrpMarshaler;
 using WrpHost = Aspose.WrpGen.Interop.ExchangeHost;
-using WrpCs = Aspose.WrpGen.Interop.WrpMarshaler;
-using WrpEnm = Aspose.WrpGen.Generic.WrpSignedMarshaler;
-using WrpPtr = Aspose.WrpGen.Generic.WrpSignedMarshaler;
 using WrpExp = Aspose.WrpGen.Interop.PyExceptionOrigin;
-using WrpErrCtx = Aspose.WrpGen.Interop.WrpMarshaler;
-using WrpArG = Aspose.WrpGen.Generic.WrpArgDecl;
-using WrpArT = Aspose.WrpGen.Generic.WrpArrayOps;
-using WrpTy = Aspose.WrpGen.Generic.WrpImplementationTypeInfo;
-using WrpCast = Aspose.WrpGen.Generic.WrpSignedMarshaler;
-using WrpStruct = Aspose.WrpGen.Generic.WrpSignedMarshaler;
-using WrpNaturalA = Aspose.WrpGen.Generic.WrpNaturalArrayMarshaler;
 
 using VariantArg = Aspose.WrpGen.Interop.VariantArg;
 using PyStringArg = Aspose.WrpGen.Interop.PyStringArg;
-using PyBoolArg = Aspose.WrpGen.Interop.PyBoolArg;
-using PyByteArrayArg = Aspose.WrpGen.Interop.PyByteArrayArg;
-using PyDateArg = Aspose.WrpGen.Interop.PyDateArg;
-using PyImageArg = Aspose.WrpGen.Interop.PyImageArg;
-using PyULongLongArg = Aspose.WrpGen.Interop.PyULongLongArg;
-using PyUuidArg = Aspose.WrpGen.Interop.PyUuidArg;
 using PyObjectOutArg = Aspose.WrpGen.Interop.PyObjectOutArg;
-using PyInt32OutArg = Aspose.WrpGen.Interop.PyInt32OutArg;
-using PyBoolSafeArrArg = Aspose.WrpGen.Interop.PyBoolSafeArrArg;
-using PyBoolSafeArrOutArg = Aspose.WrpGen.Interop.PyBoolSafeArrOutArg;
 
 namespace WrpNs_Aspose.WrpNs_Cells { 
  /// <summary>

@@ -4,9 +4,6 @@ using System.Runtime.InteropServices;
 using System.Runtime.ExceptionServices;
 using System.Diagnostics.CodeAnalysis;
 using PyGC = Aspose.PyGC;
-using Aspose.WrpGen.Interop.CLR.Models;
-using Aspose.WrpGen.Interop.CLR.Services;
-using ArgTiming = Aspose.WrpGen.Interop.CallTrampArgTiming;
 
 namespace WrpNs_Aspose.WrpNs_Cells
 {

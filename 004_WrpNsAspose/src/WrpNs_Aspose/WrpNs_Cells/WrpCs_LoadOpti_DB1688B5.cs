@@ -1,13 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Collections;
-using RectangleF = Aspose.WrpGen.Interop.RectangleF;
-using Rectangle = Aspose.WrpGen.Interop.Rectangle;
-using Color = Aspose.WrpGen.Interop.Color;
-using Color4 = Aspose.WrpGen.Interop.Color;
-using Point = Aspose.WrpGen.Interop.Point;
-using Point3D = Aspose.WrpGen.Interop.Point3D;
-using RefBool = Aspose.WrpGen.Interop.RefBool;
 using IEnumerator = System.Collections.IEnumerator;
 using IDictionaryEnumerator = System.Collections.IDictionaryEnumerator;
 using Stream = System.IO.Stream;

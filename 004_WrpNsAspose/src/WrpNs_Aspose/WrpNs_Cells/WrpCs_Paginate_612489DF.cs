@@ -1,6 +1,5 @@
 using Aspose.WrpGen.Generic;
 using Aspose.WrpGen.Interop;
-using SkiaSharp;
 using System;
 
 

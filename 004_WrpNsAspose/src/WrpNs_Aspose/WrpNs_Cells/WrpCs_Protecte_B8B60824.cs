@@ -1,9 +1,7 @@
 using System;
 using System.Collections.Generic;
 using Aspose.PyGC;
-using Aspose.PyGC.WrpSiApis;
 using Aspose.PyGC.WrpValueTypes;
-using Aspose.PyGC.WrpSigTypes;
 using Aspose.WrpGen.Generic;
 using Aspose.WrpGen.Interop;
 using W = global::WrpNs_Aspose.WrpNs_Cells;

@@ -1,6 +1,5 @@
 using System;
 using System.Drawing;
-using SkiaSharp;
 using Aspose.WrpGen.Interop;
 using Aspose.WrpGen.Generic;
 using Aspose.Cells;

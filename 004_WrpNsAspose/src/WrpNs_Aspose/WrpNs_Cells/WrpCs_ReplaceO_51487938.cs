@@ -6,7 +6,6 @@ namespace WrpNs_Aspose.WrpNs_Cells
 
     using Aspose.WrpGen.Interop;
     using Aspose.WrpGen.Generic;
-    using Aspose.WrpNs_System.WrpNs_Collections.WrpNs_Generic;
 
     /// <summary>
     /// Static bridge over ReplaceOptions. Each entry point catches every exception, so nothing

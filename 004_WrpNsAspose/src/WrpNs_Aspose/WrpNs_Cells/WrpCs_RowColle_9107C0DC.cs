@@ -6,7 +6,6 @@ namespace WrpNs_Aspose.WrpNs_Cells
 
     using Aspose.WrpGen.Interop;
     using Aspose.WrpGen.Generic;
-    using Aspose.WrpNs_System.WrpNs_Collections.WrpNs_Generic;
 
     /// <summary>
     /// Bridge over RowCollection. The int arguments coming from the host are converted to the

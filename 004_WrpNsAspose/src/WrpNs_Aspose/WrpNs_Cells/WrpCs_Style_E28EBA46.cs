@@ -1,5 +1,4 @@
 using System;
-using SkiaSharp;
 using System.Drawing;
 using Aspose.Cells.Drawing;
 using Aspose.Cells.Drawing.Charts;

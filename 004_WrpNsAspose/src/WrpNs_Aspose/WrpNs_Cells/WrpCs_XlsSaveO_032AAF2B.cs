@@ -1,6 +1,5 @@
 using System;
 using Aspose.Cells;
-using Aspose.GC;
 using Aspose.WrpGen.Interop;
 
 namespace WrpNs_Aspose.WrpNs_Cells

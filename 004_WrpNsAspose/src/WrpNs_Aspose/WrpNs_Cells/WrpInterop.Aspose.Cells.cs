@@ -1,6 +1,5 @@
 using System;
 using Aspose.PyGC;
-using SkiaSharp;
 using Aspose.Cells;
 using Aspose.WrpGen.Interop;
 using System.Security.Cryptography.X509Certificates;

@@ -97,7 +97,7 @@ namespace WrpNs_Aspose.WrpNs_Tasks
         public static unsafe int btp_AsUniEnum(int arg_self, void** argOut_0)
         {
             try {
-                *((System.IntPtr*)argOut_0) = @GenericMarshaler.FromObjInstance(((Aspose.Tasks.MonthLabelDisplay)arg_self)).ToPointer();
+                *((System.IntPtr*)argOut_0) = @GenericMarshaler.FromObjInstance(((Aspose.Tasks.MonthLabelDisplay)arg_self));
                 return UnamagedWrapperValues.Success;
             }
             catch (PyInterruptContextException) { return UnamagedWrapperValues.PyInterruption; }
@@ -111,7 +111,7 @@ namespace WrpNs_Aspose.WrpNs_Tasks
         public static unsafe int btp_TypeOf(void** argOut_0)
         {
             try {
-                *((System.IntPtr*)argOut_0) = @GenericMarshaler.FromObjInstance((typeof(Aspose.Tasks.MonthLabelDisplay))).ToPointer();
+                *((System.IntPtr*)argOut_0) = @GenericMarshaler.FromObjInstance((typeof(Aspose.Tasks.MonthLabelDisplay)));
                 return UnamagedWrapperValues.Success;
             }
             catch (PyInterruptContextException) { return UnamagedWrapperValues.PyInterruption; }
@@ -128,7 +128,7 @@ namespace WrpNs_Aspose.WrpNs_Tasks
         public static unsafe int btp_GetType(int arg_self, void** argOut_0)
         {
             try {
-                *((System.IntPtr*)argOut_0) = @GenericMarshaler.FromObjInstance((((object)((Aspose.Tasks.MonthLabelDisplay)arg_self)).GetType())).ToPointer();
+                *((System.IntPtr*)argOut_0) = @GenericMarshaler.FromObjInstance((((object)((Aspose.Tasks.MonthLabelDisplay)arg_self)).GetType()));
                 return UnamagedWrapperValues.Success;
             }
             catch (PyInterruptContextException) { return UnamagedWrapperValues.PyInterruption; }

@@ -92,7 +92,7 @@ namespace WrpNs_Aspose.WrpNs_Tasks
         public static unsafe int btp_AsUniEnum(int arg_self, void** argOut_0)
         {
             try {
-                *((System.IntPtr*)argOut_0) = @GenericMarshaler.FromObjInstance(((Aspose.Tasks.MonthPosition)arg_self)).ToPointer();
+                *((System.IntPtr*)argOut_0) = @GenericMarshaler.FromObjInstance(((Aspose.Tasks.MonthPosition)arg_self));
                 return UnamagedWrapperValues.Success;
             }
             catch (PyInterruptContextException) { return UnamagedWrapperValues.PyInterruption; }
@@ -106,7 +106,7 @@ namespace WrpNs_Aspose.WrpNs_Tasks
         public static unsafe int btp_TypeOf(void** argOut_0)
         {
             try {
-                *((System.IntPtr*)argOut_0) = @GenericMarshaler.FromObjInstance((typeof(Aspose.Tasks.MonthPosition))).ToPointer();
+                *((System.IntPtr*)argOut_0) = @GenericMarshaler.FromObjInstance((typeof(Aspose.Tasks.MonthPosition)));
                 return UnamagedWrapperValues.Success;
             }
             catch (PyInterruptContextException) { return UnamagedWrapperValues.PyInterruption; }
@@ -120,7 +120,7 @@ namespace WrpNs_Aspose.WrpNs_Tasks
         public static unsafe int btp_GetType(int arg_self, void** argOut_0)
         {
             try {
-                *((System.IntPtr*)argOut_0) = @GenericMarshaler.FromObjInstance((((object)((Aspose.Tasks.MonthPosition)arg_self)).GetType())).ToPointer();
+                *((System.IntPtr*)argOut_0) = @GenericMarshaler.FromObjInstance((((object)((Aspose.Tasks.MonthPosition)arg_self)).GetType()));
                 return UnamagedWrapperValues.Success;
             }
             catch (PyInterruptContextException) { return UnamagedWrapperValues.PyInterruption; }

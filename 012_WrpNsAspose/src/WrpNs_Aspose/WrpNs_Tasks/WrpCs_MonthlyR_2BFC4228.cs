@@ -58,12 +58,12 @@ namespace WrpNs_Aspose.WrpNs_Tasks
                 // MonthlyRepetitionBase" is false for null and would otherwise return Failed.
                 if (tmpSrcObj_19 is null)
                 {
-                    *((System.IntPtr*)argOut_1) = @GenericMarshaler.FromObjInstance((tmpSrcObj_19)).ToPointer();
+                    *((System.IntPtr*)argOut_1) = @GenericMarshaler.FromObjInstance((tmpSrcObj_19));
                     return UnamagedWrapperValues.Success;
                 }
                 else if (tmpSrcObj_19 is Aspose.Tasks.MonthlyRepetitionBase)
                 {
-                    *((System.IntPtr*)argOut_1) = @GenericMarshaler.FromObjInstance(((Aspose.Tasks.MonthlyRepetitionBase)tmpSrcObj_19)).ToPointer();
+                    *((System.IntPtr*)argOut_1) = @GenericMarshaler.FromObjInstance(((Aspose.Tasks.MonthlyRepetitionBase)tmpSrcObj_19));
                     return UnamagedWrapperValues.Success;
                 }
                 return UnamagedWrapperValues.Failed;
@@ -86,7 +86,7 @@ namespace WrpNs_Aspose.WrpNs_Tasks
                 System.Object tmpSrcObj_20 = @GenericMarshaler.ToNotNullInstance(arg_0);
                 if (tmpSrcObj_20 is Aspose.Tasks.MonthlyRepetitionBase tmpSrcT_20)
                 {
-                    *((System.IntPtr*)argOut_1) = @GenericMarshaler.FromObjInstance((tmpSrcT_20)).ToPointer();
+                    *((System.IntPtr*)argOut_1) = @GenericMarshaler.FromObjInstance((tmpSrcT_20));
                     return UnamagedWrapperValues.Success;
                 }
                 return UnamagedWrapperValues.Failed;
@@ -116,7 +116,7 @@ namespace WrpNs_Aspose.WrpNs_Tasks
         public static unsafe int btp_ReInterpretObj(nint arg_0, void** argOut_1)
         {
             try {
-                *((System.IntPtr*)argOut_1) = @GenericMarshaler.FromObjInstance(((Aspose.Tasks.MonthlyRepetitionBase)@GenericMarshaler.ToObjInstance(arg_0))).ToPointer();
+                *((System.IntPtr*)argOut_1) = @GenericMarshaler.FromObjInstance(((Aspose.Tasks.MonthlyRepetitionBase)@GenericMarshaler.ToObjInstance(arg_0)));
                 return UnamagedWrapperValues.Success;
             }
             catch (PyInterruptContextException) { return UnamagedWrapperValues.PyInterruption; }
@@ -130,7 +130,7 @@ namespace WrpNs_Aspose.WrpNs_Tasks
         public static unsafe int btp_TypeOf(void** argOut_0)
         {
             try {
-                *((System.IntPtr*)argOut_0) = @GenericMarshaler.FromObjInstance((typeof(Aspose.Tasks.MonthlyRepetitionBase))).ToPointer();
+                *((System.IntPtr*)argOut_0) = @GenericMarshaler.FromObjInstance((typeof(Aspose.Tasks.MonthlyRepetitionBase)));
                 return UnamagedWrapperValues.Success;
             }
             catch (PyInterruptContextException) { return UnamagedWrapperValues.PyInterruption; }

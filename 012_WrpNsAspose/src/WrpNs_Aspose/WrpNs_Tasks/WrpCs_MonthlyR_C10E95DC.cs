@@ -71,12 +71,12 @@ namespace WrpNs_Aspose.WrpNs_Tasks
                 // The null check must run first, since the type test below is false for null.
                 if (tmpSrcObj_21 is null)
                 {
-                    *((System.IntPtr*)argOut_1) = @GenericMarshaler.FromObjInstance((tmpSrcObj_21)).ToPointer();
+                    *((System.IntPtr*)argOut_1) = @GenericMarshaler.FromObjInstance((tmpSrcObj_21));
                     return UnamagedWrapperValues.Success;
                 }
                 else if (tmpSrcObj_21 is Aspose.Tasks.MonthlyRecurrencePattern)
                 {
-                    *((System.IntPtr*)argOut_1) = @GenericMarshaler.FromObjInstance(((Aspose.Tasks.MonthlyRecurrencePattern)tmpSrcObj_21)).ToPointer();
+                    *((System.IntPtr*)argOut_1) = @GenericMarshaler.FromObjInstance(((Aspose.Tasks.MonthlyRecurrencePattern)tmpSrcObj_21));
                     return UnamagedWrapperValues.Success;
                 }
                 return UnamagedWrapperValues.Failed;
@@ -98,7 +98,7 @@ namespace WrpNs_Aspose.WrpNs_Tasks
                 System.Object tmpSrcObj_22 = @GenericMarshaler.ToNotNullInstance(arg_0);
                 if (tmpSrcObj_22 is Aspose.Tasks.MonthlyRecurrencePattern tmpSrcT_22)
                 {
-                    *((System.IntPtr*)argOut_1) = @GenericMarshaler.FromObjInstance((tmpSrcT_22)).ToPointer();
+                    *((System.IntPtr*)argOut_1) = @GenericMarshaler.FromObjInstance((tmpSrcT_22));
                     return UnamagedWrapperValues.Success;
                 }
                 return UnamagedWrapperValues.Failed;
@@ -127,7 +127,7 @@ namespace WrpNs_Aspose.WrpNs_Tasks
         public static unsafe int btp_ReInterpretObj(nint arg_0, void** argOut_1)
         {
             try {
-                *((System.IntPtr*)argOut_1) = @GenericMarshaler.FromObjInstance(((Aspose.Tasks.MonthlyRecurrencePattern)@GenericMarshaler.ToObjInstance(arg_0))).ToPointer();
+                *((System.IntPtr*)argOut_1) = @GenericMarshaler.FromObjInstance(((Aspose.Tasks.MonthlyRecurrencePattern)@GenericMarshaler.ToObjInstance(arg_0)));
                 return UnamagedWrapperValues.Success;
             }
             catch (PyInterruptContextException) { return UnamagedWrapperValues.PyInterruption; }
@@ -141,7 +141,7 @@ namespace WrpNs_Aspose.WrpNs_Tasks
         public static unsafe int btp_TypeOf(void** argOut_0)
         {
             try {
-                *((System.IntPtr*)argOut_0) = @GenericMarshaler.FromObjInstance((typeof(Aspose.Tasks.MonthlyRecurrencePattern))).ToPointer();
+                *((System.IntPtr*)argOut_0) = @GenericMarshaler.FromObjInstance((typeof(Aspose.Tasks.MonthlyRecurrencePattern)));
                 return UnamagedWrapperValues.Success;
             }
             catch (PyInterruptContextException) { return UnamagedWrapperValues.PyInterruption; }

@@ -23,12 +23,12 @@ namespace WrpNs_Aspose.WrpNs_Tasks
                 // Null has to be tested first, because the type test is false for null.
                 if (tmpSrcObj_27 is null)
                 {
-                    *((System.IntPtr*)argOut_1) = @GenericMarshaler.FromObjInstance((tmpSrcObj_27)).ToPointer();
+                    *((System.IntPtr*)argOut_1) = @GenericMarshaler.FromObjInstance((tmpSrcObj_27));
                     return UnamagedWrapperValues.Success;
                 }
                 else if (tmpSrcObj_27 is Aspose.Tasks.NoPrinterInstalledException)
                 {
-                    *((System.IntPtr*)argOut_1) = @GenericMarshaler.FromObjInstance(((Aspose.Tasks.NoPrinterInstalledException)tmpSrcObj_27)).ToPointer();
+                    *((System.IntPtr*)argOut_1) = @GenericMarshaler.FromObjInstance(((Aspose.Tasks.NoPrinterInstalledException)tmpSrcObj_27));
                     return UnamagedWrapperValues.Success;
                 }
                 return UnamagedWrapperValues.Failed;
@@ -50,7 +50,7 @@ namespace WrpNs_Aspose.WrpNs_Tasks
                 System.Object tmpSrcObj_28 = @GenericMarshaler.ToNotNullInstance(arg_0);
                 if (tmpSrcObj_28 is Aspose.Tasks.NoPrinterInstalledException tmpSrcT_28)
                 {
-                    *((System.IntPtr*)argOut_1) = @GenericMarshaler.FromObjInstance((tmpSrcT_28)).ToPointer();
+                    *((System.IntPtr*)argOut_1) = @GenericMarshaler.FromObjInstance((tmpSrcT_28));
                     return UnamagedWrapperValues.Success;
                 }
                 return UnamagedWrapperValues.Failed;
@@ -78,7 +78,7 @@ namespace WrpNs_Aspose.WrpNs_Tasks
         public static unsafe int btp_ReInterpretObj(nint arg_0, void** argOut_1)
         {
             try {
-                *((System.IntPtr*)argOut_1) = @GenericMarshaler.FromObjInstance(((Aspose.Tasks.NoPrinterInstalledException)@GenericMarshaler.ToObjInstance(arg_0))).ToPointer();
+                *((System.IntPtr*)argOut_1) = @GenericMarshaler.FromObjInstance(((Aspose.Tasks.NoPrinterInstalledException)@GenericMarshaler.ToObjInstance(arg_0)));
                 return UnamagedWrapperValues.Success;
             }
             catch (PyInterruptContextException) { return UnamagedWrapperValues.PyInterruption; }
@@ -92,7 +92,7 @@ namespace WrpNs_Aspose.WrpNs_Tasks
         public static unsafe int btp_TypeOf(void** argOut_0)
         {
             try {
-                *((System.IntPtr*)argOut_0) = @GenericMarshaler.FromObjInstance((typeof(Aspose.Tasks.NoPrinterInstalledException))).ToPointer();
+                *((System.IntPtr*)argOut_0) = @GenericMarshaler.FromObjInstance((typeof(Aspose.Tasks.NoPrinterInstalledException)));
                 return UnamagedWrapperValues.Success;
             }
             catch (PyInterruptContextException) { return UnamagedWrapperValues.PyInterruption; }

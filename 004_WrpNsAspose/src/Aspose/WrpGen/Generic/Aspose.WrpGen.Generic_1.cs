@@ -2,7 +2,6 @@ using Aspose.WrpGen.Interop;
 using System;
 using System.Drawing.Imaging;
 using System.Drawing.Printing;
-using ET = Aspose.WrpGen.Interop.ExceptionMarshaler.ExceptionType;
 
 namespace Aspose.WrpGen.Generic
 {

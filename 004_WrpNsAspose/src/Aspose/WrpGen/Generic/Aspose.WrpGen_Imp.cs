@@ -12,7 +12,6 @@ using System.Collections.Concurrent;
 using Aspose.WrpGen;
 using Aspose.WrpGen.Interop;
 using Aspose.WrpGen.Generic;
-using Aspose.WrpGen.Modules;
 using Aspose.Cells;
 using Aspose.Cells.Pivot;
 

@@ -1,6 +1,5 @@
 using System;
 using System.Runtime.InteropServices;
-using Aspose.WrpGen.Pin;
 using Aspose.WrpGen.Interop;
 using pyobj = System.IntPtr;
 using size_t = System.IntPtr;

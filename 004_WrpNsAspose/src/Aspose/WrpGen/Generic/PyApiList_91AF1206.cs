@@ -3,7 +3,6 @@
 using System;
 using System.Runtime.CompilerServices;
 using Aspose.WrpGen.Interop;
-using Aspose.WrpGen.Commons;
 
 namespace Aspose.WrpGen.Generic
 {

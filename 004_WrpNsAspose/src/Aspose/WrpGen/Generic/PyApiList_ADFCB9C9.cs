@@ -4,7 +4,6 @@ using System;
 using System.Drawing;
 using System.Runtime.CompilerServices;
 using Aspose.WrpGen.Interop;
-using Aspose.WrpGen.Commons;
 
 namespace Aspose.WrpGen.Generic
 {

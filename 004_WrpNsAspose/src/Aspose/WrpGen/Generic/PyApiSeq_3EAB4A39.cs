@@ -2,7 +2,6 @@ using System;
 using System.Runtime.InteropServices;
 using System.Drawing;
 
-using Aspose.WrpGen.Runtime;
 using Aspose.WrpGen.Interop;
 
 

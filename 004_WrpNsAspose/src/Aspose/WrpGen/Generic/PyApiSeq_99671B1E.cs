@@ -3,7 +3,6 @@ using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
 using System.Runtime.InteropServices.ComTypes;
 using Aspose.WrpGen.Interop;
-using Aspose.WrpGen.Litelib;
 
 namespace Aspose.WrpGen.Generic
 {

@@ -1,9 +1,6 @@
 using System;
 using System.Collections.Generic;
-using Aspose.WrpGen.Interop.Config;
 using Aspose.WrpGen.Interop;
-using Aspose.WrpGen.Interop.Config.Features;
-using Aspose.WrpGen.Interop.Generic;
 using TDatum = Aspose.Cells.ProtectedRange;
 namespace Aspose.WrpGen.Generic
 {

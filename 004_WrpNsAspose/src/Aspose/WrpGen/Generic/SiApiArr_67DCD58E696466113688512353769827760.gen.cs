@@ -3,7 +3,6 @@ using System.Runtime.InteropServices;
 using System.Collections;
 using System.Collections.Generic;
 
-using SystemShim;
 
 using Aspose.WrpGen.Interop;
 using Aspose.PyGC;

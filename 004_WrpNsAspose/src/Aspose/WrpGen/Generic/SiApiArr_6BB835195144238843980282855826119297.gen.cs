@@ -2,7 +2,6 @@ using System;
 
 using Aspose.Cells;
 using Aspose.Cells.Charts;
-using SystemShim;
 
 using Aspose.PyGC;
 using Aspose.WrpGen.Interop;

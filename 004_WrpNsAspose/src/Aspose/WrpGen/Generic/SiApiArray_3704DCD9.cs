@@ -5,7 +5,6 @@ using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
 using Aspose.Cells.Charts;
 using Aspose.PyGC;
-using Aspose.WrpGen.Generic.List;
 using Aspose.WrpGen.Interop;
 
 #pragma warning disable 436

@@ -2,7 +2,6 @@ using System;
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
 using Aspose.Cells.ExternalConnections;
-using Aspose.WrpGen.Generic.List;
 using Aspose.WrpGen.Interop;
 
 #pragma warning disable 436

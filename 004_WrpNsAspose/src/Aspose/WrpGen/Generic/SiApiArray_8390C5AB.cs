@@ -1,7 +1,6 @@
 using System;
 using System.Runtime.InteropServices;
 using Aspose.PyGC.WrpValueTypes;
-using Aspose.WrpGen.Attributes;
 using Aspose.WrpGen.Interop;
 using Aspose.WrpGen.Generic;
 

@@ -1,6 +1,5 @@
 using System;
 using Aspose.PyGC.WrpValueTypes;
-using Aspose.WrpGen.Attributes;
 using Aspose.WrpGen.Interop;
 using Aspose.WrpGen.Generic;
 

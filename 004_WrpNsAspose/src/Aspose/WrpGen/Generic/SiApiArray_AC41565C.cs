@@ -1,5 +1,4 @@
 using Aspose.WrpGen.Interop;
-using Aspose.PyGC.PythonApi;
 using Aspose.PyGC.WrpValueTypes;
 using System;
 using System.Linq;

@@ -1,7 +1,6 @@
 using Aspose.WrpGen.Interop;
 using Aspose.PyGC.WrpValueTypes;
 using System;
-using Aspose.PyGC.PythonApi;
 
 namespace Aspose.WrpGen.Generic
 {

@@ -5,10 +5,6 @@ using System.Linq;
 using System.Runtime.InteropServices;
 using Aspose.WrpGen.Interop;
 using Aspose.PyGC;
-using fptrFilterAdd = Aspose.WrpGen.Interop.PyFilter1Func<System.IntPtr, System.IntPtr, int>;
-using fptrFilterDelitem = Aspose.WrpGen.Interop.PyFilterFunc<System.IntPtr>;
-using fptrFilterGetitem = Aspose.WrpGen.Interop.PyFilter1Func<System.IntPtr, int, System.IntPtr>;
-using fptrFilterSetitem = Aspose.WrpGen.Interop.PyFilter2Func<System.IntPtr, int, System.IntPtr, int>;
 using size_t = System.UInt64;
 using Wrapper = Aspose.WrpGen.Interop;
 namespace Aspose.WrpGen.Generic

@@ -1,6 +1,5 @@
 using System;
 using Aspose.WrpGen.Interop;
-using PyThread = Aspose.WrpGen.Interop.PY_Thread<Aspose.Cells.Drawing.ShapePath[]>;
 namespace Aspose.WrpGen.Generic {
    public static class SiApiArray_C79EA650
       {

@@ -2,7 +2,6 @@ using System;
 using System.Runtime.InteropServices;
 using System.Collections.Generic;
 using Aspose.WrpGen.Interop;
-using PyThread = Aspose.WrpGen.Interop.PY_Thread<Aspose.Cells.StyleFlag[]>;
 namespace Aspose.WrpGen.Generic {
    /// <summary>
    /// Entry points the host calls for a StyleFlag array held behind a GCHandle. Each one turns

@@ -4,10 +4,7 @@ using System.Collections.Generic;
 using System.Runtime.InteropServices;
 using Aspose.PyGC.WrpValueTypes;
 using Aspose.WrpGen.Interop;
-using static Aspose.WrpGen.Interop.BufferMarshaler;
-using static Aspose.WrpGen.Interop.StringMarshaler;
 using static Aspose.WrpGen.Interop.GenericMarshaler;
-using static Aspose.WrpGen.Interop.NoneStructUtility;
 #pragma warning disable CA1416 // Platform compatibility
 
 namespace Aspose.WrpGen.Generic

@@ -6,11 +6,6 @@ using System.Runtime.InteropServices;
 using Aspose.WrpGen.Interop;
 using Aspose.PyGC;
 
-using WarpSend = Aspose.WrpGen.Interop.NetArgVarlenSendAttribute;
-using WarpSendLast = Aspose.WrpGen.Interop.NetArgVarlenSendLastAttribute;
-using WarpRecv = Aspose.WrpGen.Interop.NetArgVarlenRecvAttribute;
-using WarpRecvLast = Aspose.WrpGen.Interop.NetArgVarlenRecvLastAttribute;
-using WarpSelf = Aspose.WrpGen.Interop.NetThisAttribute;
 
 namespace Aspose.WrpGen.Generic
 {

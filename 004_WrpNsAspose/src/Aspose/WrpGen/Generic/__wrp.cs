@@ -1,8 +1,6 @@
 using System;
 using System.Runtime.CompilerServices;
 using Aspose.WrpGen.Interop;
-using Aspose.WrpGen.Interop.Cells;
-using Aspose.WrpGen.Interop.Cells.Utility;
 using System.Collections.Generic;
 using System.Runtime.InteropServices;
 using Aspose.PyGC.WrpValueTypes;
@@ -12,7 +10,6 @@ using E3411AEC_DA45_4346_BF44_918DA52F24B6 = System.Collections.Generic.List<Asp
 using F481D880_769D_4013_9FB3_CADF3B578E2B = System.Collections.Generic.List<Aspose.Cells.Ods.OdsCellField>;
 using A531C97A_FA72_4DC5_8A65_B9E7F727878B = System.Collections.Generic.List<Aspose.Cells.Charts.Chart>;
 using AEFE4870_9E6B_4AC2_A1B4_7E2CF1F2DE4E = System.Collections.Generic.List<Aspose.Cells.Validation>;
-using static Aspose.WrpGen.Interop.ImportUtils;
 
 namespace Aspose.WrpGen.Generic
 {

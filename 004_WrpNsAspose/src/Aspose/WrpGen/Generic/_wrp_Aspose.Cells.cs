@@ -6,14 +6,11 @@ using System.Collections;
 using System.Collections.Generic;
 using Aspose.WrpGen.Generic;
 using Aspose.Cells;
-using Aspose.WrpCor;
 using Aspose.WrpGen.Interop;
-using Aspose.WrpGen.Signature;
 using Aspose.PyGC.WrpValueTypes;
 using DWORD = System.UInt32;
 using LONG = System.Int32;
 using BOOL = System.Boolean;
-using SYSTEMTIME = Aspose.Pydrawing.WrpSystemTypes.SYSTEMTIME;
 
 namespace Aspose.WrpGen.Generic
 {

@@ -1,5 +1,4 @@
 using Aspose.WrpGen.Interop;
-using PyOFDef = Aspose.WrpGen.Interop.PythonObjectFactoryDispatcher;
 using System;
 using System.Collections.Generic;
 using System.Collections.Concurrent;

@@ -3,7 +3,6 @@ using System.Runtime.InteropServices;
 using Aspose.Cells;
 using Aspose.PyGC;
 using Aspose.Cells.Charts;
-using Aspose.PyGC.Collections;
 using Aspose.PyGC.WrpValueTypes;
 using Aspose.WrpGen.Interop;
 using System.Collections;

@@ -1,10 +1,6 @@
 using System;
 
 using Aspose.Cells.Charts;
-using Aspose.WrpGen.Cells.PyShadow;
-using Aspose.WrpGen.Cells.Charts.PyShadow;
-using Aspose.WrpGen.Nomad.Api.PyShadow;
-using Aspose.WrpGen.Nomad.Api;
 using Aspose.WrpGen.Interop;
 
 

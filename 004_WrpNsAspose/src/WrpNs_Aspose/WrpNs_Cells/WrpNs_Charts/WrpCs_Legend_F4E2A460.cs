@@ -5,7 +5,6 @@ namespace WrpNs_Aspose.WrpNs_Cells.WrpNs_Charts
     using Aspose.WrpGen.Interop;
     using Aspose.WrpGen;
     using System;
-    using Aspose.WrpGen.Utility;
     
     /// <summary>
     /// Static entry points the host calls with handles to Legend objects. Each one catches every

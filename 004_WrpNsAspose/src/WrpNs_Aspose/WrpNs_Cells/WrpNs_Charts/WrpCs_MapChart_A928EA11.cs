@@ -5,7 +5,6 @@ namespace WrpNs_Aspose.WrpNs_Cells.WrpNs_Charts
     using Aspose.WrpGen.Interop;
     using Aspose.WrpGen;
     using System;
-    using Aspose.WrpGen.Utility;
     
     /// <summary>
     /// Converts MapChartLabelLayout between the host and the engine. The enum crosses as an Int32.

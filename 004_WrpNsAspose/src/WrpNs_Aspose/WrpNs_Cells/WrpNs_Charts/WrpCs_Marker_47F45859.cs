@@ -6,7 +6,6 @@ namespace WrpNs_Aspose.WrpNs_Cells.WrpNs_Charts
     using Aspose.WrpGen;
     using System;
     using System.Drawing;
-    using Aspose.WrpGen.Utility;
     
     /// <summary>
     /// Static entry points the host calls with handles to Marker objects. Every exception is caught

@@ -4,12 +4,6 @@ using System.Runtime.InteropServices;
 using static Aspose.WrpGen.Interop.GenericMarshaler;
 using static Aspose.WrpGen.Interop.ExchangeHost;
 using static Aspose.WrpGen.Interop.PyExceptionOrigin;
-using static Aspose.WrpGen.Generic.SiApiArray_4349A51B;
-using static Aspose.WrpGen.Generic.SiApiArray_8C6142FE;
-using static Aspose.WrpGen.Generic.SiApiArray_5363F185;
-using static Aspose.WrpGen.Generic.SiApiArray_1188CA25;
-using static Aspose.WrpGen.Generic.SiApiArray_66B25D38;
-using static Aspose.WrpGen.Generic.SiApiArray_A43135BE;
 using static Aspose.WrpGen.Generic.SiApiArray_C891806D;
 /// <summary>
 /// Host entry points for SparklineGroupCollection. Methods returning an int use 0 both as a real

@@ -4,7 +4,6 @@ using Aspose.Cells;
 using Aspose.WrpGen.Interop;
 using Aspose.WrpGen.Generic;
 using Aspose.Cells.Charts;
-using Aspose.WrpGen.Reflection.BtpSg;
 using WrpNs_Aspose.WrpNs_Cells;
 using WrpNs_Aspose.WrpNs_Cells.WrpNs_Charts;
 

@@ -2,7 +2,7 @@ using System;
 using Aspose.WrpGen.Interop;
 using Ty_SparklineElem = Aspose.Cells.Charts.Sparkline;
 using Ty_SparklineList = Aspose.Cells.Charts.SparklineCollection;
-using Ty_SparklineArr = Aspose.WrpGen.Generic.SiApiArray_EF9FFDEB;
+using Ty_SparklineArr = Aspose.WrpGen.Generic.SiApiArray_6BB83519;
 using PyArg_Ty_SparklineArr = Aspose.WrpGen.Interop.VariantArg;
 using PyArg_Ty_String = Aspose.WrpGen.Interop.PyStringArg;
 using WrpNs_Aspose.WrpNs_Cells.WrpNs_Charts;

@@ -4,15 +4,10 @@ using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
 using Path = System.IO.Path;
 using Aspose.WrpGen.Interop;
-using BT_quoter = Aspose.WrpGen.Interop.BT_quoter;
-using BT_quoter_too_full_to_emulate = Aspose.WrpGen.Interop.BT_quoter_too_full_to_emulate;
 using eobj = System.Object;
 using evt = System.EventArgs;
 using RT = Aspose.WrpGen.Interop.ExchangeHost;
-using Void = System.Void;
-using WCFS = WrpNs_Aspose.WrpNs_Cells.WrpCs_Files_185F4927.WrpCs_Stream_0861CF1Fx;
 using WCT = Aspose.Cells.Drawing;
-using WI = Aspose.WrpGen.Interop.WrpCommon;
 
 namespace WrpNs_Aspose.WrpNs_Cells.WrpNs_Drawing
 {

@@ -5,7 +5,6 @@ using Aspose.Cells.Drawing;
 using Aspose.Cells;
 using Aspose.Cells.Saving;
 using Aspose.WrpGen.Generic;
-using PyNs_Cells_Drawing=Aspose.PyNs.Cells.Drawing;
 
 namespace WrpNs_Aspose.WrpNs_Cells.WrpNs_Drawing{
 /// <summary>

@@ -1,10 +1,7 @@
 using System;
 using System.Runtime.InteropServices;
 using Aspose.WrpGen.Interop;
-using Sh = Aspose.WrpGen.Interop.StaticHelpers;
 using Exhost = Aspose.WrpGen.Interop.ExchangeHost;
-using Exsrv = Aspose.WrpGen.Interop.ExchangeService;
-using Uihk = Aspose.WrpGen.Interop.UserInterfaceHook;
 namespace WrpNs_Aspose.WrpNs_Cells.WrpNs_Drawing
 {
 	/// <summary>

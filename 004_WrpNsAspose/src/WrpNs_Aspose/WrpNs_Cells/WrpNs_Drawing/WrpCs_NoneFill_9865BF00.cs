@@ -3,14 +3,12 @@ namespace WrpNs_Aspose.WrpNs_Cells.WrpNs_Drawing {
   using Aspose.Cells;
   using Aspose.Cells.Drawing;
   using Aspose.WrpGen.Interop;
-  using Aspose.WrpGen.InteropHelpers;
   using Aspose.WrpGen.Generic;
   using System.Security.Cryptography.X509Certificates;
   using System.Security.Cryptography;
   using System.Security.Cryptography.Pkcs;
   using System.Runtime.CompilerServices;
   using System.Diagnostics.CodeAnalysis;
-  using static Aspose.WrpGen.Interop.RuntimeHelper;
 
   /// <summary>
   /// Type-test and cast helpers for NoneFill. It has no members of its own, so it carries only the

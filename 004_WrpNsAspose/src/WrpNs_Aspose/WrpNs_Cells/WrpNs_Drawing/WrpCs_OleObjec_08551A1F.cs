@@ -3,7 +3,6 @@ namespace WrpNs_Aspose.WrpNs_Cells.WrpNs_Drawing {
   using Aspose.Cells;
   using Aspose.Cells.Drawing;
   using Aspose.WrpGen.Interop;
-  using Aspose.WrpGen.InteropHelpers;
   using Aspose.WrpGen.Generic;
   using System.Security.Cryptography.X509Certificates;
   using System.Security.Cryptography;
@@ -12,7 +11,6 @@ namespace WrpNs_Aspose.WrpNs_Cells.WrpNs_Drawing {
   using System.Collections.Generic;
   using System.Runtime.CompilerServices;
   using System.Diagnostics.CodeAnalysis;
-  using static Aspose.WrpGen.Interop.RuntimeHelper;
 
   /// <summary>
   /// Wraps OleObjectCollection. List operations are reached through

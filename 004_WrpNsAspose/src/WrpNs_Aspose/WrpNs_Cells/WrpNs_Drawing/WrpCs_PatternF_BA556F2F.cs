@@ -2,7 +2,6 @@ using System;
 using System.Drawing;
 using Aspose.WrpGen.Interop;
 using Aspose.WrpGen.Generic;
-using Aspose.WrpGen.ObjHnds;
 using Aspose.Cells;
 
 namespace WrpNs_Aspose.WrpNs_Cells.WrpNs_Drawing

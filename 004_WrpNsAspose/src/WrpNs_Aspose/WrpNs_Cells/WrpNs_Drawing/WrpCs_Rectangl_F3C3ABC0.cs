@@ -10,7 +10,6 @@ using Aspose.Cells.ConditionalFormattings;
 using Aspose.Cells.VbaProject;
 using Aspose.Cells.LowCode;
 using Aspose.WrpGen.Interop;
-using Aspose.WrpGen.Interop.OptCast;
 
 namespace WrpNs_Aspose.WrpNs_Cells.WrpNs_Drawing
 {

@@ -4,7 +4,6 @@ using System.Collections.Generic;
 using System.Collections;
 using Aspose.WrpGen.Interop;
 using Aspose.WrpGen.Generic;
-using gob = Aspose.WrpGen.Generic.GenericObjectBase;
 using Aspose.Cells.Drawing;
 using Aspose.Cells;
 using WrpNs_Aspose.WrpNs_Cells.WrpNs_Drawing;

@@ -2,7 +2,6 @@ using System;
 using System.IO.Compression;
 using Aspose.WrpGen.Interop;
 using Aspose.WrpGen.Generic;
-using gob = Aspose.WrpGen.Generic.GenericObjectBase;
 using Aspose.Cells.Drawing;
 using Aspose.Cells;
 using WrpNs_Aspose.WrpNs_Cells.WrpNs_Drawing;

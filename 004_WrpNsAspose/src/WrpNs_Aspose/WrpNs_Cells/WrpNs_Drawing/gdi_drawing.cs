@@ -1,5 +1,4 @@
 using Aspose.WrpGen.Interop;
-using SkiaSharp;
 using System;
 using System.Net.Http;
 using System.Runtime.Intrinsics.Arm;

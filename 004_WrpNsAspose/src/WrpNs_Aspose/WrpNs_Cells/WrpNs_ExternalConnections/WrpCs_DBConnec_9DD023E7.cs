@@ -1,9 +1,6 @@
 using System;
 using Aspose.WrpGen.Interop;
-using F = Aspose.WrpGen.Interop.WgInteropApi;
 using V = Aspose.WrpGen.Interop.VariantArg;
-using B = Aspose.WrpGen.Interop.PyBooleanImpl;
-using R = Aspose.WrpGen.Interop.RefArg;
 
 using N01_Aspose = Aspose;
 using N02_Cells = Aspose.Cells;

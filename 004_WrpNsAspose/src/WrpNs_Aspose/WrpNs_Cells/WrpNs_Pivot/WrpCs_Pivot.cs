@@ -1,14 +1,11 @@
 using System.Runtime.CompilerServices;
 using System.Runtime.Versioning;
-using B=Aspose.WrpGen.Interop.BindingMarshaler;
 using G=Aspose.WrpGen.Interop.GenericMarshaler;
 using E=Aspose.WrpGen.Interop.ExchangeHost;
 using U=System.UIntPtr;
 using I=System.IntPtr;
 using V=Aspose.WrpGen.Interop.VariantArg;
 using A=Aspose.WrpGen.Interop.PyStringArg;
-using Z=Aspose.WrpGen.Interop.TraceUtil;
-using Z2=Aspose.WrpGen.Interop.TraceUtil2;
 
 namespace WrpNs_Aspose.WrpNs_Cells.WrpNs_Pivot
 {

@@ -16,9 +16,6 @@ using global::Aspose.PyGC.WrpValueTypes;
 using global::Aspose.WrpGen.Generic;
 using global::Aspose.WrpGen.Interop;
 using static global::Aspose.WrpGen.Interop.GenericMarshaler;
-using static global::Aspose.WrpGen.Interop.GenericUnmarshaler;
-using WrpDispatchedCallBackHandlerX64 = global::Aspose.WrpGen.Interop.DispatchedCallBackHandler_98d783d3;
-using WrpCallBackHandlerDelayedX64 = global::Aspose.WrpGen.Interop.CallBackHandlerDelayed_4d6fcbf0;
 
 
 namespace WrpNs_Aspose.WrpNs_Cells.WrpNs_Pivot

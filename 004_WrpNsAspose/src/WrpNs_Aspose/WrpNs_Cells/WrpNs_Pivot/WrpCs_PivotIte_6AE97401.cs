@@ -2,7 +2,6 @@ using System;
 using System.Runtime.CompilerServices;
 using System.Collections.Concurrent;
 using Aspose.WrpGen.Interop;
-using Aspose.WrpGen.Interop.NetCore;
 using Aspose.WrpGen.Generic;
 using Aspose.Cells;
 using Aspose.Cells.Pivot;

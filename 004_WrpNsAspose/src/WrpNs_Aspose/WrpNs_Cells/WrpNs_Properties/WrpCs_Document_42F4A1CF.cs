@@ -11,11 +11,9 @@ using T_Stream = System.IO.Stream;
 using T_DataTable = System.Data.DataTable;
 using T_ArrayList = System.Collections.ArrayList;
 using T_SicObject = System.Object;
-using T_PyObject = Aspose.WrpGen.Interop.Py_object;
 
 namespace WrpNs_Aspose.WrpNs_Cells.WrpNs_Properties
 {
-    using Aspose.WrpGen.Context; 
     using Aspose.WrpGen.Interop; 
     using Aspose.WrpGen.Generic; 
     using Aspose.Cells.Properties;

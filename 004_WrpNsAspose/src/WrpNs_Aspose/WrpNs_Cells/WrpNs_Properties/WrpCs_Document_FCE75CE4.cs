@@ -5,9 +5,6 @@ namespace WrpNs_Aspose.WrpNs_Cells.WrpNs_Properties
 	using System.Runtime.InteropServices;
 	using Aspose.WrpGen.Generic;
 	using Aspose.WrpGen.Interop;
-	using SpCs = Aspose.WrpGen.Generic.SiCsUtil_F76B4151;
-	using SiP = Aspose.WrpGen.Interop.SiPublicInteropUtil;
-	using SiT = Aspose.WrpGen.Interop.SiInteropTypeRef_C77167DE;
 	using Aspose.Cells.Properties;
 	using Aspose.Cells;
 

@@ -10,7 +10,6 @@ using System.Collections;
 
 using Aspose.WrpGen;
 
-using Aspose.WrpGen.Interop.WrpImplInterop;
 
 using Aspose.Cells;
 using Aspose.Cells.QueryTables;

@@ -3,7 +3,6 @@ using System.Security;
 using Aspose.WrpGen.Interop;
 using Aspose.Cells;
 using Aspose.Cells.Charts;
-using Aspose.Cells.DataSorter;
 using Aspose.Cells.Drawing;
 using Aspose.Cells.Tables;
 using Aspose.Cells.Rendering;

@@ -1,7 +1,6 @@
 using System;
 using System.Text;
 
-using Aspose.PyGC.Interop;
 using Aspose.WrpGen.Generic;
 using Aspose.WrpGen.Interop;
 

@@ -2,7 +2,6 @@ using System;
 using System.IO;
 using System.Text;
 
-using Aspose.PyGC.Interop;
 using Aspose.WrpGen.Generic;
 using Aspose.WrpGen.Interop;
 

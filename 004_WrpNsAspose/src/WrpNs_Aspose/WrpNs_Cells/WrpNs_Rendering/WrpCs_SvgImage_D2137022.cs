@@ -1,10 +1,8 @@
 namespace WrpNs_Aspose.WrpNs_Cells.WrpNs_Rendering
 {
-	using WrpNs_System.WrpNs_Drawing;
 	using WrpNs_Aspose.WrpNs_Cells.WrpNs_Drawing;
 	using WrpNs_System;
 	using WrpNs_System.WrpNs_IO;
-	using WrpNs_System.WrpNs_IO.WrpNs_Compression;
 	using global::System.Runtime.InteropServices;
 	using global::Aspose.WrpGen.Interop;
 	using global::Aspose.Cells.Drawing;

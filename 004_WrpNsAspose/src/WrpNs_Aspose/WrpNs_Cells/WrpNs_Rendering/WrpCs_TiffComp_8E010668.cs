@@ -1,11 +1,8 @@
 using System;
 using System.Collections.Immutable;
 using System.Runtime.ExceptionServices;
-using Aspose.Pygc.Wrap;
 using Aspose.WrpGen.Interop;
-using Aspose.WrpGen.Interop.Activator;
 using Aspose.Cells;
-using CSS;
 using Aspose.Cells.Rendering;
 namespace WrpNs_Aspose.WrpNs_Cells.WrpNs_Rendering
 {

@@ -3,15 +3,7 @@ namespace WrpNs_Aspose.WrpNs_Cells.WrpNs_Rendering
 	using WrpNs_Aspose.WrpNs_Cells;
 	using WrpNs_Aspose.WrpNs_Cells.WrpNs_Drawing;
 	using WrpNs_System;
-	using WrpNs_System.WrpNs_Collections;
-	using WrpNs_System.WrpNs_Collections.WrpNs_Generic;
-	using WrpNs_System.WrpNs_Drawing;
 	using WrpNs_System.WrpNs_IO;
-	using WrpNs_System.WrpNs_Security;
-	using WrpNs_System.WrpNs_Security.WrpNs_Cryptography;
-	using WrpNs_System.WrpNs_Security.WrpNs_Cryptography.WrpNs_X509Certificates;
-	using WrpNs_System.WrpNs_Text;
-	using WrpNs_System.WrpNs_Text.WrpNs_RegularExpressions;
 	using global::System.Runtime.InteropServices;
 	using global::Aspose.WrpGen.Interop;
 	using global::Aspose.Cells;

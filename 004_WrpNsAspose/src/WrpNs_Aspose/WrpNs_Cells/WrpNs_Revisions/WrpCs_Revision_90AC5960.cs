@@ -1,6 +1,5 @@
 using System;
 using SPA = Aspose.WrpGen.Interop.PyStringArg;
-using IgArith = Aspose.WrpGen.Interop.IntegralGeneric.Interop.IgArith;
 using __SiApiArray = Aspose.WrpGen.Generic.SiApiArray_12F5B799;
 using Aspose.WrpGen.Interop;
 

@@ -1,6 +1,5 @@
 using System;
 using SPA = Aspose.WrpGen.Interop.PyStringArg;
-using IgArith = Aspose.WrpGen.Interop.IntegralGeneric.Interop.IgArith;
 using Aspose.WrpGen.Interop;
 
 namespace WrpNs_Aspose.WrpNs_Cells.WrpNs_Revisions

@@ -1,7 +1,6 @@
 using System;
 using System.Runtime.CompilerServices;
 using Aspose.WrpGen.Interop;
-using Aspose.WrpGen.Xs;
 using implns = Aspose.Cells.Timelines;
 
 namespace WrpNs_Aspose.WrpNs_Cells.WrpNs_Timelines {

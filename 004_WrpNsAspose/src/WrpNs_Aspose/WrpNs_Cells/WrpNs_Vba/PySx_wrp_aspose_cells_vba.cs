@@ -7,9 +7,6 @@ using System.Collections;
 using Aspose.WrpGen.Interop;
 using Aspose.WrpGen.Generic;
 
-using wrt = Aspose.WrpGen.Runtime;
-using Aspose.WrpGen.Runtime;
-using Aspose.WrpGen.Localization;
 
 using Aspose.Cells.Vba;
 

@@ -28,7 +28,6 @@ using Aspose.Imaging.FileFormats.Tiff;
 using Aspose.Imaging.FileFormats.Tiff.Enums;
 using Aspose.Imaging.FileFormats.Wmf;
 using Aspose.Imaging.Licensing;
-using Aspose.Imaging.LoadOptions;
 using System.Diagnostics.Tracing;
 using Aspose.Imaging.ImageOptions;
 using Aspose.Imaging.FileFormats.Webp;

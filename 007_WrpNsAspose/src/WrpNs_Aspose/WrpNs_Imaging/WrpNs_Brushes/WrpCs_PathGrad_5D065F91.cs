@@ -52,7 +52,6 @@ using Aspose.Imaging.Masking;
 using Aspose.Imaging.Masking.Options;
 using Aspose.Imaging.ImageLoadOptions;
 using Aspose.Imaging.ImageOptions;
-using Aspose.Imaging.LoadOptions;
 using Aspose.Imaging.MemoryManagment;
 using Aspose.Imaging.MetadataEditing;
 using Aspose.Imaging.MetadataEditing.PdfBox;

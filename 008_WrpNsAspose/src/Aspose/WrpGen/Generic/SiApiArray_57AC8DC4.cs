@@ -478,13 +478,13 @@ namespace Aspose.WrpGen.Generic
 				var obj = GenericMarshaler.ToVarInstance(arg_0);
 				if ((object)obj == null)
 				{
-					{ ((*argOut_1) = GenericMarshaler.FromObjInstance(obj).ToPointer()); };
+					{ (*argOut_1) = GenericMarshaler.FromObjInstance(obj).ToPointer(); };
 					return 1;
 				}
 				var asT = obj as System.UInt16[];
 				if (asT != null)
 				{
-					{ ((*argOut_1) = GenericMarshaler.FromObjInstance(asT).ToPointer()); };
+					{ (*argOut_1) = GenericMarshaler.FromObjInstance(asT).ToPointer(); };
 					return 1;
 				}
 				return 0;
@@ -508,7 +508,7 @@ namespace Aspose.WrpGen.Generic
 				var asT = obj as System.UInt16[];
 				if (asT != null)
 				{
-					{ ((*argOut_1) = GenericMarshaler.FromObjInstance(asT).ToPointer()); };
+					{ (*argOut_1) = GenericMarshaler.FromObjInstance(asT).ToPointer(); };
 					return 1;
 				}
 				return 0;
@@ -543,7 +543,7 @@ namespace Aspose.WrpGen.Generic
 		{
 			try
 			{
-				{ ((*argOut_1) = GenericMarshaler.FromObjInstance((System.UInt16[])GenericMarshaler.ToObjInstance(arg_0)).ToPointer()); };
+				{ (*argOut_1) = GenericMarshaler.FromObjInstance((System.UInt16[])GenericMarshaler.ToObjInstance(arg_0)).ToPointer(); };
 				return 1;
 			}
 			catch (PyInterruptContextException)
@@ -561,7 +561,7 @@ namespace Aspose.WrpGen.Generic
 		{
 			try
 			{
-				{ ((*argOut_0) = GenericMarshaler.FromObjInstance(typeof(System.UInt16[])).ToPointer()); };
+				{ (*argOut_0) = GenericMarshaler.FromObjInstance(typeof(System.UInt16[])).ToPointer(); };
 				return 1;
 			}
 			catch (PyInterruptContextException)

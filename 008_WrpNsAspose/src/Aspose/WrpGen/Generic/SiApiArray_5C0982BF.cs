@@ -467,13 +467,13 @@ namespace Aspose.WrpGen.Generic
 				var obj = GenericMarshaler.ToVarInstance(arg_0);
 				if ((object)obj == null)
 				{
-					{ ((*argOut_1) = GenericMarshaler.FromObjInstance(obj).ToPointer()); };
+					{ (*argOut_1) = GenericMarshaler.FromObjInstance(obj).ToPointer(); };
 					return 1;
 				}
 				var asT = obj as Aspose.PSD.ImageOptions.VectorRasterizationOptions[];
 				if (asT != null)
 				{
-					{ ((*argOut_1) = GenericMarshaler.FromObjInstance(asT).ToPointer()); };
+					{ (*argOut_1) = GenericMarshaler.FromObjInstance(asT).ToPointer(); };
 					return 1;
 				}
 				return 0;
@@ -497,7 +497,7 @@ namespace Aspose.WrpGen.Generic
 				var asT = obj as Aspose.PSD.ImageOptions.VectorRasterizationOptions[];
 				if (asT != null)
 				{
-					{ ((*argOut_1) = GenericMarshaler.FromObjInstance(asT).ToPointer()); };
+					{ (*argOut_1) = GenericMarshaler.FromObjInstance(asT).ToPointer(); };
 					return 1;
 				}
 				return 0;
@@ -531,7 +531,7 @@ namespace Aspose.WrpGen.Generic
 		{
 			try
 			{
-				{ ((*argOut_1) = GenericMarshaler.FromObjInstance((Aspose.PSD.ImageOptions.VectorRasterizationOptions[])GenericMarshaler.ToObjInstance(arg_0)).ToPointer()); };
+				{ (*argOut_1) = GenericMarshaler.FromObjInstance((Aspose.PSD.ImageOptions.VectorRasterizationOptions[])GenericMarshaler.ToObjInstance(arg_0)).ToPointer(); };
 				return 1;
 			}
 			catch (PyInterruptContextException)
@@ -552,7 +552,7 @@ namespace Aspose.WrpGen.Generic
 		{
 			try
 			{
-				{ ((*argOut_0) = GenericMarshaler.FromObjInstance(typeof(Aspose.PSD.ImageOptions.VectorRasterizationOptions[])).ToPointer()); };
+				{ (*argOut_0) = GenericMarshaler.FromObjInstance(typeof(Aspose.PSD.ImageOptions.VectorRasterizationOptions[])).ToPointer(); };
 				return 1;
 			}
 			catch (PyInterruptContextException)

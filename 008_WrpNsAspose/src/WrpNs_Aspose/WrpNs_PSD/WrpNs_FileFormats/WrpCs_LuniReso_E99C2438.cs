@@ -6,6 +6,7 @@ using Aspose.PSD.FileFormats.Psd;
 using Aspose.PSD.FileFormats.Psd.Layers;
 using Aspose.PSD.FileFormats.Psd.Layers.FillLayers;
 using Aspose.PSD.FileFormats.Psd.Layers.LayerResources;
+using LayerResources = Aspose.PSD.FileFormats.Psd.Layers.LayerResources;
 namespace WrpNs_Aspose.WrpNs_PSD.WrpNs_FileFormats
 {
 namespace WrpNs_Psd

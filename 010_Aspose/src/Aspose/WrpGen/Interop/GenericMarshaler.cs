@@ -22,6 +22,8 @@ namespace Aspose.WrpGen.Interop
         public static object ToObjInstance(nint handle) => handle == 0 ? null : GCHandle.FromIntPtr(handle).Target;
 
         public static T ToObjInstance<T>(nint handle) => (T) ToObjInstance(handle);
+        /// <summary>The object behind a handle as T1 (T2 names the wrapper the glue expects it through).</summary>
+        public static T1 ToObjInstance<T1, T2>(nint handle) => (T1) ToObjInstance(handle);
 
         public static object ToObjInstanceRef(void* handle) => ToObjInstance((nint) handle);
 
@@ -85,7 +87,7 @@ namespace Aspose.WrpGen.Interop
         /// </summary>
         public static object ToDualGensInstance(VariantArg* arg, object hint = null) => arg is null ? null : ToDualGensInstance(arg->Kind, arg->Value);
 
-        public static object ToVarInstance(VariantArg* arg) => ToDualGensInstance(arg);
+        public static object ToVarInstance(VariantArg* frame) => ToDualGensInstance(frame);
 
         /// <summary>The same operations on a VariantArg the host passes by reference (in).</summary>
         public static object ToDualGensInstance(in VariantArg arg) => ToDualGensInstance(arg.Kind, arg.Value);
@@ -105,7 +107,7 @@ namespace Aspose.WrpGen.Interop
         public static object ToDualGensNotNullInstance(VariantArg* arg) =>
             ToDualGensInstance(arg) ?? throw new ArgumentNullException(nameof(arg), "A null argument where an object is wanted");
 
-        public static object ToVarNotNullInstance(VariantArg* arg) => ToDualGensNotNullInstance(arg);
+        public static object ToVarNotNullInstance(VariantArg* frame) => ToDualGensNotNullInstance(frame);
 
         public static T ToStcInstance<T>(VariantArg* arg) => (T) ToDualGensNotNullInstance(arg);
 

@@ -5,6 +5,7 @@ namespace Aspose.WrpGen.Interop
     /// </summary>
     public static class ObjectKind
     {
+        public const int Instance = VariantKind.Object;
         public const int Mirror = VariantKind.Object;
     }
 }

@@ -5,6 +5,7 @@ namespace Aspose.WrpGen.Interop
     /// </summary>
     public static class VarArgKind
     {
+        public const int Direct = VariantKind.Object;
         public const int Primitive = VariantKind.Object;
         public const int Reference = VariantKind.Object;
         public const int PyObject = VariantKind.PyList;

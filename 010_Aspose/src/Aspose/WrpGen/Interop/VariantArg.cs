@@ -20,6 +20,7 @@ namespace Aspose.WrpGen.Interop
             public const int ObjectInstance = Interop.VariantKind.Object;
             public const int Class = Interop.VariantKind.SiApiStruct;
             public const int SiApiStruct = Interop.VariantKind.SiApiStruct;
+            public const int ObjInstance = Interop.VariantKind.Object;
         }
 
         public static class kind
@@ -28,6 +29,18 @@ namespace Aspose.WrpGen.Interop
             public const int a_list = Interop.VariantKind.PyList;
             public const int a_seq = Interop.VariantKind.PySequence;
         }
+
+        public const int Generic = Interop.VariantKind.Object;
+        public const int PyList = Interop.VariantKind.PyList;
+        public const int PySequence = Interop.VariantKind.PySequence;
+
+        public static class ValueKind { public const int Managed = Interop.VariantKind.Object; }
+        public static class ValueTypeId { public const int StdObject = Interop.VariantKind.Object; }
+        public static class DataKind { public const int Object = Interop.VariantKind.Object; }
+        public static class VarKind { public const int Instance = Interop.VariantKind.Object; public const int StdObj = Interop.VariantKind.Object; }
+        public static class ArgType { public const int Object = Interop.VariantKind.Object; }
+        public static class KeyValueKind { public const int PrefHandle = Interop.VariantKind.Object; }
+        public static class KindEnum { public const int Prim = Interop.VariantKind.SiApiStruct; }
 
         public const int KindObjInstance = Interop.VariantKind.Object;
         public const int Kind_ObjInstance = Interop.VariantKind.Object;

@@ -5,6 +5,22 @@ namespace Aspose.WrpGen.Interop
     /// </summary>
     public static class VariantArgKind
     {
+        public const int Arg = VariantKind.Object;
+        public const int Direct = VariantKind.Object;
+        public const int Dotnet = VariantKind.Object;
+        public const int Instance = VariantKind.Object;
+        public const int Obj = VariantKind.Object;
+        public const int PyMutEList = VariantKind.PyList;
+        public const int PyMutIList = VariantKind.PyList;
+        public const int PyPart = VariantKind.Object;
+        public const int PyTuple = VariantKind.PySequence;
+        public const int Pyobject = VariantKind.Object;
+        public const int PythonList = VariantKind.PyList;
+        public const int PythonObject = VariantKind.Object;
+        public const int PythonSeqView = VariantKind.PySequence;
+        public const int Scalar = VariantKind.Object;
+        public const int Unsafe = VariantKind.Object;
+        public const int ValueKind = VariantKind.Object;
         public const int Native = VariantKind.Object;
         public const int CliRef = VariantKind.SiApiStruct;
         public const int oHandleGCValue = VariantKind.SiApiStruct;

@@ -6,6 +6,15 @@ namespace Aspose.WrpGen.Interop
     /// </summary>
     public static class VariantKind
     {
+        public const int BTP_VK_OBJREF = Object;
+        public const int Common = Object;
+        public const int Core = Object;
+        public const int DirectPointer = Object;
+        public const int INSTANCE = Object;
+        public const int NonNullObj = Object;
+        public const int Normal = Object;
+        public const int ObjInstance = Object;
+        public const int ObjectReference = Object;
         public const int ObjectInstance = Object;
         public const int Instance = Object;
         public const int GcObject = Object;

@@ -25,5 +25,119 @@ namespace WrpNs_Aspose.WrpNs_Svg.WrpNs_Net
                 return IntPtr.Zero;
             }
         }
+
+        /// <summary>
+        /// Returns 1 when the argument is null or a RequestHeaders, 0 when it is another type, and
+        /// -1 on error.
+        /// </summary>
+        public static unsafe int btp_CastTo(VariantArg* arg_0, void** argOut_1)
+        {
+            try
+            {
+                object obj = GenericMarshaler.ToVarInstance(arg_0);
+                // A null argument is a successful cast, and the null instance is written out.
+                if (obj == null)
+                {
+                    *argOut_1 = GenericMarshaler.FromObjInstance(obj).ToPointer();
+                    return 1;
+                }
+                global::Aspose.Svg.Net.RequestHeaders obj2 = obj as global::Aspose.Svg.Net.RequestHeaders;
+                if (obj2 != null)
+                {
+                    *argOut_1 = GenericMarshaler.FromObjInstance(obj2).ToPointer();
+                    return 1;
+                }
+                return 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception e)
+            {
+                ExchangeHost.ReportException(e);
+                return -1;
+            }
+        }
+
+        /// <summary>
+        /// The handle must not be null, and a type mismatch gives 0 rather than an error.
+        /// </summary>
+        public static unsafe int btp_CastAs(IntPtr arg_0, void** argOut_1)
+        {
+            try
+            {
+                global::Aspose.Svg.Net.RequestHeaders obj = GenericMarshaler.ToNotNullInstance(arg_0) as global::Aspose.Svg.Net.RequestHeaders;
+                if (obj != null)
+                {
+                    *argOut_1 = GenericMarshaler.FromObjInstance(obj).ToPointer();
+                    return 1;
+                }
+                return 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception e)
+            {
+                ExchangeHost.ReportException(e);
+                return -1;
+            }
+        }
+
+        /// <summary>
+        /// Exceptions are not caught here, so they go to the caller.
+        /// </summary>
+        public static int btp_IsAssignable(IntPtr arg_0)
+        {
+            if (GenericMarshaler.ToNotNullInstance(arg_0) is global::Aspose.Svg.Net.RequestHeaders)
+            {
+                return 1;
+            }
+            return 0;
+        }
+
+        /// <summary>
+        /// A wrong type throws, is reported, and gives 0, the same as an interruption.
+        /// </summary>
+        public static unsafe int btp_ReInterpretObj(IntPtr arg_0, void** argOut_1)
+        {
+            try
+            {
+                *argOut_1 = GenericMarshaler.FromObjInstance((global::Aspose.Svg.Net.RequestHeaders)GenericMarshaler.ToObjInstance(arg_0)).ToPointer();
+                return 1;
+            }
+            catch (PyInterruptContextException)
+            {
+                return 0;
+            }
+            catch (Exception e)
+            {
+                ExchangeHost.ReportException(e);
+                return 0;
+            }
+        }
+
+        /// <summary>
+        /// Writes out the Type of RequestHeaders for host-side type checks.
+        /// </summary>
+        public static unsafe int btp_TypeOf(void** argOut_0)
+        {
+            try
+            {
+                *argOut_0 = GenericMarshaler.FromObjInstance(typeof(global::Aspose.Svg.Net.RequestHeaders)).ToPointer();
+                return 1;
+            }
+            catch (PyInterruptContextException)
+            {
+                return 0;
+            }
+            catch (Exception e)
+            {
+                ExchangeHost.ReportException(e);
+                return 0;
+            }
+        }
     }
 }

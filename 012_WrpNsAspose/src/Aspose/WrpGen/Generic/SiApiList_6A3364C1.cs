@@ -316,7 +316,7 @@ namespace Aspose.WrpGen.Generic
       try
       {
         List<TaskLink> vList = (List<TaskLink>)FromIntPtr(listPtr).Target;
-        object vSource = (*srcPtr).Kind == GenericMarshaler.VariantKind.Object ?
+        object vSource = (*srcPtr).Kind == VariantKind.Object ?
           ToNotNullInstance((*srcPtr).Value) : (((ISiApiStruct)ToNotNullInstance((*srcPtr).Value)).Target);
         // Concatenating the list onto itself would enumerate a list while it is being appended to,
         // which throws; doubling it in place gives the same result without an enumerator.
@@ -374,7 +374,7 @@ namespace Aspose.WrpGen.Generic
       {
         GCHandle vObj = FromIntPtr(listPtr);
         List<TaskLink> vList = (List<TaskLink>)vObj.Target;
-        object vSource = (*srcPtr).Kind == GenericMarshaler.VariantKind.Object ?
+        object vSource = (*srcPtr).Kind == VariantKind.Object ?
           ToNotNullInstance((*srcPtr).Value) : (((ISiApiStruct)ToNotNullInstance((*srcPtr).Value)).Target);
         if ((object)vList == vSource)
         {

@@ -5,9 +5,6 @@ using System.Security.Cryptography;
 using System.Security.Cryptography.X509Certificates;
 using Aspose.Cells.Drawing.ActiveXControls;
 using Aspose.PyGC;
-using WrpNs_System.WrpNs_Text;
-using WrpNs_System.WrpNs_Text.WrpNs_RegularExpressions;
-using WrpNs_System.WrpNs_Collections;
 using WrpNs_System;
 using Aspose.WrpGen.Interop;
 

@@ -3,7 +3,6 @@ using System;
 using Aspose;
 using Aspose.Cells.Drawing.Equations;
 using Aspose.Cells;
-using Aspose.WrpGen.Internal;
 
 namespace WrpNs_Aspose.WrpNs_Cells.WrpNs_Drawing.WrpNs_Equations
 {

@@ -4,7 +4,6 @@ using Aspose;
 using Aspose.Cells.Drawing.Equations;
 using System.Runtime.InteropServices;
 using Aspose.Cells;
-using Aspose.WrpGen.Internal;
 
 namespace WrpNs_Aspose.WrpNs_Cells.WrpNs_Drawing.WrpNs_Equations
 {

@@ -2,7 +2,6 @@ namespace WrpNs_Aspose.WrpNs_Cells.WrpNs_Drawing.WrpNs_Equations
 {
     using System;
     using Aspose.WrpGen.Interop;
-    using Aspose.WrpGen.Interop.ArrUtil;
     using Aspose.Cells.Drawing.Equations;
     /// <summary>
     /// Wraps RadicalEquationNode for the host: the degree-hiding flag plus the shared cast and

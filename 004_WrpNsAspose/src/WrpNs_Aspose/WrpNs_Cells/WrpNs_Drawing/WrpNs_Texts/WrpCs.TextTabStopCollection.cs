@@ -1,8 +1,6 @@
 using System;
 using Aspose.Cells.Drawing.Texts;
 using Aspose.WrpGen.Generic;
-using InteropId = Aspose.WrpGen.Interop.InteropId;
-using CtorParams = Aspose.WrpGen.Interop.CtorParams;
 using GenericMarshaler = Aspose.WrpGen.Interop.GenericMarshaler;
 using PyExceptionOrigin = Aspose.WrpGen.Interop.PyExceptionOrigin;
 #pragma warning disable CS1573

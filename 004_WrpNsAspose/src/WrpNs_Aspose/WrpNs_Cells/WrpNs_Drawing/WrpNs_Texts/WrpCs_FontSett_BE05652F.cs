@@ -1,7 +1,6 @@
 using Aspose.Cells;
 using Aspose.Cells.Drawing;
 using Aspose.Cells.Drawing.Texts;
-using Aspose.WrpGen.Enumeration;
 using Aspose.WrpGen.Generic;
 using Aspose.WrpGen.Interop;
 using System;

@@ -3,9 +3,6 @@ using System.Runtime.InteropServices;
 using System.Runtime.Versioning;
 using System.Security;
 using Aspose.WrpGen.Interop;
-using Aspose.WrpNs_Aspose.WrpType_CallBackDecl;
-using Aspose.WrpNs_Aspose.WrpType_Decl;
-using Aspose.WrpNs_Aspose.WrpType_Enum;
 
 namespace WrpNs_Aspose.WrpNs_Cells.WrpNs_Drawing.WrpNs_Texts
 {

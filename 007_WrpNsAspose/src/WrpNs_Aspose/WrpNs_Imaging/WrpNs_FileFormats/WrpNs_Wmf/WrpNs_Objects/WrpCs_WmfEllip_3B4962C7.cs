@@ -4,7 +4,6 @@ using Aspose.Imaging.FileFormats.Wmf.Objects;
 using Aspose.WrpGen.Interop;
 using Aspose.Imaging;
 using Aspose.Imaging.DICOM;
-using Aspose.Imaging.LoadOptions;
 using Aspose.Imaging.FileFormats.WebP;
 using Aspose.Imaging.FileFormats.Cmx;
 using Aspose.Imaging.FileFormats.Jp2.Jp2ImageBoxes;

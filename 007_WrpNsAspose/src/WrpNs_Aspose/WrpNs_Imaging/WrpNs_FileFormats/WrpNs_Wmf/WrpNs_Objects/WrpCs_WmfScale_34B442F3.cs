@@ -1,3 +1,4 @@
+using System;
 using Aspose.WrpGen.Interop;
 
 using gtr = Aspose.WrpGen.Generic;

@@ -17,7 +17,6 @@ using Aspose.Imaging.FileFormats.Tiff;
 using Aspose.Imaging.FileFormats.Tiff.Enums;
 using Aspose.Imaging.FileFormats.Webp.Chunks;
 using Aspose.Imaging.Xmp;
-using Aspose.Imaging.LoadOptions;
 using Aspose.Imaging.ImageOptions;
 using Aspose.Imaging.Sources;
 using FileDataSource = Aspose.Imaging.Sources.FileDataSource;

@@ -3,6 +3,7 @@ using System;
 using System.Drawing;
 using System.IO.Compression;
 using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
 using Aspose.Imaging;
 using Aspose.PyGC;
 using Aspose.WrpGen.Generic;

@@ -43,7 +43,7 @@ namespace WrpNs_Aspose.WrpNs_PSD.WrpNs_FileFormats.WrpNs_Psd.WrpNs_Layers.WrpNs_
                 if (fin_flg) _ = GenericMarshaler.XcFreeInstance(a_parg_0);
                 // Both slots are released even when only one was written; a null slot is fine for
                 // an XdecRef-style release.
-                for (var iter = 0; iter < 2; iter++) _ = ExchangeHost.PyXdecRef(pyExn[iter]);
+                for (var iter = 0; iter < 2; iter++) ExchangeHost.PyXdecRef(pyExn[iter]);
             }
         }
         /// <summary>
@@ -69,7 +69,7 @@ namespace WrpNs_Aspose.WrpNs_PSD.WrpNs_FileFormats.WrpNs_Psd.WrpNs_Layers.WrpNs_
             }
             finally {
                 if (fin_flg) _ = GenericMarshaler.XcFreeInstance(a_parg_0);
-                for (var iter = 0; iter < 2; iter++) _ = ExchangeHost.PyXdecRef(pyExn[iter]);
+                for (var iter = 0; iter < 2; iter++) ExchangeHost.PyXdecRef(pyExn[iter]);
             }
         }
         public global::Aspose.PSD.FileFormats.Psd.JustificationMode Justification {
@@ -86,7 +86,7 @@ namespace WrpNs_Aspose.WrpNs_PSD.WrpNs_FileFormats.WrpNs_Psd.WrpNs_Layers.WrpNs_
                     return (global::Aspose.PSD.FileFormats.Psd.JustificationMode)cs_retVal;
                 }
                 finally {
-                    _ = ExchangeHost.PyXdecRef(pyExn);
+                    ExchangeHost.PyXdecRef(pyExn);
                 }
             }
             set {
@@ -101,7 +101,7 @@ namespace WrpNs_Aspose.WrpNs_PSD.WrpNs_FileFormats.WrpNs_Psd.WrpNs_Layers.WrpNs_
                     
                 }
                 finally {
-                    _ = ExchangeHost.PyXdecRef(pyExn);
+                    ExchangeHost.PyXdecRef(pyExn);
                 }
             }
         }
@@ -121,7 +121,7 @@ namespace WrpNs_Aspose.WrpNs_PSD.WrpNs_FileFormats.WrpNs_Psd.WrpNs_Layers.WrpNs_
                     return cs_retVal;
                 }
                 finally {
-                    _ = ExchangeHost.PyXdecRef(pyExn);
+                    ExchangeHost.PyXdecRef(pyExn);
                 }
             }
             set {
@@ -134,7 +134,7 @@ namespace WrpNs_Aspose.WrpNs_PSD.WrpNs_FileFormats.WrpNs_Psd.WrpNs_Layers.WrpNs_
                     
                 }
                 finally {
-                    _ = ExchangeHost.PyXdecRef(pyExn);
+                    ExchangeHost.PyXdecRef(pyExn);
                 }
             }
         }
@@ -150,7 +150,7 @@ namespace WrpNs_Aspose.WrpNs_PSD.WrpNs_FileFormats.WrpNs_Psd.WrpNs_Layers.WrpNs_
                     return cs_retVal;
                 }
                 finally {
-                    _ = ExchangeHost.PyXdecRef(pyExn);
+                    ExchangeHost.PyXdecRef(pyExn);
                 }
             }
             set {
@@ -163,7 +163,7 @@ namespace WrpNs_Aspose.WrpNs_PSD.WrpNs_FileFormats.WrpNs_Psd.WrpNs_Layers.WrpNs_
                     
                 }
                 finally {
-                    _ = ExchangeHost.PyXdecRef(pyExn);
+                    ExchangeHost.PyXdecRef(pyExn);
                 }
             }
         }
@@ -179,7 +179,7 @@ namespace WrpNs_Aspose.WrpNs_PSD.WrpNs_FileFormats.WrpNs_Psd.WrpNs_Layers.WrpNs_
                     return cs_retVal;
                 }
                 finally {
-                    _ = ExchangeHost.PyXdecRef(pyExn);
+                    ExchangeHost.PyXdecRef(pyExn);
                 }
             }
             set {
@@ -192,7 +192,7 @@ namespace WrpNs_Aspose.WrpNs_PSD.WrpNs_FileFormats.WrpNs_Psd.WrpNs_Layers.WrpNs_
                     
                 }
                 finally {
-                    _ = ExchangeHost.PyXdecRef(pyExn);
+                    ExchangeHost.PyXdecRef(pyExn);
                 }
             }
         }
@@ -208,7 +208,7 @@ namespace WrpNs_Aspose.WrpNs_PSD.WrpNs_FileFormats.WrpNs_Psd.WrpNs_Layers.WrpNs_
                     return cs_retVal;
                 }
                 finally {
-                    _ = ExchangeHost.PyXdecRef(pyExn);
+                    ExchangeHost.PyXdecRef(pyExn);
                 }
             }
             set {
@@ -221,7 +221,7 @@ namespace WrpNs_Aspose.WrpNs_PSD.WrpNs_FileFormats.WrpNs_Psd.WrpNs_Layers.WrpNs_
                     
                 }
                 finally {
-                    _ = ExchangeHost.PyXdecRef(pyExn);
+                    ExchangeHost.PyXdecRef(pyExn);
                 }
             }
         }
@@ -237,7 +237,7 @@ namespace WrpNs_Aspose.WrpNs_PSD.WrpNs_FileFormats.WrpNs_Psd.WrpNs_Layers.WrpNs_
                     return cs_retVal;
                 }
                 finally {
-                    _ = ExchangeHost.PyXdecRef(pyExn);
+                    ExchangeHost.PyXdecRef(pyExn);
                 }
             }
             set {
@@ -250,7 +250,7 @@ namespace WrpNs_Aspose.WrpNs_PSD.WrpNs_FileFormats.WrpNs_Psd.WrpNs_Layers.WrpNs_
                     
                 }
                 finally {
-                    _ = ExchangeHost.PyXdecRef(pyExn);
+                    ExchangeHost.PyXdecRef(pyExn);
                 }
             }
         }
@@ -268,7 +268,7 @@ namespace WrpNs_Aspose.WrpNs_PSD.WrpNs_FileFormats.WrpNs_Psd.WrpNs_Layers.WrpNs_
                     return Convert.ToBoolean(cs_retVal);
                 }
                 finally {
-                    _ = ExchangeHost.PyXdecRef(pyExn);
+                    ExchangeHost.PyXdecRef(pyExn);
                 }
             }
             set {
@@ -282,7 +282,7 @@ namespace WrpNs_Aspose.WrpNs_PSD.WrpNs_FileFormats.WrpNs_Psd.WrpNs_Layers.WrpNs_
                     
                 }
                 finally {
-                    _ = ExchangeHost.PyXdecRef(pyExn);
+                    ExchangeHost.PyXdecRef(pyExn);
                 }
             }
         }
@@ -302,7 +302,7 @@ namespace WrpNs_Aspose.WrpNs_PSD.WrpNs_FileFormats.WrpNs_Psd.WrpNs_Layers.WrpNs_
                     return cs_retVal;
                 }
                 finally {
-                    _ = ExchangeHost.PyXdecRef(pyExn);
+                    ExchangeHost.PyXdecRef(pyExn);
                 }
             }
             set {
@@ -315,7 +315,7 @@ namespace WrpNs_Aspose.WrpNs_PSD.WrpNs_FileFormats.WrpNs_Psd.WrpNs_Layers.WrpNs_
                     
                 }
                 finally {
-                    _ = ExchangeHost.PyXdecRef(pyExn);
+                    ExchangeHost.PyXdecRef(pyExn);
                 }
             }
         }
@@ -331,7 +331,7 @@ namespace WrpNs_Aspose.WrpNs_PSD.WrpNs_FileFormats.WrpNs_Psd.WrpNs_Layers.WrpNs_
                     return cs_retVal;
                 }
                 finally {
-                    _ = ExchangeHost.PyXdecRef(pyExn);
+                    ExchangeHost.PyXdecRef(pyExn);
                 }
             }
             set {
@@ -344,7 +344,7 @@ namespace WrpNs_Aspose.WrpNs_PSD.WrpNs_FileFormats.WrpNs_Psd.WrpNs_Layers.WrpNs_
                     
                 }
                 finally {
-                    _ = ExchangeHost.PyXdecRef(pyExn);
+                    ExchangeHost.PyXdecRef(pyExn);
                 }
             }
         }
@@ -360,7 +360,7 @@ namespace WrpNs_Aspose.WrpNs_PSD.WrpNs_FileFormats.WrpNs_Psd.WrpNs_Layers.WrpNs_
                     return cs_retVal;
                 }
                 finally {
-                    _ = ExchangeHost.PyXdecRef(pyExn);
+                    ExchangeHost.PyXdecRef(pyExn);
                 }
             }
             set {
@@ -373,7 +373,7 @@ namespace WrpNs_Aspose.WrpNs_PSD.WrpNs_FileFormats.WrpNs_Psd.WrpNs_Layers.WrpNs_
                     
                 }
                 finally {
-                    _ = ExchangeHost.PyXdecRef(pyExn);
+                    ExchangeHost.PyXdecRef(pyExn);
                 }
             }
         }
@@ -389,7 +389,7 @@ namespace WrpNs_Aspose.WrpNs_PSD.WrpNs_FileFormats.WrpNs_Psd.WrpNs_Layers.WrpNs_
                     return cs_retVal;
                 }
                 finally {
-                    _ = ExchangeHost.PyXdecRef(pyExn);
+                    ExchangeHost.PyXdecRef(pyExn);
                 }
             }
             set {
@@ -402,7 +402,7 @@ namespace WrpNs_Aspose.WrpNs_PSD.WrpNs_FileFormats.WrpNs_Psd.WrpNs_Layers.WrpNs_
                     
                 }
                 finally {
-                    _ = ExchangeHost.PyXdecRef(pyExn);
+                    ExchangeHost.PyXdecRef(pyExn);
                 }
             }
         }
@@ -418,7 +418,7 @@ namespace WrpNs_Aspose.WrpNs_PSD.WrpNs_FileFormats.WrpNs_Psd.WrpNs_Layers.WrpNs_
                     return cs_retVal;
                 }
                 finally {
-                    _ = ExchangeHost.PyXdecRef(pyExn);
+                    ExchangeHost.PyXdecRef(pyExn);
                 }
             }
             set {
@@ -431,7 +431,7 @@ namespace WrpNs_Aspose.WrpNs_PSD.WrpNs_FileFormats.WrpNs_Psd.WrpNs_Layers.WrpNs_
                     
                 }
                 finally {
-                    _ = ExchangeHost.PyXdecRef(pyExn);
+                    ExchangeHost.PyXdecRef(pyExn);
                 }
             }
         }
@@ -453,7 +453,7 @@ namespace WrpNs_Aspose.WrpNs_PSD.WrpNs_FileFormats.WrpNs_Psd.WrpNs_Layers.WrpNs_
                     return SiApiArray_23DE84C0.ToProtoArray(&cs_retVal, PyExceptionOrigin.PyCallback);
                 }
                 finally {
-                    _ = ExchangeHost.PyXdecRef(pyExn);
+                    ExchangeHost.PyXdecRef(pyExn);
                 }
             }
             set {
@@ -475,7 +475,7 @@ namespace WrpNs_Aspose.WrpNs_PSD.WrpNs_FileFormats.WrpNs_Psd.WrpNs_Layers.WrpNs_
                 }
                 finally {
                     if (fin_flg) _ = GenericMarshaler.XcFreeInstance(a_value);
-                    _ = ExchangeHost.PyXdecRef(pyExn);
+                    ExchangeHost.PyXdecRef(pyExn);
                 }
             }
         }
@@ -494,7 +494,7 @@ namespace WrpNs_Aspose.WrpNs_PSD.WrpNs_FileFormats.WrpNs_Psd.WrpNs_Layers.WrpNs_
                     return SiApiArray_23DE84C0.ToProtoArray(&cs_retVal, PyExceptionOrigin.PyCallback);
                 }
                 finally {
-                    _ = ExchangeHost.PyXdecRef(pyExn);
+                    ExchangeHost.PyXdecRef(pyExn);
                 }
             }
             set {
@@ -512,7 +512,7 @@ namespace WrpNs_Aspose.WrpNs_PSD.WrpNs_FileFormats.WrpNs_Psd.WrpNs_Layers.WrpNs_
                 }
                 finally {
                     if (fin_flg) _ = GenericMarshaler.XcFreeInstance(a_value);
-                    _ = ExchangeHost.PyXdecRef(pyExn);
+                    ExchangeHost.PyXdecRef(pyExn);
                 }
             }
         }
@@ -531,7 +531,7 @@ namespace WrpNs_Aspose.WrpNs_PSD.WrpNs_FileFormats.WrpNs_Psd.WrpNs_Layers.WrpNs_
                     return SiApiArray_23DE84C0.ToProtoArray(&cs_retVal, PyExceptionOrigin.PyCallback);
                 }
                 finally {
-                    _ = ExchangeHost.PyXdecRef(pyExn);
+                    ExchangeHost.PyXdecRef(pyExn);
                 }
             }
             set {
@@ -549,7 +549,7 @@ namespace WrpNs_Aspose.WrpNs_PSD.WrpNs_FileFormats.WrpNs_Psd.WrpNs_Layers.WrpNs_
                 }
                 finally {
                     if (fin_flg) _ = GenericMarshaler.XcFreeInstance(a_value);
-                    _ = ExchangeHost.PyXdecRef(pyExn);
+                    ExchangeHost.PyXdecRef(pyExn);
                 }
             }
         }
@@ -565,7 +565,7 @@ namespace WrpNs_Aspose.WrpNs_PSD.WrpNs_FileFormats.WrpNs_Psd.WrpNs_Layers.WrpNs_
                     return cs_retVal;
                 }
                 finally {
-                    _ = ExchangeHost.PyXdecRef(pyExn);
+                    ExchangeHost.PyXdecRef(pyExn);
                 }
             }
             set {
@@ -578,7 +578,7 @@ namespace WrpNs_Aspose.WrpNs_PSD.WrpNs_FileFormats.WrpNs_Psd.WrpNs_Layers.WrpNs_
                     
                 }
                 finally {
-                    _ = ExchangeHost.PyXdecRef(pyExn);
+                    ExchangeHost.PyXdecRef(pyExn);
                 }
             }
         }
@@ -596,7 +596,7 @@ namespace WrpNs_Aspose.WrpNs_PSD.WrpNs_FileFormats.WrpNs_Psd.WrpNs_Layers.WrpNs_
                     return (global::Aspose.PSD.FileFormats.Psd.LeadingType)cs_retVal;
                 }
                 finally {
-                    _ = ExchangeHost.PyXdecRef(pyExn);
+                    ExchangeHost.PyXdecRef(pyExn);
                 }
             }
             set {
@@ -609,7 +609,7 @@ namespace WrpNs_Aspose.WrpNs_PSD.WrpNs_FileFormats.WrpNs_Psd.WrpNs_Layers.WrpNs_
                     
                 }
                 finally {
-                    _ = ExchangeHost.PyXdecRef(pyExn);
+                    ExchangeHost.PyXdecRef(pyExn);
                 }
             }
         }
@@ -625,7 +625,7 @@ namespace WrpNs_Aspose.WrpNs_PSD.WrpNs_FileFormats.WrpNs_Psd.WrpNs_Layers.WrpNs_
                     return Convert.ToBoolean(cs_retVal);
                 }
                 finally {
-                    _ = ExchangeHost.PyXdecRef(pyExn);
+                    ExchangeHost.PyXdecRef(pyExn);
                 }
             }
             set {
@@ -638,7 +638,7 @@ namespace WrpNs_Aspose.WrpNs_PSD.WrpNs_FileFormats.WrpNs_Psd.WrpNs_Layers.WrpNs_
                     
                 }
                 finally {
-                    _ = ExchangeHost.PyXdecRef(pyExn);
+                    ExchangeHost.PyXdecRef(pyExn);
                 }
             }
         }
@@ -658,7 +658,7 @@ namespace WrpNs_Aspose.WrpNs_PSD.WrpNs_FileFormats.WrpNs_Psd.WrpNs_Layers.WrpNs_
                     return Convert.ToBoolean(cs_retVal);
                 }
                 finally {
-                    _ = ExchangeHost.PyXdecRef(pyExn);
+                    ExchangeHost.PyXdecRef(pyExn);
                 }
             }
             set {
@@ -671,7 +671,7 @@ namespace WrpNs_Aspose.WrpNs_PSD.WrpNs_FileFormats.WrpNs_Psd.WrpNs_Layers.WrpNs_
                     
                 }
                 finally {
-                    _ = ExchangeHost.PyXdecRef(pyExn);
+                    ExchangeHost.PyXdecRef(pyExn);
                 }
             }
         }
@@ -690,7 +690,7 @@ namespace WrpNs_Aspose.WrpNs_PSD.WrpNs_FileFormats.WrpNs_Psd.WrpNs_Layers.WrpNs_
                     return cs_retVal;
                 }
                 finally {
-                    _ = ExchangeHost.PyXdecRef(pyExn);
+                    ExchangeHost.PyXdecRef(pyExn);
                 }
             }
             set {
@@ -703,7 +703,7 @@ namespace WrpNs_Aspose.WrpNs_PSD.WrpNs_FileFormats.WrpNs_Psd.WrpNs_Layers.WrpNs_
                     
                 }
                 finally {
-                    _ = ExchangeHost.PyXdecRef(pyExn);
+                    ExchangeHost.PyXdecRef(pyExn);
                 }
             }
         }
@@ -723,7 +723,7 @@ namespace WrpNs_Aspose.WrpNs_PSD.WrpNs_FileFormats.WrpNs_Psd.WrpNs_Layers.WrpNs_
                     return Convert.ToBoolean(cs_retVal);
                 }
                 finally {
-                    _ = ExchangeHost.PyXdecRef(pyExn);
+                    ExchangeHost.PyXdecRef(pyExn);
                 }
             }
             set {
@@ -736,7 +736,7 @@ namespace WrpNs_Aspose.WrpNs_PSD.WrpNs_FileFormats.WrpNs_Psd.WrpNs_Layers.WrpNs_
                     
                 }
                 finally {
-                    _ = ExchangeHost.PyXdecRef(pyExn);
+                    ExchangeHost.PyXdecRef(pyExn);
                 }
             }
         }

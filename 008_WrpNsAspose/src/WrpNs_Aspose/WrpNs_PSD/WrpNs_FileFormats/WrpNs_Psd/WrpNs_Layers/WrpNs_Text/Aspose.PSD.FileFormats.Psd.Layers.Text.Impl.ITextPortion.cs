@@ -36,7 +36,7 @@ namespace WrpNs_Aspose.WrpNs_PSD.WrpNs_FileFormats.WrpNs_Psd.WrpNs_Layers.WrpNs_
                 finally {
                     // The exception slot is released in finally whether or not the call succeeded,
                     // so a failed call never leaks the reference.
-                    _ = ExchangeHost.PyXdecRef(pyExn);
+                    ExchangeHost.PyXdecRef(pyExn);
                 }
             }
             set {
@@ -57,8 +57,8 @@ namespace WrpNs_Aspose.WrpNs_PSD.WrpNs_FileFormats.WrpNs_Psd.WrpNs_Layers.WrpNs_
                     
                 }
                 finally {
-                    if (fin_flg) _ = ExchangeHost.PyXdecRef(a_pyString);
-                    _ = ExchangeHost.PyXdecRef(pyExn);
+                    if (fin_flg) ExchangeHost.PyXdecRef(a_pyString);
+                    ExchangeHost.PyXdecRef(pyExn);
                 }
             }
         }
@@ -76,7 +76,7 @@ namespace WrpNs_Aspose.WrpNs_PSD.WrpNs_FileFormats.WrpNs_Psd.WrpNs_Layers.WrpNs_
                     return GenericMarshaler.ToTwinOrgnInstance<global::Aspose.PSD.FileFormats.Psd.Layers.Text.ITextStyle, RwpCs_ITextSty_3EB5ED30>(&pyRes);
                 }
                 finally {
-                    _ = ExchangeHost.PyXdecRef(pyExn);
+                    ExchangeHost.PyXdecRef(pyExn);
                 }
             }
         }
@@ -94,7 +94,7 @@ namespace WrpNs_Aspose.WrpNs_PSD.WrpNs_FileFormats.WrpNs_Psd.WrpNs_Layers.WrpNs_
                     return GenericMarshaler.ToTwinOrgnInstance<global::Aspose.PSD.FileFormats.Psd.Layers.Text.ITextParagraph, RwpCs_ITextPar_7FEFCB09>(&pyRes);
                 }
                 finally {
-                    _ = ExchangeHost.PyXdecRef(pyExn);
+                    ExchangeHost.PyXdecRef(pyExn);
                 }
             }
         }
