@@ -17,6 +17,7 @@ namespace Example
             Part015.Run();
             Part005.Run();
             Part006.Run();
+            Part011.Run();
             Reverse.Run();
         }
     }

@@ -2,13 +2,11 @@ namespace
     WrpNs_Aspose.WrpNs_Imaging.WrpNs_FileFormats.WrpNs_Emf.WrpNs_Emf.WrpNs_Records
 {
     using System;
-    using Aspose.PyGC.ReflectionExtensions;
     using Aspose.WrpGen.Interop;
     using Aspose.PyGC;
     using SysXX = System;
     using SysRO = System.Reflection;
     using SysGC = Aspose.Imaging.FileFormats.Emf.Emf.Records;
-    using AxTy = Aspose.ObjCvt;
     using sysning = System.Runtime.InteropServices;
     
     

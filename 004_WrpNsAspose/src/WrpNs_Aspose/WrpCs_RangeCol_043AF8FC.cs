@@ -2,6 +2,7 @@ using System;
 using Aspose.WrpGen.Generic;
 using Aspose.WrpGen.Interop;
 using Aspose.Cells;
+using Range = Aspose.Cells.Range;
 
 namespace WrpNs_Aspose {
 namespace WrpNs_Cells {

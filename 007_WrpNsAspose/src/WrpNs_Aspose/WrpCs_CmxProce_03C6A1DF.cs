@@ -5,7 +5,6 @@ using System.Security.Cryptography.X509Certificates;
 
 using Aspose.WrpGen.Interop;
 using Aspose.PyGC;
-using Aspose.PyGC.Collections;
 using Aspose.PyGC.WrpValueTypes;
 using Aspose.Imaging;
 using Aspose.Imaging.FileFormats.Cmx.ObjectModel;

@@ -5,7 +5,7 @@ using Aspose.PSD.FileFormats.Psd;
 using Aspose.PSD.FileFormats.Psd.Layers;
 using Aspose.WrpGen.Interop;
 
-namespace GarvaLin
+namespace WrpNs_Aspose
 {
 namespace WrpNs_PSD
 {

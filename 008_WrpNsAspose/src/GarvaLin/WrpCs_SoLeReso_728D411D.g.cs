@@ -4,7 +4,7 @@ using Aspose.PSD;
 using Aspose.PSD.FileFormats.Psd;
 using Aspose.WrpGen.Interop;
 
-namespace GarvaLin
+namespace WrpNs_Aspose
 {
 namespace WrpNs_PSD
 {

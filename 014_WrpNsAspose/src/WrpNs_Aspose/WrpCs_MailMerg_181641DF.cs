@@ -23,8 +23,8 @@ namespace WrpNs_LowCode
             {
                  // Both host sequences are converted to arrays before Create runs; an interrupt
                  // raised during conversion ends the call with IntPtr.Zero and no report.
-                 Aspose.WrpGen.Generic.SiApiArray_CBE911FC   var_0p = Aspose.WrpGen.Generic.SiApiArray_CBE911FC.ToProtoArray(       arg_0    , PyExceptionOrigin.PyInterrupt                 );
-                 Aspose.WrpGen.Generic.SiApiArray_F372CE9B   var_1p = Aspose.WrpGen.Generic.SiApiArray_F372CE9B.ToProtoArray(       arg_1    , PyExceptionOrigin.PyInterrupt                 );
+                 var                                         var_0p = Aspose.WrpGen.Generic.SiApiArray_CBE911FC.ToProtoArray(       arg_0    , PyExceptionOrigin.PyInterrupt                 );
+                 var                                         var_1p = Aspose.WrpGen.Generic.SiApiArray_F372CE9B.ToProtoArray(       arg_1    , PyExceptionOrigin.PyInterrupt                 );
                  // The two arrays are passed in the same order they arrive; no length check is
                  // made here, so any mismatch between them is left to Create.
                  TBase                                       var_0m = TBase.Create(        var_0p    ,                   var_1p                 );

@@ -82,7 +82,7 @@ namespace WrpNs_Aspose.WrpNs_Cells
         {
             try
             {
-                ((Ns_Aspose_Cells.CollectionBase<Ns_Aspose_Cells.CellWatch>)(Ns_Aspose_Cells.CellWatchCollection)GenericMarshaler.ToObjInstance(arg_self)).CopyTo(Aspose.WrpGen.Generic.SiApiArray_FCEBCFD0.ToProtoArray(arg_0, PyExceptionOrigin.PyInterrupt));
+                ((Ns_Aspose_Cells.CollectionBase<Ns_Aspose_Cells.CellWatch>)(Ns_Aspose_Cells.CellWatchCollection)GenericMarshaler.ToObjInstance(arg_self)).CopyTo(Aspose.WrpGen.Generic.SiApiArray_F8DEE1DB.ToProtoArray(arg_0, PyExceptionOrigin.PyInterrupt));
             }
             catch (PyInterruptContextException ex)
             {
@@ -103,7 +103,7 @@ namespace WrpNs_Aspose.WrpNs_Cells
         {
             try
             {
-                ((Ns_Aspose_Cells.CollectionBase<Ns_Aspose_Cells.CellWatch>)(Ns_Aspose_Cells.CellWatchCollection)GenericMarshaler.ToObjInstance(arg_self)).CopyTo(arg_0, Aspose.WrpGen.Generic.SiApiArray_FCEBCFD0.ToProtoArray(arg_1, PyExceptionOrigin.PyInterrupt), arg_2, arg_3);
+                ((Ns_Aspose_Cells.CollectionBase<Ns_Aspose_Cells.CellWatch>)(Ns_Aspose_Cells.CellWatchCollection)GenericMarshaler.ToObjInstance(arg_self)).CopyTo(arg_0, Aspose.WrpGen.Generic.SiApiArray_F8DEE1DB.ToProtoArray(arg_1, PyExceptionOrigin.PyInterrupt), arg_2, arg_3);
             }
             catch (PyInterruptContextException ex)
             {

@@ -259,7 +259,7 @@ self=(Aspose.Cells.Cells)GenericMarshaler.ToObjInstance(arg_self);
 System.Double[] arg_0_proto;
 // The same VariantArg is converted as a double array here. It relies on the host having called the
 // double overload.
-arg_0_proto=SiApiArray_A4A29720.ToProtoArray(arg_0,PyExceptionOrigin.PyInterrupt);
+arg_0_proto=SiApiArray_1BA766B5.ToProtoArray(arg_0,PyExceptionOrigin.PyInterrupt);
 Int32 arg_1_proto;
 arg_1_proto=(Int32)arg_1;
 Int32 arg_2_proto;
@@ -284,7 +284,7 @@ Aspose.Cells.Cells self;
 self=(Aspose.Cells.Cells)GenericMarshaler.ToObjInstance(arg_self);
 System.Int32[] arg_0_proto;
 // Converted as an int array for the int overload.
-arg_0_proto=SiApiArray_1BA766B5.ToProtoArray(arg_0,PyExceptionOrigin.PyInterrupt);
+arg_0_proto=SiApiArray_A4A29720.ToProtoArray(arg_0,PyExceptionOrigin.PyInterrupt);
 Int32 arg_1_proto;
 arg_1_proto=(Int32)arg_1;
 Int32 arg_2_proto;
@@ -1804,7 +1804,7 @@ arg_2_proto=(Aspose.Cells.ConsolidationFunction)arg_2;
 System.Double[] arg_3_proto;
 // The column list for the subtotal crosses as a double array, because only the double array
 // converter is used for it.
-arg_3_proto=SiApiArray_A4A29720.ToProtoArray(arg_3,PyExceptionOrigin.PyInterrupt);
+arg_3_proto=SiApiArray_1BA766B5.ToProtoArray(arg_3,PyExceptionOrigin.PyInterrupt);
 self.Subtotal(arg_0_proto,arg_1_proto,arg_2_proto,arg_3_proto);
 }
 catch(PyInterruptContextException)
@@ -1831,7 +1831,7 @@ arg_1_proto=(Int32)arg_1;
 Aspose.Cells.ConsolidationFunction arg_2_proto;
 arg_2_proto=(Aspose.Cells.ConsolidationFunction)arg_2;
 System.Double[] arg_3_proto;
-arg_3_proto=SiApiArray_A4A29720.ToProtoArray(arg_3,PyExceptionOrigin.PyInterrupt);
+arg_3_proto=SiApiArray_1BA766B5.ToProtoArray(arg_3,PyExceptionOrigin.PyInterrupt);
 System.Boolean arg_4_proto;
 arg_4_proto=(System.Boolean)arg_4;
 System.Boolean arg_5_proto;
@@ -1906,7 +1906,7 @@ System.Boolean arg_4_proto;
 arg_4_proto=(System.Boolean)arg_4;
 System.Double[] arg_5_proto;
 // The column array is converted with the double converter, the same as for Subtotal.
-arg_5_proto=SiApiArray_A4A29720.ToProtoArray(arg_5,PyExceptionOrigin.PyInterrupt);
+arg_5_proto=SiApiArray_1BA766B5.ToProtoArray(arg_5,PyExceptionOrigin.PyInterrupt);
 self.RemoveDuplicates(arg_0_proto,arg_1_proto,arg_2_proto,arg_3_proto,arg_4_proto,arg_5_proto);
 }
 catch(PyInterruptContextException)

@@ -19,7 +19,7 @@ namespace WrpNs_Aspose.WrpNs_Cells
 		{
 			try
 			{
-				((Aspose.Cells.ErrorCheckOptionCollection)GenericMarshaler.ToObjInstance(arg_self)).CopyTo(SiApiArray_FEDC199F.ToProtoArray(arg_0, PyExceptionOrigin.PyInterrupt));
+				((Aspose.Cells.ErrorCheckOptionCollection)GenericMarshaler.ToObjInstance(arg_self)).CopyTo(SiApiArray_DADBC5C0.ToProtoArray(arg_0, PyExceptionOrigin.PyInterrupt));
 				return ;
 			} catch (PyInterruptContextException)
 			{
@@ -39,7 +39,7 @@ namespace WrpNs_Aspose.WrpNs_Cells
 		{
 			try
 			{
-				((Aspose.Cells.ErrorCheckOptionCollection)GenericMarshaler.ToObjInstance(arg_self)).CopyTo(arg_0, SiApiArray_FEDC199F.ToProtoArray(arg_1, PyExceptionOrigin.PyInterrupt), arg_2, arg_3);
+				((Aspose.Cells.ErrorCheckOptionCollection)GenericMarshaler.ToObjInstance(arg_self)).CopyTo(arg_0, SiApiArray_DADBC5C0.ToProtoArray(arg_1, PyExceptionOrigin.PyInterrupt), arg_2, arg_3);
 				return ;
 			} catch (PyInterruptContextException)
 			{

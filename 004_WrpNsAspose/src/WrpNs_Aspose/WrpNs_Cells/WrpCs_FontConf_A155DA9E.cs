@@ -203,7 +203,7 @@ namespace WrpNs_Aspose.WrpNs_Cells
 			try
 			{
 				// Generic/call.mako: call to method with return origin Exception
-				Aspose.Cells.FontConfigs.SetFontSources(SiApiArray_1888285E.ToProtoArray(arg_0, PyExceptionOrigin.PyInterrupt));
+				Aspose.Cells.FontConfigs.SetFontSources(SiApiArray_1C48F532.ToProtoArray(arg_0, PyExceptionOrigin.PyInterrupt));
 			}
 			#region exceptions
 			catch(PyInterruptContextException)

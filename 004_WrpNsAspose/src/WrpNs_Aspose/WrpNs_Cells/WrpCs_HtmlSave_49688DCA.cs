@@ -330,7 +330,7 @@ namespace WrpNs_Aspose.WrpNs_Cells
 		/// </summary>
 		public static IntPtr get_ExportArea(IntPtr self)
 		{
-			try { return GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.SiApiStruct<Aspose.Cells.CellArea>(((Aspose.Cells.HtmlSaveOptions)GenericMarshaler.ToObjInstance(self)).ExportArea)); } 
+			try { return GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.Cells.CellArea>(((Aspose.Cells.HtmlSaveOptions)GenericMarshaler.ToObjInstance(self)).ExportArea)); } 
 			catch (PyInterruptContextException) {return default; } 
 			catch (Exception rawExc) {ExchangeHost.ReportException(rawExc); return default; }
 		}

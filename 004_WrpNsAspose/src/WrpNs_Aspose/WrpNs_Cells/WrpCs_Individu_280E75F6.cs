@@ -105,7 +105,7 @@ namespace WrpNs_Aspose.WrpNs_Cells
         {
             try
             {
-                ((Aspose.Cells.IndividualFontConfigs)(GenericMarshaler.ToObjInstance(@arg_self))).SetFontSources(((SiApiArray_1888285E.ToProtoArray(arg_0, PyExceptionOrigin.PyInterrupt))));
+                ((Aspose.Cells.IndividualFontConfigs)(GenericMarshaler.ToObjInstance(@arg_self))).SetFontSources(((SiApiArray_1C48F532.ToProtoArray(arg_0, PyExceptionOrigin.PyInterrupt))));
             }
             catch (PyInterruptContextException)
             {

@@ -18,7 +18,7 @@ namespace WrpNs_Aspose.WrpNs_Cells
         /// Cdecl entry point callable only from native code; the I1 return marshals the bool as one
         /// byte, so the host must read a single byte.
         /// </summary>
-        [UnmanagedCallersOnly(CallingConvention=CallingConvention.Cdecl)]
+        [UnmanagedCallersOnly(CallConvs = new[] { typeof(System.Runtime.CompilerServices.CallConvCdecl) })]
         [return: MarshalAs(UnmanagedType.I1)]
         public static bool call_000_StartSheet(IntPtr arg_self, IntPtr arg_0)
         {
@@ -46,7 +46,7 @@ namespace WrpNs_Aspose.WrpNs_Cells
         /// <summary>
         /// The row index arrives as a plain int and is passed through unchanged.
         /// </summary>
-        [UnmanagedCallersOnly(CallingConvention=CallingConvention.Cdecl)]
+        [UnmanagedCallersOnly(CallConvs = new[] { typeof(System.Runtime.CompilerServices.CallConvCdecl) })]
         [return: MarshalAs(UnmanagedType.I1)]
         public static bool call_000_StartRow(IntPtr arg_self, int arg_0)
         {
@@ -69,7 +69,7 @@ namespace WrpNs_Aspose.WrpNs_Cells
         /// The row handle must resolve to a Row; a null or mismatched handle ends in the
         /// reported-failure path.
         /// </summary>
-        [UnmanagedCallersOnly(CallingConvention=CallingConvention.Cdecl)]
+        [UnmanagedCallersOnly(CallConvs = new[] { typeof(System.Runtime.CompilerServices.CallConvCdecl) })]
         [return: MarshalAs(UnmanagedType.I1)]
         public static bool call_000_ProcessRow(IntPtr arg_self, IntPtr arg_0)
         {
@@ -92,7 +92,7 @@ namespace WrpNs_Aspose.WrpNs_Cells
         /// Same contract as the row call: a reported failure gives false, so the host must check
         /// for a pending error before trusting the result.
         /// </summary>
-        [UnmanagedCallersOnly(CallingConvention=CallingConvention.Cdecl)]
+        [UnmanagedCallersOnly(CallConvs = new[] { typeof(System.Runtime.CompilerServices.CallConvCdecl) })]
         [return: MarshalAs(UnmanagedType.I1)]
         public static bool call_000_StartCell(IntPtr arg_self, int arg_0)
         {
@@ -114,7 +114,7 @@ namespace WrpNs_Aspose.WrpNs_Cells
         /// <summary>
         /// Forwards a resolved Cell to the handler; its bool result is returned as is.
         /// </summary>
-        [UnmanagedCallersOnly(CallingConvention=CallingConvention.Cdecl)]
+        [UnmanagedCallersOnly(CallConvs = new[] { typeof(System.Runtime.CompilerServices.CallConvCdecl) })]
         [return: MarshalAs(UnmanagedType.I1)]
         public static bool call_000_ProcessCell(IntPtr arg_self, IntPtr arg_0)
         {
@@ -137,7 +137,7 @@ namespace WrpNs_Aspose.WrpNs_Cells
         /// Returns 1 with the output written, 0 when the value is not a handler, and -1 on failure;
         /// a null input counts as a successful cast.
         /// </summary>
-        [UnmanagedCallersOnly(CallingConvention=CallingConvention.Cdecl)]
+        [UnmanagedCallersOnly(CallConvs = new[] { typeof(System.Runtime.CompilerServices.CallConvCdecl) })]
         public static unsafe int btp_CastTo(VariantArg* arg_0, void** argOut_1)
         {
             try
@@ -176,7 +176,7 @@ namespace WrpNs_Aspose.WrpNs_Cells
         /// Unlike the cast above, a null input cannot succeed here because the not-null conversion
         /// is used.
         /// </summary>
-        [UnmanagedCallersOnly(CallingConvention=CallingConvention.Cdecl)]
+        [UnmanagedCallersOnly(CallConvs = new[] { typeof(System.Runtime.CompilerServices.CallConvCdecl) })]
         public static unsafe int btp_CastAs(VariantArg* arg_0, void** argOut_1)
         {
             try
@@ -204,7 +204,7 @@ namespace WrpNs_Aspose.WrpNs_Cells
         /// Has no try block, so any exception thrown while converting escapes into native code
         /// unhandled.
         /// </summary>
-        [UnmanagedCallersOnly(CallingConvention=CallingConvention.Cdecl)]
+        [UnmanagedCallersOnly(CallConvs = new[] { typeof(System.Runtime.CompilerServices.CallConvCdecl) })]
         public static unsafe int btp_IsAssignable(VariantArg* arg_0)
         {
             if(!(GenericMarshaler.ToVarNotNullInstance(arg_0) is Aspose.Cells.LightCellsDataHandler))
@@ -217,7 +217,7 @@ namespace WrpNs_Aspose.WrpNs_Cells
         /// <summary>
         /// Returns 1 with the Type object written out, or 0 on failure; there is no -1 code here.
         /// </summary>
-        [UnmanagedCallersOnly(CallingConvention=CallingConvention.Cdecl)]
+        [UnmanagedCallersOnly(CallConvs = new[] { typeof(System.Runtime.CompilerServices.CallConvCdecl) })]
         public static unsafe int btp_TypeOf(void** argOut_0)
         {
             try

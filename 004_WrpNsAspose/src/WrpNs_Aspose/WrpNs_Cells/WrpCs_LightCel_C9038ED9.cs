@@ -17,7 +17,7 @@ namespace WrpNs_Aspose.WrpNs_Cells
         /// <summary>
         /// The sheet index is passed as an int; on any failure the host sees false.
         /// </summary>
-        [UnmanagedCallersOnly(CallingConvention=CallingConvention.Cdecl)]
+        [UnmanagedCallersOnly(CallConvs = new[] { typeof(System.Runtime.CompilerServices.CallConvCdecl) })]
         [return: MarshalAs(UnmanagedType.I1)]
         public static bool call_000_StartSheet(IntPtr arg_self, int arg_0)
         {
@@ -40,7 +40,7 @@ namespace WrpNs_Aspose.WrpNs_Cells
         /// A failure returns 0, which the host cannot tell apart from a real row index of 0 unless
         /// it checks for a reported error.
         /// </summary>
-        [UnmanagedCallersOnly(CallingConvention=CallingConvention.Cdecl)]
+        [UnmanagedCallersOnly(CallConvs = new[] { typeof(System.Runtime.CompilerServices.CallConvCdecl) })]
         public static int call_000_NextRow(IntPtr arg_self)
         {
             try
@@ -62,7 +62,7 @@ namespace WrpNs_Aspose.WrpNs_Cells
         /// Void call: the only sign of failure is the reported exception, so the host must check
         /// for one after every call.
         /// </summary>
-        [UnmanagedCallersOnly(CallingConvention=CallingConvention.Cdecl)]
+        [UnmanagedCallersOnly(CallConvs = new[] { typeof(System.Runtime.CompilerServices.CallConvCdecl) })]
         public static void call_000_StartRow(IntPtr arg_self, IntPtr arg_0)
         {
             try
@@ -81,7 +81,7 @@ namespace WrpNs_Aspose.WrpNs_Cells
         /// <summary>
         /// As with the row call, a 0 returned on failure looks like a valid cell index.
         /// </summary>
-        [UnmanagedCallersOnly(CallingConvention=CallingConvention.Cdecl)]
+        [UnmanagedCallersOnly(CallConvs = new[] { typeof(System.Runtime.CompilerServices.CallConvCdecl) })]
         public static int call_000_NextCell(IntPtr arg_self)
         {
             try
@@ -103,7 +103,7 @@ namespace WrpNs_Aspose.WrpNs_Cells
         /// The cell handle must resolve to a Cell; any other object type takes the
         /// reported-exception path.
         /// </summary>
-        [UnmanagedCallersOnly(CallingConvention=CallingConvention.Cdecl)]
+        [UnmanagedCallersOnly(CallConvs = new[] { typeof(System.Runtime.CompilerServices.CallConvCdecl) })]
         public static void call_000_StartCell(IntPtr arg_self, IntPtr arg_0)
         {
             try
@@ -122,7 +122,7 @@ namespace WrpNs_Aspose.WrpNs_Cells
         /// <summary>
         /// The one-byte bool return follows the same I1 marshaling as the other bool exports.
         /// </summary>
-        [UnmanagedCallersOnly(CallingConvention=CallingConvention.Cdecl)]
+        [UnmanagedCallersOnly(CallConvs = new[] { typeof(System.Runtime.CompilerServices.CallConvCdecl) })]
         [return: MarshalAs(UnmanagedType.I1)]
         public static bool call_000_IsGatherString(IntPtr arg_self)
         {
@@ -145,7 +145,7 @@ namespace WrpNs_Aspose.WrpNs_Cells
         /// Tri-state result: 1 means cast and written, 0 means wrong type, -1 means an error was
         /// raised; null casts successfully as a null reference.
         /// </summary>
-        [UnmanagedCallersOnly(CallingConvention=CallingConvention.Cdecl)]
+        [UnmanagedCallersOnly(CallConvs = new[] { typeof(System.Runtime.CompilerServices.CallConvCdecl) })]
         public static unsafe int btp_CastTo(VariantArg* arg_0, void** argOut_1)
         {
             try
@@ -182,7 +182,7 @@ namespace WrpNs_Aspose.WrpNs_Cells
         /// Rejects null through the not-null conversion, so only a live provider instance returns
         /// 1.
         /// </summary>
-        [UnmanagedCallersOnly(CallingConvention=CallingConvention.Cdecl)]
+        [UnmanagedCallersOnly(CallConvs = new[] { typeof(System.Runtime.CompilerServices.CallConvCdecl) })]
         public static unsafe int btp_CastAs(VariantArg* arg_0, void** argOut_1)
         {
             try
@@ -209,7 +209,7 @@ namespace WrpNs_Aspose.WrpNs_Cells
         /// <summary>
         /// Converts outside any try block, so a conversion exception is not reported to the host.
         /// </summary>
-        [UnmanagedCallersOnly(CallingConvention=CallingConvention.Cdecl)]
+        [UnmanagedCallersOnly(CallConvs = new[] { typeof(System.Runtime.CompilerServices.CallConvCdecl) })]
         public static unsafe int btp_IsAssignable(VariantArg* arg_0)
         {
             if(!(GenericMarshaler.ToVarNotNullInstance(arg_0) is Aspose.Cells.LightCellsDataProvider))
@@ -222,7 +222,7 @@ namespace WrpNs_Aspose.WrpNs_Cells
         /// <summary>
         /// Gives the host the Type object for the provider; 0 means an error was reported.
         /// </summary>
-        [UnmanagedCallersOnly(CallingConvention=CallingConvention.Cdecl)]
+        [UnmanagedCallersOnly(CallConvs = new[] { typeof(System.Runtime.CompilerServices.CallConvCdecl) })]
         public static unsafe int btp_TypeOf(void** argOut_0)
         {
             try

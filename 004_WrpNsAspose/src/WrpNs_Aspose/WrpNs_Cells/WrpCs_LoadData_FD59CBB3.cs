@@ -18,7 +18,7 @@ namespace WrpNs_Aspose.WrpNs_Cells
         /// <summary>
         /// On a match, writes the enum's int value rather than a handle.
         /// </summary>
-        [UnmanagedCallersOnly(CallingConvention=CallingConvention.Cdecl)]
+        [UnmanagedCallersOnly(CallConvs = new[] { typeof(System.Runtime.CompilerServices.CallConvCdecl) })]
         public static unsafe int btp_CastTo(VariantArg* arg_0, int* argOut_1)
         {
             try
@@ -46,7 +46,7 @@ namespace WrpNs_Aspose.WrpNs_Cells
         /// <summary>
         /// Takes a raw handle, not a variant, and rejects null by using the not-null conversion.
         /// </summary>
-        [UnmanagedCallersOnly(CallingConvention=CallingConvention.Cdecl)]
+        [UnmanagedCallersOnly(CallConvs = new[] { typeof(System.Runtime.CompilerServices.CallConvCdecl) })]
         public static unsafe int btp_CastAs(IntPtr arg_0, int* argOut_1)
         {
             try
@@ -72,7 +72,7 @@ namespace WrpNs_Aspose.WrpNs_Cells
             }
         }
 
-        [UnmanagedCallersOnly(CallingConvention=CallingConvention.Cdecl)]
+        [UnmanagedCallersOnly(CallConvs = new[] { typeof(System.Runtime.CompilerServices.CallConvCdecl) })]
         public static int btp_IsAssignable(IntPtr arg_0)
         {
             // Exceptions thrown here are not caught.
@@ -86,7 +86,7 @@ namespace WrpNs_Aspose.WrpNs_Cells
         /// <summary>
         /// An unboxing cast: it fails, and reports, unless the handle holds exactly this enum type.
         /// </summary>
-        [UnmanagedCallersOnly(CallingConvention=CallingConvention.Cdecl)]
+        [UnmanagedCallersOnly(CallConvs = new[] { typeof(System.Runtime.CompilerServices.CallConvCdecl) })]
         public static unsafe int btp_ReInterpretObj(IntPtr arg_0, int* argOut_1)
         {
             try
@@ -111,7 +111,7 @@ namespace WrpNs_Aspose.WrpNs_Cells
         /// Boxes the int back into the enum and returns a handle to it; the int is not
         /// range-checked, so undefined values pass through.
         /// </summary>
-        [UnmanagedCallersOnly(CallingConvention=CallingConvention.Cdecl)]
+        [UnmanagedCallersOnly(CallConvs = new[] { typeof(System.Runtime.CompilerServices.CallConvCdecl) })]
         public static unsafe int btp_AsUniEnum(int arg_self, void** argOut_0)
         {
             try
@@ -132,7 +132,7 @@ namespace WrpNs_Aspose.WrpNs_Cells
         #endregion
 
         #region Code for type reflection
-        [UnmanagedCallersOnly(CallingConvention=CallingConvention.Cdecl)]
+        [UnmanagedCallersOnly(CallConvs = new[] { typeof(System.Runtime.CompilerServices.CallConvCdecl) })]
         public static unsafe int btp_TypeOf(void** argOut_0)
         {
             try
@@ -155,7 +155,7 @@ namespace WrpNs_Aspose.WrpNs_Cells
         /// Boxes the value only to call GetType, so the result is the enum type whatever the int
         /// is.
         /// </summary>
-        [UnmanagedCallersOnly(CallingConvention=CallingConvention.Cdecl)]
+        [UnmanagedCallersOnly(CallConvs = new[] { typeof(System.Runtime.CompilerServices.CallConvCdecl) })]
         public static unsafe int btp_GetType(int arg_self, void** argOut_0)
         {
             try

@@ -19,7 +19,7 @@ namespace WrpNs_Aspose.WrpNs_Cells
         /// The new instance is passed to the host through a not-null handle; a zero result means
         /// construction failed.
         /// </summary>
-        [UnmanagedCallersOnly(CallingConvention=CallingConvention.Cdecl)]
+        [UnmanagedCallersOnly(CallConvs = new[] { typeof(System.Runtime.CompilerServices.CallConvCdecl) })]
         public static nint ctor_000_LoadFilter()
         {
             try
@@ -41,7 +41,7 @@ namespace WrpNs_Aspose.WrpNs_Cells
         /// The int is cast to the option enum without validation and passed straight to the
         /// constructor.
         /// </summary>
-        [UnmanagedCallersOnly(CallingConvention=CallingConvention.Cdecl)]
+        [UnmanagedCallersOnly(CallConvs = new[] { typeof(System.Runtime.CompilerServices.CallConvCdecl) })]
         public static nint ctor_001_LoadFilter(int arg_0)
         {
             try
@@ -65,7 +65,7 @@ namespace WrpNs_Aspose.WrpNs_Cells
         /// Forwards the sheet-start notification to the filter; the caller learns of errors only
         /// through the reported exception.
         /// </summary>
-        [UnmanagedCallersOnly(CallingConvention=CallingConvention.Cdecl)]
+        [UnmanagedCallersOnly(CallConvs = new[] { typeof(System.Runtime.CompilerServices.CallConvCdecl) })]
         public static void call_000_StartSheet(IntPtr arg_self, IntPtr arg_0)
         {
             try
@@ -86,7 +86,7 @@ namespace WrpNs_Aspose.WrpNs_Cells
         /// <summary>
         /// The option enum is returned as its int; 0 is also the failure value.
         /// </summary>
-        [UnmanagedCallersOnly(CallingConvention=CallingConvention.Cdecl)]
+        [UnmanagedCallersOnly(CallConvs = new[] { typeof(System.Runtime.CompilerServices.CallConvCdecl) })]
         public static int get_LoadDataFilterOptions(IntPtr arg_self)
         {
             try
@@ -107,7 +107,7 @@ namespace WrpNs_Aspose.WrpNs_Cells
         /// <summary>
         /// Any int is accepted and cast to the enum without checking the range.
         /// </summary>
-        [UnmanagedCallersOnly(CallingConvention=CallingConvention.Cdecl)]
+        [UnmanagedCallersOnly(CallConvs = new[] { typeof(System.Runtime.CompilerServices.CallConvCdecl) })]
         public static void set_LoadDataFilterOptions(IntPtr arg_self, int arg_0)
         {
             try
@@ -126,7 +126,7 @@ namespace WrpNs_Aspose.WrpNs_Cells
         /// <summary>
         /// Failure and a null value both come back as a zero pointer.
         /// </summary>
-        [UnmanagedCallersOnly(CallingConvention=CallingConvention.Cdecl)]
+        [UnmanagedCallersOnly(CallConvs = new[] { typeof(System.Runtime.CompilerServices.CallConvCdecl) })]
         public static IntPtr get_SheetsInLoadingOrder(IntPtr arg_self)
         {
             try
@@ -150,7 +150,7 @@ namespace WrpNs_Aspose.WrpNs_Cells
         /// A null input returns 1 with a null reference written out, matching the other class
         /// casts.
         /// </summary>
-        [UnmanagedCallersOnly(CallingConvention=CallingConvention.Cdecl)]
+        [UnmanagedCallersOnly(CallConvs = new[] { typeof(System.Runtime.CompilerServices.CallConvCdecl) })]
         public static unsafe int btp_CastTo(VariantArg* arg_0, void** argOut_1)
         {
             try
@@ -184,7 +184,7 @@ namespace WrpNs_Aspose.WrpNs_Cells
         /// <summary>
         /// Takes a raw handle and rejects null, unlike the variant-based cast.
         /// </summary>
-        [UnmanagedCallersOnly(CallingConvention=CallingConvention.Cdecl)]
+        [UnmanagedCallersOnly(CallConvs = new[] { typeof(System.Runtime.CompilerServices.CallConvCdecl) })]
         public static unsafe int btp_CastAs(IntPtr arg_0, void** argOut_1)
         {
             try
@@ -211,7 +211,7 @@ namespace WrpNs_Aspose.WrpNs_Cells
         /// <summary>
         /// Any exception here escapes into native code, since there is no try block.
         /// </summary>
-        [UnmanagedCallersOnly(CallingConvention=CallingConvention.Cdecl)]
+        [UnmanagedCallersOnly(CallConvs = new[] { typeof(System.Runtime.CompilerServices.CallConvCdecl) })]
         public static int btp_IsAssignable(IntPtr arg_0)
         {
             if(!(GenericMarshaler.ToNotNullInstance(arg_0) is Aspose.Cells.LoadFilter))
@@ -224,7 +224,7 @@ namespace WrpNs_Aspose.WrpNs_Cells
         /// <summary>
         /// A hard cast: a mismatched object reports an invalid cast and returns 0.
         /// </summary>
-        [UnmanagedCallersOnly(CallingConvention=CallingConvention.Cdecl)]
+        [UnmanagedCallersOnly(CallConvs = new[] { typeof(System.Runtime.CompilerServices.CallConvCdecl) })]
         public static unsafe int btp_ReInterpretObj(IntPtr arg_0, void** argOut_1)
         {
             try
@@ -248,7 +248,7 @@ namespace WrpNs_Aspose.WrpNs_Cells
         /// <summary>
         /// Returns the LoadFilter Type object, or 0 after reporting an error.
         /// </summary>
-        [UnmanagedCallersOnly(CallingConvention=CallingConvention.Cdecl)]
+        [UnmanagedCallersOnly(CallConvs = new[] { typeof(System.Runtime.CompilerServices.CallConvCdecl) })]
         public static unsafe int btp_TypeOf(void** argOut_0)
         {
             try

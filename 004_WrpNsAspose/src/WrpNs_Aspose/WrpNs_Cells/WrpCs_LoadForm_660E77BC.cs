@@ -17,7 +17,7 @@ namespace WrpNs_Aspose.WrpNs_Cells
         /// <summary>
         /// Only a boxed value of this exact enum matches; a plain int does not.
         /// </summary>
-        [UnmanagedCallersOnly(CallingConvention=CallingConvention.Cdecl)]
+        [UnmanagedCallersOnly(CallConvs = new[] { typeof(System.Runtime.CompilerServices.CallConvCdecl) })]
         public static unsafe int btp_CastTo(VariantArg* arg_0, int* argOut_1)
         {
             try
@@ -46,7 +46,7 @@ namespace WrpNs_Aspose.WrpNs_Cells
         /// Uses a type test followed by a separate unboxing cast; rejects null and other types with
         /// 0.
         /// </summary>
-        [UnmanagedCallersOnly(CallingConvention=CallingConvention.Cdecl)]
+        [UnmanagedCallersOnly(CallConvs = new[] { typeof(System.Runtime.CompilerServices.CallConvCdecl) })]
         public static unsafe int btp_CastAs(IntPtr arg_0, int* argOut_1)
         {
             try
@@ -72,7 +72,7 @@ namespace WrpNs_Aspose.WrpNs_Cells
             }
         }
 
-        [UnmanagedCallersOnly(CallingConvention=CallingConvention.Cdecl)]
+        [UnmanagedCallersOnly(CallConvs = new[] { typeof(System.Runtime.CompilerServices.CallConvCdecl) })]
         public static int btp_IsAssignable(IntPtr arg_0)
         {
             // Exceptions from the conversion are not caught here.
@@ -87,7 +87,7 @@ namespace WrpNs_Aspose.WrpNs_Cells
         /// Unboxing cast that succeeds only if the handle holds this enum; otherwise reports and
         /// returns 0.
         /// </summary>
-        [UnmanagedCallersOnly(CallingConvention=CallingConvention.Cdecl)]
+        [UnmanagedCallersOnly(CallConvs = new[] { typeof(System.Runtime.CompilerServices.CallConvCdecl) })]
         public static unsafe int btp_ReInterpretObj(IntPtr arg_0, int* argOut_1)
         {
             try
@@ -111,7 +111,7 @@ namespace WrpNs_Aspose.WrpNs_Cells
         /// <summary>
         /// No range check: an undefined int still becomes an enum handle.
         /// </summary>
-        [UnmanagedCallersOnly(CallingConvention=CallingConvention.Cdecl)]
+        [UnmanagedCallersOnly(CallConvs = new[] { typeof(System.Runtime.CompilerServices.CallConvCdecl) })]
         public static unsafe int btp_AsUniEnum(int arg_self, void** argOut_0)
         {
             try
@@ -132,7 +132,7 @@ namespace WrpNs_Aspose.WrpNs_Cells
         #endregion
 
         #region Code for type reflection
-        [UnmanagedCallersOnly(CallingConvention=CallingConvention.Cdecl)]
+        [UnmanagedCallersOnly(CallConvs = new[] { typeof(System.Runtime.CompilerServices.CallConvCdecl) })]
         public static unsafe int btp_TypeOf(void** argOut_0)
         {
             try
@@ -154,7 +154,7 @@ namespace WrpNs_Aspose.WrpNs_Cells
         /// <summary>
         /// The boxed value is used only to obtain its Type, which is the same for every int.
         /// </summary>
-        [UnmanagedCallersOnly(CallingConvention=CallingConvention.Cdecl)]
+        [UnmanagedCallersOnly(CallConvs = new[] { typeof(System.Runtime.CompilerServices.CallConvCdecl) })]
         public static unsafe int btp_GetType(int arg_self, void** argOut_0)
         {
             try

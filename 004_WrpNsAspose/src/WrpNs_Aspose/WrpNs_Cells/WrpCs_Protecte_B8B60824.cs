@@ -26,7 +26,7 @@ namespace WrpNs_Aspose.WrpNs_Cells
             // swallowed without being reported again.
             try
             {
-                ((CollectionBase<ProtectedRange>)GenericMarshaler.ToObjInstance(arg_self)).CopyTo((ProtectedRange[])SiApiArray_D6B1EFD9.ToProtoArray(arg_0, PyExceptionOrigin.PyInterrupt));
+                ((CollectionBase<ProtectedRange>)GenericMarshaler.ToObjInstance(arg_self)).CopyTo((ProtectedRange[])SiApiArray_C20095B5.ToProtoArray(arg_0, PyExceptionOrigin.PyInterrupt));
                 return;
           	}
             catch (PyInterruptContextException) { return ; }
@@ -42,7 +42,7 @@ namespace WrpNs_Aspose.WrpNs_Cells
         {
             try
             {
-                ((CollectionBase<ProtectedRange>)GenericMarshaler.ToObjInstance(arg_self)).CopyTo((Int32)arg_0, (ProtectedRange[])SiApiArray_D6B1EFD9.ToProtoArray(arg_1, PyExceptionOrigin.PyInterrupt), (Int32)arg_2, (Int32)arg_3);
+                ((CollectionBase<ProtectedRange>)GenericMarshaler.ToObjInstance(arg_self)).CopyTo((Int32)arg_0, (ProtectedRange[])SiApiArray_C20095B5.ToProtoArray(arg_1, PyExceptionOrigin.PyInterrupt), (Int32)arg_2, (Int32)arg_3);
                 return;
           	}
             catch (PyInterruptContextException) { return ; }

@@ -29,7 +29,7 @@ namespace WrpNs_Aspose.WrpNs_Cells
             {
                  // invoke itf method as itf property wrapper since it's an array property done at interface.
                 ((global::Aspose.Cells.CollectionBase<global::Aspose.Cells.ReferredArea>)((global::Aspose.Cells.ReferredAreaCollection)GenericMarshaler.ToObjInstance(arg_self)))
-                    .CopyTo(SiApiArray_014B3EDB.ToProtoArray(arg_0));
+                    .CopyTo(SiApiArray_014B3EDB.ToProtoArray(arg_0, PyExceptionOrigin.PyInterrupt));
             }
             catch (PyInterruptContextException ex_ctx)
             {
@@ -50,7 +50,7 @@ namespace WrpNs_Aspose.WrpNs_Cells
             {
                  // invoke itf method as itf property wrapper since it's an array property done at interface.
                 ((global::Aspose.Cells.CollectionBase<global::Aspose.Cells.ReferredArea>)((global::Aspose.Cells.ReferredAreaCollection)GenericMarshaler.ToObjInstance(arg_self)))
-                    .CopyTo(arg_0, SiApiArray_014B3EDB.ToProtoArray(arg_1), arg_2, arg_3);
+                    .CopyTo(arg_0, SiApiArray_014B3EDB.ToProtoArray(arg_1, PyExceptionOrigin.PyInterrupt), arg_2, arg_3);
             }
             catch (PyInterruptContextException ex_ctx)
             {

@@ -16,7 +16,7 @@ namespace WrpNs_Aspose.WrpNs_Cells
         #region CLR interface
         
          /// <summary>
-         /// SiApiArray_FD4763D1.ToProtoArray converts the variant to an array before CopyTo runs.
+         /// SiApiArray_197F0426.ToProtoArray converts the variant to an array before CopyTo runs.
          /// If conversion fails, the exception is reported and CopyTo is never called.
          /// </summary>
          public unsafe static void call_000_CopyTo(nint arg_self, VariantArg* arg_0)
@@ -24,7 +24,7 @@ namespace WrpNs_Aspose.WrpNs_Cells
              try
               {
                  Aspose.Cells.ScenarioInputCellCollection tmpObj = (Aspose.Cells.ScenarioInputCellCollection)GenericMarshaler.ToObjInstance(arg_self);
-                 tmpObj.CopyTo(SiApiArray_FD4763D1.ToProtoArray(arg_0, PyExceptionOrigin.PyInterrupt));
+                 tmpObj.CopyTo(SiApiArray_197F0426.ToProtoArray(arg_0, PyExceptionOrigin.PyInterrupt));
              }
              catch (PyInterruptContextException)
               {
@@ -44,7 +44,7 @@ namespace WrpNs_Aspose.WrpNs_Cells
              try
               {
                  Aspose.Cells.ScenarioInputCellCollection tmpObj = (Aspose.Cells.ScenarioInputCellCollection)GenericMarshaler.ToObjInstance(arg_self);
-                 tmpObj.CopyTo(arg_0, SiApiArray_FD4763D1.ToProtoArray(arg_1, PyExceptionOrigin.PyInterrupt), arg_2, arg_3);
+                 tmpObj.CopyTo(arg_0, SiApiArray_197F0426.ToProtoArray(arg_1, PyExceptionOrigin.PyInterrupt), arg_2, arg_3);
              }
              catch (PyInterruptContextException)
               {

@@ -229,7 +229,7 @@ namespace WrpNs_Aspose.WrpNs_Cells
 			// inside ToProtoArray is raised as one of the two caught exception types, so the
 			// library is never called with a partial array.
 			try {
-			     ((global::Aspose.Cells.Validation)GenericMarshaler.ToObjInstance(self)).AddAreas(SiApiArray_DE6D7D08.ToProtoArray<System.String>(iarg_0, PyExceptionOrigin.PyInterrupt), global::System.Convert.ToBoolean(iarg_1), global::System.Convert.ToBoolean(iarg_2));
+			     ((global::Aspose.Cells.Validation)GenericMarshaler.ToObjInstance(self)).AddAreas(SiApiArray_DE6D7D08.ToProtoArray(iarg_0, PyExceptionOrigin.PyInterrupt), global::System.Convert.ToBoolean(iarg_1), global::System.Convert.ToBoolean(iarg_2));
 			} catch (PyInterruptContextException) {
 			} catch (Exception e) {
 			    ExchangeHost.ReportException(e);
@@ -263,7 +263,7 @@ namespace WrpNs_Aspose.WrpNs_Cells
 			// Each element is converted to a CellArea value before RemoveAreas runs. If the array
 			// conversion fails, no area is removed.
 			try {
-			     ((global::Aspose.Cells.Validation)GenericMarshaler.ToObjInstance(self)).RemoveAreas(SiApiArray_DE6D7D08.ToProtoArray<global::Aspose.Cells.CellArea>(iarg_0, PyExceptionOrigin.PyInterrupt));
+			     ((global::Aspose.Cells.Validation)GenericMarshaler.ToObjInstance(self)).RemoveAreas(SiApiArray_DE6D7D08.ToProtoArray(iarg_0, PyExceptionOrigin.PyInterrupt));
 			} catch (PyInterruptContextException) {
 			} catch (Exception e) {
 			    ExchangeHost.ReportException(e);

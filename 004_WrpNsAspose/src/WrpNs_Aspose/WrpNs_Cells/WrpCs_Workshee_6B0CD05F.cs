@@ -202,7 +202,7 @@ namespace WrpNs_Aspose.WrpNs_Cells
         {
             try
             {
-                ((Aspose.Cells.WorksheetCollection)GenericMarshaler.ToObjInstance(arg_self)).AddCopy(((Aspose.Cells.Worksheet[])SiApiArray_85366E53.ToProtoArray(arg_0, PyExceptionOrigin.PyInterrupt)), ((Aspose.Cells.Style[])SiApiArray_CBE911FC.ToProtoArray(arg_1, PyExceptionOrigin.PyInterrupt)));
+                ((Aspose.Cells.WorksheetCollection)GenericMarshaler.ToObjInstance(arg_self)).AddCopy(((Aspose.Cells.Worksheet[])SiApiArray_85366E53.ToProtoArray(arg_0, PyExceptionOrigin.PyInterrupt)), ((Aspose.Cells.Style[])SiApiArray_182FDF73.ToProtoArray(arg_1, PyExceptionOrigin.PyInterrupt)));
             }
             catch (PyInterruptContextException)
             {

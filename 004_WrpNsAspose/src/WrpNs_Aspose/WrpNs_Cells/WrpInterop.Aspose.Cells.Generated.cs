@@ -397,11 +397,10 @@ namespace WrpNs_Aspose.WrpNs_Cells
         {
             IntPtr cres_000_iarg_0;
             cres_000_iarg_0 = default(IntPtr);
-            IntPtr* todecrefarg;
             // Scratch slots for references the callback returns for the caller to release. Their
             // count must match what the native side may write; the loop in the finally block walks
             // exactly 2.
-            todecrefarg = stackalloc IntPtr[2];
+            IntPtr* todecrefarg = stackalloc IntPtr[2];
             *(todecrefarg + 0) = IntPtr.Zero;
             *(todecrefarg + 1) = IntPtr.Zero;
             Boolean parg_0_must_release_objref;
@@ -472,8 +471,7 @@ namespace WrpNs_Aspose.WrpNs_Cells
         {
             IntPtr cres_000_iarg_0;
             cres_000_iarg_0 = default(IntPtr);
-            IntPtr* todecrefarg;
-            todecrefarg = stackalloc IntPtr[2];
+            IntPtr* todecrefarg = stackalloc IntPtr[2];
             *(todecrefarg + 0) = IntPtr.Zero;
             *(todecrefarg + 1) = IntPtr.Zero;
             Boolean parg_0_must_release_objref;
@@ -522,8 +520,7 @@ namespace WrpNs_Aspose.WrpNs_Cells
         {
             IntPtr cres_000_iarg_0;
             cres_000_iarg_0 = default(IntPtr);
-            IntPtr* todecrefarg;
-            todecrefarg = stackalloc IntPtr[2];
+            IntPtr* todecrefarg = stackalloc IntPtr[2];
             *(todecrefarg + 0) = IntPtr.Zero;
             *(todecrefarg + 1) = IntPtr.Zero;
             Boolean parg_0_must_release_objref;
@@ -570,10 +567,9 @@ namespace WrpNs_Aspose.WrpNs_Cells
             cres_000_iarg_3 = default(IntPtr);
             IntPtr cres_000_iarg_4;
             cres_000_iarg_4 = default(IntPtr);
-            IntPtr* todecrefarg;
             // Six slots, walked by the loop below. The size and the loop bound must change
             // together.
-            todecrefarg = stackalloc IntPtr[6];
+            IntPtr* todecrefarg = stackalloc IntPtr[6];
             *(todecrefarg + 0) = IntPtr.Zero;
             *(todecrefarg + 1) = IntPtr.Zero;
             *(todecrefarg + 2) = IntPtr.Zero;

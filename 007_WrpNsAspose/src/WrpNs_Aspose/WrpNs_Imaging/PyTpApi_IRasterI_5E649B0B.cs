@@ -8,7 +8,6 @@ using Aspose.WrpGen.Interop;
 using Aspose.WrpGen.Generic;
 using Aspose.PyGC;
 using Aspose.Imaging;
-using XAspose_Imaging_IRasterImage = Aspose.Imaging.IRasterImage;
 namespace WrpNs_Aspose.WrpNs_Imaging
 {
 	/// <summary>

@@ -2,7 +2,7 @@ using System;
 using System.Runtime.CompilerServices;
 using ApsPyGC = Aspose.PyGC;
 using Aspose.WrpGen.Interop;
-using ApsIntrn_Nd_ = Aspose.Imaging; using XAspose_Imaging_IRasterImage = Aspose.Imaging.IRasterImage;
+using ApsIntrn_Nd_ = Aspose.Imaging;
 using XAspose_Imaging_PixelDataFormat = Aspose.Imaging.PixelDataFormat;
 using XAspose_Imaging_Color = Aspose.Imaging.Color;
 namespace WrpNs_Aspose.WrpNs_Imaging
@@ -11,7 +11,7 @@ namespace WrpNs_Aspose.WrpNs_Imaging
 	/// Forwards IAdvancedBufferProcessor calls to a held Python object; any result other than 1
 	/// from the native call is turned into an exception.
 	/// </summary>
-	internal class RwpCs_IAdvance_048E264D : Aspose.PyGC.PyObjectHolder, Aspose.Imaging.IAdvancedBufferProcessor
+	internal class RwpCs_IAdvance_048E264D : Aspose.WrpGen.Interop.PyObjectHolder, Aspose.Imaging.IAdvancedBufferProcessor
 	{
 		public unsafe void FinishRow()
 		{

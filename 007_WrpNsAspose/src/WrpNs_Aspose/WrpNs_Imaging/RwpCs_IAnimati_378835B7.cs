@@ -2,7 +2,7 @@ using System;
 using System.Runtime.CompilerServices;
 using ApsPyGC = Aspose.PyGC;
 using Aspose.WrpGen.Interop;
-using ApsIntrn_Nd_ = Aspose.Imaging; using XAspose_Imaging_IRasterImage = Aspose.Imaging.IRasterImage;
+using ApsIntrn_Nd_ = Aspose.Imaging;
 using XAspose_Imaging_PixelDataFormat = Aspose.Imaging.PixelDataFormat;
 using XAspose_Imaging_Color = Aspose.Imaging.Color;
 namespace WrpNs_Aspose.WrpNs_Imaging
@@ -11,7 +11,7 @@ namespace WrpNs_Aspose.WrpNs_Imaging
 	/// Exposes a Python object as an IAnimationFrame; every member reads through a native getter
 	/// and fails with an exception unless it reports 1.
 	/// </summary>
-	internal class RwpCs_IAnimati_378835B7 : Aspose.PyGC.PyObjectHolder, Aspose.Imaging.IAnimationFrame
+	internal class RwpCs_IAnimati_378835B7 : Aspose.WrpGen.Interop.PyObjectHolder, Aspose.Imaging.IAnimationFrame
 	{
 		public unsafe Aspose.Imaging.RasterImage GetFullFrame()
 		{

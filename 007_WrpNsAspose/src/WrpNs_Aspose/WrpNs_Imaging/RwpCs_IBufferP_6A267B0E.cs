@@ -2,7 +2,7 @@ using System;
 using System.Runtime.CompilerServices;
 using ApsPyGC = Aspose.PyGC;
 using Aspose.WrpGen.Interop;
-using ApsIntrn_Nd_ = Aspose.Imaging; using XAspose_Imaging_IRasterImage = Aspose.Imaging.IRasterImage;
+using ApsIntrn_Nd_ = Aspose.Imaging;
 using XAspose_Imaging_PixelDataFormat = Aspose.Imaging.PixelDataFormat;
 using XAspose_Imaging_Color = Aspose.Imaging.Color;
 namespace WrpNs_Aspose.WrpNs_Imaging
@@ -11,7 +11,7 @@ namespace WrpNs_Aspose.WrpNs_Imaging
 	/// Python-backed IBufferProcessor; same ownership handoff for the byte buffer as in the
 	/// advanced processor.
 	/// </summary>
-	internal class RwpCs_IBufferP_6A267B0E : Aspose.PyGC.PyObjectHolder, Aspose.Imaging.IBufferProcessor
+	internal class RwpCs_IBufferP_6A267B0E : Aspose.WrpGen.Interop.PyObjectHolder, Aspose.Imaging.IBufferProcessor
 	{
 		public unsafe void ProcessBuffer(byte[] parg_0, int parg_1)
 		{

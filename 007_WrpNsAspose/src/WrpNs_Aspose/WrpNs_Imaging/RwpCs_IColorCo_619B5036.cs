@@ -2,7 +2,7 @@ using System;
 using System.Runtime.CompilerServices;
 using ApsPyGC = Aspose.PyGC;
 using Aspose.WrpGen.Interop;
-using ApsIntrn_Nd_ = Aspose.Imaging; using XAspose_Imaging_IRasterImage = Aspose.Imaging.IRasterImage;
+using ApsIntrn_Nd_ = Aspose.Imaging;
 using XAspose_Imaging_PixelDataFormat = Aspose.Imaging.PixelDataFormat;
 using XAspose_Imaging_Color = Aspose.Imaging.Color;
 namespace WrpNs_Aspose.WrpNs_Imaging
@@ -11,7 +11,7 @@ namespace WrpNs_Aspose.WrpNs_Imaging
 	/// Python-backed IColorConverter; both pixel formats and both byte arrays are marshaled before
 	/// the call.
 	/// </summary>
-	internal class RwpCs_IColorCo_619B5036 : Aspose.PyGC.PyObjectHolder, Aspose.Imaging.IColorConverter
+	internal class RwpCs_IColorCo_619B5036 : Aspose.WrpGen.Interop.PyObjectHolder, Aspose.Imaging.IColorConverter
 	{
 		public unsafe int Convert(Aspose.Imaging.PixelDataFormat parg_0, byte[] parg_1, int parg_2, int parg_3, int parg_4, int parg_5, Aspose.Imaging.PixelDataFormat parg_6, byte[] parg_7, int parg_8)
 		{

@@ -2,7 +2,7 @@ using System;
 using System.Runtime.CompilerServices;
 using ApsPyGC = Aspose.PyGC;
 using Aspose.WrpGen.Interop;
-using ApsIntrn_Nd_ = Aspose.Imaging; using XAspose_Imaging_IRasterImage = Aspose.Imaging.IRasterImage;
+using ApsIntrn_Nd_ = Aspose.Imaging;
 using XAspose_Imaging_PixelDataFormat = Aspose.Imaging.PixelDataFormat;
 using XAspose_Imaging_Color = Aspose.Imaging.Color;
 namespace WrpNs_Aspose.WrpNs_Imaging
@@ -11,7 +11,7 @@ namespace WrpNs_Aspose.WrpNs_Imaging
 	/// Python-backed IColorPalette; the two GetNearestColorIndex overloads use distinct native
 	/// slots (000 and 001).
 	/// </summary>
-	internal class RwpCs_IColorPa_94ABF788 : Aspose.PyGC.PyObjectHolder, Aspose.Imaging.IColorPalette
+	internal class RwpCs_IColorPa_94ABF788 : Aspose.WrpGen.Interop.PyObjectHolder, Aspose.Imaging.IColorPalette
 	{
 		public unsafe int GetNearestColorIndex(int parg_0)
 		{

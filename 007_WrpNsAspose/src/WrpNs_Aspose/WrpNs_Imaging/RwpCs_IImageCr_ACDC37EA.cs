@@ -2,7 +2,7 @@ using System;
 using System.Runtime.CompilerServices;
 using ApsPyGC = Aspose.PyGC;
 using Aspose.WrpGen.Interop;
-using ApsIntrn_Nd_ = Aspose.Imaging; using XAspose_Imaging_IRasterImage = Aspose.Imaging.IRasterImage;
+using ApsIntrn_Nd_ = Aspose.Imaging;
 using XAspose_Imaging_PixelDataFormat = Aspose.Imaging.PixelDataFormat;
 using XAspose_Imaging_Color = Aspose.Imaging.Color;
 namespace WrpNs_Aspose.WrpNs_Imaging
@@ -11,7 +11,7 @@ namespace WrpNs_Aspose.WrpNs_Imaging
 	/// Python-backed IImageCreatorDescriptor; CreateInstance may return a Python object, which is
 	/// then wrapped as a creator.
 	/// </summary>
-	internal class RwpCs_IImageCr_ACDC37EA : Aspose.PyGC.PyObjectHolder, Aspose.Imaging.IImageCreatorDescriptor
+	internal class RwpCs_IImageCr_ACDC37EA : Aspose.WrpGen.Interop.PyObjectHolder, Aspose.Imaging.IImageCreatorDescriptor
 	{
 		public unsafe bool CanCreate(Aspose.Imaging.ImageOptionsBase parg_0)
 		{

@@ -2,7 +2,7 @@ using System;
 using System.Runtime.CompilerServices;
 using ApsPyGC = Aspose.PyGC;
 using Aspose.WrpGen.Interop;
-using ApsIntrn_Nd_ = Aspose.Imaging; using XAspose_Imaging_IRasterImage = Aspose.Imaging.IRasterImage;
+using ApsIntrn_Nd_ = Aspose.Imaging;
 using XAspose_Imaging_PixelDataFormat = Aspose.Imaging.PixelDataFormat;
 using XAspose_Imaging_Color = Aspose.Imaging.Color;
 namespace WrpNs_Aspose.WrpNs_Imaging
@@ -11,7 +11,7 @@ namespace WrpNs_Aspose.WrpNs_Imaging
 	/// Python-backed IImageCreator; the stream container and options are marshaled as instance
 	/// handles.
 	/// </summary>
-	internal class RwpCs_IImageCr_C74FBE79 : Aspose.PyGC.PyObjectHolder, Aspose.Imaging.IImageCreator
+	internal class RwpCs_IImageCr_C74FBE79 : Aspose.WrpGen.Interop.PyObjectHolder, Aspose.Imaging.IImageCreator
 	{
 		public unsafe Aspose.Imaging.Image Create(Aspose.Imaging.StreamContainer parg_0, Aspose.Imaging.ImageOptionsBase parg_1, int parg_2, int parg_3)
 		{

@@ -2,7 +2,7 @@ using System;
 using System.Runtime.CompilerServices;
 using ApsPyGC = Aspose.PyGC;
 using Aspose.WrpGen.Interop;
-using ApsIntrn_Nd_ = Aspose.Imaging; using XAspose_Imaging_IRasterImage = Aspose.Imaging.IRasterImage;
+using ApsIntrn_Nd_ = Aspose.Imaging;
 using XAspose_Imaging_PixelDataFormat = Aspose.Imaging.PixelDataFormat;
 using XAspose_Imaging_Color = Aspose.Imaging.Color;
 namespace WrpNs_Aspose.WrpNs_Imaging
@@ -10,7 +10,7 @@ namespace WrpNs_Aspose.WrpNs_Imaging
 	/// <summary>
 	/// Python-backed IImageDescriptor exposing only the supported format.
 	/// </summary>
-	internal class RwpCs_IImageDe_78FF1DD1 : Aspose.PyGC.PyObjectHolder, Aspose.Imaging.IImageDescriptor
+	internal class RwpCs_IImageDe_78FF1DD1 : Aspose.WrpGen.Interop.PyObjectHolder, Aspose.Imaging.IImageDescriptor
 	{
 		public unsafe Aspose.Imaging.FileFormat SupportedFormat
 		{

@@ -5,7 +5,6 @@ using Aspose.PyGC;
 using System.Runtime.InteropServices.ComTypes;
 using Aspose.WrpGen.Interop;
 using Aspose.WrpGen.Generic;
-using Aspose.PyGC.Api.TypeSpace;
 
 namespace WrpNs_Aspose.WrpNs_Imaging
 {

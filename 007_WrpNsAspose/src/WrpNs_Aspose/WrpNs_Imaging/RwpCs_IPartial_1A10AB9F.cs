@@ -6,7 +6,7 @@ namespace WrpNs_Aspose.WrpNs_Imaging
     /// Adapter that forwards both 64-bit and 32-bit ARGB block callbacks to the Python object
     /// identified by PyObjId, turning a failed Python call into a .NET exception.
     /// </summary>
-    internal class RwpCs_IPartial_1A10AB9F : PyObjectHolder, global::Aspose.Imaging.IPartialArgb64PixelLoader, global::Aspose.Imaging.IPartialArgb32PixelLoader
+    internal class RwpCs_IPartial_1A10AB9F : Aspose.WrpGen.Interop.PyObjectHolder, global::Aspose.Imaging.IPartialArgb64PixelLoader, global::Aspose.Imaging.IPartialArgb32PixelLoader
     {
         public unsafe void Process64
             (global::Aspose.Imaging.Rectangle parg_0

@@ -6,7 +6,7 @@ namespace WrpNs_Aspose.WrpNs_Imaging
     /// Adapter for raw data chunks; the byte array travels through FromBytes rather than the
     /// generic object path.
     /// </summary>
-    internal class RwpCs_IPartial_1ACC3487 : PyObjectHolder, global::Aspose.Imaging.IPartialRawDataLoader
+    internal class RwpCs_IPartial_1ACC3487 : Aspose.WrpGen.Interop.PyObjectHolder, global::Aspose.Imaging.IPartialRawDataLoader
     {
         public unsafe void Process
             (global::Aspose.Imaging.Rectangle parg_0

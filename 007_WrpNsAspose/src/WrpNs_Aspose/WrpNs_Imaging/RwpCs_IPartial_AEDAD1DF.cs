@@ -6,7 +6,7 @@ namespace WrpNs_Aspose.WrpNs_Imaging
     /// Adapter that forwards blocks of Color values to the Python object; the colors go through the
     /// generic object conversion.
     /// </summary>
-    internal class RwpCs_IPartial_AEDAD1DF : PyObjectHolder, global::Aspose.Imaging.IPartialPixelLoader
+    internal class RwpCs_IPartial_AEDAD1DF : Aspose.WrpGen.Interop.PyObjectHolder, global::Aspose.Imaging.IPartialPixelLoader
     {
         public unsafe void Process
             (global::Aspose.Imaging.Rectangle parg_0

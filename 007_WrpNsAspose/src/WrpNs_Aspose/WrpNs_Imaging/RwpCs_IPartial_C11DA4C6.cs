@@ -6,7 +6,7 @@ namespace WrpNs_Aspose.WrpNs_Imaging
     /// Adapter for 32-bit ARGB blocks alone; it follows the same convert, call, then release order
     /// as the other loaders.
     /// </summary>
-    internal class RwpCs_IPartial_C11DA4C6 : PyObjectHolder, global::Aspose.Imaging.IPartialArgb32PixelLoader
+    internal class RwpCs_IPartial_C11DA4C6 : Aspose.WrpGen.Interop.PyObjectHolder, global::Aspose.Imaging.IPartialArgb32PixelLoader
     {
         public unsafe void Process
             (global::Aspose.Imaging.Rectangle parg_0

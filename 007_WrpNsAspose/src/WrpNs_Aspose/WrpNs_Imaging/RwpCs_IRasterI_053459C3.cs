@@ -6,7 +6,7 @@ namespace WrpNs_Aspose.WrpNs_Imaging
     /// Adapter exposing a Python object as a raster source that serves 64-bit ARGB pixels and raw
     /// data.
     /// </summary>
-    internal class RwpCs_IRasterI_053459C3 : PyObjectHolder, global::Aspose.Imaging.IRasterImageArgb64PixelLoader, global::Aspose.Imaging.IRasterImageRawDataLoader
+    internal class RwpCs_IRasterI_053459C3 : Aspose.WrpGen.Interop.PyObjectHolder, global::Aspose.Imaging.IRasterImageArgb64PixelLoader, global::Aspose.Imaging.IRasterImageRawDataLoader
     {
         public unsafe void LoadPartialArgb64Pixels
             (global::Aspose.Imaging.Rectangle parg_0

@@ -5,7 +5,7 @@ namespace WrpNs_Aspose.WrpNs_Imaging
     /// <summary>
     /// Adapter exposing a Python object only as a raw data source.
     /// </summary>
-    internal class RwpCs_IRasterI_059FABA2 : PyObjectHolder, global::Aspose.Imaging.IRasterImageRawDataLoader
+    internal class RwpCs_IRasterI_059FABA2 : Aspose.WrpGen.Interop.PyObjectHolder, global::Aspose.Imaging.IRasterImageRawDataLoader
     {
         public unsafe void LoadRawData
             (global::Aspose.Imaging.Rectangle parg_0

@@ -6,7 +6,7 @@ namespace WrpNs_Aspose.WrpNs_Imaging
     /// Adapter exposing a Python object as a raster source that serves 32-bit ARGB pixels and raw
     /// data.
     /// </summary>
-    internal class RwpCs_IRasterI_5E649B0B : PyObjectHolder, global::Aspose.Imaging.IRasterImageArgb32PixelLoader, global::Aspose.Imaging.IRasterImageRawDataLoader
+    internal class RwpCs_IRasterI_5E649B0B : Aspose.WrpGen.Interop.PyObjectHolder, global::Aspose.Imaging.IRasterImageArgb32PixelLoader, global::Aspose.Imaging.IRasterImageRawDataLoader
     {
         public unsafe void LoadPartialArgb32Pixels
             (global::Aspose.Imaging.Rectangle parg_0

@@ -3,9 +3,7 @@ using System;
 using Aspose.PyGC;
 using Aspose.WrpGen.Interop;
 
-using WrpNs_Aspose.WrpNs_Drawing;
 using WrpNs_Imaging = global::WrpNs_Aspose.WrpNs_Imaging;
-using WrpNs_Drawing = global::WrpNs_Aspose.WrpNs_Drawing;
 
 namespace WrpNs_Aspose.WrpNs_Imaging
 {

@@ -3,7 +3,6 @@ namespace WrpNs_Aspose.WrpNs_Imaging {
     using System;
     using Aspose.PyGC;
     using Aspose.WrpGen.Interop;
-    using static Aspose.WrpGen.Interop.HostCloseable;
     
     /// <summary>
     /// Bridge for the DataRecoveryMode enum, passed across as its underlying int, with errors

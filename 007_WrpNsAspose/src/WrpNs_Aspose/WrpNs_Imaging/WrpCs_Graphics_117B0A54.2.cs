@@ -5,11 +5,6 @@ namespace WrpNs_Aspose.WrpNs_Imaging {
     using Aspose.WrpGen.Generic;
     using Aspose.PyGC.WrpValueTypes;
     using static Aspose.WrpGen.Interop.ExchangeHost;
-    using static Aspose.WrpGen.Generic.Renderer_8D393AF5;
-    using static Aspose.WrpGen.Generic.Renderer_22A37881;
-    using static Aspose.WrpGen.Generic.Renderer_006C235E;
-    using static Aspose.WrpGen.Generic.Renderer_BEF17E4D;
-    using static Aspose.WrpGen.Generic.Renderer_E76C1D10;
 
     public static partial class WrpCs_Graphics_117B0A54 {
         /// <summary>

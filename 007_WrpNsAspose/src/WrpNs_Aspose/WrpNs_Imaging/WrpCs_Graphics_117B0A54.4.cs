@@ -6,8 +6,6 @@ namespace WrpNs_Aspose.WrpNs_Imaging
 	using Aspose.PyGC.WrpValueTypes;
 	using Aspose.WrpGen.Generic;
 	using Aspose.WrpGen.Interop;
-	using Aspose.WrpGen.Support;
-	using Aspose.WrpNs_Imaging;
 	using Aspose.Imaging;
 	
 	public static partial class WrpCs_Graphics_117B0A54

@@ -7,9 +7,6 @@ namespace WrpNs_Aspose.WrpNs_Imaging
     using Aspose.PyGC.WrpValueTypes;
     using Aspose.WrpGen.Generic;
     using WrpNs_Aspose.WrpNs_Imaging;
-    using WrpCs_Aspose.WrpCs_Imaging;
-    using WrpCs_Vt_Aspose.WrpCs_Imaging;
-    using WrpCs_SVt_Aspose.WrpCs_Imaging;
 
     public static partial class WrpCs_Graphics_117B0A54
     {

@@ -1,8 +1,6 @@
 using System;
 using Newtonsoft.Json;
 using Aspose.WrpGen.Interop;
-using Aspose.WrpGen.Interop.GenericRwp;
-using Aspose.WrpGen.Interop.JsonRwp;
 
 
 // <summary>

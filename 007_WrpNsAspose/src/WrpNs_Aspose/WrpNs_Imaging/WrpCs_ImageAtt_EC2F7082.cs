@@ -2,7 +2,6 @@ using System;
 using System.Runtime.InteropServices;
 using Aspose.WrpGen.Generic;
 using Aspose.WrpGen.Interop;
-using Aspose.WrpGen.Meta;
 using System.Runtime.InteropServices.ComTypes;
 using Aspose.Imaging;
 using Aspose.Imaging.ImageOptions;

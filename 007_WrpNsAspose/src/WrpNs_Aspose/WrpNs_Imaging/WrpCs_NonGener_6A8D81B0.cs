@@ -3,9 +3,7 @@ using System.Collections.Generic;
 using System.Runtime.InteropServices;
 using Aspose.WrpGen.Interop;
 using Aspose.PyGC;
-using Aspose.PyGC.WrpReferenceTypes;
 using Aspose.PyGC.WrpValueTypes;
-using Aspose.PyGC.WrpArrays;
 using ConcretePg_Type = Aspose.Imaging.NonGenericDictionary;
 
 namespace WrpNs_Aspose.WrpNs_Imaging

@@ -1,9 +1,7 @@
 using System;
 using Aspose.WrpGen.Interop;
 using Aspose.PyGC;
-using Aspose.PyGC.WrpReferenceTypes;
 using Aspose.PyGC.WrpValueTypes;
-using Aspose.PyGC.WrpArrays;
 using ConcretePg_Type = Aspose.Imaging.PaletteMiningMethod;
 
 namespace WrpNs_Aspose.WrpNs_Imaging

@@ -3,12 +3,9 @@ using System.Runtime.CompilerServices;
 using Aspose.WrpGen.Interop;
 using Aspose.PyGC;
 using Aspose.PyGC.WrpValueTypes;
-using Aspose.PyGC.WrpObjRefs;
 
 using wr = Aspose.Imaging;
 using wrs = Aspose.PyGC.WrpValueTypes;
-using wro = Aspose.PyGC.WrpObjRefs;
-using owt = Aspose.PyGC.mdInterop.McOneWayInteropType;
 
 namespace WrpNs_Aspose.WrpNs_Imaging
 {

@@ -5,7 +5,6 @@ using WmHost = Aspose.WrpGen.Interop.ExchangeHost;
 using WmMarshaler = Aspose.WrpGen.Interop.GenericMarshaler;
 using WmVariantArg = Aspose.WrpGen.Interop.VariantArg;
 using WmPyStringArg = Aspose.WrpGen.Interop.PyStringArg;
-using WmApiHandle = Aspose.WrpGen.Interop.ApiInitHandle;
 
 namespace WrpNs_Aspose.WrpNs_Imaging
 {

@@ -1,7 +1,5 @@
 namespace WrpNs_Aspose.WrpNs_Imaging
 {
-using Aspose.WrpGen.Irm.PyGenCommon;
-using Aspose.WrpGen.Irm.PyMernRtl;
 using Aspose.WrpGen.Interop;
 using Aspose.WrpGen.Generic;
 using Aspose.PyGC.WrpValueTypes;

@@ -4,8 +4,6 @@ using System.Runtime.InteropServices;
 using System.Runtime.CompilerServices;
 using Aspose.WrpGen.Interop;
 using Aspose.PyGC;
-using Aspose.PyGC.WrpCs_Aspose_PyGC;
-using cypara;
 using WrpNs_Aspose.WrpNs_Imaging;
 
 #pragma warning disable CS0109, CS0108, CS0114, IDE1006, IDE0040, IDE0060

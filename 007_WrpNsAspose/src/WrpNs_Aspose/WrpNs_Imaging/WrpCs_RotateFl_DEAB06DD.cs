@@ -7,7 +7,6 @@ using System.Collections;
 using System.Dynamic;
 using Aspose.WrpGen.Interop;
 using Aspose.PyGC;
-using Aspose.PyGC.WrpServices;
 using Aspose.PyGC.WrpValueTypes;
 using Dct = System.Collections.Generic.Dictionary<string, object>;
 using TsIListOfObjs = System.Collections.Generic.IList<object>;
@@ -36,11 +35,7 @@ using CallConvStdCall = System.Runtime.InteropServices.CallingConvention;
 using CallConvCdecl = System.Runtime.InteropServices.CallingConvention;
 using Aspose.WrpGen.Interop;
 using AW = Aspose.WrpGen;
-using AWGD = Aspose.WrpGen.Dynamic;
-using AWGF = Aspose.WrpGen.Filters;
 using AWGI = Aspose.WrpGen.Interop;
-using AWGIR = Aspose.WrpGen.Interop.Refl;
-using AWGIV = Aspose.WrpGen.Interop.Vars;
 namespace WrpNs_Aspose.WrpNs_Imaging 
 {
     public static unsafe class WrpCs_RotateFl_DEAB06DD

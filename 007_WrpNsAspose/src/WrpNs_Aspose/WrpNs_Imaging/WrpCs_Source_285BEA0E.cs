@@ -1,7 +1,6 @@
 using System;
 using Aspose.WrpGen.Interop;
 using Aspose.PyGC;
-using Aspose.PyGC.NPlain;
 using Aspose.Imaging;
 using Aspose.Imaging.PsdHandlerPluginGlobal;
 

@@ -3,7 +3,6 @@ using Aspose.Imaging.ImageOptions;
 using Aspose.PyGC;
 using Aspose.WrpGen.Generic;
 using Aspose.WrpGen.Interop;
-using RwpNs_Aspose.RwpNs_Drawing;
 using System;
 
 namespace WrpNs_Aspose.WrpNs_Imaging

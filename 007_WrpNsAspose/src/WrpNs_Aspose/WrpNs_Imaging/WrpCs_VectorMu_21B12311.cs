@@ -4,7 +4,6 @@ using System.IO;
 using Aspose.Imaging.ImageOptions;
 using Aspose.WrpGen.Generic;
 using Aspose.WrpGen.Interop;
-using RwpNs_Aspose.RwpNs_Drawing;
 using System;
 
 namespace WrpNs_Aspose.WrpNs_Imaging

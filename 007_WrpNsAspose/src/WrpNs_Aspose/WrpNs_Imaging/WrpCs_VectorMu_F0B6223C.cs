@@ -1,5 +1,4 @@
 using Aspose.WrpGen.Interop;
-using Aspose.WrpGen.Serialization;
 using System;
 using System.Runtime.InteropServices;
 using Aspose.WrpGen.Generic;

@@ -1,4 +1,4 @@
-namespace GarvaLin.WrpNs_PSD
+namespace WrpNs_Aspose.WrpNs_PSD
 {
     /// <summary>
     /// Bridge functions for the GraphicsUnit enum. Values cross the boundary as their underlying

@@ -1,6 +1,6 @@
 using System;
 
-namespace GarvaLin.WrpNs_PSD {
+namespace WrpNs_Aspose.WrpNs_PSD {
     // Proxy class for Aspose.PSD.GraphicsUnit
     public static class WrpCs_Graphics_F6866C74
     {

@@ -1,6 +1,6 @@
 using System;
 
-namespace GarvaLin.WrpNs_PSD {
+namespace WrpNs_Aspose.WrpNs_PSD {
     // Proxy class for Aspose.PSD.HotkeyPrefix
     public static class WrpCs_HotkeyPr_990AA321
     {

@@ -1,6 +1,6 @@
 using System;
 
-namespace GarvaLin.WrpNs_PSD {
+namespace WrpNs_Aspose.WrpNs_PSD {
     // Proxy class for Aspose.PSD.IImageCreatorDescriptor
     public static class WrpCs_IImageCr_ACDC37EA
     {

@@ -4,7 +4,7 @@ using Aspose.PyGC.WrpValueTypes;
 using Aspose.WrpGen.Generic;
 using Aspose.WrpGen.Interop;
 
-namespace GarvaLin.WrpNs_PSD
+namespace WrpNs_Aspose.WrpNs_PSD
 {
     /// <summary>
     /// Every entry point catches all exceptions so that none crosses into the host. An interrupt

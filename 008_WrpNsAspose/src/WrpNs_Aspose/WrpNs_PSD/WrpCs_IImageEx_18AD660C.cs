@@ -16,7 +16,7 @@ namespace WrpNs_Aspose.WrpNs_PSD {
             // The stream arrives as a variant and is adapted by WrpStream.ToProtoStream, while
             // image and options are plain object handles.
             try {
-                (((global::Aspose.PSD.IImageExporter)global::Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(self)).Export(((global::Aspose.PSD.Image)global::Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(iarg_0)), global::Aspose.WrpGen.Interop.WrpStream.ToProtoStream(iarg_1), ((global::Aspose.PSD.ImageOptionsBase)global::Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(iarg_2))));
+                ((global::Aspose.PSD.IImageExporter)global::Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(self)).Export(((global::Aspose.PSD.Image)global::Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(iarg_0)), global::Aspose.WrpGen.Interop.WrpStream.ToProtoStream(iarg_1), ((global::Aspose.PSD.ImageOptionsBase)global::Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(iarg_2)));
             }
             catch (global::Aspose.WrpGen.Interop.PyInterruptContextException) {
                 // An interrupt ends the call silently; the host already knows it interrupted.
@@ -37,7 +37,7 @@ namespace WrpNs_Aspose.WrpNs_PSD {
             // The rectangle is unmarshaled as a struct, so it is copied and later changes on the
             // host side do not affect this call.
             try {
-                (((global::Aspose.PSD.IImageExporter)global::Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(self)).Export(((global::Aspose.PSD.Image)global::Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(iarg_0)), global::Aspose.WrpGen.Interop.WrpStream.ToProtoStream(iarg_1), ((global::Aspose.PSD.ImageOptionsBase)global::Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(iarg_2)), global::Aspose.WrpGen.Interop.GenericMarshaler.ToStcInstance<global::Aspose.PSD.Rectangle>(iarg_3)));
+                ((global::Aspose.PSD.IImageExporter)global::Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(self)).Export(((global::Aspose.PSD.Image)global::Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(iarg_0)), global::Aspose.WrpGen.Interop.WrpStream.ToProtoStream(iarg_1), ((global::Aspose.PSD.ImageOptionsBase)global::Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(iarg_2)), global::Aspose.WrpGen.Interop.GenericMarshaler.ToStcInstance<global::Aspose.PSD.Rectangle>(iarg_3));
             }
             catch (global::Aspose.WrpGen.Interop.PyInterruptContextException) {
                 return;

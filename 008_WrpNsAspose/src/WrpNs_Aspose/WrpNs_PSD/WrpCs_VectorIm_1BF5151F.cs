@@ -186,7 +186,7 @@ namespace WrpNs_Aspose.WrpNs_PSD
         /// </summary>
         public static int btp_IsAssignable(nint iarg_0)
         {
-            return global::Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(iarg_0) is @global::Aspose.PSD.VectorImage ? 1 : 0;
+            return global::Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(iarg_0) is global::Aspose.PSD.VectorImage ? 1 : 0;
         }
 
         /// <summary>

@@ -67,7 +67,7 @@ namespace WrpNs_Aspose.WrpNs_PSD
         public static int btp_IsAssignable(nint iarg_0)
         {
             // Not wrapped in try, so exceptions propagate to the caller.
-            return global::Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(iarg_0) is @global::Aspose.PSD.WarpMode ? 1 : 0;
+            return global::Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(iarg_0) is global::Aspose.PSD.WarpMode ? 1 : 0;
         }
 
         /// <summary>

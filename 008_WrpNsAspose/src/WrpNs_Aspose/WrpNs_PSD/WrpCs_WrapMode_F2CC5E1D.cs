@@ -66,7 +66,7 @@ namespace WrpNs_Aspose.WrpNs_PSD
         public static int btp_IsAssignable(nint iarg_0)
         {
             // No try block, so exceptions go to the caller unreported.
-            return global::Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(iarg_0) is @global::Aspose.PSD.WrapMode ? 1 : 0;
+            return global::Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(iarg_0) is global::Aspose.PSD.WrapMode ? 1 : 0;
         }
 
         /// <summary>

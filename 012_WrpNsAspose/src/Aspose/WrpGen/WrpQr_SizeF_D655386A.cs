@@ -2,7 +2,7 @@ using System;
 using Aspose.PyGC;
 using Aspose.WrpGen.Interop;
 using Aspose.WrpGen.Generic;
-namespace Aspose.WrpGen
+namespace Aspose.WrpGen.Generic
 {
 	public static class WrpQr_SizeF_D655386A
 	{

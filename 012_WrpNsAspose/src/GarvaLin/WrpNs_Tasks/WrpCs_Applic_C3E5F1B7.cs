@@ -8,7 +8,7 @@ using Aspose.Tasks.Toolkit.EV;
 using Aspose.Tasks.Toolkit.Exceptions;
 using Aspose.Tasks.Toolkit.Saving;
 
-namespace GarvaLin.WrpNs_Tasks
+namespace WrpNs_Aspose.WrpNs_Tasks
 {
     /// <summary>
     /// Forwards each ICalendar call to the Python object held by PyObjectHolder; any call that does

@@ -8,7 +8,7 @@ using Aspose.Tasks.Toolkit.EV;
 using Aspose.Tasks.Toolkit.Exceptions;
 using Aspose.Tasks.Toolkit.Saving;
 
-namespace GarvaLin.WrpNs_Tasks
+namespace WrpNs_Aspose.WrpNs_Tasks
 {
     /// <summary>
     /// Entry points for ApsLayoutBuilderOutOfMemoryException, passed as an object handle rather

@@ -2,7 +2,7 @@ using System;
 using Aspose.Tasks;
 using Aspose.WrpGen.Interop;
 
-namespace GarvaLin.WrpNs_Tasks
+namespace WrpNs_Aspose.WrpNs_Tasks
 {
 	/// <summary>
 	/// Host bindings for the abstract base DailyRepetitionBase; there is no constructor here, so

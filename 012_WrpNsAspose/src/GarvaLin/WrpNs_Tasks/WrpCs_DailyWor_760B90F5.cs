@@ -2,7 +2,7 @@ using System;
 using Aspose.Tasks;
 using Aspose.WrpGen.Interop;
 
-namespace GarvaLin.WrpNs_Tasks
+namespace WrpNs_Aspose.WrpNs_Tasks
 {
 	/// <summary>
 	/// Host bindings for DailyWorkRepetition, which inherits its interval accessors from the

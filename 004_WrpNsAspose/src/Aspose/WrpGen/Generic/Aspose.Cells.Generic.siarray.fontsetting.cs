@@ -167,7 +167,7 @@ namespace Aspose.WrpGen.Generic
                 // A source that is not a wrapped object is taken to be a value-type wrapper whose
                 // Target holds the real sequence.
                 object srcObj = ((*srcPtr).Kind != GenericMarshaler.VarKind_WrpObject)
-                    ? ((Aspose.PyGC.WrpValueTypes.ISiApiStruct)GCHandle.FromIntPtr((*srcPtr).Value).Target).Target
+                    ? ((Aspose.PyGC.ISiApiStruct)GCHandle.FromIntPtr((*srcPtr).Value).Target).Target
                     : GCHandle.FromIntPtr((*srcPtr).Value).Target;
                 // Assigning an array to a slice of itself is handled before enumeration, because
                 // writing into the array while enumerating it would read values already

@@ -163,7 +163,7 @@ namespace Aspose.WrpGen.Generic
                 // means it points at a struct wrapper, and the wrapper's Target is used instead.
                 var secondList = (srcPtr->Kind == 0
                     ? System.Runtime.InteropServices.GCHandle.FromIntPtr(srcPtr->Value).Target
-                    : ((Aspose.PyGC.WrpValueTypes.ISiApiStruct)System.Runtime.InteropServices.GCHandle.FromIntPtr(srcPtr->Value).Target).Target);
+                    : ((Aspose.PyGC.ISiApiStruct)System.Runtime.InteropServices.GCHandle.FromIntPtr(srcPtr->Value).Target).Target);
                 // Adding to a collection while enumerating that same collection would modify it
                 // mid-enumeration. Self-concatenation is therefore done as a doubling through the
                 // snapshot-based repeat.

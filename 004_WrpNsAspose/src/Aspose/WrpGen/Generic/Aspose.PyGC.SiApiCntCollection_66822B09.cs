@@ -162,7 +162,7 @@ namespace Aspose.WrpGen.Generic
                 // struct wrapper through its Target.
                 var secondList = (srcPtr->Kind == 0
                     ? System.Runtime.InteropServices.GCHandle.FromIntPtr(srcPtr->Value).Target
-                    : ((Aspose.PyGC.WrpValueTypes.ISiApiStruct)System.Runtime.InteropServices.GCHandle.FromIntPtr(srcPtr->Value).Target).Target);
+                    : ((Aspose.PyGC.ISiApiStruct)System.Runtime.InteropServices.GCHandle.FromIntPtr(srcPtr->Value).Target).Target);
                 // Concatenating a collection onto itself is turned into doubling, which avoids
                 // enumerating the target while adding to it.
                 if (Object.ReferenceEquals(list, secondList))

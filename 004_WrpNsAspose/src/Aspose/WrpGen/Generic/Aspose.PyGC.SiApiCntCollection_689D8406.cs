@@ -161,7 +161,7 @@ namespace Aspose.WrpGen.Generic
                 // Target becomes the source.
                 var secondList = (srcPtr->Kind == 0
                     ? System.Runtime.InteropServices.GCHandle.FromIntPtr(srcPtr->Value).Target
-                    : ((Aspose.PyGC.WrpValueTypes.ISiApiStruct)System.Runtime.InteropServices.GCHandle.FromIntPtr(srcPtr->Value).Target).Target);
+                    : ((Aspose.PyGC.ISiApiStruct)System.Runtime.InteropServices.GCHandle.FromIntPtr(srcPtr->Value).Target).Target);
                 // Self-concatenation goes through the snapshot-based doubling, so the collection
                 // is never enumerated while it is being added to.
                 if (Object.ReferenceEquals(list, secondList))

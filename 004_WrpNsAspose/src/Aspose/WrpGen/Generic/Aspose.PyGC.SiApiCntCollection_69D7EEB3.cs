@@ -162,7 +162,7 @@ namespace Aspose.WrpGen.Generic
                 // wrapper, whose Target is used.
                 var secondList = (srcPtr->Kind == 0
                     ? System.Runtime.InteropServices.GCHandle.FromIntPtr(srcPtr->Value).Target
-                    : ((Aspose.PyGC.WrpValueTypes.ISiApiStruct)System.Runtime.InteropServices.GCHandle.FromIntPtr(srcPtr->Value).Target).Target);
+                    : ((Aspose.PyGC.ISiApiStruct)System.Runtime.InteropServices.GCHandle.FromIntPtr(srcPtr->Value).Target).Target);
                 // When the source is the target itself, doubling is done from a snapshot instead
                 // of enumerating a collection that is being modified.
                 if (Object.ReferenceEquals(list, secondList))

@@ -201,7 +201,7 @@ namespace Aspose.WrpGen.Generic
                 if ((*srcPtr).Kind != VarArgKind.debug_Null)
                 {
                     var temp = GCHandle.FromIntPtr((*srcPtr).Value);
-                    items = ((Aspose.PyGC.WrpValueTypes.ISiApiStruct)temp.Target).Target;
+                    items = ((Aspose.PyGC.ISiApiStruct)temp.Target).Target;
                 }
                 else
                 {

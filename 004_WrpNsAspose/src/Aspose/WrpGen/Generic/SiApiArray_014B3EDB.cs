@@ -170,7 +170,7 @@ namespace Aspose.WrpGen.Generic
                 if (srcPtr->Kind != VariantArgsKind.Object)
                 {
                     handle = GCHandle.FromIntPtr(srcPtr->Value);
-                    src = ((Aspose.PyGC.WrpValueTypes.ISiApiStruct)handle.Target).Target;
+                    src = ((Aspose.PyGC.ISiApiStruct)handle.Target).Target;
                 }
                 else
                 {

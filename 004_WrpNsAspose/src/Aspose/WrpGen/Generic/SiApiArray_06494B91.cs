@@ -191,7 +191,7 @@ namespace Aspose.WrpGen.Generic
                     if ((*srcPtr).Kind != 0)
                     {
                         gchl = global::System.Runtime.InteropServices.GCHandle.FromIntPtr((*srcPtr).Value);
-                        srcObj_ = ((global::Aspose.PyGC.WrpValueTypes.ISiApiStruct)gchl.Target).Target;
+                        srcObj_ = ((global::Aspose.PyGC.ISiApiStruct)gchl.Target).Target;
                     }
                     else
                     {

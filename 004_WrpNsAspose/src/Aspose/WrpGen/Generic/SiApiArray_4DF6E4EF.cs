@@ -183,7 +183,7 @@ namespace Aspose.WrpGen.Generic
                 if ((*srcPtr).Kind != 0)
                 {
                     wvRvaHandle = GCHandle.FromIntPtr((*srcPtr).Value);
-                    srcObj = ((global::Aspose.PyGC.WrpValueTypes.ISiApiStruct )wvRvaHandle.Target).Target;
+                    srcObj = ((global::Aspose.PyGC.ISiApiStruct )wvRvaHandle.Target).Target;
                 }
                 else
                 {

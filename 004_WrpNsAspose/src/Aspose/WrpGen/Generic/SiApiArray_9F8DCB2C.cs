@@ -173,7 +173,7 @@ namespace Aspose.WrpGen.Generic
                 var value = (System.DateTime[])valueHandle.Target;
                 // A nonzero Kind means the source handle wraps an ISiApiStruct, so its inner
                 // Target is the real object to compare and enumerate.
-                var valueRef = ((srcPtr->Kind != 0) ? ((global::Aspose.PyGC.WrpValueTypes.ISiApiStruct)GCHandle.FromIntPtr(srcPtr->Value).Target).Target : GCHandle.FromIntPtr(srcPtr->Value).Target);
+                var valueRef = ((srcPtr->Kind != 0) ? ((global::Aspose.PyGC.ISiApiStruct)GCHandle.FromIntPtr(srcPtr->Value).Target).Target : GCHandle.FromIntPtr(srcPtr->Value).Target);
                 // When a slice is assigned from the array itself, there is no enumeration while it
                 // is being written. A negative step is treated as a full reverse, and otherwise
                 // the contents stay as they are.

@@ -229,7 +229,7 @@ namespace Aspose.WrpGen.Generic
                 if (srcPtr->Kind != (int)(VarTypes.OBJECT))
                 {
                     GCHandle arg0handle = GCHandle.FromIntPtr(srcPtr->Value);
-                    vOther = ((Aspose.PyGC.WrpValueTypes.ISiApiStruct)arg0handle.Target).Target;
+                    vOther = ((Aspose.PyGC.ISiApiStruct)arg0handle.Target).Target;
                 }
                 else
                 {

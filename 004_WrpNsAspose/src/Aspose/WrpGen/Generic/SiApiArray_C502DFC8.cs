@@ -210,7 +210,7 @@ namespace Aspose.WrpGen.Generic
                 if ((*srcPtr).Kind != Interop.VariantKind.Object) 
                 {
                     handle = GCHandle.FromIntPtr((*srcPtr).Value);
-                    srcObj = ((Aspose.PyGC.WrpValueTypes.ISiApiStruct)handle.Target).Target;
+                    srcObj = ((Aspose.PyGC.ISiApiStruct)handle.Target).Target;
                 }
                 else
                 {

@@ -132,7 +132,7 @@ namespace Aspose.WrpGen.Generic {
              // A source that is not an Instance arrives as a struct wrapper, and the array inside
              // it is unwrapped first.
              var src = srcPtr->Kind != VariantKind.Instance ? 
-                (((global::Aspose.PyGC.WrpValueTypes.ISiApiStruct)GCHandle.FromIntPtr(srcPtr->Value).Target).Target) : GCHandle.FromIntPtr(srcPtr->Value).Target;
+                (((global::Aspose.PyGC.ISiApiStruct)GCHandle.FromIntPtr(srcPtr->Value).Target).Target) : GCHandle.FromIntPtr(srcPtr->Value).Target;
             // Assigning an array to its own slice takes a separate path, so the enumerator never
             // reads items it has already overwritten. A negative step reverses the whole array.
             // Any other step leaves it unchanged.

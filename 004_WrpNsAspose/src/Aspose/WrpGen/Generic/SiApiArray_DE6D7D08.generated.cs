@@ -42,7 +42,7 @@ namespace Aspose.WrpGen.Generic {
                 global::Aspose.Cells.CellArea[] loc_obj = (global::Aspose.Cells.CellArea[])@handle.Target;
                 if ((index < 0) || (index >= loc_obj.Length))
                     return 2;
-                oarg_0[0] = GenericMarshaler.FromNotNullInstance(new global::Aspose.PyGC.SiApiStruct <global::Aspose.Cells.CellArea>(loc_obj[index]));
+                oarg_0[0] = GenericMarshaler.FromNotNullInstance(new global::Aspose.PyGC.WrpValueTypes.SiApiStruct <global::Aspose.Cells.CellArea>(loc_obj[index]));
                 return 0;
             } catch (Aspose.WrpGen.Interop.PyInterruptContextException) {
                 return 3;
@@ -55,7 +55,7 @@ namespace Aspose.WrpGen.Generic {
             try {
                 GCHandle @handle = global::System.Runtime.InteropServices.GCHandle.FromIntPtr(listPtr);
                 global::Aspose.Cells.CellArea[] loc_obj = (global::Aspose.Cells.CellArea[])@handle.Target;
-                return GenericMarshaler.FromNotNullInstance(new global::Aspose.PyGC.SiApiStruct <global::Aspose.Cells.CellArea>(loc_obj[index]));
+                return GenericMarshaler.FromNotNullInstance(new global::Aspose.PyGC.WrpValueTypes.SiApiStruct <global::Aspose.Cells.CellArea>(loc_obj[index]));
             } catch (Aspose.WrpGen.Interop.PyInterruptContextException) {
                 return 0;
             } catch (global::System.Exception e) {

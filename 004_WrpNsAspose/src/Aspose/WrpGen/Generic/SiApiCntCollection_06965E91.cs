@@ -100,7 +100,7 @@ namespace Aspose.WrpGen.Generic {
                 // unwrapped. A Handle argument is used as it is.
                 object srcObj = srcPtr->Kind == VariantKind.Handle ?
                                     GCHandle.FromIntPtr(srcPtr->Value).Target :
-                                    ((Aspose.PyGC.WrpValueTypes.ISiApiStruct)GCHandle.FromIntPtr(srcPtr->Value).Target).Target;
+                                    ((Aspose.PyGC.ISiApiStruct)GCHandle.FromIntPtr(srcPtr->Value).Target).Target;
                 // Appending a list to itself would enumerate it while it grows, so this case
                 // doubles it through the snapshot in InplaceRepeat instead.
                 if (object.ReferenceEquals(list, srcObj)) {

@@ -96,7 +96,7 @@ namespace Aspose.WrpGen.Generic {
                 // A non-Handle argument is an ISiApiStruct box, and the real object is its Target.
                 object srcObj = srcPtr->Kind == VariantKind.Handle ?
                                     GCHandle.FromIntPtr(srcPtr->Value).Target :
-                                    ((Aspose.PyGC.WrpValueTypes.ISiApiStruct)GCHandle.FromIntPtr(srcPtr->Value).Target).Target;
+                                    ((Aspose.PyGC.ISiApiStruct)GCHandle.FromIntPtr(srcPtr->Value).Target).Target;
                 // Concatenating a list with itself is done as a doubling, because enumerating the
                 // list while adding to it would fail.
                 if (object.ReferenceEquals(list, srcObj)) {

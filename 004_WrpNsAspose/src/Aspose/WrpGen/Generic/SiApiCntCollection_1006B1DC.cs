@@ -102,7 +102,7 @@ namespace Aspose.WrpGen.Generic {
                 // arguments point straight at the object.
                 object srcObj = srcPtr->Kind == VariantKind.Handle ?
                                     GCHandle.FromIntPtr(srcPtr->Value).Target :
-                                    ((Aspose.PyGC.WrpValueTypes.ISiApiStruct)GCHandle.FromIntPtr(srcPtr->Value).Target).Target;
+                                    ((Aspose.PyGC.ISiApiStruct)GCHandle.FromIntPtr(srcPtr->Value).Target).Target;
                 // A self-concatenation would modify the list during its own enumeration, so the
                 // list is doubled from a snapshot instead.
                 if (object.ReferenceEquals(list, srcObj)) {

@@ -95,7 +95,7 @@ namespace Aspose.WrpGen.Generic {
                 // used directly.
                 object srcObj = srcPtr->Kind == VariantKind.Handle ?
                                     GCHandle.FromIntPtr(srcPtr->Value).Target :
-                                    ((Aspose.PyGC.WrpValueTypes.ISiApiStruct)GCHandle.FromIntPtr(srcPtr->Value).Target).Target;
+                                    ((Aspose.PyGC.ISiApiStruct)GCHandle.FromIntPtr(srcPtr->Value).Target).Target;
                 // When the list is concatenated with itself, it is doubled through InplaceRepeat
                 // to avoid enumerating it while it changes.
                 if (object.ReferenceEquals(list, srcObj)) {

@@ -224,7 +224,7 @@ namespace Aspose.WrpGen.Generic {
                 if ((*srcPtr).Kind == 0) {
                     src = GCHandle.FromIntPtr((*srcPtr).Value).Target;
                 } else { // direct implementation where source is IEnumerable or IEnumerator
-                    src = ((Aspose.PyGC.WrpValueTypes.ISiApiStruct) GCHandle.FromIntPtr((*srcPtr).Value).Target).Target;
+                    src = ((Aspose.PyGC.ISiApiStruct) GCHandle.FromIntPtr((*srcPtr).Value).Target).Target;
                 }
                 // For list += list, the list would be enumerated while items are added to it, so
                 // it is doubled with InplaceRepeat instead.
@@ -306,7 +306,7 @@ namespace Aspose.WrpGen.Generic {
                     src = hd.Target;
                 } else { // direct implementation where source is a wrapped struct
                     hd = GCHandle.FromIntPtr((*srcPtr).Value);
-                    src = ((Aspose.PyGC.WrpValueTypes.ISiApiStruct) hd.Target).Target;
+                    src = ((Aspose.PyGC.ISiApiStruct) hd.Target).Target;
                 }
                 // Assigning a list to a slice of itself is handled without enumerating it while it
                 // changes. A negative step reverses it, and otherwise every slot is written back

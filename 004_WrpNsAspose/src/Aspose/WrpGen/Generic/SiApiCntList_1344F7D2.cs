@@ -212,7 +212,7 @@ namespace Aspose.WrpGen.Generic {
                 if ((*srcPtr).Kind == 0) {
                     src = GCHandle.FromIntPtr((*srcPtr).Value).Target;
                 } else { // direct implementation where source is IEnumerable or IEnumerator
-                    src = ((Aspose.PyGC.WrpValueTypes.ISiApiStruct) GCHandle.FromIntPtr((*srcPtr).Value).Target).Target;
+                    src = ((Aspose.PyGC.ISiApiStruct) GCHandle.FromIntPtr((*srcPtr).Value).Target).Target;
                 }
                 // When the source is this list, it is doubled instead of enumerated while it
                 // grows.
@@ -293,7 +293,7 @@ namespace Aspose.WrpGen.Generic {
                     src = hd.Target;
                 } else { // direct implementation where source is a wrapped struct
                     hd = GCHandle.FromIntPtr((*srcPtr).Value);
-                    src = ((Aspose.PyGC.WrpValueTypes.ISiApiStruct) hd.Target).Target;
+                    src = ((Aspose.PyGC.ISiApiStruct) hd.Target).Target;
                 }
                 // When the list is assigned to its own slice, it is reversed for a negative step
                 // and otherwise rewritten item by item.

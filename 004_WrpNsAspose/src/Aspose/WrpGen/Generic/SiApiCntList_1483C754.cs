@@ -418,7 +418,7 @@ namespace Aspose.WrpGen.Generic
 
         private static CntListSortHelper<SensitivityLabel> btp_mLoToHiSort = new CntListSortHelper<SensitivityLabel>();
 
-        private static CntListSortHelper<SensitivityLabel> btp_mHiToLoSort = new CntListSortHelper<SensitivityLabel>(hiToLo: true);
+        private static CntListSortHelper<SensitivityLabel> btp_mHiToLoSort = new CntListSortHelper<SensitivityLabel>(true);
 
         /// <summary>
         /// reverse equal to 1 sorts high to low; any other value sorts low to high. The two helpers

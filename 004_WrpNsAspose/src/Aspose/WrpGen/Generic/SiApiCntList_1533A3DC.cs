@@ -402,7 +402,7 @@ namespace Aspose.WrpGen.Generic
 
         private static CntListSortHelper<Series> btp_mLoToHiSort = new CntListSortHelper<Series>();
 
-        private static CntListSortHelper<Series> btp_mHiToLoSort = new CntListSortHelper<Series>(hiToLo: true);
+        private static CntListSortHelper<Series> btp_mHiToLoSort = new CntListSortHelper<Series>(true);
 
         /// <summary>
         /// 1 selects the high-to-low helper. Every other value sorts ascending.

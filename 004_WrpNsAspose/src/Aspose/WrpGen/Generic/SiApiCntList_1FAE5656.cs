@@ -201,7 +201,7 @@ namespace Aspose.WrpGen.Generic
                 var tgt_list = (IList<QueryTable>)GCHandle.FromIntPtr(listPtr).Target;
                 // A source of any kind other than GCHandle is unwrapped from its ISiApiStruct
                 // holder to reach the list object inside.
-                var src_obj = srcPtr->Kind == VariantKind.GCHandle ? GCHandle.FromIntPtr(srcPtr->Value).Target : ((Aspose.PyGC.WrpValueTypes.ISiApiStruct)GCHandle.FromIntPtr(srcPtr->Value).Target).Target;
+                var src_obj = srcPtr->Kind == VariantKind.GCHandle ? GCHandle.FromIntPtr(srcPtr->Value).Target : ((Aspose.PyGC.ISiApiStruct)GCHandle.FromIntPtr(srcPtr->Value).Target).Target;
                 // Concatenating a list with itself goes through InplaceRepeat(2), since
                 // enumerating the list while adding to it would fail on a List<T> or never end.
                 if (tgt_list == src_obj){
@@ -268,7 +268,7 @@ namespace Aspose.WrpGen.Generic
             try
 			{
                 var tgt_list = (IList<QueryTable>)(((GCHandle)listPtr).Target);
-				var src_obj = srcPtr->Kind == VariantKind.GCHandle ? ((GCHandle)(srcPtr->Value)).Target : ((Aspose.PyGC.WrpValueTypes.ISiApiStruct)((GCHandle)(srcPtr->Value)).Target).Target;
+				var src_obj = srcPtr->Kind == VariantKind.GCHandle ? ((GCHandle)(srcPtr->Value)).Target : ((Aspose.PyGC.ISiApiStruct)((GCHandle)(srcPtr->Value)).Target).Target;
                 // When the source is the target itself, only a full reverse (step < 0) or an
                 // identity copy is done, so the start, length and step values are not used in this
                 // case.

@@ -187,7 +187,7 @@ namespace Aspose.WrpGen.Generic
 			{
                 var tgt_list = (IList<Series>)GCHandle.FromIntPtr(listPtr).Target;
                 // Sources that are not a GCHandle are unwrapped from their ISiApiStruct holder.
-                var src_obj = srcPtr->Kind == VariantKind.GCHandle ? GCHandle.FromIntPtr(srcPtr->Value).Target : ((Aspose.PyGC.WrpValueTypes.ISiApiStruct)GCHandle.FromIntPtr(srcPtr->Value).Target).Target;
+                var src_obj = srcPtr->Kind == VariantKind.GCHandle ? GCHandle.FromIntPtr(srcPtr->Value).Target : ((Aspose.PyGC.ISiApiStruct)GCHandle.FromIntPtr(srcPtr->Value).Target).Target;
                 // Appending a list to itself is done by repetition, which avoids enumerating the
                 // list while it changes.
                 if (tgt_list == src_obj){
@@ -254,7 +254,7 @@ namespace Aspose.WrpGen.Generic
             try
 			{
                 var tgt_list = (IList<Series>)(((GCHandle)listPtr).Target);
-				var src_obj = srcPtr->Kind == VariantKind.GCHandle ? ((GCHandle)(srcPtr->Value)).Target : ((Aspose.PyGC.WrpValueTypes.ISiApiStruct)((GCHandle)(srcPtr->Value)).Target).Target;
+				var src_obj = srcPtr->Kind == VariantKind.GCHandle ? ((GCHandle)(srcPtr->Value)).Target : ((Aspose.PyGC.ISiApiStruct)((GCHandle)(srcPtr->Value)).Target).Target;
                 // For a self-assignment the slice bounds are not used: a negative step reverses
                 // the whole list, and any other step rewrites each item in place.
                 if (tgt_list == src_obj){

@@ -478,7 +478,7 @@ namespace Aspose.WrpGen.Generic
         /// to high and the other high to low.
         /// </summary>
         private static CntListSortHelper<global::Aspose.Cells.Slicers.Slicer> btp_mLoToHiSort = new CntListSortHelper<global::Aspose.Cells.Slicers.Slicer>();
-        private static CntListSortHelper<global::Aspose.Cells.Slicers.Slicer> btp_mHiToLoSort = new CntListSortHelper<global::Aspose.Cells.Slicers.Slicer>(hiToLoOrd: true);
+        private static CntListSortHelper<global::Aspose.Cells.Slicers.Slicer> btp_mHiToLoSort = new CntListSortHelper<global::Aspose.Cells.Slicers.Slicer>(true);
         public static void Sort(System.IntPtr listPtr, Int32 reverse)
         {
             IList<global::Aspose.Cells.Slicers.Slicer> list;

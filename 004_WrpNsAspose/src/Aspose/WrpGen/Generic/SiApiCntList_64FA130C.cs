@@ -463,7 +463,7 @@ namespace Aspose.WrpGen.Generic
         /// Shared static sorters, one for each order, reused by every call.
         /// </summary>
         private static CntListSortHelper<global::Aspose.Cells.Pivot.PivotTableFormat> btp_mLoToHiSort = new CntListSortHelper<global::Aspose.Cells.Pivot.PivotTableFormat>();
-        private static CntListSortHelper<global::Aspose.Cells.Pivot.PivotTableFormat> btp_mHiToLoSort = new CntListSortHelper<global::Aspose.Cells.Pivot.PivotTableFormat>(hiToLoOrd: true);
+        private static CntListSortHelper<global::Aspose.Cells.Pivot.PivotTableFormat> btp_mHiToLoSort = new CntListSortHelper<global::Aspose.Cells.Pivot.PivotTableFormat>(true);
         public static void Sort(System.IntPtr listPtr, Int32 reverse)
         {
             IList<global::Aspose.Cells.Pivot.PivotTableFormat> list;

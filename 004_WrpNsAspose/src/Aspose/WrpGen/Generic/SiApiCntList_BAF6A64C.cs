@@ -260,7 +260,7 @@ namespace Aspose.WrpGen.Generic
                 // struct wrapper whose Target is the real source.
                 var bra_srcObj = srcPtr->Kind == 0
                     ? (System.Runtime.InteropServices.GCHandle.FromIntPtr(srcPtr->Value).Target)
-                    : ((Aspose.PyGC.WrpValueTypes.ISiApiStruct)System.Runtime.InteropServices.GCHandle.FromIntPtr(srcPtr->Value).Target).Target;
+                    : ((Aspose.PyGC.ISiApiStruct)System.Runtime.InteropServices.GCHandle.FromIntPtr(srcPtr->Value).Target).Target;
                 // Self-concatenation cannot enumerate the list while appending to it, because the
                 // enumerator would be invalidated or would run forever. Doubling it by index gives
                 // the same result.
@@ -348,7 +348,7 @@ namespace Aspose.WrpGen.Generic
                 var bw_listTarget = System.Runtime.InteropServices.GCHandle.FromIntPtr(listPtr);
                 var list = (IList<Aspose.Cells.ThreadedCommentAuthor>)bw_listTarget.Target;
                 var srcObj = srcPtr->Kind != 0
-                    ? ((Aspose.PyGC.WrpValueTypes.ISiApiStruct)System.Runtime.InteropServices.GCHandle.FromIntPtr(srcPtr->Value).Target).Target
+                    ? ((Aspose.PyGC.ISiApiStruct)System.Runtime.InteropServices.GCHandle.FromIntPtr(srcPtr->Value).Target).Target
                     : (System.Runtime.InteropServices.GCHandle.FromIntPtr(srcPtr->Value).Target);
                 // When the source is the list itself, a negative step is treated as a full
                 // reversal. Any other step rewrites each slot with its own value, leaving the

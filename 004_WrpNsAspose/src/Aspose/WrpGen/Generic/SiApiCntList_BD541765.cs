@@ -251,7 +251,7 @@ namespace Aspose.WrpGen.Generic
                 // it targets a struct wrapper whose Target is the source.
                 var bra_srcObj = srcPtr->Kind == 0
                     ? (System.Runtime.InteropServices.GCHandle.FromIntPtr(srcPtr->Value).Target)
-                    : ((Aspose.PyGC.WrpValueTypes.ISiApiStruct)System.Runtime.InteropServices.GCHandle.FromIntPtr(srcPtr->Value).Target).Target;
+                    : ((Aspose.PyGC.ISiApiStruct)System.Runtime.InteropServices.GCHandle.FromIntPtr(srcPtr->Value).Target).Target;
                 // Appending a list to itself by enumeration would modify it mid-iteration, so the
                 // list is doubled by index instead.
                 if (object.ReferenceEquals(list, bra_srcObj))
@@ -336,7 +336,7 @@ namespace Aspose.WrpGen.Generic
                 var bw_listTarget = System.Runtime.InteropServices.GCHandle.FromIntPtr(listPtr);
                 var list = (IList<Aspose.Cells.Column>)bw_listTarget.Target;
                 var srcObj = srcPtr->Kind != 0
-                    ? ((Aspose.PyGC.WrpValueTypes.ISiApiStruct)System.Runtime.InteropServices.GCHandle.FromIntPtr(srcPtr->Value).Target).Target
+                    ? ((Aspose.PyGC.ISiApiStruct)System.Runtime.InteropServices.GCHandle.FromIntPtr(srcPtr->Value).Target).Target
                     : (System.Runtime.InteropServices.GCHandle.FromIntPtr(srcPtr->Value).Target);
                 // With a self source, a negative step reverses the list, while a non-negative step
                 // leaves the items unchanged.

@@ -25,7 +25,7 @@ public static class @SiApiEnumerator_A99F81B5
             System.Collections.Generic.IEnumerator<Aspose.Cells.Drawing.TextBox> @this = (System.Collections.Generic.IEnumerator<Aspose.Cells.Drawing.TextBox>)System.Runtime.InteropServices.GCHandle.FromIntPtr(@arg).Target;
             // The comma expression stores the item before yielding 0, so oarg_0 is written only
             // when a step succeeds.
-            return @this.MoveNext() ? ((*oarg_0 = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(@this.Current)), 0) : 1;
+            if (@this.MoveNext()) { *oarg_0 = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(@this.Current); return 0; } return 1;
         }
         catch (Aspose.WrpGen.Interop.PyInterruptContextException)
         {

@@ -25,7 +25,7 @@ public static class @SiApiEnumerator_A9A010F4
             System.Collections.Generic.IEnumerator<Aspose.Cells.FormatConditionCollection> @this = (System.Collections.Generic.IEnumerator<Aspose.Cells.FormatConditionCollection>)System.Runtime.InteropServices.GCHandle.FromIntPtr(arg).Target;
             // The assignment happens inside the true branch only, so callers must not read oarg_0
             // after a 1.
-            return @this.MoveNext() ? ((*oarg_0 = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(@this.Current)), 0) : 1;
+            if (@this.MoveNext()) { *oarg_0 = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(@this.Current); return 0; } return 1;
         }
         catch (Aspose.WrpGen.Interop.PyInterruptContextException)
         {

@@ -24,7 +24,7 @@ public static class @SiApiEnumerator_AB001DF4
             System.Collections.Generic.IEnumerator<object> @this = (System.Collections.Generic.IEnumerator<object>)System.Runtime.InteropServices.GCHandle.FromIntPtr(arg).Target;
             // Items are marshaled through VariantMarshaler rather than as object instances. oarg_0
             // is set only when MoveNext returns true.
-            return @this.MoveNext() ? ((*oarg_0 = Aspose.WrpGen.Interop.VariantMarshaler.FromVariant(@this.Current, PyExceptionOrigin.PyInterrupt)), 0) : 1;
+            if (@this.MoveNext()) { *oarg_0 = Aspose.WrpGen.Interop.VariantMarshaler.FromVariant(@this.Current, PyExceptionOrigin.PyInterrupt); return 0; } return 1;
         }
         catch (Aspose.WrpGen.Interop.PyInterruptContextException)
         {

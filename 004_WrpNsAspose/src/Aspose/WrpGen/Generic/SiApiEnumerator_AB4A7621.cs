@@ -24,7 +24,7 @@ public static class @SiApiEnumerator_AB4A7621
             System.Collections.Generic.IEnumerator<Aspose.Cells.Tables.ListObject> @this = (System.Collections.Generic.IEnumerator<Aspose.Cells.Tables.ListObject>)System.Runtime.InteropServices.GCHandle.FromIntPtr(arg).Target;
             // oarg_0 is assigned only on a successful step. After a 1 it keeps whatever the caller
             // put there.
-            return @this.MoveNext() ? ((*oarg_0 = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(@this.Current)), 0) : 1;
+            if (@this.MoveNext()) { *oarg_0 = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(@this.Current); return 0; } return 1;
         }
         catch (Aspose.WrpGen.Interop.PyInterruptContextException)
         {

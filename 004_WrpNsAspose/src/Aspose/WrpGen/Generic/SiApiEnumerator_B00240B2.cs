@@ -23,7 +23,7 @@ public static class @SiApiEnumerator_B00240B2
             // cast, and a null target throws at MoveNext; either way the result is 2.
             System.Collections.Generic.IEnumerator<Aspose.Cells.Tables.ListColumn> @this = (System.Collections.Generic.IEnumerator<Aspose.Cells.Tables.ListColumn>)System.Runtime.InteropServices.GCHandle.FromIntPtr(arg).Target;
             // The comma expression assigns oarg_0 before yielding 0, and only on that path.
-            return @this.MoveNext() ? ((*oarg_0 = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(@this.Current)), 0) : 1;
+            if (@this.MoveNext()) { *oarg_0 = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(@this.Current); return 0; } return 1;
         }
         catch (Aspose.WrpGen.Interop.PyInterruptContextException)
         {

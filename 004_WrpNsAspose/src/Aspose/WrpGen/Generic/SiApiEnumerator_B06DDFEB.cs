@@ -23,7 +23,7 @@ public static class @SiApiEnumerator_B06DDFEB
             System.Collections.Generic.IEnumerator<Aspose.Cells.Range> @this = (System.Collections.Generic.IEnumerator<Aspose.Cells.Range>)System.Runtime.InteropServices.GCHandle.FromIntPtr(arg).Target;
             // oarg_0 is written only when MoveNext returns true. A return of 1 leaves it
             // untouched.
-            return @this.MoveNext() ? ((*oarg_0 = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(@this.Current)), 0) : 1;
+            if (@this.MoveNext()) { *oarg_0 = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(@this.Current); return 0; } return 1;
         }
         catch (Aspose.WrpGen.Interop.PyInterruptContextException)
         {

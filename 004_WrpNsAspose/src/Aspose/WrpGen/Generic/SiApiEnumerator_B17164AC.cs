@@ -23,7 +23,7 @@ public static class @SiApiEnumerator_B17164AC
             // this cast and a null target throws at MoveNext, each returning 2.
             System.Collections.Generic.IEnumerator<Aspose.Cells.Pivot.PivotFilter> @this = (System.Collections.Generic.IEnumerator<Aspose.Cells.Pivot.PivotFilter>)System.Runtime.InteropServices.GCHandle.FromIntPtr(arg).Target;
             // The item is stored before 0 is yielded, so oarg_0 is valid only after a 0.
-            return @this.MoveNext() ? ((*oarg_0 = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(@this.Current)), 0) : 1;
+            if (@this.MoveNext()) { *oarg_0 = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(@this.Current); return 0; } return 1;
         }
         catch (Aspose.WrpGen.Interop.PyInterruptContextException)
         {

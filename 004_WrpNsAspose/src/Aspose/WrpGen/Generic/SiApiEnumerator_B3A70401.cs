@@ -23,7 +23,7 @@ public static class @SiApiEnumerator_B3A70401
             System.Collections.Generic.IEnumerator<string> @this = (System.Collections.Generic.IEnumerator<string>)System.Runtime.InteropServices.GCHandle.FromIntPtr(arg).Target;
             // Items go through FromString rather than FromObjInstance. oarg_0 is assigned only
             // when MoveNext returns true.
-            return @this.MoveNext() ? ((*oarg_0 = Aspose.WrpGen.Interop.GenericMarshaler.FromString(@this.Current, PyExceptionOrigin.PyInterrupt)), 0) : 1;
+            if (@this.MoveNext()) { *oarg_0 = Aspose.WrpGen.Interop.GenericMarshaler.FromString(@this.Current, PyExceptionOrigin.PyInterrupt); return 0; } return 1;
         }
         catch (Aspose.WrpGen.Interop.PyInterruptContextException)
         {

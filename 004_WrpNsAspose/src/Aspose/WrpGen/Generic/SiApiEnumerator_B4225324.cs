@@ -23,7 +23,7 @@ public static class @SiApiEnumerator_B4225324
             // this cast and a null target fails at MoveNext; both return 2.
             System.Collections.Generic.IEnumerator<Aspose.Cells.Validation> @this = (System.Collections.Generic.IEnumerator<Aspose.Cells.Validation>)System.Runtime.InteropServices.GCHandle.FromIntPtr(arg).Target;
             // The comma expression writes oarg_0 only on a successful step, before yielding 0.
-            return @this.MoveNext() ? ((*oarg_0 = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(@this.Current)), 0) : 1;
+            if (@this.MoveNext()) { *oarg_0 = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(@this.Current); return 0; } return 1;
         }
         catch (Aspose.WrpGen.Interop.PyInterruptContextException)
         {

@@ -121,7 +121,7 @@ public static unsafe int SqInplaceConcat(System.IntPtr listPtr, VariantArg* srcP
 		// points at a struct wrapper whose Target holds the real object.
 		var src = srcPtr->Kind == 0
 			? GCHandle.FromIntPtr(srcPtr->Value).Target
-			: ((Aspose.PyGC.WrpValueTypes.ISiApiStruct)GCHandle.FromIntPtr(srcPtr->Value).Target).Target;
+			: ((Aspose.PyGC.ISiApiStruct)GCHandle.FromIntPtr(srcPtr->Value).Target).Target;
 		// When the source is this very list, enumerating it while adding would modify the
 		// collection under iteration, so a self-concat is handled as doubling through the snapshot
 		// in InplaceRepeat.
@@ -312,7 +312,7 @@ public static unsafe int SqInplaceConcat(System.IntPtr listPtr, VariantArg* srcP
 		var list = (ICollection<SensitivityLabel>)listPin.Target;
 		var src = srcPtr->Kind == 0
 			? GCHandle.FromIntPtr(srcPtr->Value).Target
-			: ((Aspose.PyGC.WrpValueTypes.ISiApiStruct)GCHandle.FromIntPtr(srcPtr->Value).Target).Target;
+			: ((Aspose.PyGC.ISiApiStruct)GCHandle.FromIntPtr(srcPtr->Value).Target).Target;
 		// The source is the list itself, so the list is doubled from a snapshot instead of being
 		// enumerated while it grows.
 		if(ReferenceEquals(list, src)) {
@@ -492,7 +492,7 @@ public static unsafe int SqInplaceConcat(System.IntPtr listPtr, VariantArg* srcP
 		var list = (ICollection<PivotFilter>)listPin.Target;
 		var src = srcPtr->Kind == 0
 			? GCHandle.FromIntPtr(srcPtr->Value).Target
-			: ((Aspose.PyGC.WrpValueTypes.ISiApiStruct)GCHandle.FromIntPtr(srcPtr->Value).Target).Target;
+			: ((Aspose.PyGC.ISiApiStruct)GCHandle.FromIntPtr(srcPtr->Value).Target).Target;
 		// A concat of the list with itself is handled as a doubling from a snapshot.
 		if(ReferenceEquals(list, src)) {
 			InplaceRepeat(list, 2);
@@ -671,7 +671,7 @@ public static unsafe int SqInplaceConcat(System.IntPtr listPtr, VariantArg* srcP
 		var list = (ICollection<ShapePath>)listPin.Target;
 		var src = srcPtr->Kind == 0
 			? GCHandle.FromIntPtr(srcPtr->Value).Target
-			: ((Aspose.PyGC.WrpValueTypes.ISiApiStruct)GCHandle.FromIntPtr(srcPtr->Value).Target).Target;
+			: ((Aspose.PyGC.ISiApiStruct)GCHandle.FromIntPtr(srcPtr->Value).Target).Target;
 		// A concat of the list with itself is handled as a doubling from a snapshot.
 		if(ReferenceEquals(list, src)) {
 			InplaceRepeat(list, 2);

@@ -238,7 +238,7 @@ namespace Aspose.WrpGen.Generic
                 }
                 else
                 {
-                    src_1 = ((Aspose.PyGC.WrpValueTypes.ISiApiStruct) GCHandle.FromIntPtr(srcPtr->Value).Target).Target;
+                    src_1 = ((Aspose.PyGC.ISiApiStruct) GCHandle.FromIntPtr(srcPtr->Value).Target).Target;
                 }
 
                 // A list extended by itself cannot be enumerated while it grows, so it is doubled
@@ -320,7 +320,7 @@ namespace Aspose.WrpGen.Generic
                 // A non-object argument's handle holds an ISiApiStruct wrapper, so it is unwrapped
                 // to reach the real value.
                 if (srcPtr->Kind != VariantArg.ArgKind.Object)
-                    src_1 = ((Aspose.PyGC.WrpValueTypes.ISiApiStruct) GCHandle.FromIntPtr(srcPtr->Value).Target).Target;                            
+                    src_1 = ((Aspose.PyGC.ISiApiStruct) GCHandle.FromIntPtr(srcPtr->Value).Target).Target;                            
                 else
                     src_1 = GCHandle.FromIntPtr(srcPtr->Value).Target;
 
@@ -739,7 +739,7 @@ namespace Aspose.WrpGen.Generic
                 }
                 else
                 {
-                    src_1 = ((Aspose.PyGC.WrpValueTypes.ISiApiStruct) GCHandle.FromIntPtr(srcPtr->Value).Target).Target;
+                    src_1 = ((Aspose.PyGC.ISiApiStruct) GCHandle.FromIntPtr(srcPtr->Value).Target).Target;
                 }
 
                 // A list extended by itself cannot be enumerated while it grows, so it is doubled
@@ -821,7 +821,7 @@ namespace Aspose.WrpGen.Generic
                 // A non-object argument's handle holds an ISiApiStruct wrapper, so it is unwrapped
                 // to reach the real value.
                 if (srcPtr->Kind != VariantArg.ArgKind.Object)
-                    src_1 = ((Aspose.PyGC.WrpValueTypes.ISiApiStruct) GCHandle.FromIntPtr(srcPtr->Value).Target).Target;                            
+                    src_1 = ((Aspose.PyGC.ISiApiStruct) GCHandle.FromIntPtr(srcPtr->Value).Target).Target;                            
                 else
                     src_1 = GCHandle.FromIntPtr(srcPtr->Value).Target;
 

@@ -38,7 +38,7 @@ namespace Aspose.WrpGen.Generic
         {
             try {
                 var handle = GCHandle.FromIntPtr(listPtr);
-                (((ICollection<Aspose.Cells.WebExtensions.WebExtensionTaskPane>)(handle.Target)).Add((Aspose.Cells.WebExtensions.WebExtensionTaskPane)GenericMarshaler.ToObjInstance(arg_0)));
+                ((ICollection<Aspose.Cells.WebExtensions.WebExtensionTaskPane>)(handle.Target)).Add((Aspose.Cells.WebExtensions.WebExtensionTaskPane)GenericMarshaler.ToObjInstance(arg_0));
             } catch(PyInterruptContextException) {
                 return ;
             } catch(Exception ex) {
@@ -73,7 +73,7 @@ namespace Aspose.WrpGen.Generic
         {
             try {
                 var handle = GCHandle.FromIntPtr(listPtr);
-                (((ICollection<Aspose.Cells.WebExtensions.WebExtensionTaskPane>)(handle.Target)).Clear());
+                ((ICollection<Aspose.Cells.WebExtensions.WebExtensionTaskPane>)(handle.Target)).Clear();
             } catch(PyInterruptContextException) {
                 return ;
             } catch(Exception ex) {
@@ -242,7 +242,7 @@ namespace Aspose.WrpGen.Generic
         {
             try {
                 var handle = GCHandle.FromIntPtr(listPtr);
-                (((ICollection<Aspose.Cells.ThreadedComment>)(handle.Target)).Add((Aspose.Cells.ThreadedComment)GenericMarshaler.ToObjInstance(arg_0)));
+                ((ICollection<Aspose.Cells.ThreadedComment>)(handle.Target)).Add((Aspose.Cells.ThreadedComment)GenericMarshaler.ToObjInstance(arg_0));
             } catch(PyInterruptContextException) {
                 return ;
             } catch(Exception ex) {
@@ -271,7 +271,7 @@ namespace Aspose.WrpGen.Generic
         {
             try {
                 var handle = GCHandle.FromIntPtr(listPtr);
-                (((ICollection<Aspose.Cells.ThreadedComment>)(handle.Target)).Clear());
+                ((ICollection<Aspose.Cells.ThreadedComment>)(handle.Target)).Clear();
             } catch(PyInterruptContextException) {
                 return ;
             } catch(Exception ex) {
@@ -406,7 +406,7 @@ namespace Aspose.WrpGen.Generic
         {
             try {
                 var handle = GCHandle.FromIntPtr(listPtr);
-                (((ICollection<Aspose.Cells.Properties.CustomProperty>)(handle.Target)).Add((Aspose.Cells.Properties.CustomProperty)GenericMarshaler.ToObjInstance(arg_0)));
+                ((ICollection<Aspose.Cells.Properties.CustomProperty>)(handle.Target)).Add((Aspose.Cells.Properties.CustomProperty)GenericMarshaler.ToObjInstance(arg_0));
             } catch(PyInterruptContextException) {
                 return ;
             } catch(Exception ex) {
@@ -435,7 +435,7 @@ namespace Aspose.WrpGen.Generic
         {
             try {
                 var handle = GCHandle.FromIntPtr(listPtr);
-                (((ICollection<Aspose.Cells.Properties.CustomProperty>)(handle.Target)).Clear());
+                ((ICollection<Aspose.Cells.Properties.CustomProperty>)(handle.Target)).Clear();
             } catch(PyInterruptContextException) {
                 return ;
             } catch(Exception ex) {
@@ -570,7 +570,7 @@ namespace Aspose.WrpGen.Generic
         {
             try {
                 var handle = GCHandle.FromIntPtr(listPtr);
-                (((ICollection<Aspose.Cells.Drawing.ShapeGuide>)(handle.Target)).Add((Aspose.Cells.Drawing.ShapeGuide)GenericMarshaler.ToObjInstance(arg_0)));
+                ((ICollection<Aspose.Cells.Drawing.ShapeGuide>)(handle.Target)).Add((Aspose.Cells.Drawing.ShapeGuide)GenericMarshaler.ToObjInstance(arg_0));
             } catch(PyInterruptContextException) {
                 return ;
             } catch(Exception ex) {
@@ -599,7 +599,7 @@ namespace Aspose.WrpGen.Generic
         {
             try {
                 var handle = GCHandle.FromIntPtr(listPtr);
-                (((ICollection<Aspose.Cells.Drawing.ShapeGuide>)(handle.Target)).Clear());
+                ((ICollection<Aspose.Cells.Drawing.ShapeGuide>)(handle.Target)).Clear();
             } catch(PyInterruptContextException) {
                 return ;
             } catch(Exception ex) {

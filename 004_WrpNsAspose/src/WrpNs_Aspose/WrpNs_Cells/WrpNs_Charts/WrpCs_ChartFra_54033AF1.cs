@@ -90,7 +90,7 @@ namespace WrpNs_Aspose.WrpNs_Cells.WrpNs_Charts
             try
             {
                 return
-                    FromObjInstance<Aspose.Cells.Charts.Border>(
+                    FromObjInstance<Aspose.Cells.Drawing.Line>(
                         ToObjInstance<Aspose.Cells.Charts.ChartFrame>(self)
                             .Border);
             }
@@ -111,7 +111,7 @@ namespace WrpNs_Aspose.WrpNs_Cells.WrpNs_Charts
             try
             {
                 return
-                    FromObjInstance<Aspose.Cells.Charts.Area>(
+                    FromObjInstance<Aspose.Cells.Drawing.Area>(
                         ToObjInstance<Aspose.Cells.Charts.ChartFrame>(self).Area);
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException)
@@ -135,7 +135,7 @@ namespace WrpNs_Aspose.WrpNs_Cells.WrpNs_Charts
             try
             {
                 return
-                    FromObjInstance<Aspose.Cells.Charts.ChartFont>(
+                    FromObjInstance<Aspose.Cells.Font>(
                         ToObjInstance<Aspose.Cells.Charts.ChartFrame>(self)
                             .TextFont);
             }
@@ -156,7 +156,7 @@ namespace WrpNs_Aspose.WrpNs_Cells.WrpNs_Charts
             try
             {
                 return
-                    FromObjInstance<Aspose.Cells.Charts.ChartTextOptions>(
+                    FromObjInstance<Aspose.Cells.Drawing.Texts.TextOptions>(
                         ToObjInstance<Aspose.Cells.Charts.ChartFrame>(self)
                             .TextOptions);
             }
@@ -177,7 +177,7 @@ namespace WrpNs_Aspose.WrpNs_Cells.WrpNs_Charts
             try
             {
                 return
-                    FromObjInstance<Aspose.Cells.Charts.ChartFont>(
+                    FromObjInstance<Aspose.Cells.Font>(
                         ToObjInstance<Aspose.Cells.Charts.ChartFrame>(self)
                             .Font);
             }
@@ -556,7 +556,7 @@ namespace WrpNs_Aspose.WrpNs_Cells.WrpNs_Charts
             try
             {
                 return
-                    FromObjInstance<Aspose.Cells.Charts.ShapeProperties>(
+                    FromObjInstance<Aspose.Cells.Drawing.ShapePropertyCollection>(
                         ToObjInstance<Aspose.Cells.Charts.ChartFrame>(self)
                             .ShapeProperties);
             }

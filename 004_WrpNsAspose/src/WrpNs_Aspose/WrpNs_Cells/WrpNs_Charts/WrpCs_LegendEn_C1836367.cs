@@ -18,7 +18,7 @@ namespace WrpNs_Aspose.WrpNs_Cells.WrpNs_Charts {
         public static unsafe void call_000_CopyTo(System.IntPtr arg_self, Aspose.WrpGen.Interop.VariantArg* arg_0) {
             try {
                 ((Aspose.Cells.CollectionBase<Aspose.Cells.Charts.LegendEntry>)(((Aspose.Cells.Charts.LegendEntryCollection)(GenericMarshaler.ToObjInstance(arg_self)))))
-                    .CopyTo(Aspose.WrpGen.Generic.SiApiArray_DFBE1C46.ToProtoArray(arg_0, Aspose.WrpGen.Interop.PyExceptionOrigin.PyInterrupt));
+                    .CopyTo(Aspose.WrpGen.Generic.SiApiArray_9BC186B6.ToProtoArray(arg_0, Aspose.WrpGen.Interop.PyExceptionOrigin.PyInterrupt));
             }
             catch (PyInterruptContextException) {
             }
@@ -34,7 +34,7 @@ namespace WrpNs_Aspose.WrpNs_Cells.WrpNs_Charts {
         public static unsafe void call_001_CopyTo(System.IntPtr arg_self, int arg_0, Aspose.WrpGen.Interop.VariantArg* arg_1, int arg_2, int arg_3) {
             try {
                 ((Aspose.Cells.CollectionBase<Aspose.Cells.Charts.LegendEntry>)(((Aspose.Cells.Charts.LegendEntryCollection)(GenericMarshaler.ToObjInstance(arg_self)))))
-                    .CopyTo(arg_0, Aspose.WrpGen.Generic.SiApiArray_DFBE1C46.ToProtoArray(arg_1, Aspose.WrpGen.Interop.PyExceptionOrigin.PyInterrupt), arg_2, arg_3);
+                    .CopyTo(arg_0, Aspose.WrpGen.Generic.SiApiArray_9BC186B6.ToProtoArray(arg_1, Aspose.WrpGen.Interop.PyExceptionOrigin.PyInterrupt), arg_2, arg_3);
             }
             catch (PyInterruptContextException) {
             }

@@ -77,7 +77,7 @@ namespace WrpNs_Aspose.WrpNs_Cells.WrpNs_Charts
                 // conversion failure there is expected to surface as PyInterruptContextException,
                 // which is caught below without a second report.
                 var wrpObj = (TrendlineCollection)GenericMarshaler.ToObjInstance(arg_self);
-                ((Aspose.Cells.CollectionBase<Trendline>)wrpObj).CopyTo(Aspose.WrpGen.Generic.SiApiArray_EDDE9AFC.ToProtoArray(arg_0, PyExceptionOrigin.PyInterrupt));
+                ((Aspose.Cells.CollectionBase<Trendline>)wrpObj).CopyTo(Aspose.WrpGen.Generic.SiApiArray_4953C11F.ToProtoArray(arg_0, PyExceptionOrigin.PyInterrupt));
             }
             catch (PyInterruptContextException)
             {
@@ -100,7 +100,7 @@ namespace WrpNs_Aspose.WrpNs_Cells.WrpNs_Charts
                 // destination index, count. Swapping them on either side would copy the wrong
                 // range without any error.
                 var wrpObj = (TrendlineCollection)GenericMarshaler.ToObjInstance(arg_self);
-                ((Aspose.Cells.CollectionBase<Trendline>)wrpObj).CopyTo(arg_0, Aspose.WrpGen.Generic.SiApiArray_EDDE9AFC.ToProtoArray(arg_1, PyExceptionOrigin.PyInterrupt), arg_2, arg_3);
+                ((Aspose.Cells.CollectionBase<Trendline>)wrpObj).CopyTo(arg_0, Aspose.WrpGen.Generic.SiApiArray_4953C11F.ToProtoArray(arg_1, PyExceptionOrigin.PyInterrupt), arg_2, arg_3);
             }
             catch (PyInterruptContextException)
             {

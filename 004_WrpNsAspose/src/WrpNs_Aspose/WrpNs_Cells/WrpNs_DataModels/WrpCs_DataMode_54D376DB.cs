@@ -20,7 +20,7 @@ namespace WrpNs_Aspose.WrpNs_Cells.WrpNs_DataModels
             // copied into that converted array, and this method hands nothing back to the host.
             try
             {
-                ((Aspose.Cells.CollectionBase<Aspose.Cells.DataModels.DataModelRelationship>)(Aspose.Cells.DataModels.DataModelRelationshipCollection)GenericMarshaler.ToObjInstance(arg_self)).CopyTo(SiApiArray_EA4D2481.ToProtoArray(arg_0, PyExceptionOrigin.PyInterrupt));
+                ((Aspose.Cells.CollectionBase<Aspose.Cells.DataModels.DataModelRelationship>)(Aspose.Cells.DataModels.DataModelRelationshipCollection)GenericMarshaler.ToObjInstance(arg_self)).CopyTo(SiApiArray_CEABA0A3.ToProtoArray(arg_0, PyExceptionOrigin.PyInterrupt));
                 
             }
             catch (PyInterruptContextException) { }
@@ -38,7 +38,7 @@ namespace WrpNs_Aspose.WrpNs_Cells.WrpNs_DataModels
             // the signature. Range errors from CopyTo are reported, not thrown to the host.
             try
             {
-                ((Aspose.Cells.CollectionBase<Aspose.Cells.DataModels.DataModelRelationship>)(Aspose.Cells.DataModels.DataModelRelationshipCollection)GenericMarshaler.ToObjInstance(arg_self)).CopyTo(arg_0, SiApiArray_EA4D2481.ToProtoArray(arg_1, PyExceptionOrigin.PyInterrupt), arg_2, arg_3);
+                ((Aspose.Cells.CollectionBase<Aspose.Cells.DataModels.DataModelRelationship>)(Aspose.Cells.DataModels.DataModelRelationshipCollection)GenericMarshaler.ToObjInstance(arg_self)).CopyTo(arg_0, SiApiArray_CEABA0A3.ToProtoArray(arg_1, PyExceptionOrigin.PyInterrupt), arg_2, arg_3);
                 
             }
             catch (PyInterruptContextException) { }

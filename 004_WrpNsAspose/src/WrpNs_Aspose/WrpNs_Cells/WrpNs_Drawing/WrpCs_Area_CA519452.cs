@@ -23,7 +23,7 @@ namespace WrpNs_Aspose.WrpNs_Cells.WrpNs_Drawing
 				Area i_self = (Area) GenericMarshaler.ToObjInstance(self);
 				// The Color struct is wrapped through the Color marshaller rather than the generic
 				// object path, because Color is a value type.
-				return WrpQr_Color_18668428.FromInstance<global::System.Drawing.Color>(i_self.BackgroundColor, PyExceptionOrigin.PyInterrupt); 
+				return WrpQr_Color_18668428.FromInstance(i_self.BackgroundColor, PyExceptionOrigin.PyInterrupt); 
 			}
 			catch (PyInterruptContextException) { return 0; }
 			catch (Exception e) { ExchangeHost.ReportException(e); return 0; }
@@ -48,7 +48,7 @@ namespace WrpNs_Aspose.WrpNs_Cells.WrpNs_Drawing
 			try
 			{
 				Area i_self = (Area) GenericMarshaler.ToObjInstance(self);
-				return WrpQr_Color_18668428.FromInstance<global::System.Drawing.Color>(i_self.ForegroundColor, PyExceptionOrigin.PyInterrupt); 
+				return WrpQr_Color_18668428.FromInstance(i_self.ForegroundColor, PyExceptionOrigin.PyInterrupt); 
 			}
 			catch (PyInterruptContextException) { return 0; }
 			catch (Exception e) { ExchangeHost.ReportException(e); return 0; }

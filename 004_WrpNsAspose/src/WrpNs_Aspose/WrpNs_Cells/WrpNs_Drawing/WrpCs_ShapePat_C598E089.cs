@@ -26,7 +26,7 @@ namespace WrpNs_Aspose.WrpNs_Cells.WrpNs_Drawing {
     // Method 000001 : void CopyTo(Aspose.Cells.API.SiArray<Aspose.Cells.Drawing.ShapePathPoint> arrayParam)
     public static unsafe void call_000_CopyTo(nint arg_self, VariantArg* arg_0) {
       try {
-        ((Aspose.Cells.Drawing.ShapePathPointCollection)GenericMarshaler.ToObjInstance(arg_self)).CopyTo(SiApiArray_1BD7491A.ToProtoArray(arg_0, PyExceptionOrigin.PyInterrupt));
+        ((Aspose.Cells.Drawing.ShapePathPointCollection)GenericMarshaler.ToObjInstance(arg_self)).CopyTo(SiApiArray_DF26EE47.ToProtoArray(arg_0, PyExceptionOrigin.PyInterrupt));
       } catch (PyInterruptContextException) {
         // Do Nothing
       } catch(System.Exception __exc) {
@@ -36,7 +36,7 @@ namespace WrpNs_Aspose.WrpNs_Cells.WrpNs_Drawing {
     // Method 000002 : void CopyTo(int index, Aspose.Cells.API.SiArray<Aspose.Cells.Drawing.ShapePathPoint> arrayParam, int arrayIndex, int count)
     public static unsafe void call_001_CopyTo(nint arg_self, System.Int32 arg_0, VariantArg* arg_1, System.Int32 arg_2, System.Int32 arg_3) {
       try {
-        ((Aspose.Cells.Drawing.ShapePathPointCollection)GenericMarshaler.ToObjInstance(arg_self)).CopyTo(((int)arg_0), SiApiArray_1BD7491A.ToProtoArray(arg_1, PyExceptionOrigin.PyInterrupt), ((int)arg_2), ((int)arg_3));
+        ((Aspose.Cells.Drawing.ShapePathPointCollection)GenericMarshaler.ToObjInstance(arg_self)).CopyTo(((int)arg_0), SiApiArray_DF26EE47.ToProtoArray(arg_1, PyExceptionOrigin.PyInterrupt), ((int)arg_2), ((int)arg_3));
       } catch (PyInterruptContextException) {
         // Do Nothing
       } catch(System.Exception __exc) {

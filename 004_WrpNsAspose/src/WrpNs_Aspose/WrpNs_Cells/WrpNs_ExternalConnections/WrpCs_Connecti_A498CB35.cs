@@ -17,7 +17,7 @@ namespace WrpNs_Aspose.WrpNs_Cells.WrpNs_ExternalConnections
 		{
 			try
 			{
-				((CollectionBase<ConnectionParameter>)(ConnectionParameterCollection)GenericMarshaler.ToObjInstance(arg_self)).CopyTo((SiApiArray_DA848F13.ToProtoArray(arg_0, PyExceptionOrigin.PyInterrupt)));
+				((CollectionBase<ConnectionParameter>)(ConnectionParameterCollection)GenericMarshaler.ToObjInstance(arg_self)).CopyTo((SiApiArray_3E847485.ToProtoArray(arg_0, PyExceptionOrigin.PyInterrupt)));
 			}
 			catch (PyInterruptContextException) {}
 			catch (System.Exception ex) { ExchangeHost.ReportException(ex); }
@@ -26,7 +26,7 @@ namespace WrpNs_Aspose.WrpNs_Cells.WrpNs_ExternalConnections
 		{
 			try
 			{
-				((CollectionBase<ConnectionParameter>)(ConnectionParameterCollection)GenericMarshaler.ToObjInstance(arg_self)).CopyTo((arg_0), (SiApiArray_DA848F13.ToProtoArray(arg_1, PyExceptionOrigin.PyInterrupt)), (arg_2), (arg_3));
+				((CollectionBase<ConnectionParameter>)(ConnectionParameterCollection)GenericMarshaler.ToObjInstance(arg_self)).CopyTo((arg_0), (SiApiArray_3E847485.ToProtoArray(arg_1, PyExceptionOrigin.PyInterrupt)), (arg_2), (arg_3));
 			}
 			catch (PyInterruptContextException) {}
 			catch (System.Exception ex) { ExchangeHost.ReportException(ex); }

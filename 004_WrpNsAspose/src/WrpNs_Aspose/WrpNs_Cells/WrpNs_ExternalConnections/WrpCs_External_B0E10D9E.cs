@@ -24,7 +24,7 @@ namespace WrpNs_Aspose.WrpNs_Cells.WrpNs_ExternalConnections
             // passed to the host; nothing is allowed to escape across the native boundary.
             try
             {
-                ((ExternalConnectionCollection)GenericMarshaler.ToObjInstance(self)).CopyTo(SiApiArray_32025F43.ToProtoArray(iarg_0, PyExceptionOrigin.PyInterrupt));
+                ((ExternalConnectionCollection)GenericMarshaler.ToObjInstance(self)).CopyTo(SiApiArray_06494B91.ToProtoArray(iarg_0, PyExceptionOrigin.PyInterrupt));
             }
             catch (PyInterruptContextException) { }
             catch (Exception e) { ExchangeHost.ReportException(e); }
@@ -33,7 +33,7 @@ namespace WrpNs_Aspose.WrpNs_Cells.WrpNs_ExternalConnections
         {
             try
             {
-                ((ExternalConnectionCollection)GenericMarshaler.ToObjInstance(self)).CopyTo(iarg_0, SiApiArray_32025F43.ToProtoArray(iarg_1, PyExceptionOrigin.PyInterrupt), iarg_2, iarg_3);
+                ((ExternalConnectionCollection)GenericMarshaler.ToObjInstance(self)).CopyTo(iarg_0, SiApiArray_06494B91.ToProtoArray(iarg_1, PyExceptionOrigin.PyInterrupt), iarg_2, iarg_3);
             }
             catch (PyInterruptContextException) { }
             catch (Exception e) { ExchangeHost.ReportException(e); }

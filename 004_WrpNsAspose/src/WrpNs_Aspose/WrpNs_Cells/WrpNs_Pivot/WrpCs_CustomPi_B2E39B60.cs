@@ -34,7 +34,7 @@ namespace WrpNs_Aspose.WrpNs_Cells.WrpNs_Pivot
                 string iarg_0_m = GenericMarshaler.ToString(iarg_0);
                 // The array conversion can throw before the constructor runs. In that case nothing
                 // is created and the failure is reported, or swallowed if it is an interrupt.
-                object[] iarg_1_cs = SiApiArray_1C150A13.ToProtoArray(iarg_1, PyExceptionOrigin.PyInterrupt);
+                object[] iarg_1_cs = SiApiArray_AB001DF4.ToProtoArray(iarg_1, PyExceptionOrigin.PyInterrupt);
                 var ctor_ret = new CustomPiovtFieldGroupItem(iarg_0_m, iarg_1_cs);
                 // FromNotNullInstance is used because a constructor result is never null.
                 return GenericMarshaler.FromNotNullInstance(ctor_ret);

@@ -32,7 +32,7 @@ namespace WrpNs_Aspose.WrpNs_Cells.WrpNs_Pivot
             {
                 string iarg_0_m = GenericMarshaler.ToString(iarg_0);
                 // If conversion of the array fails, the constructor is never reached.
-                object[] iarg_1_cs = SiApiArray_1C150A13.ToProtoArray(iarg_1, PyExceptionOrigin.PyInterrupt);
+                object[] iarg_1_cs = SiApiArray_AB001DF4.ToProtoArray(iarg_1, PyExceptionOrigin.PyInterrupt);
                 var ctor_ret = new DiscreteGroupItem(iarg_0_m, iarg_1_cs);
                 return GenericMarshaler.FromNotNullInstance(ctor_ret);
             }

@@ -90,7 +90,7 @@ namespace WrpNs_Aspose.WrpNs_Cells.WrpNs_Pivot
             try
             {
 
-                ((PivotAreaCollection)ToObjInstance(arg_self)).CopyTo(global::Aspose.WrpGen.Generic.SiApiArray_E2B4E58E.ToProtoArray(arg_0, PyExceptionOrigin.PyInterrupt));
+                ((PivotAreaCollection)ToObjInstance(arg_self)).CopyTo(global::Aspose.WrpGen.Generic.SiApiArray_96E3B7DF.ToProtoArray(arg_0, PyExceptionOrigin.PyInterrupt));
             }
             catch (PyInterruptContextException)
             {
@@ -114,7 +114,7 @@ namespace WrpNs_Aspose.WrpNs_Cells.WrpNs_Pivot
             try
             {
 
-                ((PivotAreaCollection)ToObjInstance(arg_self)).CopyTo((int)arg_0, global::Aspose.WrpGen.Generic.SiApiArray_E2B4E58E.ToProtoArray(arg_1, PyExceptionOrigin.PyInterrupt), (int)arg_2, (int)arg_3);
+                ((PivotAreaCollection)ToObjInstance(arg_self)).CopyTo((int)arg_0, global::Aspose.WrpGen.Generic.SiApiArray_96E3B7DF.ToProtoArray(arg_1, PyExceptionOrigin.PyInterrupt), (int)arg_2, (int)arg_3);
             }
             catch (PyInterruptContextException)
             {

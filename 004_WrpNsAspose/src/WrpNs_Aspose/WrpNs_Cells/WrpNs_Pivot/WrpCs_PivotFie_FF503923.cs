@@ -91,7 +91,7 @@ namespace WrpNs_Aspose.WrpNs_Cells.WrpNs_Pivot
 				// The variant array is converted with a different SiApiArray helper than in
 				// call_001_GroupBy, because the element type of the array expected by this
 				// overload differs.
-				return ((global::Aspose.Cells.Pivot.PivotField)GenericMarshaler.ToObjInstance(arg_self)).GroupBy(SiApiArray_F6CE60FD.ToProtoArray(arg_0, PyExceptionOrigin.PyInterrupt), arg_1);
+				return ((global::Aspose.Cells.Pivot.PivotField)GenericMarshaler.ToObjInstance(arg_self)).GroupBy(SiApiArray_E2A2503A.ToProtoArray(arg_0, PyExceptionOrigin.PyInterrupt), arg_1);
 			}
 			catch (PyInterruptContextException)
 			{

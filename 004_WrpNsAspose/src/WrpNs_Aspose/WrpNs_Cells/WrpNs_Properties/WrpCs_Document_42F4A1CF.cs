@@ -148,7 +148,7 @@ namespace WrpNs_Aspose.WrpNs_Cells.WrpNs_Properties
         {
             try
             {
-                ((Aspose.Cells.Properties.DocumentPropertyCollection)GenericMarshaler.ToObjInstance(arg_self)).CopyTo(SiApiArray_FCE75CE4.ToProtoArray(arg_0, PyExceptionOrigin.PyInterrupt)); 
+                ((Aspose.Cells.Properties.DocumentPropertyCollection)GenericMarshaler.ToObjInstance(arg_self)).CopyTo(SiApiArray_F81AA511.ToProtoArray(arg_0, PyExceptionOrigin.PyInterrupt)); 
             }
             catch (PyInterruptContextException e)
             { 
@@ -167,7 +167,7 @@ namespace WrpNs_Aspose.WrpNs_Cells.WrpNs_Properties
         {
             try
             {
-                ((Aspose.Cells.Properties.DocumentPropertyCollection)GenericMarshaler.ToObjInstance(arg_self)).CopyTo(arg_0, SiApiArray_FCE75CE4.ToProtoArray(arg_1, PyExceptionOrigin.PyInterrupt), arg_2, arg_3); 
+                ((Aspose.Cells.Properties.DocumentPropertyCollection)GenericMarshaler.ToObjInstance(arg_self)).CopyTo(arg_0, SiApiArray_F81AA511.ToProtoArray(arg_1, PyExceptionOrigin.PyInterrupt), arg_2, arg_3); 
             }
             catch (PyInterruptContextException e)
             { 

@@ -23,7 +23,7 @@ namespace WrpNs_Aspose.WrpNs_Cells.WrpNs_QueryTables
         {
             try
             {
-                ((global::Aspose.Cells.QueryTables.PowerQueryFormulaCollection)GenericMarshaler.ToObjInstance(arg_self)).CopyTo(global::Aspose.WrpGen.Generic.SiApiArray_D9DEC3E6.ToProtoArray(arg_0, Aspose.WrpGen.Interop.PyExceptionOrigin.PyInterrupt));
+                ((global::Aspose.Cells.QueryTables.PowerQueryFormulaCollection)GenericMarshaler.ToObjInstance(arg_self)).CopyTo(global::Aspose.WrpGen.Generic.SiApiArray_7DF5FA1E.ToProtoArray(arg_0, Aspose.WrpGen.Interop.PyExceptionOrigin.PyInterrupt));
             }
             catch (PyInterruptContextException)
             {
@@ -43,7 +43,7 @@ namespace WrpNs_Aspose.WrpNs_Cells.WrpNs_QueryTables
             // into dst[0..2].
             try
             {
-                ((global::Aspose.Cells.QueryTables.PowerQueryFormulaCollection)GenericMarshaler.ToObjInstance(arg_self)).CopyTo(arg_0, global::Aspose.WrpGen.Generic.SiApiArray_D9DEC3E6.ToProtoArray(arg_1, Aspose.WrpGen.Interop.PyExceptionOrigin.PyInterrupt), arg_2, arg_3);
+                ((global::Aspose.Cells.QueryTables.PowerQueryFormulaCollection)GenericMarshaler.ToObjInstance(arg_self)).CopyTo(arg_0, global::Aspose.WrpGen.Generic.SiApiArray_7DF5FA1E.ToProtoArray(arg_1, Aspose.WrpGen.Interop.PyExceptionOrigin.PyInterrupt), arg_2, arg_3);
             }
             catch (PyInterruptContextException)
             {

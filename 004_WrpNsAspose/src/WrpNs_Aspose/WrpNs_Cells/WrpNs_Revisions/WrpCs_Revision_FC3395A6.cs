@@ -24,7 +24,7 @@ namespace WrpNs_Aspose.WrpNs_Cells.WrpNs_Revisions
             // own buffer is not filled in by this call.
             try
             {
-                ((Aspose.Cells.CollectionBase<Aspose.Cells.Revisions.RevisionLog>)(Aspose.Cells.Revisions.RevisionLogCollection)GenericMarshaler.ToObjInstance(self)).CopyTo(SiApiArray_2EC09456.ToProtoArray(iarg_0, PyExceptionOrigin.PyInterrupt));
+                ((Aspose.Cells.CollectionBase<Aspose.Cells.Revisions.RevisionLog>)(Aspose.Cells.Revisions.RevisionLogCollection)GenericMarshaler.ToObjInstance(self)).CopyTo(SiApiArray_4A0B2EB8.ToProtoArray(iarg_0, PyExceptionOrigin.PyInterrupt));
             }
             catch (PyInterruptContextException e)
             {
@@ -44,7 +44,7 @@ namespace WrpNs_Aspose.WrpNs_Cells.WrpNs_Revisions
             // CollectionBase checks the ranges and throws, and the exception is then reported.
             try
             {
-                ((Aspose.Cells.CollectionBase<Aspose.Cells.Revisions.RevisionLog>)(Aspose.Cells.Revisions.RevisionLogCollection)GenericMarshaler.ToObjInstance(self)).CopyTo(iarg_0, SiApiArray_2EC09456.ToProtoArray(iarg_1, PyExceptionOrigin.PyInterrupt), iarg_2, iarg_3);
+                ((Aspose.Cells.CollectionBase<Aspose.Cells.Revisions.RevisionLog>)(Aspose.Cells.Revisions.RevisionLogCollection)GenericMarshaler.ToObjInstance(self)).CopyTo(iarg_0, SiApiArray_4A0B2EB8.ToProtoArray(iarg_1, PyExceptionOrigin.PyInterrupt), iarg_2, iarg_3);
             }
             catch (PyInterruptContextException e)
             {

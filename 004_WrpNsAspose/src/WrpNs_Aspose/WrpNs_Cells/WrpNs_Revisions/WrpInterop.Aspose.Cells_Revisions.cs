@@ -45,7 +45,7 @@ namespace WrpNs_Aspose.WrpNs_Cells.WrpNs_Revisions
             // CellArea is a struct, so it is boxed in SiApiStruct before it goes to the host. The
             // host therefore holds a boxed snapshot, and changing it does not write back to the
             // revision.
-            try { return GenericMarshaler.FromNotNullInstance(new WrpValueTypes.SiApiStruct<global::Aspose.Cells.CellArea>(((global::Aspose.Cells.Revisions.RevisionAutoFormat)GenericMarshaler.ToObjInstance(arg_self)).CellArea)); }
+            try { return GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.WrpValueTypes.SiApiStruct<global::Aspose.Cells.CellArea>(((global::Aspose.Cells.Revisions.RevisionAutoFormat)GenericMarshaler.ToObjInstance(arg_self)).CellArea)); }
             catch (PyInterruptContextException) { return default(IntPtr); }
             catch (Exception ex_bgv) { global::Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex_bgv); return default(IntPtr); }
         }

@@ -565,7 +565,7 @@ namespace WrpNs_Aspose.WrpNs_Cells.WrpNs_Saving
                 global::Aspose.Cells.CellArea rval1 = var0.ExportArea;
                 // The struct is boxed in a wrapper object so it can cross as a handle. The wrapper
                 // is never null, so the non-null path is used.
-                return Aspose.WrpGen.Interop.GenericMarshaler.FromNotNullInstance(new global::Aspose.PyGC.SiApiStruct<global::Aspose.Cells.CellArea>(rval1));
+                return Aspose.WrpGen.Interop.GenericMarshaler.FromNotNullInstance(new global::Aspose.PyGC.WrpValueTypes.SiApiStruct<global::Aspose.Cells.CellArea>(rval1));
             }
             catch (global::Aspose.WrpGen.Interop.PyInterruptContextException)
             {

@@ -40,7 +40,7 @@ namespace WrpNs_Aspose.WrpNs_Cells.WrpNs_Saving {
 
         public static void set_CheckIfTableExists(nint arg_self, [MarshalAs(UnmanagedType.I1)] bool arg_0) {
             try {
-                ((( global::Aspose.Cells.Saving.SqlScriptSaveOptions ) GenericMarshaler.ToObjInstance ( arg_self )).CheckIfTableExists = arg_0);
+                (( global::Aspose.Cells.Saving.SqlScriptSaveOptions ) GenericMarshaler.ToObjInstance ( arg_self )).CheckIfTableExists = arg_0;
             }
             #region Python Exception Propagation Functional Units
             catch ( PyInterruptContextException ) { }
@@ -68,7 +68,7 @@ namespace WrpNs_Aspose.WrpNs_Cells.WrpNs_Saving {
         /// </summary>
         public static void set_ColumnTypeMap(nint arg_self, nint arg_0) {
             try {
-                ((( global::Aspose.Cells.Saving.SqlScriptSaveOptions ) GenericMarshaler.ToObjInstance ( arg_self )).ColumnTypeMap = ( global::Aspose.Cells.Saving.SqlScriptColumnTypeMap ) GenericMarshaler.ToObjInstance ( arg_0 ));
+                (( global::Aspose.Cells.Saving.SqlScriptSaveOptions ) GenericMarshaler.ToObjInstance ( arg_self )).ColumnTypeMap = ( global::Aspose.Cells.Saving.SqlScriptColumnTypeMap ) GenericMarshaler.ToObjInstance ( arg_0 );
             }
             #region Python Exception Propagation Functional Units
             catch ( PyInterruptContextException ) { }
@@ -92,7 +92,7 @@ namespace WrpNs_Aspose.WrpNs_Cells.WrpNs_Saving {
 
         public static void set_CheckAllDataForColumnType(nint arg_self, [MarshalAs(UnmanagedType.I1)] bool arg_0) {
             try {
-                ((( global::Aspose.Cells.Saving.SqlScriptSaveOptions ) GenericMarshaler.ToObjInstance ( arg_self )).CheckAllDataForColumnType = arg_0);
+                (( global::Aspose.Cells.Saving.SqlScriptSaveOptions ) GenericMarshaler.ToObjInstance ( arg_self )).CheckAllDataForColumnType = arg_0;
             }
             #region Python Exception Propagation Functional Units
             catch ( PyInterruptContextException ) { }
@@ -113,7 +113,7 @@ namespace WrpNs_Aspose.WrpNs_Cells.WrpNs_Saving {
 
         public static void set_AddBlankLineBetweenRows(nint arg_self, [MarshalAs(UnmanagedType.I1)] bool arg_0) {
             try {
-                ((( global::Aspose.Cells.Saving.SqlScriptSaveOptions ) GenericMarshaler.ToObjInstance ( arg_self )).AddBlankLineBetweenRows = arg_0);
+                (( global::Aspose.Cells.Saving.SqlScriptSaveOptions ) GenericMarshaler.ToObjInstance ( arg_self )).AddBlankLineBetweenRows = arg_0;
             }
             #region Python Exception Propagation Functional Units
             catch ( PyInterruptContextException ) { }
@@ -141,7 +141,7 @@ namespace WrpNs_Aspose.WrpNs_Cells.WrpNs_Saving {
         /// </summary>
         public static void set_Separator(nint arg_self, ushort arg_0) {
             try {
-                ((( global::Aspose.Cells.Saving.SqlScriptSaveOptions ) GenericMarshaler.ToObjInstance ( arg_self )).Separator = Convert.ToChar ( arg_0 ));
+                (( global::Aspose.Cells.Saving.SqlScriptSaveOptions ) GenericMarshaler.ToObjInstance ( arg_self )).Separator = Convert.ToChar ( arg_0 );
             }
             #region Python Exception Propagation Functional Units
             catch ( PyInterruptContextException ) { }
@@ -168,7 +168,7 @@ namespace WrpNs_Aspose.WrpNs_Cells.WrpNs_Saving {
         /// </summary>
         public static void set_OperatorType(nint arg_self, int arg_0) {
             try {
-                ((( global::Aspose.Cells.Saving.SqlScriptSaveOptions ) GenericMarshaler.ToObjInstance ( arg_self )).OperatorType = ( global::Aspose.Cells.Saving.SqlScriptOperatorType ) arg_0);
+                (( global::Aspose.Cells.Saving.SqlScriptSaveOptions ) GenericMarshaler.ToObjInstance ( arg_self )).OperatorType = ( global::Aspose.Cells.Saving.SqlScriptOperatorType ) arg_0;
             }
             #region Python Exception Propagation Functional Units
             catch ( PyInterruptContextException ) { }
@@ -192,7 +192,7 @@ namespace WrpNs_Aspose.WrpNs_Cells.WrpNs_Saving {
 
         public static void set_PrimaryKey(nint arg_self, int arg_0) {
             try {
-                ((( global::Aspose.Cells.Saving.SqlScriptSaveOptions ) GenericMarshaler.ToObjInstance ( arg_self )).PrimaryKey = arg_0);
+                (( global::Aspose.Cells.Saving.SqlScriptSaveOptions ) GenericMarshaler.ToObjInstance ( arg_self )).PrimaryKey = arg_0;
             }
             #region Python Exception Propagation Functional Units
             catch ( PyInterruptContextException ) { }
@@ -213,7 +213,7 @@ namespace WrpNs_Aspose.WrpNs_Cells.WrpNs_Saving {
 
         public static void set_CreateTable(nint arg_self, [MarshalAs(UnmanagedType.I1)] bool arg_0) {
             try {
-                ((( global::Aspose.Cells.Saving.SqlScriptSaveOptions ) GenericMarshaler.ToObjInstance ( arg_self )).CreateTable = arg_0);
+                (( global::Aspose.Cells.Saving.SqlScriptSaveOptions ) GenericMarshaler.ToObjInstance ( arg_self )).CreateTable = arg_0;
             }
             #region Python Exception Propagation Functional Units
             catch ( PyInterruptContextException ) { }
@@ -240,7 +240,7 @@ namespace WrpNs_Aspose.WrpNs_Cells.WrpNs_Saving {
         /// </summary>
         public static unsafe void set_IdName(nint arg_self, PyStringArg* arg_0) {
             try {
-                ((( global::Aspose.Cells.Saving.SqlScriptSaveOptions ) GenericMarshaler.ToObjInstance ( arg_self )).IdName = GenericMarshaler.ToString( arg_0));
+                (( global::Aspose.Cells.Saving.SqlScriptSaveOptions ) GenericMarshaler.ToObjInstance ( arg_self )).IdName = GenericMarshaler.ToString( arg_0);
             }
             #region Python Exception Propagation Functional Units
             catch ( PyInterruptContextException ) { }
@@ -263,7 +263,7 @@ namespace WrpNs_Aspose.WrpNs_Cells.WrpNs_Saving {
 
         public static void set_StartId(nint arg_self, int arg_0) {
             try {
-                ((( global::Aspose.Cells.Saving.SqlScriptSaveOptions ) GenericMarshaler.ToObjInstance ( arg_self )).StartId = arg_0);
+                (( global::Aspose.Cells.Saving.SqlScriptSaveOptions ) GenericMarshaler.ToObjInstance ( arg_self )).StartId = arg_0;
             }
             #region Python Exception Propagation Functional Units
             catch ( PyInterruptContextException ) { }
@@ -283,7 +283,7 @@ namespace WrpNs_Aspose.WrpNs_Cells.WrpNs_Saving {
 
         public static unsafe void set_TableName(nint arg_self, PyStringArg* arg_0) {
             try {
-                ((( global::Aspose.Cells.Saving.SqlScriptSaveOptions ) GenericMarshaler.ToObjInstance ( arg_self )).TableName = GenericMarshaler.ToString( arg_0));
+                (( global::Aspose.Cells.Saving.SqlScriptSaveOptions ) GenericMarshaler.ToObjInstance ( arg_self )).TableName = GenericMarshaler.ToString( arg_0);
             }
             #region Python Exception Propagation Functional Units
             catch ( PyInterruptContextException ) { }
@@ -304,7 +304,7 @@ namespace WrpNs_Aspose.WrpNs_Cells.WrpNs_Saving {
 
         public static void set_ExportAsString(nint arg_self, [MarshalAs(UnmanagedType.I1)] bool arg_0) {
             try {
-                ((( global::Aspose.Cells.Saving.SqlScriptSaveOptions ) GenericMarshaler.ToObjInstance ( arg_self )).ExportAsString = arg_0);
+                (( global::Aspose.Cells.Saving.SqlScriptSaveOptions ) GenericMarshaler.ToObjInstance ( arg_self )).ExportAsString = arg_0;
             }
             #region Python Exception Propagation Functional Units
             catch ( PyInterruptContextException ) { }
@@ -332,7 +332,7 @@ namespace WrpNs_Aspose.WrpNs_Cells.WrpNs_Saving {
         /// </summary>
         public static unsafe void set_SheetIndexes(nint arg_self, VariantArg* arg_0) {
             try {
-                ((( global::Aspose.Cells.Saving.SqlScriptSaveOptions ) GenericMarshaler.ToObjInstance ( arg_self )).SheetIndexes = SiApiArray_A4A29720.ToProtoArray(arg_0, PyExceptionOrigin.PyInterrupt));
+                (( global::Aspose.Cells.Saving.SqlScriptSaveOptions ) GenericMarshaler.ToObjInstance ( arg_self )).SheetIndexes = SiApiArray_A4A29720.ToProtoArray(arg_0, PyExceptionOrigin.PyInterrupt);
             }
             #region Python Exception Propagation Functional Units
             catch ( PyInterruptContextException ) { }
@@ -362,7 +362,7 @@ namespace WrpNs_Aspose.WrpNs_Cells.WrpNs_Saving {
         /// </summary>
         public static unsafe void set_ExportArea(nint arg_self, VariantArg* arg_0) {
             try {
-                ((( global::Aspose.Cells.Saving.SqlScriptSaveOptions ) GenericMarshaler.ToObjInstance ( arg_self )).ExportArea = ((*arg_0).Kind == 1 ? ((( global::Aspose.PyGC.WrpValueTypes.SiApiStruct<global::Aspose.Cells.CellArea> ) GCHandle.FromIntPtr ( (*arg_0).Value ).Target )).Value : ( global::Aspose.Cells.CellArea ) GCHandle.FromIntPtr ( (*arg_0).Value ).Target));
+                (( global::Aspose.Cells.Saving.SqlScriptSaveOptions ) GenericMarshaler.ToObjInstance ( arg_self )).ExportArea = ((*arg_0).Kind == 1 ? ((( global::Aspose.PyGC.WrpValueTypes.SiApiStruct<global::Aspose.Cells.CellArea> ) GCHandle.FromIntPtr ( (*arg_0).Value ).Target )).Value : ( global::Aspose.Cells.CellArea ) GCHandle.FromIntPtr ( (*arg_0).Value ).Target);
             }
             #region Python Exception Propagation Functional Units
             catch ( PyInterruptContextException ) { }
@@ -383,7 +383,7 @@ namespace WrpNs_Aspose.WrpNs_Cells.WrpNs_Saving {
 
         public static void set_HasHeaderRow(nint arg_self, [MarshalAs(UnmanagedType.I1)] bool arg_0) {
             try {
-                ((( global::Aspose.Cells.Saving.SqlScriptSaveOptions ) GenericMarshaler.ToObjInstance ( arg_self )).HasHeaderRow = arg_0);
+                (( global::Aspose.Cells.Saving.SqlScriptSaveOptions ) GenericMarshaler.ToObjInstance ( arg_self )).HasHeaderRow = arg_0;
             }
             #region Python Exception Propagation Functional Units
             catch ( PyInterruptContextException ) { }

@@ -20,7 +20,7 @@ namespace WrpNs_Aspose.WrpNs_Cells.WrpNs_Slicers {
             // the first catch swallows.
             try
             {
-                ((Aspose.Cells.CollectionBase<Aspose.Cells.Slicers.SlicerCacheItem>)(Aspose.Cells.Slicers.SlicerCacheItemCollection)GenericMarshaler.ToObjInstance(arg_self)).CopyTo(SiApiArray_CF562E9D.ToProtoArray(arg_0, PyExceptionOrigin.PyInterrupt));
+                ((Aspose.Cells.CollectionBase<Aspose.Cells.Slicers.SlicerCacheItem>)(Aspose.Cells.Slicers.SlicerCacheItemCollection)GenericMarshaler.ToObjInstance(arg_self)).CopyTo(SiApiArray_CB5BB30D.ToProtoArray(arg_0, PyExceptionOrigin.PyInterrupt));
             }
             catch(PyInterruptContextException)
             { }
@@ -44,7 +44,7 @@ namespace WrpNs_Aspose.WrpNs_Cells.WrpNs_Slicers {
             // propagating it.
             try
             {
-                ((Aspose.Cells.CollectionBase<Aspose.Cells.Slicers.SlicerCacheItem>)(Aspose.Cells.Slicers.SlicerCacheItemCollection)GenericMarshaler.ToObjInstance(arg_self)).CopyTo(arg_0, SiApiArray_CF562E9D.ToProtoArray(arg_1, PyExceptionOrigin.PyInterrupt), arg_2, arg_3);
+                ((Aspose.Cells.CollectionBase<Aspose.Cells.Slicers.SlicerCacheItem>)(Aspose.Cells.Slicers.SlicerCacheItemCollection)GenericMarshaler.ToObjInstance(arg_self)).CopyTo(arg_0, SiApiArray_CB5BB30D.ToProtoArray(arg_1, PyExceptionOrigin.PyInterrupt), arg_2, arg_3);
             }
             catch(PyInterruptContextException)
             { }

@@ -26,7 +26,7 @@ namespace WrpNs_Aspose.WrpNs_Cells.WrpNs_Tables
             // raises the interrupt path and nothing is copied.
             try
             {
-                ((CollectionBase<TableStyle>)(Aspose.Cells.Tables.TableStyleCollection)GenericMarshaler.ToObjInstance(arg_self)).CopyTo(SiApiArray_F172108D.ToProtoArray(arg_0, PyExceptionOrigin.PyInterrupt));
+                ((CollectionBase<TableStyle>)(Aspose.Cells.Tables.TableStyleCollection)GenericMarshaler.ToObjInstance(arg_self)).CopyTo(SiApiArray_65723365.ToProtoArray(arg_0, PyExceptionOrigin.PyInterrupt));
             }catch(PyInterruptContextException)
             {
             }catch(Exception exc)
@@ -50,7 +50,7 @@ namespace WrpNs_Aspose.WrpNs_Cells.WrpNs_Tables
             // collection's CopyTo, whose exception goes to the host.
             try
             {
-                ((CollectionBase<TableStyle>)(Aspose.Cells.Tables.TableStyleCollection)GenericMarshaler.ToObjInstance(arg_self)).CopyTo((Int32)arg_0, SiApiArray_F172108D.ToProtoArray(arg_1, PyExceptionOrigin.PyInterrupt), (Int32)arg_2, (Int32)arg_3);
+                ((CollectionBase<TableStyle>)(Aspose.Cells.Tables.TableStyleCollection)GenericMarshaler.ToObjInstance(arg_self)).CopyTo((Int32)arg_0, SiApiArray_65723365.ToProtoArray(arg_1, PyExceptionOrigin.PyInterrupt), (Int32)arg_2, (Int32)arg_3);
             }catch(PyInterruptContextException)
             {
             }catch(Exception exc)

@@ -1,5 +1,6 @@
 using System;
 using System.Runtime.InteropServices;
+using DllAccessAttribute = Aspose.WrpGen.Interop.DllAccessAttribute;
 using ExchangeHost = Aspose.WrpGen.Interop.ExchangeHost;
 using GenericMarshaler = Aspose.WrpGen.Interop.GenericMarshaler;
 using PyStringArg = Aspose.WrpGen.Interop.PyStringArg;

@@ -305,34 +305,6 @@ namespace Aspose.WrpGen.Generic
         }
     }
 
-    /// <summary>
-    /// string is a reference type, so through covariance a Target that is an
-    /// IEnumerable&lt;string&gt; also satisfies the IEnumerable&lt;object&gt; cast in
-    /// SiApiEnumerable_F372CE9B.
-    /// </summary>
-    public static class SiApiEnumerable_CBE911FC
-    {
-        public static unsafe int GetEnumerator(nint arg, Aspose.WrpGen.Interop.PyObjectOutArg* value)
-        {
-            try
-            {
-                // Any Target implementing IEnumerable<string> passes, for example a string[] or a
-                // List<string>. The enumerator then yields the strings one by one, with null
-                // elements included as they are.
-                Aspose.WrpGen.Interop.GenericMarshaler.FromImplInstance(((System.Collections.Generic.IEnumerable<string>)System.Runtime.InteropServices.GCHandle.FromIntPtr(arg).Target).GetEnumerator(), value);
-                return 0;
-            }
-            catch (Aspose.WrpGen.Interop.PyInterruptContextException)
-            {
-                return -1;
-            }
-            catch (System.Exception e)
-            {
-                Aspose.WrpGen.Interop.ExchangeHost.ReportException(e);
-                return -1;
-            }
-        }
-    }
 
     public static class SiApiEnumerable_CE783AEB
     {
@@ -835,33 +807,6 @@ namespace Aspose.WrpGen.Generic
         }
     }
 
-    /// <summary>
-    /// The cast at 754 accepts any Target whose generic element type is a reference type, through
-    /// covariance. A List&lt;string&gt; passes, but a List&lt;long&gt; fails. An ArrayList also
-    /// fails, because it implements only the non-generic IEnumerable.
-    /// </summary>
-    public static class SiApiEnumerable_F372CE9B
-    {
-        public static unsafe int GetEnumerator(nint arg, Aspose.WrpGen.Interop.PyObjectOutArg* value)
-        {
-            try
-            {
-                // Elements are passed to the marshaler as object, so the host sees each item's
-                // runtime type rather than a declared element type.
-                Aspose.WrpGen.Interop.GenericMarshaler.FromImplInstance(((System.Collections.Generic.IEnumerable<object>)System.Runtime.InteropServices.GCHandle.FromIntPtr(arg).Target).GetEnumerator(), value);
-                return 0;
-            }
-            catch (Aspose.WrpGen.Interop.PyInterruptContextException)
-            {
-                return -1;
-            }
-            catch (System.Exception e)
-            {
-                Aspose.WrpGen.Interop.ExchangeHost.ReportException(e);
-                return -1;
-            }
-        }
-    }
 
     /// <summary>
     /// Full helper set as in SiApiEnumerable_BC7FD20C. The same return codes apply: 0 or -1 for

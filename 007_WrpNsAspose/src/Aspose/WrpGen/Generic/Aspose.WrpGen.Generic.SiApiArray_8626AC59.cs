@@ -9,7 +9,6 @@ using Aspose.Imaging;
 using Aspose.PyGC.WrpValueTypes;
 
 using Aspose.WrpGen.Interop;
-using Aspose.WrpGen.Meta;
 using Aspose.WrpGen.Generic;
 
 

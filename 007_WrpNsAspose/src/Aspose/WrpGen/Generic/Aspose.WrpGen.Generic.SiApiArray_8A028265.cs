@@ -8,7 +8,6 @@ using System.Runtime.InteropServices;
 using Aspose.PyGC.WrpValueTypes;
 
 using Aspose.WrpGen.Interop;
-using Aspose.WrpGen.Meta;
 using Aspose.WrpGen.Generic;
 
 

@@ -6,9 +6,7 @@ using System.Collections.Generic;
 using System.Collections.Concurrent;
 using Aspose.PyGC;
 using Aspose.WrpGen.Interop;
-using PythonException = Aspose.WrpGen.Interop.PyExceptionBase;
-using SequenceLength = Aspose.WrpGen.Interop.PyApiUcol.SequenceLength;
-using ListLength = Aspose.WrpGen.Interop.PyApiUcol.ListLength;
+using static Aspose.WrpGen.Interop.PyApiUcol;
 #pragma warning disable 0626
 namespace Aspose.WrpGen.Generic
 {

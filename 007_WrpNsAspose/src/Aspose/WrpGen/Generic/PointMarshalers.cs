@@ -32,7 +32,7 @@ namespace Aspose.WrpGen.Generic
     /// <summary>
     /// The CsToPy layout adds a variant tag at offset 12, and its size of 15 leaves room for it.
     /// </summary>
-    [FieldOffset (12)] public VariantType ktag_1;
+    [FieldOffset (12)] public byte ktag_1;
   }
 
 #pragma warning restore 8500,0169,0649

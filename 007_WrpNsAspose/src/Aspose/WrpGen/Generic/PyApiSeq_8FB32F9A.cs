@@ -4,11 +4,6 @@ using System.Runtime.InteropServices;
 using System.Runtime.Remoting;
 using Aspose.Imaging.ImageFilters.ComplexUtils;
 using Aspose.WrpGen.Interop;
-using Aspose.WrpGen.Collections.Generic;
-using Aspose.WrpGen.Generic.Components;
-using Aspose.WrpGen.Generic.Option;
-using Aspose.WrpGen.Specialized.CoreExtensions.Proxied;
-using Aspose.WrpGen.Utilities;
 using WrpValueTypes = Aspose.PyGC.WrpValueTypes;
 
 

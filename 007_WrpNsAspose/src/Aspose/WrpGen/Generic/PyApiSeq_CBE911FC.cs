@@ -3,12 +3,7 @@ using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
 using System.Runtime.Remoting;
 using Aspose.WrpGen.Interop;
-using Aspose.WrpGen.Collections.Generic;
-using Aspose.WrpGen.Generic.Components;
-using Aspose.WrpGen.Generic.Option;
-using Aspose.WrpGen.Interop.VariantMarshaler;
-using Aspose.WrpGen.Specialized.CoreExtensions.Proxied;
-using Aspose.WrpGen.Utilities;
+using static Aspose.WrpGen.Interop.VariantMarshaler;
 
 
 namespace Aspose.WrpGen.Generic

@@ -3,11 +3,6 @@ using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
 using System.Runtime.Remoting;
 using Aspose.WrpGen.Interop;
-using Aspose.WrpGen.Collections.Generic;
-using Aspose.WrpGen.Generic.Components;
-using Aspose.WrpGen.Generic.Option;
-using Aspose.WrpGen.Specialized.CoreExtensions.Proxied;
-using Aspose.WrpGen.Utilities;
 
 
 namespace Aspose.WrpGen.Generic

@@ -2,12 +2,8 @@ using System;
 using System.Collections.Generic;
 using System.Runtime.InteropServices;
 using Aspose.PyGC;
-using Aspose.PyGC.GcManaged;
-using Aspose.PyGC.WrpCommunication;
 using Aspose.PyGC.WrpValueTypes;
 using Aspose.WrpGen.Interop;
-using Aspose.WrpGen.Interop.Clr;
-using Pair = System.Collections.Generic.KeyValuePair<PyObject, PyObject>;
 namespace Aspose.WrpGen.Generic
 {
     /// <summary>

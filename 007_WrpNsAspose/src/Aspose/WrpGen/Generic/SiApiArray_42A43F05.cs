@@ -10,8 +10,6 @@ using Aspose.Imaging.ExceptionHandling;
 using Aspose.PyGC;
 using Aspose.WrpGen.Interop;
 using Aspose.WrpGen.Generic;
-using Aspose.WrpGen.Portable;
-using Aspose.WrpGen.Portable.Marshaling;
 using PyObj = System.IntPtr;
 
 namespace Aspose.WrpGen.Generic

@@ -4,19 +4,12 @@ using System.Collections.Generic;
 using System.Runtime.InteropServices;
 using Aspose.PyGC;
 
-using IndefArgResolver = Aspose.WrpGen.Interop.IndefArgResolver;
 using GenericMarshaler = Aspose.WrpGen.Interop.GenericMarshaler;
-using SiApiStructBase = Aspose.PyGC.SiApiStructBase;
-using PyObject = Aspose.WrpGen.Interop.PyObject;
-using PyVoid = Aspose.WrpGen.Interop.PyVoid;
 using PyExceptionOrigin = Aspose.WrpGen.Interop.PyExceptionOrigin;
 using ExchangeHost = Aspose.WrpGen.Interop.ExchangeHost;
 using PyInterruptContextException = Aspose.WrpGen.Interop.PyInterruptContextException;
 using PyExceptionFactory = Aspose.WrpGen.Interop.PyExceptionFactory;
-using TypeVarBinder = Aspose.WrpGen.Interop.TypeVarBinder;
 using VariantArg = Aspose.WrpGen.Interop.VariantArg;
-using VarArgResolver = Aspose.WrpGen.Interop.VarArgResolver;
-using SisList = Aspose.WrpGen.Interop.SisList;
 using Aspose.WrpGen.Interop;
 using Aspose.WrpGen.Generic;
 

@@ -6,7 +6,6 @@ using Aspose.PyGC.WrpValueTypes;
 
 using Aspose.WrpGen.Generic;
 using Aspose.WrpGen.Interop;
-using Aspose.WrpGen.Wrapped;
 using System.Runtime.InteropServices;
 
 namespace Aspose.WrpGen.Generic

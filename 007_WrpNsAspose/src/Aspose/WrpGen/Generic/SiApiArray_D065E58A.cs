@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Runtime.InteropServices;
 using Aspose.Imaging;
-using Aspose.PyGC.Runtime;
 using Aspose.WrpGen.Interop;
 
 namespace Aspose.WrpGen.Generic

@@ -3,7 +3,6 @@ using System.Linq;
 using System.Runtime.InteropServices;
 using System.Collections.Generic;
 using Aspose.PyGC;
-using TCtx=Aspose.PyGC.PyThreadContext;
 using Aspose.WrpGen.Interop;
 
 namespace Aspose.WrpGen.Generic

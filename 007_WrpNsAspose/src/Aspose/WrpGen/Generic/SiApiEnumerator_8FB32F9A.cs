@@ -4,8 +4,6 @@ using System.Runtime.InteropServices;
 using System.Runtime.CompilerServices;
 using Aspose.PyGC;
 using Aspose.PyGC.WrpValueTypes;
-using Aspose.PyGC.Metadata;
-using Aspose.PyGC.Differs;
 using Aspose.WrpGen.Interop;
 
 namespace Aspose.WrpGen.Generic

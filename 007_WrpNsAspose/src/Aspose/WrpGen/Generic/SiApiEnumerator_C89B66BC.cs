@@ -9,7 +9,6 @@ namespace Aspose.WrpGen.Generic
 	using Aspose.Imaging;
 	using Aspose.Imaging.FileFormats.Tiff;
 	using Aspose.WrpGen.Interop;
-	using Aspose.WrpGen.Native;
 	using global::Aspose.PyGC.WrpValueTypes;
 
 	/// <summary>

@@ -8,7 +8,6 @@ namespace Aspose.WrpGen.Generic
 	using System.Runtime.InteropServices;
 	using Aspose.Imaging.FileFormats.Emf.Emf.Objects;
 	using Aspose.WrpGen.Interop;
-	using Aspose.WrpGen.Native;
 	using global::Aspose.PyGC.WrpValueTypes;
 
 	/// <summary>

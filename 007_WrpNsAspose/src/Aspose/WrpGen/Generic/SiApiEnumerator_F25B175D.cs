@@ -7,7 +7,6 @@ namespace Aspose.WrpGen.Generic
 	using System.Runtime.CompilerServices;
 	using System.Runtime.InteropServices;
 	using Aspose.WrpGen.Interop;
-	using Aspose.WrpGen.Native;
 	using global::Aspose.PyGC.WrpValueTypes;
 
 	/// <summary>

@@ -3,7 +3,6 @@ using System.Runtime.InteropServices;
 using System.Collections;
 using System.Collections.Generic;
 using Aspose.PyGC;
-using Aspose.WrpGen.Exchange;
 using Aspose.WrpGen.Interop;
 
 using T  = Aspose.Imaging.CmykColor;

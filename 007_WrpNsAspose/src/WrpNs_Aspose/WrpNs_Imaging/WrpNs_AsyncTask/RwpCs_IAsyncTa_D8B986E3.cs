@@ -9,7 +9,7 @@ namespace WrpNs_Aspose.WrpNs_Imaging.WrpNs_AsyncTask
 	/// Forwards the library's task-state calls to a host-side object identified by base.PyObjId, so
 	/// the library can report progress and poll cancellation through the host.
 	/// </summary>
-	internal class RwpCs_IAsyncTa_D8B986E3 : global::Aspose.PyGC.PyObjectHolder, global::Aspose.Imaging.AsyncTask.IAsyncTaskState
+	internal class RwpCs_IAsyncTa_D8B986E3 : global::Aspose.WrpGen.Interop.PyObjectHolder, global::Aspose.Imaging.AsyncTask.IAsyncTaskState
 
 	{
 		public unsafe void IndicateProgress( global::Aspose.Imaging.ProgressManagement.EventType parg_0 )

@@ -2,10 +2,7 @@ using System;
 
 using Aspose.PyGC;
 using Aspose.WrpGen.Interop;
-using Aspose.WrpGen.Reflection;
-using Aspose.WrpGen.Interop.Byref;
 using Aspose.WrpGen.Generic;
-using Aspose.WrpGen.Collections.Generic;
 
 using Aspose.Imaging;
 using Aspose.Imaging.Brushes;

@@ -4,8 +4,6 @@ using System;
 
 using Aspose.PyGC;
 using Aspose.WrpGen.Interop;
-using Aspose.WrpGen.Interop.CustomConstraints;
-using Aspose.WrpGen.Interop.AreaUtils;
 
 namespace WrpNs_Aspose.WrpNs_Imaging.WrpNs_Brushes
 {

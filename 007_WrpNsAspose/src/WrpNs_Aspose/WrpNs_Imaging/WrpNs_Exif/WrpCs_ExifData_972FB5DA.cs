@@ -10,11 +10,6 @@ using UntT8 = System.Byte;
 using UntT16 = System.UInt16;
 using UntT32 = System.UInt32;
 using HandleT = global::System.IntPtr;
-using if_346BD9F9 = global::Aspose.WrpGen.Interop.IUnmanagedArray<global::Aspose.WrpGen.Interop.VariantArg>;
-using if_36A44493 = global::Aspose.WrpGen.Interop.IUnmanagedArray<System.Double>;
-using if_DAEFD09B = global::Aspose.WrpGen.Interop.IUnmanagedArray<global::Aspose.Imaging.FileFormats.Tiff.TiffRational>;
-using if_77CB4DD4 = global::Aspose.WrpGen.Interop.IUnmanagedArray<global::Aspose.Imaging.FileFormats.Tiff.TiffSRational>;
-using if_8740AD38 = global::Aspose.WrpGen.Interop.IUnmanagedArray<global::Aspose.Imaging.Exif.ExifValue>;
 
 namespace WrpNs_Aspose.WrpNs_Imaging.WrpNs_Exif
 {

@@ -3,7 +3,6 @@ using Aspose.Imaging;
 using Aspose.Imaging.Extensions;
 using System;
 using Aspose.WrpGen.Interop;
-using Aspose.PyGC.PyGCCore;
 using Aspose.PyGC.WrpValueTypes;
 
 namespace WrpNs_Aspose.WrpNs_Imaging.WrpNs_Extensions

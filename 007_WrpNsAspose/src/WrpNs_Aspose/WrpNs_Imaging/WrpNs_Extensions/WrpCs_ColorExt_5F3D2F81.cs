@@ -4,7 +4,6 @@ using Aspose.Imaging.Extensions;
 using System;
 using System.Runtime.InteropServices;
 using Aspose.WrpGen.Interop;
-using Aspose.PyGC.PyGCCore;
 using Aspose.PyGC.WrpValueTypes;
 
 namespace WrpNs_Aspose.WrpNs_Imaging.WrpNs_Extensions

@@ -7,9 +7,7 @@ using Aspose.PyGC.WrpGen.Generic;
 using Aspose.WrpGen.Generic;
 #endif
 using Aspose.WrpGen.Interop;
-using Aspose.WrpGen.Interop.PyBasicTypes;
 using NetEnum=System.Enum;
-using SysPyEnum=Aspose.WrpGen.Generic.SysPyEnum;
 namespace WrpNs_Aspose.WrpNs_Imaging.WrpNs_ImageOptions
 {
     public static class WrpCs_ApngOpti_5DBF322B

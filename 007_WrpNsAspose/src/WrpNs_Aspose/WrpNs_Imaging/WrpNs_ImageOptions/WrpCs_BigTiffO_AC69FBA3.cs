@@ -7,9 +7,7 @@ using Aspose.PyGC.WrpGen.Generic;
 using Aspose.WrpGen.Generic;
 #endif
 using Aspose.WrpGen.Interop;
-using Aspose.WrpGen.Interop.PyBasicTypes;
 using NetEnum=System.Enum;
-using SysPyEnum=Aspose.WrpGen.Generic.SysPyEnum;
 using FFE=Aspose.Imaging.FileFormats.Tiff.Enums;
 namespace WrpNs_Aspose.WrpNs_Imaging.WrpNs_ImageOptions
 {

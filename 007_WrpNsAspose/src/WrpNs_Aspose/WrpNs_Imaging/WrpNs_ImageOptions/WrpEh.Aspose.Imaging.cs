@@ -1,11 +1,6 @@
 using System;
 using Aspose.WrpGen.Interop;
 using Aspose.WrpGen.Generic;
-using Aspose.WrpGen.Interop.Services.Common;
-using Aspose.WrpGen.Interop.Services.Sections;
-using Aspose.WrpGen.Interop.Services.Collections;
-using Aspose.WrpGen.Interop.Services.Text;
-using Aspose.WrpGen.Exceptions;
 
 #pragma warning disable CS1591, CS1573
 

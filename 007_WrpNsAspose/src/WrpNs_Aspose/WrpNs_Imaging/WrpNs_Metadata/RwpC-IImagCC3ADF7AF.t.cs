@@ -6,7 +6,7 @@ namespace WrpNs_Aspose.WrpNs_Imaging.WrpNs_Metadata
     using Aspose.Imaging.Exif;
     using Aspose.Imaging.Xmp;
 
-    internal  class RwpCs_IImageMe_ADF7AF13 : Aspose.PyGC.PyObjectHolder, Aspose.Imaging.Metadata.IImageMetadataFormat
+    internal  class RwpCs_IImageMe_ADF7AF13 : Aspose.WrpGen.Interop.PyObjectHolder, Aspose.Imaging.Metadata.IImageMetadataFormat
     {
     }
 }

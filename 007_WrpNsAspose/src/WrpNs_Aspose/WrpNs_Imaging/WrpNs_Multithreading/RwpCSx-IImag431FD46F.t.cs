@@ -17,7 +17,7 @@ namespace WrpNs_Aspose.WrpNs_Imaging.WrpNs_Multithreading
     using float32 = System.Single;
     using float64 = System.Double;
 
-    internal  class RwpCs_IInterru_B719FECD : Aspose.PyGC.PyObjectHolder, Aspose.Imaging.Multithreading.IInterruptMonitor
+    internal  class RwpCs_IInterru_B719FECD : Aspose.WrpGen.Interop.PyObjectHolder, Aspose.Imaging.Multithreading.IInterruptMonitor
     {
         /////   <summary>
         /////   Interrupt the thread that this InterruptMonitor instance is associated. The IsInterrupted property will be set to true.

@@ -47,7 +47,7 @@ namespace Aspose.WrpGen.Generic
 		{
 			try {
 				var list = ((AspNs.FileFormats.Psd.Layers.ILayerResourceLoader[])((GCHandle)(listPtr)).Target);
-				var twinValue =  GenericMarshaler.ToTwinOrgnInstance<AspNs.FileFormats.Psd.Layers.ILayerResourceLoader, Aspose.WrpGen.WrpNs_Aspose.WrpNs_PSD.WrpNs_FileFormats.WrpNs_Psd.WrpNs_Layers.RwpCs_ILayerRe_8C6966F4>(iarg_0);
+				var twinValue =  GenericMarshaler.ToTwinOrgnInstance<AspNs.FileFormats.Psd.Layers.ILayerResourceLoader, global::WrpNs_Aspose.WrpNs_PSD.WrpNs_FileFormats.WrpNs_Psd.WrpNs_Layers.RwpCs_ILayerRe_8C6966F4>(iarg_0);
 				// An empty array falls straight through to 0.
 				for (int idx = 0; idx < list.Length; ++idx) {
 					if (EqualityComparer<AspNs.FileFormats.Psd.Layers.ILayerResourceLoader>.Default.Equals(list[idx], twinValue)) {
@@ -106,7 +106,7 @@ namespace Aspose.WrpGen.Generic
 				if ((index < 0) || (index >= list.Length)) {
 					return 2;  // ERR_INDEX_OUT_OF_RANGE
 				}
-				list[index] = GenericMarshaler.ToTwinOrgnInstance<AspNs.FileFormats.Psd.Layers.ILayerResourceLoader, Aspose.WrpGen.WrpNs_Aspose.WrpNs_PSD.WrpNs_FileFormats.WrpNs_Psd.WrpNs_Layers.RwpCs_ILayerRe_8C6966F4>(iarg_0);
+				list[index] = GenericMarshaler.ToTwinOrgnInstance<AspNs.FileFormats.Psd.Layers.ILayerResourceLoader, global::WrpNs_Aspose.WrpNs_PSD.WrpNs_FileFormats.WrpNs_Psd.WrpNs_Layers.RwpCs_ILayerRe_8C6966F4>(iarg_0);
 				return 0;  // STATUS_OK
 			} catch (PyInterruptContextException) {
 				return 3;  // PYTHON_EXCEPT
@@ -123,7 +123,7 @@ namespace Aspose.WrpGen.Generic
 		{
 			try {
 				var list = (AspNs.FileFormats.Psd.Layers.ILayerResourceLoader[])((GCHandle)(listPtr)).Target;
-				list[index] = GenericMarshaler.ToTwinOrgnInstance<AspNs.FileFormats.Psd.Layers.ILayerResourceLoader, Aspose.WrpGen.WrpNs_Aspose.WrpNs_PSD.WrpNs_FileFormats.WrpNs_Psd.WrpNs_Layers.RwpCs_ILayerRe_8C6966F4>(iarg_0);
+				list[index] = GenericMarshaler.ToTwinOrgnInstance<AspNs.FileFormats.Psd.Layers.ILayerResourceLoader, global::WrpNs_Aspose.WrpNs_PSD.WrpNs_FileFormats.WrpNs_Psd.WrpNs_Layers.RwpCs_ILayerRe_8C6966F4>(iarg_0);
 			} catch (PyInterruptContextException) {
 				return;  // PYTHON_EXCEPT
 			} catch (Exception ex) {
@@ -250,7 +250,7 @@ namespace Aspose.WrpGen.Generic
 				}
 				// When start is not below end, including a start past the length, this returns -1
 				// without calling IndexOf, which would throw for such a range.
-				return (start < end) ? Array.IndexOf(list, GenericMarshaler.ToTwinOrgnInstance<AspNs.FileFormats.Psd.Layers.ILayerResourceLoader, Aspose.WrpGen.WrpNs_Aspose.WrpNs_PSD.WrpNs_FileFormats.WrpNs_Psd.WrpNs_Layers.RwpCs_ILayerRe_8C6966F4>(iarg_0), start, (end - start)) : -1;
+				return (start < end) ? Array.IndexOf(list, GenericMarshaler.ToTwinOrgnInstance<AspNs.FileFormats.Psd.Layers.ILayerResourceLoader, global::WrpNs_Aspose.WrpNs_PSD.WrpNs_FileFormats.WrpNs_Psd.WrpNs_Layers.RwpCs_ILayerRe_8C6966F4>(iarg_0), start, (end - start)) : -1;
 			} catch (PyInterruptContextException) {
 				return -1;  // ERR_PYTHON_RUNTIME_ERROR
 			} catch (Exception ex) {
@@ -266,7 +266,7 @@ namespace Aspose.WrpGen.Generic
 		{
 			try {
 				var list = ((AspNs.FileFormats.Psd.Layers.ILayerResourceLoader[])((GCHandle)(listPtr)).Target);
-				var twinValue =  GenericMarshaler.ToTwinOrgnInstance<AspNs.FileFormats.Psd.Layers.ILayerResourceLoader, Aspose.WrpGen.WrpNs_Aspose.WrpNs_PSD.WrpNs_FileFormats.WrpNs_Psd.WrpNs_Layers.RwpCs_ILayerRe_8C6966F4>(iarg_0);
+				var twinValue =  GenericMarshaler.ToTwinOrgnInstance<AspNs.FileFormats.Psd.Layers.ILayerResourceLoader, global::WrpNs_Aspose.WrpNs_PSD.WrpNs_FileFormats.WrpNs_Psd.WrpNs_Layers.RwpCs_ILayerRe_8C6966F4>(iarg_0);
 				var count = 0;
 				for (int idx = 0; idx < list.Length; ++idx) {
 					if (EqualityComparer<AspNs.FileFormats.Psd.Layers.ILayerResourceLoader>.Default.Equals(list[idx], twinValue)) {

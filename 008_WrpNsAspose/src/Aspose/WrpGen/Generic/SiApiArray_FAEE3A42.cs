@@ -16,7 +16,7 @@ namespace Aspose.WrpGen.Generic
     /// <summary>
     /// Defines an array represented as SI API generic type.
     /// </summary>
-    public static class SiApiArray_FAEE3A42
+    public static partial class SiApiArray_FAEE3A42
     {
         /// <summary>
         /// Represents CPython method which returns sequence length.

@@ -27,7 +27,7 @@ namespace Aspose.WrpGen.Generic
                     global::System.Collections.Generic.IEnumerator<System.Drawing.Color> instance_arg = ((global::System.Collections.Generic.IEnumerator<System.Drawing.Color>)GCHandle.FromIntPtr(arg).Target);
                     if (instance_arg.MoveNext())
                     {
-                        *oarg_0 = WrpQr_Color_186684281.FromInstance(instance_arg.Current, PyExceptionOrigin.PyInterrupt);
+                        *oarg_0 = WrpQr_Color_18668428.FromInstance(instance_arg.Current, PyExceptionOrigin.PyInterrupt);
                         return 0;
                     }
                 return 1;

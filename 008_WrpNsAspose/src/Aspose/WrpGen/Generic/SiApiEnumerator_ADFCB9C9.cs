@@ -9,6 +9,7 @@ namespace Aspose.WrpGen.Generic
     using Aspose.PSD;
     using Aspose.PSD.FileFormats.Psd.Layers;
     using Aspose.PSD.FileFormats.Psd.Layers.LayerResources;
+    using Color = System.Drawing.Color;
     using Aspose.PyGC.WrpValueTypes;
     
     /// <summary>

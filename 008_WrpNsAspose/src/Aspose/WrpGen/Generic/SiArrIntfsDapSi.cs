@@ -547,7 +547,7 @@ namespace Aspose.WrpGen.Generic
     /// Same list protocol for a LayerResource array, except that elements cross the boundary as
     /// plain object handles rather than VariantArg values.
     /// </summary>
-    public static class SiApiArray_F99DA6D9
+    public static partial class SiApiArray_F99DA6D9
     {
         #region op_Length
 

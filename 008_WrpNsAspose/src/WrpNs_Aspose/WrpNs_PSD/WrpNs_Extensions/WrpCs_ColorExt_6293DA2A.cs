@@ -25,7 +25,7 @@ namespace WrpNs_Aspose.WrpNs_PSD.WrpNs_Extensions
             {
                 // Colour is a struct, so it arrives as a variant and is copied out. The result
                 // goes back through a dedicated struct wrapper rather than an object handle.
-                return WrpQr_Color_186684281.FromInstance(ColorExtensions.ToGdiColor(GenericMarshaler.ToStcInstance<Aspose.PSD.Color>(iarg_0)), PyExceptionOrigin.PyInterrupt);
+                return WrpQr_Color_18668428.FromInstance(ColorExtensions.ToGdiColor(GenericMarshaler.ToStcInstance<Aspose.PSD.Color>(iarg_0)), PyExceptionOrigin.PyInterrupt);
             }
             catch (PyInterruptContextException) { return 0; }
             catch (Exception ex) { ExchangeHost.ReportException(ex); return 0; }

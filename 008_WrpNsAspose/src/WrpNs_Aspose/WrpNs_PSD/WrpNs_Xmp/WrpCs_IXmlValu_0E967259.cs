@@ -104,7 +104,7 @@ namespace WrpNs_Aspose.WrpNs_PSD.WrpNs_Xmp
         public static unsafe int btp_IsAssignable(global::Aspose.WrpGen.Interop.VariantArg* iarg_0)
         {
             // No try block, so a null or bad argument throws to the caller.
-            return global::Aspose.WrpGen.Interop.GenericMarshaler.ToDualGensNotNullInstance(iarg_0) is @global::Aspose.PSD.Xmp.IXmlValue ? 1 : 0;
+            return global::Aspose.WrpGen.Interop.GenericMarshaler.ToDualGensNotNullInstance(iarg_0) is global::Aspose.PSD.Xmp.IXmlValue ? 1 : 0;
         }
 
         public static unsafe int btp_TypeOf(nint* oarg_0)

@@ -164,7 +164,7 @@ namespace WrpNs_Aspose.WrpNs_PSD.WrpNs_Xmp
         /// </summary>
         public static int btp_IsAssignable(nint iarg_0)
         {
-            return global::Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(iarg_0) is @global::Aspose.PSD.Xmp.LangAlt ? 1 : 0;
+            return global::Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(iarg_0) is global::Aspose.PSD.Xmp.LangAlt ? 1 : 0;
         }
 
         /// <summary>

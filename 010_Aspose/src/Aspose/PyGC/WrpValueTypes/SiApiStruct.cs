@@ -16,6 +16,9 @@ namespace Aspose.PyGC.WrpValueTypes
 
         public SiApiStruct(T value) => Value = value;
 
+        /// <summary>Wraps a boxed value (the factories the glue hands the host take object).</summary>
+        public SiApiStruct(object value) => Value = (T) value;
+
         public object Target => Value;
 
         public string ToStringOf() => Value?.ToString();

@@ -5,6 +5,10 @@ namespace Aspose.WrpGen.Interop
     /// </summary>
     public static class ArgKind
     {
+        public const int Obj = VariantKind.Object;
+        public const int Interop = VariantKind.Object;
+        public const int PythonSequence = VariantKind.PySequence;
+        public const int PythonList = VariantKind.PyList;
         public const int Info = VariantKind.Object;
         public const int ExtObj = VariantKind.Object;
         public const int U8 = VariantKind.Object;

@@ -12,6 +12,19 @@ namespace Aspose.WrpGen.Interop
     public static unsafe class GenericMarshaler
     {
         public const string UnmanagedPrefix = "Wrp_";
+        /// <summary>VariantArg.Kind: Direct is the object itself (see VariantKind).</summary>
+        public static class InstanceKind { public const int Direct = VariantKind.Object; }
+
+        /// <summary>VariantArg.Kind values under the names some ToProtoArray helpers use (see VariantKind).</summary>
+        public const int VarKind_WrpObject = VariantKind.Object;
+        public const int VarKind_PyListFast = VariantKind.PyList;
+        public const int VarKind_PySequenceFast = VariantKind.PySequence;
+
+        /// <summary>The zero handle entry points return after an interrupt.</summary>
+        public static class Unmanaged { public const nint IntPtrZero = 0; }
+
+        /// <summary>Whether IndexBy was given a start/stop bound: None (0) means not given.</summary>
+        public enum McgStartStopFlag { None = 0, Given = 1 }
         public const string ImplBtp_IsAssignableName = "btp_IsAssignable";
         public const nint NullPtr = 0;
         public const nint pyNull = 0;
@@ -89,6 +102,10 @@ namespace Aspose.WrpGen.Interop
 
         public static object ToVarInstance(VariantArg* frame) => ToDualGensInstance(frame);
 
+        /// <summary>A holder of the host object objId; ownsReference true hands the caller's reference over (see ProtoObjectMarshaler.ToPyObjHolder).</summary>
+        internal static T ToPyObjHolder<T>(nint objId, bool ownsReference = false, PyObjectHolderScope scope = null) where T : PyObjectHolder, new() =>
+            ProtoObjectMarshaler.ToPyObjHolder<T>(objId, ownsReference, scope);
+
         /// <summary>The same operations on a VariantArg the host passes by reference (in).</summary>
         public static object ToDualGensInstance(in VariantArg arg) => ToDualGensInstance(arg.Kind, arg.Value);
 
@@ -128,6 +145,8 @@ namespace Aspose.WrpGen.Interop
         }
 
         public static string ToString(PyStringArg* arg) => arg is null ? null : arg->ToString();
+
+        public static string ToString(ref PyStringArg arg) => arg.ToString();
 
         /// <summary>
         /// A host string made from the UTF-16 chars; null gives 0. A builder that fails (returns 0)
@@ -170,7 +189,7 @@ namespace Aspose.WrpGen.Interop
         /// </summary>
         public static DateTime ToDateTime(long ticks) => new(ticks);
 
-        public static void FromDateTime(DateTime value, long* ticks) => *ticks = value.Ticks;
+        public static void FromDateTime(DateTime value, long* intPtr) => *intPtr = value.Ticks;
 
         public static nint FromDateTime(DateTime value, PyExceptionOrigin origin) => FromObjInstance(value);
 

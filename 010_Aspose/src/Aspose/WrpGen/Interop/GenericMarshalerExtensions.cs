@@ -31,6 +31,8 @@ namespace Aspose.WrpGen.Interop
 
         public static nint FromObjInstance(this object instance) => GenericMarshaler.FromObjInstance(instance);
 
+        public static nint FromGuid(this Guid value) => GenericMarshaler.FromGuid(value);
+
         public static nint FromNotNullInstance(this object instance) => GenericMarshaler.FromNotNullInstance(instance);
 
         public static nint FromObjInstance<T>(this T instance) => GenericMarshaler.FromObjInstance<T>(instance);

@@ -5,6 +5,8 @@ namespace Aspose.WrpGen.Interop
     {
         Success = 0,
         IndexError = 2,
+        /// <summary>Pop from an empty list (1, apart from 2 for an index out of range).</summary>
+        IndexError2 = 1,
         OperatorError = -1,
     }
 }

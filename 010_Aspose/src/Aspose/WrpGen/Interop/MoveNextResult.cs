@@ -15,5 +15,6 @@ namespace Aspose.WrpGen.Interop
         success = MoreItems,
         endReached = Eof,
         Ok = MoreItems,
+        OK = MoreItems,
     }
 }

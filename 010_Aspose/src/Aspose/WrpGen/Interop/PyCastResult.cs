@@ -9,5 +9,8 @@ namespace Aspose.WrpGen.Interop
         Failed = 0,
         /// <summary>The cast was done and the result written out.</summary>
         Ok = 1,
+        CantCast = Failed,
+        ReTypeCasted = Ok,
+        UnknownError = Error,
     }
 }

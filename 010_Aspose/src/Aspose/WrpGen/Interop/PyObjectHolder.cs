@@ -39,6 +39,9 @@ namespace Aspose.WrpGen.Interop
 
         #endregion // IPyObjectHolder Implementation
 
+        /// <summary>A twin the host handed in, as the library interface it stands for.</summary>
+        public static T CastToCsTwinOrgn<T>(T twin) => twin;
+
         public PyObjectHolder(IntPtr objId)
         {
             // The constructor calls SetHandle, so a second SetHandle call on this instance always

@@ -11,6 +11,9 @@ namespace Aspose.WrpGen.Interop
         public char* Data;
         public int Length;
 
+        /// <summary>Named by [MarshalUsing] on entry points that take a PyStringArg*.</summary>
+        public static class Marshaller { }
+
         public override string ToString() => Data is null ? null! : new string(Data, 0, Length);
     }
 }

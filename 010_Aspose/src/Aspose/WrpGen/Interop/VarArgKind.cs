@@ -5,6 +5,9 @@ namespace Aspose.WrpGen.Interop
     /// </summary>
     public static class VarArgKind
     {
+        public const int debug_Null = VariantKind.Object;
+        public const int debug_List = VariantKind.PyList;
+        public const int debug_Sequence = VariantKind.PySequence;
         public const int Direct = VariantKind.Object;
         public const int Primitive = VariantKind.Object;
         public const int Reference = VariantKind.Object;

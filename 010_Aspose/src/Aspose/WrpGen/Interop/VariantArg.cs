@@ -13,6 +13,21 @@ namespace Aspose.WrpGen.Interop
         public int Kind;
         public nint Value;
 
+        /// <summary>Named by [MarshalUsing] on entry points that take a VariantArg*.</summary>
+        public static class Marshaller { }
+
+        public static class Nature
+        {
+            public const int StObject = Interop.VariantKind.Object;
+            public const int StFixedArray = Interop.VariantKind.Object;
+            public const int StPyList = Interop.VariantKind.PyList;
+            public const int StPySequence = Interop.VariantKind.PySequence;
+        }
+        public static class ObjectKind { public const int Managed = Interop.VariantKind.Object; }
+        public static class TypeKind { public const int ManagedPointer = Interop.VariantKind.Object; }
+        public static class SrcKind { public const int Reference = Interop.VariantKind.Object; }
+        public static class sapi_Marshaler_IInteropMarshaler { public const int Kind_ObjInstance = Interop.VariantKind.Object; }
+
         /// <summary>Names of the Kind values, as some glue spells them.</summary>
         public static class VariantKind
         {
@@ -37,12 +52,17 @@ namespace Aspose.WrpGen.Interop
         public static class ValueKind { public const int Managed = Interop.VariantKind.Object; }
         public static class ValueTypeId { public const int StdObject = Interop.VariantKind.Object; }
         public static class DataKind { public const int Object = Interop.VariantKind.Object; }
-        public static class VarKind { public const int Instance = Interop.VariantKind.Object; public const int StdObj = Interop.VariantKind.Object; }
+        public static class VarKind {
+        public const int ObjHandle = Interop.VariantKind.Object; public const int Instance = Interop.VariantKind.Object; public const int StdObj = Interop.VariantKind.Object; }
         public static class ArgType { public const int Object = Interop.VariantKind.Object; }
         public static class KeyValueKind { public const int PrefHandle = Interop.VariantKind.Object; }
         public static class KindEnum { public const int Prim = Interop.VariantKind.SiApiStruct; }
 
         public const int KindObjInstance = Interop.VariantKind.Object;
+        public const int Kind_VarInst = Interop.VariantKind.Object;
+        public static class EvKind { public const int PJObject = Interop.VariantKind.SiApiStruct; }
+        public static class ArgumentKind { public const int Raw = Interop.VariantKind.Object; public const int ProtoObject = Interop.VariantKind.SiApiStruct; }
+        public static class ArgTypes_t { public const int Instance = Interop.VariantKind.Object; }
         public const int Kind_ObjInstance = Interop.VariantKind.Object;
         public const int KindValueType = Interop.VariantKind.SiApiStruct;
         public const int KindPyList = Interop.VariantKind.PyList;
@@ -53,6 +73,7 @@ namespace Aspose.WrpGen.Interop
 
         public static class VariantArgKind
         {
+        public const int ObjectReference = Interop.VariantKind.Object;
             public const int WrpRec = Interop.VariantKind.SiApiStruct;
         }
 
@@ -83,6 +104,11 @@ namespace Aspose.WrpGen.Interop
 
         public static class Kinds
         {
+        public const int Object = Interop.VariantKind.Object;
+        public const int PyObjPointer = Interop.VariantKind.Object;
+        public const int PyListPointer = Interop.VariantKind.PyList;
+        public const int PySequencePointer = Interop.VariantKind.PySequence;
+        public const int ExoticType = Interop.VariantKind.Object;
             public const int SiApiStruct = Interop.VariantKind.SiApiStruct;
         }
 
@@ -124,6 +150,11 @@ namespace Aspose.WrpGen.Interop
 
         public static class ArgKind
         {
+        public const int Direct = Interop.VariantKind.Object;
+        public const int Object = Interop.VariantKind.Object;
+        public const int PyObject = Interop.VariantKind.Object;
+        public const int PyList = Interop.VariantKind.PyList;
+        public const int PySeq = Interop.VariantKind.PySequence;
             public const int AKND_TWIN = Interop.VariantKind.Object;
             public const int AKND_LIST = Interop.VariantKind.PyList;
             public const int AKND_SEQ = Interop.VariantKind.PySequence;

@@ -5,6 +5,19 @@ namespace Aspose.WrpGen.Interop
     /// </summary>
     public static class VariantArgKind
     {
+        public const int ClrObject = VariantKind.Object;
+        public const int Single = VariantKind.Object;
+        public const int PyWrp = VariantKind.SiApiStruct;
+        public const int VaK_Handle = VariantKind.Object;
+        public const int SiApi_Class = VariantKind.Object;
+        public const int Raw = VariantKind.Object;
+        public const int PyGC = VariantKind.Object;
+        public const int NotNull = VariantKind.Object;
+        public const int ManagedObj = VariantKind.Object;
+        public const int LhsObject = VariantKind.Object;
+        public const int GpRef = VariantKind.Object;
+        public const int PythonSequence = VariantKind.PySequence;
+        public const int SiApiHandle = VariantKind.Object;
         public const int Arg = VariantKind.Object;
         public const int Direct = VariantKind.Object;
         public const int Dotnet = VariantKind.Object;
@@ -50,6 +63,7 @@ namespace Aspose.WrpGen.Interop
         public const int VariantArgList = VariantKind.PyList;
         public const int VariantArgTuple = VariantKind.PySequence;
         public const int PySeq = VariantKind.PySequence;
+        public const int PyManaged = VariantKind.SiApiStruct;
     }
 
     public static class VariantObjectKind

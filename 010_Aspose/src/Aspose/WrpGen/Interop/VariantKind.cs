@@ -6,6 +6,20 @@ namespace Aspose.WrpGen.Interop
     /// </summary>
     public static class VariantKind
     {
+        public const int Value = Object;
+        public const int TypeObject = Object;
+        public const int CsVariant = Object;
+        public const int Variant = Object;
+        public const int PyTuple = PySequence;
+        public const int Pointer = Object;
+        public const int IntPtr = Object;
+        public const int GCHandle = Object;
+        public const int SequenceObject = PySequence;
+        public const int PyBuff = PySequence;
+        public const int ListObject = PyList;
+        public const int PyAnySeq = PySequence;
+        public const int PyAnyList = PyList;
+        public const int NullP = Object;
         public const int BTP_VK_OBJREF = Object;
         public const int Common = Object;
         public const int Core = Object;

@@ -4,6 +4,7 @@ namespace Aspose.WrpGen.Interop
     public static class WrpTypeKind
     {
         public const int ApiStruct = VariantKind.SiApiStruct;
+        public const int Any = VariantKind.Object;
         public const int WPK_SI_API_STRUCT = VariantKind.SiApiStruct;
     }
 }

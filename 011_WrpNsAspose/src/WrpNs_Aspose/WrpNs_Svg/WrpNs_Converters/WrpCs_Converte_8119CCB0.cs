@@ -862,9 +862,7 @@ namespace WrpNs_Aspose.WrpNs_Svg.WrpNs_Converters
         {
             try
             {
-                // A bare null converts to any pointer type. The cast gives it the PyStringArg*
-                // type, which decides the match if ToProtoStream has overloads with other pointer
-                // parameters.
+                // ToProtoStream's second argument is an optional hint; none is passed.
                 Aspose.Svg.Converters.Converter.ConvertImageToSVG((Aspose.Svg.ImageVectorization.ImageVectorizerConfiguration)(Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_0)), Aspose.WrpGen.Interop.WrpStream.ToProtoStream(arg_1, null), Aspose.WrpGen.Interop.GenericMarshaler.ToString(arg_2));
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException)

@@ -128,7 +128,7 @@ namespace Aspose.WrpGen.Generic
             IEnumerator<global::Aspose.Tasks.CalendarException> enumerator = null;
             // Kind 0 means the handle holds the object directly; any other kind means it holds a
             // wrapped struct whose Target is the real value.
-            byte isRef = (*srcPtr).Kind;
+            byte isRef = (byte)(*srcPtr).Kind;
             
             try
             {

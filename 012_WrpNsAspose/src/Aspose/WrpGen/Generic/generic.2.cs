@@ -12,7 +12,7 @@ namespace Aspose.WrpGen.Generic
   public static class SiApiCntList_F5F65BB9
   {
     private static CntListSortHelper<global::Aspose.Tasks.WorkWeek> btp_mLoToHiSort = new CntListSortHelper<global::Aspose.Tasks.WorkWeek>();
-    private static CntListSortHelper<global::Aspose.Tasks.WorkWeek> btp_mHiToLoSort = new CntListSortHelper<global::Aspose.Tasks.WorkWeek>(hiToLo : true);
+    private static CntListSortHelper<global::Aspose.Tasks.WorkWeek> btp_mHiToLoSort = new CntListSortHelper<global::Aspose.Tasks.WorkWeek>(reverse: true);
 
 
     public static unsafe int SqGetItem(global::System.IntPtr listPtr, int index, void** argOut_0)

@@ -3,7 +3,7 @@ using System.Runtime.CompilerServices;
 using Aspose.WrpGen.Interop;
 using Aspose.WrpGen.Generic;
 using _Self = Aspose.Tasks.Leveling.LevelingOptions;
-namespace GarvaLin.WrpNs_Tasks.WrpNs_Leveling {
+namespace WrpNs_Aspose.WrpNs_Tasks.WrpNs_Leveling {
     /// <summary>
     /// Exposes LevelingOptions to the host: a constructor, property accessors and type tests. The
     /// getters and setters return no status, so a failure leaves the out value untouched and is

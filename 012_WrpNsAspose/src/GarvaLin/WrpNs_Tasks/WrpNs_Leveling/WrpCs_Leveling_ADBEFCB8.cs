@@ -3,7 +3,7 @@ using System.Runtime.CompilerServices;
 using Aspose.WrpGen.Interop;
 using Aspose.WrpGen.Generic;
 using _Self = Aspose.Tasks.Leveling.LevelingOrder;
-namespace GarvaLin.WrpNs_Tasks.WrpNs_Leveling {
+namespace WrpNs_Aspose.WrpNs_Tasks.WrpNs_Leveling {
     /// <summary>
     /// Exposes the LevelingOrder enum to the host as an int, with the same return codes as the
     /// other enum wrappers: 1 for success, 0 for a type mismatch, and -1 for an exception in the

@@ -3,7 +3,7 @@ using System.Runtime.CompilerServices;
 using Aspose.WrpGen.Interop;
 using Aspose.WrpGen.Generic;
 using _Self = Aspose.Tasks.Leveling.LevelingResult;
-namespace GarvaLin.WrpNs_Tasks.WrpNs_Leveling {
+namespace WrpNs_Aspose.WrpNs_Tasks.WrpNs_Leveling {
     /// <summary>
     /// Exposes LevelingResult to the host: a constructor and type tests, which report failures
     /// through ExchangeHost.

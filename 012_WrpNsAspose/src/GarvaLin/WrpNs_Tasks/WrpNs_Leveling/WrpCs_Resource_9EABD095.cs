@@ -3,7 +3,7 @@ using System.Runtime.CompilerServices;
 using Aspose.WrpGen.Interop;
 using Aspose.WrpGen.Generic;
 using _Self = Aspose.Tasks.Leveling.ResourceLeveler;
-namespace GarvaLin.WrpNs_Tasks.WrpNs_Leveling {
+namespace WrpNs_Aspose.WrpNs_Tasks.WrpNs_Leveling {
     /// <summary>
     /// Static leveling operations for the host. The project and options arrive as handles and are
     /// cast directly, so a wrong type is reported as an exception.

@@ -3,7 +3,7 @@ using System.Runtime.CompilerServices;
 using Aspose.WrpGen.Interop;
 using Aspose.WrpGen.Generic;
 using _Self = Aspose.Tasks.Primavera.PrimaveraDurationType;
-namespace GarvaLin.WrpNs_Tasks.WrpNs_Primavera {
+namespace WrpNs_Aspose.WrpNs_Tasks.WrpNs_Primavera {
     /// <summary>
     /// Exposes the PrimaveraDurationType enum to the host as a plain int; every entry point reports
     /// failures through ExchangeHost instead of letting an exception cross the boundary.

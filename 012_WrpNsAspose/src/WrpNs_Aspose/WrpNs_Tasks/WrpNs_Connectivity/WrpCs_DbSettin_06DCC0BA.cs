@@ -28,7 +28,7 @@ using WrpNs_Aspose.WrpNs_Tasks.WrpNs_Visualization;
 using Aspose.WrpGen.Interop;
 using RwpNs_System = WrpNs_System;
 using Aspose.WrpGen.Generic;
-using RwpCs_IProgres_CD28A6A6 = global::GarvaLin.WrpNs_Tasks.RwpCs_IProgres_CD28A6A6;
+using RwpCs_IProgres_CD28A6A6 = global::WrpNs_Aspose.WrpNs_Tasks.RwpCs_IProgres_CD28A6A6;
 
 namespace WrpNs_Aspose.WrpNs_Tasks.WrpNs_Connectivity
 {

@@ -362,7 +362,7 @@ public static class WrpCs_Cell_AED82F9F
         try
         {
             // Write out result; obj_new(object)
-            Aspose.Words.TableCollection vlRes = (((Aspose.Words.Tables.Cell)(GenericMarshaler.ToObjInstance(arg_self))).Tables);
+            Aspose.Words.Tables.TableCollection vlRes = (((Aspose.Words.Tables.Cell)(GenericMarshaler.ToObjInstance(arg_self))).Tables);
             // Write out the result.
             return GenericMarshaler.FromObjInstance(vlRes);
         }

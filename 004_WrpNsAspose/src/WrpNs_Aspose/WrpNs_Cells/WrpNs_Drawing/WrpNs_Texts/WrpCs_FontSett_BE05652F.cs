@@ -597,7 +597,7 @@ namespace WrpNs_Aspose.WrpNs_Cells.WrpNs_Drawing.WrpNs_Texts
         {
             try
             {
-                global::Aspose.WrpGen.Interop.IConvertibleToObj itoObj = GenericMarshaler.ToNotNullInstance(iarg_0);
+                object itoObj = GenericMarshaler.ToNotNullInstance(iarg_0);
                 switch (itoObj)
                 {
                     case global::Aspose.Cells.Drawing.Texts.FontSettingCollection instance:

@@ -1,10 +1,4 @@
-using Aspose.WrpGen.Expt.Interfaces;
-using Aspose.WrpGen.Generic.Exceptions;
-using Aspose.WrpGen.Generic.Interfaces;
-using Aspose.WrpGen.Generic.Metadata;
-using Aspose.WrpGen.Generic.Services;
 using Aspose.WrpGen.Generic;
-using Aspose.WrpGen.Interop.Metadata;
 using Aspose.WrpGen.Interop;
 using System.Runtime.CompilerServices;
 using System;

@@ -3,11 +3,8 @@
 // </auto-generated>
 #pragma warning disable
 
-using PyPotoArgRefObj = Aspose.WrpGen.Interop.PythonSideConsumingVariantArg<nint>;
 using SiImplDoArrayCls = Aspose.WrpGen.Generic.SiApiArray_AB001DF4;
 
-using PyPotoArgApiArr_IColorPalette = Aspose.WrpGen.Interop.PythonSideConsumingVariantArg<nint>;
-using RwpTpBind_IColorPalette = RwpCs_IColorPa_94ABF788;
 
 // WrpMembers =  btp_CastTo| btp_CastAs| btp_IsAssignable| btp_ReInterpretObj| btp_TypeOf
 namespace WrpNs_Aspose.WrpNs_Imaging.WrpNs_FileFormats.WrpNs_Cdr

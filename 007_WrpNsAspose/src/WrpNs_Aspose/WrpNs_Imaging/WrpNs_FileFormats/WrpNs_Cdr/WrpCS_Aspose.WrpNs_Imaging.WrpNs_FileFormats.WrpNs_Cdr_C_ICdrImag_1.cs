@@ -3,7 +3,6 @@
 // </auto-generated>
 #pragma warning disable
 
-using PyPotoArgRefObj = Aspose.WrpGen.Interop.PythonSideConsumingVariantArg<nint>;
 using SiImplDoArrayCls = Aspose.WrpGen.Generic.SiApiArray_AB001DF4;
 
 // WrpMembers =  get_CdrDocument| btp_CastTo| btp_CastAs| btp_IsAssignable| btp_TypeOf| btp_GetType| btp_GetTpExtraBind

@@ -3,11 +3,8 @@
 // </auto-generated>
 #pragma warning disable
 
-using PyPotoArgRefObj = Aspose.WrpGen.Interop.PythonSideConsumingVariantArg<nint>;
 using SiImplDoArrayCls = Aspose.WrpGen.Generic.SiApiArray_AB001DF4;
 
-using PyTpBind_IColorPal = Aspose.WrpGen.Interop.PythonSideConsumingVariantArg<nint>;
-using RwpTpBind_IColorPal = RwpCs_IColorPa_94ABF788;
 
 // WrpMembers =  get_CdrDocument
 namespace WrpNs_Aspose.WrpNs_Imaging.WrpNs_FileFormats.WrpNs_Cdr
@@ -19,7 +16,7 @@ namespace WrpNs_Aspose.WrpNs_Imaging.WrpNs_FileFormats.WrpNs_Cdr
         internal static System.Lazy<PyDelegate_000_Get_CdrDocument> PyField_000_Get_CdrDocument = new(() => Aspose.WrpGen.Interop.ExchangeHost.GetPyToCsReglTpFx<PyDelegate_000_Get_CdrDocument>(82));
     }
 
-    internal class RwpCs_ICdrImag_26F903BB : Aspose.PyGC.PyObjectHolder, Aspose.Imaging.FileFormats.Cdr.ICdrImage
+    internal class RwpCs_ICdrImag_26F903BB : Aspose.WrpGen.Interop.PyObjectHolder, Aspose.Imaging.FileFormats.Cdr.ICdrImage
     {
         public unsafe Aspose.Imaging.FileFormats.Cdr.Objects.CdrDocument CdrDocument
         {

@@ -41,7 +41,7 @@ namespace WrpNs_Aspose.WrpNs_Imaging.WrpNs_FileFormats.WrpNs_Cmx
     /// Lets a host-side object be used wherever the library expects ICmxImage, with each property
     /// read forwarded to the host callback.
     /// </summary>
-    internal class RwpCs_ICmxImag_2D5AEADC : Aspose.PyGC.PyObjectHolder, Aspose.Imaging.FileFormats.Cmx.ICmxImage, Aspose.Imaging.Interfaces.IObjectWithSizeF
+    internal class RwpCs_ICmxImag_2D5AEADC : Aspose.WrpGen.Interop.PyObjectHolder, Aspose.Imaging.FileFormats.Cmx.ICmxImage, Aspose.Imaging.Interfaces.IObjectWithSizeF
     {
         public unsafe Aspose.Imaging.FileFormats.Cmx.ObjectModel.CmxPage CmxPage
         {

@@ -1,8 +1,6 @@
 using System;
 using System.Text;
-using Aspose.PyGC.WrpRefTypes;
 using Aspose.PyGC.WrpValueTypes;
-using Aspose.PyGC.WrpNonCopyable;
 using Aspose.WrpGen;
 using Aspose.WrpGen.Interop;
 namespace WrpNs_Aspose.WrpNs_Imaging.WrpNs_FileFormats.WrpNs_Dng

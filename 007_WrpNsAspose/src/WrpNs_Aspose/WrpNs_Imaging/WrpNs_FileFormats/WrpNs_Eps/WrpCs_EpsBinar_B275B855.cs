@@ -3,7 +3,6 @@ using System;
 using Aspose.WrpGen.Generic;
 using System.Runtime.InteropServices;
 using Aspose.WrpGen.Interop;
-using Aspose.PyGC.PyGCCore;
 using Aspose.PyGC.WrpValueTypes;
 
 namespace WrpNs_Aspose.WrpNs_Imaging.WrpNs_FileFormats.WrpNs_Eps

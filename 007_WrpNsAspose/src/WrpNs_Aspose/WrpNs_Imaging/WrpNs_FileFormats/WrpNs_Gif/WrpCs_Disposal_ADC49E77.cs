@@ -1,11 +1,4 @@
 using System;
-using RwpCs_IConvertible_E1DD30DC = Aspose.WrpGen.Interop.RwpCs_IConvertible_E1DD30DC;
-using RwpCs_IComparable_B5886620 = Aspose.WrpGen.Interop.RwpCs_IComparable_B5886620;
-using RwpCs_IFormattable_56553619 = Aspose.WrpGen.Interop.RwpCs_IFormattable_56553619;
-using RwpCs_ISpanFormatta_ea019aa0 = Aspose.WrpGen.Interop.RwpCs_ISpanFormatta_ea019aa0;
-using RwpCs_IEquatable_1_D9072B10 = Aspose.WrpGen.Interop.RwpCs_IEquatable_1_D9072B10;
-using RwpCs_IBitwiseOperat_3816bb44 = Aspose.WrpGen.Interop.RwpCs_IBitwiseOperat_3816bb44;
-using RwpCs_IAdditionOperat_f148f973 = Aspose.WrpGen.Interop.RwpCs_IAdditionOperat_f148f973;
 
 namespace WrpNs_Aspose.WrpNs_Imaging.WrpNs_FileFormats.WrpNs_Gif
 {

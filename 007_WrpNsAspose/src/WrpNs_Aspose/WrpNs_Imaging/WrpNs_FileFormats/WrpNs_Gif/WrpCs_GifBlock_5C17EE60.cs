@@ -1,6 +1,4 @@
 using System;
-using RwpCs_IGifBlockLoad_ac263948 = Aspose.WrpGen.Interop.RwpCs_IGifBlockLoad_ac263948;
-using RwpCs_IGifBlockInfo_e286b96e = Aspose.WrpGen.Interop.RwpCs_IGifBlockInfo_e286b96e;
 
 namespace WrpNs_Aspose.WrpNs_Imaging.WrpNs_FileFormats.WrpNs_Gif
 {

@@ -4,7 +4,6 @@ using Aspose.WrpGen.Interop;
 using Aspose.PyGC.WrpValueTypes;
 using Aspose.PyGC;
 using static Aspose.WrpGen.Interop.GenericMarshaler;
-using static Aspose.WrpGen.Interop.GenericArrayMarshaler;
 
 namespace WrpNs_Aspose.WrpNs_Imaging.WrpNs_FileFormats.WrpNs_Gif
 {

@@ -1,6 +1,5 @@
 using System;
 using Aspose.WrpGen.Interop;
-using EALIB = Aspose.WrpGen.Interop.EAGenericLibrary;
 
 namespace WrpNs_Aspose.WrpNs_Imaging.WrpNs_FileFormats.WrpNs_Pdf
 {

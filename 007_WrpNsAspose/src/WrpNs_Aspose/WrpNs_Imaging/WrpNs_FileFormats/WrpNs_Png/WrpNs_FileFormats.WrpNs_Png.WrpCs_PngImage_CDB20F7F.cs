@@ -6,8 +6,6 @@ using Aspose.WrpGen.Generic;
 using Aspose.PyGC.WrpValueTypes;
 using Aspose.WrpGen;
 using Aspose.WrpGen.Interop;
-using Aspose.WrpGen.Interop.Efm;
-using Aspose.WrpGen.Interop.NumPy;
 using Aspose.Imaging;
 using Aspose.Imaging.FileFormats.Psd;
 using Aspose.Imaging.FileFormats.Psd.Layers.SmartObjects;

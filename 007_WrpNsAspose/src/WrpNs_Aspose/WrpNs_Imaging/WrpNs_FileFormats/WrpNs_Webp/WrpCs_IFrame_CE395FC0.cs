@@ -7,16 +7,7 @@ using System.Security.Cryptography.X509Certificates;
 using opts = System.Reflection;
 
 using Aspose.WrpGen.Interop;
-using Aspose.NetGen.Common;
-using Aspose.NetGen.Common.InterfaceGen;
-using Aspose.NetGen.Common.BackendTos_PY;
-using Aspose.NetGen.Common.NodeLib;
-using Aspose.NetGen.Common.Generators;
-using Aspose.NetGen.Common.NodeLib.NodeFactory;
-using Aspose.NetGen.Common.DependsLib;
-using Aspose.WrpGen.Interop.TextProcessing;
 using Aspose.PyGC;
-using PGCApplication = Aspose.PyGC.WrapperApplication;
 
 namespace WrpNs_Aspose.WrpNs_Imaging.WrpNs_FileFormats.WrpNs_Webp
 {

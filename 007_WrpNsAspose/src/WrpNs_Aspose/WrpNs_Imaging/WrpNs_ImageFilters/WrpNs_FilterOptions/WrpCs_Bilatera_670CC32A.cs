@@ -1,6 +1,5 @@
 using System;
 using Aspose.WrpGen.Interop;
-using Aspose.WrpGen.Interop.PyApiSupport;
 using Aspose.WrpGen.Generic;
 using System.Drawing;
 using Aspose.Imaging.ImageFilters.FilterOptions;

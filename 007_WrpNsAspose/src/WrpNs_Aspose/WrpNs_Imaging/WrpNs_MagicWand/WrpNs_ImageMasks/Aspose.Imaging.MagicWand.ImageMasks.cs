@@ -1,7 +1,6 @@
 using System;
 using System.Diagnostics.CodeAnalysis;
 using Aspose.WrpGen.Interop;
-using Aspose.WrpGen.Reflection;
 using Aspose.PyGC;
 namespace WrpNs_Aspose.WrpNs_Imaging.WrpNs_MagicWand.WrpNs_ImageMasks {
 /// <summary>

@@ -161,7 +161,7 @@ namespace WrpNs_Aspose.WrpNs_Imaging.WrpNs_MagicWand.WrpNs_ImageMasks
     /// Lets a Python object act as an IImageMask, so every member call turns into a callback into
     /// Python on the calling thread.
     /// </summary>
-    internal class RwpCs_IImageMa_3717FD8A : Aspose.PyGC.PyObjectHolder, Aspose.Imaging.MagicWand.ImageMasks.IImageMask, ICloneable
+    internal class RwpCs_IImageMa_3717FD8A : Aspose.WrpGen.Interop.PyObjectHolder, Aspose.Imaging.MagicWand.ImageMasks.IImageMask, ICloneable
     {
         public bool IsOpaque(int parg_0, int parg_1)
         {

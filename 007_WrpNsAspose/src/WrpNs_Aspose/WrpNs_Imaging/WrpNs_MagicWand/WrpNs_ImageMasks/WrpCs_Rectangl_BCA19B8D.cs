@@ -8,9 +8,7 @@ using Aspose.PyGC.WrpGen.Generic;
 using Aspose.WrpGen.Generic;
 #endif
 using Aspose.WrpGen.Interop;
-using Aspose.WrpGen.Interop.PyBasicTypes;
 using NetEnum=System.Enum;
-using SysPyEnum=Aspose.WrpGen.Generic.SysPyEnum;
 using SiApiStruct_0_1=Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.Imaging.Point>;
 using SiApiStruct=Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.Imaging.Rectangle>;
 using System.Runtime.InteropServices;

@@ -10,7 +10,7 @@ namespace WrpNs_Aspose.WrpNs_Imaging.WrpNs_Masking.WrpNs_Options
     /// members of its own.
     /// </summary>
     internal class
-    RwpCs_IMasking_A7AD69B4 : PyObjectHolder, global::Aspose.Imaging.Masking.Options.IMaskingArgs
+    RwpCs_IMasking_A7AD69B4 : Aspose.WrpGen.Interop.PyObjectHolder, global::Aspose.Imaging.Masking.Options.IMaskingArgs
     {
         public
         RwpCs_IMasking_A7AD69B4()

@@ -1,7 +1,6 @@
 using System;
 using System.Runtime.InteropServices;
 using Runtime = System.Runtime.CompilerServices.RuntimeHelpers;
-using Py = Aspose.WrpGen.Interop.PyDelegates;
 
 using Aspose.WrpGen.Interop;
 using Aspose.PyGC;

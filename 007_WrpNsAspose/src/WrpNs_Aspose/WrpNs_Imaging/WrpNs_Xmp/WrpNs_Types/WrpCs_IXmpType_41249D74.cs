@@ -36,7 +36,7 @@ namespace WrpNs_Aspose.WrpNs_Imaging.WrpNs_Xmp.WrpNs_Types
     /// A managed IXmpType backed by a Python object. Calls are forwarded to the Python side through
     /// PyObjId.
     /// </summary>
-    internal class RwpCs_IXmpType_41249D74 : Aspose.PyGC.PyObjectHolder, IXmpType
+    internal class RwpCs_IXmpType_41249D74 : Aspose.WrpGen.Interop.PyObjectHolder, IXmpType
     {
         public unsafe string GetXmpRepresentation()
         {
@@ -53,7 +53,7 @@ namespace WrpNs_Aspose.WrpNs_Imaging.WrpNs_Xmp.WrpNs_Types
 
                 // Any return value other than 1, including 0 or -1, is treated as a failed
                 // callback.
-                if (PyTpApi_IXmpType_41249D74.PyField_000_GetXmpRepresentation.Value(((Aspose.PyGC.PyObjectHolder)this).PyObjId, &resarg, &todecref) != 1)
+                if (PyTpApi_IXmpType_41249D74.PyField_000_GetXmpRepresentation.Value(((Aspose.WrpGen.Interop.PyObjectHolder)this).PyObjId, &resarg, &todecref) != 1)
                 {
                     throw PyExceptionFactory.CallbackInvalidOperation();
                 }

@@ -5,7 +5,7 @@ using System.Runtime.CompilerServices;
 
 #pragma warning disable CA1416
 
-namespace GarvaLin.WrpNs_PSD.WrpNs_FileFormats.WrpNs_Psd
+namespace WrpNs_Aspose.WrpNs_PSD.WrpNs_FileFormats.WrpNs_Psd
 {
     /// <summary>Exposes operations over enum <c>Aspose.PSD.FileFormats.Psd.LeadingType</c> from native code.</summary>
     public static class WrpCs_LeadingT_9CE9FB5E

@@ -7,7 +7,7 @@ using System.Runtime.InteropServices;
 
 #pragma warning disable CA1416
 
-namespace GarvaLin.WrpNs_PSD.WrpNs_FileFormats.WrpNs_Psd
+namespace WrpNs_Aspose.WrpNs_PSD.WrpNs_FileFormats.WrpNs_Psd
 {
     #region Class Descriptors
     /// <summary>Exposes operations over class <c>Aspose.PSD.FileFormats.Psd.PsdColorPalette</c> from native code.</summary>

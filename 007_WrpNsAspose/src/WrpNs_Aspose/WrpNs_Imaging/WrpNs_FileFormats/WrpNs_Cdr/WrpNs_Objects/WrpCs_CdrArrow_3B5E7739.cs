@@ -4,7 +4,6 @@ using System.Collections.Generic;
 using Aspose.Imaging.Exceptions;
 using Aspose.WrpGen.Interop;
 using Aspose.WrpGen.Generic;
-using Aspose.WrpGen.Reflection;
 using Aspose.PyGC.WrpValueTypes;
 using Aspose.Imaging.FileFormats.Cdr.Objects;
 using Oidt = System.Collections.Generic.IEnumerable<Aspose.Imaging.FileFormats.Cdr.Objects.CdrArrow>;

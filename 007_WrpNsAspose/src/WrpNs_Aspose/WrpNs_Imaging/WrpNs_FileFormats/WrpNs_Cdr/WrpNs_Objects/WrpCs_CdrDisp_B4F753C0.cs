@@ -1,10 +1,8 @@
 using System;
 
 using Aspose.Imaging.FileFormats.Cdr.Objects;
-using Aspose.WrpGen.Utils;
 using Aspose.WrpGen.Interop;
 using Aspose.WrpGen.Generic;
-using Aspose.WrpGen.Protobuf;
 
 using Aspose.Imaging.IO;
 using Aspose.Imaging.Metadata;

@@ -2,10 +2,8 @@ using System;
 using System.Collections.Generic;
 
 using Aspose.Imaging.FileFormats.Cdr.Objects;
-using Aspose.WrpGen.Utils;
 using Aspose.WrpGen.Interop;
 using Aspose.WrpGen.Generic;
-using Aspose.WrpGen.Protobuf;
 
 using Aspose.Imaging.IO;
 using Aspose.Imaging.Metadata;

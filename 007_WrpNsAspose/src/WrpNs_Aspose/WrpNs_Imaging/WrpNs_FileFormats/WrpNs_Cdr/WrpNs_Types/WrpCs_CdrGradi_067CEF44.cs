@@ -3,11 +3,6 @@ using System.Drawing;
 using System.Drawing.Imaging;
 using Aspose.WrpGen.Interop;
 using Aspose.WrpGen.Generic;
-using Aspose.WrpGen.Inheritance;
-using WrpTS = Aspose.WrpGen.AutoGenRuntime.Ts.WrpTsIntf;
-using Aspose.WrpGen.Typescript;
-using Aspose.WrpGen.AutoGenRuntime;
-using Aspose.WrpGen.Internal;
 using System.Runtime.CompilerServices;
 using Aspose.Imaging.FileFormats.Cdr.Types;
 

@@ -6,7 +6,6 @@ using System.Runtime.InteropServices;
 using Aspose.Imaging.Exceptions;
 using Aspose.WrpGen.Interop;
 using Aspose.WrpGen.Generic;
-using Aspose.WrpGen.Reflection;
 using Aspose.PyGC.WrpValueTypes;
 using Aspose.Imaging.FileFormats.Cdr.Types;
 using Oidt = System.Collections.Generic.IEnumerable<Aspose.Imaging.FileFormats.Cdr.Types.CdrTextCollection>;

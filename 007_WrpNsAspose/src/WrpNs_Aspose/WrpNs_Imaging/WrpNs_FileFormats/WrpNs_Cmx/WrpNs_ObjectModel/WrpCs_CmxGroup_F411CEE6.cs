@@ -1,7 +1,6 @@
 using System;
 
 using Aspose.WrpGen.Interop;
-using WrpCtx__pymod = Aspose.WrpGen.Interop.WrpInfraImpl;
 
 namespace WrpNs_Aspose.WrpNs_Imaging.WrpNs_FileFormats.WrpNs_Cmx.WrpNs_ObjectModel
 {

@@ -17,7 +17,7 @@ namespace WrpNs_Aspose.WrpNs_Imaging.WrpNs_FileFormats.WrpNs_Cmx.WrpNs_ObjectMod
   /// <summary>
   /// A Python object seen from managed code as an ICmxContainer.
   /// </summary>
-  internal class RwpCs_ICmxCont_45F83997 : global::Aspose.PyGC.PyObjectHolder, global::Aspose.Imaging.FileFormats.Cmx.ObjectModel.ICmxContainer, global::Aspose.Imaging.FileFormats.Cmx.ObjectModel.ICmxDocElement {
+  internal class RwpCs_ICmxCont_45F83997 : global::Aspose.WrpGen.Interop.PyObjectHolder, global::Aspose.Imaging.FileFormats.Cmx.ObjectModel.ICmxContainer, global::Aspose.Imaging.FileFormats.Cmx.ObjectModel.ICmxDocElement {
     public unsafe global::System.Collections.Generic.IList<global::Aspose.Imaging.FileFormats.Cmx.ObjectModel.ICmxDocElement> Elements
     {
       get {
@@ -41,7 +41,7 @@ namespace WrpNs_Aspose.WrpNs_Imaging.WrpNs_FileFormats.WrpNs_Cmx.WrpNs_ObjectMod
   /// <summary>
   /// A Python object seen as an ICmxDocElement. It adds no members of its own.
   /// </summary>
-  internal class RwpCs_ICmxDocE_E4079AC3 : global::Aspose.PyGC.PyObjectHolder, global::Aspose.Imaging.FileFormats.Cmx.ObjectModel.ICmxDocElement {
+  internal class RwpCs_ICmxDocE_E4079AC3 : global::Aspose.WrpGen.Interop.PyObjectHolder, global::Aspose.Imaging.FileFormats.Cmx.ObjectModel.ICmxDocElement {
   }
 
 }

@@ -1,7 +1,6 @@
 using System;
 
 using Aspose.WrpGen.Interop;
-using Aspose.WrpGen.Interop.SafeHandles;
 
 using AspNsRef=Aspose.Imaging.FileFormats.Cmx.ObjectModel;
 

@@ -1,6 +1,5 @@
 using System;
 using Aspose.WrpGen.Interop;
-using static Aspose.WrpGen.Interop.FunctionalHelpers;
 
 using ovCZ = WrpNs_Aspose.WrpNs_Imaging.WrpNs_FileFormats.WrpNs_Tiff.WrpNs_Enums.WrpCs_Group3Op_75888C31;
 using ovCY = Aspose.Imaging.FileFormats.Tiff.Enums.Group3Options;

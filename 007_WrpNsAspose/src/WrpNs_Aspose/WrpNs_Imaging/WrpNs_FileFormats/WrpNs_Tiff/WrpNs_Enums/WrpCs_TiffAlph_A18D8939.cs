@@ -1,6 +1,5 @@
 using System;
 using Aspose.WrpGen.Interop;
-using static Aspose.WrpGen.Interop.FunctionalHelpers;
 
 using ovDU = WrpNs_Aspose.WrpNs_Imaging.WrpNs_FileFormats.WrpNs_Tiff.WrpNs_Enums.WrpCs_TiffAlph_A18D8939;
 using ovDT = Aspose.Imaging.FileFormats.Tiff.Enums.TiffAlphaStorage;

@@ -3,7 +3,6 @@ using System;
 using Aspose.Imaging;
 using Aspose.Imaging.FileFormats.Tiff.Enums;
 using Aspose.WrpGen.Interop;
-using Aspose.WrpGen.Interop.Convert;
 namespace WrpNs_Aspose.WrpNs_Imaging.WrpNs_FileFormats.WrpNs_Tiff.WrpNs_Enums
 {
     /// <summary>

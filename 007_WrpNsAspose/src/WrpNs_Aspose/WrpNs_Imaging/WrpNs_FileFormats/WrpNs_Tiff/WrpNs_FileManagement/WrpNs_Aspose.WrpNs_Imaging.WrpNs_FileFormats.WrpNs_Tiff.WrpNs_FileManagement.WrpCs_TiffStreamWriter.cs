@@ -2,7 +2,6 @@ using System;
 using System.Runtime.CompilerServices;
 using System.Security.Cryptography.X509Certificates;
 using Newtonsoft.Json;
-using Aspose.WrpGen.Config;
 using Aspose.WrpGen.Interop;
 using Aspose.WrpGen.Generic;
 namespace WrpNs_Aspose.WrpNs_Imaging.WrpNs_FileFormats.WrpNs_Tiff.WrpNs_FileManagement

@@ -3,7 +3,6 @@ using System;
 using System.Runtime.InteropServices;
 using Aspose.WrpGen.Generic;
 using Aspose.WrpGen.Interop;
-using Aspose.WrpGen.WrpValueTypes;
 using Aspose.PyGC.WrpValueTypes;
 using IntPt = System.IntPtr;
 

@@ -5,9 +5,7 @@ namespace WrpNs_Aspose.WrpNs_Imaging.WrpNs_FileFormats.WrpNs_Tiff.WrpNs_TiffTagT
   using global::System.Runtime.InteropServices;
   using global::System.Text;
   using global::Aspose.WrpGen.Interop;
-  using global::Aspose.WrpGen.Interop.SA;
   using global::Aspose.WrpGen.Generic;
-  using global::Aspose.WrpGen.Generic.SA;
   using global::System.Runtime.CompilerServices;
   using global::System.Collections;
   using global::System.Collections.Concurrent;
@@ -19,7 +17,6 @@ namespace WrpNs_Aspose.WrpNs_Imaging.WrpNs_FileFormats.WrpNs_Tiff.WrpNs_TiffTagT
   using global::System.Text.RegularExpressions;
   using global::System.Net;
   using global::System.Text.Json.Serialization;
-  using global::Aspose.WrpGen.Refl;
   using global::Aspose.Imaging.FileFormats.Tiff.Enums;
   using global::Aspose.Imaging.FileFormats.Tiff.FileManagement;
   using global::Aspose.Imaging.FileFormats.Tiff;

@@ -1,10 +1,6 @@
 using System;
 using Aspose.WrpGen.Interop;
 using Aspose.WrpGen.Generic;
-using static Aspose.WrpGen.Interop.GenUtils;
-using static Aspose.WrpGen.Interop.CppString;
-using static Aspose.WrpGen.Interop.IntBool;
-using static Aspose.WrpGen.Interop.UIntPtrUtils;
 
 using Aspose.Imaging.FileFormats.Tiff;
 using Aspose.Imaging.FileFormats.Tiff.Enums;

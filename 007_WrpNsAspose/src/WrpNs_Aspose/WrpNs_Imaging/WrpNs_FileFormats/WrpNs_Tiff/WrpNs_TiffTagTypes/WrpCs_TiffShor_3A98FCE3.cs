@@ -4,8 +4,6 @@ using Aspose.Imaging.FileFormats.Tiff.FileManagement;
 using Aspose.PyGC;
 using Aspose.WrpGen.Generic;
 using Aspose.WrpGen.Interop;
-using Aspose.WrpGen.Lic;
-using Aspose.WrpGen.PyExpr;
 using System;
 using System.Linq.Expressions;
 using System.Runtime.CompilerServices;

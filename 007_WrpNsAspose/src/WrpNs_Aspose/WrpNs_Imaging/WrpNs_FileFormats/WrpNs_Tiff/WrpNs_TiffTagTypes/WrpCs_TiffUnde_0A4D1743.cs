@@ -3,7 +3,6 @@ using System;
 using System.Runtime.InteropServices;
 using Aspose.WrpGen.Generic;
 using Aspose.WrpGen.Interop;
-using Aspose.WrpGen.WrpValueTypes;
 using IntPt = System.IntPtr;
 
 namespace WrpNs_Aspose.WrpNs_Imaging.WrpNs_FileFormats.WrpNs_Tiff.WrpNs_TiffTagTypes

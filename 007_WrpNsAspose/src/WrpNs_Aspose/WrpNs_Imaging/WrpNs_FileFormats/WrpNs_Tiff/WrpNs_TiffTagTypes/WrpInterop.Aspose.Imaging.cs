@@ -886,7 +886,7 @@ namespace WrpNs_Aspose.WrpNs_Imaging.WrpNs_FileFormats.WrpNs_Tiff.WrpNs_Instance
 	/// Lets a Python object act as a TIFF tag creator. PyObjId identifies the host object that
 	/// receives each CreateInstance call.
 	/// </summary>
-	internal class RwpCs_ITiffTag_2F210684 : Aspose.PyGC.PyObjectHolder, global::Aspose.Imaging.FileFormats.Tiff.InstanceFactory.ITiffTagCreator
+	internal class RwpCs_ITiffTag_2F210684 : Aspose.WrpGen.Interop.PyObjectHolder, global::Aspose.Imaging.FileFormats.Tiff.InstanceFactory.ITiffTagCreator
 	{
 		public RwpCs_ITiffTag_2F210684()
 		{

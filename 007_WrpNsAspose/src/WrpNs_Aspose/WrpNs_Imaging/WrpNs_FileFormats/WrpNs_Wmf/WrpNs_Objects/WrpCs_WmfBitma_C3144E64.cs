@@ -1,6 +1,5 @@
 using System;
 using Aspose.WrpGen.Interop;
-using Aspose.WrpGen.Interop.Sys_Reflection;
 using TEy_Bool = System.Int32;
 using TEy_Byte = System.Byte;
 using TEy_CInt32 = System.Int32;

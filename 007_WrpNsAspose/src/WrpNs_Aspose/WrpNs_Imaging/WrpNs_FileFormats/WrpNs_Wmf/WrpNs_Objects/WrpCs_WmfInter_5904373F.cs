@@ -1,10 +1,6 @@
 using System;
 using System.Runtime.InteropServices;
 using Aspose.Imaging;
-using Aspose.PyGC.WrpDict;
-using Aspose.PyGC.WrpIter;
-using Aspose.PyGC.WrpList;
-using Aspose.PyGC.WrpTuple;
 using Aspose.PyGC.WrpValueTypes;
 using Aspose.WrpGen.Interop;
 

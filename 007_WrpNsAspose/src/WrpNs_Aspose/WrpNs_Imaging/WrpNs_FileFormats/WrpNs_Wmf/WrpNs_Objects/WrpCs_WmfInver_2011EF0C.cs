@@ -1,9 +1,5 @@
 using System;
 using Aspose.Imaging;
-using Aspose.PyGC.WrpDict;
-using Aspose.PyGC.WrpIter;
-using Aspose.PyGC.WrpList;
-using Aspose.PyGC.WrpTuple;
 using Aspose.WrpGen.Interop;
 
 namespace WrpNs_Aspose.WrpNs_Imaging.WrpNs_FileFormats.WrpNs_Wmf.WrpNs_Objects

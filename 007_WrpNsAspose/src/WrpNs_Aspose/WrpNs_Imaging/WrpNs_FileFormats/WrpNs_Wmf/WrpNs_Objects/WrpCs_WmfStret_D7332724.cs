@@ -1,5 +1,4 @@
 using System.Runtime.InteropServices; // GCHandle
-using PyNs = Aspose.PyGC.python;
 
 using Aspose.Imaging.FileFormats.Wmf.Objects;
 using Aspose.WrpGen.Interop; // VariantArg

@@ -1,9 +1,7 @@
 using System;
 using System.Runtime.CompilerServices;
 using Aspose.WrpGen.Interop;
-using Aspose.WrpGen.Marshal;
 using Aspose.WrpGen.Generic;
-using Aspose.WrpGen.Intern;
 namespace WrpNs_Aspose.WrpNs_Imaging.WrpNs_Xmp.WrpNs_Schemas.WrpNs_Photoshop
 {
   /// <summary>

@@ -3,7 +3,6 @@ using System.Collections.Concurrent;
 using System.Runtime.InteropServices;
 using Aspose.WrpGen.Interop;
 using static Aspose.WrpGen.Interop.GenericMarshaler;
-using static Aspose.WrpGen.Interop.PythonConverter;
 using WrpNamespaces = WrpNs_Aspose.WrpNs_Imaging;
 using NetAssemblies = Aspose.Imaging;
 

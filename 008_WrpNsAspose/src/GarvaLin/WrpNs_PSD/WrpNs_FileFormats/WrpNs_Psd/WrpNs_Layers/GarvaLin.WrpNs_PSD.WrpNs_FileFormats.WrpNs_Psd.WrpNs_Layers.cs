@@ -3,7 +3,7 @@ using System.Runtime.InteropServices;
 using Aspose.WrpGen.Interop;
 using Aspose.PyGC;
 
-namespace GarvaLin.WrpNs_PSD.WrpNs_FileFormats.WrpNs_Psd.WrpNs_Layers
+namespace WrpNs_Aspose.WrpNs_PSD.WrpNs_FileFormats.WrpNs_Psd.WrpNs_Layers
 {
     // Generated type: IGradientColorPoint
     static class PyTpApi_IGradien_CB820F16
@@ -368,7 +368,7 @@ namespace GarvaLin.WrpNs_PSD.WrpNs_FileFormats.WrpNs_Psd.WrpNs_Layers
                     }
                     // Turns the variant back into an IPath, wrapping a Python-side object in
                     // RwpCs_IPath_D97DC871 when it is not already a .NET object.
-                    return GenericMarshaler.ToTwinOrgnInstance<global::Aspose.PSD.FileFormats.Psd.Layers.LayerResources.IPath, GarvaLin.WrpNs_PSD.WrpNs_FileFormats.WrpNs_Psd.WrpNs_Layers.WrpNs_LayerResources.RwpCs_IPath_D97DC871>(&oarg_1);
+                    return GenericMarshaler.ToTwinOrgnInstance<global::Aspose.PSD.FileFormats.Psd.Layers.LayerResources.IPath, WrpNs_Aspose.WrpNs_PSD.WrpNs_FileFormats.WrpNs_Psd.WrpNs_Layers.WrpNs_LayerResources.RwpCs_IPath_D97DC871>(&oarg_1);
                 }
                 finally
                 {
@@ -391,7 +391,7 @@ namespace GarvaLin.WrpNs_PSD.WrpNs_FileFormats.WrpNs_Psd.WrpNs_Layers
                     }
                     // Same conversion as Path, with RwpCs_IFillSet_EECA2E3D as the wrapper for
                     // Python-side fill settings.
-                    return GenericMarshaler.ToTwinOrgnInstance<global::Aspose.PSD.FileFormats.Psd.Layers.FillSettings.IFillSettings, GarvaLin.WrpNs_PSD.WrpNs_FileFormats.WrpNs_Psd.WrpNs_Layers.WrpNs_FillSettings.RwpCs_IFillSet_EECA2E3D>(&oarg_1);
+                    return GenericMarshaler.ToTwinOrgnInstance<global::Aspose.PSD.FileFormats.Psd.Layers.FillSettings.IFillSettings, WrpNs_Aspose.WrpNs_PSD.WrpNs_FileFormats.WrpNs_Psd.WrpNs_Layers.WrpNs_FillSettings.RwpCs_IFillSet_EECA2E3D>(&oarg_1);
                 }
                 finally
                 {
@@ -442,7 +442,7 @@ namespace GarvaLin.WrpNs_PSD.WrpNs_FileFormats.WrpNs_Psd.WrpNs_Layers
                     }
                     // Same conversion as Path, with RwpCs_IStrokeS_3DDF1FCB as the wrapper for
                     // Python-side stroke settings.
-                    return GenericMarshaler.ToTwinOrgnInstance<global::Aspose.PSD.FileFormats.Psd.Layers.LayerResources.StrokeResources.IStrokeSettings, GarvaLin.WrpNs_PSD.WrpNs_FileFormats.WrpNs_Psd.WrpNs_Layers.WrpNs_LayerResources.WrpNs_StrokeResources.RwpCs_IStrokeS_3DDF1FCB>(&oarg_1);
+                    return GenericMarshaler.ToTwinOrgnInstance<global::Aspose.PSD.FileFormats.Psd.Layers.LayerResources.StrokeResources.IStrokeSettings, WrpNs_Aspose.WrpNs_PSD.WrpNs_FileFormats.WrpNs_Psd.WrpNs_Layers.WrpNs_LayerResources.WrpNs_StrokeResources.RwpCs_IStrokeS_3DDF1FCB>(&oarg_1);
                 }
                 finally
                 {

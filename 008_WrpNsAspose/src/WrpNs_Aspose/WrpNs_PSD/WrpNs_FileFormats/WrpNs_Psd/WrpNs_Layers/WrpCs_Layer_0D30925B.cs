@@ -425,7 +425,7 @@ namespace WrpNs_Aspose.WrpNs_PSD.WrpNs_FileFormats.WrpNs_Psd.WrpNs_Layers
         {
             try
             {
-                ((Layer)GenericMarshaler.ToObjInstance(arg_self)).Resources = SiApiArray_2FDE0862.ToProtoArray(arg_0);
+                ((Layer)GenericMarshaler.ToObjInstance(arg_self)).Resources = SiApiArray_2FDE0862.ToProtoArray(arg_0, PyExceptionOrigin.PyInterrupt);
             }
             catch (PyInterruptContextException)
             {
@@ -907,7 +907,7 @@ namespace WrpNs_Aspose.WrpNs_PSD.WrpNs_FileFormats.WrpNs_Psd.WrpNs_Layers
         {
             try
             {
-                ((Layer)GenericMarshaler.ToObjInstance(arg_self)).ChannelInformation = SiApiArray_E90A8A3E.ToProtoArray(arg_0);
+                ((Layer)GenericMarshaler.ToObjInstance(arg_self)).ChannelInformation = SiApiArray_E90A8A3E.ToProtoArray(arg_0, PyExceptionOrigin.PyInterrupt);
             }
             catch (PyInterruptContextException)
             {

@@ -3,7 +3,6 @@
 // </auto-generated>
 #pragma warning disable
 
-using PyPotoArgRefObj = Aspose.WrpGen.Interop.PythonSideConsumingVariantArg<nint>;
 using SiImplDoArrayCls = Aspose.WrpGen.Generic.SiApiArray_AB001DF4;
 
 // WrpMembers =  btp_CastTo| btp_CastAs| btp_IsAssignable| btp_ReInterpretObj| btp_AsUniEnum| btp_TypeOf| btp_GetType

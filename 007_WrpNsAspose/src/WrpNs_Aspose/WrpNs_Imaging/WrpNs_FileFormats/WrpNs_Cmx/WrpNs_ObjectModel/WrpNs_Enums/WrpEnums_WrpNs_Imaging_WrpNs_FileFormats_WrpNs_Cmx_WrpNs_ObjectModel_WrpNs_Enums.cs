@@ -1,4 +1,3 @@
-using __TARGETS__.__SAMEASM__;
 using System;
 using System.Runtime.InteropServices;
 using Aspose.WrpGen.Interop;
@@ -6,7 +5,6 @@ using Namespace = WrpNs_Aspose.WrpNs_Imaging.WrpNs_FileFormats.WrpNs_Cmx.WrpNs_O
 using WrapperNs = WrpNs_Aspose.WrpNs_Imaging.WrpNs_FileFormats.WrpNs_Cmx.WrpNs_ObjectModel.WrpNs_Enums;
 using RealNs = Aspose.Imaging.FileFormats.Cmx.ObjectModel.Enums;
 using RealAsm = Aspose.Imaging;
-using Aspose.WrpGen.PyModel;
 
 namespace WrpNs_Aspose.WrpNs_Imaging.WrpNs_FileFormats.WrpNs_Cmx.WrpNs_ObjectModel.WrpNs_Enums {
   ///<summary>

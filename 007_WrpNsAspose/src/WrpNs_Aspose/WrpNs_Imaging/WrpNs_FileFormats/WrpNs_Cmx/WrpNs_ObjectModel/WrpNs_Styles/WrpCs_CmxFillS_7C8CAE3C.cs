@@ -1,8 +1,6 @@
 using System;
 
 using Aspose.WrpGen.Interop;
-using Aspose.WrpGen.Interop.SafeHandles;
-using Aspose.WrpGen.Interop.SafeBuffer;
 
 using AspNsRef=Aspose.Imaging.FileFormats.Cmx.ObjectModel.Styles;
 

@@ -1,7 +1,5 @@
 using System;
-using Aspose.PyGC.WrpRefTypes;
 using Aspose.PyGC.WrpValueTypes;
-using Aspose.PyGC.WrpNonCopyable;
 using Aspose.WrpGen;
 using Aspose.WrpGen.Interop;
 namespace WrpNs_Aspose.WrpNs_Imaging.WrpNs_FileFormats.WrpNs_Emf.WrpNs_Dtyp.WrpNs_CommonDataStructures

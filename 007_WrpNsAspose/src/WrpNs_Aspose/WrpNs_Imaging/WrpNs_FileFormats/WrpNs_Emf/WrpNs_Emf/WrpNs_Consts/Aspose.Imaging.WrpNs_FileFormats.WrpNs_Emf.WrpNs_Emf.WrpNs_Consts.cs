@@ -1,10 +1,7 @@
 using System;
 using System.Linq;
 using System.Collections.Concurrent;
-using Aspose.WrpGen.Cs;
 using Aspose.WrpGen.Interop;
-using Aspose.WrpGen.Interop.TypeConverters;
-using Aspose.WrpGen.Interop.CsEx;
 using Aspose.Imaging.FileFormats.Emf.Emf.Consts;
 
 #pragma warning disable 708, 1591

@@ -2,8 +2,6 @@ using System;
 using Aspose.WrpGen.Interop;
 using Aspose.Imaging.FileFormats.Emf.Emf.Consts;
 using WrpNs_System;
-using WrpNs_System_Collections_Generic;
-using WrpNs_Imaging;
 namespace WrpNs_Aspose.WrpNs_Imaging.WrpNs_FileFormats.WrpNs_Emf.WrpNs_Emf.WrpNs_Consts
 {
 	/// <summary>

@@ -1,7 +1,6 @@
 using Exc = System.Exception;
 using Env = System.Environment;
 using Aspose.WrpGen.Interop;
-using ProxyObj = Aspose.WrpGen.Interop.ProxyObject;
 using WrpNs_Aspose.WrpNs_Imaging.WrpNs_FileFormats.WrpNs_Emf.WrpNs_Emf.WrpNs_Consts;
 
 namespace WrpNs_Aspose.WrpNs_Imaging.WrpNs_FileFormats.WrpNs_Emf.WrpNs_Emf.WrpNs_Consts {

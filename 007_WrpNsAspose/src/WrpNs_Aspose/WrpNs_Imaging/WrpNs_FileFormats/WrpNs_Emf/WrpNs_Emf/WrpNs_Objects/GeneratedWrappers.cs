@@ -11,7 +11,6 @@ namespace WrpNs_Aspose.WrpNs_Imaging.WrpNs_FileFormats.WrpNs_Emf.WrpNs_Emf.WrpNs
     using WrpNs_Aspose.WrpNs_Imaging.WrpNs_FileFormats.WrpNs_Wmf.WrpNs_Objects;
     using WrpNs_Aspose.WrpNs_Imaging.WrpNs_FileFormats.WrpNs_Wmf.WrpNs_Consts;
     using Aspose.WrpGen.Interop;
-    using Aspose.WrpGen.Interop.Linux;
     using Aspose.WrpGen.Generic;
     using Aspose.Imaging.FileFormats.Emf;
     using Aspose.Imaging.FileFormats.Wmf;

@@ -5,7 +5,6 @@ using System.Runtime.Versioning;
 using System.Security.Cryptography;
 using System.Security.Cryptography.X509Certificates;
 using Aspose.WrpGen.Interop;
-using Codecs = Aspose.WrpGen.Interop.Codecs;
 using Aspose.Imaging.FileFormats.Emf.Emf.Objects;
 
 #nullable enable

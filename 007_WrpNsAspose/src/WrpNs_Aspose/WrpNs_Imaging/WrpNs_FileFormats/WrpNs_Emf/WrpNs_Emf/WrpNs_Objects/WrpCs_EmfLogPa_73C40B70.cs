@@ -1,24 +1,11 @@
 using System;
-using Aspose.PyGC.ByteTypes;
 using Aspose.PyGC.WrpValueTypes;
 using Aspose.WrpGen.Generic;
 using Aspose.WrpGen.Interop;
-using Aspose.WrpGen.Interop.Collections.Generic;
-using Aspose.WrpGen.Interop.Collections.NonGeneric;
-using Aspose.WrpGen.Interop.Collections.ObjectModel;
-using Aspose.WrpGen.Interop.IO;
-using Aspose.WrpGen.Interop.Runtime.InteropServices;
-using Aspose.WrpGen.PyMarshalers;
-using WrpNs_Aspose.WrpNs_Imaging.WrpRenderers;
-using WrpNs_System.WrpNs_Collections.WrpCs_Generic;
 using WrpNs_Aspose.WrpNs_Imaging;
 using WrpNs_Aspose.WrpNs_Imaging.WrpNs_FileFormats.WrpNs_Png;
-using WrpNs_Aspose.WrpNs_Imaging.WrpNs_FileFormats.WrpNs_Png.WrpNs_Cached;
 using WrpNs_System;
-using WrpNs_System.WrpNs_Collections;
-using WrpNs_System.WrpNs_Drawing;
 using WrpNs_System.WrpNs_IO;
-using WrpNs_System.WrpNs_Text;
 using Aspose.Imaging;
 using Aspose.Imaging.FileFormats.Emf.Emf.Objects;
 

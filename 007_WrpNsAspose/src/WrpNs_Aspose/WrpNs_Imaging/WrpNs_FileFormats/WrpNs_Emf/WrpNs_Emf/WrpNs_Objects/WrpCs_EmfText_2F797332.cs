@@ -6,16 +6,7 @@ namespace WrpNs_Aspose.WrpNs_Imaging.WrpNs_FileFormats.WrpNs_Emf.WrpNs_Emf.WrpNs
     using System.Drawing;
     using Aspose.WrpGen.Interop;
     using Aspose.WrpGen.Generic;
-    using Aspose.WrpGen.Special;
-    using Aspose.WrpGen.Enums;
-    using Aspose.PyGC.WrpEventArgs;
-    using Aspose.PyGC.WrpInvocation;
     using Aspose.PyGC.WrpValueTypes;
-    using Aspose.PyGC.WrpIterators;
-    using Aspose.PyGC.WrpFilters;
-    using Aspose.PyGC.WrpEx;
-    using Aspose.PyGC.WrpDelegates;
-    using Aspose.PyGC.WrpOuts;
     /// <summary>
     /// Bridge functions for EmfText. Every entry point catches all exceptions so none cross into
     /// the host. A PyInterruptContextException is dropped without reporting; any other exception

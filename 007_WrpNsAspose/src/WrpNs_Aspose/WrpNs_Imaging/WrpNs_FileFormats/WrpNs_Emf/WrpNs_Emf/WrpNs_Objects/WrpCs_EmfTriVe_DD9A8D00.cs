@@ -4,16 +4,7 @@ namespace WrpNs_Aspose.WrpNs_Imaging.WrpNs_FileFormats.WrpNs_Emf.WrpNs_Emf.WrpNs
     using System.Security.Cryptography.X509Certificates;
     using Aspose.WrpGen.Interop;
     using Aspose.WrpGen.Generic;
-    using Aspose.WrpGen.Special;
-    using Aspose.WrpGen.Enums;
-    using Aspose.PyGC.WrpEventArgs;
-    using Aspose.PyGC.WrpInvocation;
     using Aspose.PyGC.WrpValueTypes;
-    using Aspose.PyGC.WrpIterators;
-    using Aspose.PyGC.WrpFilters;
-    using Aspose.PyGC.WrpEx;
-    using Aspose.PyGC.WrpDelegates;
-    using Aspose.PyGC.WrpOuts;
     /// <summary>
     /// Bridge functions for EmfTriVertex. The error handling matches EmfText: interrupts are
     /// dropped silently, and all other exceptions are reported and turned into a neutral value.

@@ -2,7 +2,6 @@ namespace WrpNs_Aspose.WrpNs_Imaging.WrpNs_FileFormats.WrpNs_Emf.WrpNs_Emf.WrpNs
 	using System;
 	using System.Runtime.InteropServices;
 	using Aspose.WrpGen.Interop;
-	using SPI_W = Aspose.WrpGen.Interop.PythonImplInvokeContext.ApiWrapper;
 
 	/// <summary>
 	/// Container for interop wrappers (entry stubs) for Record BTP type "EmfBitBlt"

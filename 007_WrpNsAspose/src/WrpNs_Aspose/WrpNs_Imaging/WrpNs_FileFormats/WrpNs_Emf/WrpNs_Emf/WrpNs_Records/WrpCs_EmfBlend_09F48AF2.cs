@@ -1,7 +1,6 @@
 namespace WrpNs_Aspose.WrpNs_Imaging.WrpNs_FileFormats.WrpNs_Emf.WrpNs_Emf.WrpNs_Records {
 	using System;
 	using Aspose.WrpGen.Interop;
-	using SPI_W = Aspose.WrpGen.Interop.PythonImplInvokeContext.ApiWrapper;
 
 	/// <summary>
 	/// Container for interop wrappers (entry stubs) for Record BTP type "EmfBlendFunction"

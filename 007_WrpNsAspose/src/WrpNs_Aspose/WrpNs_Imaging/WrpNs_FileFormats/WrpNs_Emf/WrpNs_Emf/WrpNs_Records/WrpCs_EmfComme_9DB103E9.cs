@@ -19,8 +19,6 @@ using Aspose.Imaging.FileFormats.Webp.Chunks;
 using Aspose.Imaging.Xmp;
 using Aspose.Imaging.ImageOptions;
 using Aspose.Imaging.Sources;
-using FileDataSource = Aspose.Imaging.Sources.FileDataSource;
-using StreamDataSource = Aspose.Imaging.Sources.StreamDataSource;
 using Aspose.Imaging.FileFormats.Dicom;
 using Aspose.Imaging.FileFormats.Dicom.Enum;
 using Aspose.Imaging.FileFormats.Cmx;

@@ -25,7 +25,6 @@ using Aspose.Imaging.Xmp;
 using Aspose.Imaging.FileFormats.Wmf.MetaObjects;
 using Aspose.Imaging.FileFormats.Wmf.Objects;
 using Aspose.WrpGen.Interop;
-using Aspose.PyGC.WrpCore;
 using Aspose.PyGC.WrpValueTypes;
 namespace WrpNs_Aspose.WrpNs_Imaging.WrpNs_FileFormats.WrpNs_Emf.WrpNs_Emf.WrpNs_Records
 {

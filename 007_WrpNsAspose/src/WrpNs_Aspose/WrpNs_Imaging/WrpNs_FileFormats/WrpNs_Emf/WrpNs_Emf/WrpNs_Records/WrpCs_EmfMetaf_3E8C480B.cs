@@ -22,7 +22,6 @@ using Aspose.Imaging.Tiff.TagValues;
 using Aspose.Imaging.Tiff.TagDefinitions;
 using Aspose.Imaging.Xmp;
 using Aspose.WrpGen.Interop;
-using Aspose.PyGC.WrpCore;
 namespace WrpNs_Aspose.WrpNs_Imaging.WrpNs_FileFormats.WrpNs_Emf.WrpNs_Emf.WrpNs_Records
 {
 	/// <summary>

@@ -1,15 +1,11 @@
 using System;
 using System.Runtime.InteropServices;
 
-using Aspose.Attributes.Generated;
 using Aspose.Imaging;
 using Aspose.Imaging.FileFormats.Emf.Emf.Records;
-using Aspose.ManagedInterface.Base.Core;
 using Aspose.PyGC;
 using Aspose.PyGC.WrpValueTypes;
-using Aspose.WrpGen.Helpers;
 using Aspose.WrpGen.Interop;
-using Aspose.WrpGenAttr;
 
 namespace WrpNs_Aspose.WrpNs_Imaging.WrpNs_FileFormats.WrpNs_Emf.WrpNs_Emf.WrpNs_Records
 {

@@ -3,7 +3,6 @@ using System.Runtime.InteropServices;
 using Aspose.WrpGen.Interop;
 using Aspose.PyGC;
 using Aspose.PyGC.WrpValueTypes;
-using Aspose.PyGC.WrpObjectBase;
 using Aspose.Imaging;
 
 namespace WrpNs_Aspose.WrpNs_Imaging.WrpNs_FileFormats.WrpNs_Emf.WrpNs_Emf.WrpNs_Records

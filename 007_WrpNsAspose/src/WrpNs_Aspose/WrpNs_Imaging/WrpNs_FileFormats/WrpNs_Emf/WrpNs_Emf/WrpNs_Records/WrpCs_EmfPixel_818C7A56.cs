@@ -2,7 +2,6 @@ using System;
 using Aspose.WrpGen.Interop;
 using Aspose.PyGC;
 using Aspose.PyGC.WrpValueTypes;
-using Aspose.PyGC.WrpObjectBase;
 using Aspose.Imaging;
 
 namespace WrpNs_Aspose.WrpNs_Imaging.WrpNs_FileFormats.WrpNs_Emf.WrpNs_Emf.WrpNs_Records

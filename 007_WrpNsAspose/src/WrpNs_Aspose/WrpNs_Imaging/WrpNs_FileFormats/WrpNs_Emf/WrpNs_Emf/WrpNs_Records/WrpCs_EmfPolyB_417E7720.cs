@@ -5,8 +5,6 @@ using Aspose.WrpGen.Generic;
 
 using Aspose.PyGC;
 
-using WrpNs_Image = WrpNs_Aspose.WrpNs_Imaging.WrpCs_Image;
-using WrpNs_Rectangle = WrpNs_Aspose.WrpNs_Imaging.WrpCs_Rectangle;
 
 using RecImage = Aspose.Imaging.Image;
 using RecRectangle = Aspose.Imaging.Rectangle;

@@ -1,5 +1,3 @@
-using zz_aspose_wrapgen;
-using zz_system_wrapgen;
 using System;
 using System.Security.Cryptography.X509Certificates;
 using WrpNs_Aspose.WrpNs_Imaging.WrpNs_FileFormats.WrpNs_Emf.WrpNs_EmfPlus.WrpNs_Consts;

@@ -7,7 +7,6 @@ using Aspose.WrpGen.Interop;
 using Aspose.PyGC;
 #endif
 using Aspose.WrpGen.Generic;
-using Aspose.WrpGen.Support;
 
 using SysTextEncoding = System.Text.Encoding;
 using SysFmtFlags = System.Text.RegularExpressions.RegexOptions;

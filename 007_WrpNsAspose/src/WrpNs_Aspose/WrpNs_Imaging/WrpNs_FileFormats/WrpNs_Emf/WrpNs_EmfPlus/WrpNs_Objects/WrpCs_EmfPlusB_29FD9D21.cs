@@ -1,6 +1,5 @@
 using System;
 using Aspose.WrpGen.Interop;
-using Aspose.WrpGen.Interop.RefRegistry;
 using Aspose.WrpGen.Generic;
 using WrpCs_T_52C7513 = Aspose.Imaging.FileFormats.Emf.EmfPlus.Objects.EmfPlusBaseBitmapData;
 using WrpCs_T_6F06B1A5 = Aspose.Imaging.FileFormats.Emf.EmfPlus.Consts.EmfPlusBitmapDataType;

@@ -1,7 +1,6 @@
 using System;
 using System.Runtime.InteropServices;
 using Aspose.WrpGen.Interop;
-using Aspose.WrpGen.Interop.RefRegistry;
 using Aspose.WrpGen.Generic;
 using WrpCs_T_3ABB642B = Aspose.Imaging.FileFormats.Emf.EmfPlus.Objects.EmfPlusBlurEffect;
 

@@ -1,6 +1,5 @@
 using System;
 using Aspose.WrpGen.Interop;
-using Aspose.WrpGen.Interop.RefRegistry;
 using Aspose.WrpGen.Generic;
 using WrpCs_T_17EFCA34 = Aspose.Imaging.FileFormats.Emf.EmfPlus.Objects.EmfPlusBoundaryBase;
 

@@ -2,8 +2,6 @@ using Aspose.Imaging.FileFormats.Emf.EmfPlus.Objects;
 
 using System;
 
-using Wrp.Edwtf;
-using Wrp.WrpIexp;
 
 using Aspose.Imaging;
 using Aspose.WrpGen.Interop;

@@ -4,8 +4,6 @@ using Aspose.Imaging;
 
 using System;
 
-using Wrp.Edwtf;
-using Wrp.WrpIexp;
 
 using Aspose.WrpGen.Interop;
 

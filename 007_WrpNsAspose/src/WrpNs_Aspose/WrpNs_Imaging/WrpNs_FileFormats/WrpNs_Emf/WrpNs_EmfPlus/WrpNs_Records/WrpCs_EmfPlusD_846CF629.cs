@@ -5,7 +5,6 @@ using System.Runtime;
 using Aspose.WrpGen.Interop;
 using Aspose.Imaging.FileFormats.Emf.EmfPlus.Records;
 using Aspose.PyGC;
-using Aspose.PyGC.Core;
 
 namespace WrpNs_Aspose.WrpNs_Imaging.WrpNs_FileFormats.WrpNs_Emf.WrpNs_EmfPlus.WrpNs_Records {
   /// <summary>

@@ -1,8 +1,6 @@
 using Aspose.Imaging.FileFormats.Emf.EmfPlus.Records;
 using Aspose.WrpGen.Interop;
 using System;
-using SIIF = Aspose.WrpGen.Generic.SiApiFun_102;
-using SIIU = Aspose.WrpGen.Generic.SiApiUtil;
 using SCC = System.Convert;
 
 namespace WrpNs_Aspose.WrpNs_Imaging.WrpNs_FileFormats.WrpNs_Emf.WrpNs_EmfPlus.WrpNs_Records

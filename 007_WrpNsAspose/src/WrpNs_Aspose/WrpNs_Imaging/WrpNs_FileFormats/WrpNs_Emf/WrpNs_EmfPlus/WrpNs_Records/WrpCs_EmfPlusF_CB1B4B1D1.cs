@@ -4,7 +4,6 @@ using Aspose.Imaging.FileFormats.Emf.EmfPlus;
 using Aspose.Imaging.FileFormats.Emf.EmfPlus.Records;
 using Aspose.PyGC;
 using Aspose.WrpGen.Interop;
-using Aspose.WrpGen.Uniform;
 
 namespace WrpNs_Aspose.WrpNs_Imaging.WrpNs_FileFormats.WrpNs_Emf.WrpNs_EmfPlus.WrpNs_Records
 {

@@ -1,11 +1,7 @@
 namespace WrpNs_Aspose.WrpNs_Imaging.WrpNs_FileFormats.WrpNs_OpenDocument.WrpNs_Objects.WrpNs_Graphic
 {
-	using WrpNs_Aspose.WrpNs_Imaging.WrpNs_Evaluation;
 	using WrpNs_Aspose.WrpNs_Imaging.WrpNs_FileFormats.WrpNs_OpenDocument.WrpNs_Enums;
 	using WrpNs_System;
-	using WrpNs_System.WrpNs_Collections;
-	using WrpNs_System.WrpNs_Collections.WrpNs_Specialized;
-	using WrpNs_System.WrpNs_Text.WrpNs_RegularExpressions;
 	using WrpNs_Aspose;
     using Aspose.WrpGen.Interop;
     using Aspose.PyGC;

@@ -1,7 +1,6 @@
 using System;
 using Aspose.WrpGen.Interop;
 using Aspose.WrpGen.Generic;
-using SKM = Aspose.WrpGen.Interop.SemanticKindOfMemberInfo;
 namespace WrpNs_Aspose.WrpNs_Imaging.WrpNs_FileFormats.WrpNs_OpenDocument.WrpNs_Objects.WrpNs_Graphic
 {
 /// <summary>

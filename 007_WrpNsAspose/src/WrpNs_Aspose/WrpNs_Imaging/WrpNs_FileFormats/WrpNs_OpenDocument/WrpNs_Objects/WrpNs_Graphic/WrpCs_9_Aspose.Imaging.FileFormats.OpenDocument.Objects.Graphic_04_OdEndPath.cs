@@ -2,7 +2,6 @@ using System;
 using System.Runtime.InteropServices;
 using Aspose.WrpGen.Interop;
 using Aspose.WrpGen.Generic;
-using SKM = Aspose.WrpGen.Interop.SemanticKindOfMemberInfo;
 namespace WrpNs_Aspose.WrpNs_Imaging.WrpNs_FileFormats.WrpNs_OpenDocument.WrpNs_Objects.WrpNs_Graphic
 {
 /// <summary>

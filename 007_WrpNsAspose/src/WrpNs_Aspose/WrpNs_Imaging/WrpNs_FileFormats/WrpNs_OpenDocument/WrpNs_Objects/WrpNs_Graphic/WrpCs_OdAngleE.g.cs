@@ -3,8 +3,6 @@ using System;
 using Aspose.Imaging;
 
 using Aspose.WrpGen.Interop;
-using Aspose.WrpGen.Raw;
-using Aspose.WrpGen.Utils;
 
 namespace WrpNs_Aspose.WrpNs_Imaging.WrpNs_FileFormats.WrpNs_OpenDocument.WrpNs_Objects.WrpNs_Graphic
 {

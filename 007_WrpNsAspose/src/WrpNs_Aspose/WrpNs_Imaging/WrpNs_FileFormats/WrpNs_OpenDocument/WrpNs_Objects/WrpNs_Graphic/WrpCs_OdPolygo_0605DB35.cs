@@ -6,10 +6,6 @@ namespace WrpNs_Aspose.WrpNs_Imaging.WrpNs_FileFormats.WrpNs_OpenDocument.WrpNs_
     using System;
     using Aspose.WrpGen.Interop;
     using Aspose.WrpGen.Generic;
-    using Aspose.WrpNs_Imaging;
-    using Aspose.WrpNs_Imaging.WrpNs_FileFormats.WrpNs_OpenDocument;
-    using Aspose.WrpNs_Imaging.WrpNs_FileFormats.WrpNs_OpenDocument.WrpNs_Objects;
-    using Aspose.WrpNs_Imaging.WrpNs_FileFormats.WrpNs_OpenDocument.WrpNs_Objects.WrpNs_Graphic;
 
     public static class WrpCs_OdPolygo_0605DB35
     {

@@ -9,8 +9,6 @@ using Aspose.Imaging.FileFormats.OpenDocument.Objects.Form;
 using Aspose.Imaging.FileFormats.OpenDocument.Objects.Graphic;
 using Aspose.Imaging.FileFormats.OpenDocument.Objects.Presentation;
 using Aspose.Imaging.FileFormats.OpenDocument.Tags;
-using WrpNs_LegacyFileUtils;
-using WrpNs_Instances;
 using Aspose.PyGC.WrpValueTypes;
 using Aspose.Imaging;
 

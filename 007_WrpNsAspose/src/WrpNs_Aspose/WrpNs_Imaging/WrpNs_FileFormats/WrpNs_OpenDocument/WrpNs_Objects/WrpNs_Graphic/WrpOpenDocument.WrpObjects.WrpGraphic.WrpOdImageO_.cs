@@ -2,12 +2,6 @@ using Aspose.Imaging;
 using Aspose.Imaging.FileFormats.OpenDocument;
 using Aspose.Imaging.FileFormats.OpenDocument.Objects.Graphic;
 using Aspose.WrpGen.Interop;
-using Aspose.WrpGen.Interop.Gens;
-using Aspose.WrpGen.Interop.Gens.ClassTypes;
-using Aspose.WrpGen.Interop.Gens.EnumTypes;
-using Aspose.WrpGen.Interop.Gens.StructTypes;
-using Aspose.WrpGen.Interop.Gens.Configuration.Rules;
-using Aspose.WrpGen.Interop.Proxy.Configuration;
 using Aspose.PyGC;
 using System;
 

@@ -1,6 +1,5 @@
 using System;
 using Aspose.WrpGen.Interop;
-using static Aspose.WrpGen.Interop.FunctionalHelpers;
 
 using ovOM = WrpNs_Aspose.WrpNs_Imaging.WrpNs_FileFormats.WrpNs_Tiff.WrpNs_FileManagement.WrpNs_BigTiff.WrpCs_BigTiffR_B8F293F3;
 using ovON = Aspose.Imaging.FileFormats.Tiff.FileManagement.BigTiff.BigTiffReaderBE;

@@ -1,6 +1,5 @@
 using System;
 using Aspose.WrpGen.Interop;
-using static Aspose.WrpGen.Interop.FunctionalHelpers;
 
 using ovKA = WrpNs_Aspose.WrpNs_Imaging.WrpNs_FileFormats.WrpNs_Tiff.WrpNs_FileManagement.WrpNs_BigTiff.WrpCs_BigTiffW_8A89BCEB;
 using ovJZ = Aspose.Imaging.FileFormats.Tiff.FileManagement.BigTiff.BigTiffWriterBE;

@@ -70,7 +70,7 @@ namespace WrpNs_Aspose.WrpNs_PSD.WrpNs_FileFormats.WrpNs_Psd.WrpNs_Layers.WrpNs_
         {
             try
             {
-                ((((Aspose.PSD.FileFormats.Psd.Layers.LayerEffects.GradientOverlayEffect)(GenericMarshaler.ToObjInstance(self)))).Settings = (Aspose.PSD.FileFormats.Psd.Layers.FillSettings.GradientFillSettings)(GenericMarshaler.ToObjInstance(iarg_0)));
+                (((Aspose.PSD.FileFormats.Psd.Layers.LayerEffects.GradientOverlayEffect)(GenericMarshaler.ToObjInstance(self)))).Settings = (Aspose.PSD.FileFormats.Psd.Layers.FillSettings.GradientFillSettings)(GenericMarshaler.ToObjInstance(iarg_0));
             }
             catch (PyInterruptContextException)
             {
@@ -104,7 +104,7 @@ namespace WrpNs_Aspose.WrpNs_PSD.WrpNs_FileFormats.WrpNs_Psd.WrpNs_Layers.WrpNs_
         {
             try
             {
-                ((((Aspose.PSD.FileFormats.Psd.Layers.LayerEffects.GradientOverlayEffect)(GenericMarshaler.ToObjInstance(self)))).BlendMode = (Aspose.PSD.FileFormats.Core.Blending.BlendMode)(unchecked((int)(iarg_0))));
+                (((Aspose.PSD.FileFormats.Psd.Layers.LayerEffects.GradientOverlayEffect)(GenericMarshaler.ToObjInstance(self)))).BlendMode = (Aspose.PSD.FileFormats.Core.Blending.BlendMode)(unchecked((int)(iarg_0)));
             }
             catch (PyInterruptContextException)
             {
@@ -137,7 +137,7 @@ namespace WrpNs_Aspose.WrpNs_PSD.WrpNs_FileFormats.WrpNs_Psd.WrpNs_Layers.WrpNs_
         {
             try
             {
-                ((((Aspose.PSD.FileFormats.Psd.Layers.LayerEffects.GradientOverlayEffect)(GenericMarshaler.ToObjInstance(self)))).IsVisible = (System.Convert.ToBoolean(iarg_0)));
+                (((Aspose.PSD.FileFormats.Psd.Layers.LayerEffects.GradientOverlayEffect)(GenericMarshaler.ToObjInstance(self)))).IsVisible = (System.Convert.ToBoolean(iarg_0));
             }
             catch (PyInterruptContextException)
             {
@@ -170,7 +170,7 @@ namespace WrpNs_Aspose.WrpNs_PSD.WrpNs_FileFormats.WrpNs_Psd.WrpNs_Layers.WrpNs_
         {
             try
             {
-                ((((Aspose.PSD.FileFormats.Psd.Layers.LayerEffects.GradientOverlayEffect)(GenericMarshaler.ToObjInstance(self)))).Opacity = (iarg_0));
+                (((Aspose.PSD.FileFormats.Psd.Layers.LayerEffects.GradientOverlayEffect)(GenericMarshaler.ToObjInstance(self)))).Opacity = (iarg_0);
             }
             catch (PyInterruptContextException)
             {

@@ -50,7 +50,7 @@ namespace WrpNs_Aspose.WrpNs_PSD.WrpNs_FileFormats.WrpNs_Psd.WrpNs_Layers.WrpNs_
         {
             try
             {
-                ((((Aspose.PSD.FileFormats.Psd.Layers.LayerEffects.ILayerEffect)(GenericMarshaler.ToObjInstance(self)))).Opacity = (iarg_0));
+                (((Aspose.PSD.FileFormats.Psd.Layers.LayerEffects.ILayerEffect)(GenericMarshaler.ToObjInstance(self)))).Opacity = (iarg_0);
             }
             catch (PyInterruptContextException)
             {
@@ -82,7 +82,7 @@ namespace WrpNs_Aspose.WrpNs_PSD.WrpNs_FileFormats.WrpNs_Psd.WrpNs_Layers.WrpNs_
         {
             try
             {
-                ((((Aspose.PSD.FileFormats.Psd.Layers.LayerEffects.ILayerEffect)(GenericMarshaler.ToObjInstance(self)))).BlendMode = (Aspose.PSD.FileFormats.Core.Blending.BlendMode)(unchecked((int)(iarg_0))));
+                (((Aspose.PSD.FileFormats.Psd.Layers.LayerEffects.ILayerEffect)(GenericMarshaler.ToObjInstance(self)))).BlendMode = (Aspose.PSD.FileFormats.Core.Blending.BlendMode)(unchecked((int)(iarg_0)));
             }
             catch (PyInterruptContextException)
             {
@@ -114,7 +114,7 @@ namespace WrpNs_Aspose.WrpNs_PSD.WrpNs_FileFormats.WrpNs_Psd.WrpNs_Layers.WrpNs_
         {
             try
             {
-                ((((Aspose.PSD.FileFormats.Psd.Layers.LayerEffects.ILayerEffect)(GenericMarshaler.ToObjInstance(self)))).IsVisible = (System.Convert.ToBoolean(iarg_0)));
+                (((Aspose.PSD.FileFormats.Psd.Layers.LayerEffects.ILayerEffect)(GenericMarshaler.ToObjInstance(self)))).IsVisible = (System.Convert.ToBoolean(iarg_0));
             }
             catch (PyInterruptContextException)
             {

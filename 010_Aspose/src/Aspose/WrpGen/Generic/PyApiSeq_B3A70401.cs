@@ -5,7 +5,6 @@ namespace Aspose.WrpGen.Generic
     using global::System.Runtime.InteropServices;
     using global::Aspose.WrpGen.Interop;
     using Aspose;
-    using Aspose.Slides;
 
 
     /// <summary>

@@ -2,7 +2,6 @@ using System;
 using System.Runtime.InteropServices;
 using Aspose.PyGC;
 using Aspose.WrpGen.Interop;
-using Aspose.Slides;
 namespace Aspose.WrpGen.Generic { 
 /// <summary>
 /// Full read and write list of strings at slot 32, with the 0 to 6 operation layout.

@@ -1,0 +1,9 @@
+namespace Aspose.WrpGen.Interop
+{
+    /// <summary>Boolean result for the host: 1 true, 0 false, -1 an exception was raised.</summary>
+    public enum LSqBoolGen
+    {
+        SQ_TRUE = 1,
+        SQ_FALSE = 0,
+    }
+}

@@ -1,0 +1,8 @@
+namespace Aspose.WrpGen.Interop
+{
+    /// <summary>VariantArg.Kind values under the names some entry points use (see VariantKind).</summary>
+    public static class Toolbox
+    {
+        public const int IMOS_AstbStructOnStack = VariantKind.SiApiStruct;
+    }
+}

@@ -1,0 +1,10 @@
+namespace Aspose.WrpGen.Interop
+{
+    /// <summary>Status of a sequence entry point: 0 done, 1 empty sequence, 2 index out of range, 3 an exception was raised (reported unless a host interrupt).</summary>
+    public enum btp_SqGetItemResult
+    {
+        SqGetItemSucceed = 0,
+        SqGetItemOutOfRange = 2,
+        SqGetItemFailedWithError = 3,
+    }
+}
