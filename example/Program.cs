@@ -18,6 +18,10 @@ namespace Example
             Part005.Run();
             Part006.Run();
             Part011.Run();
+            Part012.Run();
+            Part004.Run();
+            Part013.Run();
+            Part014.Run();
             Reverse.Run();
         }
     }

@@ -91,7 +91,7 @@ namespace WrpNs_Aspose . WrpNs_Tasks . WrpNs_RiskAnalysis
       {
         // begin - user code section get Patterns
         // end - user code section get Patterns
-        PatternCollector netRetVal = ((RiskAnalysisSettings) GenericMarshaler.ToObjInstance(self)).Patterns;
+        var netRetVal = ((RiskAnalysisSettings) GenericMarshaler.ToObjInstance(self)).Patterns;
         // This returns the settings' own collector object, so changes the host makes through it
         // apply to these settings.
         return GenericMarshaler.FromObjInstance(netRetVal);

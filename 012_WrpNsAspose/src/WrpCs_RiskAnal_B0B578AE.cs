@@ -50,7 +50,7 @@ namespace WrpNs_Aspose . WrpNs_Tasks . WrpNs_RiskAnalysis
       {
         // begin - user code section Analyze call
         // end - user code section Analyze call
-        ProjectRiskAnalysisResult netRetVal = ((RiskAnalyzer) GenericMarshaler.ToObjInstance(self)).Analyze(
+        var netRetVal = ((RiskAnalyzer) GenericMarshaler.ToObjInstance(self)).Analyze(
             (Project)GenericMarshaler.ToObjInstance(
                    iarg_0 /* project:Project */
         ));

@@ -8,7 +8,6 @@ using System.Xml.Schema;
 using System.Security.Cryptography.X509Certificates;
 using Aspose.WrpGen;
 using Aspose.WrpGen.Interop;
-using Aspose.WrpGen.Interop.Collections;
 
 #pragma warning disable CS3003
 #pragma warning disable CS1066

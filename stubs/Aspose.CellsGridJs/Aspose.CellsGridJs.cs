@@ -379,7 +379,7 @@ namespace Aspose.CellsGridJs
 
     public partial class GridUpdateMonitor
     {
-        public void AfterUpdate(string arg0, string arg1, object arg2) { }
+        public void AfterUpdate(string arg0, string arg1, global::System.Collections.ArrayList arg2) { }
     }
 
     public partial class GridWarningInfo

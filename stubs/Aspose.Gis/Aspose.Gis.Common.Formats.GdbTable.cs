@@ -88,7 +88,7 @@ namespace Aspose.Gis.Common.Formats.GdbTable
         public double[] Z { get; set; }
     }
 
-    public partial class GdbMultiPointShape
+    public partial class GdbMultiPointShape : global::Aspose.Gis.Common.Formats.GdbTable.GdbShape
     {
         public GdbMultiPointShape() { }
         public double[] M { get; set; }

@@ -16,7 +16,7 @@ namespace Aspose.Gis.Common.Formats.MapInfo.InterchangeFormat
         protected MifReader() { }
         public global::System.Text.Encoding CharsetEncoding { get; protected set; }
         public object Columns { get; protected set; }
-        public global::Aspose.Gis.Common.Formats.MapInfo.GraphicalObjects.GraphicalObjectType CommonGraphicalObjectsType { get; protected set; }
+        public global::Aspose.Gis.Common.Formats.MapInfo.GraphicalObjects.GraphicalObjectType? CommonGraphicalObjectsType { get; protected set; }
         public global::Aspose.Gis.Common.Formats.MapInfo.CoordinateSystem CoordinateSystem { get; protected set; }
         public object Delimiter { get; protected set; }
         public int Version { get; protected set; }

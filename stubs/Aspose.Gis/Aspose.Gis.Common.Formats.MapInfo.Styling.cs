@@ -13,7 +13,7 @@ namespace Aspose.Gis.Common.Formats.MapInfo.Styling
 
     public partial struct Color
     {
-        public Color(byte arg0, byte arg1, byte arg2) { }
+        public Color(byte red, byte green, byte blue) { this.Red = red; this.Green = green; this.Blue = blue; }
         public byte Blue { get; }
         public byte Green { get; }
         public byte Red { get; }

@@ -95,7 +95,7 @@ namespace Aspose.Gis.Common
     public partial class BoundingRectangle
     {
         public BoundingRectangle() { }
-        public BoundingRectangle(double arg0, double arg1, double arg2, double arg3) { }
+        public BoundingRectangle(double xMin, double yMin, double xMax, double yMax) { this.XMin = xMin; this.YMin = yMin; this.XMax = xMax; this.YMax = yMax; }
         public double Area { get; protected set; }
         public global::Aspose.Gis.Common.Coordinate Center { get; protected set; }
         public bool HasValues { get; protected set; }
@@ -127,6 +127,7 @@ namespace Aspose.Gis.Common
         public double SquaredDistance(double arg0, double arg1) => default;
         public double SquaredDistance(global::Aspose.Gis.Common.BoundingRectangle arg0) => default;
         public double SquaredDistance(global::Aspose.Gis.Common.Coordinate arg0) => default;
+        public static explicit operator global::Aspose.Gis.Common.BoundingRectangle(global::System.ValueTuple<double, double, double, double> value) => new global::Aspose.Gis.Common.BoundingRectangle(value.Item1, value.Item2, value.Item3, value.Item4);
     }
 
     public partial class CharsetResolver
@@ -162,7 +163,7 @@ namespace Aspose.Gis.Common
 
     public partial struct Coordinate
     {
-        public Coordinate(double arg0, double arg1) { }
+        public Coordinate(double x, double y) { this.X = x; this.Y = y; }
         public static global::Aspose.Gis.Common.Coordinate MaxValue { get; }
         public static global::Aspose.Gis.Common.Coordinate MinValue { get; }
         public double X { get; }
@@ -171,6 +172,7 @@ namespace Aspose.Gis.Common
         public double DistanceTo(global::Aspose.Gis.Common.Coordinate arg0) => default;
         public bool Equals(global::Aspose.Gis.Common.Coordinate arg0) => default;
         public bool NearlyEqual(global::Aspose.Gis.Common.Coordinate arg0) => default;
+        public static explicit operator global::Aspose.Gis.Common.Coordinate(global::System.ValueTuple<double, double> value) => new global::Aspose.Gis.Common.Coordinate(value.Item1, value.Item2);
     }
 
     public partial class Ellipse
@@ -272,7 +274,7 @@ namespace Aspose.Gis.Common
     public partial struct Rectangle
     {
         public Rectangle(global::Aspose.Gis.Common.Coordinate arg0, global::Aspose.Gis.Common.Size size) { this.Size = size; }
-        public Rectangle(double arg0, double arg1, double arg2, double arg3) { }
+        public Rectangle(double x, double y, double width, double height) { this.X = x; this.Y = y; this.Width = width; this.Height = height; }
         public double Area { get; }
         public global::Aspose.Gis.Common.Coordinate BottomLeft { get; }
         public global::Aspose.Gis.Common.Coordinate BottomRight { get; }
@@ -285,6 +287,8 @@ namespace Aspose.Gis.Common
         public double X { get; }
         public double Y { get; }
         public bool Equals(global::Aspose.Gis.Common.Rectangle arg0) => default;
+        public static explicit operator global::Aspose.Gis.Common.Rectangle(global::System.ValueTuple<double, double, double, double> value) => new global::Aspose.Gis.Common.Rectangle(value.Item1, value.Item2, value.Item3, value.Item4);
+        public static explicit operator global::Aspose.Gis.Common.Rectangle(global::System.ValueTuple<global::Aspose.Gis.Common.Coordinate, global::Aspose.Gis.Common.Size> value) => new global::Aspose.Gis.Common.Rectangle(value.Item1, value.Item2);
     }
 
     public partial class SingleStreamPath : global::Aspose.Gis.Common.AbstractPathInternal
@@ -295,11 +299,12 @@ namespace Aspose.Gis.Common
 
     public partial struct Size
     {
-        public Size(double arg0, double arg1) { }
+        public Size(double width, double height) { this.Width = width; this.Height = height; }
         public double Height { get; }
         public double Width { get; }
         public bool Equals(global::Aspose.Gis.Common.Size arg0) => default;
         public global::Aspose.Gis.Common.Coordinate ToCoordinate() => default;
+        public static explicit operator global::Aspose.Gis.Common.Size(global::System.ValueTuple<double, double> value) => new global::Aspose.Gis.Common.Size(value.Item1, value.Item2);
     }
 
     public partial class StringOperations

@@ -85,6 +85,7 @@ namespace Aspose.Gis.Epsg
     {
         public ProjectionParameterValueEntry(int arg0, double arg1) { }
         public int ParameterCode { get; }
+        public double Value { get; }
         public static global::Aspose.Gis.Epsg.ProjectionParameterValueEntry Create(int arg0, double arg1) => default;
     }
 

@@ -17,7 +17,7 @@ namespace Aspose.Gis.GeoTools
     public partial class GeneratorTilesRenderOptions
     {
         public GeneratorTilesRenderOptions() { }
-        public global::Aspose.Gis.Colors.Color BackgroundColor { get; set; }
+        public global::System.Drawing.Color BackgroundColor { get; set; }
         public global::Aspose.Gis.Rendering.Symbolizers.MixedGeometrySymbolizer GeometrySymbolizer { get; set; }
         public string TileNameTemplate { get; set; }
         public double TileSize { get; set; }

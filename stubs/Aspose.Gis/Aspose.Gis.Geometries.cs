@@ -2,7 +2,7 @@
 
 namespace Aspose.Gis.Geometries
 {
-    public partial class CircularString : global::Aspose.Gis.Geometries.Geometry
+    public partial class CircularString : global::Aspose.Gis.Geometries.Curve
     {
         public CircularString() { }
         public CircularString(global::Aspose.Gis.Geometries.ICircularString arg0) { }
@@ -15,7 +15,7 @@ namespace Aspose.Gis.Geometries
         public bool Equals(global::Aspose.Gis.Geometries.ICircularString arg0) => default;
     }
 
-    public partial class CompoundCurve : global::Aspose.Gis.Geometries.Geometry
+    public partial class CompoundCurve : global::Aspose.Gis.Geometries.Curve
     {
         public CompoundCurve() { }
         public CompoundCurve(global::Aspose.Gis.Geometries.ICompoundCurve arg0) { }
@@ -25,14 +25,14 @@ namespace Aspose.Gis.Geometries
         public bool Equals(global::Aspose.Gis.Geometries.ICompoundCurve arg0) => default;
     }
 
-    public partial class Curve : global::Aspose.Gis.Geometries.Surface
+    public partial class Curve : global::Aspose.Gis.Geometries.Geometry
     {
         public global::Aspose.Gis.Geometries.IPoint EndPoint { get; protected set; }
         public bool IsClosed { get; protected set; }
         public global::Aspose.Gis.Geometries.IPoint StartPoint { get; protected set; }
     }
 
-    public partial class CurvePolygon : global::Aspose.Gis.Geometries.Geometry
+    public partial class CurvePolygon : global::Aspose.Gis.Geometries.Surface
     {
         public CurvePolygon() { }
         public CurvePolygon(global::Aspose.Gis.Geometries.ICurve exteriorRing) { this.ExteriorRing = exteriorRing; }
@@ -48,7 +48,7 @@ namespace Aspose.Gis.Geometries
     {
     }
 
-    public partial class Geometry : global::Aspose.Gis.Geometries.Curve
+    public partial class Geometry : global::System.Collections.Generic.List<global::Aspose.Gis.Geometries.IGeometry>
     {
         public int CoordinateDimension { get; protected set; }
         public global::Aspose.Gis.Geometries.Dimension Dimension { get; protected set; }
@@ -59,7 +59,8 @@ namespace Aspose.Gis.Geometries
         public bool IsEmpty { get; protected set; }
         public bool IsSimple { get; protected set; }
         public bool IsValid { get; protected set; }
-        public static global::Aspose.Gis.Geometries.Geometry Null { get; }
+        private static global::Aspose.Gis.Geometries.Geometry __Null;
+        public static global::Aspose.Gis.Geometries.Geometry Null { get => __Null ??= new global::Aspose.Gis.Geometries.Geometry(); }
         public global::Aspose.Gis.SpatialReferencing.SpatialReferenceSystem SpatialReferenceSystem { get; set; }
         public byte[] AsBinary() => default;
         public byte[] AsBinary(global::Aspose.Gis.Geometries.WkbVariant arg0) => default;
@@ -99,6 +100,9 @@ namespace Aspose.Gis.Geometries
         public bool SpatiallyContains(global::Aspose.Gis.Geometries.IGeometry arg0) => default;
         public bool SpatiallyEquals(global::Aspose.Gis.Geometries.IGeometry arg0) => default;
         public object SymDifference(global::Aspose.Gis.Geometries.IGeometry arg0) => default;
+        public global::Aspose.Gis.Geometries.GeometryCollection ToEditable() => default;
+        public global::Aspose.Gis.Geometries.IGeometry ToLinearGeometry() => default;
+        public global::Aspose.Gis.Geometries.IGeometry ToLinearGeometry(double var001) => default;
         public string ToSvg(global::Aspose.Gis.Extent arg0) => default;
         public bool Touches(global::Aspose.Gis.Geometries.IGeometry arg0) => default;
         public object Union(global::Aspose.Gis.Geometries.IGeometry arg0) => default;
@@ -111,6 +115,7 @@ namespace Aspose.Gis.Geometries
     {
         public GeometryCollection() { }
         public bool Equals(global::Aspose.Gis.Geometries.IGeometryCollection arg0) => default;
+        public global::Aspose.Gis.Geometries.IPoint GetPointOnSurface() => default;
     }
 
     public enum GeometryDimension
@@ -275,7 +280,7 @@ namespace Aspose.Gis.Geometries
         object ToLinearGeometry(double arg0);
     }
 
-    public partial class LineString : global::Aspose.Gis.Geometries.Geometry
+    public partial class LineString : global::Aspose.Gis.Geometries.Curve
     {
         public LineString() { }
         public LineString(global::Aspose.Gis.Geometries.ILineString arg0) { }
@@ -286,6 +291,7 @@ namespace Aspose.Gis.Geometries
         public void AddPoint(double arg0, double arg1, double arg2, double arg3) { }
         public void AddPoint(global::Aspose.Gis.Geometries.IPoint arg0) { }
         public bool Equals(global::Aspose.Gis.Geometries.ILineString arg0) => default;
+        public new global::Aspose.Gis.Geometries.LineString ToEditable() => default;
     }
 
     public partial class LinearRing : global::Aspose.Gis.Geometries.Geometry
@@ -299,6 +305,8 @@ namespace Aspose.Gis.Geometries
     public partial class MultiCurve : global::Aspose.Gis.Geometries.Geometry
     {
         public MultiCurve() { }
+        public bool IsClosed { get; protected set; }
+        public new global::Aspose.Gis.Geometries.MultiCurve ToEditable() => default;
     }
 
     public partial class MultiLineString : global::Aspose.Gis.Geometries.Geometry
@@ -325,9 +333,9 @@ namespace Aspose.Gis.Geometries
     {
         public Point() { }
         public Point(global::Aspose.Gis.Geometries.IPoint arg0) { }
-        public Point(double arg0, double arg1) { }
-        public Point(double arg0, double arg1, double arg2) { }
-        public Point(double arg0, double arg1, double arg2, double arg3) { }
+        public Point(double x, double y) { this.X = x; this.Y = y; }
+        public Point(double x, double y, double z) { this.X = x; this.Y = y; this.Z = z; }
+        public Point(double x, double y, double z, double m) { this.X = x; this.Y = y; this.Z = z; this.M = m; }
         public double M { get; set; }
         public double X { get; set; }
         public double Y { get; set; }
@@ -335,25 +343,24 @@ namespace Aspose.Gis.Geometries
         public bool Equals(global::Aspose.Gis.Geometries.IPoint arg0) => default;
     }
 
-    public partial class Polygon : global::Aspose.Gis.Geometries.Geometry
+    public partial class Polygon : global::Aspose.Gis.Geometries.Surface
     {
         public Polygon() { }
-        public Polygon(global::Aspose.Gis.Geometries.ILinearRing var001) { }
-        public Polygon(global::Aspose.Gis.Geometries.ILinearRing var001, global::System.Collections.Generic.IEnumerable<global::Aspose.Gis.Geometries.ILinearRing> var002) { }
+        public Polygon(global::Aspose.Gis.Geometries.ILinearRing var001) { this.ExteriorRing = var001; }
+        public Polygon(global::Aspose.Gis.Geometries.ILinearRing var001, global::System.Collections.Generic.IEnumerable<global::Aspose.Gis.Geometries.ILinearRing> var002) { this.ExteriorRing = var001; }
         public global::Aspose.Gis.Geometries.ILinearRing ExteriorRing { get; set; }
         public int InteriorRingsCount { get; protected set; }
         public void AddInteriorRing(global::Aspose.Gis.Geometries.ILinearRing var001) { }
         public bool Equals(global::Aspose.Gis.Geometries.ICurvePolygon var001) => default;
         public bool Equals(global::Aspose.Gis.Geometries.IPolygon var001) => default;
         public object GetInteriorRing(int var001) => default;
+        public new global::Aspose.Gis.Geometries.IPolygon ToEditable() => default;
     }
 
-    public partial class Surface : global::System.Collections.Generic.List<global::Aspose.Gis.Geometries.IGeometry>
+    public partial class Surface : global::Aspose.Gis.Geometries.Geometry
     {
-        public global::Aspose.Gis.Geometries.IPoint GetPointOnSurface() => default;
-        public global::Aspose.Gis.Geometries.GeometryCollection ToEditable() => default;
-        public global::Aspose.Gis.Geometries.IGeometry ToLinearGeometry() => default;
-        public global::Aspose.Gis.Geometries.IGeometry ToLinearGeometry(double var001) => default;
+        public object GetPointOnSurface() => default;
+        public new global::Aspose.Gis.Geometries.ISurface ToEditable() => default;
     }
 
     public enum WkbVariant

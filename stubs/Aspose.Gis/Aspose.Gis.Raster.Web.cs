@@ -8,7 +8,7 @@ namespace Aspose.Gis.Raster.Web
         public int CellY { get; protected set; }
         public byte[] AsBinary() => default;
         public string AsPath() => default;
-        public object AsRaster() => default;
+        public global::Aspose.Gis.Raster.IRasterLayerSource AsRaster() => default;
         public global::Aspose.Gis.Extent GetExtent() => default;
     }
 

@@ -21,6 +21,10 @@ namespace Aspose.Gis.Raster
         double Width { get; }
     }
 
+    public partial interface IRasterLayerSource
+    {
+    }
+
     public partial interface IRasterValues
     {
         double this[int arg0] { get; }
@@ -87,7 +91,7 @@ namespace Aspose.Gis.Raster
 
     public partial class RasterRect
     {
-        public RasterRect(int arg0, int arg1, int arg2, int arg3) { }
+        public RasterRect(int x, int y, int width, int height) { this.X = x; this.Y = y; this.Width = width; this.Height = height; }
         protected RasterRect() { }
         public int Height { get; protected set; }
         public int Width { get; protected set; }

@@ -47,6 +47,7 @@ namespace Aspose.Gis.Rendering
     {
         public Measurement(double arg0, global::Aspose.Gis.Rendering.Unit arg1) { }
         public int Unit { get; }
+        public double Value { get; }
         public static global::Aspose.Gis.Rendering.Measurement Zero { get; }
         public static global::Aspose.Gis.Rendering.Measurement Inches(double arg0) => default;
         public static global::Aspose.Gis.Rendering.Measurement MapUnits(double arg0) => default;
@@ -54,6 +55,7 @@ namespace Aspose.Gis.Rendering
         public static global::Aspose.Gis.Rendering.Measurement Millimeters(double arg0) => default;
         public static global::Aspose.Gis.Rendering.Measurement Pixels(double arg0) => default;
         public static global::Aspose.Gis.Rendering.Measurement Points(double arg0) => default;
+        public static explicit operator global::Aspose.Gis.Rendering.Measurement(double value) => default;
     }
 
     public partial class RasterMapLayer

@@ -59,6 +59,7 @@ namespace Aspose.Gis.SpatialReferencing
         public static global::Aspose.Gis.SpatialReferencing.Ellipsoid Wgs72 { get; }
         public static global::Aspose.Gis.SpatialReferencing.Ellipsoid Wgs84 { get; }
         public bool IsEquivalent(global::Aspose.Gis.SpatialReferencing.Ellipsoid arg0) => default;
+        public static bool IsEquivalent(global::Aspose.Gis.SpatialReferencing.Ellipsoid arg0, global::Aspose.Gis.SpatialReferencing.Ellipsoid arg1) => default;
     }
 
     public enum GeocentricAxisesOrder
@@ -110,6 +111,7 @@ namespace Aspose.Gis.SpatialReferencing
         public static global::Aspose.Gis.SpatialReferencing.GeographicDatum Wgs72 { get; }
         public static global::Aspose.Gis.SpatialReferencing.GeographicDatum Wgs84 { get; }
         public bool IsEquivalent(global::Aspose.Gis.SpatialReferencing.GeographicDatum arg0) => default;
+        public static bool IsEquivalent(global::Aspose.Gis.SpatialReferencing.GeographicDatum arg0, global::Aspose.Gis.SpatialReferencing.GeographicDatum arg1) => default;
     }
 
     public partial class GeographicSpatialReferenceSystem : global::Aspose.Gis.SpatialReferencing.SpatialReferenceSystem
@@ -255,6 +257,7 @@ namespace Aspose.Gis.SpatialReferencing
         public global::Aspose.Gis.SpatialReferencing.Axis GetAxis(int arg0) => default;
         public global::Aspose.Gis.SpatialReferencing.Unit GetUnit(int arg0) => default;
         public bool IsEquivalent(global::Aspose.Gis.SpatialReferencing.SpatialReferenceSystem arg0) => default;
+        public static bool IsEquivalent(global::Aspose.Gis.SpatialReferencing.SpatialReferenceSystem arg0, global::Aspose.Gis.SpatialReferencing.SpatialReferenceSystem arg1) => default;
         public static bool TryCreateFromEpsg(int arg0, out global::Aspose.Gis.SpatialReferencing.SpatialReferenceSystem arg1) { arg1 = default; return default; }
         public static bool TryCreateFromWkt(string arg0, out global::Aspose.Gis.SpatialReferencing.SpatialReferenceSystem arg1) { arg1 = default; return default; }
         public bool TryCreateTransformationTo(global::Aspose.Gis.SpatialReferencing.SpatialReferenceSystem arg0, out global::Aspose.Gis.SpatialReferencing.SpatialReferenceSystemTransformation arg1) { arg1 = default; return default; }
@@ -278,7 +281,7 @@ namespace Aspose.Gis.SpatialReferencing
     {
         public TransformationException() { }
         public TransformationException(string arg0) { }
-        public TransformationException(double arg0, double arg1, double arg2, string arg3) { }
+        public TransformationException(double x, double y, double z, string arg3) { this.X = x; this.Y = y; this.Z = z; }
         public double X { get; protected set; }
         public double Y { get; protected set; }
         public double Z { get; protected set; }

@@ -160,7 +160,7 @@ namespace Aspose.Gis
     {
         public Extent() { }
         public Extent(global::Aspose.Gis.SpatialReferencing.SpatialReferenceSystem spatialReferenceSystem) { this.SpatialReferenceSystem = spatialReferenceSystem; }
-        public Extent(double arg0, double arg1, double arg2, double arg3, global::Aspose.Gis.SpatialReferencing.SpatialReferenceSystem spatialReferenceSystem) { this.SpatialReferenceSystem = spatialReferenceSystem; }
+        public Extent(double xMin, double yMin, double xMax, double yMax, global::Aspose.Gis.SpatialReferencing.SpatialReferenceSystem spatialReferenceSystem) { this.XMin = xMin; this.YMin = yMin; this.XMax = xMax; this.YMax = yMax; this.SpatialReferenceSystem = spatialReferenceSystem; }
         public object Center { get; protected set; }
         public double Height { get; protected set; }
         public bool IsValid { get; protected set; }

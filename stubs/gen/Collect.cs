@@ -87,6 +87,14 @@ namespace StandInGen
                     case ElementAccessExpressionSyntax _:
                     case InvocationExpressionSyntax _:
                         Eval((ExpressionSyntax)n); break;
+                    // x as T wherever it stands (var y = x as T; too): T is a reference type.
+                    case BinaryExpressionSyntax b when b.IsKind(SyntaxKind.AsExpression):
+                        Eval(b); break;
+                    // A local handed on as it is (Base b = derived;): the declared type it converts to.
+                    case EqualsValueClauseSyntax eq when eq.Value is IdentifierNameSyntax:
+                        Eval(eq.Value); break;
+                    case AssignmentExpressionSyntax asg when asg.IsKind(SyntaxKind.SimpleAssignmentExpression) && asg.Right is IdentifierNameSyntax:
+                        Eval(asg.Right); break;
                     case BinaryExpressionSyntax b when b.IsKind(SyntaxKind.BitwiseOrExpression) || b.IsKind(SyntaxKind.BitwiseAndExpression) || b.IsKind(SyntaxKind.ExclusiveOrExpression):
                         foreach (var side in new[] { b.Left, b.Right })
                             if (Eval(side) is { K: EK.Value, T: { IsLib: true } t }) E.H(t.LibPath).Flags = true;
@@ -118,9 +126,24 @@ namespace StandInGen
         {
             SimpleNameSyntax s => Seg(s),
             QualifiedNameSyntax q => Dotted(q.Left) is string l ? l + "." + Seg(q.Right) : null,
-            AliasQualifiedNameSyntax a => a.Alias.Identifier.ValueText == "global" || G.ExternAliases.Contains(a.Alias.Identifier.ValueText) ? Seg(a.Name) : null,
+            AliasQualifiedNameSyntax a => a.Alias.Identifier.ValueText == "global" || G.ExternAliases.Contains(a.Alias.Identifier.ValueText) ? Seg(a.Name)
+                : AliasTarget(a) is string target ? target + "." + Seg(a.Name) : null,
             _ => null,
         };
+
+        /// <summary>The namespace a using alias names (alias::Name), looked up in the usings around the name; null if none.</summary>
+        string AliasTarget(AliasQualifiedNameSyntax a)
+        {
+            var al = a.Alias.Identifier.ValueText;
+            foreach (var holder in a.Ancestors())
+            {
+                var usings = holder switch { BaseNamespaceDeclarationSyntax ns => ns.Usings, CompilationUnitSyntax cu => cu.Usings, _ => default };
+                foreach (var u in usings)
+                    if (u.Alias?.Name.Identifier.ValueText == al && !(u.NamespaceOrType is AliasQualifiedNameSyntax q && q.Alias.Identifier.ValueText == al))
+                        return Dotted(u.NamespaceOrType);
+            }
+            return null;
+        }
 
         void Using(UsingDirectiveSyntax u)
         {
@@ -455,12 +478,13 @@ namespace StandInGen
                     {
                         var t = TypeRef(c.Type);
                         var inner = Eval(c.Expression);
-                        var it = inner.K == EK.Value ? inner.T ?? SemType(c.Expression) : null;
+                        var it = inner.K == EK.Value ? inner.T ?? SemType(c.Expression) ?? TupleOf(M.GetTypeInfo(c.Expression).Type) : null;
                         if (t != null && it != null)
                         {
                             if (t.IsLib && it.IsIntegral) Under(t, it.Name);
                             else if (t.IsIntegral && it.IsLib) Under(it, t.Name);
                             else if (t.IsLib && ConvOperand(it) || it.IsLib && ConvOperand(t)) E.Ops.Add((it, t));
+                            else if (t.IsLib && it.IsLib && t.Shape == 'N' && it.Shape == 'N' && t.Code != it.Code && t.Args.Length == 0 && it.Args.Length == 0) E.Ops.Add((it, t));   // kept only between two structs
                         }
                         return Ent.Val(t);
                     }
@@ -472,6 +496,9 @@ namespace StandInGen
                     {
                         var al = a.Alias.Identifier.ValueText;
                         if (al == "global" || G.ExternAliases.Contains(al)) return EvalDotted(a, new Ent { K = EK.Ns, Path = "" }, a.Name);
+                        // A using alias of a namespace under a root: the name lies in that namespace.
+                        if (AliasTarget(a) is string target && (G.UnderRoot(target) || G.RootPrefix(target)))
+                            return EvalDotted(a, new Ent { K = G.UnderRoot(target) ? EK.Path : EK.Ns, Path = target }, a.Name);
                         return FromBinding(a);
                     }
                 case MemberAccessExpressionSyntax ma when ma.IsKind(SyntaxKind.SimpleMemberAccessExpression):
@@ -534,8 +561,12 @@ namespace StandInGen
                     var a1 = Eval(ce.WhenTrue); var a2 = Eval(ce.WhenFalse);
                     return Ent.Val(SemType(ce) ?? (a1.K == EK.Value ? a1.T : null) ?? (a2.K == EK.Value ? a2.T : null));
                 case BinaryExpressionSyntax b when b.IsKind(SyntaxKind.AsExpression):
-                    Eval(b.Left);
-                    return Ent.Val(b.Right is TypeSyntax bt ? TypeRef(bt) : null);
+                    {
+                        Eval(b.Left);
+                        var at = b.Right is TypeSyntax bt ? TypeRef(bt) : null;
+                        if (at != null && at.IsLib && at.Shape == 'N') E.H(at.LibPath).AsRef = true;
+                        return Ent.Val(at);
+                    }
                 case BinaryExpressionSyntax b:
                     Eval(b.Left); Eval(b.Right);
                     return Ent.Val(SemType(b));
@@ -545,7 +576,15 @@ namespace StandInGen
             }
         }
 
-        static bool ConvOperand(TRef t) => t.Shape == 'K' && (t.Name is "string" or "double" or "float" or "decimal" or "bool" or "char");
+        static bool ConvOperand(TRef t) => t.Shape == 'K' && (t.Name is "string" or "double" or "float" or "decimal" or "bool" or "char") || t.Shape == 'N' && t.Name == "global::System.ValueTuple";
+
+        /// <summary>A tuple type as System.ValueTuple of its element types (only a cast's operand: elsewhere tuples stay unnamed), or null.</summary>
+        static TRef TupleOf(ITypeSymbol t)
+        {
+            if (!(t is INamedTypeSymbol n) || !n.IsTupleType || n.TupleElements.Length > 7) return null;
+            var args = n.TupleElements.Select(e => FromSymbol(e.Type)).ToArray();
+            return args.Any(a => a == null) ? null : TRef.Named("global::System.ValueTuple", args);
+        }
 
         void Under(TRef t, string kw) { var h = E.H(t.LibPath); h.Underlying[kw] = h.Underlying.GetValueOrDefault(kw) + 1; }
 
@@ -649,6 +688,7 @@ namespace StandInGen
                         if (sym is IMethodSymbol xm && xm.ReducedFrom != null && !IsLib(xm) || G.IsGlueName(right.Identifier.ValueText) && !castRecv && !(G.RuntimeBound && (sym == null || IsLib(sym)))
                             || Regex.IsMatch(right.Identifier.ValueText, "^(To|From)[A-Z][A-Za-z]*(Instance|Ref)$")) return FromBinding(node);
                         var u = new Use { Owner = sym?.ContainingType != null && IsLib(sym) ? LibPathOf(sym.ContainingType) : left.T.LibPath, Receiver = left.T, Name = right.Identifier.ValueText };
+                        if (u.Owner != left.T.LibPath) u.OrigOwner = left.T.LibPath;
                         Member(u, node, right);
                         E.Uses.Add(u);
                         return Ent.Guess(sym != null ? TypeOfSymbol(sym) : null);
@@ -712,7 +752,7 @@ namespace StandInGen
             }
             if (p is ExpressionStatementSyntax) { u.Discarded = true; return; }
             if (p is ArgumentSyntax ra && !ra.RefKindKeyword.IsKind(SyntaxKind.None)) { u.Get = u.Set = true; return; }
-            if (p is PostfixUnaryExpressionSyntax || p is PrefixUnaryExpressionSyntax pre && (pre.IsKind(SyntaxKind.PreIncrementExpression) || pre.IsKind(SyntaxKind.PreDecrementExpression))) { u.Get = u.Set = true; return; }
+            if (p is PostfixUnaryExpressionSyntax post && !post.IsKind(SyntaxKind.SuppressNullableWarningExpression) || p is PrefixUnaryExpressionSyntax pre && (pre.IsKind(SyntaxKind.PreIncrementExpression) || pre.IsKind(SyntaxKind.PreDecrementExpression))) { u.Get = u.Set = true; return; }
             u.Get = true;
             u.Const = p is AttributeArgumentSyntax;
             (u.Ctx, u.Tier) = Ctx(v);
@@ -758,6 +798,16 @@ namespace StandInGen
             return r.Item1 != null && r.Item1.IsKw("object") ? (r.Item1, 0) : r;   // object says nothing about the type
         }
 
+        /// <summary>
+        /// A framework type a value must be when the glue calls this method on it and no library or
+        /// runtime type gives the method (x.Certificate?.GetRawCertData(): an X509Certificate2).
+        /// </summary>
+        static TRef FrameworkReceiver(string method) => method switch
+        {
+            "GetRawCertData" or "GetCertHashString" or "GetSerialNumberString" => TRef.Named("global::System.Security.Cryptography.X509Certificates.X509Certificate2"),
+            _ => null,
+        };
+
         (TRef, int) CtxCore(ExpressionSyntax v, int depth)
         {
             SyntaxNode n = v; var p = v.Parent;
@@ -774,6 +824,12 @@ namespace StandInGen
                 case ReturnStatementSyntax _: case ArrowExpressionClauseSyntax _:
                     return (ReturnTypeAt(p), 3);
                 case ArgumentSyntax arg: return CtxOfArg(arg);
+                case ConditionalAccessExpressionSyntax ca when ca.Expression == n && ca.WhenNotNull is InvocationExpressionSyntax { Expression: MemberBindingExpressionSyntax cmb }
+                                                             && FrameworkReceiver(cmb.Name.Identifier.ValueText) is TRef cfw:
+                    return (cfw, 2);
+                case MemberAccessExpressionSyntax fm when fm.Expression == n && fm.Parent is InvocationExpressionSyntax fi && fi.Expression == fm
+                                                         && FrameworkReceiver(fm.Name.Identifier.ValueText) is TRef mfw:
+                    return (mfw, 2);
                 case MemberAccessExpressionSyntax rm when rm.Expression == n && rm.Parent is InvocationExpressionSyntax rinv && rinv.Expression == rm && rm.Name.Identifier.ValueText.StartsWith("From"):
                     {
                         // The receiver of a runtime helper called as an extension (x.FromFileSystemInfo()): the helper's first parameter,
@@ -839,6 +895,8 @@ namespace StandInGen
                 if (c.Item1 != null && c.Item2 > best.Item2) best = c;
             }
             if (nullable && inner.Item1 != null && !inner.Item1.IsKw("object") && inner.Item1.Shape != 'Q') return (TRef.Nullable(inner.Item1), Math.Max(inner.Item2, best.Item2));
+            // x.HasValue, then x cast to its value type: (T)x.
+            if (nullable && inner.Item1 == null && best.Item1 != null && !best.Item1.IsKw("object") && !best.Item1.IsKw("string") && (best.Item1.IsLib || best.Item1.Shape == 'K')) return (TRef.Nullable(best.Item1), best.Item2);
             return best;
         }
 
@@ -868,14 +926,27 @@ namespace StandInGen
             if (!(arg.Parent is BaseArgumentListSyntax list)) return (null, -1);
             int idx = list.Arguments.IndexOf(arg);
             var call = list.Parent;
+            // A runtime helper's first argument with the type argument written for it (GenericMarshaler.FromObjInstance<Lib>(x)).
+            if (idx == 0 && call is InvocationExpressionSyntax gi && (gi.Expression as MemberAccessExpressionSyntax)?.Name is GenericNameSyntax fgn
+                && fgn.Identifier.ValueText.StartsWith("From") && fgn.TypeArgumentList.Arguments.Count == 1 && TypeRef(fgn.TypeArgumentList.Arguments[0]) is { IsLib: true } gta)
+                return (gta, 3);
             var sym = SymbolOf(call);
             // Overloads that differ in this parameter (Convert.ToUInt16(bool|char|…)) say nothing about the argument;
             // only those that take as many arguments as written count.
             var csi = M.GetSymbolInfo(call);
             var fit = csi.CandidateSymbols.OfType<IMethodSymbol>().Where(c => c.Parameters.Length == list.Arguments.Count || c.Parameters.Any(x => x.IsParams)).ToList();
+            // A value type beside its nullable form (FromDateTime(DateTime, …) and (DateTime?, …)): the plain one is meant.
+            if (csi.Symbol == null && idx >= 0)
+                fit.RemoveAll(c => idx < c.Parameters.Length && c.Parameters[idx].Type is INamedTypeSymbol { OriginalDefinition.SpecialType: SpecialType.System_Nullable_T } q
+                    && fit.Any(o => idx < o.Parameters.Length && SymbolEqualityComparer.Default.Equals(o.Parameters[idx].Type, q.TypeArguments[0])));
             if (csi.Symbol == null && fit.Count > 1 && idx >= 0
                 && fit.Select(c => idx < c.Parameters.Length ? c.Parameters[idx].Type.ToDisplayString() : "").Distinct().Count() > 1)
-                return (null, -1);
+            {
+                // Only an overload taking object beside one other (SiApiStruct<T>(T) and (object)): the other says what is meant.
+                var typed = fit.Where(c => idx < c.Parameters.Length && c.Parameters[idx].Type.SpecialType != SpecialType.System_Object).ToList();
+                if (typed.Count != 1 || fit.Count != 2) return (null, -1);
+                sym = typed[0];
+            }
             if (csi.Symbol == null && fit.Count == 1) sym = fit[0];
             if (sym is IMethodSymbol ms && !IsLib(ms))
             {
@@ -883,10 +954,20 @@ namespace StandInGen
                 IParameterSymbol p = arg.NameColon != null ? ps.FirstOrDefault(x => x.Name == arg.NameColon.Name.Identifier.ValueText)
                     : idx < ps.Length ? ps[idx] : ps.Length > 0 && ps[ps.Length - 1].IsParams ? ps[ps.Length - 1] : null;
                 if (p == null) return (null, -1);
+                // A parameter of the method's own type parameter, inferred from this very argument (FromObjInstance<T>(T)), says nothing.
+                if (ms.IsGenericMethod && p.OriginalDefinition.Type is ITypeParameterSymbol { TypeParameterKind: TypeParameterKind.Method }
+                    && !(call is InvocationExpressionSyntax ginv && (ginv.Expression is GenericNameSyntax || (ginv.Expression as MemberAccessExpressionSyntax)?.Name is GenericNameSyntax))) return (null, -1);
                 var pt = p.Type;
                 if (p.IsParams && pt is IArrayTypeSymbol pa && (idx >= ps.Length || list.Arguments.Count != ps.Length)) pt = pa.ElementType;
                 if (pt is ITypeParameterSymbol) return (null, -1);
                 var t = Clean(pt) ? FromSymbol(pt) : TypeOfSymbol(p);
+                // Bound to an overload taking object (a value not yet typed): the one other overload's type there is meant (SiApiStruct<T>(T) beside (object)).
+                if (t != null && t.IsKw("object") && arg.NameColon == null && idx < ps.Length)
+                {
+                    var others = ms.ContainingType.GetMembers(ms.Name).OfType<IMethodSymbol>().Where(o => o.Parameters.Length == ps.Length && !SymbolEqualityComparer.Default.Equals(o, ms))
+                        .Select(o => o.Parameters[idx].Type).Where(o => o.SpecialType != SpecialType.System_Object && !(o is ITypeParameterSymbol) && Clean(o)).Select(o => FromSymbol(o)).Where(o => o != null).GroupBy(o => o.Code).ToList();
+                    if (others.Count == 1) return (others[0].First(), 2);
+                }
                 return (t, t != null && t.IsKw("object") ? 0 : 3);
             }
             if (sym is IPropertySymbol ip && !IsLib(ip) && idx < ip.Parameters.Length) return (FromSymbol(ip.Parameters[idx].Type), 3);

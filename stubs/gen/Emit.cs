@@ -85,11 +85,20 @@ namespace StandInGen
                 else Method(m, ind + 1, iface);
             }
             if (d.Kind == TK.Class || d.Kind == TK.Struct)
-                foreach (var (from, to) in inf.Ev.Ops.Where(o => o.From.LibPath == d.Key && !o.To.IsLib || o.To.LibPath == d.Key && !o.From.IsLib)
+                foreach (var (from, to) in inf.Ev.Ops.Where(o => o.From.LibPath == d.Key && !o.To.IsLib || o.To.LibPath == d.Key && !o.From.IsLib
+                                 || d.Kind == TK.Struct && o.From.LibPath == d.Key && o.To.IsLib && inf.Defs.TryGetValue(o.To.LibPath, out var td) && td.Kind == TK.Struct)
                              .GroupBy(o => o.From.Code + ">" + o.To.Code).Select(gr => gr.First()).OrderBy(o => o.From.Code + ">" + o.To.Code, StringComparer.Ordinal))
-                    Line(ind + 1, "public static explicit operator " + (to.IsLib ? d.Self.Code : to.Code) + "(" + (from.IsLib ? d.Self.Code : from.Code) + " value) => default;");
+                    Line(ind + 1, "public static explicit operator " + (to.LibPath == d.Key ? d.Self.Code : to.Code) + "(" + (from.LibPath == d.Key ? d.Self.Code : from.Code) + " value) => " + FromTuple(d, from) + ";");
             foreach (var n in d.Nested.OrderBy(x => x.Key, StringComparer.Ordinal)) { sb.Append('\n'); Type(n, ind + 1); }
             Line(ind, "}");
+        }
+
+        /// <summary>A tuple converts through the constructor that takes its elements in order, else to the default.</summary>
+        static string FromTuple(TypeDef d, TRef from)
+        {
+            if (from.IsLib || from.Name != "global::System.ValueTuple" || d.Kind == TK.Interface) return "default";
+            var ctor = d.Members.FirstOrDefault(m => m.Kind == MK.Ctor && m.Params.Count == from.Args.Length && m.Params.Select(p => p.Type.Code).SequenceEqual(from.Args.Select(a => a.Code)) && m.Params.All(p => p.Ref == RefKind.None));
+            return ctor == null ? "default" : "new " + d.Self.Code + "(" + string.Join(", ", from.Args.Select((_, i) => "value.Item" + (i + 1))) + ")";
         }
 
         string Mods(MemberDef m, bool iface)
@@ -123,6 +132,7 @@ namespace StandInGen
         {
             var head = Mods(m, iface) + m.Type.Code + " " + MemberName(m);
             if (m.Static) iface = false;
+            if (iface && m.Default) { Line(ind, head + " { get => default; " + (m.Set ? "set { } " : "") + "}"); return; }
             if (iface) { Line(ind, head + " { " + (m.Get ? "get; " : "") + (m.Set ? "set; " : "") + "}"); return; }
             if (m.Const) { Line(ind, "public const " + m.Type.Code + " " + MemberName(m) + " = default;"); return; }
             if (m.ExplicitOf != null) { Line(ind, head + " { " + (m.Get ? "get => default; " : "") + (m.Set ? "set { } " : "") + "}"); return; }
@@ -151,7 +161,7 @@ namespace StandInGen
             NameParams(m.Params);
             var tps = m.TypeParams == 0 ? "" : "<" + string.Join(", ", Enumerable.Range(1, m.TypeParams).Select(i => "TM" + i)) + ">";
             var head = Mods(m, iface) + (m.Type?.Code ?? "void") + " " + MemberName(m) + tps + "(" + Params(m) + ")";
-            if (m.Static) iface = false;
+            if (m.Static || m.Default) iface = false;
             if (iface) { Line(ind, head + ";"); return; }
             var outs = string.Concat(m.Params.Where(p => p.Ref == RefKind.Out).Select(p => Id(p.Name) + " = default; "));
             if (m.Type == null) Line(ind, head + " { " + outs + "}");
@@ -176,30 +186,70 @@ namespace StandInGen
                 foreach (var m in x.Members) if (m.Kind == MK.Property && !m.Static && m.ExplicitOf == null && !m.Override) yield return m;
         }
 
+        static readonly string[][] orders = new[] {
+            "X Y Z M", "X Y Width Height", "Left Top Width Height", "Left Top Right Bottom", "MinX MinY MaxX MaxY", "XMin YMin XMax YMax",
+            "Width Height Depth", "R G B", "A R G B", "Red Green Blue Alpha", "Row Column", "Start End", "Min Max", "Key Value", "Name Value",
+            "Major Minor Build Revision", "Year Month Day",
+        }.Select(x => x.Split(' ')).ToArray();
+
+        /// <summary>Which property each constructor parameter feeds.</summary>
+        static Dictionary<ParamDef, MemberDef> Feeds(List<ParamDef> ps, List<MemberDef> props)
+        {
+            var fed = new Dictionary<ParamDef, MemberDef>();
+            var plain = ps.Where(p => p.Ref == RefKind.None).ToList();
+            foreach (var p in plain)
+                if (p.Name != null && props.FirstOrDefault(x => string.Equals(x.Name, p.Name, StringComparison.OrdinalIgnoreCase) && (x.Type.Code == p.Type.Code || x.Type.IsKw("object"))) is MemberDef hit && !fed.ContainsValue(hit))
+                    fed[p] = hit;
+            bool free(MemberDef x) => !fed.ContainsValue(x) && !plain.Any(q => q.Name != null && string.Equals(x.Name, q.Name, StringComparison.OrdinalIgnoreCase));
+            // The only parameter of its type and the only free property of that type (a keyword type only when it is the sole parameter).
+            foreach (var p in plain.Where(p => !fed.ContainsKey(p) && (p.Type.Shape != 'K' || ps.Count == 1)))
+            {
+                var cand = props.Where(x => free(x) && x.Type.Code == p.Type.Code).ToList();
+                if (cand.Count == 1 && ps.Count(q => q.Type.Code == p.Type.Code) == 1) fed[p] = cand[0];
+            }
+            // Unfed parameters of one keyword type, in order, against a conventional order of property names.
+            foreach (var gr in plain.Where(p => !fed.ContainsKey(p) && p.Type.Shape == 'K').GroupBy(p => p.Type.Code))
+            {
+                var list = gr.ToList(); int n = list.Count;
+                if (n < 2) continue;   // one value says no order
+                var byName = props.Where(x => free(x) && x.Type.Code == gr.Key).GroupBy(x => x.Name).ToDictionary(x => x.Key, x => x.First());
+                if (byName.Count == 0) continue;
+                var cands = new List<(int Score, List<(ParamDef, MemberDef)> Pairs)>();
+                foreach (var o in orders.Where(o => o.Length >= n))
+                {
+                    var pairs = Enumerable.Range(0, n).Where(i => byName.ContainsKey(o[i])).Select(i => (list[i], byName[o[i]])).ToList();
+                    bool full = pairs.Count == n, exact = o.Length == n;
+                    if (pairs.Count == 0 || !full && !exact && pairs.Count < 2) continue;
+                    cands.Add(((full ? 200 : 0) + (exact ? 100 : 0) + pairs.Count, pairs));
+                }
+                if (cands.Count == 0) continue;
+                int best = cands.Max(x => x.Score);
+                var top = cands.Where(x => x.Score == best).Select(x => x.Pairs).GroupBy(x => string.Join(",", x.Select(y => list.IndexOf(y.Item1) + "=" + y.Item2.Name))).ToList();
+                if (top.Count != 1) continue;   // no evident order
+                foreach (var (p, x) in top[0].First()) fed[p] = x;
+            }
+            return fed;
+        }
+
         void Ctors(TypeDef d, int ind)
         {
             var ctors = d.Members.Where(m => m.Kind == MK.Ctor).OrderBy(m => m.Params.Count).ThenBy(m => m.Sig, StringComparer.Ordinal).ToList();
             string chain = d.Base != null && d.Base.Name == "global::System.Collections.ObjectModel.ReadOnlyCollection"
                 ? " : base(new global::System.Collections.Generic.List<" + d.Base.Args[0].Code + ">())" : d.BaseCtorChain ?? "";
-            var props = Settable(d).ToList();
+            var props = Settable(d).Where(x => d.Kind != TK.Struct || x.Set || NewCollection(x.Type) == null).ToList();   // a struct's lazily filled collection has no setter
             foreach (var c in ctors)
             {
-                // Parameters are named after the properties they fill: by the name the glue suggests, else by a type only one property has.
-                var taken = new HashSet<MemberDef>();
-                var assign = new List<string>();
-                foreach (var p in c.Params) if (p.Name != null && props.FirstOrDefault(x => string.Equals(x.Name, p.Name, StringComparison.OrdinalIgnoreCase)) is MemberDef hit) taken.Add(hit);
-                foreach (var p in c.Params.Where(p => p.Name == null && (p.Type.Shape != 'K' || c.Params.Count == 1)))
-                {
-                    var cand = props.Where(x => !taken.Contains(x) && x.Type.Code == p.Type.Code).ToList();
-                    if (cand.Count == 1 && c.Params.Count(q => q.Type.Code == p.Type.Code) == 1) { p.Name = char.ToLowerInvariant(cand[0].Name[0]) + cand[0].Name.Substring(1); taken.Add(cand[0]); }
-                }
+                // Each parameter keeps its argument in the property it feeds: the one of its name, else the only one of its type,
+                // else the one a conventional order of names shows (X Y Z M, Width Height …); a parameter without a name is named after it.
+                var fed = Feeds(c.Params, props);
+                foreach (var (p, prop) in fed) if (p.Name == null) p.Name = char.ToLowerInvariant(prop.Name[0]) + prop.Name.Substring(1);
                 NameParams(c.Params);
+                var assign = new List<string>();
                 string myChain = chain;
                 foreach (var p in c.Params)
                 {
                     if (p.Ref != RefKind.None) { if (p.Ref == RefKind.Out) assign.Add(Id(p.Name) + " = default;"); continue; }
-                    var prop = props.FirstOrDefault(x => string.Equals(x.Name, p.Name, StringComparison.OrdinalIgnoreCase) && (x.Type.Code == p.Type.Code || x.Type.IsKw("object")));
-                    if (prop != null) assign.Add("this." + Id(prop.Name) + " = " + Id(p.Name) + ";");
+                    if (fed.TryGetValue(p, out var prop)) assign.Add("this." + Id(prop.Name) + " = " + Id(p.Name) + ";");
                     else if (p.Name == "message" && p.Type.IsKw("string") && d.Base?.Code == "global::System.Exception" && myChain == "") myChain = " : base(" + Id(p.Name) + ")";
                 }
                 Line(ind, "public " + Id(d.Name) + "(" + Params(c) + ")" + myChain + " { " + string.Concat(assign.Select(a => a + " ")) + "}");

@@ -31,6 +31,7 @@ namespace StandInGen
             Collections();
             MoveToBases();
             foreach (var d in Defs.Values) BuildMembers(d);
+            foreach (var (d, m) in hiding) if (!d.Members.Any(x => x.Kind == m.Kind && x.Name == m.Name && x.Params.Count == m.Params.Count)) d.Members.Add(m);
             Interfaces();
             Overrides();
             FrameworkBases();
@@ -149,14 +150,14 @@ namespace StandInGen
                 var h = ev.Hints.GetValueOrDefault(k) ?? new Hints();
                 bool newed = h.Newed;
                 bool nested = types.Any(t => t.StartsWith(k + ".", StringComparison.Ordinal));
-                if ((h.Underlying.Count > 0 || h.Flags) && !h.Iface && !h.ClassBase && !nested && d.Arity == 0)
+                if ((h.Underlying.Count > 0 || h.Flags) && !h.Iface && !h.ClassBase && !h.AsRef && !nested && d.Arity == 0)
                 {
                     d.Kind = TK.Enum; d.Flags = h.Flags;
                     var non = h.Underlying.Where(x => x.Key != "int").OrderByDescending(x => x.Value).ThenBy(x => x.Key, StringComparer.Ordinal).FirstOrDefault();
                     d.Underlying = non.Key ?? "int";
                 }
                 else if (h.Iface || Regex.IsMatch(d.Name, "^I[A-Z]") && !newed && !h.Exception && !h.ClassBase && !h.Struct && !d.Name.EndsWith("Exception")) d.Kind = TK.Interface;
-                else if (h.Struct && !h.ClassBase && !h.Exception) d.Kind = TK.Struct;
+                else if (h.Struct && !h.ClassBase && !h.AsRef && !h.Exception) d.Kind = TK.Struct;
                 else d.Kind = TK.Class;
                 Defs[k] = d;
                 uses[k] = new List<Use>();
@@ -259,6 +260,9 @@ namespace StandInGen
             static IEnumerable<TRef> ranked(IEnumerable<(TRef To, int Tier)> l) => l.GroupBy(x => x.To.Code)
                 .Select(gr => (gr.First().To, Tier: gr.Max(x => x.Tier), N: gr.Count()))
                 .OrderByDescending(x => x.Tier).ThenByDescending(x => x.N).ThenBy(x => x.To.Code, StringComparer.Ordinal).Select(x => x.To);
+            // How many classes the glue upcasts to each library class: of two unrelated bases, the more widely used is the more basic.
+            var pop = cands.SelectMany(kv => kv.Value.Where(x => x.To.IsLib).Select(x => x.To.LibPath).Distinct())
+                .GroupBy(p => p).ToDictionary(g => g.Key, g => g.Count());
             foreach (var (k, l) in cands.OrderBy(x => x.Key, StringComparer.Ordinal))
             {
                 var F = Defs[k];
@@ -271,6 +275,8 @@ namespace StandInGen
                     var B = Defs[F.Base.LibPath];
                     if (IsAncestor(B, C)) { F.Base = c; continue; }   // more derived than the current base
                     var R = Root(B);
+                    if (C.Base == null && C.Kind == TK.Class && !IsAncestor(C, B) && pop.GetValueOrDefault(C.Key) < pop.GetValueOrDefault(B.Key))
+                    { C.Base = F.Base; F.Base = c; continue; }   // the less used one sits between F and its current base
                     if (R != C && R.Base == null && !IsAncestor(R, C) && C.Kind == TK.Class) R.Base = c;
                 }
             }
@@ -338,6 +344,8 @@ namespace StandInGen
                 }
                 var R = Root(d);
                 if (R.Base != null && !R.Base.IsLib && ElementOf(R.Base, out _) == null) continue;
+                // A generic collection of one type parameter (CollectionBase<T> …) holds its T, whatever its subclasses hold.
+                if (R.Arity == 1) elem = TRef.Param(TypeDef.TypeParamName(0, 1));
                 R.CollKind = kind; R.Elem = elem;
                 R.Base = kind == "ReadOnlyCollection" ? TRef.Named("global::System.Collections.ObjectModel.ReadOnlyCollection", new[] { elem })
                                                       : TRef.Named("global::System.Collections.Generic.List", new[] { elem });
@@ -374,7 +382,7 @@ namespace StandInGen
                     if (u.Kind == MK.Ctor) continue;
                     var top = anc.LastOrDefault(a => uses[a.Key].Any(x => x.Kind == u.Kind && x.Name == u.Name && x.Static == u.Static));
                     if (top == null) continue;
-                    uses[d.Key].Remove(u); uses[top.Key].Add(u); u.Owner = top.Key;
+                    uses[d.Key].Remove(u); uses[top.Key].Add(u); u.Owner = top.Key; u.OrigOwner ??= d.Key;
                 }
             }
         }
@@ -386,6 +394,9 @@ namespace StandInGen
             if (l.Count == 0) return null;
             int max = l.Max(x => x.Tier);
             var groups = l.Where(x => x.Tier == max).GroupBy(x => x.T.Code).ToList();
+            // Exactly a value type and its nullable form: the nullable one, which takes both kinds of value (x.P = t; x.P = t?).
+            if (groups.Count == 2 && groups.FirstOrDefault(gr => gr.First().T.Shape == 'Q') is { } qg && groups.First(gr => gr != qg).Key == qg.First().T.Args[0].Code)
+                return qg.First().T;
             // A value that converts to every other expected type serves them all (T for T?, int for long, anything for object).
             return groups.OrderByDescending(gr => groups.Count(o => Converts(gr.First().T, o.First().T))).ThenByDescending(gr => gr.Count())
                          .ThenBy(gr => gr.Key, StringComparer.Ordinal).First().First().T;
@@ -410,6 +421,8 @@ namespace StandInGen
             return defs.Any(x => SymbolEqualityComparer.Default.Equals(x, sb.OriginalDefinition));
         }
 
+        readonly List<(TypeDef, MemberDef)> hiding = new List<(TypeDef, MemberDef)>();
+
         void BuildMembers(TypeDef d)
         {
             var us = uses[d.Key];
@@ -428,27 +441,46 @@ namespace StandInGen
                 var kind = gr.Any(u => u.Kind == MK.Indexer) ? MK.Indexer : gr.Any(u => u.Kind == MK.Method) ? MK.Method : MK.Property;
                 var same = gr.Where(u => u.Kind == kind).ToList();
                 bool isStatic = same.Count(u => u.Static) * 2 > same.Count;
+                // A method called the other way with an argument count the majority never uses is a member of its own (static IsEquivalent(a, b) beside IsEquivalent(other)).
+                var counts = new HashSet<int>(same.Where(u => u.Static == isStatic).Select(u => u.Args.Count));
+                var apart = kind == MK.Method ? same.Where(u => u.Static != isStatic && !counts.Contains(u.Args.Count)).ToList() : new List<Use>();
                 same = same.Where(u => u.Static == isStatic).ToList();
                 if (kind == MK.Property)
                 {
-                    var t = Settle(same.Select(u => (u.Ctx, u.Tier)).Concat(same.Where(u => u.Set).Select(u => (u.SetType, 3))));
+                    // A value read into object tells nothing when another read names a type.
+                    var reads = same.Select(u => (u.Ctx, u.Tier)).ToList();
+                    if (reads.Any(x => x.Ctx != null && x.Ctx.Usable && !x.Ctx.IsKw("object"))) reads.RemoveAll(x => x.Ctx != null && x.Ctx.IsKw("object"));
+                    var t = Settle(reads.Concat(same.Where(u => u.Set).Select(u => (u.SetType, 3))));
+                    // A T? value assigned to the property needs T? (T alone converts to T?, not back).
+                    if (t != null && same.Any(u => u.Set && u.SetType != null && u.SetType.Shape == 'Q' && u.SetType.Args[0].Code == t.Code)) t = TRef.Nullable(t);
                     if (t == null || t.IsKw("object") && !same.Any(u => u.Set)) t = Named(d, name) ?? (isStatic && d.Kind != TK.Interface ? d.Self : null) ?? t ?? TRef.Object;
                     d.Members.Add(new MemberDef { Kind = MK.Property, Name = name, Static = isStatic, Type = t, Get = true, Set = same.Any(u => u.Set), Virtual = same.Any(u => u.Virtual),
-                        Const = isStatic && d.Kind != TK.Interface && same.Any(u => u.Const) && !same.Any(u => u.Set) });
+                        Const = isStatic && same.Any(u => u.Const) && !same.Any(u => u.Set) });
                     continue;
                 }
-                foreach (var (ps, group) in MergeSignatures(same))
+                foreach (var (ps, group, st) in MergeSignatures(same).Select(x => (x.Item1, x.Item2, isStatic)).Concat(MergeSignatures(apart).Select(x => (x.Item1, x.Item2, !isStatic))).ToList())
                 {
-                    var m = new MemberDef { Kind = kind, Name = name, Static = isStatic, Params = ps, TypeParams = group.Max(u => u.TypeArgs.Length), Virtual = group.Any(u => u.Virtual) };
+                    var m = new MemberDef { Kind = kind, Name = name, Static = st, Params = ps, TypeParams = group.Max(u => u.TypeArgs.Length), Virtual = group.Any(u => u.Virtual) };
                     var t = Settle(group.Select(u => (u.Ctx, u.Tier)).Concat(group.Where(u => u.Set).Select(u => (u.SetType, 3))));
+                    // Calls moved here from derived classes: the type the calls on this class declare, if they do (the others hide it below).
+                    if (kind == MK.Method && !st && d.Kind == TK.Class && group.Any(u => u.OrigOwner != null))
+                        t = Settle(group.Where(u => u.OrigOwner == null && u.Tier >= 3).Select(u => (u.Ctx, u.Tier))) ?? t;
                     if (kind == MK.Indexer) { m.Type = t ?? TRef.Object; m.Set = group.Any(u => u.Set); }
                     else if (t == null || t.IsKw("object"))
                     {
                         var guess = Regex.Match(name, "^(Get|Create|Open|Load|Find|New)([A-Z].*)$") is { Success: true } gm ? Named(d, gm.Groups[2].Value) : null;
-                        m.Type = group.All(u => u.Discarded) ? null : guess ?? (isStatic && d.Kind != TK.Interface ? d.Self : null) ?? t ?? TRef.Object;
+                        m.Type = group.All(u => u.Discarded) ? null : guess ?? (st && d.Kind != TK.Interface ? d.Self : null) ?? t ?? TRef.Object;
                     }
                     else m.Type = t;
                     d.Members.Add(m);
+                    // A derived class whose calls want another type than the base's (ToEditable giving LineString on a LineString) declares its own, hiding the base's.
+                    if (kind == MK.Method && !st && d.Kind == TK.Class)
+                        foreach (var o in group.Where(u => u.OrigOwner != null && u.Tier >= 3).GroupBy(u => u.OrigOwner).OrderBy(x => x.Key, StringComparer.Ordinal))
+                        {
+                            var ot = Settle(o.Select(u => (u.Ctx, u.Tier)));
+                            if (ot == null || ot.IsKw("object") || m.Type != null && Converts(m.Type, ot) || !Defs.TryGetValue(o.Key, out var od) || od.Kind != TK.Class || od.Arity > 0) continue;
+                            hiding.Add((od, new MemberDef { Kind = kind, Name = name, Type = ot, New = true, TypeParams = m.TypeParams, Params = ps.Select(p => new ParamDef { Type = p.Type, Ref = p.Ref, Name = p.Name }).ToList() }));
+                        }
                 }
             }
             if (d.Kind == TK.Interface) return;
@@ -564,8 +596,21 @@ namespace StandInGen
                 var d = Defs[key];
                 var sets = byIface[key].Select(x => x.Ms).ToList();
                 var common = sets.Skip(1).Aggregate(new HashSet<string>(sets[0].Keys), (acc, st) => { acc.IntersectWith(st.Keys); return acc; });
+                // A member the implementing classes give different types (ShapeLock as IConnectorLock in one, IPictureFrameLock in
+                // another) belongs to their more derived interfaces, not to this one.
+                common.RemoveWhere(sig => sets.Select(st => st[sig].Type?.Code).Distinct().Count() > 1);
                 var inherited = new HashSet<string>(Ancestors(d).SelectMany(a => a.Members).Select(m => Sig(m) + ":" + m.Type?.Code));
+                // Members the glue calls but no wrapper implements stay, with a default body (C# default
+                // interface members), so both the calls and the wrapper classes compile.
+                var called = d.Members.Where(m => !m.Static && m.ExplicitOf == null).ToList();
                 d.Members.RemoveAll(m => !m.Static);
+                var implNames = new HashSet<string>(sets.SelectMany(s => s.Values).Select(x => x.Name));
+                foreach (var m in called.Where(m => !implNames.Contains(m.Name) && !(m.Name is "GetType" or "ToString" or "Equals" or "GetHashCode") && !Ancestors(d).SelectMany(a => a.Members).Any(x => x.Name == m.Name)
+                    && (m.Type == null ? m.Kind == MK.Method : m.Type.Usable) && m.Params.All(p => p.Type != null && p.Type.Usable)))
+                {
+                    m.Default = true; m.Virtual = false; m.Override = false; m.New = false;
+                    d.Members.Add(m);
+                }
                 foreach (var sig in common.OrderBy(x => x, StringComparer.Ordinal))
                 {
                     var md = sets[0][sig];

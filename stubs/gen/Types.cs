@@ -85,6 +85,7 @@ namespace StandInGen
     sealed class Use
     {
         public string Owner;          // key (LibPath) of the type the member is looked up on
+        public string OrigOwner;      // set when the use moved to a base that has the member: the type it was looked up on first
         public TRef Receiver;         // the receiver's type as written (generic arguments)
         public string Name; public MK Kind; public bool Static;
         public TRef[] TypeArgs = System.Array.Empty<TRef>();
@@ -107,7 +108,7 @@ namespace StandInGen
     sealed class Hints
     {
         public Dictionary<string, int> Underlying = new Dictionary<string, int>();
-        public bool Struct, Iface, Exception, Flags, Newed, ClassBase;
+        public bool Struct, Iface, Exception, Flags, Newed, ClassBase, AsRef;   // AsRef: the target of an 'as' (a reference type)
     }
 
     /// <summary>What one pass over the glue found (merged from the per-file collectors).</summary>
@@ -137,7 +138,7 @@ namespace StandInGen
             {
                 var h = H(kv.Key); var x = kv.Value;
                 foreach (var u in x.Underlying) h.Underlying[u.Key] = h.Underlying.GetValueOrDefault(u.Key) + u.Value;
-                h.Struct |= x.Struct; h.Iface |= x.Iface; h.Exception |= x.Exception; h.Flags |= x.Flags; h.Newed |= x.Newed; h.ClassBase |= x.ClassBase;
+                h.Struct |= x.Struct; h.Iface |= x.Iface; h.Exception |= x.Exception; h.Flags |= x.Flags; h.Newed |= x.Newed; h.ClassBase |= x.ClassBase; h.AsRef |= x.AsRef;
             }
             Uses.AddRange(o.Uses); PathUses.AddRange(o.PathUses); Convs.AddRange(o.Convs); Ops.AddRange(o.Ops); Impls.AddRange(o.Impls); Overrides.AddRange(o.Overrides);
             foreach (var kv in o.SimpleCands)
@@ -156,6 +157,7 @@ namespace StandInGen
         public MK Kind; public string Name; public bool Static; public TRef Type; // null type on a method: void
         public List<ParamDef> Params = new List<ParamDef>();
         public int TypeParams; public bool Get = true, Set; public bool New, Virtual, Override, Const;
+        public bool Default;   // an interface member the glue calls but its reverse wrappers do not implement: written with a default body
         public TRef ExplicitOf;  // explicit interface implementation
         public string Sig => (ExplicitOf?.Code ?? "") + Kind + " " + Name + "`" + TypeParams + "(" + string.Join(",", Params.Select(p => p.Ref + " " + p.Type.Code)) + ")";
     }

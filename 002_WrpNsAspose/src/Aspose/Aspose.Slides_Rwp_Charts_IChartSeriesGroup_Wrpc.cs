@@ -2,8 +2,6 @@ using System;
 using Aspose;
 using Aspose.Slides;
 using Aspose.WrpGen.Interop;
-using Aspose.WrpGen.Interop.Json;
-using RwpNs_Aspose.RwpNs_Slides.RwpNs_Charts;
 
 namespace Aspose
 {

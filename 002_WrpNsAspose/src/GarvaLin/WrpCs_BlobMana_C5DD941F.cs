@@ -1,6 +1,5 @@
 using System;
 using System.Runtime.InteropServices;
-using Aspose.WrpNs;
 using Aspose.WrpGen.Interop;
 
     namespace GarvaLin 

@@ -1,5 +1,4 @@
 using System;
-using Aspose.WrpNs;
 using Aspose.WrpGen.Interop;
 
     namespace GarvaLin 

@@ -10,7 +10,7 @@ namespace WrpNs_Aspose
             /// Presents a Python-side animation behaviour as Aspose.Slides IBehavior. Each getter
             /// and setter makes one native callback and throws if the result is not 1.
             /// </summary>
-            internal class RwpCs_IBehavio_08751F8E : Aspose.PyGC.PyObjectHolder, Aspose.Slides.Animation.IBehavior
+            internal class RwpCs_IBehavio_08751F8E : Aspose.WrpGen.Interop.PyObjectHolder, Aspose.Slides.Animation.IBehavior
             {
                 public unsafe Aspose.Slides.NullableBool Accumulate
                 {

@@ -10,7 +10,7 @@ namespace WrpNs_Aspose
             /// Presents a Python-side behaviour property as Aspose.Slides IBehaviorProperty.
             /// PyObjId identifies the Python object for every callback.
             /// </summary>
-            internal class RwpCs_IBehavio_2785FB92 : Aspose.PyGC.PyObjectHolder, Aspose.Slides.Animation.IBehaviorProperty
+            internal class RwpCs_IBehavio_2785FB92 : Aspose.WrpGen.Interop.PyObjectHolder, Aspose.Slides.Animation.IBehaviorProperty
             {
                 public unsafe string Value
                 {

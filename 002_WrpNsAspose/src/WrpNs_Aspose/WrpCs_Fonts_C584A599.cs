@@ -3,7 +3,6 @@ using System;
 using Aspose.WrpGen.Interop;
 using Aspose.WrpGen.Generic;
 
-using static __DotNetHelpers;
 
 
 

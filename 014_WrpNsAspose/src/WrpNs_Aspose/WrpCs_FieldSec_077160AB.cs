@@ -10,7 +10,6 @@ using static Aspose.WrpGen.Interop.GenericMarshaler;
 using src_interop = Aspose.WrpGen.Interop;
 using AsCs = Aspose;
 using WrpCs_Fields = WrpNs_Aspose.WrpNs_Words.WrpNs_Fields;
-using WrpCs_Fields_Ext = WrpNs_Aspose.WrpNs_Words.WrpNs_Fields.WrpNs_Ext;
 
 namespace WrpNs_Aspose {
 namespace WrpNs_Words {

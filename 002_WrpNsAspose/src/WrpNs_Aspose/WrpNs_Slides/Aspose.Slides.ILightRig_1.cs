@@ -1,7 +1,5 @@
 namespace WrpNs_Aspose.WrpNs_Slides
 {
-	using InteropEgc = Aspose.WrpGen.Interop.WrpPxsInteropEgc;
-	using Interop = Aspose.WrpGen.Interop.WrpPxsInteropEgc;
 
 	/// <summary>
 	/// Host entry points for the writable ILightRig; enums cross the boundary as int in both

@@ -1,7 +1,5 @@
 namespace WrpNs_Aspose.WrpNs_Slides
 {
-	using InteropEgc = Aspose.WrpGen.Interop.WrpPxsInteropEgc;
-	using Interop = Aspose.WrpGen.Interop.WrpPxsInteropEgc;
 
 	/// <summary>
 	/// Read-only counterpart of ILightRig for ILightRigEffectiveData; it exposes getters and no

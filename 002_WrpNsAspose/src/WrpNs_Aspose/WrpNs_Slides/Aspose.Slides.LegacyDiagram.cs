@@ -1,7 +1,5 @@
 namespace WrpNs_Aspose.WrpNs_Slides
 {
-	using InteropEgc = Aspose.WrpGen.Interop.WrpPxsInteropEgc;
-	using Interop = Aspose.WrpGen.Interop.WrpPxsInteropEgc;
 
 	/// <summary>
 	/// Static entry points the host calls for ILegacyDiagram; each method catches every exception

@@ -11,7 +11,7 @@ using Slides = Aspose.Slides;
 /// </summary>
 internal class RwpCs_ILinePar_48CF4B74
 	:
-	PyObjectHolder,
+	Aspose.WrpGen.Interop.PyObjectHolder,
 	Slides.ILineParamSource
 {
 }

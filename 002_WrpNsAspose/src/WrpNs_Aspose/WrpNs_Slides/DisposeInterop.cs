@@ -1,6 +1,5 @@
 using System;
 using System.Runtime.InteropServices;
-using WrpInterop.Aspose.Slides;
 using Aspose.WrpGen.Interop;
 using System.Security.Cryptography;
 namespace WrpNs_Aspose.WrpNs_Slides {

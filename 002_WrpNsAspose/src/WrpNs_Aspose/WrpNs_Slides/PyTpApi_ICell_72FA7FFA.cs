@@ -9,11 +9,7 @@ using System.Security.Cryptography.X509Certificates;
 
 using System.Text.Json;
 
-using Com.Aspose.Slides;
-using Aspose.Python.Dynamic;
-using Aspose.Python.CPython;
 using Aspose.WrpGen.Interop;
-using static Aspose.WrpGen.Interop.InterDomainUtils;
 using Aspose.PyGC;
 
 namespace WrpNs_Aspose.WrpNs_Slides

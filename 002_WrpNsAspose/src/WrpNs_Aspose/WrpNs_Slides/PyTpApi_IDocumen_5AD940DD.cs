@@ -1,6 +1,5 @@
 using System;
 using Aspose.WrpGen.Interop;
-using static Aspose.WrpGen.Interop.PyMarshal;
 using __myType = Aspose.Slides.IDocumentProperties;
 using __fxType = global::Aspose.Slides.IDocumentProperties;
 

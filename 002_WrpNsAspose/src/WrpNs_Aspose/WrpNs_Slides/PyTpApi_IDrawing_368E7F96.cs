@@ -2,7 +2,6 @@ using System;
 using System.Runtime.InteropServices;
 using static Aspose.WrpGen.Interop.ExchangeHost;
 using bool_type = System.SByte;
-using int_type = Aspose.PyGC.Int32Ptr;
 using void_p_type = System.IntPtr;
 namespace WrpNs_Aspose.WrpNs_Slides {
     internal static class PyTpApi_IDrawing_368E7F96 {

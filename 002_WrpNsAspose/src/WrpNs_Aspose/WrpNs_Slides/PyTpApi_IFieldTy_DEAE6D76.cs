@@ -1,7 +1,6 @@
 using System;
 using System.Runtime.InteropServices;
 using Aspose.WrpGen.Interop;
-using static Aspose.WrpGen.Interop.Treat;
 namespace WrpNs_Aspose.WrpNs_Slides
 {
     /// <summary>

@@ -3,7 +3,6 @@ using System;
 using System.Drawing.Imaging;
 using System.Runtime.InteropServices;
 using Aspose.WrpGen.Interop;
-using Aspose.WrpGen.Internal;
 using System.Diagnostics.CodeAnalysis;
 namespace WrpNs_Aspose.WrpNs_Slides
 {

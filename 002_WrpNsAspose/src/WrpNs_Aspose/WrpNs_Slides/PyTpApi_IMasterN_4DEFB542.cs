@@ -1,7 +1,5 @@
 using System;
 using System.Runtime.InteropServices;
-using PyAPI = Aspose.WrpGen.Interop.CAPI;
-using LbAPI = Aspose.WrpGen.Interop.LibAPI;
 using __WrpPyLib__ = Aspose.WrpGen.Interop;
 #pragma warning disable 0169
 #pragma warning disable 0219

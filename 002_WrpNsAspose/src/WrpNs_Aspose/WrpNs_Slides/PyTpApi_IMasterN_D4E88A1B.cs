@@ -1,7 +1,5 @@
 using System;
 using System.Collections.Concurrent;
-using static WrpNs_System.WrpNs_System.PyTpHelper_Structs;
-using static WrpNs_System.WrpNs_System.PyTpHelper_CommonApi;
 
 namespace WrpNs_Aspose.WrpNs_Slides
 {

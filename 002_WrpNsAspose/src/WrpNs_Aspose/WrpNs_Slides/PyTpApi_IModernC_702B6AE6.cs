@@ -8,7 +8,6 @@ namespace WrpNs_Aspose.WrpNs_Slides
     using global::System.Runtime.InteropServices;
     using global::System.Runtime.CompilerServices;
     using global::Aspose.WrpGen.Interop;
-    using global::Aspose.WrpGen.Interop.Funcs;
 
     /// <summary>
     /// Holds the native callback signatures for the comment type, one getter or setter each. Every

@@ -8,7 +8,6 @@ namespace WrpNs_Aspose.WrpNs_Slides
     using global::System.Runtime.InteropServices;
     using global::System.Runtime.CompilerServices;
     using global::Aspose.WrpGen.Interop;
-    using global::Aspose.WrpGen.Interop.Funcs;
 
     /// <summary>
     /// Holds the first part of the normal-view callback table, ids 1583 to 1594. The split part

@@ -35,14 +35,9 @@ namespace WrpNs_Aspose.WrpNs_Slides {
     using Aspose.Slides.Export.Web;
     using Aspose.Slides.Export;
     using Aspose.Slides.Export.Web;
-    using Aspose.Slides.Fonts;
     using Aspose.Slides.Unknown.gen.interface_;
     using Aspose.WrpGen;
-    using Aspose.WrpGen.Helpers;
     using Aspose.WrpGen.Interop;
-    using Aspose.WrpGen.Expanded;
-    using className_ = global::Aspose.Slides.IPicture;
-    using Target_intfc_ = global::Aspose.Slides.IPicture;
     /// <summary>
     /// Holds one lazily bound native callback per picture lock flag, each with a getter and a
     /// setter, plus a getter for the base-shape lock form and one for the no-locks flag. The

@@ -2,7 +2,6 @@ using Aspose.PyGC;
 using Aspose.WrpGen.Interop;
 using System;
 using System.Runtime.InteropServices;
-using WrpNs_Aspose.WrpNs_Core;
 
 namespace WrpNs_Aspose.WrpNs_Slides
 {

@@ -4,9 +4,7 @@ namespace WrpNs_Aspose.WrpNs_Slides
     using System.Runtime.InteropServices;
     using Aspose.WrpGen.Interop;
     using varg = Aspose.WrpGen.Interop.VariantArg;
-    using cvarg = Aspose.WrpGen.Interop.CoreVariantArg;
     using pysarg = Aspose.WrpGen.Interop.PyStringArg;
-    using ebc = Aspose.WrpGen.Interop.ExchangeBinaryConclusion;
     
     /// <summary>
     /// Holds one lazily resolved native entry point for each zoom-frame member exposed to the

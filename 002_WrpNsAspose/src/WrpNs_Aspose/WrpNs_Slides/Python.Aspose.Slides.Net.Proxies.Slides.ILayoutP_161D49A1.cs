@@ -14,7 +14,7 @@ namespace WrpNs_Aspose.WrpNs_Slides {
 	/// belongs in all of them.
 	/// </summary>
 	internal class RwpCs_ILayoutP_161D49A1
-		: Aspose.PyGC.PyObjectHolder
+		: Aspose.WrpGen.Interop.PyObjectHolder
 		, Aspose.Slides.ILayoutPlaceholderManager
 	{
 		public unsafe Aspose.Slides.IAutoShape AddContentPlaceholder(Single parg_0, Single parg_1, Single parg_2, Single parg_3) {

@@ -7,7 +7,7 @@ namespace WrpNs_Aspose.WrpNs_Slides
 	/// Wraps a host-side object so the library can read the signature as its own interface.
 	/// </summary>
 	internal class RwpCs_IDigital_A206E2B2 :
-		Aspose.PyGC.PyObjectHolder,
+		Aspose.WrpGen.Interop.PyObjectHolder,
 		Aspose.Slides.IDigitalSignature
 	{
 		public unsafe System.Security.Cryptography.X509Certificates.X509Certificate2 Certificate

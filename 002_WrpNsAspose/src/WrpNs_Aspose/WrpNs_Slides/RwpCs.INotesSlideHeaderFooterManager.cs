@@ -10,7 +10,7 @@ namespace WrpNs_Aspose.WrpNs_Slides
     /// manager interfaces, all served by one Python object.
     /// </summary>
     internal class RwpCs_INotesSl_99B7B673:
-        Aspose.PyGC.PyObjectHolder,
+        Aspose.WrpGen.Interop.PyObjectHolder,
         Aspose.Slides.INotesSlideHeaderFooterManager,
         Aspose.Slides.IBaseHandoutNotesSlideHeaderFooterManag,
         Aspose.Slides.IBaseSlideHeaderFooterManager,

@@ -10,7 +10,7 @@ namespace WrpNs_Aspose.WrpNs_Slides
     /// native bridge entry point keyed by PyObjId.
     /// </summary>
     internal class RwpCs_INotesSl_9303EF24:
-        Aspose.PyGC.PyObjectHolder,
+        Aspose.WrpGen.Interop.PyObjectHolder,
         Aspose.Slides.INotesSlideManager
     {
         public unsafe Aspose.Slides.INotesSlide AddNotesSlide()

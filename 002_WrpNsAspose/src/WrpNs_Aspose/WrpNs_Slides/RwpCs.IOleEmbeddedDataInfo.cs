@@ -10,7 +10,7 @@ namespace WrpNs_Aspose.WrpNs_Slides
     /// extension through the native bridge.
     /// </summary>
     internal class RwpCs_IOleEmbe_E24D84A9:
-        Aspose.PyGC.PyObjectHolder,
+        Aspose.WrpGen.Interop.PyObjectHolder,
         Aspose.Slides.IOleEmbeddedDataInfo
     {
         public unsafe byte[] EmbeddedFileData

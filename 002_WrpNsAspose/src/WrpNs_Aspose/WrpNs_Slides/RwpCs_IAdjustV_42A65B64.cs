@@ -8,7 +8,7 @@ namespace WrpNs_Aspose.WrpNs_Slides
     /// Adapter exposing a Python-side adjustment value through IAdjustValue; every member is one
     /// call into Python, keyed by PyObjId.
     /// </summary>
-    internal class RwpCs_IAdjustV_42A65B64 : Aspose.PyGC.PyObjectHolder, IAdjustValue
+    internal class RwpCs_IAdjustV_42A65B64 : Aspose.WrpGen.Interop.PyObjectHolder, IAdjustValue
     {
         public unsafe long RawValue { get => getRawValue(); set => setRawValue(value); }
         private unsafe long getRawValue()

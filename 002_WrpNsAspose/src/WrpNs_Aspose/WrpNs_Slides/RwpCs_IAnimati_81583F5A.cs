@@ -9,7 +9,7 @@ namespace WrpNs_Aspose.WrpNs_Slides
     /// Adapter exposing a Python-side animation timeline as IAnimationTimeLine; all three members
     /// are read-only.
     /// </summary>
-    internal class RwpCs_IAnimati_81583F5A : Aspose.PyGC.PyObjectHolder, IAnimationTimeLine
+    internal class RwpCs_IAnimati_81583F5A : Aspose.WrpGen.Interop.PyObjectHolder, IAnimationTimeLine
     {
         public unsafe ISequenceCollection InteractiveSequences { get => getInteractiveSequences(); }
         private unsafe ISequenceCollection getInteractiveSequences()

@@ -7,7 +7,7 @@ namespace WrpNs_Aspose.WrpNs_Slides
     /// Adapter over an audio object held by the Python host; each member forwards to a host
     /// callback and raises on any result other than 1.
     /// </summary>
-    internal class RwpCs_IAudio_6A762543 : global::Aspose.PyGC.PyObjectHolder, global::Aspose.Slides.IAudio
+    internal class RwpCs_IAudio_6A762543 : global::Aspose.WrpGen.Interop.PyObjectHolder, global::Aspose.Slides.IAudio
     {
         public unsafe global::System.IO.Stream GetStream()
         {

@@ -8,7 +8,7 @@ namespace WrpNs_Aspose.WrpNs_Slides
     /// host call and turns any result other than 1 into an exception, so no cached value is kept on
     /// this side.
     /// </summary>
-    internal class RwpCs_IAutoSha_47AB7CDC : global::Aspose.PyGC.PyObjectHolder, global::Aspose.Slides.IAutoShapeLock, global::Aspose.Slides.IBaseShapeLock
+    internal class RwpCs_IAutoSha_47AB7CDC : global::Aspose.WrpGen.Interop.PyObjectHolder, global::Aspose.Slides.IAutoShapeLock, global::Aspose.Slides.IBaseShapeLock
     {
         public unsafe bool GroupingLocked
         {

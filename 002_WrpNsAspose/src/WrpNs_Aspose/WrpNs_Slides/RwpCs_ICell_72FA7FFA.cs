@@ -5,7 +5,7 @@ namespace WrpNs_Aspose.WrpNs_Slides
     /// callback keyed by PyObjId, and any result other than 1 from a callback becomes an
     /// InvalidOperationException-style error, so no member ever returns a default value on failure.
     /// </summary>
-    internal unsafe class RwpCs_ICell_72FA7FFA : global::Aspose.PyGC.PyObjectHolder, global::Aspose.Slides.ICell
+    internal unsafe class RwpCs_ICell_72FA7FFA : global::Aspose.WrpGen.Interop.PyObjectHolder, global::Aspose.Slides.ICell
     {
         /// <summary>
         /// Splits this cell by its column span; the argument is passed through unchanged, so any

@@ -4,7 +4,6 @@ namespace WrpNs_Aspose.WrpNs_Slides
 	using Aspose.Slides;
 	using Aspose.WrpGen.Generic;
 	using Aspose.WrpGen.Interop;
-	using Aspose.WrpGen.Python;
 	using System;
 	using System.CodeDom.Compiler;
 	using System.Drawing.Imaging;

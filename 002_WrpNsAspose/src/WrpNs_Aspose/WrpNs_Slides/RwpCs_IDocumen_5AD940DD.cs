@@ -8,7 +8,7 @@ namespace WrpNs_Aspose.WrpNs_Slides {
     /// this side are released in finally blocks, so every exit from a member, normal or thrown,
     /// runs the same releases.
     /// </summary>
-    internal class RwpCs_IDocumen_5AD940DD : Aspose.PyGC.PyObjectHolder, Aspose.Slides.IDocumentProperties {
+    internal class RwpCs_IDocumen_5AD940DD : Aspose.WrpGen.Interop.PyObjectHolder, Aspose.Slides.IDocumentProperties {
         
         /// <summary>method GetCustomPropertyName</summary>
         public unsafe string GetCustomPropertyName(int parg_0) {

@@ -6,7 +6,7 @@ using Aspose.Slides;
 namespace WrpNs_Aspose.WrpNs_Slides
 {
     /// <summary>Represents a drawing guide.</summary>
-    internal class RwpCs_IDrawing_368E7F96 : Aspose.PyGC.PyObjectHolder, Aspose.Slides.IDrawingGuide
+    internal class RwpCs_IDrawing_368E7F96 : Aspose.WrpGen.Interop.PyObjectHolder, Aspose.Slides.IDrawingGuide
     {
         /// <summary>Gets/sets  Orientation.</summary>
         public unsafe Aspose.Slides.Orientation Orientation

@@ -8,7 +8,7 @@ using WrpNs_Aspose.WrpNs_Slides.WrpNs_Effects;
 namespace WrpNs_Aspose.WrpNs_Slides
 {
     /// <summary>Encapsulates a graphical effect such as a shadow, <see cref="P:Aspose.Slides.Effects.Glow" /> or <see cref="T:Aspose.Slides.Effects.FillOverlay" />, that has a collection of related settings.</summary>
-    internal class RwpCs_IEffectF_30EC1548 : Aspose.PyGC.PyObjectHolder, Aspose.Slides.IEffectFormat, Aspose.Slides.IEffectParamSource
+    internal class RwpCs_IEffectF_30EC1548 : Aspose.WrpGen.Interop.PyObjectHolder, Aspose.Slides.IEffectFormat, Aspose.Slides.IEffectParamSource
     {
         /// <summary>Sets a radius of blur.</summary>
         /// <param name="parg_0">The radius of blur.</param>

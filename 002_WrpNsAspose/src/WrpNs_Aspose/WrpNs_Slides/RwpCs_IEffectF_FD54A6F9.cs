@@ -1,7 +1,6 @@
 using Aspose.Slides;
 using Aspose.Slides.Effects;
 using Aspose.WrpGen.Interop;
-using QxpNs_Aspose.QxpNs_Slides;
 using System;
 using WrpNs_Aspose.WrpNs_Slides.WrpNs_Effects;
 
@@ -12,7 +11,7 @@ namespace WrpNs_Aspose.WrpNs_Slides
   /// Read-only view of effective effect data held by a Python-side object; every getter forwards to
   /// a native callback keyed by PyObjId and throws when the callback does not report 1.
   /// </summary>
-  internal class RwpCs_IEffectF_FD54A6F9 : global::Aspose.PyGC.PyObjectHolder,
+  internal class RwpCs_IEffectF_FD54A6F9 : global::Aspose.WrpGen.Interop.PyObjectHolder,
     global::Aspose.Slides.IEffectFormatEffectiveData,
     global::Aspose.Slides.IEffectParamSource
   {

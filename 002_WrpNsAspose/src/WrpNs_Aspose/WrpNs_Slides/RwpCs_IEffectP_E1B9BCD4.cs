@@ -1,5 +1,4 @@
 using Aspose.WrpGen.Interop;
-using QxpNs_Aspose.QxpNs_Slides;
 using WrpNs_Aspose.WrpNs_Slides.WrpNs_Effects;
 using Aspose.Slides;
 
@@ -9,7 +8,7 @@ namespace WrpNs_Aspose.WrpNs_Slides
   /// Marker wrapper with no members: IEffectParamSource declares nothing to forward, so holding the
   /// Python object is all it needs to do.
   /// </summary>
-  internal class RwpCs_IEffectP_E1B9BCD4 : global::Aspose.PyGC.PyObjectHolder,
+  internal class RwpCs_IEffectP_E1B9BCD4 : global::Aspose.WrpGen.Interop.PyObjectHolder,
     global::Aspose.Slides.IEffectParamSource
   {
   }

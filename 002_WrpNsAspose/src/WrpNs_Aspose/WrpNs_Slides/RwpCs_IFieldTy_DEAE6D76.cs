@@ -1,6 +1,5 @@
 using Aspose.Slides;
 using Aspose.WrpGen.Interop;
-using QxpNs_Aspose.QxpNs_Slides;
 using System;
 
 
@@ -9,7 +8,7 @@ namespace WrpNs_Aspose.WrpNs_Slides
   /// <summary>
   /// Wraps a Python-side field type whose only member is a read-write string.
   /// </summary>
-  internal class RwpCs_IFieldTy_DEAE6D76 : global::Aspose.PyGC.PyObjectHolder,
+  internal class RwpCs_IFieldTy_DEAE6D76 : global::Aspose.WrpGen.Interop.PyObjectHolder,
     global::Aspose.Slides.IFieldType
   {
     

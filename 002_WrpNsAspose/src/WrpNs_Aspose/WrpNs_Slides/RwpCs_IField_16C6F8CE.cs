@@ -1,6 +1,5 @@
 using Aspose.Slides;
 using Aspose.WrpGen.Interop;
-using QxpNs_Aspose.QxpNs_Slides;
 using System;
 
 
@@ -10,7 +9,7 @@ namespace WrpNs_Aspose.WrpNs_Slides
   /// Wraps a Python-side text field: its type, the slide and presentation that own it, and views of
   /// the object as its component interfaces.
   /// </summary>
-  internal class RwpCs_IField_16C6F8CE : global::Aspose.PyGC.PyObjectHolder,
+  internal class RwpCs_IField_16C6F8CE : global::Aspose.WrpGen.Interop.PyObjectHolder,
     global::Aspose.Slides.IField,
     global::Aspose.Slides.ISlideComponent,
     global::Aspose.Slides.IPresentationComponent

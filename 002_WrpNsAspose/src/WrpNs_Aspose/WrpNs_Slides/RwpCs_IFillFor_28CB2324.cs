@@ -4,7 +4,6 @@ using System;
 using System.IO.Compression;
 using Aspose.WrpGen.Interop;
 using WrpNs_Aspose.WrpNs_Slides.WrpNs_Effects;
-using QxpNs_Aspose.QxpNs_Slides;
 using Aspose.Slides.Export;
 
 
@@ -14,7 +13,7 @@ namespace WrpNs_Aspose.WrpNs_Slides
   /// Editable fill settings of a Python-side shape; the read-write properties send enums as signed
   /// bytes and GetEffective returns the resolved values.
   /// </summary>
-  internal class RwpCs_IFillFor_28CB2324 : global::Aspose.PyGC.PyObjectHolder,
+  internal class RwpCs_IFillFor_28CB2324 : global::Aspose.WrpGen.Interop.PyObjectHolder,
     global::Aspose.Slides.IFillFormat,
     global::Aspose.Slides.IFillParamSource
   {

@@ -4,7 +4,6 @@ using System;
 using System.IO.Compression;
 using Aspose.WrpGen.Interop;
 using WrpNs_Aspose.WrpNs_Slides.WrpNs_Effects;
-using QxpNs_Aspose.QxpNs_Slides;
 using Aspose.Slides.Export;
 using System.Drawing;
 
@@ -15,7 +14,7 @@ namespace WrpNs_Aspose.WrpNs_Slides
   /// Read-only resolved fill values; unlike the editable format, colors are plain structs and
   /// RotateWithShape is a plain bool.
   /// </summary>
-  internal class RwpCs_IFillFor_65A7D4CD : global::Aspose.PyGC.PyObjectHolder,
+  internal class RwpCs_IFillFor_65A7D4CD : global::Aspose.WrpGen.Interop.PyObjectHolder,
     global::Aspose.Slides.IFillFormatEffectiveData,
     global::Aspose.Slides.IFillParamSource
   {

@@ -8,7 +8,7 @@ namespace WrpNs_Aspose.WrpNs_Slides
   /// Marker wrapper with no members; it only holds the Python object behind the IFillParamSource
   /// interface.
   /// </summary>
-  internal class RwpCs_IFillPar_B91D0207 : global::Aspose.PyGC.PyObjectHolder,
+  internal class RwpCs_IFillPar_B91D0207 : global::Aspose.WrpGen.Interop.PyObjectHolder,
     global::Aspose.Slides.IFillParamSource
   {
   }

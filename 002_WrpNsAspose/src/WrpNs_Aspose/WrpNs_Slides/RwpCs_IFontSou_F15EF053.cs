@@ -16,7 +16,7 @@ namespace WrpNs_Aspose.WrpNs_Slides
     /// Forwards the font source folders and in-memory font lists to a scripting-side object; each
     /// property access crosses the bridge and converts the whole array again.
     /// </summary>
-    internal class RwpCs_IFontSou_F15EF053 : global::Aspose.PyGC.PyObjectHolder, global::Aspose.Slides.IFontSources
+    internal class RwpCs_IFontSou_F15EF053 : global::Aspose.WrpGen.Interop.PyObjectHolder, global::Aspose.Slides.IFontSources
     {
         /**
          * PyTpProperty: IFontSou_F15EF053::FontFolders

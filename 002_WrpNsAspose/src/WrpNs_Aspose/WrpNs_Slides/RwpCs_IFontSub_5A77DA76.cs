@@ -16,7 +16,7 @@ namespace WrpNs_Aspose.WrpNs_Slides
     /// Forwards a read-only font substitution rule to a scripting-side object; every property read
     /// calls across the bridge.
     /// </summary>
-    internal class RwpCs_IFontSub_5A77DA76 : global::Aspose.PyGC.PyObjectHolder, global::Aspose.Slides.IFontSubstRule
+    internal class RwpCs_IFontSub_5A77DA76 : global::Aspose.WrpGen.Interop.PyObjectHolder, global::Aspose.Slides.IFontSubstRule
     {
         /**
          * PyTpProperty: IFontSub_5A77DA76::SourceFont

@@ -19,7 +19,7 @@ namespace WrpNs_Aspose.WrpNs_Slides
     /// forwarded call treats a return code other than 1 as a failed callback and throws an invalid
     /// operation exception.
     /// </summary>
-    internal class RwpCs_IFontsMa_1751CF66 : global::Aspose.PyGC.PyObjectHolder, global::Aspose.Slides.IFontsManager
+    internal class RwpCs_IFontsMa_1751CF66 : global::Aspose.WrpGen.Interop.PyObjectHolder, global::Aspose.Slides.IFontsManager
     {
         /**
          * PyTpMethod: IFontsMa_1751CF66::PyField_000_GetFonts

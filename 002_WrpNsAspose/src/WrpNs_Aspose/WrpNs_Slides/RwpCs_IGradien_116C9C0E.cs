@@ -2,7 +2,6 @@ using Aspose.PyGC;
 using Aspose.Slides;
 using System;
 using Aspose.WrpGen.Generic;
-using Aspose.WrpGen.Interop.PyApi;
 using Aspose.WrpGen.Interop;
 #pragma warning disable CS0169, CS0414, CS0612
 

@@ -3,7 +3,6 @@ using Aspose.Slides;
 using System;
 using System.Drawing;
 using Aspose.WrpGen.Generic;
-using Aspose.WrpGen.Interop.PyApi;
 using Aspose.WrpGen.Interop;
 #pragma warning disable CS0169, CS0414, CS0612
 

@@ -10,7 +10,7 @@ namespace WrpNs_Aspose.WrpNs_Slides
 	/// identified by PyObjId; each call either succeeds or throws, and native references are
 	/// released on both paths.
 	/// </summary>
-	internal class RwpCs_ILayoutS_F831CA0C : Aspose.PyGC.PyObjectHolder, Aspose.Slides.ILayoutSlideHeaderFooterManager, Aspose.Slides.IBaseSlideHeaderFooterManager, Aspose.Slides.IBaseHeaderFooterManager
+	internal class RwpCs_ILayoutS_F831CA0C : Aspose.WrpGen.Interop.PyObjectHolder, Aspose.Slides.ILayoutSlideHeaderFooterManager, Aspose.Slides.IBaseSlideHeaderFooterManager, Aspose.Slides.IBaseHeaderFooterManager
 	{
 		public unsafe void SetFooterAndChildFootersVisibility(bool parg_0)
 		{

@@ -7,7 +7,7 @@ namespace WrpNs_Aspose.WrpNs_Slides
     /// result, and release temporaries in finally.
     /// </summary>
     internal class RwpCs_IMasterN_D4E88A1B :
-        Aspose.PyGC.PyObjectHolder, Aspose.Slides.IMasterNotesSlide, Aspose.Slides.IBaseSlide, Aspose.Slides.Theme.IThemeable, Aspose.Slides.ISlideComponent, Aspose.Slides.IPresentationComponent, Aspose.Slides.Theme.IMasterThemeable
+        Aspose.WrpGen.Interop.PyObjectHolder, Aspose.Slides.IMasterNotesSlide, Aspose.Slides.IBaseSlide, Aspose.Slides.Theme.IThemeable, Aspose.Slides.ISlideComponent, Aspose.Slides.IPresentationComponent, Aspose.Slides.Theme.IMasterThemeable
     {
         public unsafe Aspose.Slides.IShape FindShapeByAltText(System.String parg_0)
         {

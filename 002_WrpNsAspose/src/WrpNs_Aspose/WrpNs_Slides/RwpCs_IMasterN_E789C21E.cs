@@ -5,7 +5,7 @@ namespace WrpNs_Aspose.WrpNs_Slides
     /// returns are wrapped as RwpCs_IMasterN_D4E88A1B.
     /// </summary>
     internal class RwpCs_IMasterN_E789C21E :
-        Aspose.PyGC.PyObjectHolder, Aspose.Slides.IMasterNotesSlideManager
+        Aspose.WrpGen.Interop.PyObjectHolder, Aspose.Slides.IMasterNotesSlideManager
     {
         /// <summary>
         /// Calls the Python side to set the default master notes slide and returns the result as a

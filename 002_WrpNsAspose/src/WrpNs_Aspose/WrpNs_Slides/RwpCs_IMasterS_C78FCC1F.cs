@@ -6,7 +6,7 @@ namespace WrpNs_Aspose.WrpNs_Slides
     /// as failure, converts the out value, and in a finally releases the reference the callback may
     /// have stored in the exception slot.
     /// </summary>
-    internal class RwpCs_IMasterS_C78FCC1F : Aspose.PyGC.PyObjectHolder, global::Aspose.Slides.IMasterSlide, global::Aspose.Slides.IBaseSlide, global::Aspose.Slides.Theme.IThemeable, global::Aspose.Slides.ISlideComponent, global::Aspose.Slides.IPresentationComponent, global::Aspose.Slides.Theme.IMasterThemeable
+    internal class RwpCs_IMasterS_C78FCC1F : Aspose.WrpGen.Interop.PyObjectHolder, global::Aspose.Slides.IMasterSlide, global::Aspose.Slides.IBaseSlide, global::Aspose.Slides.Theme.IThemeable, global::Aspose.Slides.ISlideComponent, global::Aspose.Slides.IPresentationComponent, global::Aspose.Slides.Theme.IMasterThemeable
     {
         public unsafe global::Aspose.Slides.IMasterSlide ApplyExternalThemeToDependingSlides(string parg_0)
         {

@@ -11,7 +11,7 @@ namespace WrpNs_Aspose.WrpNs_Slides
 	/// object identified by PyObjId. Each call goes through a callback that returns 1 on success;
 	/// any other code is turned into an exception here.
 	/// </summary>
-	internal class RwpCs_IParagra_427E57D9 : Aspose.PyGC.PyObjectHolder, Aspose.Slides.IParagraph, Aspose.Slides.ISlideComponent, Aspose.Slides.IPresentationComponent
+	internal class RwpCs_IParagra_427E57D9 : Aspose.WrpGen.Interop.PyObjectHolder, Aspose.Slides.IParagraph, Aspose.Slides.ISlideComponent, Aspose.Slides.IPresentationComponent
 	{
 
 		[InterfaceImpl(Aspose.Slides.IParagraph.__DeclId)]

@@ -10,7 +10,7 @@ namespace WrpNs_Aspose.WrpNs_Slides
 	/// the script object, and every getter follows the same rule of a return code of 1 or an
 	/// exception.
 	/// </summary>
-	internal class RwpCs_IParagra_449BB9F5 : Aspose.PyGC.PyObjectHolder, Aspose.Slides.IParagraphFormatEffectiveData
+	internal class RwpCs_IParagra_449BB9F5 : Aspose.WrpGen.Interop.PyObjectHolder, Aspose.Slides.IParagraphFormatEffectiveData
 	{
 
 		/// <summary>

@@ -3,7 +3,7 @@ namespace WrpNs_Aspose.WrpNs_Slides {
   /// Each member forwards to the hosted object identified by PyObjId and throws when the call's
   /// status is anything but 1, so callers never receive a default value for a failed call.
   /// </summary>
-  internal class RwpCs_IPicture_CC69E530 : Aspose.PyGC.PyObjectHolder, Aspose.Slides.IPictureFillFormat, Aspose.Slides.IFillParamSource {
+  internal class RwpCs_IPicture_CC69E530 : Aspose.WrpGen.Interop.PyObjectHolder, Aspose.Slides.IPictureFillFormat, Aspose.Slides.IFillParamSource {
     /// <summary>
     /// <para>Deletes cropped areas.</para>
     /// 

@@ -13,7 +13,7 @@ namespace WrpNs_Aspose.WrpNs_Slides {
   /// they are freed on both success and failure.
   /// </summary>
   internal class RwpCs_IPortion_854DE9BB
-      : Aspose.PyGC.PyObjectHolder
+      : Aspose.WrpGen.Interop.PyObjectHolder
       , Aspose.Slides.IPortion {
 
     /// <summary><p>Native: 'void Aspose.Slides.IPortion.AddField(Aspose.Slides.IFieldType fieldType)'</p></summary>

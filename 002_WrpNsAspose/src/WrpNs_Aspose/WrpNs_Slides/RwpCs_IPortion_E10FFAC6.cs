@@ -12,7 +12,7 @@ namespace WrpNs_Aspose.WrpNs_Slides {
   /// as an IPortion.
   /// </summary>
   internal class RwpCs_IPortion_E10FFAC6
-      : Aspose.PyGC.PyObjectHolder
+      : Aspose.WrpGen.Interop.PyObjectHolder
       , Aspose.Slides.IPortionFactory {
 
     /// <summary><p>Native: 'Aspose.Slides.IPortion Aspose.Slides.IPortionFactory.CreatePortion()'</p></summary>

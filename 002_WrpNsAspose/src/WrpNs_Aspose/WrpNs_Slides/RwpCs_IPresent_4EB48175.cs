@@ -3,7 +3,6 @@ using Aspose.WrpGen.Interop;
 using Aspose.Slides;
 using Aspose.PyGC;
 using System.IO;
-using WrpNs_Aspose.WrpGen;
 namespace WrpNs_Aspose.WrpNs_Slides
 {
     /// <summary>

@@ -2,7 +2,6 @@ using System;
 using Aspose.WrpGen.Interop;
 using Aspose.Slides;
 using Aspose.PyGC;
-using WrpNs_Aspose.WrpGen;
 namespace WrpNs_Aspose.WrpNs_Slides
 {
     /// <summary>

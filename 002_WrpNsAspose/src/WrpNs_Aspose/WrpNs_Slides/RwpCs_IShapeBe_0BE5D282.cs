@@ -9,7 +9,7 @@ namespace WrpNs_Aspose.WrpNs_Slides
     /// Adapter that exposes a script-side object as IShapeBevel. Every member forwards to a native
     /// callback keyed by PyObjId and throws if that callback does not return 1.
     /// </summary>
-    internal class RwpCs_IShapeBe_0BE5D282 : Aspose.PyGC.PyObjectHolder, Aspose.Slides.IShapeBevel
+    internal class RwpCs_IShapeBe_0BE5D282 : Aspose.WrpGen.Interop.PyObjectHolder, Aspose.Slides.IShapeBevel
     {
         public unsafe double Width
         {

@@ -9,7 +9,7 @@ namespace WrpNs_Aspose.WrpNs_Slides
     /// This is the read-only counterpart for IShapeBevelEffectiveData. It uses the same callback
     /// protocol, but each member has a getter only, so nothing can be written through it.
     /// </summary>
-    internal class RwpCs_IShapeBe_DEE1C92C : Aspose.PyGC.PyObjectHolder, Aspose.Slides.IShapeBevelEffectiveData
+    internal class RwpCs_IShapeBe_DEE1C92C : Aspose.WrpGen.Interop.PyObjectHolder, Aspose.Slides.IShapeBevelEffectiveData
     {
         public unsafe double Width
         {

@@ -8,7 +8,7 @@ namespace WrpNs_Aspose.WrpNs_Slides
     /// This adapter has no members of its own. IShapeElement is satisfied by the base holder and by
     /// whatever the interface declares.
     /// </summary>
-    internal class RwpCs_IShapeEl_05C0F9F2 : Aspose.PyGC.PyObjectHolder, Aspose.Slides.IShapeElement
+    internal class RwpCs_IShapeEl_05C0F9F2 : Aspose.WrpGen.Interop.PyObjectHolder, Aspose.Slides.IShapeElement
     {
     }
 }

@@ -9,7 +9,7 @@ namespace WrpNs_Aspose.WrpNs_Slides
     /// Exposes a script-side object as IShapeFrame, together with generic and non-generic cloning.
     /// All of its properties are read-only here.
     /// </summary>
-    internal class RwpCs_IShapeFr_1E35B7D3 : Aspose.PyGC.PyObjectHolder, Aspose.Slides.IShapeFrame, Aspose.Slides.IGenericCloneable<Aspose.Slides.IShapeFrame>, System.ICloneable
+    internal class RwpCs_IShapeFr_1E35B7D3 : Aspose.WrpGen.Interop.PyObjectHolder, Aspose.Slides.IShapeFrame, Aspose.Slides.IGenericCloneable<Aspose.Slides.IShapeFrame>, System.ICloneable
     {
         public unsafe Aspose.Slides.IShapeFrame CloneT()
         {

@@ -9,7 +9,7 @@ namespace WrpNs_Aspose.WrpNs_Slides
     /// Exposes a script-side object as IShapeStyle. The color getters return wrapped objects, and
     /// the style indices can be read and written.
     /// </summary>
-    internal class RwpCs_IShapeSt_6C2F9E4C : Aspose.PyGC.PyObjectHolder, Aspose.Slides.IShapeStyle
+    internal class RwpCs_IShapeSt_6C2F9E4C : Aspose.WrpGen.Interop.PyObjectHolder, Aspose.Slides.IShapeStyle
     {
         public unsafe Aspose.Slides.IColorFormat LineColor
         {

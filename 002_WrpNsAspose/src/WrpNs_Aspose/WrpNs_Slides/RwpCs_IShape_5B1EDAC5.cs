@@ -10,7 +10,7 @@ namespace WrpNs_Aspose.WrpNs_Slides
     /// arguments to a native entry in PyTpApi_IShape_5B1EDAC5, treat any return value other than 1
     /// as failure, and always release the error slots in finally.
     /// </summary>
-    internal class RwpCs_IShape_5B1EDAC5 : Aspose.PyGC.PyObjectHolder, Aspose.Slides.IShape, Aspose.Slides.ISlideComponent, Aspose.Slides.IPresentationComponent, Aspose.Slides.IHyperlinkContainer
+    internal class RwpCs_IShape_5B1EDAC5 : Aspose.WrpGen.Interop.PyObjectHolder, Aspose.Slides.IShape, Aspose.Slides.ISlideComponent, Aspose.Slides.IPresentationComponent, Aspose.Slides.IHyperlinkContainer
     {
         /// <summary>
         /// Adds a placeholder to this shape and returns the resulting placeholder wrapped as a .NET
@@ -21,7 +21,7 @@ namespace WrpNs_Aspose.WrpNs_Slides
             VariantArg
                 loc_arg_0 = default(VariantArg);
             IntPtr[]
-                loc_err_alloc = new IntPtr[2] { Aspose.PyGC.PyObjectHolder.Nil, Aspose.PyGC.PyObjectHolder.Nil };
+                loc_err_alloc = new IntPtr[2] { Aspose.WrpGen.Interop.PyObjectHolder.Nil, Aspose.WrpGen.Interop.PyObjectHolder.Nil };
             bool
                 loc_arg_0_is_ok = true;
             try
@@ -70,7 +70,7 @@ namespace WrpNs_Aspose.WrpNs_Slides
         public unsafe void RemovePlaceholder()
         {
             IntPtr
-                loc_err_alloc = Aspose.PyGC.PyObjectHolder.Nil;
+                loc_err_alloc = Aspose.WrpGen.Interop.PyObjectHolder.Nil;
             try
             {
                 // A local cannot move, so taking its address needs no fixed block, unlike the
@@ -96,7 +96,7 @@ namespace WrpNs_Aspose.WrpNs_Slides
         public unsafe System.Drawing.Bitmap GetThumbnail()
         {
             IntPtr
-                loc_err_alloc = Aspose.PyGC.PyObjectHolder.Nil;
+                loc_err_alloc = Aspose.WrpGen.Interop.PyObjectHolder.Nil;
             try
             {
                 var loc_ret_ = default(IntPtr);
@@ -122,7 +122,7 @@ namespace WrpNs_Aspose.WrpNs_Slides
         public unsafe Aspose.Slides.IImage GetImage()
         {
             IntPtr
-                loc_err_alloc = Aspose.PyGC.PyObjectHolder.Nil;
+                loc_err_alloc = Aspose.WrpGen.Interop.PyObjectHolder.Nil;
             try
             {
                 var loc_ret_ = default(VariantArg);
@@ -148,7 +148,7 @@ namespace WrpNs_Aspose.WrpNs_Slides
         public unsafe System.Drawing.Bitmap GetThumbnail(Aspose.Slides.ShapeThumbnailBounds parg_0, float parg_1, float parg_2)
         {
             IntPtr[]
-                loc_err_alloc = new IntPtr[4] { Aspose.PyGC.PyObjectHolder.Nil, Aspose.PyGC.PyObjectHolder.Nil, Aspose.PyGC.PyObjectHolder.Nil, Aspose.PyGC.PyObjectHolder.Nil };
+                loc_err_alloc = new IntPtr[4] { Aspose.WrpGen.Interop.PyObjectHolder.Nil, Aspose.WrpGen.Interop.PyObjectHolder.Nil, Aspose.WrpGen.Interop.PyObjectHolder.Nil, Aspose.WrpGen.Interop.PyObjectHolder.Nil };
             try
             {
                 var loc_ret_ = default(IntPtr);
@@ -181,7 +181,7 @@ namespace WrpNs_Aspose.WrpNs_Slides
         public unsafe Aspose.Slides.IImage GetImage(Aspose.Slides.ShapeThumbnailBounds parg_0, float parg_1, float parg_2)
         {
             IntPtr[]
-                loc_err_alloc = new IntPtr[4] { Aspose.PyGC.PyObjectHolder.Nil, Aspose.PyGC.PyObjectHolder.Nil, Aspose.PyGC.PyObjectHolder.Nil, Aspose.PyGC.PyObjectHolder.Nil };
+                loc_err_alloc = new IntPtr[4] { Aspose.WrpGen.Interop.PyObjectHolder.Nil, Aspose.WrpGen.Interop.PyObjectHolder.Nil, Aspose.WrpGen.Interop.PyObjectHolder.Nil, Aspose.WrpGen.Interop.PyObjectHolder.Nil };
             try
             {
                 var loc_ret_ = default(VariantArg);
@@ -214,7 +214,7 @@ namespace WrpNs_Aspose.WrpNs_Slides
             VariantArg
                 loc_arg_0 = default(VariantArg);
             IntPtr[]
-                loc_err_alloc = new IntPtr[2] { Aspose.PyGC.PyObjectHolder.Nil, Aspose.PyGC.PyObjectHolder.Nil };
+                loc_err_alloc = new IntPtr[2] { Aspose.WrpGen.Interop.PyObjectHolder.Nil, Aspose.WrpGen.Interop.PyObjectHolder.Nil };
             bool
                 loc_arg_0_is_ok = true;
             try
@@ -256,7 +256,7 @@ namespace WrpNs_Aspose.WrpNs_Slides
                 loc_arg_1 = default(VariantArg);
             // Three error slots: the call plus the two arguments.
             IntPtr[]
-                loc_err_alloc = new IntPtr[3] { Aspose.PyGC.PyObjectHolder.Nil, Aspose.PyGC.PyObjectHolder.Nil, Aspose.PyGC.PyObjectHolder.Nil };
+                loc_err_alloc = new IntPtr[3] { Aspose.WrpGen.Interop.PyObjectHolder.Nil, Aspose.WrpGen.Interop.PyObjectHolder.Nil, Aspose.WrpGen.Interop.PyObjectHolder.Nil };
             bool
                 loc_arg_0_is_ok = true;
             try
@@ -298,7 +298,7 @@ namespace WrpNs_Aspose.WrpNs_Slides
         public unsafe Aspose.Slides.IShape GetBasePlaceholder()
         {
             IntPtr
-                loc_err_alloc = Aspose.PyGC.PyObjectHolder.Nil;
+                loc_err_alloc = Aspose.WrpGen.Interop.PyObjectHolder.Nil;
             try
             {
                 var loc_ret_ = default(VariantArg);
@@ -325,7 +325,7 @@ namespace WrpNs_Aspose.WrpNs_Slides
             get
             {
                 IntPtr
-                    loc_err_alloc = Aspose.PyGC.PyObjectHolder.Nil;
+                    loc_err_alloc = Aspose.WrpGen.Interop.PyObjectHolder.Nil;
                 try
                 {
                     var loc_ret_ = default(bool);
@@ -353,7 +353,7 @@ namespace WrpNs_Aspose.WrpNs_Slides
             get
             {
                 IntPtr
-                    loc_err_alloc = Aspose.PyGC.PyObjectHolder.Nil;
+                    loc_err_alloc = Aspose.WrpGen.Interop.PyObjectHolder.Nil;
                 try
                 {
                     var loc_ret_ = default(VariantArg);
@@ -381,7 +381,7 @@ namespace WrpNs_Aspose.WrpNs_Slides
             get
             {
                 IntPtr
-                    loc_err_alloc = Aspose.PyGC.PyObjectHolder.Nil;
+                    loc_err_alloc = Aspose.WrpGen.Interop.PyObjectHolder.Nil;
                 try
                 {
                     var loc_ret_ = default(VariantArg);
@@ -410,7 +410,7 @@ namespace WrpNs_Aspose.WrpNs_Slides
             get
             {
                 IntPtr
-                    loc_err_alloc = Aspose.PyGC.PyObjectHolder.Nil;
+                    loc_err_alloc = Aspose.WrpGen.Interop.PyObjectHolder.Nil;
                 try
                 {
                     var loc_ret_ = default(VariantArg);
@@ -434,7 +434,7 @@ namespace WrpNs_Aspose.WrpNs_Slides
                 VariantArg
                     loc_arg_0 = default(VariantArg);
                 IntPtr
-                    loc_err_alloc = Aspose.PyGC.PyObjectHolder.Nil;
+                    loc_err_alloc = Aspose.WrpGen.Interop.PyObjectHolder.Nil;
                 bool
                     loc_arg_0_is_ok = true;
                 try
@@ -470,7 +470,7 @@ namespace WrpNs_Aspose.WrpNs_Slides
             get
             {
                 IntPtr
-                    loc_err_alloc = Aspose.PyGC.PyObjectHolder.Nil;
+                    loc_err_alloc = Aspose.WrpGen.Interop.PyObjectHolder.Nil;
                 try
                 {
                     var loc_ret_ = default(VariantArg);
@@ -494,7 +494,7 @@ namespace WrpNs_Aspose.WrpNs_Slides
                 VariantArg
                     loc_arg_0 = default(VariantArg);
                 IntPtr
-                    loc_err_alloc = Aspose.PyGC.PyObjectHolder.Nil;
+                    loc_err_alloc = Aspose.WrpGen.Interop.PyObjectHolder.Nil;
                 bool
                     loc_arg_0_is_ok = true;
                 try
@@ -528,7 +528,7 @@ namespace WrpNs_Aspose.WrpNs_Slides
             get
             {
                 IntPtr
-                    loc_err_alloc = Aspose.PyGC.PyObjectHolder.Nil;
+                    loc_err_alloc = Aspose.WrpGen.Interop.PyObjectHolder.Nil;
                 try
                 {
                     var loc_ret_ = default(VariantArg);
@@ -556,7 +556,7 @@ namespace WrpNs_Aspose.WrpNs_Slides
             get
             {
                 IntPtr
-                    loc_err_alloc = Aspose.PyGC.PyObjectHolder.Nil;
+                    loc_err_alloc = Aspose.WrpGen.Interop.PyObjectHolder.Nil;
                 try
                 {
                     var loc_ret_ = default(VariantArg);
@@ -584,7 +584,7 @@ namespace WrpNs_Aspose.WrpNs_Slides
             get
             {
                 IntPtr
-                    loc_err_alloc = Aspose.PyGC.PyObjectHolder.Nil;
+                    loc_err_alloc = Aspose.WrpGen.Interop.PyObjectHolder.Nil;
                 try
                 {
                     var loc_ret_ = default(VariantArg);
@@ -612,7 +612,7 @@ namespace WrpNs_Aspose.WrpNs_Slides
             get
             {
                 IntPtr
-                    loc_err_alloc = Aspose.PyGC.PyObjectHolder.Nil;
+                    loc_err_alloc = Aspose.WrpGen.Interop.PyObjectHolder.Nil;
                 try
                 {
                     var loc_ret_ = default(VariantArg);
@@ -640,7 +640,7 @@ namespace WrpNs_Aspose.WrpNs_Slides
             get
             {
                 IntPtr
-                    loc_err_alloc = Aspose.PyGC.PyObjectHolder.Nil;
+                    loc_err_alloc = Aspose.WrpGen.Interop.PyObjectHolder.Nil;
                 try
                 {
                     var loc_ret_ = default(bool);
@@ -662,7 +662,7 @@ namespace WrpNs_Aspose.WrpNs_Slides
             set
             {
                 IntPtr
-                    loc_err_alloc = Aspose.PyGC.PyObjectHolder.Nil;
+                    loc_err_alloc = Aspose.WrpGen.Interop.PyObjectHolder.Nil;
                 try
                 {
                     IntPtr* loc_err_alloc_ptr = &loc_err_alloc;
@@ -688,7 +688,7 @@ namespace WrpNs_Aspose.WrpNs_Slides
             get
             {
                 IntPtr
-                    loc_err_alloc = Aspose.PyGC.PyObjectHolder.Nil;
+                    loc_err_alloc = Aspose.WrpGen.Interop.PyObjectHolder.Nil;
                 try
                 {
                     var loc_ret_ = default(int);
@@ -716,7 +716,7 @@ namespace WrpNs_Aspose.WrpNs_Slides
             get
             {
                 IntPtr
-                    loc_err_alloc = Aspose.PyGC.PyObjectHolder.Nil;
+                    loc_err_alloc = Aspose.WrpGen.Interop.PyObjectHolder.Nil;
                 try
                 {
                     var loc_ret_ = default(int);
@@ -744,7 +744,7 @@ namespace WrpNs_Aspose.WrpNs_Slides
             get
             {
                 IntPtr
-                    loc_err_alloc = Aspose.PyGC.PyObjectHolder.Nil;
+                    loc_err_alloc = Aspose.WrpGen.Interop.PyObjectHolder.Nil;
                 try
                 {
                     var loc_ret_ = default(float);
@@ -766,7 +766,7 @@ namespace WrpNs_Aspose.WrpNs_Slides
             set
             {
                 IntPtr
-                    loc_err_alloc = Aspose.PyGC.PyObjectHolder.Nil;
+                    loc_err_alloc = Aspose.WrpGen.Interop.PyObjectHolder.Nil;
                 try
                 {
                     IntPtr* loc_err_alloc_ptr = &loc_err_alloc;
@@ -792,7 +792,7 @@ namespace WrpNs_Aspose.WrpNs_Slides
             get
             {
                 IntPtr
-                    loc_err_alloc = Aspose.PyGC.PyObjectHolder.Nil;
+                    loc_err_alloc = Aspose.WrpGen.Interop.PyObjectHolder.Nil;
                 try
                 {
                     var loc_ret_ = default(float);
@@ -814,7 +814,7 @@ namespace WrpNs_Aspose.WrpNs_Slides
             set
             {
                 IntPtr
-                    loc_err_alloc = Aspose.PyGC.PyObjectHolder.Nil;
+                    loc_err_alloc = Aspose.WrpGen.Interop.PyObjectHolder.Nil;
                 try
                 {
                     IntPtr* loc_err_alloc_ptr = &loc_err_alloc;
@@ -839,7 +839,7 @@ namespace WrpNs_Aspose.WrpNs_Slides
             get
             {
                 IntPtr
-                    loc_err_alloc = Aspose.PyGC.PyObjectHolder.Nil;
+                    loc_err_alloc = Aspose.WrpGen.Interop.PyObjectHolder.Nil;
                 try
                 {
                     var loc_ret_ = default(float);
@@ -861,7 +861,7 @@ namespace WrpNs_Aspose.WrpNs_Slides
             set
             {
                 IntPtr
-                    loc_err_alloc = Aspose.PyGC.PyObjectHolder.Nil;
+                    loc_err_alloc = Aspose.WrpGen.Interop.PyObjectHolder.Nil;
                 try
                 {
                     IntPtr* loc_err_alloc_ptr = &loc_err_alloc;
@@ -887,7 +887,7 @@ namespace WrpNs_Aspose.WrpNs_Slides
             get
             {
                 IntPtr
-                    loc_err_alloc = Aspose.PyGC.PyObjectHolder.Nil;
+                    loc_err_alloc = Aspose.WrpGen.Interop.PyObjectHolder.Nil;
                 try
                 {
                     var loc_ret_ = default(float);
@@ -909,7 +909,7 @@ namespace WrpNs_Aspose.WrpNs_Slides
             set
             {
                 IntPtr
-                    loc_err_alloc = Aspose.PyGC.PyObjectHolder.Nil;
+                    loc_err_alloc = Aspose.WrpGen.Interop.PyObjectHolder.Nil;
                 try
                 {
                     IntPtr* loc_err_alloc_ptr = &loc_err_alloc;
@@ -934,7 +934,7 @@ namespace WrpNs_Aspose.WrpNs_Slides
             get
             {
                 IntPtr
-                    loc_err_alloc = Aspose.PyGC.PyObjectHolder.Nil;
+                    loc_err_alloc = Aspose.WrpGen.Interop.PyObjectHolder.Nil;
                 try
                 {
                     var loc_ret_ = default(float);
@@ -956,7 +956,7 @@ namespace WrpNs_Aspose.WrpNs_Slides
             set
             {
                 IntPtr
-                    loc_err_alloc = Aspose.PyGC.PyObjectHolder.Nil;
+                    loc_err_alloc = Aspose.WrpGen.Interop.PyObjectHolder.Nil;
                 try
                 {
                     IntPtr* loc_err_alloc_ptr = &loc_err_alloc;
@@ -982,7 +982,7 @@ namespace WrpNs_Aspose.WrpNs_Slides
             get
             {
                 IntPtr
-                    loc_err_alloc = Aspose.PyGC.PyObjectHolder.Nil;
+                    loc_err_alloc = Aspose.WrpGen.Interop.PyObjectHolder.Nil;
                 try
                 {
                     var loc_ret_ = default(PyStringArg);
@@ -1006,8 +1006,8 @@ namespace WrpNs_Aspose.WrpNs_Slides
                 // In the string setters the argument is a raw Python object handle, so a failed
                 // handoff releases it with a decref, not XcFreeInstance.
                 IntPtr
-                    loc_arg_0 = Aspose.PyGC.PyObjectHolder.Nil,
-                    loc_err_alloc = Aspose.PyGC.PyObjectHolder.Nil;
+                    loc_arg_0 = Aspose.WrpGen.Interop.PyObjectHolder.Nil,
+                    loc_err_alloc = Aspose.WrpGen.Interop.PyObjectHolder.Nil;
                 bool
                     loc_arg_0_is_ok = true;
                 try
@@ -1044,7 +1044,7 @@ namespace WrpNs_Aspose.WrpNs_Slides
             get
             {
                 IntPtr
-                    loc_err_alloc = Aspose.PyGC.PyObjectHolder.Nil;
+                    loc_err_alloc = Aspose.WrpGen.Interop.PyObjectHolder.Nil;
                 try
                 {
                     var loc_ret_ = default(PyStringArg);
@@ -1066,8 +1066,8 @@ namespace WrpNs_Aspose.WrpNs_Slides
             set
             {
                 IntPtr
-                    loc_arg_0 = Aspose.PyGC.PyObjectHolder.Nil,
-                    loc_err_alloc = Aspose.PyGC.PyObjectHolder.Nil;
+                    loc_arg_0 = Aspose.WrpGen.Interop.PyObjectHolder.Nil,
+                    loc_err_alloc = Aspose.WrpGen.Interop.PyObjectHolder.Nil;
                 bool
                     loc_arg_0_is_ok = true;
                 try
@@ -1101,7 +1101,7 @@ namespace WrpNs_Aspose.WrpNs_Slides
             get
             {
                 IntPtr
-                    loc_err_alloc = Aspose.PyGC.PyObjectHolder.Nil;
+                    loc_err_alloc = Aspose.WrpGen.Interop.PyObjectHolder.Nil;
                 try
                 {
                     var loc_ret_ = default(PyStringArg);
@@ -1123,8 +1123,8 @@ namespace WrpNs_Aspose.WrpNs_Slides
             set
             {
                 IntPtr
-                    loc_arg_0 = Aspose.PyGC.PyObjectHolder.Nil,
-                    loc_err_alloc = Aspose.PyGC.PyObjectHolder.Nil;
+                    loc_arg_0 = Aspose.WrpGen.Interop.PyObjectHolder.Nil,
+                    loc_err_alloc = Aspose.WrpGen.Interop.PyObjectHolder.Nil;
                 bool
                     loc_arg_0_is_ok = true;
                 try
@@ -1157,7 +1157,7 @@ namespace WrpNs_Aspose.WrpNs_Slides
             get
             {
                 IntPtr
-                    loc_err_alloc = Aspose.PyGC.PyObjectHolder.Nil;
+                    loc_err_alloc = Aspose.WrpGen.Interop.PyObjectHolder.Nil;
                 try
                 {
                     var loc_ret_ = default(bool);
@@ -1179,7 +1179,7 @@ namespace WrpNs_Aspose.WrpNs_Slides
             set
             {
                 IntPtr
-                    loc_err_alloc = Aspose.PyGC.PyObjectHolder.Nil;
+                    loc_err_alloc = Aspose.WrpGen.Interop.PyObjectHolder.Nil;
                 try
                 {
                     IntPtr* loc_err_alloc_ptr = &loc_err_alloc;
@@ -1204,7 +1204,7 @@ namespace WrpNs_Aspose.WrpNs_Slides
             get
             {
                 IntPtr
-                    loc_err_alloc = Aspose.PyGC.PyObjectHolder.Nil;
+                    loc_err_alloc = Aspose.WrpGen.Interop.PyObjectHolder.Nil;
                 try
                 {
                     var loc_ret_ = default(VariantArg);
@@ -1232,7 +1232,7 @@ namespace WrpNs_Aspose.WrpNs_Slides
             get
             {
                 IntPtr
-                    loc_err_alloc = Aspose.PyGC.PyObjectHolder.Nil;
+                    loc_err_alloc = Aspose.WrpGen.Interop.PyObjectHolder.Nil;
                 try
                 {
                     var loc_ret_ = default(uint);
@@ -1260,7 +1260,7 @@ namespace WrpNs_Aspose.WrpNs_Slides
             get
             {
                 IntPtr
-                    loc_err_alloc = Aspose.PyGC.PyObjectHolder.Nil;
+                    loc_err_alloc = Aspose.WrpGen.Interop.PyObjectHolder.Nil;
                 try
                 {
                     var loc_ret_ = default(uint);
@@ -1288,7 +1288,7 @@ namespace WrpNs_Aspose.WrpNs_Slides
             get
             {
                 IntPtr
-                    loc_err_alloc = Aspose.PyGC.PyObjectHolder.Nil;
+                    loc_err_alloc = Aspose.WrpGen.Interop.PyObjectHolder.Nil;
                 try
                 {
                     var loc_ret_ = default(bool);
@@ -1317,7 +1317,7 @@ namespace WrpNs_Aspose.WrpNs_Slides
             get
             {
                 IntPtr
-                    loc_err_alloc = Aspose.PyGC.PyObjectHolder.Nil;
+                    loc_err_alloc = Aspose.WrpGen.Interop.PyObjectHolder.Nil;
                 try
                 {
                     var loc_ret_ = default(sbyte);
@@ -1339,7 +1339,7 @@ namespace WrpNs_Aspose.WrpNs_Slides
             set
             {
                 IntPtr
-                    loc_err_alloc = Aspose.PyGC.PyObjectHolder.Nil;
+                    loc_err_alloc = Aspose.WrpGen.Interop.PyObjectHolder.Nil;
                 try
                 {
                     IntPtr* loc_err_alloc_ptr = &loc_err_alloc;
@@ -1366,7 +1366,7 @@ namespace WrpNs_Aspose.WrpNs_Slides
             get
             {
                 IntPtr
-                    loc_err_alloc = Aspose.PyGC.PyObjectHolder.Nil;
+                    loc_err_alloc = Aspose.WrpGen.Interop.PyObjectHolder.Nil;
                 try
                 {
                     var loc_ret_ = default(VariantArg);
@@ -1395,7 +1395,7 @@ namespace WrpNs_Aspose.WrpNs_Slides
             get
             {
                 IntPtr
-                    loc_err_alloc = Aspose.PyGC.PyObjectHolder.Nil;
+                    loc_err_alloc = Aspose.WrpGen.Interop.PyObjectHolder.Nil;
                 try
                 {
                     var loc_ret_ = default(VariantArg);
@@ -1423,7 +1423,7 @@ namespace WrpNs_Aspose.WrpNs_Slides
             get
             {
                 IntPtr
-                    loc_err_alloc = Aspose.PyGC.PyObjectHolder.Nil;
+                    loc_err_alloc = Aspose.WrpGen.Interop.PyObjectHolder.Nil;
                 try
                 {
                     var loc_ret_ = default(VariantArg);
@@ -1451,7 +1451,7 @@ namespace WrpNs_Aspose.WrpNs_Slides
             get
             {
                 IntPtr
-                    loc_err_alloc = Aspose.PyGC.PyObjectHolder.Nil;
+                    loc_err_alloc = Aspose.WrpGen.Interop.PyObjectHolder.Nil;
                 try
                 {
                     var loc_ret_ = default(VariantArg);
@@ -1479,7 +1479,7 @@ namespace WrpNs_Aspose.WrpNs_Slides
             get
             {
                 IntPtr
-                    loc_err_alloc = Aspose.PyGC.PyObjectHolder.Nil;
+                    loc_err_alloc = Aspose.WrpGen.Interop.PyObjectHolder.Nil;
                 try
                 {
                     var loc_ret_ = default(VariantArg);
@@ -1507,7 +1507,7 @@ namespace WrpNs_Aspose.WrpNs_Slides
             get
             {
                 IntPtr
-                    loc_err_alloc = Aspose.PyGC.PyObjectHolder.Nil;
+                    loc_err_alloc = Aspose.WrpGen.Interop.PyObjectHolder.Nil;
                 try
                 {
                     var loc_ret_ = default(VariantArg);
@@ -1536,7 +1536,7 @@ namespace WrpNs_Aspose.WrpNs_Slides
             get
             {
                 IntPtr
-                    loc_err_alloc = Aspose.PyGC.PyObjectHolder.Nil;
+                    loc_err_alloc = Aspose.WrpGen.Interop.PyObjectHolder.Nil;
                 try
                 {
                     var loc_ret_ = default(VariantArg);
@@ -1560,7 +1560,7 @@ namespace WrpNs_Aspose.WrpNs_Slides
                 VariantArg
                     loc_arg_0 = default(VariantArg);
                 IntPtr
-                    loc_err_alloc = Aspose.PyGC.PyObjectHolder.Nil;
+                    loc_err_alloc = Aspose.WrpGen.Interop.PyObjectHolder.Nil;
                 bool
                     loc_arg_0_is_ok = true;
                 try
@@ -1595,7 +1595,7 @@ namespace WrpNs_Aspose.WrpNs_Slides
             get
             {
                 IntPtr
-                    loc_err_alloc = Aspose.PyGC.PyObjectHolder.Nil;
+                    loc_err_alloc = Aspose.WrpGen.Interop.PyObjectHolder.Nil;
                 try
                 {
                     var loc_ret_ = default(VariantArg);
@@ -1619,7 +1619,7 @@ namespace WrpNs_Aspose.WrpNs_Slides
                 VariantArg
                     loc_arg_0 = default(VariantArg);
                 IntPtr
-                    loc_err_alloc = Aspose.PyGC.PyObjectHolder.Nil;
+                    loc_err_alloc = Aspose.WrpGen.Interop.PyObjectHolder.Nil;
                 bool
                     loc_arg_0_is_ok = true;
                 try
@@ -1652,7 +1652,7 @@ namespace WrpNs_Aspose.WrpNs_Slides
             get
             {
                 IntPtr
-                    loc_err_alloc = Aspose.PyGC.PyObjectHolder.Nil;
+                    loc_err_alloc = Aspose.WrpGen.Interop.PyObjectHolder.Nil;
                 try
                 {
                     var loc_ret_ = default(VariantArg);

@@ -5,7 +5,7 @@ namespace WrpNs_Aspose.WrpNs_Slides
 {
     /// Rwp[Cs] ISketchFormatEffectiveData twin
     /// by Wpg::Gen::I_Cs::AnalyzeInterfaceType
-    internal class RwpCs_ISketchF_B0892E44 : Aspose.PyGC.PyObjectHolder , global::Aspose.Slides.ISketchFormatEffectiveData
+    internal class RwpCs_ISketchF_B0892E44 : Aspose.WrpGen.Interop.PyObjectHolder , global::Aspose.Slides.ISketchFormatEffectiveData
     {
         /// <summary>
         /// The value is read from the scripting object on every access and is never cached, so two

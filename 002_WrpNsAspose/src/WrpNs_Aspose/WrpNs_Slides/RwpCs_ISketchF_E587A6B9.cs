@@ -5,7 +5,7 @@ namespace WrpNs_Aspose.WrpNs_Slides
 {
     /// Rwp[Cs] ISketchFormat twin
     /// by Wpg::Gen::I_Cs::AnalyzeInterfaceType
-    internal class RwpCs_ISketchF_E587A6B9 : Aspose.PyGC.PyObjectHolder , global::Aspose.Slides.ISketchFormat
+    internal class RwpCs_ISketchF_E587A6B9 : Aspose.WrpGen.Interop.PyObjectHolder , global::Aspose.Slides.ISketchFormat
     {
         /// <summary>
         /// The getter and setter each make a separate native round trip. Setting a value and then

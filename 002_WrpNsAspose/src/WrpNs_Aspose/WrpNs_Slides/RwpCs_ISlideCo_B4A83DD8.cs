@@ -5,7 +5,7 @@ namespace WrpNs_Aspose.WrpNs_Slides
 {
     /// Rwp[Cs] ISlideComponent twin
     /// by Wpg::Gen::I_Cs::AnalyzeInterfaceType
-    internal class RwpCs_ISlideCo_B4A83DD8 : Aspose.PyGC.PyObjectHolder , global::Aspose.Slides.ISlideComponent
+    internal class RwpCs_ISlideCo_B4A83DD8 : Aspose.WrpGen.Interop.PyObjectHolder , global::Aspose.Slides.ISlideComponent
         , global::Aspose.Slides.IPresentationComponent
     {
         /// <summary>

@@ -5,7 +5,7 @@ namespace WrpNs_Aspose.WrpNs_Slides
 {
     /// Rwp[Cs] ISlideHeaderFooterManager twin
     /// by Wpg::Gen::I_Cs::AnalyzeInterfaceType
-    internal class RwpCs_ISlideHe_A247B1DA : Aspose.PyGC.PyObjectHolder , global::Aspose.Slides.ISlideHeaderFooterManager
+    internal class RwpCs_ISlideHe_A247B1DA : Aspose.WrpGen.Interop.PyObjectHolder , global::Aspose.Slides.ISlideHeaderFooterManager
         , global::Aspose.Slides.IBaseSlideHeaderFooterManager , global::Aspose.Slides.IBaseHeaderFooterManager
     {
         /// <summary>

@@ -5,7 +5,7 @@ namespace WrpNs_Aspose.WrpNs_Slides
 {
     /// Rwp[Cs] ISlideShowTransition twin
     /// by Wpg::Gen::I_Cs::AnalyzeInterfaceType
-    internal class RwpCs_ISlideSh_67F7B167 : Aspose.PyGC.PyObjectHolder , global::Aspose.Slides.ISlideShowTransition
+    internal class RwpCs_ISlideSh_67F7B167 : Aspose.WrpGen.Interop.PyObjectHolder , global::Aspose.Slides.ISlideShowTransition
     {
         /// <summary>
         /// Setting Sound marshals a managed IAudio into a variant, and reading it builds a wrapper

@@ -5,7 +5,7 @@ namespace WrpNs_Aspose.WrpNs_Slides
 {
     /// Rwp[Cs] ISlideSize twin
     /// by Wpg::Gen::I_Cs::AnalyzeInterfaceType
-    internal class RwpCs_ISlideSi_76F55B1B : Aspose.PyGC.PyObjectHolder , global::Aspose.Slides.ISlideSize
+    internal class RwpCs_ISlideSi_76F55B1B : Aspose.WrpGen.Interop.PyObjectHolder , global::Aspose.Slides.ISlideSize
     {
         /// <summary>
         /// This is read-only. Writes go through the SetSize overloads.

@@ -4,7 +4,7 @@ namespace WrpNs_Aspose.WrpNs_Slides {
     /// <summary>
     /// Represents a table shape in a slide.
     /// </summary>
-    internal class RwpCs_ITable_7AFCD7CF : global::Aspose.PyGC.PyObjectHolder, global::Aspose.Slides.ITable, global::Aspose.Slides.IGraphicalObject, global::Aspose.Slides.IShape, global::Aspose.Slides.ISlideComponent, global::Aspose.Slides.IPresentationComponent, global::Aspose.Slides.IHyperlinkContainer, global::Aspose.Slides.IBulkTextFormattable {
+    internal class RwpCs_ITable_7AFCD7CF : global::Aspose.WrpGen.Interop.PyObjectHolder, global::Aspose.Slides.ITable, global::Aspose.Slides.IGraphicalObject, global::Aspose.Slides.IShape, global::Aspose.Slides.ISlideComponent, global::Aspose.Slides.IPresentationComponent, global::Aspose.Slides.IHyperlinkContainer, global::Aspose.Slides.IBulkTextFormattable {
         
         /// <summary>
         /// Merges neighbour cells.

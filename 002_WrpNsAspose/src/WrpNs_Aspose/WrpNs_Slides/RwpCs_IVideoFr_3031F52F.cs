@@ -14,7 +14,7 @@ namespace WrpNs_Aspose.WrpNs_Slides {
     /// any other value raises CallbackInvalidOperation, and no local fallback value is ever
     /// returned.
     /// </summary>
-    internal class RwpCs_IVideoFr_3031F52F : Aspose.PyGC.PyObjectHolder, Aspose.Slides.IVideoFrame, Aspose.Slides.IPictureFrame, Aspose.Slides.IGeometryShape, Aspose.Slides.IShape, Aspose.Slides.ISlideComponent, Aspose.Slides.IPresentationComponent, Aspose.Slides.IHyperlinkContainer {
+    internal class RwpCs_IVideoFr_3031F52F : Aspose.WrpGen.Interop.PyObjectHolder, Aspose.Slides.IVideoFrame, Aspose.Slides.IPictureFrame, Aspose.Slides.IGeometryShape, Aspose.Slides.IShape, Aspose.Slides.ISlideComponent, Aspose.Slides.IPresentationComponent, Aspose.Slides.IHyperlinkContainer {
         public unsafe Aspose.Slides.IGeometryPath[] GetGeometryPaths() {
             IntPtr xEx_Py = IntPtr.Zero;
             try {

@@ -2,12 +2,8 @@ using System;
 using System.Runtime;
 using System.Runtime.InteropServices;
 
-using Aspose.Pygc;
 using Aspose.PyGC;
 
-using WrpBytes;
-using WrpNumbers;
-using WrpResource;
 
 
 using Aspose.WrpGen.Interop;

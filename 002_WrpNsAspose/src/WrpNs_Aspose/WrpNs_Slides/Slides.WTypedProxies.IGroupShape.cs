@@ -1,12 +1,8 @@
 using System;
 using System.Runtime;
 
-using Aspose.Pygc;
 using Aspose.PyGC;
 
-using WrpBytes;
-using WrpNumbers;
-using WrpResource;
 
 
 using Aspose.WrpGen.Interop;

@@ -15,14 +15,9 @@ using System;
 using System.Drawing;
 using System.IO;
 using WrpNs_Aspose.WrpNs_Slides.WrpNs_Charts;
-using WrpNs_Aspose.WrpNs_Slides.WrpNs_Dom.WrpNs_Ole;
-using WrpNs_Aspose.WrpNs_Slides.WrpNs_Dom.WrpNs_Vml;
 using WrpNs_Aspose.WrpNs_Slides.WrpNs_Export;
 using WrpNs_Aspose.WrpNs_Slides.WrpNs_Export.WrpNs_Web;
-using WrpNs_Aspose.WrpNs_Slides.WrpNs_LayoutOptimization;
-using WrpNs_Aspose.WrpNs_Slides.WrpNs_PowerPoint;
 using WrpNs_Aspose.WrpNs_Slides.WrpNs_SmartArt;
-using WrpNs_Aspose.WrpNs_Slides.WrpNs_Tables;
 using WrpNs_Aspose.WrpNs_Slides.WrpNs_Util;
 
 namespace WrpNs_Aspose.WrpNs_Slides

@@ -1,11 +1,5 @@
 namespace WrpNs_Aspose.WrpNs_Slides
 {
-    using Aspose.WrpGen.Slides;
-    using Aspose.WrpGen.Slides.Effects;
-    using Aspose.WrpGen.Slides.Animation;
-    using Aspose.WrpGen.Slides.SmartArt;
-    using Aspose.WrpGen.Slides.Tables;
-    using Aspose.WrpGen.Slides.Export;
 
     /// <summary>
     /// The native callbacks for the control interface are registered under the consecutive numbers

@@ -1,11 +1,7 @@
 using System;
 using System.Runtime.InteropServices;
-using Aspose.WrpGen.ApiDyn;
-using Aspose.WrpGen.ApiDesc;
 using Aspose.WrpGen.Interop;
 using Aspose.WrpGen.Generic;
-using Aspose.WrpGen.Synchro;
-using Aspose.WrpGen.LegacyTypes;
 using BYTE = System.SByte;
 using UBYTE = System.Byte;
 using REAL8 = System.Double;

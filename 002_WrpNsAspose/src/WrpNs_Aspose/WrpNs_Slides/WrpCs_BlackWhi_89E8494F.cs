@@ -12,11 +12,11 @@ namespace WrpNs_Aspose.WrpNs_Slides
     /// <param name="retDstCast">a pointer to a location to store a boolean flag signalling that the argument is not null and has a proper type.</param>
     /// <param name="argOut_1">a pointer to a location to store the value the Aspose::Slides::BlackWhiteMode object</param>
     /// <remarks>Do not edit manually</remarks>
-    public static unsafe int btp_CastTo(Interop.VariantArg* retDstCast, sbyte* argOut_1 /*System.SByte*/)
+    public static unsafe int btp_CastTo(Aspose.WrpGen.Interop.VariantArg* retDstCast, sbyte* argOut_1 /*System.SByte*/)
       {
       try
         {
-        var variantObj = Interop.GenericMarshaler.ToVarInstance(retDstCast);
+        var variantObj = Aspose.WrpGen.Interop.GenericMarshaler.ToVarInstance(retDstCast);
 
         if ((object)variantObj is Aspose.Slides.BlackWhiteMode)
           {
@@ -30,14 +30,14 @@ namespace WrpNs_Aspose.WrpNs_Slides
           }
         }
 
-      catch (Interop.PyInterruptContextException)
+      catch (Aspose.WrpGen.Interop.PyInterruptContextException)
         {
         return -1;
         }
 
       catch (Exception e)
         {
-        Interop.ExchangeHost.ReportException(e);
+        Aspose.WrpGen.Interop.ExchangeHost.ReportException(e);
         return -1;
         }
       }
@@ -50,7 +50,7 @@ namespace WrpNs_Aspose.WrpNs_Slides
       {
       try
         {
-        var srcObj = Interop.GenericMarshaler.ToNotNullInstance(instanceRef);
+        var srcObj = Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(instanceRef);
 
         if ((object)srcObj is Aspose.Slides.BlackWhiteMode)
           {
@@ -64,14 +64,14 @@ namespace WrpNs_Aspose.WrpNs_Slides
           }
         }
 
-      catch (Interop.PyInterruptContextException)
+      catch (Aspose.WrpGen.Interop.PyInterruptContextException)
         {
         return -1;
         }
 
       catch (Exception e)
         {
-        Interop.ExchangeHost.ReportException(e);
+        Aspose.WrpGen.Interop.ExchangeHost.ReportException(e);
         return -1;
         }
       }
@@ -82,7 +82,7 @@ namespace WrpNs_Aspose.WrpNs_Slides
     /// <remarks>Do not edit manually</remarks>
     public static int btp_IsAssignable(IntPtr instanceRef)
       {
-      if (Interop.GenericMarshaler.ToNotNullInstance(instanceRef) is Aspose.Slides.BlackWhiteMode)
+      if (Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(instanceRef) is Aspose.Slides.BlackWhiteMode)
         return 1;
       else
         return 0;
@@ -97,23 +97,23 @@ namespace WrpNs_Aspose.WrpNs_Slides
       {
       try
         {
-        *argOut_1 = (sbyte)(Aspose.Slides.BlackWhiteMode)Interop.GenericMarshaler.ToObjInstance(instanceRef);
+        *argOut_1 = (sbyte)(Aspose.Slides.BlackWhiteMode)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(instanceRef);
         return 1;
         }
 
-      catch (Interop.PyInterruptContextException)
+      catch (Aspose.WrpGen.Interop.PyInterruptContextException)
         {
         return 0;
         }
 
       catch (System.Exception e)
         {
-        Interop.ExchangeHost.ReportException(e);
+        Aspose.WrpGen.Interop.ExchangeHost.ReportException(e);
         return 0;
         }
       }
 
-    /// <summary>Gets a Interop.Enum MarshaledObj reference of CLR type Aspose::Slides::BlackWhiteMode from the specified value.</summary>
+    /// <summary>Gets a Aspose.WrpGen.Interop.Enum MarshaledObj reference of CLR type Aspose::Slides::BlackWhiteMode from the specified value.</summary>
     /// <param name="arg_self">Enum boxed value.</param>
     /// <param name="argOut_0">The MarshaledObj reference.</param>
     /// <remarks>Do not edit manually</remarks>
@@ -121,18 +121,18 @@ namespace WrpNs_Aspose.WrpNs_Slides
       {
       try
         {
-        *argOut_0 = Interop.GenericMarshaler.FromObjInstance((Aspose.Slides.BlackWhiteMode)arg_self).ToPointer();
+        *argOut_0 = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance((Aspose.Slides.BlackWhiteMode)arg_self).ToPointer();
         return 1;
         }
 
-      catch (Interop.PyInterruptContextException)
+      catch (Aspose.WrpGen.Interop.PyInterruptContextException)
         {
         return 0;
         }
 
       catch (Exception e)
         {
-        Interop.ExchangeHost.ReportException(e);
+        Aspose.WrpGen.Interop.ExchangeHost.ReportException(e);
         return 0;
         }
       }
@@ -144,18 +144,18 @@ namespace WrpNs_Aspose.WrpNs_Slides
       {
       try
         {
-        *argOut_0 = Interop.GenericMarshaler.FromObjInstance(typeof(Aspose.Slides.BlackWhiteMode)).ToPointer();
+        *argOut_0 = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(typeof(Aspose.Slides.BlackWhiteMode)).ToPointer();
         return 1;
         }
 
-      catch (Interop.PyInterruptContextException)
+      catch (Aspose.WrpGen.Interop.PyInterruptContextException)
         {
         return 0;
         }
 
       catch (Exception e)
         {
-        Interop.ExchangeHost.ReportException(e);
+        Aspose.WrpGen.Interop.ExchangeHost.ReportException(e);
         return 0;
         }
       }
@@ -168,18 +168,18 @@ namespace WrpNs_Aspose.WrpNs_Slides
       {
       try
         {
-        *argOut_0 = Interop.GenericMarshaler.FromObjInstance(((object)(Aspose.Slides.BlackWhiteMode)arg_self).GetType()).ToPointer();
+        *argOut_0 = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(((object)(Aspose.Slides.BlackWhiteMode)arg_self).GetType()).ToPointer();
         return 1;
         }
 
-      catch (Interop.PyInterruptContextException)
+      catch (Aspose.WrpGen.Interop.PyInterruptContextException)
         {
         return 0;
         }
 
       catch (Exception e)
         {
-        Interop.ExchangeHost.ReportException(e);
+        Aspose.WrpGen.Interop.ExchangeHost.ReportException(e);
         return 0;
         }
       }

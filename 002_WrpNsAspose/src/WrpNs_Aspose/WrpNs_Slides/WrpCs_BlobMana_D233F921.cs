@@ -125,7 +125,7 @@ namespace WrpNs_Aspose.WrpNs_Slides
       {
       try
         {
-        return Aspose.WrpGen.Interop.GenericMarshaler.FromString((string)((Aspose.Slides.BlobManagementOptions)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_self)).TempFilesRootPath, Interop.PyExceptionOrigin.PyInterrupt);
+        return Aspose.WrpGen.Interop.GenericMarshaler.FromString((string)((Aspose.Slides.BlobManagementOptions)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_self)).TempFilesRootPath, Aspose.WrpGen.Interop.PyExceptionOrigin.PyInterrupt);
         }
 
       catch (Aspose.WrpGen.Interop.PyInterruptContextException)
@@ -142,7 +142,7 @@ namespace WrpNs_Aspose.WrpNs_Slides
 
     /// <param name="arg_0">a Aspose::Slides::BlobManagementOptions object's field value</param>
     /// <remarks>Do not edit manually</remarks>
-    public static unsafe void set_TempFilesRootPath(IntPtr arg_self, Interop.PyStringArg* arg_0)
+    public static unsafe void set_TempFilesRootPath(IntPtr arg_self, Aspose.WrpGen.Interop.PyStringArg* arg_0)
       {
       try
         {
@@ -209,15 +209,15 @@ namespace WrpNs_Aspose.WrpNs_Slides
     /// <param name="retDstCast">a pointer to a location to store a boolean flag signalling that the argument is not null and has a proper type.</param>
     /// <param name="argOut_1">a pointer to a location to store the value the Aspose::Slides::BlobManagementOptions object</param>
     /// <remarks>Do not edit manually</remarks>
-    public static unsafe int btp_CastTo(Interop.VariantArg* retDstCast, void** argOut_1)
+    public static unsafe int btp_CastTo(Aspose.WrpGen.Interop.VariantArg* retDstCast, void** argOut_1)
       {
       try
         {
-        var variantObj = Interop.GenericMarshaler.ToVarInstance(retDstCast);
+        var variantObj = Aspose.WrpGen.Interop.GenericMarshaler.ToVarInstance(retDstCast);
 
         if (variantObj is null)
           {
-          *argOut_1 = Interop.GenericMarshaler.FromObjInstance(variantObj).ToPointer();
+          *argOut_1 = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(variantObj).ToPointer();
           return 1;
           }
 
@@ -225,7 +225,7 @@ namespace WrpNs_Aspose.WrpNs_Slides
 
         if (!(castedObj is null))
           {
-          *argOut_1 = Interop.GenericMarshaler.FromObjInstance(castedObj).ToPointer();
+          *argOut_1 = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(castedObj).ToPointer();
           return 1;
           }
         else
@@ -252,11 +252,11 @@ namespace WrpNs_Aspose.WrpNs_Slides
       {
       try
         {
-        var srcObj = Interop.GenericMarshaler.ToNotNullInstance(instanceRef) as Aspose.Slides.BlobManagementOptions;
+        var srcObj = Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(instanceRef) as Aspose.Slides.BlobManagementOptions;
 
         if (!(srcObj is null))
           {
-          *argOut_1 = Interop.GenericMarshaler.FromObjInstance(srcObj).ToPointer();
+          *argOut_1 = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(srcObj).ToPointer();
           return 1;
           }
         else
@@ -280,7 +280,7 @@ namespace WrpNs_Aspose.WrpNs_Slides
     /// <returns>Nonzero if the CLR instance behind the reference type is exactly Aspose::Slides::BlobManagementOptions, otherwise zero.</returns>
     public static int btp_IsAssignable(IntPtr instanceRef)
       {
-      if (Interop.GenericMarshaler.ToNotNullInstance(instanceRef) is Aspose.Slides.BlobManagementOptions)
+      if (Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(instanceRef) is Aspose.Slides.BlobManagementOptions)
         return 1;
       else
         return 0;
@@ -295,18 +295,18 @@ namespace WrpNs_Aspose.WrpNs_Slides
       {
       try
         {
-        *argOut_1 = Interop.GenericMarshaler.FromObjInstance((Aspose.Slides.BlobManagementOptions)Interop.GenericMarshaler.ToObjInstance(instanceRef)).ToPointer();
+        *argOut_1 = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance((Aspose.Slides.BlobManagementOptions)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(instanceRef)).ToPointer();
         return 1;
         }
 
-      catch (Interop.PyInterruptContextException)
+      catch (Aspose.WrpGen.Interop.PyInterruptContextException)
         {
         return 0;
         }
 
       catch (System.Exception e)
         {
-        Interop.ExchangeHost.ReportException(e);
+        Aspose.WrpGen.Interop.ExchangeHost.ReportException(e);
         return 0;
         }
       }
@@ -318,18 +318,18 @@ namespace WrpNs_Aspose.WrpNs_Slides
       {
       try
         {
-        *argOut_0 = Interop.GenericMarshaler.FromObjInstance(typeof(Aspose.Slides.BlobManagementOptions)).ToPointer();
+        *argOut_0 = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(typeof(Aspose.Slides.BlobManagementOptions)).ToPointer();
         return 1;
         }
 
-      catch (Interop.PyInterruptContextException)
+      catch (Aspose.WrpGen.Interop.PyInterruptContextException)
         {
         return 0;
         }
 
       catch (Exception e)
         {
-        Interop.ExchangeHost.ReportException(e);
+        Aspose.WrpGen.Interop.ExchangeHost.ReportException(e);
         return 0;
         }
       }

@@ -79,15 +79,15 @@ namespace WrpNs_Aspose.WrpNs_Slides
     /// <param name="retDstCast">a pointer to a location to store a boolean flag signalling that the argument is not null and has a proper type.</param>
     /// <param name="argOut_1">a pointer to a location to store the value the Aspose::Slides::BrowsedByIndividual object</param>
     /// <remarks>Do not edit manually</remarks>
-    public static unsafe int btp_CastTo(Interop.VariantArg* retDstCast, void** argOut_1)
+    public static unsafe int btp_CastTo(Aspose.WrpGen.Interop.VariantArg* retDstCast, void** argOut_1)
       {
       try
         {
-        var variantObj = Interop.GenericMarshaler.ToVarInstance(retDstCast);
+        var variantObj = Aspose.WrpGen.Interop.GenericMarshaler.ToVarInstance(retDstCast);
 
         if (variantObj is null)
           {
-          *argOut_1 = Interop.GenericMarshaler.FromObjInstance(variantObj).ToPointer();
+          *argOut_1 = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(variantObj).ToPointer();
           return 1;
           }
 
@@ -95,7 +95,7 @@ namespace WrpNs_Aspose.WrpNs_Slides
 
         if (!(castedObj is null))
           {
-          *argOut_1 = Interop.GenericMarshaler.FromObjInstance(castedObj).ToPointer();
+          *argOut_1 = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(castedObj).ToPointer();
           return 1;
           }
         else
@@ -122,11 +122,11 @@ namespace WrpNs_Aspose.WrpNs_Slides
       {
       try
         {
-        var srcObj = Interop.GenericMarshaler.ToNotNullInstance(instanceRef) as Aspose.Slides.BrowsedByIndividual;
+        var srcObj = Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(instanceRef) as Aspose.Slides.BrowsedByIndividual;
 
         if (!(srcObj is null))
           {
-          *argOut_1 = Interop.GenericMarshaler.FromObjInstance(srcObj).ToPointer();
+          *argOut_1 = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(srcObj).ToPointer();
           return 1;
           }
         else
@@ -150,7 +150,7 @@ namespace WrpNs_Aspose.WrpNs_Slides
     /// <returns>Nonzero if the CLR instance behind the reference type is exactly Aspose::Slides::BrowsedByIndividual, otherwise zero.</returns>
     public static int btp_IsAssignable(IntPtr instanceRef)
       {
-      if (Interop.GenericMarshaler.ToNotNullInstance(instanceRef) is Aspose.Slides.BrowsedByIndividual)
+      if (Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(instanceRef) is Aspose.Slides.BrowsedByIndividual)
         return 1;
       else
         return 0;
@@ -165,18 +165,18 @@ namespace WrpNs_Aspose.WrpNs_Slides
       {
       try
         {
-        *argOut_1 = Interop.GenericMarshaler.FromObjInstance((Aspose.Slides.BrowsedByIndividual)Interop.GenericMarshaler.ToObjInstance(instanceRef)).ToPointer();
+        *argOut_1 = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance((Aspose.Slides.BrowsedByIndividual)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(instanceRef)).ToPointer();
         return 1;
         }
 
-      catch (Interop.PyInterruptContextException)
+      catch (Aspose.WrpGen.Interop.PyInterruptContextException)
         {
         return 0;
         }
 
       catch (System.Exception e)
         {
-        Interop.ExchangeHost.ReportException(e);
+        Aspose.WrpGen.Interop.ExchangeHost.ReportException(e);
         return 0;
         }
       }
@@ -188,18 +188,18 @@ namespace WrpNs_Aspose.WrpNs_Slides
       {
       try
         {
-        *argOut_0 = Interop.GenericMarshaler.FromObjInstance(typeof(Aspose.Slides.BrowsedByIndividual)).ToPointer();
+        *argOut_0 = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(typeof(Aspose.Slides.BrowsedByIndividual)).ToPointer();
         return 1;
         }
 
-      catch (Interop.PyInterruptContextException)
+      catch (Aspose.WrpGen.Interop.PyInterruptContextException)
         {
         return 0;
         }
 
       catch (Exception e)
         {
-        Interop.ExchangeHost.ReportException(e);
+        Aspose.WrpGen.Interop.ExchangeHost.ReportException(e);
         return 0;
         }
       }

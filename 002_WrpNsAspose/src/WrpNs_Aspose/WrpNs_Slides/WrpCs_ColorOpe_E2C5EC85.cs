@@ -3,9 +3,7 @@ using System.Runtime.InteropServices;
 using MCT = System.Runtime.InteropServices.MarshalAsAttribute;
 
 using Aspose.WrpGen.Interop;
-using CI4AI = Aspose.WrpGen.Interop.CastingInfo4Ai;
 
-using WrpCs_System_Drawing;
 
 
 using Aspose.Slides;

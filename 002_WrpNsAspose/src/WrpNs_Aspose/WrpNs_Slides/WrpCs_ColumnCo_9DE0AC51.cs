@@ -3,7 +3,6 @@ using System.Runtime.InteropServices;
 
 using Aspose.WrpGen.Interop;
 using Aspose.PyGC;
-using Aspose.WrpGen.Types;
 using Aspose.Slides;
 using Aspose;
 

@@ -2,7 +2,6 @@ using System;
 
 using Aspose.WrpGen.Interop;
 using Aspose.PyGC;
-using Aspose.WrpGen.Types;
 using Aspose.Slides;
 using Aspose;
 

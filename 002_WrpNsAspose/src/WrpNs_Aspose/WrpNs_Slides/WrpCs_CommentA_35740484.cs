@@ -3,7 +3,6 @@ using System.Linq;
 
 using Aspose.WrpGen.Interop;
 using Aspose.PyGC;
-using Aspose.WrpGen.Types;
 using Aspose.Slides;
 using Aspose;
 

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using Aspose.WrpGen.Interop;
-using Aspose.WrpGen.RwpInfo;
 using Aspose.Slides;
 
 namespace WrpNs_Aspose.WrpNs_Slides

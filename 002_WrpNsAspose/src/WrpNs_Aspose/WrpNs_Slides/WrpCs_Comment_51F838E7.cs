@@ -4,7 +4,6 @@ using System.Runtime.CompilerServices;
 using Aspose.Slides;
 using Aspose.WrpGen.Interop;
 using Aspose.Slides;
-using WrpNm_Aspose;
 using WrpNs_Aspose.WrpNs_Slides;
 namespace WrpNs_Aspose.WrpNs_Slides {
     /// <summary>

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using Aspose.WrpGen.Interop;
-using Aspose.WrpGen.RwpInfo;
 using Aspose.Slides;
 
 namespace WrpNs_Aspose.WrpNs_Slides

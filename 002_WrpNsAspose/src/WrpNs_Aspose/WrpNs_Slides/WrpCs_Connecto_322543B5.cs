@@ -5,7 +5,6 @@ namespace WrpNs_Aspose.WrpNs_Slides
     using System.Runtime.InteropServices;
     using System.Runtime.InteropServices.ComTypes;
     using Aspose.WrpGen.Interop;
-    using Aspose.WrpGen.Interop.PyHelpers;
     using Aspose.Slides;
     using Aspose.Slides.DOM;
     using Aspose.Slides.Mathml;

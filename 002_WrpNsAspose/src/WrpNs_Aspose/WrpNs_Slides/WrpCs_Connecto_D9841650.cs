@@ -4,7 +4,6 @@ namespace WrpNs_Aspose.WrpNs_Slides
     using System.Runtime;
     using System.Runtime.InteropServices.ComTypes;
     using Aspose.WrpGen.Interop;
-    using Aspose.WrpGen.Interop.PyHelpers;
     using Aspose.Slides;
     using Aspose.Slides.DOM;
     using Aspose.Slides.Mathml;

@@ -8,8 +8,6 @@ using System.Security.Cryptography;
 using System.Security.Cryptography.Xml;
 using System.Security.Cryptography.X509Certificates;
 using Aspose.WrpGen.Interop;
-using Aspose.WrpGen.Interop.Util;
-using RwpNs = RwpNs_Aspose.RwpNs_Slides;
 
 // Impl: 000-000 @001 CustomXmlPart::Remove
 /// <summary>Static methods w/o a dedicated impl interface.

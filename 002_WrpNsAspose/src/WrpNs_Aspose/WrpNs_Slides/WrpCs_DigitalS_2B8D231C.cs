@@ -7,8 +7,6 @@ using System.Security.Cryptography;
 using System.Security.Cryptography.Xml;
 using System.Security.Cryptography.X509Certificates;
 using Aspose.WrpGen.Interop;
-using Aspose.WrpGen.Interop.Util;
-using RwpNs = RwpNs_Aspose.RwpNs_Slides;
 
 // Impl: 000-000 @001 DigitalSignature::.ctor(byte[])
 // Impl: 000-001 @001 DigitalSignature::.ctor(string,string)

@@ -1,7 +1,6 @@
 using System;
 using Aspose.Slides;
 using Aspose.WrpGen.Interop;
-using Aspose.WrpGen.Interop.PyAccess;
 using Aspose.Slides.Effects;
 
 namespace WrpNs_Aspose.WrpNs_Slides

@@ -17,7 +17,7 @@ namespace WrpNs_Aspose.WrpNs_Slides
         /// Returns a handle to a new empty collection, or the default handle if construction failed
         /// and the error was reported.
         /// </summary>
-        [UnmanagedCallersOnly(CallingConvention=CallingConvention.StdCall)]
+        [UnmanagedCallersOnly(CallConvs = new[] { typeof(System.Runtime.CompilerServices.CallConvStdcall) })]
         public static IntPtr ctor_000_FontFallBackRulesCollection()
         {
             try
@@ -37,7 +37,7 @@ namespace WrpNs_Aspose.WrpNs_Slides
         /// Adds a rule passed as a host variant. The cast to IFontFallBackRule throws on a wrong
         /// type, and that error is reported to the host.
         /// </summary>
-        [UnmanagedCallersOnly(CallingConvention=CallingConvention.StdCall)]
+        [UnmanagedCallersOnly(CallConvs = new[] { typeof(System.Runtime.CompilerServices.CallConvStdcall) })]
         public static unsafe void call_000_Add(IntPtr arg_self, VariantArg* arg_0)
         {
             try
@@ -55,7 +55,7 @@ namespace WrpNs_Aspose.WrpNs_Slides
         /// <summary>
         /// Removes a rule, converting and casting its argument the same way Add does.
         /// </summary>
-        [UnmanagedCallersOnly(CallingConvention=CallingConvention.StdCall)]
+        [UnmanagedCallersOnly(CallConvs = new[] { typeof(System.Runtime.CompilerServices.CallConvStdcall) })]
         public static unsafe void call_000_Remove(IntPtr arg_self, VariantArg* arg_0)
         {
             try
@@ -75,7 +75,7 @@ namespace WrpNs_Aspose.WrpNs_Slides
         /// Sequence indexing with a status code: 0 means the item was written, 2 means out of
         /// range, 3 means failure.
         /// </summary>
-        [UnmanagedCallersOnly(CallingConvention=CallingConvention.StdCall)]
+        [UnmanagedCallersOnly(CallConvs = new[] { typeof(System.Runtime.CompilerServices.CallConvStdcall) })]
         public static unsafe int btp_SqGetItem(IntPtr arg_self, int index, PyObjectOutArg* argOut_0)
         {
             try
@@ -95,7 +95,7 @@ namespace WrpNs_Aspose.WrpNs_Slides
         /// Unchecked variant of indexing with no status code. Any error, including an out-of-range
         /// index, is only reported through ExchangeHost.
         /// </summary>
-        [UnmanagedCallersOnly(CallingConvention=CallingConvention.StdCall)]
+        [UnmanagedCallersOnly(CallConvs = new[] { typeof(System.Runtime.CompilerServices.CallConvStdcall) })]
         public static unsafe void btp_SqGetItemNoCheck(IntPtr arg_self, int index, PyObjectOutArg* argRes)
         {
             try
@@ -114,7 +114,7 @@ namespace WrpNs_Aspose.WrpNs_Slides
 	/// Returns 1 with a handle written when the value is null or a FontFallBackRulesCollection, 0
 	/// on a type mismatch, and -1 on an error.
 	/// </summary>
-	[UnmanagedCallersOnly(CallingConvention=CallingConvention.StdCall)]
+	[UnmanagedCallersOnly(CallConvs = new[] { typeof(System.Runtime.CompilerServices.CallConvStdcall) })]
 	public static unsafe Int32 btp_CastTo(VariantArg* arg_0, void** argOut_1)
 	{
 	    try
@@ -145,7 +145,7 @@ namespace WrpNs_Aspose.WrpNs_Slides
 	/// Like CastTo, but it takes a non-null handle and a mismatch yields 0 through the as operator,
 	/// with no exception.
 	/// </summary>
-	[UnmanagedCallersOnly(CallingConvention=CallingConvention.StdCall)]
+	[UnmanagedCallersOnly(CallConvs = new[] { typeof(System.Runtime.CompilerServices.CallConvStdcall) })]
 	public static unsafe Int32 btp_CastAs(IntPtr arg_0, void** argOut_1)
 	{
 	    try
@@ -168,7 +168,7 @@ namespace WrpNs_Aspose.WrpNs_Slides
 	/// This method has no try block, so it relies on ToNotNullInstance and the is test not
 	/// throwing.
 	/// </summary>
-	[UnmanagedCallersOnly(CallingConvention=CallingConvention.StdCall)]
+	[UnmanagedCallersOnly(CallConvs = new[] { typeof(System.Runtime.CompilerServices.CallConvStdcall) })]
 	public static Int32 btp_IsAssignable(IntPtr arg_0)
 	{
 	    if(!((object)GenericMarshaler.ToNotNullInstance(arg_0) is global::Aspose.Slides.FontFallBackRulesCollection)) return 0;
@@ -178,7 +178,7 @@ namespace WrpNs_Aspose.WrpNs_Slides
 	/// <summary>
 	/// An unchecked cast, so a wrong type throws, is reported, and returns 0.
 	/// </summary>
-	[UnmanagedCallersOnly(CallingConvention=CallingConvention.StdCall)]
+	[UnmanagedCallersOnly(CallConvs = new[] { typeof(System.Runtime.CompilerServices.CallConvStdcall) })]
 	public static unsafe Int32 btp_ReInterpretObj(IntPtr arg_0, void** argOut_1)
 	{
 	    try
@@ -194,7 +194,7 @@ namespace WrpNs_Aspose.WrpNs_Slides
 	/// <summary>
 	/// Writes a handle to the Type object of the wrapped class and returns 1, or 0 on failure.
 	/// </summary>
-	[UnmanagedCallersOnly(CallingConvention=CallingConvention.StdCall)]
+	[UnmanagedCallersOnly(CallConvs = new[] { typeof(System.Runtime.CompilerServices.CallConvStdcall) })]
 	public static unsafe Int32 btp_TypeOf(void** argOut_0)
 	{
 	    try

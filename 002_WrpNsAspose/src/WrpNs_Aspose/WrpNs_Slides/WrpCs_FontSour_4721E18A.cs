@@ -16,7 +16,7 @@ namespace WrpNs_Aspose.WrpNs_Slides
         /// Returns a handle to a new FontSources object, or the default handle if construction
         /// failed.
         /// </summary>
-        [UnmanagedCallersOnly(CallingConvention=CallingConvention.StdCall)]
+        [UnmanagedCallersOnly(CallConvs = new[] { typeof(System.Runtime.CompilerServices.CallConvStdcall) })]
         public static IntPtr ctor_000_FontSources()
         {
             try
@@ -34,7 +34,7 @@ namespace WrpNs_Aspose.WrpNs_Slides
         /// <summary>
         /// Returns the current folder array as a handle.
         /// </summary>
-        [UnmanagedCallersOnly(CallingConvention=CallingConvention.StdCall)]
+        [UnmanagedCallersOnly(CallConvs = new[] { typeof(System.Runtime.CompilerServices.CallConvStdcall) })]
         public static IntPtr get_FontFolders(IntPtr arg_self)
         {
             try
@@ -55,7 +55,7 @@ namespace WrpNs_Aspose.WrpNs_Slides
 	/// string[]. If the conversion returns another array type, the cast throws and the error is
 	/// reported.
 	/// </summary>
-	[UnmanagedCallersOnly(CallingConvention=CallingConvention.StdCall)]
+	[UnmanagedCallersOnly(CallConvs = new[] { typeof(System.Runtime.CompilerServices.CallConvStdcall) })]
 	public static unsafe void set_FontFolders(IntPtr arg_self, VariantArg* arg_0)
 	{
 	    try
@@ -75,7 +75,7 @@ namespace WrpNs_Aspose.WrpNs_Slides
 	/// <summary>
 	/// Returns the in-memory font arrays as a handle.
 	/// </summary>
-	[UnmanagedCallersOnly(CallingConvention=CallingConvention.StdCall)]
+	[UnmanagedCallersOnly(CallConvs = new[] { typeof(System.Runtime.CompilerServices.CallConvStdcall) })]
         public static unsafe IntPtr get_MemoryFonts(IntPtr arg_self)
         {
             try
@@ -95,7 +95,7 @@ namespace WrpNs_Aspose.WrpNs_Slides
 	/// Each host element becomes one byte array. For example, two font blobs become a Byte[][] of
 	/// length 2.
 	/// </summary>
-	[UnmanagedCallersOnly(CallingConvention=CallingConvention.StdCall)]
+	[UnmanagedCallersOnly(CallConvs = new[] { typeof(System.Runtime.CompilerServices.CallConvStdcall) })]
 	public static unsafe void set_MemoryFonts(IntPtr arg_self, VariantArg* arg_0)
 	{
 	    try
@@ -115,7 +115,7 @@ namespace WrpNs_Aspose.WrpNs_Slides
 	/// <summary>
 	/// Cast protocol: 1 on a match or null, 0 on a mismatch, -1 on an error.
 	/// </summary>
-	[UnmanagedCallersOnly(CallingConvention=CallingConvention.StdCall)]
+	[UnmanagedCallersOnly(CallConvs = new[] { typeof(System.Runtime.CompilerServices.CallConvStdcall) })]
 	public static unsafe Int32 btp_CastTo(VariantArg* arg_0, void** argOut_1)
 	{
 	    try
@@ -143,7 +143,7 @@ namespace WrpNs_Aspose.WrpNs_Slides
 	/// <summary>
 	/// Returns 0 when the handle is not a FontSources.
 	/// </summary>
-	[UnmanagedCallersOnly(CallingConvention=CallingConvention.StdCall)]
+	[UnmanagedCallersOnly(CallConvs = new[] { typeof(System.Runtime.CompilerServices.CallConvStdcall) })]
 	public static unsafe Int32 btp_CastAs(IntPtr arg_0, void** argOut_1)
 	{
 	    try
@@ -165,7 +165,7 @@ namespace WrpNs_Aspose.WrpNs_Slides
 	/// <summary>
 	/// Has no exception guard, unlike the sibling helpers.
 	/// </summary>
-	[UnmanagedCallersOnly(CallingConvention=CallingConvention.StdCall)]
+	[UnmanagedCallersOnly(CallConvs = new[] { typeof(System.Runtime.CompilerServices.CallConvStdcall) })]
 	public static Int32 btp_IsAssignable(IntPtr arg_0)
 	{
 	    if(!((object)GenericMarshaler.ToNotNullInstance(arg_0) is global::Aspose.Slides.FontSources)) return 0;
@@ -175,7 +175,7 @@ namespace WrpNs_Aspose.WrpNs_Slides
 	/// <summary>
 	/// A failed cast is reported and returns 0.
 	/// </summary>
-	[UnmanagedCallersOnly(CallingConvention=CallingConvention.StdCall)]
+	[UnmanagedCallersOnly(CallConvs = new[] { typeof(System.Runtime.CompilerServices.CallConvStdcall) })]
 	public static unsafe Int32 btp_ReInterpretObj(IntPtr arg_0, void** argOut_1)
 	{
 	    try
@@ -191,7 +191,7 @@ namespace WrpNs_Aspose.WrpNs_Slides
 	/// <summary>
 	/// Gives the host the Type object of FontSources.
 	/// </summary>
-	[UnmanagedCallersOnly(CallingConvention=CallingConvention.StdCall)]
+	[UnmanagedCallersOnly(CallConvs = new[] { typeof(System.Runtime.CompilerServices.CallConvStdcall) })]
 	public static unsafe Int32 btp_TypeOf(void** argOut_0)
 	{
 	    try

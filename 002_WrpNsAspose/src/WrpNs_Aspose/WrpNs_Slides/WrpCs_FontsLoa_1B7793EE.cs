@@ -17,7 +17,7 @@ namespace WrpNs_Aspose.WrpNs_Slides
         /// Converts the host array to folder paths before the call. An interrupt raised during
         /// conversion is caught and simply ends the call.
         /// </summary>
-        [UnmanagedCallersOnly(CallingConvention=CallingConvention.StdCall)]
+        [UnmanagedCallersOnly(CallConvs = new[] { typeof(System.Runtime.CompilerServices.CallConvStdcall) })]
         public static unsafe void call_000_LoadExternalFonts(VariantArg* arg_0)
         {
             try
@@ -35,7 +35,7 @@ namespace WrpNs_Aspose.WrpNs_Slides
 	/// <summary>
 	/// Loads a font from bytes copied out of the host bytes argument.
 	/// </summary>
-	[UnmanagedCallersOnly(CallingConvention=CallingConvention.StdCall)]
+	[UnmanagedCallersOnly(CallConvs = new[] { typeof(System.Runtime.CompilerServices.CallConvStdcall) })]
         public static unsafe void call_000_LoadExternalFont(PyBytesArg* arg_0)
         {
             try
@@ -52,7 +52,7 @@ namespace WrpNs_Aspose.WrpNs_Slides
         /// <summary>
         /// Returns a handle to the folder list, or the default handle on failure.
         /// </summary>
-        [UnmanagedCallersOnly(CallingConvention=CallingConvention.StdCall)]
+        [UnmanagedCallersOnly(CallConvs = new[] { typeof(System.Runtime.CompilerServices.CallConvStdcall) })]
         public static unsafe IntPtr call_000_GetFontFolders()
         {
             try
@@ -71,7 +71,7 @@ namespace WrpNs_Aspose.WrpNs_Slides
 	/// <summary>
 	/// Clears the loader's font cache. A failure is only reported, never returned.
 	/// </summary>
-	[UnmanagedCallersOnly(CallingConvention=CallingConvention.StdCall)]
+	[UnmanagedCallersOnly(CallConvs = new[] { typeof(System.Runtime.CompilerServices.CallConvStdcall) })]
         public static void call_000_ClearCache()
         {
             try
@@ -90,7 +90,7 @@ namespace WrpNs_Aspose.WrpNs_Slides
 	/// The cast helpers follow the same protocol as the other classes: 1 on a match or null, 0 on a
 	/// mismatch, -1 on an error.
 	/// </summary>
-	[UnmanagedCallersOnly(CallingConvention=CallingConvention.StdCall)]
+	[UnmanagedCallersOnly(CallConvs = new[] { typeof(System.Runtime.CompilerServices.CallConvStdcall) })]
 	public static unsafe Int32 btp_CastTo(VariantArg* arg_0, void** argOut_1)
 	{
 	    try
@@ -118,7 +118,7 @@ namespace WrpNs_Aspose.WrpNs_Slides
 	/// <summary>
 	/// Returns 0 when the handle is not a FontsLoader, and -1 only if an exception is thrown.
 	/// </summary>
-	[UnmanagedCallersOnly(CallingConvention=CallingConvention.StdCall)]
+	[UnmanagedCallersOnly(CallConvs = new[] { typeof(System.Runtime.CompilerServices.CallConvStdcall) })]
 	public static unsafe Int32 btp_CastAs(IntPtr arg_0, void** argOut_1)
 	{
 	    try
@@ -140,7 +140,7 @@ namespace WrpNs_Aspose.WrpNs_Slides
 	/// <summary>
 	/// Has no exception guard, unlike the other helpers.
 	/// </summary>
-	[UnmanagedCallersOnly(CallingConvention=CallingConvention.StdCall)]
+	[UnmanagedCallersOnly(CallConvs = new[] { typeof(System.Runtime.CompilerServices.CallConvStdcall) })]
 	public static Int32 btp_IsAssignable(IntPtr arg_0)
 	{
 	    if(!((object)GenericMarshaler.ToNotNullInstance(arg_0) is global::Aspose.Slides.FontsLoader)) return 0;
@@ -150,7 +150,7 @@ namespace WrpNs_Aspose.WrpNs_Slides
 	/// <summary>
 	/// A failed cast is reported and yields 0.
 	/// </summary>
-	[UnmanagedCallersOnly(CallingConvention=CallingConvention.StdCall)]
+	[UnmanagedCallersOnly(CallConvs = new[] { typeof(System.Runtime.CompilerServices.CallConvStdcall) })]
 	public static unsafe Int32 btp_ReInterpretObj(IntPtr arg_0, void** argOut_1)
 	{
 	    try
@@ -166,7 +166,7 @@ namespace WrpNs_Aspose.WrpNs_Slides
 	/// <summary>
 	/// Gives the host the Type object of FontsLoader.
 	/// </summary>
-	[UnmanagedCallersOnly(CallingConvention=CallingConvention.StdCall)]
+	[UnmanagedCallersOnly(CallConvs = new[] { typeof(System.Runtime.CompilerServices.CallConvStdcall) })]
 	public static unsafe Int32 btp_TypeOf(void** argOut_0)
 	{
 	    try

@@ -18,7 +18,7 @@ namespace WrpNs_Aspose.WrpNs_Slides
         /// Overloads are numbered 000, 001 and so on. This one takes no font filter and writes the
         /// result into the host collection argRes.
         /// </summary>
-        [UnmanagedCallersOnly(CallingConvention=CallingConvention.StdCall)]
+        [UnmanagedCallersOnly(CallConvs = new[] { typeof(System.Runtime.CompilerServices.CallConvStdcall) })]
         public static unsafe void call_000_GetSubstitutions(IntPtr arg_self, PyCollectionArg* argRes)
         {
             try
@@ -41,7 +41,7 @@ namespace WrpNs_Aspose.WrpNs_Slides
 	/// Same as the overload above, but the fonts are given as a host array that is converted before
 	/// the call.
 	/// </summary>
-	[UnmanagedCallersOnly(CallingConvention=CallingConvention.StdCall)]
+	[UnmanagedCallersOnly(CallConvs = new[] { typeof(System.Runtime.CompilerServices.CallConvStdcall) })]
         public static unsafe void call_001_GetSubstitutions(IntPtr arg_self, VariantArg* arg_0, PyCollectionArg* argRes)
         {
             try
@@ -62,7 +62,7 @@ namespace WrpNs_Aspose.WrpNs_Slides
         /// arg_1 is cast straight to EmbedFontCharacters without a range check, so the host must
         /// pass a defined value of that enum.
         /// </summary>
-        [UnmanagedCallersOnly(CallingConvention=CallingConvention.StdCall)]
+        [UnmanagedCallersOnly(CallConvs = new[] { typeof(System.Runtime.CompilerServices.CallConvStdcall) })]
         public static unsafe void call_000_AddEmbeddedFont(IntPtr arg_self, VariantArg* arg_0, int arg_1)
         {
             try
@@ -82,7 +82,7 @@ namespace WrpNs_Aspose.WrpNs_Slides
 	/// <summary>
 	/// Byte overload: the font data arrives as raw host bytes instead of an IFontData object.
 	/// </summary>
-	[UnmanagedCallersOnly(CallingConvention=CallingConvention.StdCall)]
+	[UnmanagedCallersOnly(CallConvs = new[] { typeof(System.Runtime.CompilerServices.CallConvStdcall) })]
         public static unsafe void call_001_AddEmbeddedFont(IntPtr arg_self, PyBytesArg* arg_0, int arg_1)
         {
             try
@@ -103,7 +103,7 @@ namespace WrpNs_Aspose.WrpNs_Slides
         /// Replaces oldFont with newFont. Both arguments are cast to IFontData, and either cast can
         /// throw.
         /// </summary>
-        [UnmanagedCallersOnly(CallingConvention=CallingConvention.StdCall)]
+        [UnmanagedCallersOnly(CallConvs = new[] { typeof(System.Runtime.CompilerServices.CallConvStdcall) })]
         public static unsafe void call_000_ReplaceFont(IntPtr arg_self, VariantArg* arg_0, VariantArg* arg_1)
         {
             try
@@ -123,7 +123,7 @@ namespace WrpNs_Aspose.WrpNs_Slides
 	/// <summary>
 	/// Overload that applies a single substitution rule.
 	/// </summary>
-	[UnmanagedCallersOnly(CallingConvention=CallingConvention.StdCall)]
+	[UnmanagedCallersOnly(CallConvs = new[] { typeof(System.Runtime.CompilerServices.CallConvStdcall) })]
         public static unsafe void call_001_ReplaceFont(IntPtr arg_self, VariantArg* arg_0)
         {
             try
@@ -142,7 +142,7 @@ namespace WrpNs_Aspose.WrpNs_Slides
 	/// <summary>
 	/// Overload that applies a whole collection of substitution rules.
 	/// </summary>
-	[UnmanagedCallersOnly(CallingConvention=CallingConvention.StdCall)]
+	[UnmanagedCallersOnly(CallConvs = new[] { typeof(System.Runtime.CompilerServices.CallConvStdcall) })]
         public static unsafe void call_002_ReplaceFont(IntPtr arg_self, VariantArg* arg_0)
         {
             try
@@ -161,7 +161,7 @@ namespace WrpNs_Aspose.WrpNs_Slides
         /// <summary>
         /// Returns a handle to the font list, or the default handle if an error was reported.
         /// </summary>
-        [UnmanagedCallersOnly(CallingConvention=CallingConvention.StdCall)]
+        [UnmanagedCallersOnly(CallConvs = new[] { typeof(System.Runtime.CompilerServices.CallConvStdcall) })]
         public static unsafe IntPtr call_000_GetFonts(IntPtr arg_self)
         {
             try
@@ -180,7 +180,7 @@ namespace WrpNs_Aspose.WrpNs_Slides
 	/// <summary>
 	/// Returns a handle to the embedded fonts, or the default handle on failure.
 	/// </summary>
-	[UnmanagedCallersOnly(CallingConvention=CallingConvention.StdCall)]
+	[UnmanagedCallersOnly(CallConvs = new[] { typeof(System.Runtime.CompilerServices.CallConvStdcall) })]
         public static unsafe IntPtr call_000_GetEmbeddedFonts(IntPtr arg_self)
         {
             try
@@ -199,7 +199,7 @@ namespace WrpNs_Aspose.WrpNs_Slides
 	/// <summary>
 	/// Removes the embedded font described by the converted IFontData argument.
 	/// </summary>
-	[UnmanagedCallersOnly(CallingConvention=CallingConvention.StdCall)]
+	[UnmanagedCallersOnly(CallConvs = new[] { typeof(System.Runtime.CompilerServices.CallConvStdcall) })]
         public static unsafe void call_000_RemoveEmbeddedFont(IntPtr arg_self, VariantArg* arg_0)
         {
             try
@@ -218,7 +218,7 @@ namespace WrpNs_Aspose.WrpNs_Slides
         /// arg_1 is cast unchecked to FontStyleType. The returned byte array is handed to the host
         /// through FromBytes.
         /// </summary>
-        [UnmanagedCallersOnly(CallingConvention=CallingConvention.StdCall)]
+        [UnmanagedCallersOnly(CallConvs = new[] { typeof(System.Runtime.CompilerServices.CallConvStdcall) })]
         public static unsafe IntPtr call_000_GetFontBytes(IntPtr arg_self, VariantArg* arg_0, int arg_1)
         {
             try
@@ -240,7 +240,7 @@ namespace WrpNs_Aspose.WrpNs_Slides
         /// The level is narrowed to UInt16 for the native return. A default of 0 is returned on
         /// failure, so the host cannot tell a failure from a level of 0 by the value alone.
         /// </summary>
-        [UnmanagedCallersOnly(CallingConvention=CallingConvention.StdCall)]
+        [UnmanagedCallersOnly(CallConvs = new[] { typeof(System.Runtime.CompilerServices.CallConvStdcall) })]
         public static unsafe ushort call_000_GetFontEmbeddingLevel(IntPtr arg_self, PyBytesArg* arg_0, PyStringArg* arg_1)
         {
             try
@@ -262,7 +262,7 @@ namespace WrpNs_Aspose.WrpNs_Slides
         /// <summary>
         /// Writes the current substitution rule collection to argRes.
         /// </summary>
-        [UnmanagedCallersOnly(CallingConvention=CallingConvention.StdCall)]
+        [UnmanagedCallersOnly(CallConvs = new[] { typeof(System.Runtime.CompilerServices.CallConvStdcall) })]
         public static unsafe void get_FontSubstRuleList(IntPtr arg_self, PyObjectOutArg* argRes)
         {
             try
@@ -282,7 +282,7 @@ namespace WrpNs_Aspose.WrpNs_Slides
 	/// Assigns the converted value. A variant of another type fails the cast and leaves the
 	/// property unchanged.
 	/// </summary>
-	[UnmanagedCallersOnly(CallingConvention=CallingConvention.StdCall)]
+	[UnmanagedCallersOnly(CallConvs = new[] { typeof(System.Runtime.CompilerServices.CallConvStdcall) })]
         public static unsafe void set_FontSubstRuleList(IntPtr arg_self, VariantArg* arg_0)
         {
             try
@@ -301,7 +301,7 @@ namespace WrpNs_Aspose.WrpNs_Slides
         /// <summary>
         /// Writes the current fallback rules collection to argRes.
         /// </summary>
-        [UnmanagedCallersOnly(CallingConvention=CallingConvention.StdCall)]
+        [UnmanagedCallersOnly(CallConvs = new[] { typeof(System.Runtime.CompilerServices.CallConvStdcall) })]
         public static unsafe void get_FontFallBackRulesCollection(IntPtr arg_self, PyObjectOutArg* argRes)
         {
             try
@@ -320,7 +320,7 @@ namespace WrpNs_Aspose.WrpNs_Slides
 	/// <summary>
 	/// Replaces the fallback rules collection with the converted host value.
 	/// </summary>
-	[UnmanagedCallersOnly(CallingConvention=CallingConvention.StdCall)]
+	[UnmanagedCallersOnly(CallConvs = new[] { typeof(System.Runtime.CompilerServices.CallConvStdcall) })]
         public static unsafe void set_FontFallBackRulesCollection(IntPtr arg_self, VariantArg* arg_0)
         {
             try
@@ -338,7 +338,7 @@ namespace WrpNs_Aspose.WrpNs_Slides
 	/// <summary>
 	/// Cast protocol: 1 on a match or null, 0 on a mismatch, -1 on an error.
 	/// </summary>
-	[UnmanagedCallersOnly(CallingConvention=CallingConvention.StdCall)]
+	[UnmanagedCallersOnly(CallConvs = new[] { typeof(System.Runtime.CompilerServices.CallConvStdcall) })]
 	public static unsafe Int32 btp_CastTo(VariantArg* arg_0, void** argOut_1)
 	{
 	    try
@@ -366,7 +366,7 @@ namespace WrpNs_Aspose.WrpNs_Slides
 	/// <summary>
 	/// Returns 0 when the handle is not a FontsManager.
 	/// </summary>
-	[UnmanagedCallersOnly(CallingConvention=CallingConvention.StdCall)]
+	[UnmanagedCallersOnly(CallConvs = new[] { typeof(System.Runtime.CompilerServices.CallConvStdcall) })]
 	public static unsafe Int32 btp_CastAs(IntPtr arg_0, void** argOut_1)
 	{
 	    try
@@ -388,7 +388,7 @@ namespace WrpNs_Aspose.WrpNs_Slides
 	/// <summary>
 	/// Not guarded by try. It returns 1 only for a FontsManager instance.
 	/// </summary>
-	[UnmanagedCallersOnly(CallingConvention=CallingConvention.StdCall)]
+	[UnmanagedCallersOnly(CallConvs = new[] { typeof(System.Runtime.CompilerServices.CallConvStdcall) })]
 	public static Int32 btp_IsAssignable(IntPtr arg_0)
 	{
 	    if(!((object)GenericMarshaler.ToNotNullInstance(arg_0) is global::Aspose.Slides.FontsManager)) return 0;
@@ -398,7 +398,7 @@ namespace WrpNs_Aspose.WrpNs_Slides
 	/// <summary>
 	/// An unchecked cast; an error is reported and 0 is returned.
 	/// </summary>
-	[UnmanagedCallersOnly(CallingConvention=CallingConvention.StdCall)]
+	[UnmanagedCallersOnly(CallConvs = new[] { typeof(System.Runtime.CompilerServices.CallConvStdcall) })]
 	public static unsafe Int32 btp_ReInterpretObj(IntPtr arg_0, void** argOut_1)
 	{
 	    try
@@ -414,7 +414,7 @@ namespace WrpNs_Aspose.WrpNs_Slides
 	/// <summary>
 	/// Gives the host the Type object of FontsManager.
 	/// </summary>
-	[UnmanagedCallersOnly(CallingConvention=CallingConvention.StdCall)]
+	[UnmanagedCallersOnly(CallConvs = new[] { typeof(System.Runtime.CompilerServices.CallConvStdcall) })]
 	public static unsafe Int32 btp_TypeOf(void** argOut_0)
 	{
 	    try

@@ -1,14 +1,12 @@
 using System;
 using System.Drawing;
 using WrpNs_Aspose.WrpNs_Slides.WrpNs_Charts;
-using WrpNs_Aspose.WrpNs_Slides.WrpNs_Effect;
 using WrpNs_Aspose.WrpNs_Slides.WrpNs_Export;
 using WrpNs_Aspose.WrpNs_Slides.WrpNs_Export.WrpNs_Web;
 using WrpNs_Aspose.WrpNs_Slides.WrpNs_SmartArt;
 using WrpNs_Aspose.WrpNs_Slides.WrpNs_Warnings;
 
 namespace WrpNs_Aspose.WrpNs_Slides {
-    using Aspose.WrpGen.Interop.UnsafeTypes;
     using static Aspose.WrpGen.Interop.DrawingMarshaler;
     using static Aspose.WrpGen.Interop.GenericMarshaler;
 

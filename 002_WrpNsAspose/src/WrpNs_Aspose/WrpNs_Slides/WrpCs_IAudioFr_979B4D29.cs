@@ -1,11 +1,8 @@
 using System;
 
-using TwpNs_Aspose.TwpNs_Slides;
-using WrpNs_Afcs.WrpNs_Slides;
 
 using global::Aspose.Slides;
 using global::Aspose.WrpGen.Interop;
-using global::Aspose.WrpGen.Interop.PyInterop;
 
 namespace WrpNs_Aspose.WrpNs_Slides {
   //--------------------- Type WrpNs_Aspose.WrpNs_Slides.WrpCs_IAudioFr_979B4D29 (wrapper implementation part).

@@ -2,7 +2,6 @@
 
 using Aspose.WrpGen.Generic;
 using Aspose.WrpGen.Interop;
-using Aspose.WrpGen.Landl;
 using System;
 
 namespace WrpNs_Aspose.WrpNs_Slides

@@ -2,7 +2,6 @@ using System;
 using System.Drawing;
 using System.Runtime.InteropServices;
 using Aspose.WrpGen.Interop;
-using WrpNs_Aspose.WrpNs_Slides.WrpNs_Exceptions;
 
 namespace WrpNs_Aspose.WrpNs_Slides
 {

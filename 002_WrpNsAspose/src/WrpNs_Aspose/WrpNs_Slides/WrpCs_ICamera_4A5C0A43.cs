@@ -1,6 +1,5 @@
 using System;
 using Aspose.WrpGen.Interop;
-using WrpNs_Aspose.WrpNs_Slides.WrpNs_Exceptions;
 
 namespace WrpNs_Aspose.WrpNs_Slides
 {

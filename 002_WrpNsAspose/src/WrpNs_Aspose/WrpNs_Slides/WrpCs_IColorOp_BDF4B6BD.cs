@@ -3,9 +3,7 @@ using System.Collections.Generic;
 using System.Runtime.InteropServices;
 using Aspose.Slides;
 using Aspose.WrpGen.Interop;
-using Aspose.WrpNs_Slides;
 
-using WrpGenImplicitArg40;
 
 
 namespace WrpNs_Aspose.WrpNs_Slides

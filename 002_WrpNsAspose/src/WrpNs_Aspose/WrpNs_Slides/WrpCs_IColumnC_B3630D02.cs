@@ -2,9 +2,7 @@ using System;
 using System.Runtime.InteropServices;
 using Aspose.Slides;
 using Aspose.WrpGen.Interop;
-using Aspose.WrpNs_Slides;
 
-using WrpGenImplicitArg42;
 
 
 namespace WrpNs_Aspose.WrpNs_Slides

@@ -1,9 +1,7 @@
 using System;
 using Aspose.Slides;
 using Aspose.WrpGen.Interop;
-using Aspose.WrpNs_Slides;
 
-using WrpGenImplicitArg191;
 
 
 namespace WrpNs_Aspose.WrpNs_Slides

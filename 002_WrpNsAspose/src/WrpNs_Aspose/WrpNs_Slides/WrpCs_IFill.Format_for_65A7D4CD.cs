@@ -1,8 +1,6 @@
 using System;
 using System.Runtime.InteropServices;
 using Aspose.WrpGen.Interop;
-using Aspose.WrpAg;
-using Aspose.WrpAg.UserOp;
 using Aspose.WrpGen.Generic;
 using Aspose.Slides;
 

@@ -1,7 +1,5 @@
 using System;
 using Aspose.WrpGen.Interop;
-using Aspose.WrpAg;
-using Aspose.WrpAg.UserOp;
 using Aspose.WrpGen.Generic;
 using Aspose.Slides.Export;
 using Aspose.Slides;

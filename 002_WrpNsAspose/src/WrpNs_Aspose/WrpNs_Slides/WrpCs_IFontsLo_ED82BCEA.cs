@@ -3,10 +3,8 @@ namespace WrpNs_Aspose.WrpNs_Slides
     using System;
 
     using Aspose.WrpGen.Interop;
-    using Aspose.WrpGen.Interop.Utility;
     using Aspose.WrpGen.Generic;
 
-    using WrpNs_System_Drawing;
 
     /// <summary>
     /// Native entry points for Aspose.Slides.IFontsLoader; only the cast, type and bind helpers are

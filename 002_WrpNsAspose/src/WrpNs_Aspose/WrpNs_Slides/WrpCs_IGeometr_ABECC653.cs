@@ -1,6 +1,5 @@
 using IGeometryPath = Aspose.Slides.IGeometryPath;
 using IPortion = Aspose.Slides.IPortion;
-using PathData = Aspose.Slides.PathData;
 using PathFillModeType = Aspose.Slides.PathFillModeType;
 using System;
 using System.Drawing;

@@ -71,8 +71,6 @@ using Aspose.Slides.Intension.TransformToXapi;
 using Aspose.Slides.Intension.ValuableWrappers;
 using Aspose.Slides.IOInternal;
 using Aspose.Slides.Layout;
-using Aspose.Slides.License;
-using Aspose.Slides.License.LicensePolicies;
 using Aspose.Slides.NativesInternal;
 using Aspose.Slides.NativesInternal.Text.Json;
 using Aspose.Slides.NativesInternal.Text.Json.Nodes;
@@ -96,25 +94,7 @@ using Aspose.Slides.Validation;
 using Aspose.Slides.WarningsInternal;
 using Aspose.Slides.WarningsRaising;
 
-using Aspose.WrpGen.Pkg;
-using WrpNs_Aspose.WrpNs_Cad;
-using WrpNs_Aspose.WrpNs_Cloud;
-using WrpNs_Aspose.WrpNs_Cloud.WrpNs_Slides.WrpNs_Cloud;
-using WrpNs_Aspose.WrpNs_Html;
-using WrpNs_Aspose.WrpNs_Imaging;
-using WrpNs_Aspose.WrpNs_Imaging.WrpNs_FileFormats.WrpNs_Dicom;
-using WrpNs_Aspose.WrpNs_Imaging.WrpNs_Masking;
-using WrpNs_Aspose.WrpNs_Imaging.WrpNs_MetadataInternals;
-using WrpNs_Aspose.WrpNs_IO;
-using WrpNs_Aspose.WrpNs_IO.WrpNs_Runtime.WrpNs_Serialization.WrpNs_Json;
 using WrpNs_Aspose.WrpNs_Slides;
-using WrpNs_Aspose.WrpNs_Utils;
-using WrpNs_AsposeRef.WrpNs_Html.WrpNs_Resources;
-using WrpNs_AsposeRef.WrpNs_Imaging.WrpNs_Color;
-using WrpNs_AsposeRef.WrpNs_Imaging.WrpNs_Exceptions;
-using WrpNs_AsposeRef.WrpNs_Imaging.WrpNs_FileFormats.WrpNs_Tiff;
-using WrpNs_AsposeRef.WrpNs_Imaging.WrpNs_FileFormats.WrpNs_Tiff.WrpNs_TiffOptions;
-using WrpNs_AsposeRef.WrpNs_Imaging.WrpNs_ImageOptions;
 
 namespace WrpNs_Aspose.WrpNs_Slides
 {

@@ -4,9 +4,6 @@ using System.Collections.Generic;
 using System.Security.Cryptography.X509Certificates;
 using System.Security.Cryptography.Xml;
 using Aspose.WrpGen.Interop;
-using Aspose.WrpGen.Interop.Twins;
-using Aspose.WrpGen.Interop.Marshalers;
-using Py = Aspose.WrpGen.Interop.PythonEmbedding;
 
 using System.Text.Json;
 using Aspose.Slides.Accessibility;

@@ -2,8 +2,6 @@
 #pragma warning disable 1591
 
 using System;
-using com.aspose.slides.interop;
-using com.aspose.slides;
 using Aspose.WrpGen.Interop;
 namespace WrpNs_Aspose.WrpNs_Slides {
 /// <summary>

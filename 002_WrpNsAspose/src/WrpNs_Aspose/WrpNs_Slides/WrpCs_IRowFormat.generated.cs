@@ -1,7 +1,6 @@
 using Aspose.WrpGen.Interop;
 using T = Aspose.Slides.IRowFormat;
 using R0 = Aspose.Slides.IRowFormatEffectiveData;
-using R1 = Aspose.Slides.IBaseTableFormat;
 using R2 = Aspose.Slides.IBaseTableFormatEffectiveData;
 
 #nullable enable

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Runtime.InteropServices;
-using Aspose.WrpGen.PublicApi;
 using Aspose.Slides;
 using Aspose.Slides.Import;
 using Aspose.WrpGen.Interop;

@@ -1,10 +1,7 @@
 using System;
 using SysDbg = System.Diagnostics.Debug;
-using SysDbgAssert = Aspose.WrpGen.Interop.DebugEx;
 using SysDrw = System.Drawing;
 using Aspose.WrpGen.Interop;
-using Aspose.WrpNsObj;
-using Aspose.WrpNsObj.WrpNsCsObj;
 using AsposeOrig_Slides = global::Aspose.Slides;
 
 

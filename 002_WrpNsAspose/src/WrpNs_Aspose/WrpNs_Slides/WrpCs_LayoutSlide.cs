@@ -6,7 +6,6 @@ using WrpNs_Aspose;
 using System.Collections.Concurrent;
 
 using Aspose.WrpGen.Interop;
-using Aspose.WrpGen.Interop.PyMarshaling;
 
 namespace WrpNs_Aspose.WrpNs_Slides
 {

@@ -4,7 +4,6 @@ using System.Security.Cryptography;
 
 using Aspose.WrpGen.Generic;
 using Aspose.WrpGen.Interop;
-using Aspose.WrpGen.Other;
 
 namespace WrpNs_Aspose.WrpNs_Slides
 {

@@ -3,7 +3,6 @@
 using System;
 using Aspose.PyGC;
 using Aspose.WrpGen.Interop;
-using static Aspose.WrpGen.Interop.IfLang_C;
 
 namespace WrpNs_Aspose.WrpNs_Slides
 {

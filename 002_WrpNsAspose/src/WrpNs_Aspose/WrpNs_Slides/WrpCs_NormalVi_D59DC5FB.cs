@@ -4,7 +4,6 @@ using System;
 using Aspose.PyGC;
 using System.Runtime.InteropServices;
 using Aspose.WrpGen.Interop;
-using static Aspose.WrpGen.Interop.IfLang_C;
 
 namespace WrpNs_Aspose.WrpNs_Slides
 {

@@ -1,32 +1,15 @@
 using System;
 using Aspose.WrpGen;
-using Aspose.WrpGen.Collections;
-using Aspose.WrpGen.CollectionsConstructorCaller;
-using Aspose.WrpGen.Dtp;
 using Aspose.WrpGen.Interop;
-using Aspose.WrpGen.Loading;
-using Aspose.WrpGen.String_;
-using Aspose.WrpGen.SysImpl.TypeTwins;
-using PyToken = Aspose.WrpGen.Interop.IPythonGeneratedToken; 
 
 
 
-using RnpCs_ITextFormat_606B8354 = Aspose.Slides.ITextFormat;
 using RnpCs_Paragraph_F94012A3 = Aspose.Slides.Paragraph;
 using RnpCs_ParagraphFormat_792FE988 = Aspose.Slides.ParagraphFormat;
-using RnpCs_ParagraphPortionCollection_6BF019AA = Aspose.Slides.ParagraphPortionCollection;
 using RnpCs_PortionFormat_4E0397D1 = Aspose.Slides.PortionFormat;
 using RnpCs_TabCollection_C9AD7552 = Aspose.Slides.TabCollection;
 using RnpDt_Rectangl_140C2CAC = System.Drawing.RectangleF;
 
-using RwpCs_ITextFormat_4ABE0796 = Aspose.Slides.WrpCsn_Texts_4ABE0796.WrpCsn_ITextFo_4ABE0796;
-using RwpCs_IPortion_E6666497 = Aspose.Slides.WrpCs_Texts_Port_E6666497.WrpCs_IPortion_E6666497;
-using RwpCs_IPortionCollection_8D840D1F = Aspose.Slides.WrpCs_Texts_Port_8D840D1F.WrpCs_IPortionC_8D840D1F;
-using RwpCs_PortionCollection_3F09AC54 = Aspose.Slides.WrpCs_Texts_Port_3F09AC54.WrpCs_PortionCo_3F09AC54;
-using RwpCs_PortionFormat_6FC9BFE8 = Aspose.Slides.WrpCs_Texts_Port_6FC9BFE8.WrpCs_PortionFo_6FC9BFE8;
-using RwpCs_Portion_898B54F9 = Aspose.Slides.WrpCs_Texts_Portio_898B54F9.WrpCs_Portion_898B54F9;
-using RwpCs_TabCollection_728F5714 = Aspose.Slides.WrpCs_Texts_TabC_728F5714.WrpCs_TabCollec_728F5714;
-using RwpDt_PointF_7F8F7C14 = Aspose.WrpGen.Generic.WrpQr_PointF_7F8F7C14;
 namespace WrpNs_Aspose.WrpNs_Slides {
 /// <summary>
 /// Static entry points for Aspose.Slides.ParagraphFormat called by the Python host. No method lets

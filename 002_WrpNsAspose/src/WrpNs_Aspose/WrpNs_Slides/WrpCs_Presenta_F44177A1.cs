@@ -2,8 +2,6 @@ namespace WrpNs_Aspose.WrpNs_Slides
 {
     using System;
     using Aspose.WrpGen.Interop;
-    using ContextOriginType = Aspose.WrpGen.Interop.ContextOriginType;
-    using CastHelper = Aspose.WrpGen.Interop.ICastHelper<Aspose.Slides.PresentationLockingBehavior>;
 
     
     /// <summary>

@@ -3,8 +3,6 @@ namespace WrpNs_Aspose.WrpNs_Slides
     using System;
     using System.Runtime.InteropServices;
     using Aspose.WrpGen.Interop;
-    using ContextOriginType = Aspose.WrpGen.Interop.ContextOriginType;
-    using CastHelper = Aspose.WrpGen.Interop.ICastHelper<Aspose.Slides.PresentationInfo>;
 
     
     /// <summary>

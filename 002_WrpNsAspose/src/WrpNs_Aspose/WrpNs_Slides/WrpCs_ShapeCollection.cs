@@ -9,44 +9,17 @@ using System.Runtime.InteropServices;
 
 namespace WrpNs_Aspose.WrpNs_Slides
 {
-	using IHostObject = Aspose.WrpGen.Interop.IHostObject;
-	using IAssemblyResolver = Aspose.WrpGen.Interop.IAssemblyResolver;
-	using IDynamicAssemblyGenerator = Aspose.WrpGen.Interop.IDynamicAssemblyGenerator;
-	using MarshalByteArraySet = Aspose.WrpGen.Interop.MarshalByteArraySet;
-	using UnmarshalByteArraySet = Aspose.WrpGen.Interop.UnmarshalByteArraySet;
-	using SocketLocalDataExchange = Aspose.WrpGen.Interop.SocketLocalDataExchange;
-	using UnmanagedLocalDataExchange = Aspose.WrpGen.Interop.UnmanagedLocalDataExchange;
 	using GenericMarshaler = Aspose.WrpGen.Interop.GenericMarshaler;
 	using ExchangeHost = Aspose.WrpGen.Interop.ExchangeHost;
 	using PyObjectHolderScope = Aspose.WrpGen.Interop.PyObjectHolderScope;
 	using PyObjectHolder = Aspose.WrpGen.Interop.PyObjectHolder;
-	using PyObjectHolderBlock = Aspose.WrpGen.Interop.PyObjectHolderBlock;
 	using WrpStream = Aspose.WrpGen.Interop.WrpStream;
-	using WrpType = Aspose.WrpGen.Interop.WrpType;
-	using SiApiArray_E0819373 = Aspose.WrpGen.Generic.SiApiArray_E0819373;
 	using SiApiArray_1BA766B5 = Aspose.WrpGen.Generic.SiApiArray_1BA766B5;
 	using SiApiArray_E4915DEF = Aspose.WrpGen.Generic.SiApiArray_E4915DEF;
-	using SiApiMap_9F08E196 = Aspose.WrpGen.Generic.SiApiMap_9F08E196;
-	using TaskWrapper = Aspose.WrpGen.Interop.TaskWrapper;
-	using WrpGenMd5 = Aspose.WrpGen.Generic.WrpGenMd5;
-	using PyExceptionInfoHolder = Aspose.WrpGen.Interop.PyExceptionInfoHolder;
-	using PyError = Aspose.WrpGen.Interop.PyError;
-	using PyErrorHolder = Aspose.WrpGen.Interop.PyErrorHolder;
-	using PyErrorHolderEventScope = Aspose.WrpGen.Interop.PyErrorHolderEventScope;
-	using PyErrorHolderContextScope = Aspose.WrpGen.Interop.PyErrorHolderContextScope;
-	using HostFrameworkBound = Aspose.WrpGen.Interop.HostFrameworkBound;
-	using HandleTable = Aspose.WrpGen.Interop.HandleTable;
-	using WeakHandleTable = Aspose.WrpGen.Interop.WeakHandleTable;
-	using OperationalContext = Aspose.WrpGen.Interop.OperationalContext;
 	using VariantKind = Aspose.WrpGen.Interop.VariantKind;
-	using VariantScalar = Aspose.WrpGen.Interop.VariantScalar;
 	using VariantArg = Aspose.WrpGen.Interop.VariantArg;
-	using PyBehavior = Aspose.WrpGen.Interop.PyBehavior;
 	using PyStringArg = Aspose.WrpGen.Interop.PyStringArg;
-	using PyObjectArg = Aspose.WrpGen.Interop.PyObjectArg;
-	using PyByteArrayArg = Aspose.WrpGen.Interop.PyByteArrayArg;
 	using PyObjectOutArg = Aspose.WrpGen.Interop.PyObjectOutArg;
-	using PyExceptionStringArg = Aspose.WrpGen.Interop.PyExceptionStringArg;
 	
 	using Aspose.Slides;
 	/// <summary>

@@ -1,10 +1,8 @@
 using Aspose.WrpGen.Interop;
 using System;
 using WrpNs_Aspose;
-using WrpNs_Aspose.WrpNs_NsAsposeSlides;
 using WrpNs_Aspose.WrpNs_Slides;
 using CmpNs_Aspose = WrpNs_Aspose;
-using CmpNs_NsAsposeSlides = WrpNs_Aspose.WrpNs_NsAsposeSlides;
 using CmpNs_Slides = WrpNs_Aspose.WrpNs_Slides;
 
 namespace WrpNs_Aspose.WrpNs_Slides

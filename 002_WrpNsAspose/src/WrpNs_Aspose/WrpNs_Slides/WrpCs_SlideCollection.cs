@@ -4,7 +4,6 @@ using System.IO;
 using System.Runtime.InteropServices;
 using Aspose.WrpGen.Generic;
 using Aspose.WrpGen.Interop;
-using Aspose.WrpGen.NumPacks;
 using Aspose.Slides;
 using Aspose.Slides.Import;
 namespace WrpNs_Aspose.WrpNs_Slides

@@ -1,7 +1,6 @@
 using System;
 using Aspose.WrpGen.Generic;
 using Aspose.WrpGen.Interop;
-using Aspose.WrpGen.NumPacks;
 using Aspose.Slides;
 namespace WrpNs_Aspose.WrpNs_Slides
 {

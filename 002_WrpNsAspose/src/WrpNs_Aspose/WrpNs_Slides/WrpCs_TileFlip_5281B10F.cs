@@ -20,7 +20,6 @@ namespace WrpNs_Aspose.WrpNs_Slides
   using FloatA = System.Single[];
   using DoubleA = System.Double[];
   using ObjA = System.Object[];
-  using GenA = Aspose.WrpGen.Interop.IGenericProxy[];
   using VarA = Aspose.WrpGen.Interop.VariantArg[];
 
   using Arg = Aspose.WrpGen.Interop.VariantArg;
@@ -34,12 +33,8 @@ namespace WrpNs_Aspose.WrpNs_Slides
   using PyArg = Aspose.WrpGen.Interop.VariantArg;
   using PyResult = Aspose.WrpGen.Interop.VariantArg;
 
-  using PyCallCtx = Aspose.WrpGen.Interop.ExchangeHostCallContext;
-  using PyCallId = Aspose.WrpGen.Interop.ExchangeHostCallContext.CallCode;
   using PyExceptionOrigin = Aspose.WrpGen.Interop.PyExceptionOrigin;
 
-  using WrpTypeId = Aspose.WrpGen.Interop.DowncastMarshaler.WrpObjTypeId;
-  using MarshalTypeKind = Aspose.WrpGen.Interop.DowncastMarshaler.CustomObjectTypeMarshaler.MarshalTypeKind;
 
   /// <summary>
   /// Bridge for the TileFlip enum. Values cross the boundary as int, and these methods convert

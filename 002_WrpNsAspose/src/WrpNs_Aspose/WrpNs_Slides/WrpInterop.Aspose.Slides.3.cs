@@ -9,7 +9,7 @@ namespace WrpNs_Aspose.WrpNs_Slides {
 /// Wraps a host-side object as IBackdrop3DScene. Each vector get or set is one host callback, and a
 /// return code other than 1 becomes an exception.
 /// </summary>
-internal class RwpCs_IBackdro_97D37A1E : Aspose.PyGC.PyObjectHolder, Aspose.Slides.IBackdrop3DScene {
+internal class RwpCs_IBackdro_97D37A1E : Aspose.WrpGen.Interop.PyObjectHolder, Aspose.Slides.IBackdrop3DScene {
 public unsafe float[] NormalVector
 {
 get
@@ -182,7 +182,7 @@ ExchangeHost.PyXdecRef(w_165);
 /// Wraps a host-side slide background. Object-valued getters return managed wrappers made from what
 /// the host hands back, and none of them cache the result.
 /// </summary>
-internal class RwpCs_IBackgro_7A015087 : Aspose.PyGC.PyObjectHolder, Aspose.Slides.IBackground, Aspose.Slides.ISlideComponent, Aspose.Slides.IPresentationComponent, Aspose.Slides.IFillParamSource {
+internal class RwpCs_IBackgro_7A015087 : Aspose.WrpGen.Interop.PyObjectHolder, Aspose.Slides.IBackground, Aspose.Slides.ISlideComponent, Aspose.Slides.IPresentationComponent, Aspose.Slides.IFillParamSource {
 /// <summary>
 /// Each call asks the host again. Two calls can give two separate wrapper objects.
 /// </summary>
@@ -506,7 +506,7 @@ ExchangeHost.PyXdecRef(w_372);
 /// Read-only snapshot of the effective background values. Every member is a getter that forwards to
 /// the host.
 /// </summary>
-internal class RwpCs_IBackgro_87B0D512 : Aspose.PyGC.PyObjectHolder, Aspose.Slides.IBackgroundEffectiveData, Aspose.Slides.IFillParamSource {
+internal class RwpCs_IBackgro_87B0D512 : Aspose.WrpGen.Interop.PyObjectHolder, Aspose.Slides.IBackgroundEffectiveData, Aspose.Slides.IFillParamSource {
 public unsafe Aspose.Slides.IFillFormatEffectiveData FillFormat
 {
 get
@@ -583,7 +583,7 @@ ExchangeHost.PyXdecRef(w_68);
 /// Header/footer manager. Each setter passes a two-slot out array to the host and releases both
 /// slots afterwards.
 /// </summary>
-internal class RwpCs_IBaseHan_E6825D2D : Aspose.PyGC.PyObjectHolder, Aspose.Slides.IBaseHandoutNotesSlideHeaderFooterManag, Aspose.Slides.IBaseSlideHeaderFooterManager, Aspose.Slides.IBaseHeaderFooterManager {
+internal class RwpCs_IBaseHan_E6825D2D : Aspose.WrpGen.Interop.PyObjectHolder, Aspose.Slides.IBaseHandoutNotesSlideHeaderFooterManag, Aspose.Slides.IBaseSlideHeaderFooterManager, Aspose.Slides.IBaseHeaderFooterManager {
 public unsafe void SetHeaderVisibility(bool parg_0)
 {
 // Both slots are zeroed before the call. The release loop runs over both even if the host fills
@@ -921,6 +921,6 @@ ExchangeHost.PyXdecRef(w_414);
 /// Declares IBaseHeaderFooterManager with no members of its own, so only the behaviour inherited
 /// from PyObjectHolder applies.
 /// </summary>
-internal class RwpCs_IBaseHea_782BD6BF : Aspose.PyGC.PyObjectHolder, Aspose.Slides.IBaseHeaderFooterManager {
+internal class RwpCs_IBaseHea_782BD6BF : Aspose.WrpGen.Interop.PyObjectHolder, Aspose.Slides.IBaseHeaderFooterManager {
 }
 }

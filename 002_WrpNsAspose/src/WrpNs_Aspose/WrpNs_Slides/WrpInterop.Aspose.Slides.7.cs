@@ -1,7 +1,6 @@
 using System;
 using System.Runtime.InteropServices;
 using Aspose.WrpGen.Interop;
-using Base = Aspose.PyGC.Base;
 using Exchange = Aspose.WrpGen.Interop.ExchangeHost;
 using Marshal = System.Runtime.InteropServices.Marshal;
 using UnmanagedType = System.Runtime.InteropServices.UnmanagedType;

@@ -20,7 +20,7 @@ namespace WrpNs_Aspose.WrpNs_Slides
 	/// </summary>
 	internal /* sealed */ class RwpCs_ICamera_FD6CB537
 	:
-		global::Aspose.PyGC.PyObjectHolder,
+		global::Aspose.WrpGen.Interop.PyObjectHolder,
 		global::Aspose.Slides.ICamera
 	{
 
@@ -180,7 +180,7 @@ namespace WrpNs_Aspose.WrpNs_Slides
 	/// </summary>
 	internal /* sealed */ class RwpCs_ICaption_D9152552
 	:
-		global::Aspose.PyGC.PyObjectHolder,
+		global::Aspose.WrpGen.Interop.PyObjectHolder,
 		global::Aspose.Slides.ICaptions
 	{
 		/* virtual */ public unsafe global::System.Guid CaptionId
@@ -320,7 +320,7 @@ namespace WrpNs_Aspose.WrpNs_Slides
 	/// </summary>
 	internal /* sealed */ class RwpCs_ICellFor_A1A028FC
 	:
-		global::Aspose.PyGC.PyObjectHolder,
+		global::Aspose.WrpGen.Interop.PyObjectHolder,
 		global::Aspose.Slides.ICellFormat
 	{
 
@@ -533,7 +533,7 @@ namespace WrpNs_Aspose.WrpNs_Slides
 	/// </summary>
 	internal /* sealed */ class RwpCs_ICellFor_D496AC13
 	:
-		global::Aspose.PyGC.PyObjectHolder,
+		global::Aspose.WrpGen.Interop.PyObjectHolder,
 		global::Aspose.Slides.ICellFormatEffectiveData,
 		global::Aspose.Slides.IBaseTableFormatEffectiveData
 	{

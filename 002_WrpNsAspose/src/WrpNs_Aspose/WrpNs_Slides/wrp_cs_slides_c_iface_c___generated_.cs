@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using Aspose.PyGC;
 using Aspose.WrpGen.Generic;
-using RwhtA = Aspose.WrpGen.Hview.RwpHostThrowErrors_06F46F38;
 using ExHostA = Aspose.WrpGen.Interop.ExchangeHost;
 using DmmA = Aspose.WrpGen.Interop.GenericMarshaler;
 using DcmA = Aspose.WrpGen.Interop.DowncastMarshaler;
@@ -13,7 +12,7 @@ namespace WrpNs_Aspose.WrpNs_Slides {
 /// Implements IFonts by forwarding each member to a script-side object identified by PyObjId. A
 /// failed callback raises an invalid-operation exception.
 /// </summary>
-internal class RwpCs_IFonts_64202089 : Aspose.PyGC.PyObjectHolder, IFonts {
+internal class RwpCs_IFonts_64202089 : Aspose.WrpGen.Interop.PyObjectHolder, IFonts {
 
 public unsafe System.Collections.Generic.IList<StringStringPair> GetScriptFontMap() {
 nint retCloned = System.IntPtr.Zero;
@@ -226,7 +225,7 @@ ExHostA.PyXdecRef(retCloned);
 /// wrapped as the matching format interface, and the callback's temporary reference is released
 /// afterwards.
 /// </summary>
-internal class RwpCs_IFormatF_CBB1FBC9 : Aspose.PyGC.PyObjectHolder, IFormatFactory {
+internal class RwpCs_IFormatF_CBB1FBC9 : Aspose.WrpGen.Interop.PyObjectHolder, IFormatFactory {
 
 public unsafe IPortionFormat CreatePortionFormat() {
 nint retCloned = System.IntPtr.Zero;

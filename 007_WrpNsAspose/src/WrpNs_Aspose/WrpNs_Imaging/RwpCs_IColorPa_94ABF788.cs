@@ -37,7 +37,7 @@ namespace WrpNs_Aspose.WrpNs_Imaging
 				sparg_0_apimda = parg_0;
 				// Color is boxed into a struct wrapper so it can cross as an instance handle; the
 				// handle is never null.
-				iarg_0 = GenericMarshaler.FromNotNullInstance(new ApsPyGC.SiApiStruct<XAspose_Imaging_Color>(sparg_0_apimda));
+				iarg_0 = GenericMarshaler.FromNotNullInstance(new ApsPyGC.WrpValueTypes.SiApiStruct<XAspose_Imaging_Color>(sparg_0_apimda));
 				int oarg_0;
 				isIargFree_0 = false;
 				int rsp;

@@ -22,7 +22,7 @@ namespace WrpNs_Aspose.WrpNs_Imaging
             bool on_success_cleanup = true;
             try
             {
-                iresult_0 = global::Aspose.WrpGen.Interop.GenericMarshaler.FromNotNullInstance(new global::Aspose.PyGC.SiApiStruct<global::Aspose.Imaging.Rectangle>(parg_0));
+                iresult_0 = global::Aspose.WrpGen.Interop.GenericMarshaler.FromNotNullInstance(new global::Aspose.PyGC.WrpValueTypes.SiApiStruct<global::Aspose.Imaging.Rectangle>(parg_0));
                 iresult_1 = global::Aspose.WrpGen.Interop.GenericMarshaler.FromTwinOrgnInstance(parg_1);
                 // Once both arguments are marshaled, ownership passes to the Python call, so the
                 // finally block must no longer free them.
@@ -63,7 +63,7 @@ namespace WrpNs_Aspose.WrpNs_Imaging
             bool on_success_cleanup = true;
             try
             {
-                iresult_0 = global::Aspose.WrpGen.Interop.GenericMarshaler.FromNotNullInstance(new global::Aspose.PyGC.SiApiStruct<global::Aspose.Imaging.Rectangle>(parg_0));
+                iresult_0 = global::Aspose.WrpGen.Interop.GenericMarshaler.FromNotNullInstance(new global::Aspose.PyGC.WrpValueTypes.SiApiStruct<global::Aspose.Imaging.Rectangle>(parg_0));
                 iresult_1 = global::Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(parg_1);
                 iresult_2 = global::Aspose.WrpGen.Interop.GenericMarshaler.FromTwinOrgnInstance(parg_2);
                 // Ownership of all three marshaled arguments moves to the callee from here on.

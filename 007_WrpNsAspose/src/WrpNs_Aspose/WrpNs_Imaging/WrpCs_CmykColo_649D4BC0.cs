@@ -19,7 +19,7 @@ namespace WrpNs_Aspose.WrpNs_Imaging
 		{
 			try
 			{
-				global::Aspose.PyGC.SiApiStruct<global::Aspose.Imaging.CmykColor> siApiStruct = default(global::Aspose.PyGC.SiApiStruct<global::Aspose.Imaging.CmykColor>);
+				global::Aspose.PyGC.WrpValueTypes.SiApiStruct<global::Aspose.Imaging.CmykColor> siApiStruct = default(global::Aspose.PyGC.WrpValueTypes.SiApiStruct<global::Aspose.Imaging.CmykColor>);
 				IntPtr intPtr = global::Aspose.WrpGen.Interop.GenericMarshaler.FromNotNullInstance(siApiStruct);
 				return intPtr;
 			}
@@ -73,8 +73,8 @@ namespace WrpNs_Aspose.WrpNs_Imaging
 				global::Aspose.Imaging.CmykColor cmykColor = global::Aspose.Imaging.CmykColor.ToCmyk(iarg_0);
 				// The default value is overwritten at once, so only the constructed wrapper
 				// reaches the host.
-				global::Aspose.PyGC.SiApiStruct<global::Aspose.Imaging.CmykColor> siApiStruct = default(global::Aspose.PyGC.SiApiStruct<global::Aspose.Imaging.CmykColor>);
-				siApiStruct = new global::Aspose.PyGC.SiApiStruct<global::Aspose.Imaging.CmykColor>(cmykColor);
+				global::Aspose.PyGC.WrpValueTypes.SiApiStruct<global::Aspose.Imaging.CmykColor> siApiStruct = default(global::Aspose.PyGC.WrpValueTypes.SiApiStruct<global::Aspose.Imaging.CmykColor>);
+				siApiStruct = new global::Aspose.PyGC.WrpValueTypes.SiApiStruct<global::Aspose.Imaging.CmykColor>(cmykColor);
 				IntPtr intPtr = global::Aspose.WrpGen.Interop.GenericMarshaler.FromNotNullInstance(siApiStruct);
 				return intPtr;
 			}
@@ -123,8 +123,8 @@ namespace WrpNs_Aspose.WrpNs_Imaging
 			{
 				global::Aspose.Imaging.CmykColor cmykColor = global::Aspose.WrpGen.Interop.GenericMarshaler.ToStcInstance<global::Aspose.Imaging.CmykColor>(iarg_0);
 				global::Aspose.Imaging.Color color = global::Aspose.Imaging.CmykColor.ToColor(cmykColor);
-				global::Aspose.PyGC.SiApiStruct<global::Aspose.Imaging.Color> siApiStruct = default(global::Aspose.PyGC.SiApiStruct<global::Aspose.Imaging.Color>);
-				siApiStruct = new global::Aspose.PyGC.SiApiStruct<global::Aspose.Imaging.Color>(color);
+				global::Aspose.PyGC.WrpValueTypes.SiApiStruct<global::Aspose.Imaging.Color> siApiStruct = default(global::Aspose.PyGC.WrpValueTypes.SiApiStruct<global::Aspose.Imaging.Color>);
+				siApiStruct = new global::Aspose.PyGC.WrpValueTypes.SiApiStruct<global::Aspose.Imaging.Color>(color);
 				IntPtr intPtr = global::Aspose.WrpGen.Interop.GenericMarshaler.FromNotNullInstance(siApiStruct);
 				return intPtr;
 			}
@@ -165,8 +165,8 @@ namespace WrpNs_Aspose.WrpNs_Imaging
 			{
 				global::Aspose.Imaging.CmykColor cmykColor = global::Aspose.WrpGen.Interop.GenericMarshaler.ToStcInstance<global::Aspose.Imaging.CmykColor>(iarg_0);
 				global::Aspose.Imaging.Color color = global::Aspose.Imaging.CmykColor.ToColorIcc(cmykColor);
-				global::Aspose.PyGC.SiApiStruct<global::Aspose.Imaging.Color> siApiStruct = default(global::Aspose.PyGC.SiApiStruct<global::Aspose.Imaging.Color>);
-				siApiStruct = new global::Aspose.PyGC.SiApiStruct<global::Aspose.Imaging.Color>(color);
+				global::Aspose.PyGC.WrpValueTypes.SiApiStruct<global::Aspose.Imaging.Color> siApiStruct = default(global::Aspose.PyGC.WrpValueTypes.SiApiStruct<global::Aspose.Imaging.Color>);
+				siApiStruct = new global::Aspose.PyGC.WrpValueTypes.SiApiStruct<global::Aspose.Imaging.Color>(color);
 				IntPtr intPtr = global::Aspose.WrpGen.Interop.GenericMarshaler.FromNotNullInstance(siApiStruct);
 				return intPtr;
 			}
@@ -220,8 +220,8 @@ namespace WrpNs_Aspose.WrpNs_Imaging
 				var siProtoStream = global::Aspose.WrpGen.Interop.WrpStream.ToProtoStream(iarg_1);
 				var siProtoStream2 = global::Aspose.WrpGen.Interop.WrpStream.ToProtoStream(iarg_2);
 				global::Aspose.Imaging.Color color = global::Aspose.Imaging.CmykColor.ToColorIcc(cmykColor, siProtoStream, siProtoStream2);
-				global::Aspose.PyGC.SiApiStruct<global::Aspose.Imaging.Color> siApiStruct = default(global::Aspose.PyGC.SiApiStruct<global::Aspose.Imaging.Color>);
-				siApiStruct = new global::Aspose.PyGC.SiApiStruct<global::Aspose.Imaging.Color>(color);
+				global::Aspose.PyGC.WrpValueTypes.SiApiStruct<global::Aspose.Imaging.Color> siApiStruct = default(global::Aspose.PyGC.WrpValueTypes.SiApiStruct<global::Aspose.Imaging.Color>);
+				siApiStruct = new global::Aspose.PyGC.WrpValueTypes.SiApiStruct<global::Aspose.Imaging.Color>(color);
 				IntPtr intPtr = global::Aspose.WrpGen.Interop.GenericMarshaler.FromNotNullInstance(siApiStruct);
 				return intPtr;
 			}
@@ -245,8 +245,8 @@ namespace WrpNs_Aspose.WrpNs_Imaging
 			try
 			{
 				global::Aspose.Imaging.CmykColor cmykColor = global::Aspose.Imaging.CmykColor.FromParams(iarg_0, iarg_1, iarg_2, iarg_3);
-				global::Aspose.PyGC.SiApiStruct<global::Aspose.Imaging.CmykColor> siApiStruct = default(global::Aspose.PyGC.SiApiStruct<global::Aspose.Imaging.CmykColor>);
-				siApiStruct = new global::Aspose.PyGC.SiApiStruct<global::Aspose.Imaging.CmykColor>(cmykColor);
+				global::Aspose.PyGC.WrpValueTypes.SiApiStruct<global::Aspose.Imaging.CmykColor> siApiStruct = default(global::Aspose.PyGC.WrpValueTypes.SiApiStruct<global::Aspose.Imaging.CmykColor>);
+				siApiStruct = new global::Aspose.PyGC.WrpValueTypes.SiApiStruct<global::Aspose.Imaging.CmykColor>(cmykColor);
 				IntPtr intPtr = global::Aspose.WrpGen.Interop.GenericMarshaler.FromNotNullInstance(siApiStruct);
 				return intPtr;
 			}
@@ -315,8 +315,8 @@ namespace WrpNs_Aspose.WrpNs_Imaging
 			try
 			{
 				global::Aspose.Imaging.CmykColor cmykColor = global::Aspose.Imaging.CmykColor.ToCmykColor(iarg_0);
-				global::Aspose.PyGC.SiApiStruct<global::Aspose.Imaging.CmykColor> siApiStruct = default(global::Aspose.PyGC.SiApiStruct<global::Aspose.Imaging.CmykColor>);
-				siApiStruct = new global::Aspose.PyGC.SiApiStruct<global::Aspose.Imaging.CmykColor>(cmykColor);
+				global::Aspose.PyGC.WrpValueTypes.SiApiStruct<global::Aspose.Imaging.CmykColor> siApiStruct = default(global::Aspose.PyGC.WrpValueTypes.SiApiStruct<global::Aspose.Imaging.CmykColor>);
+				siApiStruct = new global::Aspose.PyGC.WrpValueTypes.SiApiStruct<global::Aspose.Imaging.CmykColor>(cmykColor);
 				IntPtr intPtr = global::Aspose.WrpGen.Interop.GenericMarshaler.FromNotNullInstance(siApiStruct);
 				return intPtr;
 			}
@@ -363,8 +363,8 @@ namespace WrpNs_Aspose.WrpNs_Imaging
 			{
 				global::Aspose.Imaging.CmykColor cmykColor = global::Aspose.WrpGen.Interop.GenericMarshaler.ToStcInstance<global::Aspose.Imaging.CmykColor>(iarg_0);
 				global::Aspose.Imaging.Color color = global::Aspose.Imaging.CmykColor.ToColorWithDefIcc(cmykColor);
-				global::Aspose.PyGC.SiApiStruct<global::Aspose.Imaging.Color> siApiStruct = default(global::Aspose.PyGC.SiApiStruct<global::Aspose.Imaging.Color>);
-				siApiStruct = new global::Aspose.PyGC.SiApiStruct<global::Aspose.Imaging.Color>(color);
+				global::Aspose.PyGC.WrpValueTypes.SiApiStruct<global::Aspose.Imaging.Color> siApiStruct = default(global::Aspose.PyGC.WrpValueTypes.SiApiStruct<global::Aspose.Imaging.Color>);
+				siApiStruct = new global::Aspose.PyGC.WrpValueTypes.SiApiStruct<global::Aspose.Imaging.Color>(color);
 				IntPtr intPtr = global::Aspose.WrpGen.Interop.GenericMarshaler.FromNotNullInstance(siApiStruct);
 				return intPtr;
 			}
@@ -415,8 +415,8 @@ namespace WrpNs_Aspose.WrpNs_Imaging
 				var siProtoStream = global::Aspose.WrpGen.Interop.WrpStream.ToProtoStream(iarg_1);
 				var siProtoStream2 = global::Aspose.WrpGen.Interop.WrpStream.ToProtoStream(iarg_2);
 				global::Aspose.Imaging.Color color = global::Aspose.Imaging.CmykColor.ToColorWithIcc(cmykColor, siProtoStream, siProtoStream2);
-				global::Aspose.PyGC.SiApiStruct<global::Aspose.Imaging.Color> siApiStruct = default(global::Aspose.PyGC.SiApiStruct<global::Aspose.Imaging.Color>);
-				siApiStruct = new global::Aspose.PyGC.SiApiStruct<global::Aspose.Imaging.Color>(color);
+				global::Aspose.PyGC.WrpValueTypes.SiApiStruct<global::Aspose.Imaging.Color> siApiStruct = default(global::Aspose.PyGC.WrpValueTypes.SiApiStruct<global::Aspose.Imaging.Color>);
+				siApiStruct = new global::Aspose.PyGC.WrpValueTypes.SiApiStruct<global::Aspose.Imaging.Color>(color);
 				IntPtr intPtr = global::Aspose.WrpGen.Interop.GenericMarshaler.FromNotNullInstance(siApiStruct);
 				return intPtr;
 			}
@@ -466,7 +466,7 @@ namespace WrpNs_Aspose.WrpNs_Imaging
 				object obj = global::Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(self);
 				// A direct cast throws InvalidCastException when the handle holds something other
 				// than this wrapper, and that exception is reported.
-				global::Aspose.PyGC.SiApiStruct<global::Aspose.Imaging.CmykColor> siApiStruct = (global::Aspose.PyGC.SiApiStruct<global::Aspose.Imaging.CmykColor>)obj;
+				global::Aspose.PyGC.WrpValueTypes.SiApiStruct<global::Aspose.Imaging.CmykColor> siApiStruct = (global::Aspose.PyGC.WrpValueTypes.SiApiStruct<global::Aspose.Imaging.CmykColor>)obj;
 				global::Aspose.Imaging.CmykColor value = siApiStruct.Value;
 				long value2 = value.ToValue();
 				return value2;
@@ -491,7 +491,7 @@ namespace WrpNs_Aspose.WrpNs_Imaging
 			try
 			{
 				object obj = global::Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(self);
-				global::Aspose.PyGC.SiApiStruct<global::Aspose.Imaging.CmykColor> siApiStruct = (global::Aspose.PyGC.SiApiStruct<global::Aspose.Imaging.CmykColor>)obj;
+				global::Aspose.PyGC.WrpValueTypes.SiApiStruct<global::Aspose.Imaging.CmykColor> siApiStruct = (global::Aspose.PyGC.WrpValueTypes.SiApiStruct<global::Aspose.Imaging.CmykColor>)obj;
 				global::Aspose.Imaging.CmykColor value = siApiStruct.Value;
 				byte c = value.C;
 				return c;
@@ -512,7 +512,7 @@ namespace WrpNs_Aspose.WrpNs_Imaging
 			try
 			{
 				object obj = global::Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(self);
-				global::Aspose.PyGC.SiApiStruct<global::Aspose.Imaging.CmykColor> siApiStruct = (global::Aspose.PyGC.SiApiStruct<global::Aspose.Imaging.CmykColor>)obj;
+				global::Aspose.PyGC.WrpValueTypes.SiApiStruct<global::Aspose.Imaging.CmykColor> siApiStruct = (global::Aspose.PyGC.WrpValueTypes.SiApiStruct<global::Aspose.Imaging.CmykColor>)obj;
 				global::Aspose.Imaging.CmykColor value = siApiStruct.Value;
 				byte m = value.M;
 				return m;
@@ -533,7 +533,7 @@ namespace WrpNs_Aspose.WrpNs_Imaging
 			try
 			{
 				object obj = global::Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(self);
-				global::Aspose.PyGC.SiApiStruct<global::Aspose.Imaging.CmykColor> siApiStruct = (global::Aspose.PyGC.SiApiStruct<global::Aspose.Imaging.CmykColor>)obj;
+				global::Aspose.PyGC.WrpValueTypes.SiApiStruct<global::Aspose.Imaging.CmykColor> siApiStruct = (global::Aspose.PyGC.WrpValueTypes.SiApiStruct<global::Aspose.Imaging.CmykColor>)obj;
 				global::Aspose.Imaging.CmykColor value = siApiStruct.Value;
 				byte y = value.Y;
 				return y;
@@ -554,7 +554,7 @@ namespace WrpNs_Aspose.WrpNs_Imaging
 			try
 			{
 				object obj = global::Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(self);
-				global::Aspose.PyGC.SiApiStruct<global::Aspose.Imaging.CmykColor> siApiStruct = (global::Aspose.PyGC.SiApiStruct<global::Aspose.Imaging.CmykColor>)obj;
+				global::Aspose.PyGC.WrpValueTypes.SiApiStruct<global::Aspose.Imaging.CmykColor> siApiStruct = (global::Aspose.PyGC.WrpValueTypes.SiApiStruct<global::Aspose.Imaging.CmykColor>)obj;
 				global::Aspose.Imaging.CmykColor value = siApiStruct.Value;
 				byte k = value.K;
 				return k;
@@ -579,7 +579,7 @@ namespace WrpNs_Aspose.WrpNs_Imaging
 			try
 			{
 				object obj = global::Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(self);
-				global::Aspose.PyGC.SiApiStruct<global::Aspose.Imaging.CmykColor> siApiStruct = (global::Aspose.PyGC.SiApiStruct<global::Aspose.Imaging.CmykColor>)obj;
+				global::Aspose.PyGC.WrpValueTypes.SiApiStruct<global::Aspose.Imaging.CmykColor> siApiStruct = (global::Aspose.PyGC.WrpValueTypes.SiApiStruct<global::Aspose.Imaging.CmykColor>)obj;
 				global::Aspose.Imaging.CmykColor value = siApiStruct.Value;
 				bool isEmpty = value.IsEmpty;
 				int num = Convert.ToInt32(isEmpty);
@@ -604,8 +604,8 @@ namespace WrpNs_Aspose.WrpNs_Imaging
 			try
 			{
 				global::Aspose.Imaging.CmykColor cmykColor = global::Aspose.Imaging.CmykColor.Empty;
-				global::Aspose.PyGC.SiApiStruct<global::Aspose.Imaging.CmykColor> siApiStruct = default(global::Aspose.PyGC.SiApiStruct<global::Aspose.Imaging.CmykColor>);
-				siApiStruct = new global::Aspose.PyGC.SiApiStruct<global::Aspose.Imaging.CmykColor>(cmykColor);
+				global::Aspose.PyGC.WrpValueTypes.SiApiStruct<global::Aspose.Imaging.CmykColor> siApiStruct = default(global::Aspose.PyGC.WrpValueTypes.SiApiStruct<global::Aspose.Imaging.CmykColor>);
+				siApiStruct = new global::Aspose.PyGC.WrpValueTypes.SiApiStruct<global::Aspose.Imaging.CmykColor>(cmykColor);
 				IntPtr intPtr = global::Aspose.WrpGen.Interop.GenericMarshaler.FromNotNullInstance(siApiStruct);
 				return intPtr;
 			}
@@ -632,8 +632,8 @@ namespace WrpNs_Aspose.WrpNs_Imaging
 				if (obj is global::Aspose.Imaging.CmykColor)
 				{
 					global::Aspose.Imaging.CmykColor cmykColor = (global::Aspose.Imaging.CmykColor)obj;
-					global::Aspose.PyGC.SiApiStruct<global::Aspose.Imaging.CmykColor> siApiStruct = default(global::Aspose.PyGC.SiApiStruct<global::Aspose.Imaging.CmykColor>);
-					siApiStruct = new global::Aspose.PyGC.SiApiStruct<global::Aspose.Imaging.CmykColor>(cmykColor);
+					global::Aspose.PyGC.WrpValueTypes.SiApiStruct<global::Aspose.Imaging.CmykColor> siApiStruct = default(global::Aspose.PyGC.WrpValueTypes.SiApiStruct<global::Aspose.Imaging.CmykColor>);
+					siApiStruct = new global::Aspose.PyGC.WrpValueTypes.SiApiStruct<global::Aspose.Imaging.CmykColor>(cmykColor);
 					IntPtr intPtr = global::Aspose.WrpGen.Interop.GenericMarshaler.FromNotNullInstance(siApiStruct);
 					*oarg_1 = intPtr;
 					return 1;
@@ -663,8 +663,8 @@ namespace WrpNs_Aspose.WrpNs_Imaging
 				if (obj is global::Aspose.Imaging.CmykColor)
 				{
 					cmykColor = (global::Aspose.Imaging.CmykColor)obj;
-					global::Aspose.PyGC.SiApiStruct<global::Aspose.Imaging.CmykColor> siApiStruct = default(global::Aspose.PyGC.SiApiStruct<global::Aspose.Imaging.CmykColor>);
-					siApiStruct = new global::Aspose.PyGC.SiApiStruct<global::Aspose.Imaging.CmykColor>(cmykColor);
+					global::Aspose.PyGC.WrpValueTypes.SiApiStruct<global::Aspose.Imaging.CmykColor> siApiStruct = default(global::Aspose.PyGC.WrpValueTypes.SiApiStruct<global::Aspose.Imaging.CmykColor>);
+					siApiStruct = new global::Aspose.PyGC.WrpValueTypes.SiApiStruct<global::Aspose.Imaging.CmykColor>(cmykColor);
 					IntPtr intPtr = global::Aspose.WrpGen.Interop.GenericMarshaler.FromNotNullInstance(siApiStruct);
 					*oarg_1 = intPtr;
 					return 1;
@@ -701,8 +701,8 @@ namespace WrpNs_Aspose.WrpNs_Imaging
 			{
 				object obj = global::Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(iarg_0);
 				global::Aspose.Imaging.CmykColor value = (global::Aspose.Imaging.CmykColor)obj;
-				global::Aspose.PyGC.SiApiStruct<global::Aspose.Imaging.CmykColor> siApiStruct = default(global::Aspose.PyGC.SiApiStruct<global::Aspose.Imaging.CmykColor>);
-				siApiStruct = new global::Aspose.PyGC.SiApiStruct<global::Aspose.Imaging.CmykColor>(value);
+				global::Aspose.PyGC.WrpValueTypes.SiApiStruct<global::Aspose.Imaging.CmykColor> siApiStruct = default(global::Aspose.PyGC.WrpValueTypes.SiApiStruct<global::Aspose.Imaging.CmykColor>);
+				siApiStruct = new global::Aspose.PyGC.WrpValueTypes.SiApiStruct<global::Aspose.Imaging.CmykColor>(value);
 				IntPtr intPtr = global::Aspose.WrpGen.Interop.GenericMarshaler.FromNotNullInstance(siApiStruct);
 				*oarg_1 = intPtr;
 				return 1;
@@ -746,7 +746,7 @@ namespace WrpNs_Aspose.WrpNs_Imaging
 			{
 				global::System.Func<global::Aspose.Imaging.CmykColor, object> func = delegate(global::Aspose.Imaging.CmykColor x)
 				{
-					return new global::Aspose.PyGC.SiApiStruct<global::Aspose.Imaging.CmykColor>(x);
+					return new global::Aspose.PyGC.WrpValueTypes.SiApiStruct<global::Aspose.Imaging.CmykColor>(x);
 				};
 				IntPtr intPtr = global::Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(func);
 				return intPtr;
@@ -772,7 +772,7 @@ namespace WrpNs_Aspose.WrpNs_Imaging
 			{
 				global::System.Func<object, object> func = delegate(object x)
 				{
-					return new global::Aspose.PyGC.SiApiStruct<global::Aspose.Imaging.CmykColor>(x);
+					return new global::Aspose.PyGC.WrpValueTypes.SiApiStruct<global::Aspose.Imaging.CmykColor>(x);
 				};
 				IntPtr intPtr = global::Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(func);
 				return intPtr;

@@ -33,7 +33,7 @@ namespace WrpNs_Aspose.WrpNs_Imaging {
                 // Color is a struct, so the getter wraps a copy in SiApiStruct; changing the
                 // returned object does not change the map until it is assigned back through the
                 // setter.
-                return GenericMarshaler.FromNotNullInstance(new PYGC.SiApiStruct<ASPOSE_IMG_NS.Color>(((ASPOSE_IMG_NS.ColorMap)GenericMarshaler.ToObjInstance(self)).OldColor));
+                return GenericMarshaler.FromNotNullInstance(new PYGC.WrpValueTypes.SiApiStruct<ASPOSE_IMG_NS.Color>(((ASPOSE_IMG_NS.ColorMap)GenericMarshaler.ToObjInstance(self)).OldColor));
             }
             catch (PyInterruptContextException x)
             {
@@ -69,7 +69,7 @@ namespace WrpNs_Aspose.WrpNs_Imaging {
             {
                 // Same copy semantics as OldColor: the host receives a wrapped snapshot, not a
                 // live reference.
-                return GenericMarshaler.FromNotNullInstance(new PYGC.SiApiStruct<ASPOSE_IMG_NS.Color>(((ASPOSE_IMG_NS.ColorMap)GenericMarshaler.ToObjInstance(self)).NewColor));
+                return GenericMarshaler.FromNotNullInstance(new PYGC.WrpValueTypes.SiApiStruct<ASPOSE_IMG_NS.Color>(((ASPOSE_IMG_NS.ColorMap)GenericMarshaler.ToObjInstance(self)).NewColor));
             }
             catch (PyInterruptContextException x)
             {

@@ -45,7 +45,7 @@ namespace WrpNs_Aspose.WrpNs_Imaging
 		{
 			try
 			{
-				return GenericMarshaler.FromNotNullInstance(new Aspose.Imaging.ColorMatrix(SiApiArray_2A2B9FCC.ToProtoArray<System.Single>(iarg_0, PyExceptionOrigin.PyInterrupt)));
+				return GenericMarshaler.FromNotNullInstance(new Aspose.Imaging.ColorMatrix(SiApiArray_2A2B9FCC.ToProtoArray(iarg_0, PyExceptionOrigin.PyInterrupt)));
 			}
 			catch (PyInterruptContextException)
 			{

@@ -678,7 +678,7 @@ namespace WrpNs_Aspose.WrpNs_Imaging
             {
                 // The cast to the base type selects the GetBounds that ObjectWithBounds exposes,
                 // rather than any member GraphicsPath declares under the same name.
-                return GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.SiApiStruct<Aspose.Imaging.RectangleF>(((Aspose.Imaging.ObjectWithBounds)(Aspose.Imaging.GraphicsPath)GenericMarshaler.ToObjInstance(self)).GetBounds((Aspose.Imaging.Matrix)GenericMarshaler.ToObjInstance(iarg_0))));
+                return GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.Imaging.RectangleF>(((Aspose.Imaging.ObjectWithBounds)(Aspose.Imaging.GraphicsPath)GenericMarshaler.ToObjInstance(self)).GetBounds((Aspose.Imaging.Matrix)GenericMarshaler.ToObjInstance(iarg_0))));
             }
             catch (PyInterruptContextException _e)
             {
@@ -699,7 +699,7 @@ namespace WrpNs_Aspose.WrpNs_Imaging
         {
             try
             {
-                return GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.SiApiStruct<Aspose.Imaging.RectangleF>(((Aspose.Imaging.ObjectWithBounds)(Aspose.Imaging.GraphicsPath)GenericMarshaler.ToObjInstance(self)).GetBounds((Aspose.Imaging.Matrix)GenericMarshaler.ToObjInstance(iarg_0), (Aspose.Imaging.Pen)GenericMarshaler.ToObjInstance(iarg_1))));
+                return GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.Imaging.RectangleF>(((Aspose.Imaging.ObjectWithBounds)(Aspose.Imaging.GraphicsPath)GenericMarshaler.ToObjInstance(self)).GetBounds((Aspose.Imaging.Matrix)GenericMarshaler.ToObjInstance(iarg_0), (Aspose.Imaging.Pen)GenericMarshaler.ToObjInstance(iarg_1))));
             }
             catch (PyInterruptContextException _e)
             {
@@ -1248,7 +1248,7 @@ namespace WrpNs_Aspose.WrpNs_Imaging
         {
             try
             {
-                return GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.SiApiStruct<Aspose.Imaging.RectangleF>(((Aspose.Imaging.ObjectWithBounds)(Aspose.Imaging.GraphicsPath)GenericMarshaler.ToObjInstance(self)).Bounds));
+                return GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.Imaging.RectangleF>(((Aspose.Imaging.ObjectWithBounds)(Aspose.Imaging.GraphicsPath)GenericMarshaler.ToObjInstance(self)).Bounds));
             }
             catch (PyInterruptContextException _e)
             {

@@ -106,7 +106,7 @@ namespace WrpNs_Aspose.WrpNs_Imaging
 				var rrval = rself.GetColor(riarg_0);
 				// The Color struct is boxed in an SiApiStruct so the host receives a handle; this
 				// path never hands back a null handle on success.
-				nint crval = Aspose.WrpGen.Interop.GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.SiApiStruct<Aspose.Imaging.Color>(rrval));
+				nint crval = Aspose.WrpGen.Interop.GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.Imaging.Color>(rrval));
 				return crval;
 			}
 			catch (PyInterruptContextException ctxe)

@@ -41,7 +41,7 @@ namespace WrpNs_Aspose.WrpNs_Imaging
                 var result = instance.StartPoint;
                 // The point is a value type, so it is boxed into a struct wrapper before
                 // marshaling; the result is never a null handle on success.
-                return GenericMarshaler.FromNotNullInstance(new SI.SiApiStruct<C.PointF>(result));
+                return GenericMarshaler.FromNotNullInstance(new SI.WrpValueTypes.SiApiStruct<C.PointF>(result));
             }
             catch (PyInterruptContextException) {
                 // A zero handle here means failure or interruption, and the host must check its
@@ -59,7 +59,7 @@ namespace WrpNs_Aspose.WrpNs_Imaging
             try {
                 var instance = (C.IOrderedShape) GenericMarshaler.ToObjInstance(self);
                 var result = instance.EndPoint;
-                return GenericMarshaler.FromNotNullInstance(new SI.SiApiStruct<C.PointF>(result));
+                return GenericMarshaler.FromNotNullInstance(new SI.WrpValueTypes.SiApiStruct<C.PointF>(result));
             }
             catch (PyInterruptContextException) {
                 return default(IntPtr);

@@ -355,7 +355,7 @@ namespace WrpNs_Aspose.WrpNs_Imaging
         {
             try 
 			{
-                return GenericMarshaler.FromNotNullInstance(new SiApiStruct<global::Aspose.Imaging.Rectangle>(global::Aspose.Imaging.Image.GetFittingRectangle(((*arg_0).Kind == 1) ? (((SiApiStruct<global::Aspose.Imaging.Rectangle>)GCHandle.FromIntPtr((*arg_0).Value).Target).Value) : ((global::Aspose.Imaging.Rectangle)GCHandle.FromIntPtr((*arg_0).Value).Target), (global::Aspose.Imaging.Rectangle[])SiApiArray_A4A29720.ToProtoArray(arg_1, PyExceptionOrigin.PyInterrupt), (int)arg_2, (int)arg_3)));
+                return GenericMarshaler.FromNotNullInstance(new SiApiStruct<global::Aspose.Imaging.Rectangle>(global::Aspose.Imaging.Image.GetFittingRectangle(((*arg_0).Kind == 1) ? (((SiApiStruct<global::Aspose.Imaging.Rectangle>)GCHandle.FromIntPtr((*arg_0).Value).Target).Value) : ((global::Aspose.Imaging.Rectangle)GCHandle.FromIntPtr((*arg_0).Value).Target), SiApiArray_6569C051.ToProtoArray(arg_1, PyExceptionOrigin.PyInterrupt), (int)arg_2, (int)arg_3)));
             }
             catch (PyInterruptContextException)
             {

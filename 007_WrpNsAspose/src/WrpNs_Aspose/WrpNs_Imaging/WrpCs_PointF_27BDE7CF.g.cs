@@ -17,7 +17,7 @@ public static class WrpCs_PointF_27BDE7CF
     global::System.IntPtr oret_out;
     try
     {
-      oret_out = GenericMarshaler.FromNotNullInstance(new global::Aspose.PyGC.SiApiStruct<global::Aspose.Imaging.PointF>(new global::Aspose.Imaging.PointF(iarg_0, iarg_1)));
+      oret_out = GenericMarshaler.FromNotNullInstance(new global::Aspose.PyGC.WrpValueTypes.SiApiStruct<global::Aspose.Imaging.PointF>(new global::Aspose.Imaging.PointF(iarg_0, iarg_1)));
     }
     catch (global::Aspose.WrpGen.Interop.PyInterruptContextException) { return System.IntPtr.Zero; }
     catch (global::System.Exception e) { ExchangeHost.ReportException(e); return System.IntPtr.Zero; }
@@ -32,7 +32,7 @@ public static class WrpCs_PointF_27BDE7CF
     global::System.IntPtr oret_out;
     try
     {
-      oret_out = GenericMarshaler.FromNotNullInstance(new global::Aspose.PyGC.SiApiStruct<global::Aspose.Imaging.PointF>());
+      oret_out = GenericMarshaler.FromNotNullInstance(new global::Aspose.PyGC.WrpValueTypes.SiApiStruct<global::Aspose.Imaging.PointF>());
     }
     catch (global::Aspose.WrpGen.Interop.PyInterruptContextException) { return System.IntPtr.Zero; }
     catch (global::System.Exception e) { ExchangeHost.ReportException(e); return System.IntPtr.Zero; }
@@ -47,7 +47,7 @@ public static class WrpCs_PointF_27BDE7CF
     global::System.IntPtr oret_out;
     try
     {
-      oret_out = GenericMarshaler.FromNotNullInstance(new global::Aspose.PyGC.SiApiStruct<global::Aspose.Imaging.PointF>(global::Aspose.Imaging.PointF.Add(GenericMarshaler.ToStcInstance<global::Aspose.Imaging.PointF>(iarg_0), GenericMarshaler.ToStcInstance<global::Aspose.Imaging.Size>(iarg_1))));
+      oret_out = GenericMarshaler.FromNotNullInstance(new global::Aspose.PyGC.WrpValueTypes.SiApiStruct<global::Aspose.Imaging.PointF>(global::Aspose.Imaging.PointF.Add(GenericMarshaler.ToStcInstance<global::Aspose.Imaging.PointF>(iarg_0), GenericMarshaler.ToStcInstance<global::Aspose.Imaging.Size>(iarg_1))));
     }
     catch (global::Aspose.WrpGen.Interop.PyInterruptContextException) { return System.IntPtr.Zero; }
     catch (global::System.Exception e) { ExchangeHost.ReportException(e); return System.IntPtr.Zero; }
@@ -62,7 +62,7 @@ public static class WrpCs_PointF_27BDE7CF
     global::System.IntPtr oret_out;
     try
     {
-      oret_out = GenericMarshaler.FromNotNullInstance(new global::Aspose.PyGC.SiApiStruct<global::Aspose.Imaging.PointF>(global::Aspose.Imaging.PointF.Add(GenericMarshaler.ToStcInstance<global::Aspose.Imaging.PointF>(iarg_0), GenericMarshaler.ToStcInstance<global::Aspose.Imaging.SizeF>(iarg_1))));
+      oret_out = GenericMarshaler.FromNotNullInstance(new global::Aspose.PyGC.WrpValueTypes.SiApiStruct<global::Aspose.Imaging.PointF>(global::Aspose.Imaging.PointF.Add(GenericMarshaler.ToStcInstance<global::Aspose.Imaging.PointF>(iarg_0), GenericMarshaler.ToStcInstance<global::Aspose.Imaging.SizeF>(iarg_1))));
     }
     catch (global::Aspose.WrpGen.Interop.PyInterruptContextException) { return System.IntPtr.Zero; }
     catch (global::System.Exception e) { ExchangeHost.ReportException(e); return System.IntPtr.Zero; }
@@ -77,7 +77,7 @@ public static class WrpCs_PointF_27BDE7CF
     global::System.IntPtr oret_out;
     try
     {
-      oret_out = GenericMarshaler.FromNotNullInstance(new global::Aspose.PyGC.SiApiStruct<global::Aspose.Imaging.PointF>(global::Aspose.Imaging.PointF.Subtract(GenericMarshaler.ToStcInstance<global::Aspose.Imaging.PointF>(iarg_0), GenericMarshaler.ToStcInstance<global::Aspose.Imaging.Size>(iarg_1))));
+      oret_out = GenericMarshaler.FromNotNullInstance(new global::Aspose.PyGC.WrpValueTypes.SiApiStruct<global::Aspose.Imaging.PointF>(global::Aspose.Imaging.PointF.Subtract(GenericMarshaler.ToStcInstance<global::Aspose.Imaging.PointF>(iarg_0), GenericMarshaler.ToStcInstance<global::Aspose.Imaging.Size>(iarg_1))));
     }
     catch (global::Aspose.WrpGen.Interop.PyInterruptContextException) { return System.IntPtr.Zero; }
     catch (global::System.Exception e) { ExchangeHost.ReportException(e); return System.IntPtr.Zero; }
@@ -92,7 +92,7 @@ public static class WrpCs_PointF_27BDE7CF
     global::System.IntPtr oret_out;
     try
     {
-      oret_out = GenericMarshaler.FromNotNullInstance(new global::Aspose.PyGC.SiApiStruct<global::Aspose.Imaging.PointF>(global::Aspose.Imaging.PointF.Subtract(GenericMarshaler.ToStcInstance<global::Aspose.Imaging.PointF>(iarg_0), GenericMarshaler.ToStcInstance<global::Aspose.Imaging.SizeF>(iarg_1))));
+      oret_out = GenericMarshaler.FromNotNullInstance(new global::Aspose.PyGC.WrpValueTypes.SiApiStruct<global::Aspose.Imaging.PointF>(global::Aspose.Imaging.PointF.Subtract(GenericMarshaler.ToStcInstance<global::Aspose.Imaging.PointF>(iarg_0), GenericMarshaler.ToStcInstance<global::Aspose.Imaging.SizeF>(iarg_1))));
     }
     catch (global::Aspose.WrpGen.Interop.PyInterruptContextException) { return System.IntPtr.Zero; }
     catch (global::System.Exception e) { ExchangeHost.ReportException(e); return System.IntPtr.Zero; }
@@ -107,7 +107,7 @@ public static class WrpCs_PointF_27BDE7CF
     global::System.IntPtr oret_out;
     try
     {
-      oret_out = GenericMarshaler.FromNotNullInstance(new global::Aspose.PyGC.SiApiStruct<global::Aspose.Imaging.PointF>(global::Aspose.Imaging.PointF.AddSize(GenericMarshaler.ToStcInstance<global::Aspose.Imaging.PointF>(iarg_0), GenericMarshaler.ToStcInstance<global::Aspose.Imaging.Size>(iarg_1))));
+      oret_out = GenericMarshaler.FromNotNullInstance(new global::Aspose.PyGC.WrpValueTypes.SiApiStruct<global::Aspose.Imaging.PointF>(global::Aspose.Imaging.PointF.AddSize(GenericMarshaler.ToStcInstance<global::Aspose.Imaging.PointF>(iarg_0), GenericMarshaler.ToStcInstance<global::Aspose.Imaging.Size>(iarg_1))));
     }
     catch (global::Aspose.WrpGen.Interop.PyInterruptContextException) { return System.IntPtr.Zero; }
     catch (global::System.Exception e) { ExchangeHost.ReportException(e); return System.IntPtr.Zero; }
@@ -122,7 +122,7 @@ public static class WrpCs_PointF_27BDE7CF
     global::System.IntPtr oret_out;
     try
     {
-      oret_out = GenericMarshaler.FromNotNullInstance(new global::Aspose.PyGC.SiApiStruct<global::Aspose.Imaging.PointF>(global::Aspose.Imaging.PointF.SubtractSize(GenericMarshaler.ToStcInstance<global::Aspose.Imaging.PointF>(iarg_0), GenericMarshaler.ToStcInstance<global::Aspose.Imaging.Size>(iarg_1))));
+      oret_out = GenericMarshaler.FromNotNullInstance(new global::Aspose.PyGC.WrpValueTypes.SiApiStruct<global::Aspose.Imaging.PointF>(global::Aspose.Imaging.PointF.SubtractSize(GenericMarshaler.ToStcInstance<global::Aspose.Imaging.PointF>(iarg_0), GenericMarshaler.ToStcInstance<global::Aspose.Imaging.Size>(iarg_1))));
     }
     catch (global::Aspose.WrpGen.Interop.PyInterruptContextException) { return System.IntPtr.Zero; }
     catch (global::System.Exception e) { ExchangeHost.ReportException(e); return System.IntPtr.Zero; }
@@ -137,7 +137,7 @@ public static class WrpCs_PointF_27BDE7CF
     global::System.IntPtr oret_out;
     try
     {
-      oret_out = GenericMarshaler.FromNotNullInstance(new global::Aspose.PyGC.SiApiStruct<global::Aspose.Imaging.PointF>(global::Aspose.Imaging.PointF.AddSizeF(GenericMarshaler.ToStcInstance<global::Aspose.Imaging.PointF>(iarg_0), GenericMarshaler.ToStcInstance<global::Aspose.Imaging.SizeF>(iarg_1))));
+      oret_out = GenericMarshaler.FromNotNullInstance(new global::Aspose.PyGC.WrpValueTypes.SiApiStruct<global::Aspose.Imaging.PointF>(global::Aspose.Imaging.PointF.AddSizeF(GenericMarshaler.ToStcInstance<global::Aspose.Imaging.PointF>(iarg_0), GenericMarshaler.ToStcInstance<global::Aspose.Imaging.SizeF>(iarg_1))));
     }
     catch (global::Aspose.WrpGen.Interop.PyInterruptContextException) { return System.IntPtr.Zero; }
     catch (global::System.Exception e) { ExchangeHost.ReportException(e); return System.IntPtr.Zero; }
@@ -152,7 +152,7 @@ public static class WrpCs_PointF_27BDE7CF
     global::System.IntPtr oret_out;
     try
     {
-      oret_out = GenericMarshaler.FromNotNullInstance(new global::Aspose.PyGC.SiApiStruct<global::Aspose.Imaging.PointF>(global::Aspose.Imaging.PointF.SubtractSizeF(GenericMarshaler.ToStcInstance<global::Aspose.Imaging.PointF>(iarg_0), GenericMarshaler.ToStcInstance<global::Aspose.Imaging.SizeF>(iarg_1))));
+      oret_out = GenericMarshaler.FromNotNullInstance(new global::Aspose.PyGC.WrpValueTypes.SiApiStruct<global::Aspose.Imaging.PointF>(global::Aspose.Imaging.PointF.SubtractSizeF(GenericMarshaler.ToStcInstance<global::Aspose.Imaging.PointF>(iarg_0), GenericMarshaler.ToStcInstance<global::Aspose.Imaging.SizeF>(iarg_1))));
     }
     catch (global::Aspose.WrpGen.Interop.PyInterruptContextException) { return System.IntPtr.Zero; }
     catch (global::System.Exception e) { ExchangeHost.ReportException(e); return System.IntPtr.Zero; }
@@ -167,7 +167,7 @@ public static class WrpCs_PointF_27BDE7CF
     System.Int32 oret;
     try
     {
-      oret = global::System.Convert.ToInt32(((global::Aspose.PyGC.SiApiStruct<global::Aspose.Imaging.PointF>)GenericMarshaler.ToObjInstance(self)).Value.IsEmpty);
+      oret = global::System.Convert.ToInt32(((global::Aspose.PyGC.WrpValueTypes.SiApiStruct<global::Aspose.Imaging.PointF>)GenericMarshaler.ToObjInstance(self)).Value.IsEmpty);
     }
     catch (global::Aspose.WrpGen.Interop.PyInterruptContextException) { return 0; }
     catch (global::System.Exception e) { ExchangeHost.ReportException(e); return 0; }
@@ -182,7 +182,7 @@ public static class WrpCs_PointF_27BDE7CF
     System.Single oret;
     try
     {
-      oret = ((global::Aspose.PyGC.SiApiStruct<global::Aspose.Imaging.PointF>)GenericMarshaler.ToObjInstance(self)).Value.X;
+      oret = ((global::Aspose.PyGC.WrpValueTypes.SiApiStruct<global::Aspose.Imaging.PointF>)GenericMarshaler.ToObjInstance(self)).Value.X;
     }
     catch (global::Aspose.WrpGen.Interop.PyInterruptContextException) { return 0; }
     catch (global::System.Exception e) { ExchangeHost.ReportException(e); return 0; }
@@ -196,7 +196,7 @@ public static class WrpCs_PointF_27BDE7CF
   {
     try
     {
-      ((global::Aspose.PyGC.SiApiStruct<global::Aspose.Imaging.PointF>)GenericMarshaler.ToObjInstance(self)).Value.X = iarg_0;
+      ((global::Aspose.PyGC.WrpValueTypes.SiApiStruct<global::Aspose.Imaging.PointF>)GenericMarshaler.ToObjInstance(self)).Value.X = iarg_0;
     }
     catch (global::Aspose.WrpGen.Interop.PyInterruptContextException) {}
     catch (global::System.Exception e) { ExchangeHost.ReportException(e); }
@@ -210,7 +210,7 @@ public static class WrpCs_PointF_27BDE7CF
     System.Single oret;
     try
     {
-      oret = ((global::Aspose.PyGC.SiApiStruct<global::Aspose.Imaging.PointF>)GenericMarshaler.ToObjInstance(self)).Value.Y;
+      oret = ((global::Aspose.PyGC.WrpValueTypes.SiApiStruct<global::Aspose.Imaging.PointF>)GenericMarshaler.ToObjInstance(self)).Value.Y;
     }
     catch (global::Aspose.WrpGen.Interop.PyInterruptContextException) { return 0; }
     catch (global::System.Exception e) { ExchangeHost.ReportException(e); return 0; }
@@ -224,7 +224,7 @@ public static class WrpCs_PointF_27BDE7CF
   {
     try
     {
-      ((global::Aspose.PyGC.SiApiStruct<global::Aspose.Imaging.PointF>)GenericMarshaler.ToObjInstance(self)).Value.Y = iarg_0;
+      ((global::Aspose.PyGC.WrpValueTypes.SiApiStruct<global::Aspose.Imaging.PointF>)GenericMarshaler.ToObjInstance(self)).Value.Y = iarg_0;
     }
     catch (global::Aspose.WrpGen.Interop.PyInterruptContextException) {}
     catch (global::System.Exception e) { ExchangeHost.ReportException(e); }
@@ -238,7 +238,7 @@ public static class WrpCs_PointF_27BDE7CF
     global::System.IntPtr oret_out;
     try
     {
-      oret_out = GenericMarshaler.FromNotNullInstance(new global::Aspose.PyGC.SiApiStruct<global::Aspose.Imaging.PointF>(global::Aspose.Imaging.PointF.Empty));
+      oret_out = GenericMarshaler.FromNotNullInstance(new global::Aspose.PyGC.WrpValueTypes.SiApiStruct<global::Aspose.Imaging.PointF>(global::Aspose.Imaging.PointF.Empty));
     }
     catch (global::Aspose.WrpGen.Interop.PyInterruptContextException) { return System.IntPtr.Zero; }
     catch (global::System.Exception e) { ExchangeHost.ReportException(e); return System.IntPtr.Zero; }
@@ -257,7 +257,7 @@ public static class WrpCs_PointF_27BDE7CF
 
       if (obj is global::Aspose.Imaging.PointF v)
       {
-        *oarg_1 = GenericMarshaler.FromNotNullInstance(new global::Aspose.PyGC.SiApiStruct<global::Aspose.Imaging.PointF>(v));
+        *oarg_1 = GenericMarshaler.FromNotNullInstance(new global::Aspose.PyGC.WrpValueTypes.SiApiStruct<global::Aspose.Imaging.PointF>(v));
         oret = 1;
       }
       else
@@ -282,7 +282,7 @@ public static class WrpCs_PointF_27BDE7CF
 
       if (obj is global::Aspose.Imaging.PointF v)
       {
-        *oarg_1 = GenericMarshaler.FromNotNullInstance(new global::Aspose.PyGC.SiApiStruct<global::Aspose.Imaging.PointF>(v));
+        *oarg_1 = GenericMarshaler.FromNotNullInstance(new global::Aspose.PyGC.WrpValueTypes.SiApiStruct<global::Aspose.Imaging.PointF>(v));
         oret = 1;
       }
       else
@@ -308,7 +308,7 @@ public static class WrpCs_PointF_27BDE7CF
   {
     try
     {
-      *oarg_1 = GenericMarshaler.FromNotNullInstance(new global::Aspose.PyGC.SiApiStruct<global::Aspose.Imaging.PointF>((global::Aspose.Imaging.PointF)GenericMarshaler.ToObjInstance(iarg_0)));
+      *oarg_1 = GenericMarshaler.FromNotNullInstance(new global::Aspose.PyGC.WrpValueTypes.SiApiStruct<global::Aspose.Imaging.PointF>((global::Aspose.Imaging.PointF)GenericMarshaler.ToObjInstance(iarg_0)));
       return 1;
     }
     catch (global::Aspose.WrpGen.Interop.PyInterruptContextException) { return 0; }
@@ -337,7 +337,7 @@ public static class WrpCs_PointF_27BDE7CF
     {
       oret = GenericMarshaler.FromObjInstance(((global::System.Func<global::Aspose.Imaging.PointF, object>)((x) =>
         {
-          return new global::Aspose.PyGC.SiApiStruct<global::Aspose.Imaging.PointF>(x);
+          return new global::Aspose.PyGC.WrpValueTypes.SiApiStruct<global::Aspose.Imaging.PointF>(x);
         }
         )));
     }
@@ -356,7 +356,7 @@ public static class WrpCs_PointF_27BDE7CF
     {
       oret = GenericMarshaler.FromObjInstance(((global::System.Func<object, object>)((x) =>
         {
-          return new global::Aspose.PyGC.SiApiStruct<global::Aspose.Imaging.PointF>(x);
+          return new global::Aspose.PyGC.WrpValueTypes.SiApiStruct<global::Aspose.Imaging.PointF>(x);
         }
         )));
     }

@@ -16,7 +16,7 @@ namespace WrpNs_Aspose.WrpNs_Imaging
                 // The Point is boxed in SiApiStruct so the host can hold and change it through a
                 // handle, which a bare value type would not allow.
                 return Aspose.WrpGen.Interop.GenericMarshaler.FromNotNullInstance
-                    (new Aspose.PyGC.SiApiStruct<Aspose.Imaging.Point>
+                    (new Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.Imaging.Point>
                     (new Aspose.Imaging.Point(iarg_0, iarg_1)));
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException)
@@ -43,7 +43,7 @@ namespace WrpNs_Aspose.WrpNs_Imaging
                 // constructor sees it. A wrong argument type fails here and ends in the catch
                 // below.
                 return Aspose.WrpGen.Interop.GenericMarshaler.FromNotNullInstance
-                    (new Aspose.PyGC.SiApiStruct<Aspose.Imaging.Point>
+                    (new Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.Imaging.Point>
                     (new Aspose.Imaging.Point(
                     Aspose.WrpGen.Interop.GenericMarshaler.ToStcInstance<Aspose.Imaging.Size>(iarg_0))));
             }
@@ -66,7 +66,7 @@ namespace WrpNs_Aspose.WrpNs_Imaging
                 // The single int goes to the Point(int) constructor unchanged, with no splitting
                 // or masking here.
                 return Aspose.WrpGen.Interop.GenericMarshaler.FromNotNullInstance
-                    (new Aspose.PyGC.SiApiStruct<Aspose.Imaging.Point>
+                    (new Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.Imaging.Point>
                     (new Aspose.Imaging.Point(iarg_0)));
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException)
@@ -88,7 +88,7 @@ namespace WrpNs_Aspose.WrpNs_Imaging
                 // The parameterless SiApiStruct constructor is used, so the wrapped Point is the
                 // default value with X and Y both 0.
                 return Aspose.WrpGen.Interop.GenericMarshaler.FromNotNullInstance
-                    (new Aspose.PyGC.SiApiStruct<Aspose.Imaging.Point>
+                    (new Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.Imaging.Point>
                     ());
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException)
@@ -109,7 +109,7 @@ namespace WrpNs_Aspose.WrpNs_Imaging
             // ReportException. The host has to check its error state after the call.
             try
             {
-                ((Aspose.PyGC.SiApiStruct<Aspose.Imaging.Point>)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(self)).Value.Offset(
+                ((Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.Imaging.Point>)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(self)).Value.Offset(
                     Aspose.WrpGen.Interop.GenericMarshaler.ToStcInstance<Aspose.Imaging.Point>(iarg_0));
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException)
@@ -129,7 +129,7 @@ namespace WrpNs_Aspose.WrpNs_Imaging
             // not affect this call.
             try
             {
-                ((Aspose.PyGC.SiApiStruct<Aspose.Imaging.Point>)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(self)).Value.Offset(
+                ((Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.Imaging.Point>)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(self)).Value.Offset(
                     iarg_0, iarg_1);
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException)
@@ -150,7 +150,7 @@ namespace WrpNs_Aspose.WrpNs_Imaging
                 // CreateFromSize builds a new Point and leaves the Size argument as it is. The
                 // result is wrapped in a new handle that the caller owns.
                 return Aspose.WrpGen.Interop.GenericMarshaler.FromNotNullInstance(
-                    new Aspose.PyGC.SiApiStruct<Aspose.Imaging.Point>(
+                    new Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.Imaging.Point>(
                     Aspose.Imaging.Point.CreateFromSize(
                     Aspose.WrpGen.Interop.GenericMarshaler.ToStcInstance<Aspose.Imaging.Size>(iarg_0))));
             }
@@ -173,7 +173,7 @@ namespace WrpNs_Aspose.WrpNs_Imaging
                 // The int is passed straight to CreateFromDWord. How it is split into coordinates
                 // is left to that method.
                 return Aspose.WrpGen.Interop.GenericMarshaler.FromNotNullInstance(
-                    new Aspose.PyGC.SiApiStruct<Aspose.Imaging.Point>(
+                    new Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.Imaging.Point>(
                     Aspose.Imaging.Point.CreateFromDWord(iarg_0)));
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException)
@@ -222,7 +222,7 @@ namespace WrpNs_Aspose.WrpNs_Imaging
                 // Add returns a new Point and changes neither argument. For example, point (3, 4)
                 // plus size (10, 20) gives (13, 24).
                 return Aspose.WrpGen.Interop.GenericMarshaler.FromNotNullInstance(
-                    new Aspose.PyGC.SiApiStruct<Aspose.Imaging.Point>(
+                    new Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.Imaging.Point>(
                     Aspose.Imaging.Point.Add(
                     Aspose.WrpGen.Interop.GenericMarshaler.ToStcInstance<Aspose.Imaging.Point>(iarg_0),
                     Aspose.WrpGen.Interop.GenericMarshaler.ToStcInstance<Aspose.Imaging.Size>(iarg_1))));
@@ -248,7 +248,7 @@ namespace WrpNs_Aspose.WrpNs_Imaging
                 // Subtract returns a new Point. For example, point (13, 24) minus size (10, 20)
                 // gives (3, 4).
                 return Aspose.WrpGen.Interop.GenericMarshaler.FromNotNullInstance(
-                    new Aspose.PyGC.SiApiStruct<Aspose.Imaging.Point>(
+                    new Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.Imaging.Point>(
                     Aspose.Imaging.Point.Subtract(
                     Aspose.WrpGen.Interop.GenericMarshaler.ToStcInstance<Aspose.Imaging.Point>(iarg_0),
                     Aspose.WrpGen.Interop.GenericMarshaler.ToStcInstance<Aspose.Imaging.Size>(iarg_1))));
@@ -272,7 +272,7 @@ namespace WrpNs_Aspose.WrpNs_Imaging
                 // Ceiling, Round and Truncate all take a PointF and differ only in how each float
                 // coordinate becomes an int.
                 return Aspose.WrpGen.Interop.GenericMarshaler.FromNotNullInstance(
-                    new Aspose.PyGC.SiApiStruct<Aspose.Imaging.Point>(
+                    new Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.Imaging.Point>(
                     Aspose.Imaging.Point.Ceiling(
                     Aspose.WrpGen.Interop.GenericMarshaler.ToStcInstance<Aspose.Imaging.PointF>(iarg_0))));
             }
@@ -294,7 +294,7 @@ namespace WrpNs_Aspose.WrpNs_Imaging
             {
                 // Round, unlike Ceiling and Truncate, picks the nearest integer.
                 return Aspose.WrpGen.Interop.GenericMarshaler.FromNotNullInstance(
-                    new Aspose.PyGC.SiApiStruct<Aspose.Imaging.Point>(
+                    new Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.Imaging.Point>(
                     Aspose.Imaging.Point.Round(
                     Aspose.WrpGen.Interop.GenericMarshaler.ToStcInstance<Aspose.Imaging.PointF>(iarg_0))));
             }
@@ -317,7 +317,7 @@ namespace WrpNs_Aspose.WrpNs_Imaging
                 // Truncate drops the fraction toward zero. For example, (1.7, -1.7) becomes (1,
                 // -1), where Ceiling would give (2, -1).
                 return Aspose.WrpGen.Interop.GenericMarshaler.FromNotNullInstance(
-                    new Aspose.PyGC.SiApiStruct<Aspose.Imaging.Point>(
+                    new Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.Imaging.Point>(
                     Aspose.Imaging.Point.Truncate(
                     Aspose.WrpGen.Interop.GenericMarshaler.ToStcInstance<Aspose.Imaging.PointF>(iarg_0))));
             }
@@ -341,7 +341,7 @@ namespace WrpNs_Aspose.WrpNs_Imaging
             {
                 // ToObjInstance gives an object that is cast to SiApiStruct<Point>. A handle
                 // holding any other type throws InvalidCastException, which the catch reports.
-                return ((Aspose.PyGC.SiApiStruct<Aspose.Imaging.Point>)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(self)).Value.ToLong();
+                return ((Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.Imaging.Point>)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(self)).Value.ToLong();
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException)
             {
@@ -362,7 +362,7 @@ namespace WrpNs_Aspose.WrpNs_Imaging
                 // Convert.ToInt32 maps the bool to 1 or 0 for the native side. A failure also
                 // returns 0, so it reads the same as "not empty" unless the error state is
                 // checked.
-                return System.Convert.ToInt32(((Aspose.PyGC.SiApiStruct<Aspose.Imaging.Point>)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(self)).Value.IsEmpty);
+                return System.Convert.ToInt32(((Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.Imaging.Point>)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(self)).Value.IsEmpty);
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException)
             {
@@ -382,7 +382,7 @@ namespace WrpNs_Aspose.WrpNs_Imaging
             {
                 // 0 is a valid coordinate and also the failure value, so only the host error state
                 // tells them apart.
-                return ((Aspose.PyGC.SiApiStruct<Aspose.Imaging.Point>)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(self)).Value.X;
+                return ((Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.Imaging.Point>)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(self)).Value.X;
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException)
             {
@@ -402,7 +402,7 @@ namespace WrpNs_Aspose.WrpNs_Imaging
             // seen through the same handle.
             try
             {
-                ((Aspose.PyGC.SiApiStruct<Aspose.Imaging.Point>)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(self)).Value.X = iarg_0;
+                ((Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.Imaging.Point>)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(self)).Value.X = iarg_0;
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException)
             {
@@ -420,7 +420,7 @@ namespace WrpNs_Aspose.WrpNs_Imaging
             try
             {
                 // The same ambiguity applies as for get_X: a reported error also yields 0.
-                return ((Aspose.PyGC.SiApiStruct<Aspose.Imaging.Point>)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(self)).Value.Y;
+                return ((Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.Imaging.Point>)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(self)).Value.Y;
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException)
             {
@@ -439,7 +439,7 @@ namespace WrpNs_Aspose.WrpNs_Imaging
             // Only Y changes here; X stays as it was.
             try
             {
-                ((Aspose.PyGC.SiApiStruct<Aspose.Imaging.Point>)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(self)).Value.Y = iarg_0;
+                ((Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.Imaging.Point>)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(self)).Value.Y = iarg_0;
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException)
             {
@@ -459,7 +459,7 @@ namespace WrpNs_Aspose.WrpNs_Imaging
                 // Each call wraps Point.Empty in a new SiApiStruct. Changing the returned handle
                 // does not affect Point.Empty or handles from earlier calls.
                 return Aspose.WrpGen.Interop.GenericMarshaler.FromNotNullInstance(
-                    new Aspose.PyGC.SiApiStruct<Aspose.Imaging.Point>(
+                    new Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.Imaging.Point>(
                     Aspose.Imaging.Point.Empty));
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException)
@@ -491,7 +491,7 @@ namespace WrpNs_Aspose.WrpNs_Imaging
                     Aspose.Imaging.Point local_1 = (Aspose.Imaging.Point)local_0;
                     // udt cast to dual
                     *oarg_1 = Aspose.WrpGen.Interop.GenericMarshaler.FromNotNullInstance(
-                        new Aspose.PyGC.SiApiStruct<Aspose.Imaging.Point>(local_1));
+                        new Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.Imaging.Point>(local_1));
                     return 1;
                 }
                 else { return 0; }
@@ -518,7 +518,7 @@ namespace WrpNs_Aspose.WrpNs_Imaging
                 // local_1 is bound by ref to the wrapped value. The conversions below read it, and
                 // nothing here writes to it.
                 ref var local_1 = ref 
-                    ((Aspose.PyGC.SiApiStruct<Aspose.Imaging.Point>)
+                    ((Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.Imaging.Point>)
                     Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(self)).Value;
                 var local_2 = (System.Type)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(iarg_0);
                 // Only Size and PointF are supported targets. Every other requested type falls
@@ -563,7 +563,7 @@ namespace WrpNs_Aspose.WrpNs_Imaging
                 {
                     local_1 = (Aspose.Imaging.Point)local_0;
                     *oarg_1 = Aspose.WrpGen.Interop.GenericMarshaler.FromNotNullInstance(
-                        new Aspose.PyGC.SiApiStruct<Aspose.Imaging.Point>(local_1));
+                        new Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.Imaging.Point>(local_1));
                     return 1;
                 }
                 // A non-Point argument gives 0, not an exception, so "as"-style use gets a plain
@@ -600,7 +600,7 @@ namespace WrpNs_Aspose.WrpNs_Imaging
             try
             {
                 *oarg_1 = Aspose.WrpGen.Interop.GenericMarshaler.FromNotNullInstance(
-                    new Aspose.PyGC.SiApiStruct<Aspose.Imaging.Point>(
+                    new Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.Imaging.Point>(
                     (Aspose.Imaging.Point)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(iarg_0)));
                 return 1;
             }
@@ -647,7 +647,7 @@ namespace WrpNs_Aspose.WrpNs_Imaging
                 // make stub delegate instance
                 return Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(
                     new System.Func<Aspose.Imaging.Point, object>(
-                    x => { return new Aspose.PyGC.SiApiStruct<Aspose.Imaging.Point>(x); }
+                    x => { return new Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.Imaging.Point>(x); }
                     ));
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException)
@@ -671,7 +671,7 @@ namespace WrpNs_Aspose.WrpNs_Imaging
                 // make stub delegate instance
                 return Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(
                     new System.Func<object, object>(
-                    x => { return new Aspose.PyGC.SiApiStruct<Aspose.Imaging.Point>(x); }
+                    x => { return new Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.Imaging.Point>(x); }
                     ));
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException)

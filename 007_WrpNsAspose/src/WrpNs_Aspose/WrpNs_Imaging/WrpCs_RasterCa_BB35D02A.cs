@@ -749,7 +749,7 @@ namespace WrpNs_Aspose.WrpNs_Imaging
                 // Color is a value type. It is wrapped in SiApiStruct so it can travel as an
                 // object handle; FromNotNullInstance is used because the wrapper just created can
                 // never be null.
-                return WmMarshaler.FromNotNullInstance(new Aspose.PyGC.SiApiStruct<Aspose.Imaging.Color>(((Aspose.Imaging.Image)((Aspose.Imaging.RasterCachedMultipageImage)WmMarshaler.ToObjInstance(self))).BackgroundColor));
+                return WmMarshaler.FromNotNullInstance(new Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.Imaging.Color>(((Aspose.Imaging.Image)((Aspose.Imaging.RasterCachedMultipageImage)WmMarshaler.ToObjInstance(self))).BackgroundColor));
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException)
             {

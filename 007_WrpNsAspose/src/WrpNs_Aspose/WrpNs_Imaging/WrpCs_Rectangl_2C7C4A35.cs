@@ -23,7 +23,7 @@ namespace WrpNs_Aspose.WrpNs_Imaging
                 // The struct result is boxed in an SiApiStruct wrapper before it is marshaled, so
                 // the host holds a handle to one boxed copy. Later setters and in-place calls on
                 // that handle change this copy.
-                return GenericMarshaler.FromNotNullInstance(new PyGC.SiApiStruct<Aspose.Imaging.Rectangle>(new Aspose.Imaging.Rectangle(iarg_0, iarg_1, iarg_2, iarg_3)));
+                return GenericMarshaler.FromNotNullInstance(new PyGC.WrpValueTypes.SiApiStruct<Aspose.Imaging.Rectangle>(new Aspose.Imaging.Rectangle(iarg_0, iarg_1, iarg_2, iarg_3)));
             }
             catch (PyInterruptContextException x)
             {
@@ -49,7 +49,7 @@ namespace WrpNs_Aspose.WrpNs_Imaging
             {
                 // Both arguments are read from variant slots as struct copies. Changing the Point
                 // or Size afterwards on the host side does not move or resize this rectangle.
-                return GenericMarshaler.FromNotNullInstance(new PyGC.SiApiStruct<Aspose.Imaging.Rectangle>(new Aspose.Imaging.Rectangle(GenericMarshaler.ToStcInstance<Aspose.Imaging.Point>(iarg_0), GenericMarshaler.ToStcInstance<Aspose.Imaging.Size>(iarg_1))));
+                return GenericMarshaler.FromNotNullInstance(new PyGC.WrpValueTypes.SiApiStruct<Aspose.Imaging.Rectangle>(new Aspose.Imaging.Rectangle(GenericMarshaler.ToStcInstance<Aspose.Imaging.Point>(iarg_0), GenericMarshaler.ToStcInstance<Aspose.Imaging.Size>(iarg_1))));
             }
             catch (PyInterruptContextException x)
             {
@@ -69,7 +69,7 @@ namespace WrpNs_Aspose.WrpNs_Imaging
             {
                 // The parameterless wrapper is built around the default rectangle, whose fields
                 // are all zero.
-                return GenericMarshaler.FromNotNullInstance(new PyGC.SiApiStruct<Aspose.Imaging.Rectangle>());
+                return GenericMarshaler.FromNotNullInstance(new PyGC.WrpValueTypes.SiApiStruct<Aspose.Imaging.Rectangle>());
             }
             catch (PyInterruptContextException x)
             {
@@ -90,7 +90,7 @@ namespace WrpNs_Aspose.WrpNs_Imaging
             {
                 // The static Inflate returns a new rectangle, so the host's argument is left
                 // unchanged. The instance overloads below work in place instead.
-                return GenericMarshaler.FromNotNullInstance(new PyGC.SiApiStruct<Aspose.Imaging.Rectangle>(Aspose.Imaging.Rectangle.Inflate(GenericMarshaler.ToStcInstance<Aspose.Imaging.Rectangle>(iarg_0), iarg_1, iarg_2)));
+                return GenericMarshaler.FromNotNullInstance(new PyGC.WrpValueTypes.SiApiStruct<Aspose.Imaging.Rectangle>(Aspose.Imaging.Rectangle.Inflate(GenericMarshaler.ToStcInstance<Aspose.Imaging.Rectangle>(iarg_0), iarg_1, iarg_2)));
             }
             catch (PyInterruptContextException x)
             {
@@ -109,7 +109,7 @@ namespace WrpNs_Aspose.WrpNs_Imaging
         {
             try
             {
-                (((PyGC.SiApiStruct<Aspose.Imaging.Rectangle>)GenericMarshaler.ToObjInstance(self)).Value).Inflate(iarg_0, iarg_1);
+                (((PyGC.WrpValueTypes.SiApiStruct<Aspose.Imaging.Rectangle>)GenericMarshaler.ToObjInstance(self)).Value).Inflate(iarg_0, iarg_1);
             }
             catch (PyInterruptContextException x)
             {
@@ -126,7 +126,7 @@ namespace WrpNs_Aspose.WrpNs_Imaging
         {
             try
             {
-                (((PyGC.SiApiStruct<Aspose.Imaging.Rectangle>)GenericMarshaler.ToObjInstance(self)).Value).Inflate(GenericMarshaler.ToStcInstance<Aspose.Imaging.Size>(iarg_0));
+                (((PyGC.WrpValueTypes.SiApiStruct<Aspose.Imaging.Rectangle>)GenericMarshaler.ToObjInstance(self)).Value).Inflate(GenericMarshaler.ToStcInstance<Aspose.Imaging.Size>(iarg_0));
             }
             catch (PyInterruptContextException x)
             {
@@ -145,7 +145,7 @@ namespace WrpNs_Aspose.WrpNs_Imaging
             {
                 // The static Intersect works on copies of both operands and returns a fresh
                 // wrapped result. Neither host object is modified.
-                return GenericMarshaler.FromNotNullInstance(new PyGC.SiApiStruct<Aspose.Imaging.Rectangle>(Aspose.Imaging.Rectangle.Intersect(GenericMarshaler.ToStcInstance<Aspose.Imaging.Rectangle>(iarg_0), GenericMarshaler.ToStcInstance<Aspose.Imaging.Rectangle>(iarg_1))));
+                return GenericMarshaler.FromNotNullInstance(new PyGC.WrpValueTypes.SiApiStruct<Aspose.Imaging.Rectangle>(Aspose.Imaging.Rectangle.Intersect(GenericMarshaler.ToStcInstance<Aspose.Imaging.Rectangle>(iarg_0), GenericMarshaler.ToStcInstance<Aspose.Imaging.Rectangle>(iarg_1))));
             }
             catch (PyInterruptContextException x)
             {
@@ -164,7 +164,7 @@ namespace WrpNs_Aspose.WrpNs_Imaging
         {
             try
             {
-                (((PyGC.SiApiStruct<Aspose.Imaging.Rectangle>)GenericMarshaler.ToObjInstance(self)).Value).Intersect(GenericMarshaler.ToStcInstance<Aspose.Imaging.Rectangle>(iarg_0));
+                (((PyGC.WrpValueTypes.SiApiStruct<Aspose.Imaging.Rectangle>)GenericMarshaler.ToObjInstance(self)).Value).Intersect(GenericMarshaler.ToStcInstance<Aspose.Imaging.Rectangle>(iarg_0));
             }
             catch (PyInterruptContextException x)
             {
@@ -184,7 +184,7 @@ namespace WrpNs_Aspose.WrpNs_Imaging
                 // The bool result is sent to the host as an int, 1 for true and 0 for false.
                 // Because a failure also returns 0, the host can only tell an error from "false"
                 // by checking for a reported exception.
-                return System.Convert.ToInt32((((PyGC.SiApiStruct<Aspose.Imaging.Rectangle>)GenericMarshaler.ToObjInstance(self)).Value).Contains(iarg_0, iarg_1));
+                return System.Convert.ToInt32((((PyGC.WrpValueTypes.SiApiStruct<Aspose.Imaging.Rectangle>)GenericMarshaler.ToObjInstance(self)).Value).Contains(iarg_0, iarg_1));
             }
             catch (PyInterruptContextException x)
             {
@@ -203,7 +203,7 @@ namespace WrpNs_Aspose.WrpNs_Imaging
         {
             try
             {
-                return System.Convert.ToInt32((((PyGC.SiApiStruct<Aspose.Imaging.Rectangle>)GenericMarshaler.ToObjInstance(self)).Value).Contains(GenericMarshaler.ToStcInstance<Aspose.Imaging.Point>(iarg_0)));
+                return System.Convert.ToInt32((((PyGC.WrpValueTypes.SiApiStruct<Aspose.Imaging.Rectangle>)GenericMarshaler.ToObjInstance(self)).Value).Contains(GenericMarshaler.ToStcInstance<Aspose.Imaging.Point>(iarg_0)));
             }
             catch (PyInterruptContextException x)
             {
@@ -224,7 +224,7 @@ namespace WrpNs_Aspose.WrpNs_Imaging
             {
                 // This overload takes a whole rectangle, not a point. It still follows the same
                 // 1/0 encoding and has the same ambiguity on failure.
-                return System.Convert.ToInt32((((PyGC.SiApiStruct<Aspose.Imaging.Rectangle>)GenericMarshaler.ToObjInstance(self)).Value).Contains(GenericMarshaler.ToStcInstance<Aspose.Imaging.Rectangle>(iarg_0)));
+                return System.Convert.ToInt32((((PyGC.WrpValueTypes.SiApiStruct<Aspose.Imaging.Rectangle>)GenericMarshaler.ToObjInstance(self)).Value).Contains(GenericMarshaler.ToStcInstance<Aspose.Imaging.Rectangle>(iarg_0)));
             }
             catch (PyInterruptContextException x)
             {
@@ -243,7 +243,7 @@ namespace WrpNs_Aspose.WrpNs_Imaging
         {
             try
             {
-                (((PyGC.SiApiStruct<Aspose.Imaging.Rectangle>)GenericMarshaler.ToObjInstance(self)).Value).Offset(GenericMarshaler.ToStcInstance<Aspose.Imaging.Point>(iarg_0));
+                (((PyGC.WrpValueTypes.SiApiStruct<Aspose.Imaging.Rectangle>)GenericMarshaler.ToObjInstance(self)).Value).Offset(GenericMarshaler.ToStcInstance<Aspose.Imaging.Point>(iarg_0));
             }
             catch (PyInterruptContextException x)
             {
@@ -260,7 +260,7 @@ namespace WrpNs_Aspose.WrpNs_Imaging
         {
             try
             {
-                (((PyGC.SiApiStruct<Aspose.Imaging.Rectangle>)GenericMarshaler.ToObjInstance(self)).Value).Offset(iarg_0, iarg_1);
+                (((PyGC.WrpValueTypes.SiApiStruct<Aspose.Imaging.Rectangle>)GenericMarshaler.ToObjInstance(self)).Value).Offset(iarg_0, iarg_1);
             }
             catch (PyInterruptContextException x)
             {
@@ -279,7 +279,7 @@ namespace WrpNs_Aspose.WrpNs_Imaging
             {
                 // Both points are copied out of the variant slots before FromPoints runs. The
                 // result is a new wrapped rectangle.
-                return GenericMarshaler.FromNotNullInstance(new PyGC.SiApiStruct<Aspose.Imaging.Rectangle>(Aspose.Imaging.Rectangle.FromPoints(GenericMarshaler.ToStcInstance<Aspose.Imaging.Point>(iarg_0), GenericMarshaler.ToStcInstance<Aspose.Imaging.Point>(iarg_1))));
+                return GenericMarshaler.FromNotNullInstance(new PyGC.WrpValueTypes.SiApiStruct<Aspose.Imaging.Rectangle>(Aspose.Imaging.Rectangle.FromPoints(GenericMarshaler.ToStcInstance<Aspose.Imaging.Point>(iarg_0), GenericMarshaler.ToStcInstance<Aspose.Imaging.Point>(iarg_1))));
             }
             catch (PyInterruptContextException x)
             {
@@ -301,7 +301,7 @@ namespace WrpNs_Aspose.WrpNs_Imaging
                 // Ceiling, Truncate and Round take a RectangleF copied from the host. They differ
                 // only in how the library maps float coordinates to ints. Each returns a new
                 // integer rectangle and leaves the float one unchanged.
-                return GenericMarshaler.FromNotNullInstance(new PyGC.SiApiStruct<Aspose.Imaging.Rectangle>(Aspose.Imaging.Rectangle.Ceiling(GenericMarshaler.ToStcInstance<Aspose.Imaging.RectangleF>(iarg_0))));
+                return GenericMarshaler.FromNotNullInstance(new PyGC.WrpValueTypes.SiApiStruct<Aspose.Imaging.Rectangle>(Aspose.Imaging.Rectangle.Ceiling(GenericMarshaler.ToStcInstance<Aspose.Imaging.RectangleF>(iarg_0))));
             }
             catch (PyInterruptContextException x)
             {
@@ -320,7 +320,7 @@ namespace WrpNs_Aspose.WrpNs_Imaging
         {
             try
             {
-                return GenericMarshaler.FromNotNullInstance(new PyGC.SiApiStruct<Aspose.Imaging.Rectangle>(Aspose.Imaging.Rectangle.Truncate(GenericMarshaler.ToStcInstance<Aspose.Imaging.RectangleF>(iarg_0))));
+                return GenericMarshaler.FromNotNullInstance(new PyGC.WrpValueTypes.SiApiStruct<Aspose.Imaging.Rectangle>(Aspose.Imaging.Rectangle.Truncate(GenericMarshaler.ToStcInstance<Aspose.Imaging.RectangleF>(iarg_0))));
             }
             catch (PyInterruptContextException x)
             {
@@ -339,7 +339,7 @@ namespace WrpNs_Aspose.WrpNs_Imaging
         {
             try
             {
-                return GenericMarshaler.FromNotNullInstance(new PyGC.SiApiStruct<Aspose.Imaging.Rectangle>(Aspose.Imaging.Rectangle.Round(GenericMarshaler.ToStcInstance<Aspose.Imaging.RectangleF>(iarg_0))));
+                return GenericMarshaler.FromNotNullInstance(new PyGC.WrpValueTypes.SiApiStruct<Aspose.Imaging.Rectangle>(Aspose.Imaging.Rectangle.Round(GenericMarshaler.ToStcInstance<Aspose.Imaging.RectangleF>(iarg_0))));
             }
             catch (PyInterruptContextException x)
             {
@@ -360,7 +360,7 @@ namespace WrpNs_Aspose.WrpNs_Imaging
             {
                 // InflateRect is exposed as its own entry point next to the static Inflate. Both
                 // return a new rectangle and leave the argument unchanged.
-                return GenericMarshaler.FromNotNullInstance(new PyGC.SiApiStruct<Aspose.Imaging.Rectangle>(Aspose.Imaging.Rectangle.InflateRect(GenericMarshaler.ToStcInstance<Aspose.Imaging.Rectangle>(iarg_0), iarg_1, iarg_2)));
+                return GenericMarshaler.FromNotNullInstance(new PyGC.WrpValueTypes.SiApiStruct<Aspose.Imaging.Rectangle>(Aspose.Imaging.Rectangle.InflateRect(GenericMarshaler.ToStcInstance<Aspose.Imaging.Rectangle>(iarg_0), iarg_1, iarg_2)));
             }
             catch (PyInterruptContextException x)
             {
@@ -381,7 +381,7 @@ namespace WrpNs_Aspose.WrpNs_Imaging
             {
                 // IntersectRects is a separate static entry point from Intersect. Its result is a
                 // new wrapped rectangle.
-                return GenericMarshaler.FromNotNullInstance(new PyGC.SiApiStruct<Aspose.Imaging.Rectangle>(Aspose.Imaging.Rectangle.IntersectRects(GenericMarshaler.ToStcInstance<Aspose.Imaging.Rectangle>(iarg_0), GenericMarshaler.ToStcInstance<Aspose.Imaging.Rectangle>(iarg_1))));
+                return GenericMarshaler.FromNotNullInstance(new PyGC.WrpValueTypes.SiApiStruct<Aspose.Imaging.Rectangle>(Aspose.Imaging.Rectangle.IntersectRects(GenericMarshaler.ToStcInstance<Aspose.Imaging.Rectangle>(iarg_0), GenericMarshaler.ToStcInstance<Aspose.Imaging.Rectangle>(iarg_1))));
             }
             catch (PyInterruptContextException x)
             {
@@ -401,7 +401,7 @@ namespace WrpNs_Aspose.WrpNs_Imaging
             try
             {
                 // Union returns a new wrapped rectangle and modifies neither operand.
-                return GenericMarshaler.FromNotNullInstance(new PyGC.SiApiStruct<Aspose.Imaging.Rectangle>(Aspose.Imaging.Rectangle.Union(GenericMarshaler.ToStcInstance<Aspose.Imaging.Rectangle>(iarg_0), GenericMarshaler.ToStcInstance<Aspose.Imaging.Rectangle>(iarg_1))));
+                return GenericMarshaler.FromNotNullInstance(new PyGC.WrpValueTypes.SiApiStruct<Aspose.Imaging.Rectangle>(Aspose.Imaging.Rectangle.Union(GenericMarshaler.ToStcInstance<Aspose.Imaging.Rectangle>(iarg_0), GenericMarshaler.ToStcInstance<Aspose.Imaging.Rectangle>(iarg_1))));
             }
             catch (PyInterruptContextException x)
             {
@@ -422,7 +422,7 @@ namespace WrpNs_Aspose.WrpNs_Imaging
             {
                 // The four ints are passed in left, top, right, bottom order, not X, Y, width,
                 // height. Mixing up the order gives a different rectangle without any error.
-                return GenericMarshaler.FromNotNullInstance(new PyGC.SiApiStruct<Aspose.Imaging.Rectangle>(Aspose.Imaging.Rectangle.FromLeftTopRightBottom(iarg_0, iarg_1, iarg_2, iarg_3)));
+                return GenericMarshaler.FromNotNullInstance(new PyGC.WrpValueTypes.SiApiStruct<Aspose.Imaging.Rectangle>(Aspose.Imaging.Rectangle.FromLeftTopRightBottom(iarg_0, iarg_1, iarg_2, iarg_3)));
             }
             catch (PyInterruptContextException x)
             {
@@ -442,7 +442,7 @@ namespace WrpNs_Aspose.WrpNs_Imaging
             try
             {
                 // Uses the same 1/0 bool encoding as the Contains overloads.
-                return System.Convert.ToInt32((((PyGC.SiApiStruct<Aspose.Imaging.Rectangle>)GenericMarshaler.ToObjInstance(self)).Value).ContainsPoint(GenericMarshaler.ToStcInstance<Aspose.Imaging.Point>(iarg_0)));
+                return System.Convert.ToInt32((((PyGC.WrpValueTypes.SiApiStruct<Aspose.Imaging.Rectangle>)GenericMarshaler.ToObjInstance(self)).Value).ContainsPoint(GenericMarshaler.ToStcInstance<Aspose.Imaging.Point>(iarg_0)));
             }
             catch (PyInterruptContextException x)
             {
@@ -461,7 +461,7 @@ namespace WrpNs_Aspose.WrpNs_Imaging
         {
             try
             {
-                return System.Convert.ToInt32((((PyGC.SiApiStruct<Aspose.Imaging.Rectangle>)GenericMarshaler.ToObjInstance(self)).Value).ContainsRect(GenericMarshaler.ToStcInstance<Aspose.Imaging.Rectangle>(iarg_0)));
+                return System.Convert.ToInt32((((PyGC.WrpValueTypes.SiApiStruct<Aspose.Imaging.Rectangle>)GenericMarshaler.ToObjInstance(self)).Value).ContainsRect(GenericMarshaler.ToStcInstance<Aspose.Imaging.Rectangle>(iarg_0)));
             }
             catch (PyInterruptContextException x)
             {
@@ -482,7 +482,7 @@ namespace WrpNs_Aspose.WrpNs_Imaging
             {
                 // A 0 result means "no intersection" or a failure. The two can only be told apart
                 // by whether an exception was reported.
-                return System.Convert.ToInt32((((PyGC.SiApiStruct<Aspose.Imaging.Rectangle>)GenericMarshaler.ToObjInstance(self)).Value).IntersectsWith(GenericMarshaler.ToStcInstance<Aspose.Imaging.Rectangle>(iarg_0)));
+                return System.Convert.ToInt32((((PyGC.WrpValueTypes.SiApiStruct<Aspose.Imaging.Rectangle>)GenericMarshaler.ToObjInstance(self)).Value).IntersectsWith(GenericMarshaler.ToStcInstance<Aspose.Imaging.Rectangle>(iarg_0)));
             }
             catch (PyInterruptContextException x)
             {
@@ -501,7 +501,7 @@ namespace WrpNs_Aspose.WrpNs_Imaging
         {
             try
             {
-                (((PyGC.SiApiStruct<Aspose.Imaging.Rectangle>)GenericMarshaler.ToObjInstance(self)).Value).Normalize();
+                (((PyGC.WrpValueTypes.SiApiStruct<Aspose.Imaging.Rectangle>)GenericMarshaler.ToObjInstance(self)).Value).Normalize();
             }
             catch (PyInterruptContextException x)
             {
@@ -520,7 +520,7 @@ namespace WrpNs_Aspose.WrpNs_Imaging
             {
                 // The Location getter wraps a copy of the point. If the host changes the returned
                 // Point, the rectangle does not move; set_Location is needed for that.
-                return GenericMarshaler.FromNotNullInstance(new PyGC.SiApiStruct<Aspose.Imaging.Point>((((PyGC.SiApiStruct<Aspose.Imaging.Rectangle>)GenericMarshaler.ToObjInstance(self)).Value).Location));
+                return GenericMarshaler.FromNotNullInstance(new PyGC.WrpValueTypes.SiApiStruct<Aspose.Imaging.Point>((((PyGC.WrpValueTypes.SiApiStruct<Aspose.Imaging.Rectangle>)GenericMarshaler.ToObjInstance(self)).Value).Location));
             }
             catch (PyInterruptContextException x)
             {
@@ -539,7 +539,7 @@ namespace WrpNs_Aspose.WrpNs_Imaging
         {
             try
             {
-                (((PyGC.SiApiStruct<Aspose.Imaging.Rectangle>)GenericMarshaler.ToObjInstance(self)).Value).Location = GenericMarshaler.ToStcInstance<Aspose.Imaging.Point>(iarg_0);
+                (((PyGC.WrpValueTypes.SiApiStruct<Aspose.Imaging.Rectangle>)GenericMarshaler.ToObjInstance(self)).Value).Location = GenericMarshaler.ToStcInstance<Aspose.Imaging.Point>(iarg_0);
             }
             catch (PyInterruptContextException x)
             {
@@ -558,7 +558,7 @@ namespace WrpNs_Aspose.WrpNs_Imaging
             {
                 // The Size getter also returns a detached copy wrapped on its own. Changing it
                 // does not resize the rectangle.
-                return GenericMarshaler.FromNotNullInstance(new PyGC.SiApiStruct<Aspose.Imaging.Size>((((PyGC.SiApiStruct<Aspose.Imaging.Rectangle>)GenericMarshaler.ToObjInstance(self)).Value).Size));
+                return GenericMarshaler.FromNotNullInstance(new PyGC.WrpValueTypes.SiApiStruct<Aspose.Imaging.Size>((((PyGC.WrpValueTypes.SiApiStruct<Aspose.Imaging.Rectangle>)GenericMarshaler.ToObjInstance(self)).Value).Size));
             }
             catch (PyInterruptContextException x)
             {
@@ -577,7 +577,7 @@ namespace WrpNs_Aspose.WrpNs_Imaging
         {
             try
             {
-                (((PyGC.SiApiStruct<Aspose.Imaging.Rectangle>)GenericMarshaler.ToObjInstance(self)).Value).Size = GenericMarshaler.ToStcInstance<Aspose.Imaging.Size>(iarg_0);
+                (((PyGC.WrpValueTypes.SiApiStruct<Aspose.Imaging.Rectangle>)GenericMarshaler.ToObjInstance(self)).Value).Size = GenericMarshaler.ToStcInstance<Aspose.Imaging.Size>(iarg_0);
             }
             catch (PyInterruptContextException x)
             {
@@ -596,7 +596,7 @@ namespace WrpNs_Aspose.WrpNs_Imaging
             {
                 // Integer getters return 0 on failure, which is also a valid coordinate. The host
                 // needs the reported exception to tell the two apart.
-                return (((PyGC.SiApiStruct<Aspose.Imaging.Rectangle>)GenericMarshaler.ToObjInstance(self)).Value).X;
+                return (((PyGC.WrpValueTypes.SiApiStruct<Aspose.Imaging.Rectangle>)GenericMarshaler.ToObjInstance(self)).Value).X;
             }
             catch (PyInterruptContextException x)
             {
@@ -615,7 +615,7 @@ namespace WrpNs_Aspose.WrpNs_Imaging
         {
             try
             {
-                (((PyGC.SiApiStruct<Aspose.Imaging.Rectangle>)GenericMarshaler.ToObjInstance(self)).Value).X = iarg_0;
+                (((PyGC.WrpValueTypes.SiApiStruct<Aspose.Imaging.Rectangle>)GenericMarshaler.ToObjInstance(self)).Value).X = iarg_0;
             }
             catch (PyInterruptContextException x)
             {
@@ -632,7 +632,7 @@ namespace WrpNs_Aspose.WrpNs_Imaging
         {
             try
             {
-                return (((PyGC.SiApiStruct<Aspose.Imaging.Rectangle>)GenericMarshaler.ToObjInstance(self)).Value).Y;
+                return (((PyGC.WrpValueTypes.SiApiStruct<Aspose.Imaging.Rectangle>)GenericMarshaler.ToObjInstance(self)).Value).Y;
             }
             catch (PyInterruptContextException x)
             {
@@ -651,7 +651,7 @@ namespace WrpNs_Aspose.WrpNs_Imaging
         {
             try
             {
-                (((PyGC.SiApiStruct<Aspose.Imaging.Rectangle>)GenericMarshaler.ToObjInstance(self)).Value).Y = iarg_0;
+                (((PyGC.WrpValueTypes.SiApiStruct<Aspose.Imaging.Rectangle>)GenericMarshaler.ToObjInstance(self)).Value).Y = iarg_0;
             }
             catch (PyInterruptContextException x)
             {
@@ -668,7 +668,7 @@ namespace WrpNs_Aspose.WrpNs_Imaging
         {
             try
             {
-                return (((PyGC.SiApiStruct<Aspose.Imaging.Rectangle>)GenericMarshaler.ToObjInstance(self)).Value).Width;
+                return (((PyGC.WrpValueTypes.SiApiStruct<Aspose.Imaging.Rectangle>)GenericMarshaler.ToObjInstance(self)).Value).Width;
             }
             catch (PyInterruptContextException x)
             {
@@ -687,7 +687,7 @@ namespace WrpNs_Aspose.WrpNs_Imaging
         {
             try
             {
-                (((PyGC.SiApiStruct<Aspose.Imaging.Rectangle>)GenericMarshaler.ToObjInstance(self)).Value).Width = iarg_0;
+                (((PyGC.WrpValueTypes.SiApiStruct<Aspose.Imaging.Rectangle>)GenericMarshaler.ToObjInstance(self)).Value).Width = iarg_0;
             }
             catch (PyInterruptContextException x)
             {
@@ -704,7 +704,7 @@ namespace WrpNs_Aspose.WrpNs_Imaging
         {
             try
             {
-                return (((PyGC.SiApiStruct<Aspose.Imaging.Rectangle>)GenericMarshaler.ToObjInstance(self)).Value).Height;
+                return (((PyGC.WrpValueTypes.SiApiStruct<Aspose.Imaging.Rectangle>)GenericMarshaler.ToObjInstance(self)).Value).Height;
             }
             catch (PyInterruptContextException x)
             {
@@ -723,7 +723,7 @@ namespace WrpNs_Aspose.WrpNs_Imaging
         {
             try
             {
-                (((PyGC.SiApiStruct<Aspose.Imaging.Rectangle>)GenericMarshaler.ToObjInstance(self)).Value).Height = iarg_0;
+                (((PyGC.WrpValueTypes.SiApiStruct<Aspose.Imaging.Rectangle>)GenericMarshaler.ToObjInstance(self)).Value).Height = iarg_0;
             }
             catch (PyInterruptContextException x)
             {
@@ -740,7 +740,7 @@ namespace WrpNs_Aspose.WrpNs_Imaging
         {
             try
             {
-                return (((PyGC.SiApiStruct<Aspose.Imaging.Rectangle>)GenericMarshaler.ToObjInstance(self)).Value).Left;
+                return (((PyGC.WrpValueTypes.SiApiStruct<Aspose.Imaging.Rectangle>)GenericMarshaler.ToObjInstance(self)).Value).Left;
             }
             catch (PyInterruptContextException x)
             {
@@ -759,7 +759,7 @@ namespace WrpNs_Aspose.WrpNs_Imaging
         {
             try
             {
-                (((PyGC.SiApiStruct<Aspose.Imaging.Rectangle>)GenericMarshaler.ToObjInstance(self)).Value).Left = iarg_0;
+                (((PyGC.WrpValueTypes.SiApiStruct<Aspose.Imaging.Rectangle>)GenericMarshaler.ToObjInstance(self)).Value).Left = iarg_0;
             }
             catch (PyInterruptContextException x)
             {
@@ -776,7 +776,7 @@ namespace WrpNs_Aspose.WrpNs_Imaging
         {
             try
             {
-                return (((PyGC.SiApiStruct<Aspose.Imaging.Rectangle>)GenericMarshaler.ToObjInstance(self)).Value).Top;
+                return (((PyGC.WrpValueTypes.SiApiStruct<Aspose.Imaging.Rectangle>)GenericMarshaler.ToObjInstance(self)).Value).Top;
             }
             catch (PyInterruptContextException x)
             {
@@ -795,7 +795,7 @@ namespace WrpNs_Aspose.WrpNs_Imaging
         {
             try
             {
-                (((PyGC.SiApiStruct<Aspose.Imaging.Rectangle>)GenericMarshaler.ToObjInstance(self)).Value).Top = iarg_0;
+                (((PyGC.WrpValueTypes.SiApiStruct<Aspose.Imaging.Rectangle>)GenericMarshaler.ToObjInstance(self)).Value).Top = iarg_0;
             }
             catch (PyInterruptContextException x)
             {
@@ -812,7 +812,7 @@ namespace WrpNs_Aspose.WrpNs_Imaging
         {
             try
             {
-                return (((PyGC.SiApiStruct<Aspose.Imaging.Rectangle>)GenericMarshaler.ToObjInstance(self)).Value).Right;
+                return (((PyGC.WrpValueTypes.SiApiStruct<Aspose.Imaging.Rectangle>)GenericMarshaler.ToObjInstance(self)).Value).Right;
             }
             catch (PyInterruptContextException x)
             {
@@ -831,7 +831,7 @@ namespace WrpNs_Aspose.WrpNs_Imaging
         {
             try
             {
-                (((PyGC.SiApiStruct<Aspose.Imaging.Rectangle>)GenericMarshaler.ToObjInstance(self)).Value).Right = iarg_0;
+                (((PyGC.WrpValueTypes.SiApiStruct<Aspose.Imaging.Rectangle>)GenericMarshaler.ToObjInstance(self)).Value).Right = iarg_0;
             }
             catch (PyInterruptContextException x)
             {
@@ -848,7 +848,7 @@ namespace WrpNs_Aspose.WrpNs_Imaging
         {
             try
             {
-                return (((PyGC.SiApiStruct<Aspose.Imaging.Rectangle>)GenericMarshaler.ToObjInstance(self)).Value).Bottom;
+                return (((PyGC.WrpValueTypes.SiApiStruct<Aspose.Imaging.Rectangle>)GenericMarshaler.ToObjInstance(self)).Value).Bottom;
             }
             catch (PyInterruptContextException x)
             {
@@ -867,7 +867,7 @@ namespace WrpNs_Aspose.WrpNs_Imaging
         {
             try
             {
-                (((PyGC.SiApiStruct<Aspose.Imaging.Rectangle>)GenericMarshaler.ToObjInstance(self)).Value).Bottom = iarg_0;
+                (((PyGC.WrpValueTypes.SiApiStruct<Aspose.Imaging.Rectangle>)GenericMarshaler.ToObjInstance(self)).Value).Bottom = iarg_0;
             }
             catch (PyInterruptContextException x)
             {
@@ -885,7 +885,7 @@ namespace WrpNs_Aspose.WrpNs_Imaging
             try
             {
                 // IsEmpty uses the 1/0 encoding, so a failure looks the same as "not empty".
-                return System.Convert.ToInt32((((PyGC.SiApiStruct<Aspose.Imaging.Rectangle>)GenericMarshaler.ToObjInstance(self)).Value).IsEmpty);
+                return System.Convert.ToInt32((((PyGC.WrpValueTypes.SiApiStruct<Aspose.Imaging.Rectangle>)GenericMarshaler.ToObjInstance(self)).Value).IsEmpty);
             }
             catch (PyInterruptContextException x)
             {
@@ -906,7 +906,7 @@ namespace WrpNs_Aspose.WrpNs_Imaging
             {
                 // Each call wraps a new copy of Empty. Host changes to the returned object never
                 // affect the shared static value.
-                return GenericMarshaler.FromNotNullInstance(new PyGC.SiApiStruct<Aspose.Imaging.Rectangle>(Aspose.Imaging.Rectangle.Empty));
+                return GenericMarshaler.FromNotNullInstance(new PyGC.WrpValueTypes.SiApiStruct<Aspose.Imaging.Rectangle>(Aspose.Imaging.Rectangle.Empty));
             }
             catch (PyInterruptContextException x)
             {
@@ -934,7 +934,7 @@ namespace WrpNs_Aspose.WrpNs_Imaging
                 if (src is Aspose.Imaging.Rectangle)
                 {
                     var dst = (Aspose.Imaging.Rectangle)src;
-                    *oarg_1 = GenericMarshaler.FromNotNullInstance(new PyGC.SiApiStruct<Aspose.Imaging.Rectangle>(dst));
+                    *oarg_1 = GenericMarshaler.FromNotNullInstance(new PyGC.WrpValueTypes.SiApiStruct<Aspose.Imaging.Rectangle>(dst));
                     // The output slot is written only on this path. Callers must not read it when
                     // the result is 0 or -1.
                     return 1;
@@ -967,7 +967,7 @@ namespace WrpNs_Aspose.WrpNs_Imaging
                     // Unboxing gives a copy, so the new wrapper does not share state with the
                     // source object.
                     var dst = (Aspose.Imaging.Rectangle)src;
-                    *oarg_1 = GenericMarshaler.FromNotNullInstance(new PyGC.SiApiStruct<Aspose.Imaging.Rectangle>(dst));
+                    *oarg_1 = GenericMarshaler.FromNotNullInstance(new PyGC.WrpValueTypes.SiApiStruct<Aspose.Imaging.Rectangle>(dst));
                     return 1;
                 }
                 else
@@ -1002,7 +1002,7 @@ namespace WrpNs_Aspose.WrpNs_Imaging
         {
             try
             {
-                *oarg_1 = GenericMarshaler.FromNotNullInstance(new PyGC.SiApiStruct<Aspose.Imaging.Rectangle>((Aspose.Imaging.Rectangle)GenericMarshaler.ToObjInstance(iarg_0)));
+                *oarg_1 = GenericMarshaler.FromNotNullInstance(new PyGC.WrpValueTypes.SiApiStruct<Aspose.Imaging.Rectangle>((Aspose.Imaging.Rectangle)GenericMarshaler.ToObjInstance(iarg_0)));
                 return 1;
             }
             catch (PyInterruptContextException x)

@@ -21,7 +21,7 @@ namespace WrpNs_Aspose.WrpNs_Imaging
         {
             try
             {
-                return GenericMarshaler.FromNotNullInstance(new global::Aspose.PyGC.SiApiStruct<global::Aspose.Imaging.RectangleF>(new global::Aspose.Imaging.RectangleF(iarg_0, iarg_1, iarg_2, iarg_3)));
+                return GenericMarshaler.FromNotNullInstance(new global::Aspose.PyGC.WrpValueTypes.SiApiStruct<global::Aspose.Imaging.RectangleF>(new global::Aspose.Imaging.RectangleF(iarg_0, iarg_1, iarg_2, iarg_3)));
             }
             catch (PyInterruptContextException)
             {
@@ -44,7 +44,7 @@ namespace WrpNs_Aspose.WrpNs_Imaging
         {
             try
             {
-                return GenericMarshaler.FromNotNullInstance(new global::Aspose.PyGC.SiApiStruct<global::Aspose.Imaging.RectangleF>(new global::Aspose.Imaging.RectangleF(GenericMarshaler.ToStcInstance<global::Aspose.Imaging.PointF>(iarg_0), GenericMarshaler.ToStcInstance<global::Aspose.Imaging.SizeF>(iarg_1))));
+                return GenericMarshaler.FromNotNullInstance(new global::Aspose.PyGC.WrpValueTypes.SiApiStruct<global::Aspose.Imaging.RectangleF>(new global::Aspose.Imaging.RectangleF(GenericMarshaler.ToStcInstance<global::Aspose.Imaging.PointF>(iarg_0), GenericMarshaler.ToStcInstance<global::Aspose.Imaging.SizeF>(iarg_1))));
             }
             catch (PyInterruptContextException)
             {
@@ -64,7 +64,7 @@ namespace WrpNs_Aspose.WrpNs_Imaging
         {
             try
             {
-                return GenericMarshaler.FromNotNullInstance(new global::Aspose.PyGC.SiApiStruct<global::Aspose.Imaging.RectangleF>());
+                return GenericMarshaler.FromNotNullInstance(new global::Aspose.PyGC.WrpValueTypes.SiApiStruct<global::Aspose.Imaging.RectangleF>());
             }
             catch (PyInterruptContextException)
             {
@@ -84,7 +84,7 @@ namespace WrpNs_Aspose.WrpNs_Imaging
         {
             try
             {
-                return GenericMarshaler.FromNotNullInstance(new global::Aspose.PyGC.SiApiStruct<global::Aspose.Imaging.RectangleF>(global::Aspose.Imaging.RectangleF.Inflate(GenericMarshaler.ToStcInstance<global::Aspose.Imaging.RectangleF>(iarg_0), iarg_1, iarg_2)));
+                return GenericMarshaler.FromNotNullInstance(new global::Aspose.PyGC.WrpValueTypes.SiApiStruct<global::Aspose.Imaging.RectangleF>(global::Aspose.Imaging.RectangleF.Inflate(GenericMarshaler.ToStcInstance<global::Aspose.Imaging.RectangleF>(iarg_0), iarg_1, iarg_2)));
             }
             catch (PyInterruptContextException)
             {
@@ -105,7 +105,7 @@ namespace WrpNs_Aspose.WrpNs_Imaging
         {
             try
             {
-                ((global::Aspose.PyGC.SiApiStruct<global::Aspose.Imaging.RectangleF>)GenericMarshaler.ToObjInstance(self)).Value.Inflate(iarg_0, iarg_1);
+                ((global::Aspose.PyGC.WrpValueTypes.SiApiStruct<global::Aspose.Imaging.RectangleF>)GenericMarshaler.ToObjInstance(self)).Value.Inflate(iarg_0, iarg_1);
             }
             catch (PyInterruptContextException)
             {
@@ -122,7 +122,7 @@ namespace WrpNs_Aspose.WrpNs_Imaging
         {
             try
             {
-                ((global::Aspose.PyGC.SiApiStruct<global::Aspose.Imaging.RectangleF>)GenericMarshaler.ToObjInstance(self)).Value.Inflate(GenericMarshaler.ToStcInstance<global::Aspose.Imaging.SizeF>(iarg_0));
+                ((global::Aspose.PyGC.WrpValueTypes.SiApiStruct<global::Aspose.Imaging.RectangleF>)GenericMarshaler.ToObjInstance(self)).Value.Inflate(GenericMarshaler.ToStcInstance<global::Aspose.Imaging.SizeF>(iarg_0));
             }
             catch (PyInterruptContextException)
             {
@@ -140,7 +140,7 @@ namespace WrpNs_Aspose.WrpNs_Imaging
         {
             try
             {
-                return GenericMarshaler.FromNotNullInstance(new global::Aspose.PyGC.SiApiStruct<global::Aspose.Imaging.RectangleF>(global::Aspose.Imaging.RectangleF.Intersect(GenericMarshaler.ToStcInstance<global::Aspose.Imaging.RectangleF>(iarg_0), GenericMarshaler.ToStcInstance<global::Aspose.Imaging.RectangleF>(iarg_1))));
+                return GenericMarshaler.FromNotNullInstance(new global::Aspose.PyGC.WrpValueTypes.SiApiStruct<global::Aspose.Imaging.RectangleF>(global::Aspose.Imaging.RectangleF.Intersect(GenericMarshaler.ToStcInstance<global::Aspose.Imaging.RectangleF>(iarg_0), GenericMarshaler.ToStcInstance<global::Aspose.Imaging.RectangleF>(iarg_1))));
             }
             catch (PyInterruptContextException)
             {
@@ -160,7 +160,7 @@ namespace WrpNs_Aspose.WrpNs_Imaging
         {
             try
             {
-                ((global::Aspose.PyGC.SiApiStruct<global::Aspose.Imaging.RectangleF>)GenericMarshaler.ToObjInstance(self)).Value.Intersect(GenericMarshaler.ToStcInstance<global::Aspose.Imaging.RectangleF>(iarg_0));
+                ((global::Aspose.PyGC.WrpValueTypes.SiApiStruct<global::Aspose.Imaging.RectangleF>)GenericMarshaler.ToObjInstance(self)).Value.Intersect(GenericMarshaler.ToStcInstance<global::Aspose.Imaging.RectangleF>(iarg_0));
             }
             catch (PyInterruptContextException)
             {
@@ -179,7 +179,7 @@ namespace WrpNs_Aspose.WrpNs_Imaging
         {
             try
             {
-                return Convert.ToInt32(((global::Aspose.PyGC.SiApiStruct<global::Aspose.Imaging.RectangleF>)GenericMarshaler.ToObjInstance(self)).Value.Contains(iarg_0, iarg_1));
+                return Convert.ToInt32(((global::Aspose.PyGC.WrpValueTypes.SiApiStruct<global::Aspose.Imaging.RectangleF>)GenericMarshaler.ToObjInstance(self)).Value.Contains(iarg_0, iarg_1));
             }
             catch (PyInterruptContextException)
             {
@@ -198,7 +198,7 @@ namespace WrpNs_Aspose.WrpNs_Imaging
         {
             try
             {
-                return Convert.ToInt32(((global::Aspose.PyGC.SiApiStruct<global::Aspose.Imaging.RectangleF>)GenericMarshaler.ToObjInstance(self)).Value.Contains(GenericMarshaler.ToStcInstance<global::Aspose.Imaging.PointF>(iarg_0)));
+                return Convert.ToInt32(((global::Aspose.PyGC.WrpValueTypes.SiApiStruct<global::Aspose.Imaging.RectangleF>)GenericMarshaler.ToObjInstance(self)).Value.Contains(GenericMarshaler.ToStcInstance<global::Aspose.Imaging.PointF>(iarg_0)));
             }
             catch (PyInterruptContextException)
             {
@@ -218,7 +218,7 @@ namespace WrpNs_Aspose.WrpNs_Imaging
         {
             try
             {
-                return Convert.ToInt32(((global::Aspose.PyGC.SiApiStruct<global::Aspose.Imaging.RectangleF>)GenericMarshaler.ToObjInstance(self)).Value.Contains(GenericMarshaler.ToStcInstance<global::Aspose.Imaging.RectangleF>(iarg_0)));
+                return Convert.ToInt32(((global::Aspose.PyGC.WrpValueTypes.SiApiStruct<global::Aspose.Imaging.RectangleF>)GenericMarshaler.ToObjInstance(self)).Value.Contains(GenericMarshaler.ToStcInstance<global::Aspose.Imaging.RectangleF>(iarg_0)));
             }
             catch (PyInterruptContextException)
             {
@@ -237,7 +237,7 @@ namespace WrpNs_Aspose.WrpNs_Imaging
         {
             try
             {
-                ((global::Aspose.PyGC.SiApiStruct<global::Aspose.Imaging.RectangleF>)GenericMarshaler.ToObjInstance(self)).Value.Offset(GenericMarshaler.ToStcInstance<global::Aspose.Imaging.PointF>(iarg_0));
+                ((global::Aspose.PyGC.WrpValueTypes.SiApiStruct<global::Aspose.Imaging.RectangleF>)GenericMarshaler.ToObjInstance(self)).Value.Offset(GenericMarshaler.ToStcInstance<global::Aspose.Imaging.PointF>(iarg_0));
             }
             catch (PyInterruptContextException)
             {
@@ -255,7 +255,7 @@ namespace WrpNs_Aspose.WrpNs_Imaging
         {
             try
             {
-                ((global::Aspose.PyGC.SiApiStruct<global::Aspose.Imaging.RectangleF>)GenericMarshaler.ToObjInstance(self)).Value.Offset(iarg_0, iarg_1);
+                ((global::Aspose.PyGC.WrpValueTypes.SiApiStruct<global::Aspose.Imaging.RectangleF>)GenericMarshaler.ToObjInstance(self)).Value.Offset(iarg_0, iarg_1);
             }
             catch (PyInterruptContextException)
             {
@@ -273,7 +273,7 @@ namespace WrpNs_Aspose.WrpNs_Imaging
         {
             try
             {
-                return GenericMarshaler.FromNotNullInstance(new global::Aspose.PyGC.SiApiStruct<global::Aspose.Imaging.RectangleF>(global::Aspose.Imaging.RectangleF.FromPoints(GenericMarshaler.ToStcInstance<global::Aspose.Imaging.PointF>(iarg_0), GenericMarshaler.ToStcInstance<global::Aspose.Imaging.PointF>(iarg_1))));
+                return GenericMarshaler.FromNotNullInstance(new global::Aspose.PyGC.WrpValueTypes.SiApiStruct<global::Aspose.Imaging.RectangleF>(global::Aspose.Imaging.RectangleF.FromPoints(GenericMarshaler.ToStcInstance<global::Aspose.Imaging.PointF>(iarg_0), GenericMarshaler.ToStcInstance<global::Aspose.Imaging.PointF>(iarg_1))));
             }
             catch (PyInterruptContextException)
             {
@@ -293,7 +293,7 @@ namespace WrpNs_Aspose.WrpNs_Imaging
         {
             try
             {
-                return GenericMarshaler.FromNotNullInstance(new global::Aspose.PyGC.SiApiStruct<global::Aspose.Imaging.RectangleF>(global::Aspose.Imaging.RectangleF.InflateRect(GenericMarshaler.ToStcInstance<global::Aspose.Imaging.RectangleF>(iarg_0), iarg_1, iarg_2)));
+                return GenericMarshaler.FromNotNullInstance(new global::Aspose.PyGC.WrpValueTypes.SiApiStruct<global::Aspose.Imaging.RectangleF>(global::Aspose.Imaging.RectangleF.InflateRect(GenericMarshaler.ToStcInstance<global::Aspose.Imaging.RectangleF>(iarg_0), iarg_1, iarg_2)));
             }
             catch (PyInterruptContextException)
             {
@@ -313,7 +313,7 @@ namespace WrpNs_Aspose.WrpNs_Imaging
         {
             try
             {
-                return GenericMarshaler.FromNotNullInstance(new global::Aspose.PyGC.SiApiStruct<global::Aspose.Imaging.RectangleF>(global::Aspose.Imaging.RectangleF.IntersectRects(GenericMarshaler.ToStcInstance<global::Aspose.Imaging.RectangleF>(iarg_0), GenericMarshaler.ToStcInstance<global::Aspose.Imaging.RectangleF>(iarg_1))));
+                return GenericMarshaler.FromNotNullInstance(new global::Aspose.PyGC.WrpValueTypes.SiApiStruct<global::Aspose.Imaging.RectangleF>(global::Aspose.Imaging.RectangleF.IntersectRects(GenericMarshaler.ToStcInstance<global::Aspose.Imaging.RectangleF>(iarg_0), GenericMarshaler.ToStcInstance<global::Aspose.Imaging.RectangleF>(iarg_1))));
             }
             catch (PyInterruptContextException)
             {
@@ -333,7 +333,7 @@ namespace WrpNs_Aspose.WrpNs_Imaging
         {
             try
             {
-                return GenericMarshaler.FromNotNullInstance(new global::Aspose.PyGC.SiApiStruct<global::Aspose.Imaging.RectangleF>(global::Aspose.Imaging.RectangleF.Union(GenericMarshaler.ToStcInstance<global::Aspose.Imaging.RectangleF>(iarg_0), GenericMarshaler.ToStcInstance<global::Aspose.Imaging.RectangleF>(iarg_1))));
+                return GenericMarshaler.FromNotNullInstance(new global::Aspose.PyGC.WrpValueTypes.SiApiStruct<global::Aspose.Imaging.RectangleF>(global::Aspose.Imaging.RectangleF.Union(GenericMarshaler.ToStcInstance<global::Aspose.Imaging.RectangleF>(iarg_0), GenericMarshaler.ToStcInstance<global::Aspose.Imaging.RectangleF>(iarg_1))));
             }
             catch (PyInterruptContextException)
             {
@@ -353,7 +353,7 @@ namespace WrpNs_Aspose.WrpNs_Imaging
         {
             try
             {
-                return GenericMarshaler.FromNotNullInstance(new global::Aspose.PyGC.SiApiStruct<global::Aspose.Imaging.RectangleF>(global::Aspose.Imaging.RectangleF.FromLeftTopRightBottom(iarg_0, iarg_1, iarg_2, iarg_3)));
+                return GenericMarshaler.FromNotNullInstance(new global::Aspose.PyGC.WrpValueTypes.SiApiStruct<global::Aspose.Imaging.RectangleF>(global::Aspose.Imaging.RectangleF.FromLeftTopRightBottom(iarg_0, iarg_1, iarg_2, iarg_3)));
             }
             catch (PyInterruptContextException)
             {
@@ -373,7 +373,7 @@ namespace WrpNs_Aspose.WrpNs_Imaging
         {
             try
             {
-                ((global::Aspose.PyGC.SiApiStruct<global::Aspose.Imaging.RectangleF>)GenericMarshaler.ToObjInstance(self)).Value.Normalize();
+                ((global::Aspose.PyGC.WrpValueTypes.SiApiStruct<global::Aspose.Imaging.RectangleF>)GenericMarshaler.ToObjInstance(self)).Value.Normalize();
             }
             catch (PyInterruptContextException)
             {
@@ -390,7 +390,7 @@ namespace WrpNs_Aspose.WrpNs_Imaging
         {
             try
             {
-                return Convert.ToInt32(((global::Aspose.PyGC.SiApiStruct<global::Aspose.Imaging.RectangleF>)GenericMarshaler.ToObjInstance(self)).Value.ContainsPointF(GenericMarshaler.ToStcInstance<global::Aspose.Imaging.PointF>(iarg_0)));
+                return Convert.ToInt32(((global::Aspose.PyGC.WrpValueTypes.SiApiStruct<global::Aspose.Imaging.RectangleF>)GenericMarshaler.ToObjInstance(self)).Value.ContainsPointF(GenericMarshaler.ToStcInstance<global::Aspose.Imaging.PointF>(iarg_0)));
             }
             catch (PyInterruptContextException)
             {
@@ -409,7 +409,7 @@ namespace WrpNs_Aspose.WrpNs_Imaging
         {
             try
             {
-                return Convert.ToInt32(((global::Aspose.PyGC.SiApiStruct<global::Aspose.Imaging.RectangleF>)GenericMarshaler.ToObjInstance(self)).Value.ContainsRectF(GenericMarshaler.ToStcInstance<global::Aspose.Imaging.RectangleF>(iarg_0)));
+                return Convert.ToInt32(((global::Aspose.PyGC.WrpValueTypes.SiApiStruct<global::Aspose.Imaging.RectangleF>)GenericMarshaler.ToObjInstance(self)).Value.ContainsRectF(GenericMarshaler.ToStcInstance<global::Aspose.Imaging.RectangleF>(iarg_0)));
             }
             catch (PyInterruptContextException)
             {
@@ -428,7 +428,7 @@ namespace WrpNs_Aspose.WrpNs_Imaging
         {
             try
             {
-                return Convert.ToInt32(((global::Aspose.PyGC.SiApiStruct<global::Aspose.Imaging.RectangleF>)GenericMarshaler.ToObjInstance(self)).Value.IntersectsWith(GenericMarshaler.ToStcInstance<global::Aspose.Imaging.RectangleF>(iarg_0)));
+                return Convert.ToInt32(((global::Aspose.PyGC.WrpValueTypes.SiApiStruct<global::Aspose.Imaging.RectangleF>)GenericMarshaler.ToObjInstance(self)).Value.IntersectsWith(GenericMarshaler.ToStcInstance<global::Aspose.Imaging.RectangleF>(iarg_0)));
             }
             catch (PyInterruptContextException)
             {
@@ -448,7 +448,7 @@ namespace WrpNs_Aspose.WrpNs_Imaging
         {
             try
             {
-                return GenericMarshaler.FromNotNullInstance(new global::Aspose.PyGC.SiApiStruct<global::Aspose.Imaging.PointF>(((global::Aspose.PyGC.SiApiStruct<global::Aspose.Imaging.RectangleF>)GenericMarshaler.ToObjInstance(self)).Value.Location));
+                return GenericMarshaler.FromNotNullInstance(new global::Aspose.PyGC.WrpValueTypes.SiApiStruct<global::Aspose.Imaging.PointF>(((global::Aspose.PyGC.WrpValueTypes.SiApiStruct<global::Aspose.Imaging.RectangleF>)GenericMarshaler.ToObjInstance(self)).Value.Location));
             }
             catch (PyInterruptContextException)
             {
@@ -468,7 +468,7 @@ namespace WrpNs_Aspose.WrpNs_Imaging
         {
             try
             {
-                ((global::Aspose.PyGC.SiApiStruct<global::Aspose.Imaging.RectangleF>)GenericMarshaler.ToObjInstance(self)).Value.Location = GenericMarshaler.ToStcInstance<global::Aspose.Imaging.PointF>(iarg_0);
+                ((global::Aspose.PyGC.WrpValueTypes.SiApiStruct<global::Aspose.Imaging.RectangleF>)GenericMarshaler.ToObjInstance(self)).Value.Location = GenericMarshaler.ToStcInstance<global::Aspose.Imaging.PointF>(iarg_0);
             }
             catch (PyInterruptContextException)
             {
@@ -485,7 +485,7 @@ namespace WrpNs_Aspose.WrpNs_Imaging
         {
             try
             {
-                return GenericMarshaler.FromNotNullInstance(new global::Aspose.PyGC.SiApiStruct<global::Aspose.Imaging.SizeF>(((global::Aspose.PyGC.SiApiStruct<global::Aspose.Imaging.RectangleF>)GenericMarshaler.ToObjInstance(self)).Value.Size));
+                return GenericMarshaler.FromNotNullInstance(new global::Aspose.PyGC.WrpValueTypes.SiApiStruct<global::Aspose.Imaging.SizeF>(((global::Aspose.PyGC.WrpValueTypes.SiApiStruct<global::Aspose.Imaging.RectangleF>)GenericMarshaler.ToObjInstance(self)).Value.Size));
             }
             catch (PyInterruptContextException)
             {
@@ -504,7 +504,7 @@ namespace WrpNs_Aspose.WrpNs_Imaging
         {
             try
             {
-                ((global::Aspose.PyGC.SiApiStruct<global::Aspose.Imaging.RectangleF>)GenericMarshaler.ToObjInstance(self)).Value.Size = GenericMarshaler.ToStcInstance<global::Aspose.Imaging.SizeF>(iarg_0);
+                ((global::Aspose.PyGC.WrpValueTypes.SiApiStruct<global::Aspose.Imaging.RectangleF>)GenericMarshaler.ToObjInstance(self)).Value.Size = GenericMarshaler.ToStcInstance<global::Aspose.Imaging.SizeF>(iarg_0);
             }
             catch (PyInterruptContextException)
             {
@@ -522,7 +522,7 @@ namespace WrpNs_Aspose.WrpNs_Imaging
         {
             try
             {
-                return ((global::Aspose.PyGC.SiApiStruct<global::Aspose.Imaging.RectangleF>)GenericMarshaler.ToObjInstance(self)).Value.X;
+                return ((global::Aspose.PyGC.WrpValueTypes.SiApiStruct<global::Aspose.Imaging.RectangleF>)GenericMarshaler.ToObjInstance(self)).Value.X;
             }
             catch (PyInterruptContextException)
             {
@@ -538,7 +538,7 @@ namespace WrpNs_Aspose.WrpNs_Imaging
         {
             try
             {
-                ((global::Aspose.PyGC.SiApiStruct<global::Aspose.Imaging.RectangleF>)GenericMarshaler.ToObjInstance(self)).Value.X = iarg_0;
+                ((global::Aspose.PyGC.WrpValueTypes.SiApiStruct<global::Aspose.Imaging.RectangleF>)GenericMarshaler.ToObjInstance(self)).Value.X = iarg_0;
             }
             catch (PyInterruptContextException)
             {
@@ -552,7 +552,7 @@ namespace WrpNs_Aspose.WrpNs_Imaging
         {
             try
             {
-                return ((global::Aspose.PyGC.SiApiStruct<global::Aspose.Imaging.RectangleF>)GenericMarshaler.ToObjInstance(self)).Value.Y;
+                return ((global::Aspose.PyGC.WrpValueTypes.SiApiStruct<global::Aspose.Imaging.RectangleF>)GenericMarshaler.ToObjInstance(self)).Value.Y;
             }
             catch (PyInterruptContextException)
             {
@@ -568,7 +568,7 @@ namespace WrpNs_Aspose.WrpNs_Imaging
         {
             try
             {
-                ((global::Aspose.PyGC.SiApiStruct<global::Aspose.Imaging.RectangleF>)GenericMarshaler.ToObjInstance(self)).Value.Y = iarg_0;
+                ((global::Aspose.PyGC.WrpValueTypes.SiApiStruct<global::Aspose.Imaging.RectangleF>)GenericMarshaler.ToObjInstance(self)).Value.Y = iarg_0;
             }
             catch (PyInterruptContextException)
             {
@@ -582,7 +582,7 @@ namespace WrpNs_Aspose.WrpNs_Imaging
         {
             try
             {
-                return ((global::Aspose.PyGC.SiApiStruct<global::Aspose.Imaging.RectangleF>)GenericMarshaler.ToObjInstance(self)).Value.Width;
+                return ((global::Aspose.PyGC.WrpValueTypes.SiApiStruct<global::Aspose.Imaging.RectangleF>)GenericMarshaler.ToObjInstance(self)).Value.Width;
             }
             catch (PyInterruptContextException)
             {
@@ -598,7 +598,7 @@ namespace WrpNs_Aspose.WrpNs_Imaging
         {
             try
             {
-                ((global::Aspose.PyGC.SiApiStruct<global::Aspose.Imaging.RectangleF>)GenericMarshaler.ToObjInstance(self)).Value.Width = iarg_0;
+                ((global::Aspose.PyGC.WrpValueTypes.SiApiStruct<global::Aspose.Imaging.RectangleF>)GenericMarshaler.ToObjInstance(self)).Value.Width = iarg_0;
             }
             catch (PyInterruptContextException)
             {
@@ -612,7 +612,7 @@ namespace WrpNs_Aspose.WrpNs_Imaging
         {
             try
             {
-                return ((global::Aspose.PyGC.SiApiStruct<global::Aspose.Imaging.RectangleF>)GenericMarshaler.ToObjInstance(self)).Value.Height;
+                return ((global::Aspose.PyGC.WrpValueTypes.SiApiStruct<global::Aspose.Imaging.RectangleF>)GenericMarshaler.ToObjInstance(self)).Value.Height;
             }
             catch (PyInterruptContextException)
             {
@@ -628,7 +628,7 @@ namespace WrpNs_Aspose.WrpNs_Imaging
         {
             try
             {
-                ((global::Aspose.PyGC.SiApiStruct<global::Aspose.Imaging.RectangleF>)GenericMarshaler.ToObjInstance(self)).Value.Height = iarg_0;
+                ((global::Aspose.PyGC.WrpValueTypes.SiApiStruct<global::Aspose.Imaging.RectangleF>)GenericMarshaler.ToObjInstance(self)).Value.Height = iarg_0;
             }
             catch (PyInterruptContextException)
             {
@@ -647,7 +647,7 @@ namespace WrpNs_Aspose.WrpNs_Imaging
         {
             try
             {
-                return ((global::Aspose.PyGC.SiApiStruct<global::Aspose.Imaging.RectangleF>)GenericMarshaler.ToObjInstance(self)).Value.Left;
+                return ((global::Aspose.PyGC.WrpValueTypes.SiApiStruct<global::Aspose.Imaging.RectangleF>)GenericMarshaler.ToObjInstance(self)).Value.Left;
             }
             catch (PyInterruptContextException)
             {
@@ -663,7 +663,7 @@ namespace WrpNs_Aspose.WrpNs_Imaging
         {
             try
             {
-                ((global::Aspose.PyGC.SiApiStruct<global::Aspose.Imaging.RectangleF>)GenericMarshaler.ToObjInstance(self)).Value.Left = iarg_0;
+                ((global::Aspose.PyGC.WrpValueTypes.SiApiStruct<global::Aspose.Imaging.RectangleF>)GenericMarshaler.ToObjInstance(self)).Value.Left = iarg_0;
             }
             catch (PyInterruptContextException)
             {
@@ -677,7 +677,7 @@ namespace WrpNs_Aspose.WrpNs_Imaging
         {
             try
             {
-                return ((global::Aspose.PyGC.SiApiStruct<global::Aspose.Imaging.RectangleF>)GenericMarshaler.ToObjInstance(self)).Value.Top;
+                return ((global::Aspose.PyGC.WrpValueTypes.SiApiStruct<global::Aspose.Imaging.RectangleF>)GenericMarshaler.ToObjInstance(self)).Value.Top;
             }
             catch (PyInterruptContextException)
             {
@@ -693,7 +693,7 @@ namespace WrpNs_Aspose.WrpNs_Imaging
         {
             try
             {
-                ((global::Aspose.PyGC.SiApiStruct<global::Aspose.Imaging.RectangleF>)GenericMarshaler.ToObjInstance(self)).Value.Top = iarg_0;
+                ((global::Aspose.PyGC.WrpValueTypes.SiApiStruct<global::Aspose.Imaging.RectangleF>)GenericMarshaler.ToObjInstance(self)).Value.Top = iarg_0;
             }
             catch (PyInterruptContextException)
             {
@@ -707,7 +707,7 @@ namespace WrpNs_Aspose.WrpNs_Imaging
         {
             try
             {
-                return ((global::Aspose.PyGC.SiApiStruct<global::Aspose.Imaging.RectangleF>)GenericMarshaler.ToObjInstance(self)).Value.Right;
+                return ((global::Aspose.PyGC.WrpValueTypes.SiApiStruct<global::Aspose.Imaging.RectangleF>)GenericMarshaler.ToObjInstance(self)).Value.Right;
             }
             catch (PyInterruptContextException)
             {
@@ -723,7 +723,7 @@ namespace WrpNs_Aspose.WrpNs_Imaging
         {
             try
             {
-                ((global::Aspose.PyGC.SiApiStruct<global::Aspose.Imaging.RectangleF>)GenericMarshaler.ToObjInstance(self)).Value.Right = iarg_0;
+                ((global::Aspose.PyGC.WrpValueTypes.SiApiStruct<global::Aspose.Imaging.RectangleF>)GenericMarshaler.ToObjInstance(self)).Value.Right = iarg_0;
             }
             catch (PyInterruptContextException)
             {
@@ -737,7 +737,7 @@ namespace WrpNs_Aspose.WrpNs_Imaging
         {
             try
             {
-                return ((global::Aspose.PyGC.SiApiStruct<global::Aspose.Imaging.RectangleF>)GenericMarshaler.ToObjInstance(self)).Value.Bottom;
+                return ((global::Aspose.PyGC.WrpValueTypes.SiApiStruct<global::Aspose.Imaging.RectangleF>)GenericMarshaler.ToObjInstance(self)).Value.Bottom;
             }
             catch (PyInterruptContextException)
             {
@@ -753,7 +753,7 @@ namespace WrpNs_Aspose.WrpNs_Imaging
         {
             try
             {
-                ((global::Aspose.PyGC.SiApiStruct<global::Aspose.Imaging.RectangleF>)GenericMarshaler.ToObjInstance(self)).Value.Bottom = iarg_0;
+                ((global::Aspose.PyGC.WrpValueTypes.SiApiStruct<global::Aspose.Imaging.RectangleF>)GenericMarshaler.ToObjInstance(self)).Value.Bottom = iarg_0;
             }
             catch (PyInterruptContextException)
             {
@@ -770,7 +770,7 @@ namespace WrpNs_Aspose.WrpNs_Imaging
         {
             try
             {
-                return Convert.ToInt32(((global::Aspose.PyGC.SiApiStruct<global::Aspose.Imaging.RectangleF>)GenericMarshaler.ToObjInstance(self)).Value.IsEmpty);
+                return Convert.ToInt32(((global::Aspose.PyGC.WrpValueTypes.SiApiStruct<global::Aspose.Imaging.RectangleF>)GenericMarshaler.ToObjInstance(self)).Value.IsEmpty);
             }
             catch (PyInterruptContextException)
             {
@@ -790,7 +790,7 @@ namespace WrpNs_Aspose.WrpNs_Imaging
         {
             try
             {
-                return GenericMarshaler.FromNotNullInstance(new global::Aspose.PyGC.SiApiStruct<global::Aspose.Imaging.RectangleF>(global::Aspose.Imaging.RectangleF.Empty));
+                return GenericMarshaler.FromNotNullInstance(new global::Aspose.PyGC.WrpValueTypes.SiApiStruct<global::Aspose.Imaging.RectangleF>(global::Aspose.Imaging.RectangleF.Empty));
             }
             catch (PyInterruptContextException)
             {
@@ -816,7 +816,7 @@ namespace WrpNs_Aspose.WrpNs_Imaging
                 if (o is global::Aspose.Imaging.RectangleF)
                 {
                     var obj = (global::Aspose.Imaging.RectangleF) o;
-                    *oarg_1 = GenericMarshaler.FromNotNullInstance(new global::Aspose.PyGC.SiApiStruct<global::Aspose.Imaging.RectangleF>(obj));
+                    *oarg_1 = GenericMarshaler.FromNotNullInstance(new global::Aspose.PyGC.WrpValueTypes.SiApiStruct<global::Aspose.Imaging.RectangleF>(obj));
                     return 1;
                 }
                 // An integer Rectangle is accepted as well and converted to RectangleF, so a cast
@@ -824,7 +824,7 @@ namespace WrpNs_Aspose.WrpNs_Imaging
                 if (o is global::Aspose.Imaging.Rectangle)
                 {
                     var obj = (global::Aspose.Imaging.Rectangle) o;
-                    *oarg_1 = GenericMarshaler.FromNotNullInstance(new global::Aspose.PyGC.SiApiStruct<global::Aspose.Imaging.RectangleF>((global::Aspose.Imaging.RectangleF) obj));
+                    *oarg_1 = GenericMarshaler.FromNotNullInstance(new global::Aspose.PyGC.WrpValueTypes.SiApiStruct<global::Aspose.Imaging.RectangleF>((global::Aspose.Imaging.RectangleF) obj));
                     return 1;
                 }
                 return 0;
@@ -851,7 +851,7 @@ namespace WrpNs_Aspose.WrpNs_Imaging
                 if (o is global::Aspose.Imaging.RectangleF)
                 {
                     var obj = (global::Aspose.Imaging.RectangleF) o;
-                    *oarg_1 = GenericMarshaler.FromNotNullInstance(new global::Aspose.PyGC.SiApiStruct<global::Aspose.Imaging.RectangleF>(obj));
+                    *oarg_1 = GenericMarshaler.FromNotNullInstance(new global::Aspose.PyGC.WrpValueTypes.SiApiStruct<global::Aspose.Imaging.RectangleF>(obj));
                     return 1;
                 }
                 return 0;
@@ -882,7 +882,7 @@ namespace WrpNs_Aspose.WrpNs_Imaging
         {
             try
             {
-                *oarg_1 = GenericMarshaler.FromNotNullInstance(new global::Aspose.PyGC.SiApiStruct<global::Aspose.Imaging.RectangleF>((global::Aspose.Imaging.RectangleF) GenericMarshaler.ToObjInstance(iarg_0)));
+                *oarg_1 = GenericMarshaler.FromNotNullInstance(new global::Aspose.PyGC.WrpValueTypes.SiApiStruct<global::Aspose.Imaging.RectangleF>((global::Aspose.Imaging.RectangleF) GenericMarshaler.ToObjInstance(iarg_0)));
                 return 1;
             }
             catch (PyInterruptContextException)
@@ -924,7 +924,7 @@ namespace WrpNs_Aspose.WrpNs_Imaging
             try
             {
                 return GenericMarshaler.FromObjInstance(new Func<global::Aspose.Imaging.RectangleF, object>(
-                    x => new global::Aspose.PyGC.SiApiStruct<global::Aspose.Imaging.RectangleF>(x)));
+                    x => new global::Aspose.PyGC.WrpValueTypes.SiApiStruct<global::Aspose.Imaging.RectangleF>(x)));
             }
             catch (PyInterruptContextException)
             {
@@ -945,7 +945,7 @@ namespace WrpNs_Aspose.WrpNs_Imaging
             try
             {
                 return GenericMarshaler.FromObjInstance(new Func<object, object>(
-                    x => new global::Aspose.PyGC.SiApiStruct<global::Aspose.Imaging.RectangleF>(x)));
+                    x => new global::Aspose.PyGC.WrpValueTypes.SiApiStruct<global::Aspose.Imaging.RectangleF>(x)));
             }
             catch (PyInterruptContextException)
             {

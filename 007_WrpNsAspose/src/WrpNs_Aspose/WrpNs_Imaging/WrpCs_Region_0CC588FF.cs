@@ -22,7 +22,7 @@ static public partial class WrpCs_Region_0CC588FF
         {
             var ret = 
                 (new Aspose.Imaging.Region());
-            return GenericMarshaler.FromNotNullInstance<nint>(ret);
+            return GenericMarshaler.FromNotNullInstance(ret);
         }
         catch (PyInterruptContextException)
         {
@@ -46,9 +46,9 @@ static public partial class WrpCs_Region_0CC588FF
         {
             var ret = 
                 (new Aspose.Imaging.Region(
-                    arg_0->Kind != (VariantArg.ArgKind)1 ? (Aspose.Imaging.RectangleF)GCHandle.FromIntPtr(arg_0->Value).Target :
+                    arg_0->Kind != 1 ? (Aspose.Imaging.RectangleF)GCHandle.FromIntPtr(arg_0->Value).Target :
                     ((Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.Imaging.RectangleF>)GCHandle.FromIntPtr(arg_0->Value).Target).Value));
-            return GenericMarshaler.FromNotNullInstance<nint>(ret);
+            return GenericMarshaler.FromNotNullInstance(ret);
         }
         catch (PyInterruptContextException)
         {
@@ -72,9 +72,9 @@ static public partial class WrpCs_Region_0CC588FF
         {
             var ret = 
                 (new Aspose.Imaging.Region(
-                    arg_0->Kind != (VariantArg.ArgKind)1 ? (Aspose.Imaging.Rectangle)GCHandle.FromIntPtr(arg_0->Value).Target :
+                    arg_0->Kind != 1 ? (Aspose.Imaging.Rectangle)GCHandle.FromIntPtr(arg_0->Value).Target :
                     ((Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.Imaging.Rectangle>)GCHandle.FromIntPtr(arg_0->Value).Target).Value));
-            return GenericMarshaler.FromNotNullInstance<nint>(ret);
+            return GenericMarshaler.FromNotNullInstance(ret);
         }
         catch (PyInterruptContextException)
         {
@@ -99,7 +99,7 @@ static public partial class WrpCs_Region_0CC588FF
             var ret = 
                 (new Aspose.Imaging.Region(
                     (Aspose.Imaging.GraphicsPath)GenericMarshaler.ToObjInstance<Aspose.Imaging.GraphicsPath>(arg_0)));
-            return GenericMarshaler.FromNotNullInstance<nint>(ret);
+            return GenericMarshaler.FromNotNullInstance(ret);
         }
         catch (PyInterruptContextException)
         {
@@ -123,7 +123,7 @@ static public partial class WrpCs_Region_0CC588FF
         {
 			((Aspose.Imaging.Region)GenericMarshaler.ToObjInstance<Aspose.Imaging.Region>(arg_self)).
                 Intersect(
-                    arg_0->Kind != (VariantArg.ArgKind)1 ? (Aspose.Imaging.RectangleF)GCHandle.FromIntPtr(arg_0->Value).Target :
+                    arg_0->Kind != 1 ? (Aspose.Imaging.RectangleF)GCHandle.FromIntPtr(arg_0->Value).Target :
                     ((Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.Imaging.RectangleF>)GCHandle.FromIntPtr(arg_0->Value).Target).Value);
         }
         catch (PyInterruptContextException)
@@ -147,7 +147,7 @@ static public partial class WrpCs_Region_0CC588FF
         {
 			((Aspose.Imaging.Region)GenericMarshaler.ToObjInstance<Aspose.Imaging.Region>(arg_self)).
                 Intersect(
-                    arg_0->Kind != (VariantArg.ArgKind)1 ? (Aspose.Imaging.Rectangle)GCHandle.FromIntPtr(arg_0->Value).Target :
+                    arg_0->Kind != 1 ? (Aspose.Imaging.Rectangle)GCHandle.FromIntPtr(arg_0->Value).Target :
                     ((Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.Imaging.Rectangle>)GCHandle.FromIntPtr(arg_0->Value).Target).Value);
         }
         catch (PyInterruptContextException)
@@ -217,7 +217,7 @@ static public partial class WrpCs_Region_0CC588FF
         {
 			((Aspose.Imaging.Region)GenericMarshaler.ToObjInstance<Aspose.Imaging.Region>(arg_self)).
                 Union(
-                    arg_0->Kind != (VariantArg.ArgKind)1 ? (Aspose.Imaging.RectangleF)GCHandle.FromIntPtr(arg_0->Value).Target :
+                    arg_0->Kind != 1 ? (Aspose.Imaging.RectangleF)GCHandle.FromIntPtr(arg_0->Value).Target :
                     ((Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.Imaging.RectangleF>)GCHandle.FromIntPtr(arg_0->Value).Target).Value);
         }
         catch (PyInterruptContextException)
@@ -241,7 +241,7 @@ static public partial class WrpCs_Region_0CC588FF
         {
 			((Aspose.Imaging.Region)GenericMarshaler.ToObjInstance<Aspose.Imaging.Region>(arg_self)).
                 Union(
-                    arg_0->Kind != (VariantArg.ArgKind)1 ? (Aspose.Imaging.Rectangle)GCHandle.FromIntPtr(arg_0->Value).Target :
+                    arg_0->Kind != 1 ? (Aspose.Imaging.Rectangle)GCHandle.FromIntPtr(arg_0->Value).Target :
                     ((Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.Imaging.Rectangle>)GCHandle.FromIntPtr(arg_0->Value).Target).Value);
         }
         catch (PyInterruptContextException)
@@ -311,7 +311,7 @@ static public partial class WrpCs_Region_0CC588FF
         {
 			((Aspose.Imaging.Region)GenericMarshaler.ToObjInstance<Aspose.Imaging.Region>(arg_self)).
                 Xor(
-                    arg_0->Kind != (VariantArg.ArgKind)1 ? (Aspose.Imaging.RectangleF)GCHandle.FromIntPtr(arg_0->Value).Target :
+                    arg_0->Kind != 1 ? (Aspose.Imaging.RectangleF)GCHandle.FromIntPtr(arg_0->Value).Target :
                     ((Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.Imaging.RectangleF>)GCHandle.FromIntPtr(arg_0->Value).Target).Value);
         }
         catch (PyInterruptContextException)
@@ -335,7 +335,7 @@ static public partial class WrpCs_Region_0CC588FF
         {
 			((Aspose.Imaging.Region)GenericMarshaler.ToObjInstance<Aspose.Imaging.Region>(arg_self)).
                 Xor(
-                    arg_0->Kind != (VariantArg.ArgKind)1 ? (Aspose.Imaging.Rectangle)GCHandle.FromIntPtr(arg_0->Value).Target :
+                    arg_0->Kind != 1 ? (Aspose.Imaging.Rectangle)GCHandle.FromIntPtr(arg_0->Value).Target :
                     ((Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.Imaging.Rectangle>)GCHandle.FromIntPtr(arg_0->Value).Target).Value);
         }
         catch (PyInterruptContextException)
@@ -405,7 +405,7 @@ static public partial class WrpCs_Region_0CC588FF
         {
 			((Aspose.Imaging.Region)GenericMarshaler.ToObjInstance<Aspose.Imaging.Region>(arg_self)).
                 Exclude(
-                    arg_0->Kind != (VariantArg.ArgKind)1 ? (Aspose.Imaging.RectangleF)GCHandle.FromIntPtr(arg_0->Value).Target :
+                    arg_0->Kind != 1 ? (Aspose.Imaging.RectangleF)GCHandle.FromIntPtr(arg_0->Value).Target :
                     ((Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.Imaging.RectangleF>)GCHandle.FromIntPtr(arg_0->Value).Target).Value);
         }
         catch (PyInterruptContextException)
@@ -429,7 +429,7 @@ static public partial class WrpCs_Region_0CC588FF
         {
 			((Aspose.Imaging.Region)GenericMarshaler.ToObjInstance<Aspose.Imaging.Region>(arg_self)).
                 Exclude(
-                    arg_0->Kind != (VariantArg.ArgKind)1 ? (Aspose.Imaging.Rectangle)GCHandle.FromIntPtr(arg_0->Value).Target :
+                    arg_0->Kind != 1 ? (Aspose.Imaging.Rectangle)GCHandle.FromIntPtr(arg_0->Value).Target :
                     ((Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.Imaging.Rectangle>)GCHandle.FromIntPtr(arg_0->Value).Target).Value);
         }
         catch (PyInterruptContextException)
@@ -499,7 +499,7 @@ static public partial class WrpCs_Region_0CC588FF
         {
 			((Aspose.Imaging.Region)GenericMarshaler.ToObjInstance<Aspose.Imaging.Region>(arg_self)).
                 Complement(
-                    arg_0->Kind != (VariantArg.ArgKind)1 ? (Aspose.Imaging.RectangleF)GCHandle.FromIntPtr(arg_0->Value).Target :
+                    arg_0->Kind != 1 ? (Aspose.Imaging.RectangleF)GCHandle.FromIntPtr(arg_0->Value).Target :
                     ((Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.Imaging.RectangleF>)GCHandle.FromIntPtr(arg_0->Value).Target).Value);
         }
         catch (PyInterruptContextException)
@@ -523,7 +523,7 @@ static public partial class WrpCs_Region_0CC588FF
         {
 			((Aspose.Imaging.Region)GenericMarshaler.ToObjInstance<Aspose.Imaging.Region>(arg_self)).
                 Complement(
-                    arg_0->Kind != (VariantArg.ArgKind)1 ? (Aspose.Imaging.Rectangle)GCHandle.FromIntPtr(arg_0->Value).Target :
+                    arg_0->Kind != 1 ? (Aspose.Imaging.Rectangle)GCHandle.FromIntPtr(arg_0->Value).Target :
                     ((Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.Imaging.Rectangle>)GCHandle.FromIntPtr(arg_0->Value).Target).Value);
         }
         catch (PyInterruptContextException)
@@ -668,7 +668,7 @@ static public partial class WrpCs_Region_0CC588FF
 			var ret = 
                 ((Aspose.Imaging.Region)GenericMarshaler.ToObjInstance<Aspose.Imaging.Region>(arg_self)).
                     IsVisible(
-                    arg_0->Kind != (VariantArg.ArgKind)1 ? (Aspose.Imaging.PointF)GCHandle.FromIntPtr(arg_0->Value).Target :
+                    arg_0->Kind != 1 ? (Aspose.Imaging.PointF)GCHandle.FromIntPtr(arg_0->Value).Target :
                     ((Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.Imaging.PointF>)GCHandle.FromIntPtr(arg_0->Value).Target).Value);
             return ret;
         }
@@ -726,7 +726,7 @@ static public partial class WrpCs_Region_0CC588FF
 			var ret = 
                 ((Aspose.Imaging.Region)GenericMarshaler.ToObjInstance<Aspose.Imaging.Region>(arg_self)).
                     IsVisible(
-                    arg_0->Kind != (VariantArg.ArgKind)1 ? (Aspose.Imaging.PointF)GCHandle.FromIntPtr(arg_0->Value).Target :
+                    arg_0->Kind != 1 ? (Aspose.Imaging.PointF)GCHandle.FromIntPtr(arg_0->Value).Target :
                     ((Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.Imaging.PointF>)GCHandle.FromIntPtr(arg_0->Value).Target).Value, 
                     (Aspose.Imaging.Graphics)GenericMarshaler.ToObjInstance<Aspose.Imaging.Graphics>(arg_1));
             return ret;
@@ -785,7 +785,7 @@ static public partial class WrpCs_Region_0CC588FF
 			var ret = 
                 ((Aspose.Imaging.Region)GenericMarshaler.ToObjInstance<Aspose.Imaging.Region>(arg_self)).
                     IsVisible(
-                    arg_0->Kind != (VariantArg.ArgKind)1 ? (Aspose.Imaging.RectangleF)GCHandle.FromIntPtr(arg_0->Value).Target :
+                    arg_0->Kind != 1 ? (Aspose.Imaging.RectangleF)GCHandle.FromIntPtr(arg_0->Value).Target :
                     ((Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.Imaging.RectangleF>)GCHandle.FromIntPtr(arg_0->Value).Target).Value);
             return ret;
         }
@@ -846,7 +846,7 @@ static public partial class WrpCs_Region_0CC588FF
 			var ret = 
                 ((Aspose.Imaging.Region)GenericMarshaler.ToObjInstance<Aspose.Imaging.Region>(arg_self)).
                     IsVisible(
-                    arg_0->Kind != (VariantArg.ArgKind)1 ? (Aspose.Imaging.RectangleF)GCHandle.FromIntPtr(arg_0->Value).Target :
+                    arg_0->Kind != 1 ? (Aspose.Imaging.RectangleF)GCHandle.FromIntPtr(arg_0->Value).Target :
                     ((Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.Imaging.RectangleF>)GCHandle.FromIntPtr(arg_0->Value).Target).Value, 
                     (Aspose.Imaging.Graphics)GenericMarshaler.ToObjInstance<Aspose.Imaging.Graphics>(arg_1));
             return ret;
@@ -905,7 +905,7 @@ static public partial class WrpCs_Region_0CC588FF
 			var ret = 
                 ((Aspose.Imaging.Region)GenericMarshaler.ToObjInstance<Aspose.Imaging.Region>(arg_self)).
                     IsVisible(
-                    arg_0->Kind != (VariantArg.ArgKind)1 ? (Aspose.Imaging.Point)GCHandle.FromIntPtr(arg_0->Value).Target :
+                    arg_0->Kind != 1 ? (Aspose.Imaging.Point)GCHandle.FromIntPtr(arg_0->Value).Target :
                     ((Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.Imaging.Point>)GCHandle.FromIntPtr(arg_0->Value).Target).Value);
             return ret;
         }
@@ -935,7 +935,7 @@ static public partial class WrpCs_Region_0CC588FF
 			var ret = 
                 ((Aspose.Imaging.Region)GenericMarshaler.ToObjInstance<Aspose.Imaging.Region>(arg_self)).
                     IsVisible(
-                    arg_0->Kind != (VariantArg.ArgKind)1 ? (Aspose.Imaging.Point)GCHandle.FromIntPtr(arg_0->Value).Target :
+                    arg_0->Kind != 1 ? (Aspose.Imaging.Point)GCHandle.FromIntPtr(arg_0->Value).Target :
                     ((Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.Imaging.Point>)GCHandle.FromIntPtr(arg_0->Value).Target).Value, 
                     (Aspose.Imaging.Graphics)GenericMarshaler.ToObjInstance<Aspose.Imaging.Graphics>(arg_1));
             return ret;
@@ -994,7 +994,7 @@ static public partial class WrpCs_Region_0CC588FF
 			var ret = 
                 ((Aspose.Imaging.Region)GenericMarshaler.ToObjInstance<Aspose.Imaging.Region>(arg_self)).
                     IsVisible(
-                    arg_0->Kind != (VariantArg.ArgKind)1 ? (Aspose.Imaging.Rectangle)GCHandle.FromIntPtr(arg_0->Value).Target :
+                    arg_0->Kind != 1 ? (Aspose.Imaging.Rectangle)GCHandle.FromIntPtr(arg_0->Value).Target :
                     ((Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.Imaging.Rectangle>)GCHandle.FromIntPtr(arg_0->Value).Target).Value);
             return ret;
         }
@@ -1055,7 +1055,7 @@ static public partial class WrpCs_Region_0CC588FF
 			var ret = 
                 ((Aspose.Imaging.Region)GenericMarshaler.ToObjInstance<Aspose.Imaging.Region>(arg_self)).
                     IsVisible(
-                    arg_0->Kind != (VariantArg.ArgKind)1 ? (Aspose.Imaging.Rectangle)GCHandle.FromIntPtr(arg_0->Value).Target :
+                    arg_0->Kind != 1 ? (Aspose.Imaging.Rectangle)GCHandle.FromIntPtr(arg_0->Value).Target :
                     ((Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.Imaging.Rectangle>)GCHandle.FromIntPtr(arg_0->Value).Target).Value, 
                     (Aspose.Imaging.Graphics)GenericMarshaler.ToObjInstance<Aspose.Imaging.Graphics>(arg_1));
             return ret;
@@ -1083,9 +1083,9 @@ static public partial class WrpCs_Region_0CC588FF
 			var ret = 
                 (Aspose.Imaging.Region.
                     CreateWithRectF(
-                    arg_0->Kind != (VariantArg.ArgKind)1 ? (Aspose.Imaging.RectangleF)GCHandle.FromIntPtr(arg_0->Value).Target :
+                    arg_0->Kind != 1 ? (Aspose.Imaging.RectangleF)GCHandle.FromIntPtr(arg_0->Value).Target :
                     ((Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.Imaging.RectangleF>)GCHandle.FromIntPtr(arg_0->Value).Target).Value));
-            return GenericMarshaler.FromObjInstance<nint>(ret);
+            return GenericMarshaler.FromObjInstance(ret);
         }
         catch (PyInterruptContextException)
         {
@@ -1110,9 +1110,9 @@ static public partial class WrpCs_Region_0CC588FF
 			var ret = 
                 (Aspose.Imaging.Region.
                     CreateWithRect(
-                    arg_0->Kind != (VariantArg.ArgKind)1 ? (Aspose.Imaging.Rectangle)GCHandle.FromIntPtr(arg_0->Value).Target :
+                    arg_0->Kind != 1 ? (Aspose.Imaging.Rectangle)GCHandle.FromIntPtr(arg_0->Value).Target :
                     ((Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.Imaging.Rectangle>)GCHandle.FromIntPtr(arg_0->Value).Target).Value));
-            return GenericMarshaler.FromObjInstance<nint>(ret);
+            return GenericMarshaler.FromObjInstance(ret);
         }
         catch (PyInterruptContextException)
         {
@@ -1138,7 +1138,7 @@ static public partial class WrpCs_Region_0CC588FF
                 (Aspose.Imaging.Region.
                     CreateWithPath(
                     (Aspose.Imaging.GraphicsPath)GenericMarshaler.ToObjInstance<Aspose.Imaging.GraphicsPath>(arg_0)));
-            return GenericMarshaler.FromObjInstance<nint>(ret);
+            return GenericMarshaler.FromObjInstance(ret);
         }
         catch (PyInterruptContextException)
         {
@@ -1163,7 +1163,7 @@ static public partial class WrpCs_Region_0CC588FF
 			var ret = 
                 ((Aspose.Imaging.Region)GenericMarshaler.ToObjInstance<Aspose.Imaging.Region>(arg_self)).
                     DeepClone();
-            return GenericMarshaler.FromObjInstance<nint>(ret);
+            return GenericMarshaler.FromObjInstance(ret);
         }
         catch (PyInterruptContextException)
         {
@@ -1231,7 +1231,7 @@ static public partial class WrpCs_Region_0CC588FF
         {
 			((Aspose.Imaging.Region)GenericMarshaler.ToObjInstance<Aspose.Imaging.Region>(arg_self)).
                 IntersectRectF(
-                    arg_0->Kind != (VariantArg.ArgKind)1 ? (Aspose.Imaging.RectangleF)GCHandle.FromIntPtr(arg_0->Value).Target :
+                    arg_0->Kind != 1 ? (Aspose.Imaging.RectangleF)GCHandle.FromIntPtr(arg_0->Value).Target :
                     ((Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.Imaging.RectangleF>)GCHandle.FromIntPtr(arg_0->Value).Target).Value);
         }
         catch (PyInterruptContextException)
@@ -1255,7 +1255,7 @@ static public partial class WrpCs_Region_0CC588FF
         {
 			((Aspose.Imaging.Region)GenericMarshaler.ToObjInstance<Aspose.Imaging.Region>(arg_self)).
                 IntersectRect(
-                    arg_0->Kind != (VariantArg.ArgKind)1 ? (Aspose.Imaging.Rectangle)GCHandle.FromIntPtr(arg_0->Value).Target :
+                    arg_0->Kind != 1 ? (Aspose.Imaging.Rectangle)GCHandle.FromIntPtr(arg_0->Value).Target :
                     ((Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.Imaging.Rectangle>)GCHandle.FromIntPtr(arg_0->Value).Target).Value);
         }
         catch (PyInterruptContextException)
@@ -1325,7 +1325,7 @@ static public partial class WrpCs_Region_0CC588FF
         {
 			((Aspose.Imaging.Region)GenericMarshaler.ToObjInstance<Aspose.Imaging.Region>(arg_self)).
                 UnionRectF(
-                    arg_0->Kind != (VariantArg.ArgKind)1 ? (Aspose.Imaging.RectangleF)GCHandle.FromIntPtr(arg_0->Value).Target :
+                    arg_0->Kind != 1 ? (Aspose.Imaging.RectangleF)GCHandle.FromIntPtr(arg_0->Value).Target :
                     ((Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.Imaging.RectangleF>)GCHandle.FromIntPtr(arg_0->Value).Target).Value);
         }
         catch (PyInterruptContextException)
@@ -1349,7 +1349,7 @@ static public partial class WrpCs_Region_0CC588FF
         {
 			((Aspose.Imaging.Region)GenericMarshaler.ToObjInstance<Aspose.Imaging.Region>(arg_self)).
                 UnionRect(
-                    arg_0->Kind != (VariantArg.ArgKind)1 ? (Aspose.Imaging.Rectangle)GCHandle.FromIntPtr(arg_0->Value).Target :
+                    arg_0->Kind != 1 ? (Aspose.Imaging.Rectangle)GCHandle.FromIntPtr(arg_0->Value).Target :
                     ((Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.Imaging.Rectangle>)GCHandle.FromIntPtr(arg_0->Value).Target).Value);
         }
         catch (PyInterruptContextException)
@@ -1419,7 +1419,7 @@ static public partial class WrpCs_Region_0CC588FF
         {
 			((Aspose.Imaging.Region)GenericMarshaler.ToObjInstance<Aspose.Imaging.Region>(arg_self)).
                 XorRectF(
-                    arg_0->Kind != (VariantArg.ArgKind)1 ? (Aspose.Imaging.RectangleF)GCHandle.FromIntPtr(arg_0->Value).Target :
+                    arg_0->Kind != 1 ? (Aspose.Imaging.RectangleF)GCHandle.FromIntPtr(arg_0->Value).Target :
                     ((Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.Imaging.RectangleF>)GCHandle.FromIntPtr(arg_0->Value).Target).Value);
         }
         catch (PyInterruptContextException)
@@ -1443,7 +1443,7 @@ static public partial class WrpCs_Region_0CC588FF
         {
 			((Aspose.Imaging.Region)GenericMarshaler.ToObjInstance<Aspose.Imaging.Region>(arg_self)).
                 XorRect(
-                    arg_0->Kind != (VariantArg.ArgKind)1 ? (Aspose.Imaging.Rectangle)GCHandle.FromIntPtr(arg_0->Value).Target :
+                    arg_0->Kind != 1 ? (Aspose.Imaging.Rectangle)GCHandle.FromIntPtr(arg_0->Value).Target :
                     ((Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.Imaging.Rectangle>)GCHandle.FromIntPtr(arg_0->Value).Target).Value);
         }
         catch (PyInterruptContextException)
@@ -1513,7 +1513,7 @@ static public partial class WrpCs_Region_0CC588FF
         {
 			((Aspose.Imaging.Region)GenericMarshaler.ToObjInstance<Aspose.Imaging.Region>(arg_self)).
                 ExcludeRectF(
-                    arg_0->Kind != (VariantArg.ArgKind)1 ? (Aspose.Imaging.RectangleF)GCHandle.FromIntPtr(arg_0->Value).Target :
+                    arg_0->Kind != 1 ? (Aspose.Imaging.RectangleF)GCHandle.FromIntPtr(arg_0->Value).Target :
                     ((Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.Imaging.RectangleF>)GCHandle.FromIntPtr(arg_0->Value).Target).Value);
         }
         catch (PyInterruptContextException)
@@ -1537,7 +1537,7 @@ static public partial class WrpCs_Region_0CC588FF
         {
 			((Aspose.Imaging.Region)GenericMarshaler.ToObjInstance<Aspose.Imaging.Region>(arg_self)).
                 ExcludeRect(
-                    arg_0->Kind != (VariantArg.ArgKind)1 ? (Aspose.Imaging.Rectangle)GCHandle.FromIntPtr(arg_0->Value).Target :
+                    arg_0->Kind != 1 ? (Aspose.Imaging.Rectangle)GCHandle.FromIntPtr(arg_0->Value).Target :
                     ((Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.Imaging.Rectangle>)GCHandle.FromIntPtr(arg_0->Value).Target).Value);
         }
         catch (PyInterruptContextException)
@@ -1607,7 +1607,7 @@ static public partial class WrpCs_Region_0CC588FF
         {
 			((Aspose.Imaging.Region)GenericMarshaler.ToObjInstance<Aspose.Imaging.Region>(arg_self)).
                 ComplementRectF(
-                    arg_0->Kind != (VariantArg.ArgKind)1 ? (Aspose.Imaging.RectangleF)GCHandle.FromIntPtr(arg_0->Value).Target :
+                    arg_0->Kind != 1 ? (Aspose.Imaging.RectangleF)GCHandle.FromIntPtr(arg_0->Value).Target :
                     ((Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.Imaging.RectangleF>)GCHandle.FromIntPtr(arg_0->Value).Target).Value);
         }
         catch (PyInterruptContextException)
@@ -1631,7 +1631,7 @@ static public partial class WrpCs_Region_0CC588FF
         {
 			((Aspose.Imaging.Region)GenericMarshaler.ToObjInstance<Aspose.Imaging.Region>(arg_self)).
                 ComplementRect(
-                    arg_0->Kind != (VariantArg.ArgKind)1 ? (Aspose.Imaging.Rectangle)GCHandle.FromIntPtr(arg_0->Value).Target :
+                    arg_0->Kind != 1 ? (Aspose.Imaging.Rectangle)GCHandle.FromIntPtr(arg_0->Value).Target :
                     ((Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.Imaging.Rectangle>)GCHandle.FromIntPtr(arg_0->Value).Target).Value);
         }
         catch (PyInterruptContextException)
@@ -1866,7 +1866,7 @@ static public partial class WrpCs_Region_0CC588FF
 			var ret = 
                 ((Aspose.Imaging.Region)GenericMarshaler.ToObjInstance<Aspose.Imaging.Region>(arg_self)).
                     IsVisiblePointF(
-                    arg_0->Kind != (VariantArg.ArgKind)1 ? (Aspose.Imaging.PointF)GCHandle.FromIntPtr(arg_0->Value).Target :
+                    arg_0->Kind != 1 ? (Aspose.Imaging.PointF)GCHandle.FromIntPtr(arg_0->Value).Target :
                     ((Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.Imaging.PointF>)GCHandle.FromIntPtr(arg_0->Value).Target).Value);
             return ret;
         }
@@ -1926,7 +1926,7 @@ static public partial class WrpCs_Region_0CC588FF
 			var ret = 
                 ((Aspose.Imaging.Region)GenericMarshaler.ToObjInstance<Aspose.Imaging.Region>(arg_self)).
                     IsVisiblePointFWithGraphics(
-                    arg_0->Kind != (VariantArg.ArgKind)1 ? (Aspose.Imaging.PointF)GCHandle.FromIntPtr(arg_0->Value).Target :
+                    arg_0->Kind != 1 ? (Aspose.Imaging.PointF)GCHandle.FromIntPtr(arg_0->Value).Target :
                     ((Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.Imaging.PointF>)GCHandle.FromIntPtr(arg_0->Value).Target).Value, 
                     (Aspose.Imaging.Graphics)GenericMarshaler.ToObjInstance<Aspose.Imaging.Graphics>(arg_1));
             return ret;
@@ -1985,7 +1985,7 @@ static public partial class WrpCs_Region_0CC588FF
 			var ret = 
                 ((Aspose.Imaging.Region)GenericMarshaler.ToObjInstance<Aspose.Imaging.Region>(arg_self)).
                     IsVisibleRectF(
-                    arg_0->Kind != (VariantArg.ArgKind)1 ? (Aspose.Imaging.RectangleF)GCHandle.FromIntPtr(arg_0->Value).Target :
+                    arg_0->Kind != 1 ? (Aspose.Imaging.RectangleF)GCHandle.FromIntPtr(arg_0->Value).Target :
                     ((Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.Imaging.RectangleF>)GCHandle.FromIntPtr(arg_0->Value).Target).Value);
             return ret;
         }
@@ -2046,7 +2046,7 @@ static public partial class WrpCs_Region_0CC588FF
 			var ret = 
                 ((Aspose.Imaging.Region)GenericMarshaler.ToObjInstance<Aspose.Imaging.Region>(arg_self)).
                     IsVisibleRectFWithGraphics(
-                    arg_0->Kind != (VariantArg.ArgKind)1 ? (Aspose.Imaging.RectangleF)GCHandle.FromIntPtr(arg_0->Value).Target :
+                    arg_0->Kind != 1 ? (Aspose.Imaging.RectangleF)GCHandle.FromIntPtr(arg_0->Value).Target :
                     ((Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.Imaging.RectangleF>)GCHandle.FromIntPtr(arg_0->Value).Target).Value, 
                     (Aspose.Imaging.Graphics)GenericMarshaler.ToObjInstance<Aspose.Imaging.Graphics>(arg_1));
             return ret;
@@ -2105,7 +2105,7 @@ static public partial class WrpCs_Region_0CC588FF
 			var ret = 
                 ((Aspose.Imaging.Region)GenericMarshaler.ToObjInstance<Aspose.Imaging.Region>(arg_self)).
                     IsVisiblePoint(
-                    arg_0->Kind != (VariantArg.ArgKind)1 ? (Aspose.Imaging.Point)GCHandle.FromIntPtr(arg_0->Value).Target :
+                    arg_0->Kind != 1 ? (Aspose.Imaging.Point)GCHandle.FromIntPtr(arg_0->Value).Target :
                     ((Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.Imaging.Point>)GCHandle.FromIntPtr(arg_0->Value).Target).Value);
             return ret;
         }
@@ -2135,7 +2135,7 @@ static public partial class WrpCs_Region_0CC588FF
 			var ret = 
                 ((Aspose.Imaging.Region)GenericMarshaler.ToObjInstance<Aspose.Imaging.Region>(arg_self)).
                     IsVisiblePointWithGraphics(
-                    arg_0->Kind != (VariantArg.ArgKind)1 ? (Aspose.Imaging.Point)GCHandle.FromIntPtr(arg_0->Value).Target :
+                    arg_0->Kind != 1 ? (Aspose.Imaging.Point)GCHandle.FromIntPtr(arg_0->Value).Target :
                     ((Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.Imaging.Point>)GCHandle.FromIntPtr(arg_0->Value).Target).Value, 
                     (Aspose.Imaging.Graphics)GenericMarshaler.ToObjInstance<Aspose.Imaging.Graphics>(arg_1));
             return ret;
@@ -2194,7 +2194,7 @@ static public partial class WrpCs_Region_0CC588FF
 			var ret = 
                 ((Aspose.Imaging.Region)GenericMarshaler.ToObjInstance<Aspose.Imaging.Region>(arg_self)).
                     IsVisibleRect(
-                    arg_0->Kind != (VariantArg.ArgKind)1 ? (Aspose.Imaging.Rectangle)GCHandle.FromIntPtr(arg_0->Value).Target :
+                    arg_0->Kind != 1 ? (Aspose.Imaging.Rectangle)GCHandle.FromIntPtr(arg_0->Value).Target :
                     ((Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.Imaging.Rectangle>)GCHandle.FromIntPtr(arg_0->Value).Target).Value);
             return ret;
         }
@@ -2255,7 +2255,7 @@ static public partial class WrpCs_Region_0CC588FF
 			var ret = 
                 ((Aspose.Imaging.Region)GenericMarshaler.ToObjInstance<Aspose.Imaging.Region>(arg_self)).
                     IsVisibleRectWithGraphics(
-                    arg_0->Kind != (VariantArg.ArgKind)1 ? (Aspose.Imaging.Rectangle)GCHandle.FromIntPtr(arg_0->Value).Target :
+                    arg_0->Kind != 1 ? (Aspose.Imaging.Rectangle)GCHandle.FromIntPtr(arg_0->Value).Target :
                     ((Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.Imaging.Rectangle>)GCHandle.FromIntPtr(arg_0->Value).Target).Value, 
                     (Aspose.Imaging.Graphics)GenericMarshaler.ToObjInstance<Aspose.Imaging.Graphics>(arg_1));
             return ret;
@@ -2283,7 +2283,7 @@ static public partial class WrpCs_Region_0CC588FF
             Object ret = GenericMarshaler.ToVarInstance(arg_0);
             if (ret is null)
             {
-                *argOut_1 = GenericMarshaler.FromObjInstance<nint>(ret).ToPointer();
+                *argOut_1 = GenericMarshaler.FromObjInstance(ret).ToPointer();
                 return 1;
             }
             {
@@ -2291,7 +2291,7 @@ static public partial class WrpCs_Region_0CC588FF
                     Aspose.Imaging.Region;
                 if (tempRet is not null)
                 {
-                    *argOut_1 = GenericMarshaler.FromObjInstance<nint>(tempRet).ToPointer();
+                    *argOut_1 = GenericMarshaler.FromObjInstance(tempRet).ToPointer();
                     return 1;
                 }
             }
@@ -2321,7 +2321,7 @@ static public partial class WrpCs_Region_0CC588FF
                 Aspose.Imaging.Region;
             if (tempRet is not null)
             {
-                *argOut_1 = GenericMarshaler.FromObjInstance<nint>(tempRet).ToPointer();
+                *argOut_1 = GenericMarshaler.FromObjInstance(tempRet).ToPointer();
                 return 1;
             }
             return 0;

@@ -20,7 +20,7 @@ public static partial class WrpCs_ShapeSeg_31982B57
             var value = ((global::Aspose.Imaging.ShapeSegment)GenericMarshaler.ToObjInstance(self)).StartPoint;
             // PointF is a value type, so it is boxed in a SiApiStruct before being handed out as a
             // non-null handle.
-            return GenericMarshaler.FromNotNullInstance(new global::Aspose.PyGC.SiApiStruct<global::Aspose.Imaging.PointF>(value));
+            return GenericMarshaler.FromNotNullInstance(new global::Aspose.PyGC.WrpValueTypes.SiApiStruct<global::Aspose.Imaging.PointF>(value));
         }
         catch(global::Aspose.WrpGen.Interop.PyInterruptContextException)
         {
@@ -46,7 +46,7 @@ public static partial class WrpCs_ShapeSeg_31982B57
         try
         {
             var value = ((global::Aspose.Imaging.ShapeSegment)GenericMarshaler.ToObjInstance(self)).EndPoint;
-            return GenericMarshaler.FromNotNullInstance(new global::Aspose.PyGC.SiApiStruct<global::Aspose.Imaging.PointF>(value));
+            return GenericMarshaler.FromNotNullInstance(new global::Aspose.PyGC.WrpValueTypes.SiApiStruct<global::Aspose.Imaging.PointF>(value));
         }
         catch(global::Aspose.WrpGen.Interop.PyInterruptContextException)
         {

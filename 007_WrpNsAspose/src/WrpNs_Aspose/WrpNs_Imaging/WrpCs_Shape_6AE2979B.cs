@@ -19,7 +19,7 @@ public static partial class WrpCs_Shape_6AE2979B
         {
             var value = ((global::Aspose.Imaging.Shape)GenericMarshaler.ToObjInstance(self)).Center;
             // Center is a PointF value, so it is wrapped in a SiApiStruct to give it a handle.
-            return GenericMarshaler.FromNotNullInstance(new global::Aspose.PyGC.SiApiStruct<global::Aspose.Imaging.PointF>(value));
+            return GenericMarshaler.FromNotNullInstance(new global::Aspose.PyGC.WrpValueTypes.SiApiStruct<global::Aspose.Imaging.PointF>(value));
         }
         catch(global::Aspose.WrpGen.Interop.PyInterruptContextException)
         {

@@ -16,7 +16,7 @@ public static partial class WrpCs_SizeF_D655386A
         // rather than the caller's value.
         try
         {
-            return GenericMarshaler.FromNotNullInstance(new global::Aspose.PyGC.SiApiStruct<global::Aspose.Imaging.SizeF>(new global::Aspose.Imaging.SizeF(GenericMarshaler.ToStcInstance<global::Aspose.Imaging.SizeF>(iarg_0))));
+            return GenericMarshaler.FromNotNullInstance(new global::Aspose.PyGC.WrpValueTypes.SiApiStruct<global::Aspose.Imaging.SizeF>(new global::Aspose.Imaging.SizeF(GenericMarshaler.ToStcInstance<global::Aspose.Imaging.SizeF>(iarg_0))));
         }
         catch(global::Aspose.WrpGen.Interop.PyInterruptContextException)
         {
@@ -41,7 +41,7 @@ public static partial class WrpCs_SizeF_D655386A
         {
             // The point's X and Y become Width and Height, following the SizeF(PointF)
             // constructor.
-            return GenericMarshaler.FromNotNullInstance(new global::Aspose.PyGC.SiApiStruct<global::Aspose.Imaging.SizeF>(new global::Aspose.Imaging.SizeF(GenericMarshaler.ToStcInstance<global::Aspose.Imaging.PointF>(iarg_0))));
+            return GenericMarshaler.FromNotNullInstance(new global::Aspose.PyGC.WrpValueTypes.SiApiStruct<global::Aspose.Imaging.SizeF>(new global::Aspose.Imaging.SizeF(GenericMarshaler.ToStcInstance<global::Aspose.Imaging.PointF>(iarg_0))));
         }
         catch(global::Aspose.WrpGen.Interop.PyInterruptContextException)
         {
@@ -64,7 +64,7 @@ public static partial class WrpCs_SizeF_D655386A
         try
         {
             // The floats are passed through unchecked; negative or NaN values are left to SizeF.
-            return GenericMarshaler.FromNotNullInstance(new global::Aspose.PyGC.SiApiStruct<global::Aspose.Imaging.SizeF>(new global::Aspose.Imaging.SizeF(iarg_0, iarg_1)));
+            return GenericMarshaler.FromNotNullInstance(new global::Aspose.PyGC.WrpValueTypes.SiApiStruct<global::Aspose.Imaging.SizeF>(new global::Aspose.Imaging.SizeF(iarg_0, iarg_1)));
         }
         catch(global::Aspose.WrpGen.Interop.PyInterruptContextException)
         {
@@ -85,7 +85,7 @@ public static partial class WrpCs_SizeF_D655386A
         try
         {
             // The default struct has a Width and Height of 0, the same as SizeF.Empty.
-            return GenericMarshaler.FromNotNullInstance(new global::Aspose.PyGC.SiApiStruct<global::Aspose.Imaging.SizeF>());
+            return GenericMarshaler.FromNotNullInstance(new global::Aspose.PyGC.WrpValueTypes.SiApiStruct<global::Aspose.Imaging.SizeF>());
         }
         catch(global::Aspose.WrpGen.Interop.PyInterruptContextException)
         {
@@ -109,7 +109,7 @@ public static partial class WrpCs_SizeF_D655386A
     {
         try
         {
-            return GenericMarshaler.FromNotNullInstance(new global::Aspose.PyGC.SiApiStruct<global::Aspose.Imaging.SizeF>(global::Aspose.Imaging.SizeF.CreateFromSizeF(GenericMarshaler.ToStcInstance<global::Aspose.Imaging.SizeF>(iarg_0))));
+            return GenericMarshaler.FromNotNullInstance(new global::Aspose.PyGC.WrpValueTypes.SiApiStruct<global::Aspose.Imaging.SizeF>(global::Aspose.Imaging.SizeF.CreateFromSizeF(GenericMarshaler.ToStcInstance<global::Aspose.Imaging.SizeF>(iarg_0))));
         }
         catch(global::Aspose.WrpGen.Interop.PyInterruptContextException)
         {
@@ -133,7 +133,7 @@ public static partial class WrpCs_SizeF_D655386A
     {
         try
         {
-            return GenericMarshaler.FromNotNullInstance(new global::Aspose.PyGC.SiApiStruct<global::Aspose.Imaging.SizeF>(global::Aspose.Imaging.SizeF.CreateFromPointF(GenericMarshaler.ToStcInstance<global::Aspose.Imaging.PointF>(iarg_0))));
+            return GenericMarshaler.FromNotNullInstance(new global::Aspose.PyGC.WrpValueTypes.SiApiStruct<global::Aspose.Imaging.SizeF>(global::Aspose.Imaging.SizeF.CreateFromPointF(GenericMarshaler.ToStcInstance<global::Aspose.Imaging.PointF>(iarg_0))));
         }
         catch(global::Aspose.WrpGen.Interop.PyInterruptContextException)
         {
@@ -160,7 +160,7 @@ public static partial class WrpCs_SizeF_D655386A
         {
             // Both arguments are unboxed to copies before adding, so neither host object is
             // changed.
-            return GenericMarshaler.FromNotNullInstance(new global::Aspose.PyGC.SiApiStruct<global::Aspose.Imaging.SizeF>(global::Aspose.Imaging.SizeF.Add(GenericMarshaler.ToStcInstance<global::Aspose.Imaging.SizeF>(iarg_0), GenericMarshaler.ToStcInstance<global::Aspose.Imaging.SizeF>(iarg_1))));
+            return GenericMarshaler.FromNotNullInstance(new global::Aspose.PyGC.WrpValueTypes.SiApiStruct<global::Aspose.Imaging.SizeF>(global::Aspose.Imaging.SizeF.Add(GenericMarshaler.ToStcInstance<global::Aspose.Imaging.SizeF>(iarg_0), GenericMarshaler.ToStcInstance<global::Aspose.Imaging.SizeF>(iarg_1))));
         }
         catch(global::Aspose.WrpGen.Interop.PyInterruptContextException)
         {
@@ -187,7 +187,7 @@ public static partial class WrpCs_SizeF_D655386A
         {
             // The result is iarg_0 minus iarg_1, member by member; for example, (5,3) minus (2,1)
             // gives (3,2).
-            return GenericMarshaler.FromNotNullInstance(new global::Aspose.PyGC.SiApiStruct<global::Aspose.Imaging.SizeF>(global::Aspose.Imaging.SizeF.Subtract(GenericMarshaler.ToStcInstance<global::Aspose.Imaging.SizeF>(iarg_0), GenericMarshaler.ToStcInstance<global::Aspose.Imaging.SizeF>(iarg_1))));
+            return GenericMarshaler.FromNotNullInstance(new global::Aspose.PyGC.WrpValueTypes.SiApiStruct<global::Aspose.Imaging.SizeF>(global::Aspose.Imaging.SizeF.Subtract(GenericMarshaler.ToStcInstance<global::Aspose.Imaging.SizeF>(iarg_0), GenericMarshaler.ToStcInstance<global::Aspose.Imaging.SizeF>(iarg_1))));
         }
         catch(global::Aspose.WrpGen.Interop.PyInterruptContextException)
         {
@@ -211,8 +211,8 @@ public static partial class WrpCs_SizeF_D655386A
         try
         {
             // A cast failure on self is reported and yields a zero handle.
-            var result_ = ((global::Aspose.PyGC.SiApiStruct<global::Aspose.Imaging.SizeF>)GenericMarshaler.ToObjInstance(self)).Value.ToPointF();
-            return GenericMarshaler.FromNotNullInstance(new global::Aspose.PyGC.SiApiStruct<global::Aspose.Imaging.PointF>(result_));
+            var result_ = ((global::Aspose.PyGC.WrpValueTypes.SiApiStruct<global::Aspose.Imaging.SizeF>)GenericMarshaler.ToObjInstance(self)).Value.ToPointF();
+            return GenericMarshaler.FromNotNullInstance(new global::Aspose.PyGC.WrpValueTypes.SiApiStruct<global::Aspose.Imaging.PointF>(result_));
         }
         catch(global::Aspose.WrpGen.Interop.PyInterruptContextException)
         {
@@ -237,8 +237,8 @@ public static partial class WrpCs_SizeF_D655386A
         {
             // The float-to-int conversion rule is the one SizeF.ToSize applies; this code does not
             // round on its own.
-            var result_ = ((global::Aspose.PyGC.SiApiStruct<global::Aspose.Imaging.SizeF>)GenericMarshaler.ToObjInstance(self)).Value.ToSize();
-            return GenericMarshaler.FromNotNullInstance(new global::Aspose.PyGC.SiApiStruct<global::Aspose.Imaging.Size>(result_));
+            var result_ = ((global::Aspose.PyGC.WrpValueTypes.SiApiStruct<global::Aspose.Imaging.SizeF>)GenericMarshaler.ToObjInstance(self)).Value.ToSize();
+            return GenericMarshaler.FromNotNullInstance(new global::Aspose.PyGC.WrpValueTypes.SiApiStruct<global::Aspose.Imaging.Size>(result_));
         }
         catch(global::Aspose.WrpGen.Interop.PyInterruptContextException)
         {
@@ -262,7 +262,7 @@ public static partial class WrpCs_SizeF_D655386A
         try
         {
             // A failure returns 0, the same as "not empty".
-            return Convert.ToInt32(((global::Aspose.PyGC.SiApiStruct<global::Aspose.Imaging.SizeF>)GenericMarshaler.ToObjInstance(self)).Value.IsEmpty);
+            return Convert.ToInt32(((global::Aspose.PyGC.WrpValueTypes.SiApiStruct<global::Aspose.Imaging.SizeF>)GenericMarshaler.ToObjInstance(self)).Value.IsEmpty);
         }
         catch(global::Aspose.WrpGen.Interop.PyInterruptContextException)
         {
@@ -287,7 +287,7 @@ public static partial class WrpCs_SizeF_D655386A
         try
         {
             // The float default is 0, so a failed read looks like a zero width.
-            return ((global::Aspose.PyGC.SiApiStruct<global::Aspose.Imaging.SizeF>)GenericMarshaler.ToObjInstance(self)).Value.Width;
+            return ((global::Aspose.PyGC.WrpValueTypes.SiApiStruct<global::Aspose.Imaging.SizeF>)GenericMarshaler.ToObjInstance(self)).Value.Width;
         }
         catch(global::Aspose.WrpGen.Interop.PyInterruptContextException)
         {
@@ -313,7 +313,7 @@ public static partial class WrpCs_SizeF_D655386A
         // no status, so failures are only reported.
         try
         {
-            ((global::Aspose.PyGC.SiApiStruct<global::Aspose.Imaging.SizeF>)GenericMarshaler.ToObjInstance(self)).Value.Width = iarg_0;
+            ((global::Aspose.PyGC.WrpValueTypes.SiApiStruct<global::Aspose.Imaging.SizeF>)GenericMarshaler.ToObjInstance(self)).Value.Width = iarg_0;
         }
         catch(global::Aspose.WrpGen.Interop.PyInterruptContextException)
         {
@@ -336,7 +336,7 @@ public static partial class WrpCs_SizeF_D655386A
     {
         try
         {
-            return ((global::Aspose.PyGC.SiApiStruct<global::Aspose.Imaging.SizeF>)GenericMarshaler.ToObjInstance(self)).Value.Height;
+            return ((global::Aspose.PyGC.WrpValueTypes.SiApiStruct<global::Aspose.Imaging.SizeF>)GenericMarshaler.ToObjInstance(self)).Value.Height;
         }
         catch(global::Aspose.WrpGen.Interop.PyInterruptContextException)
         {
@@ -361,7 +361,7 @@ public static partial class WrpCs_SizeF_D655386A
         // Writes into the boxed struct in place, the same as set_Width.
         try
         {
-            ((global::Aspose.PyGC.SiApiStruct<global::Aspose.Imaging.SizeF>)GenericMarshaler.ToObjInstance(self)).Value.Height = iarg_0;
+            ((global::Aspose.PyGC.WrpValueTypes.SiApiStruct<global::Aspose.Imaging.SizeF>)GenericMarshaler.ToObjInstance(self)).Value.Height = iarg_0;
         }
         catch(global::Aspose.WrpGen.Interop.PyInterruptContextException)
         {
@@ -383,7 +383,7 @@ public static partial class WrpCs_SizeF_D655386A
         try
         {
             var result_ = global::Aspose.Imaging.SizeF.Empty;
-            return GenericMarshaler.FromNotNullInstance(new global::Aspose.PyGC.SiApiStruct<global::Aspose.Imaging.SizeF>(result_));
+            return GenericMarshaler.FromNotNullInstance(new global::Aspose.PyGC.WrpValueTypes.SiApiStruct<global::Aspose.Imaging.SizeF>(result_));
         }
         catch(global::Aspose.WrpGen.Interop.PyInterruptContextException)
         {
@@ -410,7 +410,7 @@ public static partial class WrpCs_SizeF_D655386A
                 // A boxed SizeF matches this case and is rewrapped in a new SiApiStruct.
                 case global::Aspose.Imaging.SizeF val_:
                 {
-                    *oarg_1 = GenericMarshaler.FromNotNullInstance(new global::Aspose.PyGC.SiApiStruct<global::Aspose.Imaging.SizeF>(val_));
+                    *oarg_1 = GenericMarshaler.FromNotNullInstance(new global::Aspose.PyGC.WrpValueTypes.SiApiStruct<global::Aspose.Imaging.SizeF>(val_));
                     return 1;
                 }
             }
@@ -436,7 +436,7 @@ public static partial class WrpCs_SizeF_D655386A
     {
         try
         {
-            ref var referer_ = ref ((global::Aspose.PyGC.SiApiStruct<global::Aspose.Imaging.SizeF>)GenericMarshaler.ToObjInstance(self)).Value;
+            ref var referer_ = ref ((global::Aspose.PyGC.WrpValueTypes.SiApiStruct<global::Aspose.Imaging.SizeF>)GenericMarshaler.ToObjInstance(self)).Value;
             // A handle that is not a Type throws on the cast, which is reported and returns -1.
             if ((global::System.Type)GenericMarshaler.ToObjInstance(iarg_0) == typeof(global::Aspose.Imaging.PointF))
             {
@@ -473,7 +473,7 @@ public static partial class WrpCs_SizeF_D655386A
                     // The pattern variable already holds a copy; the new wrapper owns its own
                     // value.
                     var inner_ = referer_;
-                    *oarg_1 = GenericMarshaler.FromNotNullInstance(new global::Aspose.PyGC.SiApiStruct<global::Aspose.Imaging.SizeF>(inner_));
+                    *oarg_1 = GenericMarshaler.FromNotNullInstance(new global::Aspose.PyGC.WrpValueTypes.SiApiStruct<global::Aspose.Imaging.SizeF>(inner_));
                     return 1;
                 }
             }
@@ -506,7 +506,7 @@ public static partial class WrpCs_SizeF_D655386A
     {
         try
         {
-            *oarg_1 = GenericMarshaler.FromNotNullInstance(new global::Aspose.PyGC.SiApiStruct<global::Aspose.Imaging.SizeF>(((global::Aspose.Imaging.SizeF)GenericMarshaler.ToObjInstance(iarg_0))));
+            *oarg_1 = GenericMarshaler.FromNotNullInstance(new global::Aspose.PyGC.WrpValueTypes.SiApiStruct<global::Aspose.Imaging.SizeF>(((global::Aspose.Imaging.SizeF)GenericMarshaler.ToObjInstance(iarg_0))));
             return 1;
         }
         catch(global::Aspose.WrpGen.Interop.PyInterruptContextException)
@@ -547,7 +547,7 @@ public static partial class WrpCs_SizeF_D655386A
         try
         {
             // A failure returns IntPtr.Zero, meaning no binder delegate was created.
-            return GenericMarshaler.FromObjInstance(new global::System.Func<global::Aspose.Imaging.SizeF, object>((x) => new global::Aspose.PyGC.SiApiStruct<global::Aspose.Imaging.SizeF>(x)));
+            return GenericMarshaler.FromObjInstance(new global::System.Func<global::Aspose.Imaging.SizeF, object>((x) => new global::Aspose.PyGC.WrpValueTypes.SiApiStruct<global::Aspose.Imaging.SizeF>(x)));
         }
         catch(global::Aspose.WrpGen.Interop.PyInterruptContextException)
         {
@@ -566,7 +566,7 @@ public static partial class WrpCs_SizeF_D655386A
         {
             // The untyped delegate passes object straight to the SiApiStruct constructor; the
             // shown code has no type check of its own.
-            return GenericMarshaler.FromObjInstance(new global::System.Func<object, object>((x) => new global::Aspose.PyGC.SiApiStruct<global::Aspose.Imaging.SizeF>(x)));
+            return GenericMarshaler.FromObjInstance(new global::System.Func<object, object>((x) => new global::Aspose.PyGC.WrpValueTypes.SiApiStruct<global::Aspose.Imaging.SizeF>(x)));
         }
         catch(global::Aspose.WrpGen.Interop.PyInterruptContextException)
         {

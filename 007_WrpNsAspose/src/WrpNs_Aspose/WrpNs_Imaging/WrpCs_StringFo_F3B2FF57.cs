@@ -326,7 +326,7 @@ namespace WrpNs_Aspose.WrpNs_Imaging {
         public static nint get_CustomCharIdent(nint self) {
             nint result;
             try {
-                result = Aspose.WrpGen.Interop.GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.SiApiStruct<Aspose.Imaging.PointF>(((Aspose.Imaging.StringFormat)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(self)).CustomCharIdent));
+                result = Aspose.WrpGen.Interop.GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.Imaging.PointF>(((Aspose.Imaging.StringFormat)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(self)).CustomCharIdent));
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException) {
                 result = 0;

@@ -46,10 +46,10 @@ namespace WrpNs_Aspose.WrpNs_PSD
         {
             try
             {
-                // The host array is converted to a managed float[] before construction. A
+                // The host array is converted to a managed float[][] before construction. A
                 // conversion failure therefore reports and returns the zero pointer without
                 // creating a matrix.
-                System.Single[] obj0 = SiApiArray_F25B175D.ToProtoArray(arg_0, PyExceptionOrigin.PyInterrupt);
+                System.Single[][] obj0 = SiApiArray_F25B175D.ToProtoArray(arg_0, PyExceptionOrigin.PyInterrupt);
                 Aspose.PSD.ColorMatrix obj1 = new Aspose.PSD.ColorMatrix(obj0);
                 return GenericMarshaler.FromNotNullInstance(obj1);
             }

@@ -61,7 +61,7 @@ namespace WrpNs_Aspose.WrpNs_ThreeD
         {
             try
             {
-                (( ((Aspose.ThreeD.BonePose)GenericMarshaler.ToObjInstance(self)) .Node) = (Aspose.ThreeD.Node)GenericMarshaler.ToObjInstance(iarg_0));
+                ( ((Aspose.ThreeD.BonePose)GenericMarshaler.ToObjInstance(self)) .Node) = (Aspose.ThreeD.Node)GenericMarshaler.ToObjInstance(iarg_0);
             }
             catch (PyInterruptContextException _20)
             {
@@ -99,7 +99,7 @@ namespace WrpNs_Aspose.WrpNs_ThreeD
         {
             try
             {
-                (( ((Aspose.ThreeD.BonePose)GenericMarshaler.ToObjInstance(self)) .Matrix) = GenericMarshaler.ToStcInstance<Aspose.ThreeD.Utilities.Matrix4>(iarg_0));
+                ( ((Aspose.ThreeD.BonePose)GenericMarshaler.ToObjInstance(self)) .Matrix) = GenericMarshaler.ToStcInstance<Aspose.ThreeD.Utilities.Matrix4>(iarg_0);
             }
             catch (PyInterruptContextException _22)
             {
@@ -136,7 +136,7 @@ namespace WrpNs_Aspose.WrpNs_ThreeD
         {
             try
             {
-                (( ((Aspose.ThreeD.BonePose)GenericMarshaler.ToObjInstance(self)) .IsLocal) = iarg_0);
+                ( ((Aspose.ThreeD.BonePose)GenericMarshaler.ToObjInstance(self)) .IsLocal) = iarg_0;
             }
             catch (PyInterruptContextException _24)
             {

@@ -74,7 +74,7 @@ public static class WrpCs_Group_628711AC
     {
       // The Groups list is handed over through FromTwinOrgnInstance as a VariantArg rather than as
       // a plain handle.
-      SiApiList<Group> result = ((Group)GenericMarshaler.ToObjInstance(self)).Groups!;
+      System.Collections.Generic.IList<Group> result = ((Group)GenericMarshaler.ToObjInstance(self)).Groups!;
       return GenericMarshaler.FromTwinOrgnInstance(result);
     }
     catch (PyInterruptContextException)
@@ -96,7 +96,7 @@ public static class WrpCs_Group_628711AC
   {
     try
     {
-      SiApiList<Node> result = ((Group)GenericMarshaler.ToObjInstance(self)).Nodes!;
+      System.Collections.Generic.IList<Node> result = ((Group)GenericMarshaler.ToObjInstance(self)).Nodes!;
       return GenericMarshaler.FromTwinOrgnInstance(result);
     }
     catch (PyInterruptContextException)

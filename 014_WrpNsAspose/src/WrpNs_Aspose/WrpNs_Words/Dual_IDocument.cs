@@ -59,7 +59,7 @@ namespace WrpNs_Aspose.WrpNs_Words
     /// Wraps a Python object, identified by PyObjId, as an IDocumentProcessorPlugin so the library
     /// can call it like a .NET plugin.
     /// </summary>
-    internal class RwpCs_IDocumen_0CA4D84C : Aspose.PyGC.PyObjectHolder, Aspose.Words.IDocumentProcessorPlugin
+    internal class RwpCs_IDocumen_0CA4D84C : Aspose.WrpGen.Interop.PyObjectHolder, Aspose.Words.IDocumentProcessorPlugin
     {
         public unsafe void Load(System.IO.Stream parg_0, Aspose.Words.Loading.LoadOptions parg_1)
         {

@@ -30,7 +30,7 @@ namespace WrpNs_Aspose.WrpNs_Words
     /// as the processor wrapper: the wrapper frees arguments only if marshalling fails, and always
     /// releases the temporary buffer.
     /// </summary>
-    internal class RwpCs_IDocumen_72D37E5A : Aspose.PyGC.PyObjectHolder, Aspose.Words.IDocumentConverterPlugin
+    internal class RwpCs_IDocumen_72D37E5A : Aspose.WrpGen.Interop.PyObjectHolder, Aspose.Words.IDocumentConverterPlugin
     {
         public unsafe void Convert(System.IO.Stream parg_0, Aspose.Words.Loading.LoadOptions parg_1, System.IO.Stream parg_2, Aspose.Words.Saving.SaveOptions parg_3)
         {

@@ -810,7 +810,7 @@ namespace WrpNs_Aspose.WrpNs_Words {
         /// </summary>
         public unsafe static void call_000_Merge(nint arg_self, VariantArg* arg_0, VariantArg* arg_1, VariantArg* arg_2) {
             try {
-                ((Aspose.Words.IDocumentMergerPlugin)GenericMarshaler.ToObjInstance(arg_self)).Merge(WrpStream.ToProtoStream(arg_0), Gen.SiApiArray_D28651D3.ToProtoArray(arg_1), Gen.SiApiArray_EDB5E920.ToProtoArray(arg_2));
+                ((Aspose.Words.IDocumentMergerPlugin)GenericMarshaler.ToObjInstance(arg_self)).Merge(WrpStream.ToProtoStream(arg_0), Gen.SiApiArray_D28651D3.ToProtoArray(arg_1, PyExceptionOrigin.PyInterrupt), Gen.SiApiArray_EDB5E920.ToProtoArray(arg_2, PyExceptionOrigin.PyInterrupt));
             }
             catch (PyInterruptContextException) {
                 /* nop */

@@ -6,7 +6,6 @@ namespace WrpNs_Aspose.WrpNs_Words
 
     using System;
     using System.IO;
-    using Microsoft.Extensions.DependencyInjection;
     using Aspose.PyGC;
     using Aspose.WrpGen.Interop;
 

@@ -170,7 +170,7 @@ public static class WrpCs_Section {
         try {
             return (int) ((Aspose.Words.Node) (
                 (Aspose.Words.Section) GenericMarshaler.ToObjInstance(arg_self)
-            ).NodeType);
+            )).NodeType;
         }
         catch (PyInterruptContextException) {
             return default;

@@ -33,7 +33,7 @@ namespace WrpNs_Aspose.WrpNs_Words
 		/// Returns a host handle for the style, or 0 after an interrupt or a reported exception;
 		/// the caller must check whether an exception is pending to tell the two apart.
 		/// </summary>
-		public static unsafe global::nint call_000_GetByName( nint arg_self, global::Aspose.WrpGen.Interop.PyStringArg* arg_0)
+		public static unsafe nint call_000_GetByName( nint arg_self, global::Aspose.WrpGen.Interop.PyStringArg* arg_0)
 		{
 			try
 			{
@@ -55,7 +55,7 @@ namespace WrpNs_Aspose.WrpNs_Words
 		/// The raw integer is cast to the enumeration without a range check, so any value the
 		/// library rejects surfaces only as a reported exception and a 0 handle.
 		/// </summary>
-		public static global::nint call_000_GetByStyleIdentifier( nint arg_self, global::System.Int32 arg_0)
+		public static nint call_000_GetByStyleIdentifier( nint arg_self, global::System.Int32 arg_0)
 		{
 			try
 			{
@@ -77,7 +77,7 @@ namespace WrpNs_Aspose.WrpNs_Words
 		/// The first argument is cast straight to StyleType; for the name, the string marshaler
 		/// decides how a null host string arrives.
 		/// </summary>
-		public static unsafe global::nint call_000_Add( nint arg_self, global::System.Int32 arg_0, global::Aspose.WrpGen.Interop.PyStringArg* arg_1)
+		public static unsafe nint call_000_Add( nint arg_self, global::System.Int32 arg_0, global::Aspose.WrpGen.Interop.PyStringArg* arg_1)
 		{
 			try
 			{
@@ -99,7 +99,7 @@ namespace WrpNs_Aspose.WrpNs_Words
 		/// The source style may belong to another document; the copy is owned by this collection,
 		/// and the handle returned refers to the copy.
 		/// </summary>
-		public static global::nint call_000_AddCopy( nint arg_self, global::nint arg_0)
+		public static nint call_000_AddCopy( nint arg_self, nint arg_0)
 		{
 			try
 			{
@@ -117,7 +117,7 @@ namespace WrpNs_Aspose.WrpNs_Words
 			}
 		}
 
-		public static global::nint get_Document( nint arg_self)
+		public static nint get_Document( nint arg_self)
 		{
 			try
 			{
@@ -135,7 +135,7 @@ namespace WrpNs_Aspose.WrpNs_Words
 			}
 		}
 
-		public static global::nint get_DefaultFont( nint arg_self)
+		public static nint get_DefaultFont( nint arg_self)
 		{
 			try
 			{
@@ -153,7 +153,7 @@ namespace WrpNs_Aspose.WrpNs_Words
 			}
 		}
 
-		public static global::nint get_DefaultParagraphFormat( nint arg_self)
+		public static nint get_DefaultParagraphFormat( nint arg_self)
 		{
 			try
 			{

@@ -99,7 +99,7 @@ namespace WrpNs_Aspose.WrpNs_Words
 		{
 			try
 			{
-				global::nint obj = global::Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance((object)(global::Aspose.Words.StyleType)arg_self);
+				nint obj = global::Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance((object)(global::Aspose.Words.StyleType)arg_self);
 				*argOut_0 = obj.ToPointer();
 				return 1;
 			}

@@ -1,7 +1,6 @@
 using System;
 using Aspose.WrpGen.Interop;
 using System.Runtime.InteropServices;
-using WrpNs_Aspose.WrpNs_Drawing;
 
 namespace WrpNs_Aspose.WrpNs_Words
 {

@@ -1,7 +1,5 @@
 using System;
 using System.Runtime.InteropServices;
-using Trait = Aspose.WrpGen.Interop.Trait;
-using Stub = Aspose.WrpGen.Interop.InvocationStub;
 using Aspose.WrpGen.Interop;
 
 

@@ -11,7 +11,7 @@ namespace Aspose.WrpGen.Generic
 {
     // Specialized Ref Types for Aspose.Slides.ISlide
     // Materialized as: WrpEnumerable_099436F0
-    internal sealed class WrpEnumerable_099436F0 : Aspose.PyGC.PyObjectHolder, System.Collections.Generic.IEnumerable<Aspose.Slides.ISlide>
+    internal sealed class WrpEnumerable_099436F0 : Aspose.WrpGen.Interop.PyObjectHolder, System.Collections.Generic.IEnumerable<Aspose.Slides.ISlide>
     {
         /// <summary>
         /// Each call asks the Python side for a new iterator, so each enumeration starts afresh; a
@@ -34,7 +34,7 @@ namespace Aspose.WrpGen.Generic
     }
     // Specialized Ref Types for Aspose.Slides.MathText.IMathElement
     // Materialized as: WrpEnumerable_132B89F5
-    internal sealed class WrpEnumerable_132B89F5 : Aspose.PyGC.PyObjectHolder, System.Collections.Generic.IEnumerable<Aspose.Slides.MathText.IMathElement>
+    internal sealed class WrpEnumerable_132B89F5 : Aspose.WrpGen.Interop.PyObjectHolder, System.Collections.Generic.IEnumerable<Aspose.Slides.MathText.IMathElement>
     {
         /// <summary>
         /// A zero pointer from the iterator callback is raised as a failure instead of returning a
@@ -57,7 +57,7 @@ namespace Aspose.WrpGen.Generic
     }
     // Specialized Ref Types for Aspose.Slides.FontSubstitutionInfo
     // Materialized as: WrpEnumerable_2DE153BC
-    internal sealed class WrpEnumerable_2DE153BC : Aspose.PyGC.PyObjectHolder, System.Collections.Generic.IEnumerable<Aspose.Slides.FontSubstitutionInfo>
+    internal sealed class WrpEnumerable_2DE153BC : Aspose.WrpGen.Interop.PyObjectHolder, System.Collections.Generic.IEnumerable<Aspose.Slides.FontSubstitutionInfo>
     {
         /// <summary>
         /// A zero pointer from the iterator callback is raised as a failure instead of returning a

@@ -11,7 +11,7 @@ namespace Aspose.WrpGen.Generic
 {
     // Specialized Ref Types for Aspose.Slides.ISlide
     // Materialized as: WrpEnumerator_099436F0
-    internal sealed class WrpEnumerator_099436F0 : Aspose.PyGC.PyObjectHolder, System.Collections.Generic.IEnumerator<Aspose.Slides.ISlide>
+    internal sealed class WrpEnumerator_099436F0 : Aspose.WrpGen.Interop.PyObjectHolder, System.Collections.Generic.IEnumerator<Aspose.Slides.ISlide>
     {
         /// <summary>
         /// Current is set only by a successful MoveNext, so before the first call or after the end
@@ -55,7 +55,7 @@ namespace Aspose.WrpGen.Generic
     }
     // Specialized Ref Types for Aspose.Slides.IHyperlinkContainer
     // Materialized as: WrpEnumerator_0F6CA684
-    internal sealed class WrpEnumerator_0F6CA684 : Aspose.PyGC.PyObjectHolder, System.Collections.Generic.IEnumerator<Aspose.Slides.IHyperlinkContainer>
+    internal sealed class WrpEnumerator_0F6CA684 : Aspose.WrpGen.Interop.PyObjectHolder, System.Collections.Generic.IEnumerator<Aspose.Slides.IHyperlinkContainer>
     {
         public Aspose.Slides.IHyperlinkContainer Current
         {
@@ -94,7 +94,7 @@ namespace Aspose.WrpGen.Generic
     }
     // Specialized Ref Types for Aspose.Slides.MathText.IMathElement
     // Materialized as: WrpEnumerator_132B89F5
-    internal sealed class WrpEnumerator_132B89F5 : Aspose.PyGC.PyObjectHolder, System.Collections.Generic.IEnumerator<Aspose.Slides.MathText.IMathElement>
+    internal sealed class WrpEnumerator_132B89F5 : Aspose.WrpGen.Interop.PyObjectHolder, System.Collections.Generic.IEnumerator<Aspose.Slides.MathText.IMathElement>
     {
         public Aspose.Slides.MathText.IMathElement Current
         {
@@ -130,7 +130,7 @@ namespace Aspose.WrpGen.Generic
     }
     // Specialized Ref Types for Aspose.Slides.FontSubstitutionInfo
     // Materialized as: WrpEnumerator_2DE153BC
-    internal sealed class WrpEnumerator_2DE153BC : Aspose.PyGC.PyObjectHolder, System.Collections.Generic.IEnumerator<Aspose.Slides.FontSubstitutionInfo>
+    internal sealed class WrpEnumerator_2DE153BC : Aspose.WrpGen.Interop.PyObjectHolder, System.Collections.Generic.IEnumerator<Aspose.Slides.FontSubstitutionInfo>
     {
         public Aspose.Slides.FontSubstitutionInfo Current
         {

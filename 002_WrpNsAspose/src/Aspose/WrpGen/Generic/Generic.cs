@@ -67,72 +67,7 @@ namespace Aspose.WrpGen.Generic
 		}
 	}
 
-	static class PyApiList_A4A29720 /* System.Int32 */
-	{
 
-		const int mTypePyApiOffset = 15;
-
-		const int GetItemOffset = 0;
-
-		[UnmanagedFunctionPointer(CallingConvention.StdCall)]
-		unsafe delegate int GetItemDelegate(/*int*/System.IntPtr listId
-			, /*int*/int index
-			, /*int**/int* argOut_0
-		);
-		static Lazy<GetItemDelegate> GetItemField = new Lazy<GetItemDelegate>(() 
-			=> Interop.ExchangeHost.GetPyGenericCallback<GetItemDelegate>(mTypePyApiOffset, GetItemOffset));
-
-		/// <summary>
-		/// Reads one int by index. A nonzero status gives 0, so callers must check the status to
-		/// tell a failure from a stored zero.
-		/// </summary>
-		internal static unsafe int GetItem(IntPtr listId, int index, out int value)
-		{
-			int argOut_0 = 0;
-			var funcResult = GetItemField.Value(listId, index, &argOut_0);
-			if (funcResult == 0)
-			{
-				value = argOut_0;
-				return funcResult;
-			}
-			value = 0;
-			return funcResult;
-		}
-	}
-
-	static class PyApiList_A6D8D2A5 /* System.Char */
-	{
-
-		const int mTypePyApiOffset = 12;
-
-		const int GetItemOffset = 0;
-
-		[UnmanagedFunctionPointer(CallingConvention.StdCall)]
-		unsafe delegate int GetItemDelegate(/*int*/System.IntPtr listId
-			, /*int*/int index
-			, /*wchar16_t**/System.UInt16* argOut_0
-		);
-		static Lazy<GetItemDelegate> GetItemField = new Lazy<GetItemDelegate>(() 
-			=> Interop.ExchangeHost.GetPyGenericCallback<GetItemDelegate>(mTypePyApiOffset, GetItemOffset));
-
-		/// <summary>
-		/// Reads one UTF-16 code unit by index. A nonzero status gives '\0', and the status is
-		/// returned unchanged.
-		/// </summary>
-		internal static unsafe int GetItem(IntPtr listId, int index, out char value)
-		{
-			UInt16 argOut_0 = 0;
-			var funcResult = GetItemField.Value(listId, index, &argOut_0);
-			if (funcResult == 0)
-			{
-				// Every UInt16 value fits in a char, so this conversion never throws.
-				value = System.Convert.ToChar(argOut_0);
-				return funcResult;
-			}
-			value = '\0';
-			return funcResult;
-		}
-	}
 
 	static class PyApiList_B0CA1BE1 /* Aspose.Slides.ISensitivityLabel */
 	{
@@ -201,39 +136,6 @@ namespace Aspose.WrpGen.Generic
 		}
 	}
 
-	static class PyApiList_CBE911FC /* System.String */
-	{
-
-		const int mTypePyApiOffset = 17;
-
-		const int GetItemOffset = 0;
-
-		[UnmanagedFunctionPointer(CallingConvention.StdCall)]
-		unsafe delegate int GetItemDelegate(/*int*/System.IntPtr listId
-			, /*int*/int index
-			, /*python_String_t**/Interop.PyStringArg* argOut_0
-		);
-		static Lazy<GetItemDelegate> GetItemField = new Lazy<GetItemDelegate>(() 
-			=> Interop.ExchangeHost.GetPyGenericCallback<GetItemDelegate>(mTypePyApiOffset, GetItemOffset));
-
-		/// <summary>
-		/// Reads one string by index. A nonzero status gives null, and no reference is released for
-		/// list items.
-		/// </summary>
-		internal static unsafe int GetItem(IntPtr listId, int index, out string value)
-		{
-			Interop.PyStringArg argOut_0;
-			argOut_0 = default(Interop.PyStringArg);
-			var funcResult = GetItemField.Value(listId, index, &argOut_0);
-			if (funcResult == 0)
-      {
-        value = Interop.GenericMarshaler.ToString(&argOut_0);
-        return funcResult;
-			}
-      value = null;
-			return funcResult;
-		}
-	}
 
 	static class PyApiList_CCD332E7 /* Aspose.Slides.IGeometryPath */
 	{
@@ -334,87 +236,7 @@ namespace Aspose.WrpGen.Generic
 		}
 	}
 
-	static class PyApiList_FCB07591 /* System.Single */
-	{
 
-		const int mTypePyApiOffset = 16;
-
-		const int GetItemOffset = 0;
-
-		[UnmanagedFunctionPointer(CallingConvention.StdCall)]
-		unsafe delegate int GetItemDelegate(/*int*/System.IntPtr listId
-			, /*int*/int index
-			, /*float**/float* argOut_0
-		);
-		static Lazy<GetItemDelegate> GetItemField = new Lazy<GetItemDelegate>(() 
-			=> Interop.ExchangeHost.GetPyGenericCallback<GetItemDelegate>(mTypePyApiOffset, GetItemOffset));
-
-		/// <summary>
-		/// Reads one float by index. A nonzero status gives 0.0f.
-		/// </summary>
-		internal static unsafe int GetItem(IntPtr listId, int index, out float value)
-		{
-			float argOut_0 = 0.0f;
-			var funcResult = GetItemField.Value(listId, index, &argOut_0);
-			if (funcResult == 0)
-			{
-				value = argOut_0;
-				return funcResult;
-			}
-			value = 0.0f;
-			return funcResult;
-		}
-	}
-
-	static class PyApiSeq_1BA766B5 /* System.Double precached */
-	{
-
-		const int mTypePyApiOffset = 29;
-
-		const int GetItemOffset = 0;
-
-		[UnmanagedFunctionPointer(CallingConvention.StdCall)]
-		unsafe delegate int GetItemDelegate(/*int*/System.IntPtr listId
-			, /*int*/int index
-			, /*wo xPy_XDecRef:void***/IntPtr* item
-			, /*double**/double* argOut_0
-		);
-		static Lazy<GetItemDelegate> GetItemField = new Lazy<GetItemDelegate>(() 
-			=> Interop.ExchangeHost.GetPyGenericCallback<GetItemDelegate>(mTypePyApiOffset, GetItemOffset));
-
-		/// <summary>
-		/// Reads one double by index from a sequence. A nonzero status gives 0.0.
-		/// </summary>
-		internal static unsafe int GetItem(IntPtr listId, int index, out double value)
-		{
-			IntPtr item = IntPtr.Zero;
-      try
-      {
-  			double argOut_0 = 0.0;
-  			// The callback writes a reference into item alongside the value. That reference
-  			// belongs to this method and is dropped in finally.
-  			var funcResult = GetItemField.Value(listId, index, &item, &argOut_0);
-  			if (funcResult == 0)
-  			{
-  				value = argOut_0;
-  			}
-  			else
-  			{
-  				value = 0.0;
-  			}
-        return funcResult;
-			} finally
-      {
-        // Only a nonzero pointer is released. It stays zero if the callback never stored a
-        // reference, and releasing it on every path keeps a failed read or a throwing conversion
-        // from leaking it.
-        if (item != IntPtr.Zero)
-        {
-          Interop.ExchangeHost.PyXdecRef(item);
-        }
-      }
-		}
-	}
 
 	static class PyApiSeq_21C93DB7 /* Aspose.Slides.IDrawingGuide precached */
 	{
@@ -720,96 +542,7 @@ namespace Aspose.WrpGen.Generic
 		}
 	}
 
-	static class PyApiSeq_A4A29720 /* System.Int32 precached */
-	{
 
-		const int mTypePyApiOffset = 31;
-
-		const int GetItemOffset = 0;
-
-		[UnmanagedFunctionPointer(CallingConvention.StdCall)]
-		unsafe delegate int GetItemDelegate(/*int*/System.IntPtr listId
-			, /*int*/int index
-			, /*wo xPy_XDecRef:void***/IntPtr* item
-			, /*int**/int* argOut_0
-		);
-		static Lazy<GetItemDelegate> GetItemField = new Lazy<GetItemDelegate>(() 
-			=> Interop.ExchangeHost.GetPyGenericCallback<GetItemDelegate>(mTypePyApiOffset, GetItemOffset));
-
-		/// <summary>
-		/// Reads one int by index from a sequence. A nonzero status gives 0.
-		/// </summary>
-		internal static unsafe int GetItem(IntPtr listId, int index, out int value)
-		{
-			IntPtr item = IntPtr.Zero;
-      try
-      {
-  			int argOut_0 = 0;
-  			var funcResult = GetItemField.Value(listId, index, &item, &argOut_0);
-  			if (funcResult == 0)
-  			{
-  				value = argOut_0;
-  			}
-  			else
-  			{
-  				value = 0;
-  			}
-        return funcResult;
-			} finally
-      {
-        if (item != IntPtr.Zero)
-        {
-          Interop.ExchangeHost.PyXdecRef(item);
-        }
-      }
-		}
-	}
-
-	static class PyApiSeq_A6D8D2A5 /* System.Char precached */
-	{
-
-		const int mTypePyApiOffset = 28;
-
-		const int GetItemOffset = 0;
-
-		[UnmanagedFunctionPointer(CallingConvention.StdCall)]
-		unsafe delegate int GetItemDelegate(/*int*/System.IntPtr listId
-			, /*int*/int index
-			, /*wo xPy_XDecRef:void***/IntPtr* item
-			, /*wchar16_t**/System.UInt16* argOut_0
-		);
-		static Lazy<GetItemDelegate> GetItemField = new Lazy<GetItemDelegate>(() 
-			=> Interop.ExchangeHost.GetPyGenericCallback<GetItemDelegate>(mTypePyApiOffset, GetItemOffset));
-
-		/// <summary>
-		/// Reads one UTF-16 code unit by index. A nonzero status gives '\0'.
-		/// </summary>
-		internal static unsafe int GetItem(IntPtr listId, int index, out char value)
-		{
-			IntPtr item = IntPtr.Zero;
-      try
-      {
-  			UInt16 argOut_0 = 0;
-  			// All UInt16 values fit in a char, so Convert.ToChar cannot throw here.
-  			var funcResult = GetItemField.Value(listId, index, &item, &argOut_0);
-  			if (funcResult == 0)
-  			{
-  				value = System.Convert.ToChar(argOut_0);
-  			}
-  			else
-  			{
-  				value = '\0';
-  			}
-        return funcResult;
-			} finally
-      {
-        if (item != IntPtr.Zero)
-        {
-          Interop.ExchangeHost.PyXdecRef(item);
-        }
-      }
-		}
-	}
 
 	static class PyApiSeq_B0CA1BE1 /* Aspose.Slides.ISensitivityLabel precached */
 	{
@@ -904,50 +637,4 @@ namespace Aspose.WrpGen.Generic
 		}
 	}
 
-	static class PyApiSeq_CBE911FC /* System.String precached */
-	{
-
-		const int mTypePyApiOffset = 33;
-
-		const int GetItemOffset = 0;
-
-		[UnmanagedFunctionPointer(CallingConvention.StdCall)]
-		unsafe delegate int GetItemDelegate(/*int*/System.IntPtr listId
-			, /*int*/int index
-			, /*wo xPy_XDecRef:void***/IntPtr* item
-			, /*python_String_t**/Interop.PyStringArg* argOut_0
-		);
-		static Lazy<GetItemDelegate> GetItemField = new Lazy<GetItemDelegate>(() 
-			=> Interop.ExchangeHost.GetPyGenericCallback<GetItemDelegate>(mTypePyApiOffset, GetItemOffset));
-
-		/// <summary>
-		/// Reads one string by index. The conversion runs before finally releases the item
-		/// reference.
-		/// </summary>
-		internal static unsafe int GetItem(IntPtr listId, int index, out string value)
-		{
-			IntPtr item = IntPtr.Zero;
-      try
-      {
-  			Interop.PyStringArg argOut_0;
-  			argOut_0 = default(Interop.PyStringArg);
-  			var funcResult = GetItemField.Value(listId, index, &item, &argOut_0);
-  			if (funcResult == 0)
-        {
-          value = Interop.GenericMarshaler.ToString(&argOut_0);
-        }
-  			else
-        {
-  				value = null;
-        }
-        return funcResult;
-			} finally
-      {
-        if (item != IntPtr.Zero)
-        {
-          Interop.ExchangeHost.PyXdecRef(item);
-        }
-      }
-		}
-	}
 }

@@ -10,7 +10,7 @@ namespace Aspose.WrpGen.Generic
 {
     // Specialized Ref Types for Aspose.Slides.IHyperlinkContainer
     // Materialized as: WrpCntList_0F6CA684
-    internal sealed class WrpCntList_0F6CA684 : Aspose.PyGC.PyObjectHolder, System.Collections.Generic.IList<Aspose.Slides.IHyperlinkContainer>
+    internal sealed class WrpCntList_0F6CA684 : Aspose.WrpGen.Interop.PyObjectHolder, System.Collections.Generic.IList<Aspose.Slides.IHyperlinkContainer>
     {
         /// <summary>
         /// Asks the Python side for a fresh iterator over the wrapped list; a zero pointer means
@@ -236,7 +236,7 @@ namespace Aspose.WrpGen.Generic
     }
     // Specialized Ref Types for Aspose.Slides.PositionedString
     // Materialized as: WrpCntList_72758DE8
-    internal sealed class WrpCntList_72758DE8 : Aspose.PyGC.PyObjectHolder, System.Collections.Generic.IList<Aspose.Slides.PositionedString>
+    internal sealed class WrpCntList_72758DE8 : Aspose.WrpGen.Interop.PyObjectHolder, System.Collections.Generic.IList<Aspose.Slides.PositionedString>
     {
         /// <summary>
         /// Same contract as the list above: a zero pointer from the iterator callback is raised as
@@ -437,7 +437,7 @@ namespace Aspose.WrpGen.Generic
     }
     // Specialized Ref Types for Aspose.Slides.StringStringPair
     // Materialized as: WrpCntList_9D046B27
-    internal sealed class WrpCntList_9D046B27 : Aspose.PyGC.PyObjectHolder, System.Collections.Generic.IList<Aspose.Slides.StringStringPair>
+    internal sealed class WrpCntList_9D046B27 : Aspose.WrpGen.Interop.PyObjectHolder, System.Collections.Generic.IList<Aspose.Slides.StringStringPair>
     {
         /// <summary>
         /// A zero pointer from the iterator callback is raised as a failure.
@@ -636,7 +636,7 @@ namespace Aspose.WrpGen.Generic
     }
     // Specialized Ref Types for System.String
     // Materialized as: WrpCntList_B3A70401
-    internal sealed class WrpCntList_B3A70401 : Aspose.PyGC.PyObjectHolder, System.Collections.Generic.IList<System.String>
+    internal sealed class WrpCntList_B3A70401 : Aspose.WrpGen.Interop.PyObjectHolder, System.Collections.Generic.IList<System.String>
     {
         public IEnumerator<String> GetEnumerator()
         {

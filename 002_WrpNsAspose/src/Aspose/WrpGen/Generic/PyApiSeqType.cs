@@ -55,49 +55,6 @@ namespace Aspose.WrpGen.Generic
         unsafe private delegate int GetItemDelegate(nint listId, int index, void** item, VariantArg* argOut_0);
     }
 
-    internal static class PyApiSeq_FCB07591
-    {
-
-        private const int mTypePyApiOffset = 32;
-
-        private const int GetItemOffset = 0;
-
-        private static Lazy<GetItemDelegate> GetItemField = new Lazy<GetItemDelegate>(() => { return ExchangeHost.GetPyGenericCallback<GetItemDelegate>(mTypePyApiOffset, GetItemOffset); }, true);
-
-        /// <summary>
-        /// Same pattern as the other GetItem wrappers, but the callback writes a float directly, so
-        /// no variant conversion is needed; on failure the out value is 0.
-        /// </summary>
-        internal unsafe static int GetItem(nint listId, int index, out float value)
-        {
-            void* tmpSrcPtr = null;
-            try
-            {
-                float tmp = 0f;
-                int result = GetItemField.Value(listId, index, (void**)&tmpSrcPtr, &tmp);
-                if (result == 0)
-                {
-                    value = tmp;
-                }
-                else
-                {
-                    value = default(float);
-                }
-                return result;
-            }
-            finally
-            {
-                if (tmpSrcPtr != null)
-                {
-                    ExchangeHost.PyXdecRef(new IntPtr(tmpSrcPtr));
-                }
-            }
-        }
-
-        [System.Runtime.InteropServices.UnmanagedFunctionPointerAttribute(
-            System.Runtime.InteropServices.CallingConvention.StdCall)]
-        unsafe private delegate int GetItemDelegate(nint listId, int index, void** item, float* argOut_0);
-    }
 
     internal static class PyApiSeq_D72F2413
     {
@@ -205,65 +162,6 @@ namespace Aspose.WrpGen.Generic
                         (global::Aspose.Slides.StringStringPair)x) } }, true);
     }
 
-    public static class SiApiArray_1BA766B5
-    {
-
-        /// <summary>
-        /// Builds a new double array by reading each item of a host sequence; a negative length or
-        /// any failed item read turns the pending host error into an exception for origin.
-        /// </summary>
-        internal static double[] CreateArrayFromPySequence(nint obj,
-            PyExceptionOrigin origin)
-        {
-            int len = PyApiUcol.SequenceLength.Value(obj);
-            if (len < 0) throw PyExceptionFactory.FromOrigin(origin);
-            double[] result = new double[len];
-            for (int i = 0; i < len; ++i)
-            {
-                double item;
-                if (PyApiSeq_1BA766B5.GetItem(obj, i, out item) < 0) throw PyExceptionFactory.FromOrigin(origin);
-                result[i] = item;
-            }
-            return result;
-        }
-        internal static double[] CreateArrayFromPyList(nint obj,
-            PyExceptionOrigin origin)
-        {
-            int len = PyApiUcol.ListLength.Value(obj);
-            if (len < 0) throw PyExceptionFactory.FromOrigin(origin);
-            double[] result = new double[len];
-            for (int i = 0; i < len; ++i)
-            {
-                double item;
-                if (PyApiList_1BA766B5.GetItem(obj, i, out item) < 0) throw PyExceptionFactory.FromOrigin(origin);
-                result[i] = item;
-            }
-            return result;
-        }
-
-        /// <summary>
-        /// Interface arguments are already a .NET double array and are returned as is; host lists
-        /// and sequences are copied into a new array. Any other kind is not handled.
-        /// </summary>
-        internal unsafe static double[] ToProtoArray(VariantArg* arg, PyExceptionOrigin origin)
-        {
-            if (arg->Kind == VariantArgKind.Interface)
-                return (double[])GenericMarshaler.ToObjInstance(arg->Value);
-            if (arg->Kind == VariantArgKind.ObjectList)
-                return CreateArrayFromPyList(arg->Value, origin);
-            if (arg->Kind == VariantArgKind.ObjectSequence)
-                return CreateArrayFromPySequence(arg->Value, origin);
-            throw new NotImplementedException();
-        }
-
-        public static int btp_IsAssignable(nint arg_0)
-        {
-            var obj = GenericMarshaler.ToNotNullInstance(arg_0);
-            if (!(obj is double[])) return 0;
-            return 1;
-        }
-
-    }
 
     public static class SiApiArray_0CD08794
     {

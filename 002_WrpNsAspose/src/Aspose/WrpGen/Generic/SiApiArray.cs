@@ -12,178 +12,17 @@ namespace Aspose.WrpGen.Generic
     // Array Helper Functions
     // ========================================================================
 
-    /// <summary>
-    /// Array helper functions for specific types
-    /// </summary>
-    public static partial class SiApiArray_1C150A13
-    {
-        /// <summary>
-        /// Copies a Python sequence into a new array. A negative length or a failed item fetch
-        /// means a Python error is pending, and it is raised from origin. An empty sequence gives
-        /// an empty array.
-        /// </summary>
-        internal static Int32[] CreateArrayFromPySequence(IntPtr obj, PyExceptionOrigin origin)
-        {
-            var len = PyApiUcol.SequenceLength.Value(obj);
-            if (len < 0)
-                throw PyExceptionFactory.FromOrigin(origin);
 
-            var result = new Int32[len];
-            for (var i = 0; i < len; ++i)
-            {
-                Int32 item;
-                if (PyApiSeq_1C150A13.GetItem(obj, i, out item) < 0)
-                    throw PyExceptionFactory.FromOrigin(origin);
-                result[i] = item;
-            }
-            return result;
-        }
-    }
 
-    /// <summary>
-    /// Array helper functions for specific types
-    /// </summary>
-    public static partial class SiApiArray_1C150A13
-    {
-        /// <summary>
-        /// Same as the sequence variant but uses the list API. Any failed item aborts the whole
-        /// copy, so no partly filled array is returned.
-        /// </summary>
-        internal static Int32[] CreateArrayFromPyList(IntPtr obj, PyExceptionOrigin origin)
-        {
-            var len = PyApiUcol.ListLength.Value(obj);
-            if (len < 0)
-                throw PyExceptionFactory.FromOrigin(origin);
 
-            var result = new Int32[len];
-            for (var i = 0; i < len; ++i)
-            {
-                Int32 item;
-                if (PyApiList_1C150A13.GetItem(obj, i, out item) < 0)
-                    throw PyExceptionFactory.FromOrigin(origin);
-                result[i] = item;
-            }
-            return result;
-        }
-    }
-
-    /// <summary>
-    /// Array helper functions for specific types
-    /// </summary>
-    public static partial class SiApiArray_1C150A13
-    {
-        /// <summary>
-        /// Kind 0 is an existing managed array, used as it is without copying. Kind 2 is a Python
-        /// list and kind 3 is any other sequence, and both are copied. Other kinds are not
-        /// supported.
-        /// </summary>
-        internal static unsafe Int32[] ToProtoArray(VariantArg* arg, PyExceptionOrigin origin)
-        {
-            if (arg->Kind == 0)
-                return (Int32[])GenericMarshaler.ToObjInstance(arg->Value);
-            if (arg->Kind == 2)
-                return CreateArrayFromPyList(arg->Value, origin);
-            if (arg->Kind == 3)
-                return CreateArrayFromPySequence(arg->Value, origin);
-            throw new NotImplementedException();
-        }
-    }
-
-    /// <summary>
-    /// Array helper functions for specific types
-    /// </summary>
-    public static partial class SiApiArray_1C150A13
-    {
-        /// <summary>
-        /// Returns 1 only when the wrapped object is exactly an Int32[].
-        /// </summary>
-        public static int btp_IsAssignable(IntPtr iarg_0)
-        {
-            var var0 = GenericMarshaler.ToNotNullInstance(iarg_0);
-            var var_is_correct_type = var0 is global::System.Int32[];
-            return (var_is_correct_type ? 1 : 0);
-        }
-    }
 
     // ========================================================================
     // Array Helper Functions
     // ========================================================================
 
-    /// <summary>
-    /// Array helper functions for specific types
-    /// </summary>
-    public static partial class SiApiArray_23DE84C0
-    {
-        internal static Double[] CreateArrayFromPySequence(IntPtr obj, PyExceptionOrigin origin)
-        {
-            var len = PyApiUcol.SequenceLength.Value(obj);
-            if (len < 0)
-                throw PyExceptionFactory.FromOrigin(origin);
 
-            var result = new Double[len];
-            for (var i = 0; i < len; ++i)
-            {
-                Double item;
-                if (PyApiSeq_23DE84C0.GetItem(obj, i, out item) < 0)
-                    throw PyExceptionFactory.FromOrigin(origin);
-                result[i] = item;
-            }
-            return result;
-        }
-    }
 
-    /// <summary>
-    /// Array helper functions for specific types
-    /// </summary>
-    public static partial class SiApiArray_23DE84C0
-    {
-        internal static Double[] CreateArrayFromPyList(IntPtr obj, PyExceptionOrigin origin)
-        {
-            var len = PyApiUcol.ListLength.Value(obj);
-            if (len < 0)
-                throw PyExceptionFactory.FromOrigin(origin);
 
-            var result = new Double[len];
-            for (var i = 0; i < len; ++i)
-            {
-                Double item;
-                if (PyApiList_23DE84C0.GetItem(obj, i, out item) < 0)
-                    throw PyExceptionFactory.FromOrigin(origin);
-                result[i] = item;
-            }
-            return result;
-        }
-    }
-
-    /// <summary>
-    /// Array helper functions for specific types
-    /// </summary>
-    public static partial class SiApiArray_23DE84C0
-    {
-        internal static unsafe Double[] ToProtoArray(VariantArg* arg, PyExceptionOrigin origin)
-        {
-            if (arg->Kind == 0)
-                return (Double[])GenericMarshaler.ToObjInstance(arg->Value);
-            if (arg->Kind == 2)
-                return CreateArrayFromPyList(arg->Value, origin);
-            if (arg->Kind == 3)
-                return CreateArrayFromPySequence(arg->Value, origin);
-            throw new NotImplementedException();
-        }
-    }
-
-    /// <summary>
-    /// Array helper functions for specific types
-    /// </summary>
-    public static partial class SiApiArray_23DE84C0
-    {
-        public static int btp_IsAssignable(IntPtr iarg_0)
-        {
-            var var0 = GenericMarshaler.ToNotNullInstance(iarg_0);
-            var var_is_correct_type = var0 is global::System.Double[];
-            return (var_is_correct_type ? 1 : 0);
-        }
-    }
 
     // ========================================================================
     // Array Helper Functions

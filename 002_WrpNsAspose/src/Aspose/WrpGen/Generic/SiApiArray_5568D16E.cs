@@ -6,7 +6,6 @@ using Aspose.Slides;
 using Aspose.Slides.Unpublished;
 using Aspose.WrpGen.Interop;
 using Aspose.PyGC.WrpValueTypes;
-using Aspose.WrpGen.Api5BC5BD5D;
 using System.Collections.Generic;
 
 namespace Aspose.WrpGen.Generic

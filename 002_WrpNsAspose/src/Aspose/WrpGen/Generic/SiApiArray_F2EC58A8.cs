@@ -3,7 +3,6 @@ namespace Aspose.WrpGen.Generic
 {
 using System;
 using System.Runtime.InteropServices;
-using ErrorMessages = Aspose.WrpGen.Interop.ErrorMessages;
 
 /// <summary>
 /// Exposes an IShapeElement[] held behind a GCHandle to the scripting host as a sequence. Each

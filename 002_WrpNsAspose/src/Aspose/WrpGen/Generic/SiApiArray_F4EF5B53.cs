@@ -3,7 +3,6 @@ namespace Aspose.WrpGen.Generic
 {
 using System;
 using System.Runtime.InteropServices;
-using ErrorMessages = Aspose.WrpGen.Interop.ErrorMessages;
 
 /// <summary>
 /// Exposes an IInkTrace[] held behind a GCHandle as a host sequence. Every entry point turns

@@ -3,10 +3,7 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.Runtime.InteropServices;
-using Aspose.PyGC.WrpException;
-using Aspose.PyGC.WrpObject;
 using Aspose.PyGC.WrpValueTypes;
-using PythonContext = Aspose.WrpGen.Interop.PythonContext;
 using static Aspose.WrpGen.Interop.GenericMarshaler;
 using static Aspose.WrpGen.Interop.PyExceptionFactory;
 namespace Aspose.WrpGen.Generic

@@ -5,7 +5,6 @@ using System.Runtime.InteropServices;
 using Aspose.WrpGen;
 using Aspose.WrpGen.Interop;
 using Aspose.PyGC;
-using Aspose.WrpGen.Cpython;
 
 namespace Aspose.WrpGen.Generic
 {

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Runtime.InteropServices;
 using Aspose.WrpGen.Interop;
-using SM = Aspose.Python.Marshaling;
 
 namespace Aspose.WrpGen.Generic {
     public static class SiApiEnumerable_E74219A4 {

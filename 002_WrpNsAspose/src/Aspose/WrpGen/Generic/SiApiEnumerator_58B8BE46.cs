@@ -2,7 +2,6 @@ using System;
 using System.Runtime.InteropServices;
 using System.Collections.Generic;
 
-using Aspose.PyGC.Int;
 using Aspose.WrpGen.Interop;
 using Aspose.Slides;
 

@@ -3,7 +3,6 @@ using System.Runtime.InteropServices;
 using System.Collections.Generic;
 
 using Aspose.PyGC;
-using Aspose.PyGC.Int;
 using Aspose.WrpGen.Interop;
 using Aspose.Slides;
 

@@ -1,6 +1,5 @@
 using Aspose.PyGC;
 using Aspose.PyGC.WrpValueTypes;
-using Aspose.WrpGen.Api.Internal;
 using Aspose.WrpGen.Generic;
 using Aspose.WrpGen.Interop;
 using System;

@@ -10,7 +10,7 @@ namespace GarvaLin.WrpNs_Slides.WrpNs_Ink
     /// <summary>
     ///     Aspose.PyGC: Defines an ink brush.
     /// </summary>
-    internal class RwpCs_IInkBrus_D691BBC5: Aspose.PyGC.PyObjectHolder, global::Aspose.Slides.Ink.IInkBrush
+    internal class RwpCs_IInkBrus_D691BBC5: Aspose.WrpGen.Interop.PyObjectHolder, global::Aspose.Slides.Ink.IInkBrush
     {
         /// <summary>
         /// Gets or sets the color.

@@ -10,7 +10,7 @@ namespace GarvaLin.WrpNs_Slides.WrpNs_Ink
     /// <summary>
     ///     Aspose.PyGC: Defines an ink trace.
     /// </summary>
-    internal class RwpCs_IInkTrac_018B21AC: Aspose.PyGC.PyObjectHolder, global::Aspose.Slides.Ink.IInkTrace
+    internal class RwpCs_IInkTrac_018B21AC: Aspose.WrpGen.Interop.PyObjectHolder, global::Aspose.Slides.Ink.IInkTrace
     {
         /// <summary>
         /// Gets the brush.

@@ -33,7 +33,7 @@ namespace WrpNs_Aspose.WrpNs_Slides.WrpNs_AI
     /// External.
     /// </summary>
     internal class RwpCs_IAIWebCl_B5389285 
-        : global::Aspose.PyGC.PyObjectHolder
+        : global::Aspose.WrpGen.Interop.PyObjectHolder
         , global::Aspose.Slides.AI.IAIWebClient
     { 
         public RwpCs_IAIWebCl_B5389285(
@@ -86,7 +86,7 @@ namespace WrpNs_Aspose.WrpNs_Slides.WrpNs_AI
     /// External.
     /// </summary>
     internal class RwpCs_IAIConve_69D32439 
-        : global::Aspose.PyGC.PyObjectHolder
+        : global::Aspose.WrpGen.Interop.PyObjectHolder
         , global::Aspose.Slides.AI.IAIConversation
     { 
         public RwpCs_IAIConve_69D32439(

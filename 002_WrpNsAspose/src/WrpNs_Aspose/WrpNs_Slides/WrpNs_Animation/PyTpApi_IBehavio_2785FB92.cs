@@ -1,15 +1,7 @@
 using System;
 using System.Runtime.InteropServices;
 using System.Linq.Expressions;
-using Aspose.WrpGen.Marshaling;
 using Aspose.WrpGen.Interop;
-using Aspose.WrpGen.SErgo;
-using Aspose.WrpGen.SErgo.Typing;
-using Aspose.WrpGen.SErgo.Symbolic;
-using Aspose.WrpGen.Abstract;
-using Aspose.WrpGen.Projecting;
-using Aspose.WrpGen.Collections;
-using Aspose.WrpGen.Interop.OpNum;
 using Aspose.Slides.Animation;
 using WrpNs_Aspose.WrpNs_Slides.WrpNs_Animation;
 using Aspose.PyGC;

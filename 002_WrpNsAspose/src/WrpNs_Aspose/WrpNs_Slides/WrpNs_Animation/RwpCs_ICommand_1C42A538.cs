@@ -15,7 +15,7 @@ namespace WrpNs_Aspose.WrpNs_Slides.WrpNs_Animation
 	/// PyObjId. Each accessor follows one pattern: native call, status check, then conversion of
 	/// the result. Any status other than 1 is treated as failure.
 	/// </summary>
-	class RwpCs_ICommand_1C42A538 : Aspose.PyGC.PyObjectHolder, Aspose.Slides.Animation.ICommandEffect, Aspose.Slides.Animation.IBehavior
+	class RwpCs_ICommand_1C42A538 : Aspose.WrpGen.Interop.PyObjectHolder, Aspose.Slides.Animation.ICommandEffect, Aspose.Slides.Animation.IBehavior
 	{
 		public unsafe Aspose.Slides.Animation.CommandEffectType Type
 		{

@@ -15,7 +15,7 @@ namespace WrpNs_Aspose.WrpNs_Slides.WrpNs_Animation
 	/// call must return status 1. Any other status raises the callback error, and the exception
 	/// slot is released in finally either way.
 	/// </summary>
-	class RwpCs_IEffect_333E631A : Aspose.PyGC.PyObjectHolder, Aspose.Slides.Animation.IEffect
+	class RwpCs_IEffect_333E631A : Aspose.WrpGen.Interop.PyObjectHolder, Aspose.Slides.Animation.IEffect
 	{
 		public unsafe Aspose.Slides.Animation.ISequence Sequence
 		{

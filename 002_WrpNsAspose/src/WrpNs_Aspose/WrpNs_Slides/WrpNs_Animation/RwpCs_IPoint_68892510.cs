@@ -7,7 +7,7 @@ namespace WrpNs_Aspose.WrpNs_Slides.WrpNs_Animation
     /// forwards to a callback in the Python type's table, keyed by this holder's object id, and
     /// treats any return code other than 1 as failure.
     /// </summary>
-    internal class RwpCs_IPoint_68892510 : Aspose.PyGC.PyObjectHolder, Aspose.Slides.Animation.IPoint
+    internal class RwpCs_IPoint_68892510 : Aspose.WrpGen.Interop.PyObjectHolder, Aspose.Slides.Animation.IPoint
     {
         public unsafe float Time
         {

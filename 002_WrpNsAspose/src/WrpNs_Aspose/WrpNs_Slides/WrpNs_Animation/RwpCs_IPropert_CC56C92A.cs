@@ -7,7 +7,7 @@ namespace WrpNs_Aspose.WrpNs_Slides.WrpNs_Animation
     /// String, enum and collection members each cross the interop boundary on every access; nothing
     /// is cached on this side.
     /// </summary>
-    internal class RwpCs_IPropert_CC56C92A : Aspose.PyGC.PyObjectHolder, Aspose.Slides.Animation.IPropertyEffect, Aspose.Slides.Animation.IBehavior
+    internal class RwpCs_IPropert_CC56C92A : Aspose.WrpGen.Interop.PyObjectHolder, Aspose.Slides.Animation.IPropertyEffect, Aspose.Slides.Animation.IBehavior
     {
         public unsafe string From
         {

@@ -6,7 +6,7 @@ namespace WrpNs_Aspose.WrpNs_Slides.WrpNs_Animation
     /// Adapter for a Python object implementing a rotation effect plus the behavior interface.
     /// Angles cross as plain floats, with no unit or range conversion on this side.
     /// </summary>
-    internal class RwpCs_IRotatio_7F2AC151 : Aspose.PyGC.PyObjectHolder, Aspose.Slides.Animation.IRotationEffect, Aspose.Slides.Animation.IBehavior
+    internal class RwpCs_IRotatio_7F2AC151 : Aspose.WrpGen.Interop.PyObjectHolder, Aspose.Slides.Animation.IRotationEffect, Aspose.Slides.Animation.IBehavior
     {
         public unsafe float From
         {

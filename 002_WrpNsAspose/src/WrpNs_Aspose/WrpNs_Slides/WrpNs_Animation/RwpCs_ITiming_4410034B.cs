@@ -5,7 +5,7 @@ using Aspose.Slides.Animation;
 namespace WrpNs_Aspose.WrpNs_Slides.WrpNs_Animation
 {
     /// <summary>An interface for managing the current animation. </summary>
-    internal class RwpCs_ITiming_4410034B : Aspose.PyGC.PyObjectHolder, Aspose.Slides.Animation.ITiming
+    internal class RwpCs_ITiming_4410034B : Aspose.WrpGen.Interop.PyObjectHolder, Aspose.Slides.Animation.ITiming
     {
         /// <summary>Indicates time, in seconds, to speed up the animation at the start of the effect. </summary>
         public unsafe float Accelerate

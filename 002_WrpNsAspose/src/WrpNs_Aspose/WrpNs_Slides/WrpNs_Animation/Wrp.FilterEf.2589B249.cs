@@ -1,7 +1,6 @@
 namespace WrpNs_Aspose.WrpNs_Slides.WrpNs_Animation
 {
     using ParSwigSupportNs = Aspose.WrpGen.Interop;
-    using FileSupportNs = Aspose.WrpGen.File;
     using SlidesNs = Aspose.Slides;
     using AnimationNs = Aspose.Slides.Animation;
     using System;

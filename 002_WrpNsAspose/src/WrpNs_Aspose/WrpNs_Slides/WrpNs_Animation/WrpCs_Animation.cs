@@ -158,7 +158,7 @@ internal class RwpCs_IFilterE_0B594006 : PyObjectHolder, IFilterEffect, IBehavio
 		}
 	}
 
-	public unsafe NullableBool Accumulate
+	public unsafe Aspose.Slides.NullableBool Accumulate
 	{
 		get
 		{
@@ -835,7 +835,7 @@ internal class RwpCs_IMotionE_6D1CF6C3 : PyObjectHolder, IMotionEffect, IBehavio
 		}
 	}
 
-	public unsafe NullableBool Accumulate
+	public unsafe Aspose.Slides.NullableBool Accumulate
 	{
 		get
 		{

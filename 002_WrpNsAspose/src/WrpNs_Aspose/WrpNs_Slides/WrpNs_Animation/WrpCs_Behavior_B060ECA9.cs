@@ -1,6 +1,5 @@
 using System;
 using System.Linq.Expressions;
-using Aspose.WrpGen.Runtime;
 using Aspose.WrpGen.Interop;
 
 namespace WrpNs_Aspose.WrpNs_Slides.WrpNs_Animation

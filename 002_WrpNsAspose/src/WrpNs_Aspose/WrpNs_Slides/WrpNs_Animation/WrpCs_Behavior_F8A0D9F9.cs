@@ -2,7 +2,6 @@ using System;
 using System.Runtime.InteropServices;
 using System.Linq;
 using System.Linq.Expressions;
-using Aspose.WrpGen.Runtime;
 using Aspose.WrpGen.Interop;
 using Aspose.WrpGen.Generic;
 

@@ -3,8 +3,6 @@ using System;
 using Slides = Aspose.Slides;
 
 using Aspose.WrpGen.Interop;
-using Aspose.WrpGen.Interop.Basic.PyStd;
-using Aspose.WrpGen.Interop.Basic.PyDotNetSys;
 
 namespace WrpNs_Aspose.WrpNs_Slides.WrpNs_Animation {
     /// <summary>

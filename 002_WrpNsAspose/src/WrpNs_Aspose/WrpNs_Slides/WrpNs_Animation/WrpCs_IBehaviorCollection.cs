@@ -4,8 +4,6 @@ using System.Runtime.InteropServices;
 using Slides = Aspose.Slides;
 
 using Aspose.WrpGen.Interop;
-using Aspose.WrpGen.Interop.Basic.PyStd;
-using Aspose.WrpGen.Interop.Basic.PyDotNetSys;
 
 namespace WrpNs_Aspose.WrpNs_Slides.WrpNs_Animation {
     

@@ -2,7 +2,6 @@ using System;
 using System.Collections;
 using Aspose.Slides.Animation;
 using Aspose.WrpGen.Interop;
-using Aspose.WrpGen.Cs;
 
 namespace WrpNs_Aspose.WrpNs_Slides.WrpNs_Animation
 {

@@ -1,7 +1,6 @@
 using System;
 using Aspose.Slides.Animation;
 using Aspose.WrpGen.Interop;
-using Aspose.WrpGen.Cs;
 
 namespace WrpNs_Aspose.WrpNs_Slides.WrpNs_Animation
 {

@@ -3,9 +3,6 @@ namespace WrpNs_Aspose.WrpNs_Slides.WrpNs_Charts
     using System;
     using System.Runtime.InteropServices;
     using Aspose.WrpGen.Interop;
-    using AxWrap = Aspose.WrpGen.Interop.GenericAxWrap.Init;
-    using WrpAccess = Aspose.WrpGen.Interop.GenericAxWrap.AutoComAccess;
-    using WrpExts = Aspose.WrpGen.Interop.GenericMarshaler.Exts;
 
     /// <summary>
     /// Exposes the fill, line and effect of IAxisFormat to the host. Unlike Format, there is no

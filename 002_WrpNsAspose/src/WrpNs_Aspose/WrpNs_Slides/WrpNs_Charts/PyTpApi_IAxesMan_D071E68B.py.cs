@@ -2,7 +2,6 @@ using System;
 using System.Runtime.ExceptionServices;
 using System.Runtime.InteropServices;
 using Aspose.WrpGen.Interop;
-using Aspose.WrpGen.Interop.LifetimeExpert.Providers;
 
 #pragma warning disable 108,169,414,649
 

@@ -5,7 +5,6 @@ namespace WrpNs_Aspose.WrpNs_Slides.WrpNs_Charts
     using System;
     using System.Runtime.InteropServices;
     using Aspose.WrpGen.Interop;
-    using ArgLib = Aspose.WrpGen.Interop.ArgsMarshalLib;
     
     /// <summary>
     /// Holds one lazily bound native callback per plot-area member, each fetched from ExchangeHost

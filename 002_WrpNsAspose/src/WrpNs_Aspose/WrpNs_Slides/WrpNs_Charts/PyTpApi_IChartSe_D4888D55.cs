@@ -1,7 +1,6 @@
 using Aspose.WrpGen.Interop;
 using System;
 using System.Runtime.InteropServices;
-using Aspose.Json;
 namespace WrpNs_Aspose.WrpNs_Slides.WrpNs_Charts
 {
     /// <summary>

@@ -3,7 +3,6 @@ using System.Runtime.InteropServices;
 
 // Import main proxying types - used implicitly by generated code
 using Aspose.WrpGen.Interop;
-using Aspose.WrpGen.Interop.RawDispatchHost;
 
 // Import C# mentioned types - used implicitly by generated code
 using Aspose.Slides.Charts;

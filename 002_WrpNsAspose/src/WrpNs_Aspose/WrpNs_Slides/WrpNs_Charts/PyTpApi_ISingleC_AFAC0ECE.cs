@@ -1,7 +1,6 @@
 #pragma warning disable 108 // new keyword hiding
 #pragma warning disable 114 // new keyword hiding
 namespace WrpNs_Aspose.WrpNs_Slides.WrpNs_Charts {
-  using static Aspose.WrpGen.Interop.InternalHelperUnsafe;
 
   /// <summary>
   /// Holds lazily resolved host entry points for a single-cell chart value. Each Lazy is built with

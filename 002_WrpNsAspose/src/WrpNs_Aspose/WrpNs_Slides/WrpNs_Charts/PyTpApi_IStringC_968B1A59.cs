@@ -1,7 +1,6 @@
 #pragma warning disable 108 // new keyword hiding
 #pragma warning disable 114 // new keyword hiding
 namespace WrpNs_Aspose.WrpNs_Slides.WrpNs_Charts {
-  using static Aspose.WrpGen.Interop.InternalHelperUnsafe;
 
   /// <summary>
   /// Entry points for a multi-cell string chart value, numbered 4075 to 4087 in declaration order.

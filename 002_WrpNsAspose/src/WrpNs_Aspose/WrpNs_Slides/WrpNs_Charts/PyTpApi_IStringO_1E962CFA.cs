@@ -1,7 +1,6 @@
 #pragma warning disable 108 // new keyword hiding
 #pragma warning disable 114 // new keyword hiding
 namespace WrpNs_Aspose.WrpNs_Slides.WrpNs_Charts {
-  using static Aspose.WrpGen.Interop.InternalHelperUnsafe;
 
   /// <summary>
   /// Entry points for a value that can be a string or a number, numbered 4088 to 4100 in

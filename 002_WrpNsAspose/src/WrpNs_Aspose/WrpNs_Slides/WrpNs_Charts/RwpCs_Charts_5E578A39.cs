@@ -10,7 +10,7 @@ namespace WrpNs_Aspose.WrpNs_Slides.WrpNs_Charts
     /// keyed by PyObjId and keeps no state on the .NET side, so each read returns the current
     /// Python value.
     /// </summary>
-    internal class RwpCs_ILegend_AD4F0E1D : global::Aspose.PyGC.PyObjectHolder, DCts_Charts_12AAEB96::ILegend
+    internal class RwpCs_ILegend_AD4F0E1D : global::Aspose.WrpGen.Interop.PyObjectHolder, DCts_Charts_12AAEB96::ILegend
     {
         public unsafe bool Overlay
         {
@@ -465,7 +465,7 @@ namespace WrpNs_Aspose.WrpNs_Slides.WrpNs_Charts
     /// Wraps a chart marker held in the Python runtime, using the same one-callback-per-access
     /// pattern as the legend wrapper.
     /// </summary>
-    internal class RwpCs_IMarker_4E4BB1EC : global::Aspose.PyGC.PyObjectHolder, DCts_Charts_12AAEB96::IMarker
+    internal class RwpCs_IMarker_4E4BB1EC : global::Aspose.WrpGen.Interop.PyObjectHolder, DCts_Charts_12AAEB96::IMarker
     {
         public unsafe DCts_Charts_12AAEB96::MarkerStyleType Symbol
         {
@@ -555,7 +555,7 @@ namespace WrpNs_Aspose.WrpNs_Slides.WrpNs_Charts
     /// Wraps a chart value that spans several cells. Its setters marshal .NET objects into the
     /// Python runtime, so they must track who owns each converted argument.
     /// </summary>
-    internal class RwpCs_IMultipl_9D005E1A : global::Aspose.PyGC.PyObjectHolder, DCts_Charts_12AAEB96::IMultipleCellChartValue
+    internal class RwpCs_IMultipl_9D005E1A : global::Aspose.WrpGen.Interop.PyObjectHolder, DCts_Charts_12AAEB96::IMultipleCellChartValue
     {
         public unsafe DCts_Charts_12AAEB96::IChartCellCollection AsCells
         {

@@ -7,7 +7,7 @@ namespace WrpNs_Aspose.WrpNs_Slides.WrpNs_Charts
     /// Wraps a host-side layout object; each property asks the host for the current value on every
     /// read, so nothing is cached.
     /// </summary>
-    internal class RwpCs_IActualL_185B5D9B : Aspose.PyGC.PyObjectHolder, Aspose.Slides.Charts.IActualLayout
+    internal class RwpCs_IActualL_185B5D9B : Aspose.WrpGen.Interop.PyObjectHolder, Aspose.Slides.Charts.IActualLayout
     {
         public unsafe float ActualX
         {

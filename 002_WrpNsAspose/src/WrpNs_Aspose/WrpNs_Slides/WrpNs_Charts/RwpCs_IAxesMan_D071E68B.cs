@@ -7,7 +7,7 @@ namespace WrpNs_Aspose.WrpNs_Slides.WrpNs_Charts
     /// Exposes the chart's axes from a host object; each read makes a fresh call and returns the
     /// axis converted from the host value.
     /// </summary>
-    internal class RwpCs_IAxesMan_D071E68B : Aspose.PyGC.PyObjectHolder, Aspose.Slides.Charts.IAxesManager
+    internal class RwpCs_IAxesMan_D071E68B : Aspose.WrpGen.Interop.PyObjectHolder, Aspose.Slides.Charts.IAxesManager
     {
         public unsafe Aspose.Slides.Charts.IAxis HorizontalAxis
         {

@@ -7,7 +7,7 @@ namespace WrpNs_Aspose.WrpNs_Slides.WrpNs_Charts
     /// Formatting for an axis; fill, line and effect each come from the host and are converted to
     /// the matching interface on every read.
     /// </summary>
-    internal class RwpCs_IAxisFor_4402532D : Aspose.PyGC.PyObjectHolder, Aspose.Slides.Charts.IAxisFormat
+    internal class RwpCs_IAxisFor_4402532D : Aspose.WrpGen.Interop.PyObjectHolder, Aspose.Slides.Charts.IAxisFormat
     {
         public unsafe Aspose.Slides.IFillFormat Fill
         {

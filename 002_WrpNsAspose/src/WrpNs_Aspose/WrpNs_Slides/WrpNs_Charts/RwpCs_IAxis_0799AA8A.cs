@@ -10,7 +10,7 @@ namespace WrpNs_Aspose.WrpNs_Slides.WrpNs_Charts
     /// implements IFormattedTextContainer, IChartComponent, ISlideComponent and
     /// IPresentationComponent, and those members follow the same pattern.
     /// </summary>
-    internal class RwpCs_IAxis_0799AA8A : Aspose.PyGC.PyObjectHolder, Aspose.Slides.Charts.IAxis, Aspose.Slides.Charts.IFormattedTextContainer, Aspose.Slides.Charts.IChartComponent, Aspose.Slides.ISlideComponent, Aspose.Slides.IPresentationComponent
+    internal class RwpCs_IAxis_0799AA8A : Aspose.WrpGen.Interop.PyObjectHolder, Aspose.Slides.Charts.IAxis, Aspose.Slides.Charts.IFormattedTextContainer, Aspose.Slides.Charts.IChartComponent, Aspose.Slides.ISlideComponent, Aspose.Slides.IPresentationComponent
     {
         // Functions
         public unsafe void SetCategoryAxisTypeAutomatically() 

@@ -1,8 +1,6 @@
 using System;
 using Aspose.PyGC;
 using Aspose.Slides.Charts;
-using WrpNs_Aspose.WrpNs_Slides.WrpNs_Collections;
-using WrpNs_Aspose.WrpNs_Slides.WrpNs_Core;
 using WrpNs_Aspose.WrpNs_Slides.WrpNs_Export;
 using WrpNs_Aspose.WrpNs_Slides.WrpNs_Theme;
 using Aspose.Slides;

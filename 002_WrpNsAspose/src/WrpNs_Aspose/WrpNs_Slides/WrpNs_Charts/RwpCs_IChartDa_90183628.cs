@@ -6,7 +6,7 @@ namespace WrpNs_Aspose.WrpNs_Slides.WrpNs_Charts
     /// <summary>
     /// Adapter exposing a Python-side object as IChartData; members forward to Python callbacks.
     /// </summary>
-    internal class RwpCs_IChartDa_90183628 : global::Aspose.PyGC.PyObjectHolder, global::Aspose.Slides.Charts.IChartData
+    internal class RwpCs_IChartDa_90183628 : global::Aspose.WrpGen.Interop.PyObjectHolder, global::Aspose.Slides.Charts.IChartData
     {
         public unsafe global::System.IO.Stream ReadWorkbookStream()
         {

@@ -6,7 +6,7 @@ namespace WrpNs_Aspose.WrpNs_Slides.WrpNs_Charts
     /// <summary>
     /// Adapter exposing a Python-side object as IChartDataWorkbook.
     /// </summary>
-    internal class RwpCs_IChartDa_B8F53154 : global::Aspose.PyGC.PyObjectHolder, global::Aspose.Slides.Charts.IChartDataWorkbook
+    internal class RwpCs_IChartDa_B8F53154 : global::Aspose.WrpGen.Interop.PyObjectHolder, global::Aspose.Slides.Charts.IChartDataWorkbook
     {
         public unsafe void CalculateFormulas()
         {

@@ -7,7 +7,7 @@ namespace WrpNs_Aspose.WrpNs_Slides.WrpNs_Charts
     /// Adapter exposing a Python-side object as IChartDataPointLevel; each member forwards to the
     /// Python callback and converts the result back.
     /// </summary>
-    internal class RwpCs_IChartDa_D235E5F3 : global::Aspose.PyGC.PyObjectHolder, global::Aspose.Slides.Charts.IChartDataPointLevel
+    internal class RwpCs_IChartDa_D235E5F3 : global::Aspose.WrpGen.Interop.PyObjectHolder, global::Aspose.Slides.Charts.IChartDataPointLevel
     {
         public unsafe global::Aspose.Slides.Charts.IFormat Format
         {

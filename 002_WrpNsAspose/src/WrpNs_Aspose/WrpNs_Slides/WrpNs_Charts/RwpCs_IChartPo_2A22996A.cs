@@ -3,11 +3,7 @@ using Aspose.PyGC;
 
 using Aspose.WrpGen.Interop;
 
-using Aspose.WrpGen.PreUtilCs.Diag;
-using Aspose.WrpGen.PreUtilCs.ArrApi;
 
-using Rwp_AllTypesPtrArrW = Aspose.WrpGen.Interop.AllTypesArrWrapper<System.IntPtr>;
-using Rwp_AllTypesVarArrW = Aspose.WrpGen.Interop.AllTypesArrWrapper<Aspose.WrpGen.Interop.VariantArg>;
 
 using WrpNs_Aspose.WrpNs_Slides.WrpNs_Charts;
 
@@ -18,19 +14,14 @@ namespace WrpNs_Aspose.WrpNs_Slides.WrpNs_Charts
 	using Aspose.Slides.Charts;
 
 	using IBasePortionFormat = Aspose.Slides.IBasePortionFormat;
-	using RwpCs_IBasePor_FB778870 = WrpNs_Aspose.WrpNs_Slides.RwpCs_IBasePortio_79F96328;
 
 	using ILineFormat = Aspose.Slides.ILineFormat;
-	using RwpCs_ILineFor_D11072B2 = WrpNs_Aspose.WrpNs_Slides.RwpCs_ILineFormat_BD152AE4;
 
 	using IFillFormat = Aspose.Slides.IFillFormat;
-	using RwpCs_IFillFor_28CB2324 = WrpNs_Aspose.WrpNs_Slides.RwpCs_IFillFormat_F220C4F6;
 
 	using IEffectFormat = Aspose.Slides.IEffectFormat;
-	using RwpCs_IEffectF_30EC1548 = WrpNs_Aspose.WrpNs_Slides.RwpCs_IEffectForma_BE28C1A9;
 
 	using IColorFormat = Aspose.Slides.IColorFormat;
-	using RwpCs_IColorFo_1A87B65B = WrpNs_Aspose.WrpNs_Slides.RwpCs_IColorFormat_EB81F86A;
 
 	using NullableBool = Aspose.Slides.NullableBool;
 	using TextUnderlineType = Aspose.Slides.TextUnderlineType;
@@ -38,7 +29,6 @@ namespace WrpNs_Aspose.WrpNs_Slides.WrpNs_Charts
 	using TextStrikethroughType = Aspose.Slides.TextStrikethroughType;
 
 	using IFontData = Aspose.Slides.IFontData;
-	using RwpCs_IFontDat_D7D115E2 = WrpNs_Aspose.WrpNs_Slides.RwpCs_IFontData_94915BCB;
 
 
 

@@ -5,7 +5,6 @@ using Aspose.Slides.Collections;
 using Aspose.Slides.Export;
 using Aspose.Slides.Spreadsheet;
 using Aspose.Slides.Util;
-using WrpNs_Aspose.WrpNs_Slides.WrpNs_Collections;
 using WrpNs_Aspose.WrpNs_Slides.WrpNs_Export;
 using WrpNs_Aspose.WrpNs_Slides.WrpNs_Util;
 using Aspose.WrpGen.Interop;

@@ -7,7 +7,7 @@ namespace WrpNs_Aspose.WrpNs_Slides.WrpNs_Charts
     /// the component interfaces that it inherits from. Every member forwards through PyObjId to the
     /// callback table in PyTpApi_IChartSe_D4888D55, so the class itself keeps no state.
     /// </summary>
-    internal class RwpCs_IChartSe_D4888D55 : Aspose.PyGC.PyObjectHolder, Aspose.Slides.Charts.IChartSeriesGroup, Aspose.Slides.Charts.IChartComponent, Aspose.Slides.ISlideComponent, Aspose.Slides.IPresentationComponent
+    internal class RwpCs_IChartSe_D4888D55 : Aspose.WrpGen.Interop.PyObjectHolder, Aspose.Slides.Charts.IChartSeriesGroup, Aspose.Slides.Charts.IChartComponent, Aspose.Slides.ISlideComponent, Aspose.Slides.IPresentationComponent
     {
         /// <summary>
         /// Every member follows one pattern. The callback writes its result through a pointer and
@@ -90,7 +90,7 @@ namespace WrpNs_Aspose.WrpNs_Slides.WrpNs_Charts
     /// This class presents a chart text format held by the Python host as IChartTextFormat,
     /// forwarding each member through PyTpApi_IChartTe_56B39B9C.
     /// </summary>
-    internal class RwpCs_IChartTe_56B39B9C : Aspose.PyGC.PyObjectHolder, Aspose.Slides.Charts.IChartTextFormat
+    internal class RwpCs_IChartTe_56B39B9C : Aspose.WrpGen.Interop.PyObjectHolder, Aspose.Slides.Charts.IChartTextFormat
     {
         /// <summary>
         /// The argument is converted before the callback so a conversion failure is never mistaken

@@ -9,7 +9,6 @@ using WrpNs_Aspose.WrpNs_Slides;
 using WrpNs_Aspose.WrpNs_Slides.WrpNs_Charts;
 
 using Aspose.WrpGen.Interop;
-using Aspose.WrpGen.Interop.StaticMarshalers;
 
 
 namespace WrpNs_Aspose.WrpNs_Slides.WrpNs_Charts {

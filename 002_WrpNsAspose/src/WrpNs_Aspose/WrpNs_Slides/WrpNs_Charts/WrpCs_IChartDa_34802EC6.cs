@@ -3,9 +3,7 @@ using WrpNs_Aspose.WrpNs_Slides.WrpNs_Charts;
 using WrpNs_Aspose.WrpNs_Slides;
 using Aspose.Slides.Charts;
 using Aspose.Slides;
-using WrpNs_Aspose.WrpNs_Cells;
 using WrpNs_Aspose;
-using ClassLibrary_InterProc4Net;
 using Aspose.WrpGen.Interop;
 
 namespace WrpNs_Aspose.WrpNs_Slides.WrpNs_Charts

@@ -1,6 +1,5 @@
 using System;
 using Aspose.WrpGen.Interop;
-using Aspose.WrpGen.Interop.Proto;
 using Aspose.Slides;
 using Aspose.Slides.Charts;
 

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using Aspose.WrpGen.Interop;
-using Aspose.WrpGen.Interop.Proto;
 using Aspose.Slides;
 using Aspose.Slides.Charts;
 

@@ -3,13 +3,6 @@ namespace WrpNs_Aspose.WrpNs_Slides.WrpNs_Charts
 	using System;
 	using System.Runtime.InteropServices;
 	using System.Diagnostics.CodeAnalysis;
-	using RwpCs_Aspose.RwpCs_Slides;
-	using RwpCs_Aspose.RwpCs_Slides.RwpCs_DataModel;
-	using RwpCs_Aspose.RwpCs_Slides.RwpCs_Export;
-	using RwpCs_Aspose.RwpCs_Slides.RwpCs_Charts;
-	using RwpCs_Aspose.RwpCs_Slides.RwpCs_SlideComponents;
-	using RwpCs_Aspose.RwpCs_Slides.Rwp_Util;
-	using RwpCs_System.RwpCs_Drawing;
 	using Aspose.WrpGen.Interop;
 
 	/// <summary>

@@ -2,11 +2,7 @@ using System;
 using Aspose;
 using Aspose.Slides;
 using Aspose.Slides.Charts;
-using Aspose.SlidesPython;
 using System.Runtime.InteropServices;
-using Aspose.ComIops.System;
-using Aspose.ComIops.Aspose.Slides;
-using Aspose.ComIops.Aspose.Slides.Charts;
 using Aspose.WrpGen.Interop;
 
 namespace WrpNs_Aspose.WrpNs_Slides.WrpNs_Charts

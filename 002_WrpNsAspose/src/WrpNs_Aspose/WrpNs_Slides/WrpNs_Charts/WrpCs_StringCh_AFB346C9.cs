@@ -1,4 +1,3 @@
-using RwpNs_Aspose.RwpNs_Slides.RwpNs_Charts;
 using System;
 using Aspose.WrpGen.Interop;
 

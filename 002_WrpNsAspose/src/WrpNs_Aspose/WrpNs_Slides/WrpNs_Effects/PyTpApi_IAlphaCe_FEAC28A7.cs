@@ -5,11 +5,6 @@ using System.Runtime.InteropServices;
 using SD = System.Drawing;
 
 using P3_InteropServices = Aspose.WrpGen.Interop;
-using GWNS = Aspose.WrpGen.Interop.IronPythonWrapperSupport;
-using GWNS_VDMHelpers = Aspose.WrpGen.Interop.IronPythonWrapperSupport.VectorDictionMapHelpers;
-using GWNS_DualGenWrapperSupport = Aspose.WrpGen.Interop.IronPythonWrapperSupport.DualGenWrapperSupport;
-using GWNS_FacadeObj = Aspose.WrpGen.Interop.IronPythonWrapperSupport.FacadeObjects;
-using WpfRawCast = Aspose.WrpGen.Interop.IronPythonWrapperSupport.WpfRawCast;
 
 namespace WrpNs_Aspose.WrpNs_Slides.WrpNs_Effects
 {

@@ -2,14 +2,10 @@ using System;
 using Aspose.Slides.Effects;
 using Aspose.WrpGen.Interop;
 using static Aspose.WrpGen.Interop.VariantArg;
-using static Aspose.WrpGen.Interop.AutoPtrArg;
 
 using static Aspose.WrpGen.Interop.ExchangeHost;
 using static Aspose.WrpGen.Interop.GenericMarshaler;
-using static Aspose.WrpGen.Interop.PrimitiveMarshaler;
 using static Aspose.WrpGen.Interop.DowncastMarshaler;
-using static Aspose.WrpGen.Interop.InterfaceMarshaler;
-using static Aspose.WrpGen.Interop.EnumMarshaler;
 using static Aspose.WrpGen.Interop.PyExceptionFactory;
 
 #pragma warning disable CA1416

@@ -4,22 +4,11 @@ using Aspose.Slides;
 using Aspose.Slides.Effects;
 using Aspose.WrpGen.Interop;
 using static Aspose.WrpGen.Interop.VariantArg;
-using static Aspose.WrpGen.Interop.AutoPtrArg;
 
 #pragma warning disable CA1416
 using static Aspose.WrpGen.Interop.ExchangeHost;
 using static Aspose.WrpGen.Interop.GenericMarshaler;
-using static Aspose.WrpGen.Interop.PrimitiveMarshaler;
 using static Aspose.WrpGen.Interop.DowncastMarshaler;
-using static Aspose.WrpGen.Interop.GeneralMarshaler;
-using static Aspose.WrpGen.Interop.InterfaceMarshaler;
-using static Aspose.WrpGen.Interop.PrimitiveArrayMarshaler;
-using static Aspose.WrpGen.Interop.GeneralArrayMarshaler;
-using static Aspose.WrpGen.Interop.TupleMarshaler;
-using static Aspose.WrpGen.Interop.DelegateMarshaler;
-using static Aspose.WrpGen.Interop.StructMarshaler;
-using static Aspose.WrpGen.Interop.EnumMarshaler;
-using static Aspose.WrpGen.Interop.ExceptionMarshaler;
 using static Aspose.WrpGen.Interop.PyExceptionFactory;
 
 #pragma warning disable CA1416

@@ -21,7 +21,7 @@ namespace WrpNs_Aspose.WrpNs_Slides.WrpNs_Effects
 /// Adapter that exposes a Python-side colour replacement effect as the library's IColorReplace
 /// interface. Every call goes through a native callback on the held Python object id.
 /// </summary>
-internal unsafe class RwpCs_IColorRe_ADBAC137 : PyObjectHolder, global::Aspose.Slides.Effects.IColorReplace
+internal unsafe class RwpCs_IColorRe_ADBAC137 : Aspose.WrpGen.Interop.PyObjectHolder, global::Aspose.Slides.Effects.IColorReplace
 {
 public global::Aspose.Slides.Effects.IColorReplaceEffectiveData GetEffective()
 {

@@ -20,7 +20,7 @@ namespace WrpNs_Aspose.WrpNs_Slides.WrpNs_Effects
 /// Adapter that exposes a Python-side duotone effect as IDuotone. Each member makes one callback
 /// and releases the returned reference in finally.
 /// </summary>
-internal unsafe class RwpCs_IDuotone_7A40D220 : PyObjectHolder, global::Aspose.Slides.Effects.IDuotone
+internal unsafe class RwpCs_IDuotone_7A40D220 : Aspose.WrpGen.Interop.PyObjectHolder, global::Aspose.Slides.Effects.IDuotone
 {
 public global::Aspose.Slides.Effects.IDuotoneEffectiveData GetEffective()
 {

@@ -21,7 +21,7 @@ namespace WrpNs_Aspose.WrpNs_Slides.WrpNs_Effects
 /// Read-only adapter for duotone effective data. The colours come back as plain values rather than
 /// wrapped objects.
 /// </summary>
-internal unsafe class RwpCs_IDuotone_8727A78E : PyObjectHolder, global::Aspose.Slides.Effects.IDuotoneEffectiveData
+internal unsafe class RwpCs_IDuotone_8727A78E : Aspose.WrpGen.Interop.PyObjectHolder, global::Aspose.Slides.Effects.IDuotoneEffectiveData
 {
 public global::System.Drawing.Color Color1
 {

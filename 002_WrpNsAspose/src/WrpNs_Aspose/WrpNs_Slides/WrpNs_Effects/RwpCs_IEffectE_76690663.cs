@@ -18,7 +18,7 @@ namespace WrpNs_Aspose.WrpNs_Slides.WrpNs_Effects
 /// Marker adapter with no members of its own. It exists so the other classes have a concrete
 /// wrapper type when they return the IEffectEffectiveData base view.
 /// </summary>
-internal class RwpCs_IEffectE_76690663 : PyObjectHolder, global::Aspose.Slides.Effects.IEffectEffectiveData
+internal class RwpCs_IEffectE_76690663 : Aspose.WrpGen.Interop.PyObjectHolder, global::Aspose.Slides.Effects.IEffectEffectiveData
 {
 }
 }

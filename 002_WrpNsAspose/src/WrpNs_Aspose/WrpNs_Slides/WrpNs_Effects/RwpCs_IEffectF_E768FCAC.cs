@@ -20,7 +20,7 @@ namespace WrpNs_Aspose.WrpNs_Slides.WrpNs_Effects
 /// Adapter that exposes a Python-side effect factory as IEffectFactory. Each Create method calls
 /// its own callback and wraps whatever the Python side returns.
 /// </summary>
-internal unsafe class RwpCs_IEffectF_E768FCAC : PyObjectHolder, global::Aspose.Slides.Effects.IEffectFactory
+internal unsafe class RwpCs_IEffectF_E768FCAC : Aspose.WrpGen.Interop.PyObjectHolder, global::Aspose.Slides.Effects.IEffectFactory
 {
 /// <summary>
 /// Every call asks the Python side to create an object. Whether the result is new or shared is

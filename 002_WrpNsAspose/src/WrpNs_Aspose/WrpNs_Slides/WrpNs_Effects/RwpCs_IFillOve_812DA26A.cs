@@ -20,7 +20,7 @@ namespace WrpNs_Aspose.WrpNs_Slides.WrpNs_Effects
 /// Adapter that exposes a Python-side fill overlay as IFillOverlay. It supports reading and writing
 /// the blend mode.
 /// </summary>
-internal unsafe class RwpCs_IFillOve_812DA26A : PyObjectHolder, global::Aspose.Slides.Effects.IFillOverlay
+internal unsafe class RwpCs_IFillOve_812DA26A : Aspose.WrpGen.Interop.PyObjectHolder, global::Aspose.Slides.Effects.IFillOverlay
 {
 public global::Aspose.Slides.Effects.IFillOverlayEffectiveData GetEffective()
 {

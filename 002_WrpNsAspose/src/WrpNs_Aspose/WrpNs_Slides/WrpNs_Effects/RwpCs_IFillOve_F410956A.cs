@@ -20,7 +20,7 @@ namespace WrpNs_Aspose.WrpNs_Slides.WrpNs_Effects
 /// Read-only adapter for fill overlay effective data. Unlike the editable overlay, it has no Blend
 /// setter.
 /// </summary>
-internal unsafe class RwpCs_IFillOve_F410956A : PyObjectHolder, global::Aspose.Slides.Effects.IFillOverlayEffectiveData
+internal unsafe class RwpCs_IFillOve_F410956A : Aspose.WrpGen.Interop.PyObjectHolder, global::Aspose.Slides.Effects.IFillOverlayEffectiveData
 {
 public global::Aspose.Slides.FillBlendMode Blend
 {

@@ -21,7 +21,7 @@ namespace WrpNs_Aspose.WrpNs_Slides.WrpNs_Effects
 /// Read-only adapter for glow effective data: a radius, a colour by value, and the base
 /// effective-data view.
 /// </summary>
-internal unsafe class RwpCs_IGlowEff_F283CAF1 : PyObjectHolder, global::Aspose.Slides.Effects.IGlowEffectiveData
+internal unsafe class RwpCs_IGlowEff_F283CAF1 : Aspose.WrpGen.Interop.PyObjectHolder, global::Aspose.Slides.Effects.IGlowEffectiveData
 {
 public double Radius
 {

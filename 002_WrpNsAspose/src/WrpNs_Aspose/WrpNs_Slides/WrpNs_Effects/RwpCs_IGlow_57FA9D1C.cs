@@ -21,7 +21,7 @@ namespace WrpNs_Aspose.WrpNs_Slides.WrpNs_Effects
 /// Adapter that exposes a Python-side glow as IGlow. The radius can be read and written, and the
 /// colour is returned as a live format wrapper.
 /// </summary>
-internal unsafe class RwpCs_IGlow_57FA9D1C : PyObjectHolder, global::Aspose.Slides.Effects.IGlow
+internal unsafe class RwpCs_IGlow_57FA9D1C : Aspose.WrpGen.Interop.PyObjectHolder, global::Aspose.Slides.Effects.IGlow
 {
 public global::Aspose.Slides.Effects.IGlowEffectiveData GetEffective()
 {

@@ -20,7 +20,7 @@ namespace WrpNs_Aspose.WrpNs_Slides.WrpNs_Effects
 /// Adapter for greyscale effective data. It carries no values of its own, only the base
 /// effective-data view.
 /// </summary>
-internal unsafe class RwpCs_IGraySca_140A9117 : PyObjectHolder, global::Aspose.Slides.Effects.IGrayScaleEffectiveData
+internal unsafe class RwpCs_IGraySca_140A9117 : Aspose.WrpGen.Interop.PyObjectHolder, global::Aspose.Slides.Effects.IGrayScaleEffectiveData
 {
 public global::Aspose.Slides.Effects.IEffectEffectiveData AsIEffectEffectiveData
 {

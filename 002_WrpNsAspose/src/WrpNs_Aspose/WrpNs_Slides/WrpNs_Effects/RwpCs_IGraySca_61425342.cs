@@ -8,7 +8,7 @@ namespace WrpNs_Aspose.WrpNs_Slides.WrpNs_Effects
     /// Adapter that lets a scripting-side object stand behind IGrayScale; every member forwards
     /// through a native callback keyed by PyObjId.
     /// </summary>
-    class RwpCs_IGraySca_61425342 : PyObjectHolder ,
+    class RwpCs_IGraySca_61425342 : Aspose.WrpGen.Interop.PyObjectHolder ,
         Aspose.Slides.Effects.IGrayScale
     {
 

@@ -8,7 +8,7 @@ namespace WrpNs_Aspose.WrpNs_Slides.WrpNs_Effects
     /// Adapter for IHSLEffectiveData; each float property is read fresh through the callback,
     /// nothing is cached on this side.
     /// </summary>
-    class RwpCs_IHSLEffe_CE7C7636 : PyObjectHolder ,
+    class RwpCs_IHSLEffe_CE7C7636 : Aspose.WrpGen.Interop.PyObjectHolder ,
         Aspose.Slides.Effects.IHSLEffectiveData
     {
 

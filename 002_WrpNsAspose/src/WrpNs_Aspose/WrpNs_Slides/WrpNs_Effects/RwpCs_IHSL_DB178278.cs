@@ -7,7 +7,7 @@ namespace WrpNs_Aspose.WrpNs_Slides.WrpNs_Effects
     /// <summary>
     /// Adapter that lets a scripting-side object stand behind IHSL.
     /// </summary>
-    class RwpCs_IHSL_DB178278 : PyObjectHolder ,
+    class RwpCs_IHSL_DB178278 : Aspose.WrpGen.Interop.PyObjectHolder ,
         Aspose.Slides.Effects.IHSL
     {
 

@@ -7,7 +7,7 @@ namespace WrpNs_Aspose.WrpNs_Slides.WrpNs_Effects
     /// Marker adapter with no members, used as the wrap target whenever an effect is viewed as
     /// IImageTransformOperation.
     /// </summary>
-    class RwpCs_IImageTr_0A314D69 : PyObjectHolder ,
+    class RwpCs_IImageTr_0A314D69 : Aspose.WrpGen.Interop.PyObjectHolder ,
         Aspose.Slides.Effects.IImageTransformOperation
     {}
 }

@@ -8,7 +8,7 @@ namespace WrpNs_Aspose.WrpNs_Slides.WrpNs_Effects
     /// Adapter for IImageTransformOperationFactory; each Create method forwards its arguments to a
     /// callback and wraps the new effect.
     /// </summary>
-    class RwpCs_IImageTr_76A3B3EA : PyObjectHolder ,
+    class RwpCs_IImageTr_76A3B3EA : Aspose.WrpGen.Interop.PyObjectHolder ,
         Aspose.Slides.Effects.IImageTransformOperationFactory
     {
 

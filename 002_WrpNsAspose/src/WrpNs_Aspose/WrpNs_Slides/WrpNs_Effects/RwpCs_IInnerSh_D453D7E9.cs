@@ -8,7 +8,7 @@ namespace WrpNs_Aspose.WrpNs_Slides.WrpNs_Effects
     /// Adapter that lets a scripting-side object stand behind IInnerShadow; getters and setters
     /// both go through callbacks, nothing is cached.
     /// </summary>
-    class RwpCs_IInnerSh_D453D7E9 : PyObjectHolder ,
+    class RwpCs_IInnerSh_D453D7E9 : Aspose.WrpGen.Interop.PyObjectHolder ,
         Aspose.Slides.Effects.IInnerShadow
     {
 

@@ -1,5 +1,4 @@
 using Aspose.Slides.Effects;
-using Aspose.WrpGen.InteropIF;
 using System;
 
 namespace WrpNs_Aspose.WrpNs_Slides.WrpNs_Effects {
@@ -8,7 +7,7 @@ namespace WrpNs_Aspose.WrpNs_Slides.WrpNs_Effects {
     /// runtime object identified by PyObjId and keeps no cached copy, so two reads can differ if
     /// the runtime object changes between them.
     /// </summary>
-    internal class RwpCs_IInnerSh_F96CC9A7 : Aspose.PyGC.PyObjectHolder, Aspose.Slides.Effects.IInnerShadowEffectiveData, Aspose.Slides.Effects.IEffectEffectiveData {
+    internal class RwpCs_IInnerSh_F96CC9A7 : Aspose.WrpGen.Interop.PyObjectHolder, Aspose.Slides.Effects.IInnerShadowEffectiveData, Aspose.Slides.Effects.IEffectEffectiveData {
         public unsafe double BlurRadius {
             get {
                 // The status buffer starts at zero so that the finally block always has a defined

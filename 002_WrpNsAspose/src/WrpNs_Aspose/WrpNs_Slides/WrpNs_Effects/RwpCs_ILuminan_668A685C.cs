@@ -1,5 +1,4 @@
 using Aspose.Slides.Effects;
-using Aspose.WrpGen.InteropIF;
 using System;
 
 namespace WrpNs_Aspose.WrpNs_Slides.WrpNs_Effects {
@@ -7,7 +6,7 @@ namespace WrpNs_Aspose.WrpNs_Slides.WrpNs_Effects {
     /// Wraps a brightness/contrast transform. Only the effective values can be read, and they come
     /// through GetEffective.
     /// </summary>
-    internal class RwpCs_ILuminan_668A685C : Aspose.PyGC.PyObjectHolder, Aspose.Slides.Effects.ILuminance, Aspose.Slides.Effects.IImageTransformOperation, Aspose.Slides.IAccessiblePVIObject<Aspose.Slides.Effects.ILuminanceEffectiveData> {
+    internal class RwpCs_ILuminan_668A685C : Aspose.WrpGen.Interop.PyObjectHolder, Aspose.Slides.Effects.ILuminance, Aspose.Slides.Effects.IImageTransformOperation, Aspose.Slides.IAccessiblePVIObject<Aspose.Slides.Effects.ILuminanceEffectiveData> {
         /// <summary>
         /// Each call asks the runtime for a fresh effective-data object and wraps it. The result is
         /// not cached, so repeated calls return separate wrappers.

@@ -1,5 +1,4 @@
 using Aspose.Slides.Effects;
-using Aspose.WrpGen.InteropIF;
 using System;
 
 namespace WrpNs_Aspose.WrpNs_Slides.WrpNs_Effects {
@@ -7,7 +6,7 @@ namespace WrpNs_Aspose.WrpNs_Slides.WrpNs_Effects {
     /// Read-only effective brightness and contrast. Every getter calls the runtime and throws if
     /// the status is not Success.
     /// </summary>
-    internal class RwpCs_ILuminan_9B3A1D74 : Aspose.PyGC.PyObjectHolder, Aspose.Slides.Effects.ILuminanceEffectiveData, Aspose.Slides.Effects.IEffectEffectiveData {
+    internal class RwpCs_ILuminan_9B3A1D74 : Aspose.WrpGen.Interop.PyObjectHolder, Aspose.Slides.Effects.ILuminanceEffectiveData, Aspose.Slides.Effects.IEffectEffectiveData {
         public unsafe float Brightness {
             get {
                 var _status_buffer = System.IntPtr.Zero;

@@ -1,6 +1,5 @@
 using Aspose.Slides;
 using Aspose.Slides.Effects;
-using Aspose.WrpGen.InteropIF;
 
 namespace WrpNs_Aspose.WrpNs_Slides.WrpNs_Effects {
     /// <summary>
@@ -8,7 +7,7 @@ namespace WrpNs_Aspose.WrpNs_Slides.WrpNs_Effects {
     /// non-Success status throws. A value changed by one setter is already applied when a later
     /// setter fails, because there is no rollback.
     /// </summary>
-    internal class RwpCs_IOuterSh_93D5B7D5 : Aspose.PyGC.PyObjectHolder, Aspose.Slides.Effects.IOuterShadow, Aspose.Slides.Effects.IImageTransformOperation, Aspose.Slides.IAccessiblePVIObject<Aspose.Slides.Effects.IOuterShadowEffectiveData> {
+    internal class RwpCs_IOuterSh_93D5B7D5 : Aspose.WrpGen.Interop.PyObjectHolder, Aspose.Slides.Effects.IOuterShadow, Aspose.Slides.Effects.IImageTransformOperation, Aspose.Slides.IAccessiblePVIObject<Aspose.Slides.Effects.IOuterShadowEffectiveData> {
         /// <summary>
         /// Returns a new wrapper over the runtime's effective outer-shadow data on every call. The
         /// result is not cached.

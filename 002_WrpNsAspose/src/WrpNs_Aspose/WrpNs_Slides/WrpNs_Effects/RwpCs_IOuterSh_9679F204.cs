@@ -1,13 +1,12 @@
 using Aspose.Slides;
 using Aspose.Slides.Effects;
-using Aspose.WrpGen.InteropIF;
 
 namespace WrpNs_Aspose.WrpNs_Slides.WrpNs_Effects {
     /// <summary>
     /// Read-only snapshot view of the effective outer shadow. It mirrors the getters of the
     /// editable shadow, but it exposes ShadowColor as a Color value and has no setters.
     /// </summary>
-    internal class RwpCs_IOuterSh_9679F204 : Aspose.PyGC.PyObjectHolder, Aspose.Slides.Effects.IOuterShadowEffectiveData, Aspose.Slides.Effects.IEffectEffectiveData {
+    internal class RwpCs_IOuterSh_9679F204 : Aspose.WrpGen.Interop.PyObjectHolder, Aspose.Slides.Effects.IOuterShadowEffectiveData, Aspose.Slides.Effects.IEffectEffectiveData {
         public unsafe double BlurRadius {
             get {
                 var _status_buffer = System.IntPtr.Zero;

@@ -1,12 +1,11 @@
 using Aspose.Slides.Effects;
-using Aspose.WrpGen.InteropIF;
 
 namespace WrpNs_Aspose.WrpNs_Slides.WrpNs_Effects {
     /// <summary>
     /// Read-only effective data for a preset shadow. It exposes no blur, skew or scale values, only
     /// direction, distance, colour and the preset kind.
     /// </summary>
-    internal class RwpCs_IPresetS_3A327F0D : Aspose.PyGC.PyObjectHolder, Aspose.Slides.Effects.IPresetShadowEffectiveData, Aspose.Slides.Effects.IEffectEffectiveData {
+    internal class RwpCs_IPresetS_3A327F0D : Aspose.WrpGen.Interop.PyObjectHolder, Aspose.Slides.Effects.IPresetShadowEffectiveData, Aspose.Slides.Effects.IEffectEffectiveData {
         public unsafe float Direction {
             get {
                 var _status_buffer = System.IntPtr.Zero;

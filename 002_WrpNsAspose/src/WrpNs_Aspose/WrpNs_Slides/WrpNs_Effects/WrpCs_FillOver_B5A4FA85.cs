@@ -4,7 +4,6 @@ using System;
 using System.Runtime.CompilerServices;
 
 using Aspose.WrpGen.Interop;
-using static Aspose.WrpGen.Interop.InteropHelpers;
 
 namespace WrpNs_Aspose.WrpNs_Slides.WrpNs_Effects
 {

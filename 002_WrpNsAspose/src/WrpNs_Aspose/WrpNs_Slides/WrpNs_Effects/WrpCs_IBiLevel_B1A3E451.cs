@@ -2,7 +2,6 @@ using System;
 using Aspose.WrpGen.Interop;
 using Aspose.Slides.Effects;
 using IBiLevelEffectiveData = Aspose.Slides.Effects.IBiLevelEffectiveData;
-using IImageTransformOperation = Aspose.Slides.IImageTransformOperation;
 namespace WrpNs_Aspose.WrpNs_Slides.WrpNs_Effects {
   /// <summary>
   /// Callbacks over IBiLevel; the effective-value call goes through

@@ -2,7 +2,6 @@ using System;
 using System.Runtime.InteropServices;
 using Aspose.WrpGen.Interop;
 using Aspose.Slides.Effects;
-using IImageTransformOperation = Aspose.Slides.IImageTransformOperation;
 using IBlurEffectiveData = Aspose.Slides.Effects.IBlurEffectiveData;
 using IBlur = Aspose.Slides.Effects.IBlur;
 namespace WrpNs_Aspose.WrpNs_Slides.WrpNs_Effects {

@@ -4,8 +4,6 @@ using Aspose;
 using Aspose.Slides;
 using Aspose.WrpGen.Interop;
 using Aspose.WrpGen.Generic;
-using Aspose.WrpGen.Meta;
-using Aspose.WrpGen.Test;
 using Aspose.Slides.Effects;
 using Aspose.Slides.FHeaderFooter;
 namespace WrpNs_Aspose.WrpNs_Slides.WrpNs_Effects

@@ -3,7 +3,6 @@ using System.Runtime.InteropServices;
 using System.Runtime.CompilerServices;
 using Aspose.Slides.Effects;
 using Aspose.WrpGen.Interop;
-using RwpCs_IImageTr_76A3B3EA = Aspose.WrpGen.Interop.GenericMarshaler.ReadOnlyClass<global::Aspose.Slides.Effects.IImageTransformOperationFactory>;
 
 namespace WrpNs_Aspose.WrpNs_Slides.WrpNs_Effects
 {

@@ -7,10 +7,8 @@ using IPresetWAlphaT102 = Aspose.Slides.Effects.IPresetShadowEffectiveData;
 using IPresetWAlphaT3 = Aspose.Slides.Effects.IPresetShadow;
 using IPresetWAlphaT3s = Aspose.Slides.IAccessiblePVIObject<Aspose.Slides.Effects.IPresetShadowEffectiveData>;
 using IPresetWAlphaT68 = Aspose.Slides.IPresentationComponent;
-using IPresetWAlphaT274s = Aspose.WrpGen.Interop.UnboxedImmutableInstanceArg<Aspose.Slides.PresetShadowType>;
 using IPresetWAlphaT178 = Aspose.Slides.Effects.IImageTransformOperation;
 using IPresetWAlphaT409 = Aspose.Slides.RectangleAlignment;
-using IPresetWAlphaT409s = Aspose.WrpGen.Interop.UnboxedImmutableInstanceArg<Aspose.Slides.RectangleAlignment>;
 
 namespace WrpNs_Aspose.WrpNs_Slides.WrpNs_Effects
 {

@@ -9,7 +9,6 @@ using IReflecWAlphaT30 = Aspose.Slides.IAccessiblePVIObject<Aspose.Slides.Effect
 using IReflecWAlphaT68 = Aspose.Slides.IPresentationComponent;
 using IReflecWAlphaT178 = Aspose.Slides.Effects.IImageTransformOperation;
 using IReflecWAlphaT409 = Aspose.Slides.RectangleAlignment;
-using IReflecWAlphaT409s = Aspose.WrpGen.Interop.UnboxedImmutableInstanceArg<Aspose.Slides.RectangleAlignment>;
 
 namespace WrpNs_Aspose.WrpNs_Slides.WrpNs_Effects
 {

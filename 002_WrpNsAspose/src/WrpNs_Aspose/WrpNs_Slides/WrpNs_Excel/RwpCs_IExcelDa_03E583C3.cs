@@ -6,7 +6,7 @@ namespace WrpNs_Aspose.WrpNs_Slides.WrpNs_Excel
     /// Presents a Python workbook object as an IExcelDataWorkbook; every member forwards to a
     /// callback using the Python object id held by the base class.
     /// </summary>
-    internal class RwpCs_IExcelDa_03E583C3 : Aspose.PyGC.PyObjectHolder,
+    internal class RwpCs_IExcelDa_03E583C3 : Aspose.WrpGen.Interop.PyObjectHolder,
     Aspose.Slides.Excel.IExcelDataWorkbook
     {
         public unsafe System.Collections.ObjectModel.ReadOnlyCollection<Aspose.Slides.Excel.IExcelDataCell> GetCells(string parg_0, bool parg_1)

@@ -4,7 +4,7 @@ namespace WrpNs_Aspose.WrpNs_Slides.WrpNs_Excel
     /// Presents a Python cell object as an IExcelDataCell; each property read calls into Python, so
     /// repeated reads make repeated calls and are never cached.
     /// </summary>
-    internal class RwpCs_IExcelDa_D57D6D32 : Aspose.PyGC.PyObjectHolder,
+    internal class RwpCs_IExcelDa_D57D6D32 : Aspose.WrpGen.Interop.PyObjectHolder,
     Aspose.Slides.Excel.IExcelDataCell
     {
         public unsafe object Value

@@ -7,7 +7,7 @@ namespace WrpNs_Aspose.WrpNs_Slides.WrpNs_Export
     /// <summary>
     /// Wrapper class for Aspose.Slides.Export.ISVGOptions.
     /// </summary>
-    internal class RwpCs_ISVGOpti_5683EA63 : Aspose.PyGC.PyObjectHolder, RealNs::ISVGOptions, RealNs::ISaveOptions
+    internal class RwpCs_ISVGOpti_5683EA63 : Aspose.WrpGen.Interop.PyObjectHolder, RealNs::ISVGOptions, RealNs::ISaveOptions
     {
         /// <summary>
         /// Gets and sets the VectorizeText property.

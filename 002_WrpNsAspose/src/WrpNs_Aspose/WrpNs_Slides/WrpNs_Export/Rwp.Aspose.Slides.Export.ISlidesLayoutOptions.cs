@@ -5,7 +5,7 @@ namespace WrpNs_Aspose.WrpNs_Slides.WrpNs_Export
     /// <summary>
     /// Wrapper class for Aspose.Slides.Export.ISlidesLayoutOptions.
     /// </summary>
-    internal class RwpCs_ISlidesL_B24F01A0 : Aspose.PyGC.PyObjectHolder, RealNs::ISlidesLayoutOptions
+    internal class RwpCs_ISlidesL_B24F01A0 : Aspose.WrpGen.Interop.PyObjectHolder, RealNs::ISlidesLayoutOptions
     {
         /// <summary>
         /// Initialization.

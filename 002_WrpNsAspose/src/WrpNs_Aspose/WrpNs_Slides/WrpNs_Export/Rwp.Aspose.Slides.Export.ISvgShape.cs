@@ -7,7 +7,7 @@ namespace WrpNs_Aspose.WrpNs_Slides.WrpNs_Export
     /// <summary>
     /// Wrapper class for Aspose.Slides.Export.ISvgShape.
     /// </summary>
-    internal class RwpCs_ISvgShap_194ACD89 : Aspose.PyGC.PyObjectHolder, RealNs::ISvgShape
+    internal class RwpCs_ISvgShap_194ACD89 : Aspose.WrpGen.Interop.PyObjectHolder, RealNs::ISvgShape
     {
         /// <summary>
         /// Invokes the SetEventHandler method.

@@ -7,7 +7,7 @@ namespace WrpNs_Aspose.WrpNs_Slides.WrpNs_Export
     /// <summary>
     /// Wrapper class for Aspose.Slides.Export.ISvgShapeFormattingController.
     /// </summary>
-    internal class RwpCs_ISvgShap_52E4812E : Aspose.PyGC.PyObjectHolder, RealNs::ISvgShapeFormattingController
+    internal class RwpCs_ISvgShap_52E4812E : Aspose.WrpGen.Interop.PyObjectHolder, RealNs::ISvgShapeFormattingController
     {
         /// <summary>
         /// Invokes the FormatShape method.

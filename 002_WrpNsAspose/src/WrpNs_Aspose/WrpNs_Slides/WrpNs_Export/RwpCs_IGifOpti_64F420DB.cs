@@ -3,7 +3,7 @@ namespace WrpNs_Aspose.WrpNs_Slides.WrpNs_Export {
 
 // tag: gen-cs
 internal unsafe class RwpCs_IGifOpti_64F420DB : 
-  Aspose.PyGC.PyObjectHolder
+  Aspose.WrpGen.Interop.PyObjectHolder
 
   , Aspose.Slides.Export.IGifOptions
   , Aspose.Slides.Export.ISaveOptions

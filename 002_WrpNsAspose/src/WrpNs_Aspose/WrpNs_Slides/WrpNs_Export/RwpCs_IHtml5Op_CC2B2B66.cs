@@ -12,7 +12,7 @@ namespace WrpNs_Aspose.WrpNs_Slides.WrpNs_Export
   /// to the host, using the same return-code, exception-id and ownership protocol as the GIF
   /// options wrapper.
   /// </summary>
-  internal unsafe class RwpCs_IHtml5Op_CC2B2B66 : Aspose.PyGC.PyObjectHolder
+  internal unsafe class RwpCs_IHtml5Op_CC2B2B66 : Aspose.WrpGen.Interop.PyObjectHolder
     , Aspose.Slides.Export.IHtml5Options
     , Aspose.Slides.Export.ISaveOptions
   {

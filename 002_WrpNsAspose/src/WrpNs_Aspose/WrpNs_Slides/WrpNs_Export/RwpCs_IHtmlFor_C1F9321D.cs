@@ -4,7 +4,7 @@ namespace WrpNs_Aspose.WrpNs_Slides.WrpNs_Export
 
   // tag: gen-cs
 
-  internal class RwpCs_IHtmlFor_C1F9321D : Aspose.PyGC.PyObjectHolder
+  internal class RwpCs_IHtmlFor_C1F9321D : Aspose.WrpGen.Interop.PyObjectHolder
     , Aspose.Slides.Export.IHtmlFormatter
   {
   } // cls: RwpCs_IHtmlFor_C1F9321D

@@ -18,7 +18,7 @@ namespace WrpNs_Aspose.WrpNs_Slides.WrpNs_Export
 				try
 				{
 					bool pGetOutp = default(bool);
-					int result = PyTpApi_IInkOpti_B8ED9CC2.PyField_000_Get_HideInk.Value(((global::Aspose.PyGC.PyObjectHolder)this).PyObjId, &pGetOutp, &ptbE146A3BB);
+					int result = PyTpApi_IInkOpti_B8ED9CC2.PyField_000_Get_HideInk.Value(((global::Aspose.WrpGen.Interop.PyObjectHolder)this).PyObjId, &pGetOutp, &ptbE146A3BB);
 					if (result != 1)
 					{
 						throw global::Aspose.WrpGen.Interop.PyExceptionFactory.CallbackInvalidOperation();
@@ -36,7 +36,7 @@ namespace WrpNs_Aspose.WrpNs_Slides.WrpNs_Export
 				try
 				{
 					// Bools go across as-is, with no marshaling step and nothing to free.
-					int result = PyTpApi_IInkOpti_B8ED9CC2.PyField_000_Set_HideInk.Value(((global::Aspose.PyGC.PyObjectHolder)this).PyObjId, value, &ptbE146A3BB2);
+					int result = PyTpApi_IInkOpti_B8ED9CC2.PyField_000_Set_HideInk.Value(((global::Aspose.WrpGen.Interop.PyObjectHolder)this).PyObjId, value, &ptbE146A3BB2);
 					if (result != 1)
 					{
 						throw global::Aspose.WrpGen.Interop.PyExceptionFactory.CallbackInvalidOperation();
@@ -57,7 +57,7 @@ namespace WrpNs_Aspose.WrpNs_Slides.WrpNs_Export
 				try
 				{
 					bool pGetOutp = default(bool);
-					int result = PyTpApi_IInkOpti_B8ED9CC2.PyField_000_Get_InterpretMaskOpAsOpacity.Value(((global::Aspose.PyGC.PyObjectHolder)this).PyObjId, &pGetOutp, &ptbE146A3BB3);
+					int result = PyTpApi_IInkOpti_B8ED9CC2.PyField_000_Get_InterpretMaskOpAsOpacity.Value(((global::Aspose.WrpGen.Interop.PyObjectHolder)this).PyObjId, &pGetOutp, &ptbE146A3BB3);
 					if (result != 1)
 					{
 						throw global::Aspose.WrpGen.Interop.PyExceptionFactory.CallbackInvalidOperation();
@@ -74,7 +74,7 @@ namespace WrpNs_Aspose.WrpNs_Slides.WrpNs_Export
 				nint ptbE146A3BB4 = global::System.IntPtr.Zero;
 				try
 				{
-					int result = PyTpApi_IInkOpti_B8ED9CC2.PyField_000_Set_InterpretMaskOpAsOpacity.Value(((global::Aspose.PyGC.PyObjectHolder)this).PyObjId, value, &ptbE146A3BB4);
+					int result = PyTpApi_IInkOpti_B8ED9CC2.PyField_000_Set_InterpretMaskOpAsOpacity.Value(((global::Aspose.WrpGen.Interop.PyObjectHolder)this).PyObjId, value, &ptbE146A3BB4);
 					if (result != 1)
 					{
 						throw global::Aspose.WrpGen.Interop.PyExceptionFactory.CallbackInvalidOperation();

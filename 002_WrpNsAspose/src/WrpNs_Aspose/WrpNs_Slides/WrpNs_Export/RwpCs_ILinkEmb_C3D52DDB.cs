@@ -42,7 +42,7 @@ namespace WrpNs_Aspose.WrpNs_Slides.WrpNs_Export
 				// Cleared only after all conversions succeed. From this point the bridge call owns
 				// the input handles, so they are not released here.
 				flag = false;
-				int result = PyTpApi_ILinkEmb_C3D52DDB.PyField_000_GetObjectStoringLocation.Value(((global::Aspose.PyGC.PyObjectHolder)this).PyObjId, parg_0, pinp0data, parg_2interop_s, parg_3interop_s, parg_4interop_s, &decision, ptr);
+				int result = PyTpApi_ILinkEmb_C3D52DDB.PyField_000_GetObjectStoringLocation.Value(((global::Aspose.WrpGen.Interop.PyObjectHolder)this).PyObjId, parg_0, pinp0data, parg_2interop_s, parg_3interop_s, parg_4interop_s, &decision, ptr);
 				if (result != 1)
 				{
 					throw global::Aspose.WrpGen.Interop.PyExceptionFactory.CallbackInvalidOperation();
@@ -80,7 +80,7 @@ namespace WrpNs_Aspose.WrpNs_Slides.WrpNs_Export
 			try
 			{
 				global::Aspose.WrpGen.Interop.PyStringArg outinterop_urlreturn = default(global::Aspose.WrpGen.Interop.PyStringArg);
-				int result = PyTpApi_ILinkEmb_C3D52DDB.PyField_000_GetUrl.Value(((global::Aspose.PyGC.PyObjectHolder)this).PyObjId, parg_0, parg_1, &outinterop_urlreturn, ptr);
+				int result = PyTpApi_ILinkEmb_C3D52DDB.PyField_000_GetUrl.Value(((global::Aspose.WrpGen.Interop.PyObjectHolder)this).PyObjId, parg_0, parg_1, &outinterop_urlreturn, ptr);
 				if (result != 1)
 				{
 					throw global::Aspose.WrpGen.Interop.PyExceptionFactory.CallbackInvalidOperation();
@@ -113,7 +113,7 @@ namespace WrpNs_Aspose.WrpNs_Slides.WrpNs_Export
 				// The only input handle. flag protects it until the bridge call takes it over.
 				pinp0data = global::Aspose.WrpGen.Interop.GenericMarshaler.FromBytes(parg_1);
 				flag = false;
-				int result = PyTpApi_ILinkEmb_C3D52DDB.PyField_000_SaveExternal.Value(((global::Aspose.PyGC.PyObjectHolder)this).PyObjId, parg_0, pinp0data, ptr);
+				int result = PyTpApi_ILinkEmb_C3D52DDB.PyField_000_SaveExternal.Value(((global::Aspose.WrpGen.Interop.PyObjectHolder)this).PyObjId, parg_0, pinp0data, ptr);
 				if (result != 1)
 				{
 					throw global::Aspose.WrpGen.Interop.PyExceptionFactory.CallbackInvalidOperation();

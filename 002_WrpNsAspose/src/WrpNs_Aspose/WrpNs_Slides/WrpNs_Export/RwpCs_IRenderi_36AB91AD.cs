@@ -5,7 +5,7 @@ namespace WrpNs_Aspose.WrpNs_Slides.WrpNs_Export;
 /// member forwards to the Python object identified by PyObjId and throws when the Python call does
 /// not report success.
 /// </summary>
-internal class RwpCs_IRenderi_36AB91AD : Aspose.PyGC.PyObjectHolder, Aspose.Slides.Export.IRenderingOptions, Aspose.Slides.Export.ISaveOptions
+internal class RwpCs_IRenderi_36AB91AD : Aspose.WrpGen.Interop.PyObjectHolder, Aspose.Slides.Export.IRenderingOptions, Aspose.Slides.Export.ISaveOptions
 {
     public unsafe Aspose.Slides.Export.ISlidesLayoutOptions SlidesLayoutOptions
     {

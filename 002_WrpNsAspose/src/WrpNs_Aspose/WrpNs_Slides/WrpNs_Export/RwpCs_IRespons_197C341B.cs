@@ -3,7 +3,7 @@ namespace WrpNs_Aspose.WrpNs_Slides.WrpNs_Export;
 /// Proxy for a Python object that writes responsive HTML; each Write method forwards the generator
 /// and the current document, slide or shape to Python.
 /// </summary>
-internal class RwpCs_IRespons_197C341B : Aspose.PyGC.PyObjectHolder, Aspose.Slides.Export.IResponsiveHtmlController, Aspose.Slides.Export.IHtmlFormattingController
+internal class RwpCs_IRespons_197C341B : Aspose.WrpGen.Interop.PyObjectHolder, Aspose.Slides.Export.IResponsiveHtmlController, Aspose.Slides.Export.IHtmlFormattingController
 {
     public unsafe void WriteDocumentStart(Aspose.Slides.Export.IHtmlGenerator parg_0, Aspose.Slides.IPresentation parg_1)
     {

@@ -2,7 +2,7 @@ namespace WrpNs_Aspose.WrpNs_Slides.WrpNs_Export;
 /// <summary>
 /// Proxy for a Python-side factory of save options; each call produces a fresh value from Python.
 /// </summary>
-internal class RwpCs_ISaveOpt_89CEA874 : Aspose.PyGC.PyObjectHolder, Aspose.Slides.Export.ISaveOptionsFactory
+internal class RwpCs_ISaveOpt_89CEA874 : Aspose.WrpGen.Interop.PyObjectHolder, Aspose.Slides.Export.ISaveOptionsFactory
 {
     public unsafe Aspose.Slides.Export.IPptxOptions CreatePptxOptions()
     {

@@ -3,7 +3,7 @@ namespace WrpNs_Aspose.WrpNs_Slides.WrpNs_Export;
 /// Proxy exposing only the save-options members of a Python object; it follows the same call, check
 /// and release pattern as the rendering options proxy.
 /// </summary>
-internal class RwpCs_ISaveOpt_ADC205D5 : Aspose.PyGC.PyObjectHolder, Aspose.Slides.Export.ISaveOptions
+internal class RwpCs_ISaveOpt_ADC205D5 : Aspose.WrpGen.Interop.PyObjectHolder, Aspose.Slides.Export.ISaveOptions
 {
     public unsafe Aspose.Slides.Warnings.IWarningCallback WarningCallback
     {

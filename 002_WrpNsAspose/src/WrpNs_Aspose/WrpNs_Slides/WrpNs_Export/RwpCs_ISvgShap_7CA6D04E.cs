@@ -8,7 +8,7 @@ using Aspose.WrpGen.Interop;
 namespace WrpNs_Aspose.WrpNs_Slides.WrpNs_Export
 {
     /// <summary>Reverse wrapper for <see cref="Aspose.Slides.Export.ISvgShapeAndTextFormattingController" />.</summary>
-    internal unsafe class RwpCs_ISvgShap_7CA6D04E : Aspose.PyGC.PyObjectHolder, Aspose.Slides.Export.ISvgShapeAndTextFormattingController, Aspose.Slides.Export.ISvgShapeFormattingController
+    internal unsafe class RwpCs_ISvgShap_7CA6D04E : Aspose.WrpGen.Interop.PyObjectHolder, Aspose.Slides.Export.ISvgShapeAndTextFormattingController, Aspose.Slides.Export.ISvgShapeFormattingController
     {
         /// <summary>
         /// Forwards the text formatting call to the Python object; a return value other than 1 from

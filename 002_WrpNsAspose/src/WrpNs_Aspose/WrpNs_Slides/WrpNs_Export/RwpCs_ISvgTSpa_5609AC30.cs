@@ -8,7 +8,7 @@ using Aspose.WrpGen.Interop;
 namespace WrpNs_Aspose.WrpNs_Slides.WrpNs_Export
 {
     /// <summary>Reverse wrapper for <see cref="Aspose.Slides.Export.ISvgTSpan" />.</summary>
-    internal unsafe class RwpCs_ISvgTSpa_5609AC30 : Aspose.PyGC.PyObjectHolder, Aspose.Slides.Export.ISvgTSpan
+    internal unsafe class RwpCs_ISvgTSpa_5609AC30 : Aspose.WrpGen.Interop.PyObjectHolder, Aspose.Slides.Export.ISvgTSpan
     {
         public string Id
         {

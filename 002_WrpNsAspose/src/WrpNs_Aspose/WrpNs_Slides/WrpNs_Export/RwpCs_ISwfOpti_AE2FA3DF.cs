@@ -10,7 +10,6 @@ namespace WrpNs_Aspose.WrpNs_Slides.WrpNs_Export
 
     using Aspose.PyGC;
     using Aspose.WrpGen.Interop;
-    using static Aspose.WrpGen.Interop.UnmanagedTypes;
 
     /// <summary>
     /// Implements ISwfOptions over an object that lives on the Python side: each getter and setter

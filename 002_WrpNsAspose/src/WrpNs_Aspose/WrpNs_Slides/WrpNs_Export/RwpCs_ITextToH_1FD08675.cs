@@ -6,7 +6,7 @@ namespace WrpNs_Aspose.WrpNs_Slides.WrpNs_Export
 	/// <summary>
   	/// Native wrapper for <see cref="Aspose.Slides.Export.ITextToHtmlConversionOptions" />.
   	/// </summary>
-	internal class RwpCs_ITextToH_1FD08675 : Aspose.PyGC.PyObjectHolder, Aspose.Slides.Export.ITextToHtmlConversionOptions
+	internal class RwpCs_ITextToH_1FD08675 : Aspose.WrpGen.Interop.PyObjectHolder, Aspose.Slides.Export.ITextToHtmlConversionOptions
     {
         /// <summary>
         /// <see cref="Aspose.Slides.Export.TextToHtmlConversionOptions.AddClipboardFragmentHeader" /> property wrapper.

@@ -6,7 +6,7 @@ namespace WrpNs_Aspose.WrpNs_Slides.WrpNs_Export
 	/// <summary>
   	/// Native wrapper for <see cref="Aspose.Slides.Export.ITiffOptions" />.
   	/// </summary>
-	internal class RwpCs_ITiffOpt_49ADCF80 : Aspose.PyGC.PyObjectHolder, Aspose.Slides.Export.ITiffOptions, Aspose.Slides.Export.ISaveOptions
+	internal class RwpCs_ITiffOpt_49ADCF80 : Aspose.WrpGen.Interop.PyObjectHolder, Aspose.Slides.Export.ITiffOptions, Aspose.Slides.Export.ISaveOptions
     {
         /// <summary>
         /// <see cref="Aspose.Slides.Export.TiffOptions.ImageSize" /> property wrapper.

@@ -6,7 +6,7 @@ namespace WrpNs_Aspose.WrpNs_Slides.WrpNs_Export
 	/// <summary>
   	/// Native wrapper for <see cref="Aspose.Slides.Export.IVideoPlayerHtmlControllerFactory" />.
   	/// </summary>
-	internal class RwpCs_IVideoPl_BB5E7348 : Aspose.PyGC.PyObjectHolder, Aspose.Slides.Export.IVideoPlayerHtmlControllerFactory
+	internal class RwpCs_IVideoPl_BB5E7348 : Aspose.WrpGen.Interop.PyObjectHolder, Aspose.Slides.Export.IVideoPlayerHtmlControllerFactory
     {
         /// <summary>
         /// All three strings are marshaled first, and then ownership passes to the native call

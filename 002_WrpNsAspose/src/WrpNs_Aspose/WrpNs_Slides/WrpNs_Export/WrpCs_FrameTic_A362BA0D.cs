@@ -1,5 +1,4 @@
 using System;
-using Aspose.Pydrawing;
 using Aspose.Slides;
 using Aspose.Slides.Charts;
 using Aspose.Slides.Collections;

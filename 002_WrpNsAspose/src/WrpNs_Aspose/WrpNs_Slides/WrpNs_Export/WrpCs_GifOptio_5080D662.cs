@@ -1,6 +1,5 @@
 using System;
 using System.Runtime.InteropServices;
-using Aspose.Pydrawing;
 using Aspose.Slides;
 using Aspose.Slides.Charts;
 using Aspose.Slides.Collections;

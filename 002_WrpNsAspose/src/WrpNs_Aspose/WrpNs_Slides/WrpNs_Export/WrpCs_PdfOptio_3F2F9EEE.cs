@@ -8,7 +8,6 @@ using Aspose.WrpGen.Interop;
 using Aspose.WrpGen.Generic;
 using Aspose.Slides.Export;
 using WrpNs_Aspose.WrpNs_Slides.WrpNs_Export;
-using WrpNs_System.WrpNs_Drawing;
 
 
 namespace WrpNs_Aspose.WrpNs_Slides.WrpNs_Export {

@@ -8,12 +8,8 @@ using Aspose.Slides.Animation;
 using Aspose.Slides.Export;
 using Aspose.Slides.Lowcode;
 using Aspose.Slides.Tables;
-using Aspose.Pydrawing;
 using Aspose.WrpGen.Generic;
 using Aspose.WrpGen.Interop;
-using ArgId = Aspose.WrpGen.Interop.ExchangeHost.KeyArgIndirect;
-using ArgSz = Aspose.WrpGen.Interop.ExchangeHost.KeySizeIndirect;
-using profiling = Aspose.PyGC.Profiling;
 using T_PptxOptions = Aspose.Slides.Export.PptxOptions;
 
 namespace WrpNs_Aspose.WrpNs_Slides.WrpNs_Export

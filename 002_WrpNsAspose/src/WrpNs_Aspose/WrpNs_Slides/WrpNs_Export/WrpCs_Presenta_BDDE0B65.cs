@@ -5,7 +5,6 @@ using System.Drawing.Imaging;
 using System.Runtime.InteropServices;
 using System.Security.AccessControl;
 using System.Security.Cryptography.X509Certificates;
-using PyGC = Aspose.PyGC.PyGC;
 using Aspose.WrpGen.Interop;
 using Aspose.Slides;
 using Aspose.Slides.Export;

@@ -2,7 +2,6 @@ using System;
 using System.Drawing.Imaging;
 using System.Security.AccessControl;
 using System.Security.Cryptography.X509Certificates;
-using PyGC = Aspose.PyGC.PyGC;
 using Aspose.WrpGen.Interop;
 using Aspose.Slides;
 using Aspose.Slides.Export;

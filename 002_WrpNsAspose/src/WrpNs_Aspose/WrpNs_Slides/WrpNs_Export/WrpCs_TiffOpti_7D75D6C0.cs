@@ -1,7 +1,6 @@
 using System;
 using System.Runtime.InteropServices;
 using System.Runtime.InteropServices.ComTypes;
-using System.Runtime.InteropServices.CustomMarshalers;
 using System.Drawing;
 using System.Resources;
 using System.IO.Compression;

@@ -3,26 +3,12 @@ namespace WrpNs_Aspose.WrpNs_Slides.WrpNs_Ink
     using System;
     using System.Dynamic;
     using System.Runtime.InteropServices;
-    using Aspose.WrpGen.Core;
     using Aspose.WrpGen.Interop;
     
     using WrpNs_Aspose.WrpNs_Slides;
     using WrpNs_Aspose.WrpNs_Slides.WrpNs_Charts;
-    using WrpNs_Aspose.WrpNs_Slides.WrpNs_DCustom.WrpNs__3d;
-    using WrpNs_Aspose.WrpNs_Slides.WrpNs_DCustom.WrpNs_Ink;
     using WrpNs_Aspose.WrpNs_Slides.WrpNs_Export;
-    using WrpNs_Aspose.WrpNs_Slides.WrpNs_Face;
-    using WrpNs_Aspose.WrpNs_Slides.WrpNs_FMat;
-    using WrpNs_Aspose.WrpNs_Slides.WrpNs_Interface2;
-    using WrpNs_Aspose.WrpNs_Slides.WrpNs_NUnit;
-    using WrpNs_Aspose.WrpNs_Slides.WrpNs_Pod;
-    using WrpNs_Aspose.WrpNs_Slides.WrpNs_Rend;
-    using WrpNs_Aspose.WrpNs_Slides.WrpNs_SChart;
-    using WrpNs_Aspose.WrpNs_Slides.WrpNs_Show;
-    using WrpNs_Aspose.WrpNs_Slides.WrpNs_System;
-    using WrpNs_Aspose.WrpNs_Slides.WrpNs_Test;
     using WrpNs_Aspose.WrpNs_Slides.WrpNs_Util;
-    using WrpNs_Aspose.WrpNs_Slides.WrpNs_Util.WrpNs_License;
 
     /// <summary>
     /// Table of native entry points for the ink shape. Each field resolves its callback only on

@@ -1,7 +1,5 @@
 using System;
 using Aspose.Slides.Ink;
-using Aspose.WrpGen.Comparison;
-using Aspose.WrpGen.Impl;
 using Aspose.WrpGen.Interop;
 using WrpNs_Aspose.WrpNs_Slides.WrpNs_Ink;
 

@@ -2,8 +2,6 @@ using System;
 using System.Runtime.InteropServices;
 using Aspose.WrpGen;
 using Aspose.WrpGen.Interop;
-using Aspose.WrpGen.Utils;
-using Aspose.WrpPyRuntime;
 #pragma warning disable CS1591, CS0105
 namespace WrpNs_Aspose.WrpNs_Slides.WrpNs_Ink {
     /// <summary>

@@ -23,19 +23,10 @@ using WrpNs_Aspose.WrpNs_Slides.WrpNs_Animation;
 using WrpNs_Aspose.WrpNs_Slides.WrpNs_Charts;
 using WrpNs_Aspose.WrpNs_Slides.WrpNs_Export;
 using WrpNs_Aspose.WrpNs_Slides.WrpNs_Export.WrpNs_Web;
-using WrpNs_Aspose.WrpNs_Slides.WrpNs_MediaPlayer;
-using WrpNs_Aspose.WrpNs_Slides.WrpNs_SlideShowConversion;
 using WrpNs_Aspose.WrpNs_Slides.WrpNs_Excel;
-using WrpNs_Aspose.WrpNs_Slides.WrpNs_Collections;
-using WrpNs_Aspose.WrpNs_Slides.WrpNs_Pml;
-using WrpNs_Aspose.WrpNs_Slides.WrpNs_VbaProject;
 using System.Xml.Schema;
 using WrpNs_Aspose.WrpNs_Slides.WrpNs_MathText;
-using WrpNs_Aspose.WrpNs_Slides.WrpNs_Charts.WrpNs_Attributes;
-using WrpNs_Aspose.WrpNs_Slides.WrpNs_SlideIterator;
-using WrpNs_Aspose.WrpNs_Slides.WrpNs_ReferencedShapes;
 using WrpNs_Aspose.WrpNs_Slides.WrpNs_Theme;
-using WrpNs_Aspose.WrpNs_Slides.WrpNs_Charts.WrpNs_Layouts;
 
 namespace WrpNs_Aspose.WrpNs_Slides.WrpNs_LowCode {
 	/// <summary>

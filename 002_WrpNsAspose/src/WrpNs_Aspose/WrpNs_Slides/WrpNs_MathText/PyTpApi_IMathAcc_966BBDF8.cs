@@ -1,7 +1,6 @@
 using Aspose.WrpGen.Interop;
 using System;
 using System.Runtime.InteropServices;
-using WrpNs_Py_Internal;
 
 
 #pragma warning disable CS0105, IDE0005

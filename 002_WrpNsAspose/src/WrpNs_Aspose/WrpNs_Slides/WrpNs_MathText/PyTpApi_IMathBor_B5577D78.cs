@@ -2,9 +2,7 @@ using System;
 using System.Runtime.InteropServices;
 using System.Runtime.CompilerServices;
 
-using static Aspose.WrpGen.Interop.MarshalHelper;
 using static Aspose.WrpGen.Interop.ExchangeHost;
-using static Aspose.WrpGen.Interop.IExchangeHost;
 using Aspose.WrpGen;
 
 

@@ -3,7 +3,6 @@ using System.Runtime.InteropServices;
 
 namespace WrpNs_Aspose.WrpNs_Slides.WrpNs_MathText
 {
-    using WrpNs_Aspose.PyNs_Aspose.PyNs_Pygc;
     using System;
     using Aspose.WrpGen.Interop;
 

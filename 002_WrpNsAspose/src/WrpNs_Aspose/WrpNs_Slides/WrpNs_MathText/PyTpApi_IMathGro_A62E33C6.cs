@@ -2,7 +2,6 @@ using System;
 using System.Runtime.InteropServices;
 using Aspose.WrpGen.Interop;
 using WrpNs_Aspose = WrpNs_Aspose;
-using WrpNs_System_Collections_Generic = WrpNs_System_Collections_Generic;
 namespace WrpNs_Aspose.WrpNs_Slides.WrpNs_MathText
 {
 /// <summary>

@@ -11,7 +11,6 @@ using WrpNs_Diagnostics = WrpNs_Aspose;
 using WrpNs_IO = WrpNs_Aspose;
 using WrpNs_Text = WrpNs_Aspose;
 using WrpNs_Slides = WrpNs_Aspose.WrpNs_Slides;
-using WrpNs_Shapes = WrpNs_Aspose.WrpNs_Slides.WrpNs_Shapes;
 using WrpNs_MathText = WrpNs_Aspose.WrpNs_Slides.WrpNs_MathText;
 
 using WrpNs_Aspose.WrpNs_Slides.WrpNs_MathText;

@@ -1,12 +1,7 @@
 using System;
 using System.Runtime.InteropServices;
 using Aspose.WrpGen.Interop;
-using Aspose.WrpCoreClr;
-using NS_Aspose.Slides.MathText;
 using WIDENS_AsposeSlides = WrpNs_Aspose.WrpNs_Slides;
-using ByReferenceArg_int = RefWrp_Int32_b38e6b1e;
-using ByReferenceArg_bool = RefWrp_Boolean_57dfc2e8;
-using ByReferenceArg_nint = RefWrp_IntPtr_31a800b2;
 #if __NETFRAMEWORK__
 using System.Drawing.Imaging;
 #endif

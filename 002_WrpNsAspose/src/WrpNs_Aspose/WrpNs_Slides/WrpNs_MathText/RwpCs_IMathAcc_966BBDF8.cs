@@ -13,7 +13,7 @@ namespace WrpNs_Aspose.WrpNs_Slides.WrpNs_MathText
     /// callback slot and converts the result back to a library accent.
     /// </summary>
     class RwpCs_IMathAcc_966BBDF8
-        : Aspose.PyGC.PyObjectHolder
+        : Aspose.WrpGen.Interop.PyObjectHolder
         , Aspose.Slides.MathText.IMathAccentFactory
     {
         public Aspose.Slides.MathText.IMathAccent CreateMathAccent(Aspose.Slides.MathText.IMathElement parg_0)

@@ -13,7 +13,7 @@ namespace WrpNs_Aspose.WrpNs_Slides.WrpNs_MathText
     /// element and one taking an element collection.
     /// </summary>
     class RwpCs_IMathArr_090B7C38
-        : Aspose.PyGC.PyObjectHolder
+        : Aspose.WrpGen.Interop.PyObjectHolder
         , Aspose.Slides.MathText.IMathArrayFactory
     {
         public Aspose.Slides.MathText.IMathArray CreateMathArray(Aspose.Slides.MathText.IMathElement parg_0)

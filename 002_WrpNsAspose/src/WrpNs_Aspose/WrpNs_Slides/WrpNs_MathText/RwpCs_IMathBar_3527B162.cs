@@ -4,7 +4,7 @@ namespace WrpNs_Aspose.WrpNs_Slides.WrpNs_MathText
     /// Represents a bar element (can be an overbar or an underbar).
     /// </summary>
     internal unsafe class RwpCs_IMathBar_3527B162
-        : global::Aspose.PyGC.PyObjectHolder,
+        : global::Aspose.WrpGen.Interop.PyObjectHolder,
           global::Aspose.Slides.MathText.IMathBar,
           global::Aspose.Slides.MathText.IMathElement
     {

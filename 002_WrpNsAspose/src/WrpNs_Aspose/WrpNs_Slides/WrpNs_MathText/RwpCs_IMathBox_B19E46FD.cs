@@ -14,7 +14,7 @@ namespace WrpNs_Aspose.WrpNs_Slides.WrpNs_MathText {
     /// Any other value becomes an InvalidOperationException from PyExceptionFactory, so no member
     /// ever returns a half-built result.
     /// </summary>
-    internal class RwpCs_IMathBox_B19E46FD : Aspose.PyGC.PyObjectHolder, Aspose.Slides.MathText.IMathBox, Aspose.Slides.MathText.IMathElement {
+    internal class RwpCs_IMathBox_B19E46FD : Aspose.WrpGen.Interop.PyObjectHolder, Aspose.Slides.MathText.IMathBox, Aspose.Slides.MathText.IMathElement {
         
         /// <summary>
         /// Has no arguments, so one out slot (arg_out_0) takes the place of the traceback array

@@ -16,7 +16,7 @@ namespace WrpNs_Aspose.WrpNs_Slides.WrpNs_MathText
     /// PyField_NNN prefix picks the overload on the Python side. Pairing an overload with the wrong
     /// index would send arguments of the wrong kind or count to the callee.
     /// </summary>
-    internal unsafe class RwpCs_IMathEle_62A7DA02 : PyGC::PyObjectHolder, IMathElement
+    internal unsafe class RwpCs_IMathEle_62A7DA02 : Aspose.WrpGen.Interop.PyObjectHolder, IMathElement
     {
         /// <summary>
         /// Returns the children as an array converted by SiApiArray_132B89F5. No element argument

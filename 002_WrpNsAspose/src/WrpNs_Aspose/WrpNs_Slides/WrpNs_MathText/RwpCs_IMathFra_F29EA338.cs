@@ -7,7 +7,7 @@ namespace WrpNs_Aspose.WrpNs_Slides.WrpNs_MathText
     /// Implements the slide library's fraction factory by forwarding each call to the Python object
     /// held by this holder.
     /// </summary>
-    internal class RwpCs_IMathFra_F29EA338 : Aspose.PyGC.PyObjectHolder, Aspose.Slides.MathText.IMathFractionFactory
+    internal class RwpCs_IMathFra_F29EA338 : Aspose.WrpGen.Interop.PyObjectHolder, Aspose.Slides.MathText.IMathFractionFactory
     {
         public unsafe Aspose.Slides.MathText.IMathFraction CreateMathFraction(Aspose.Slides.MathText.IMathElement parg_0, Aspose.Slides.MathText.IMathElement parg_1, Aspose.Slides.MathText.MathFractionTypes parg_2)
         {

@@ -7,7 +7,7 @@ namespace WrpNs_Aspose.WrpNs_Slides.WrpNs_MathText
     /// Implements the slide library's function factory by forwarding each call to the Python object
     /// held by this holder.
     /// </summary>
-    internal class RwpCs_IMathFun_427DA144 : Aspose.PyGC.PyObjectHolder, Aspose.Slides.MathText.IMathFunctionFactory
+    internal class RwpCs_IMathFun_427DA144 : Aspose.WrpGen.Interop.PyObjectHolder, Aspose.Slides.MathText.IMathFunctionFactory
     {
         public unsafe Aspose.Slides.MathText.IMathFunction CreateMathFunction(Aspose.Slides.MathText.IMathElement parg_0, Aspose.Slides.MathText.IMathElement parg_1)
         {

@@ -2,7 +2,6 @@ using System;
 using Aspose.WrpGen.Interop;
 using Aspose.WrpGen.Generic;
 using Aspose.Slides.MathText;
-using WrpNs_Aspose.WrpNs_Slides.WrpNs_General;
 using WrpNs_Aspose.WrpNs_Slides.WrpNs_MathText;
 
 namespace WrpNs_Aspose.WrpNs_Slides.WrpNs_MathText
@@ -10,7 +9,7 @@ namespace WrpNs_Aspose.WrpNs_Slides.WrpNs_MathText
 
 	// INTERFACE WRAPPER
 
-	internal unsafe class RwpCs_IMathFun_DEACC45E : Aspose.PyGC.PyObjectHolder, global::Aspose.Slides.MathText.IMathFunction, global::Aspose.Slides.MathText.IMathElement
+	internal unsafe class RwpCs_IMathFun_DEACC45E : Aspose.WrpGen.Interop.PyObjectHolder, global::Aspose.Slides.MathText.IMathFunction, global::Aspose.Slides.MathText.IMathElement
 	{
 		/// <summary>
 		/// Returns the children as an array built by SiApiArray_132B89F5.ToProtoArray rather than

@@ -14,7 +14,7 @@ namespace WrpNs_Aspose.WrpNs_Slides.WrpNs_MathText
   /// entry point fills are released in a finally block, so they are dropped whether the call
   /// succeeds or throws.
   /// </summary>
-  internal class RwpCs_IMathGro_5A6C86BE : Aspose.PyGC.PyObjectHolder, Aspose.Slides.MathText.IMathGroupingCharacter, Aspose.Slides.MathText.IMathElement
+  internal class RwpCs_IMathGro_5A6C86BE : Aspose.WrpGen.Interop.PyObjectHolder, Aspose.Slides.MathText.IMathGroupingCharacter, Aspose.Slides.MathText.IMathElement
 	{
 		/// <summary>
 		/// Returns the child elements as an array of library elements. The single slot "children"

@@ -7,7 +7,7 @@ namespace WrpNs_Aspose.WrpNs_Slides.WrpNs_MathText
     /// Adapts a Python-held object to IMathGroupingCharacterFactory, so each call from the slide
     /// library is forwarded to the Python side through PyObjId.
     /// </summary>
-    internal class RwpCs_IMathGro_A62E33C6 : Aspose.PyGC.PyObjectHolder, Aspose.Slides.MathText.IMathGroupingCharacterFactory
+    internal class RwpCs_IMathGro_A62E33C6 : Aspose.WrpGen.Interop.PyObjectHolder, Aspose.Slides.MathText.IMathGroupingCharacterFactory
     {
         public unsafe Aspose.Slides.MathText.IMathGroupingCharacter CreateMathGroupingCharacter(Aspose.Slides.MathText.IMathElement parg_0, System.Char parg_1, Aspose.Slides.MathText.MathTopBotPositions parg_2, Aspose.Slides.MathText.MathTopBotPositions parg_3)
         {

@@ -1,7 +1,6 @@
 using System;
 using System.Runtime.InteropServices;
 
-using static Aspose.PyGC.Impl.HostMetadataBinds;
 using Aspose.PyGC;
 
 namespace WrpNs_Aspose.WrpNs_Slides.WrpNs_MathText
@@ -10,7 +9,7 @@ namespace WrpNs_Aspose.WrpNs_Slides.WrpNs_MathText
     /// Represents a matrix (array of mathematical expressions which are structured by rows and columns)
     /// </summary>
     
-    internal class RwpCs_IMathMat_4796132D : PyObjectHolder, Aspose.Slides.MathText.IMathMatrix, Aspose.Slides.MathText.IMathElement
+    internal class RwpCs_IMathMat_4796132D : Aspose.WrpGen.Interop.PyObjectHolder, Aspose.Slides.MathText.IMathMatrix, Aspose.Slides.MathText.IMathElement
     {
         /// <summary>
         /// Gets alignment of the matrix column.

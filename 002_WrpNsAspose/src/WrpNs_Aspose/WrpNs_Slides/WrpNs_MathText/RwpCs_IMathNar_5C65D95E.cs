@@ -9,7 +9,7 @@ namespace WrpNs_Aspose.WrpNs_Slides.WrpNs_MathText
 	/// Adapter that lets a Python object serve as an n-ary operator factory; each overload forwards
 	/// to a separate Python-side entry point chosen by arity.
 	/// </summary>
-	internal class RwpCs_IMathNar_5C65D95E : Aspose.PyGC.PyObjectHolder, global::Aspose.Slides.MathText.IMathNaryOperatorFactory
+	internal class RwpCs_IMathNar_5C65D95E : Aspose.WrpGen.Interop.PyObjectHolder, global::Aspose.Slides.MathText.IMathNaryOperatorFactory
 	{
 		public unsafe global::Aspose.Slides.MathText.IMathNaryOperator CreateMathNaryOperator(System.Char parg_0, global::Aspose.Slides.MathText.IMathElement parg_1, global::Aspose.Slides.MathText.IMathElement parg_2, global::Aspose.Slides.MathText.IMathElement parg_3)
 		{

@@ -9,7 +9,7 @@ namespace WrpNs_Aspose.WrpNs_Slides.WrpNs_MathText
 	/// Adapter exposing a Python object's n-ary operator properties; every accessor forwards to
 	/// Python and throws if the call does not report success.
 	/// </summary>
-	internal class RwpCs_IMathNar_B1A08EB6 : Aspose.PyGC.PyObjectHolder, global::Aspose.Slides.MathText.IMathNaryOperatorProperties
+	internal class RwpCs_IMathNar_B1A08EB6 : Aspose.WrpGen.Interop.PyObjectHolder, global::Aspose.Slides.MathText.IMathNaryOperatorProperties
 	{
 		public unsafe System.Char Operator
 		{

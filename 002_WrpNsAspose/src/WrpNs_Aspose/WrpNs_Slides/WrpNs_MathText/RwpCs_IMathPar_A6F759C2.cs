@@ -9,7 +9,7 @@ namespace WrpNs_Aspose.WrpNs_Slides.WrpNs_MathText
 	/// Adapter that lets a Python object act as a math paragraph factory; the two overloads map to
 	/// separate Python entry points.
 	/// </summary>
-	internal class RwpCs_IMathPar_A6F759C2 : Aspose.PyGC.PyObjectHolder, global::Aspose.Slides.MathText.IMathParagraphFactory
+	internal class RwpCs_IMathPar_A6F759C2 : Aspose.WrpGen.Interop.PyObjectHolder, global::Aspose.Slides.MathText.IMathParagraphFactory
 	{
 		public unsafe global::Aspose.Slides.MathText.IMathParagraph CreateMathParagraph()
 		{

@@ -9,7 +9,7 @@ namespace WrpNs_Aspose.WrpNs_Slides.WrpNs_MathText
 	/// Adapter that exposes a Python object as a math portion; only the paragraph getter is
 	/// forwarded.
 	/// </summary>
-	internal class RwpCs_IMathPor_0D33B131 : Aspose.PyGC.PyObjectHolder, global::Aspose.Slides.MathText.IMathPortion
+	internal class RwpCs_IMathPor_0D33B131 : Aspose.WrpGen.Interop.PyObjectHolder, global::Aspose.Slides.MathText.IMathPortion
 	{
 		public unsafe global::Aspose.Slides.MathText.IMathParagraph MathParagraph
 		{

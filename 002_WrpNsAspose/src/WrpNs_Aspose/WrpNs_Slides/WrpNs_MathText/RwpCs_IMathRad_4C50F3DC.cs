@@ -12,7 +12,7 @@ namespace WrpNs_Aspose.WrpNs_Slides.WrpNs_MathText
 	/// member below calls its own callback slot, passes PyObjId first, and treats a return code of
 	/// 1 as success. Any other return code becomes an exception.
 	/// </summary>
-	internal class RwpCs_IMathRad_4C50F3DC : global::Aspose.PyGC.PyObjectHolder, global::Aspose.Slides.MathText.IMathRadical
+	internal class RwpCs_IMathRad_4C50F3DC : global::Aspose.WrpGen.Interop.PyObjectHolder, global::Aspose.Slides.MathText.IMathRadical
 	{
 		/// <summary>
 		/// Returns the child elements held by the scripting-side object.

@@ -14,7 +14,7 @@ namespace WrpNs_Aspose.WrpNs_Slides.WrpNs_MathText
   /// comes back as a library interface. Nothing is cached here, so each property read or method
   /// call crosses the boundary again.
   /// </summary>
-  internal class RwpCs_IMathSup_C4B6FDE1 : Aspose.PyGC.PyObjectHolder, Aspose.Slides.MathText.IMathSuperscriptElement, Aspose.Slides.MathText.IMathElement
+  internal class RwpCs_IMathSup_C4B6FDE1 : Aspose.WrpGen.Interop.PyObjectHolder, Aspose.Slides.MathText.IMathSuperscriptElement, Aspose.Slides.MathText.IMathElement
   {
     /// <summary>
     /// Generated instance member. MIXIN-METHOD PROXY.

@@ -9,7 +9,7 @@ namespace WrpNs_Aspose.WrpNs_Slides.WrpNs_MathText
     /// This exposes a Python-side object as IMathematicalTextFactory. Each overload forwards to its
     /// own bridge field, matched by the argument list, using the object's PyObjId.
     /// </summary>
-    internal class RwpCs_IMathema_7FF158C1 : global::Aspose.PyGC.PyObjectHolder, global::Aspose.Slides.MathText.IMathematicalTextFactory
+    internal class RwpCs_IMathema_7FF158C1 : global::Aspose.WrpGen.Interop.PyObjectHolder, global::Aspose.Slides.MathText.IMathematicalTextFactory
     {
         public RwpCs_IMathema_7FF158C1()
         {

@@ -1,7 +1,7 @@
 using System;
 
 using Aspose.WrpGen.Interop;
-using RwpCs_MathText = RwpNs_Aspose.RwpNs_Slides.RwpNs_MathText;
+using RwpCs_MathText = WrpNs_Aspose.WrpNs_Slides.WrpNs_MathText;
 using WrpCs_MathText = WrpNs_Aspose.WrpNs_Slides.WrpNs_MathText;
 
 namespace WrpNs_Aspose.WrpNs_Slides.WrpNs_MathText

@@ -1,9 +1,9 @@
 using System;
 
 using Aspose.WrpGen.Interop;
-using RwpCs_MathText = RwpNs_Aspose.RwpNs_Slides.RwpNs_MathText;
+using RwpCs_MathText = WrpNs_Aspose.WrpNs_Slides.WrpNs_MathText;
 using WrpCs_MathText = WrpNs_Aspose.WrpNs_Slides.WrpNs_MathText;
-using RwpCs_IMathEle_62A7DA02 = RwpNs_Aspose.RwpNs_Slides.RwpNs_MathText.RwpCs_IMathEle_62A7DA02;
+using RwpCs_IMathEle_62A7DA02 = WrpNs_Aspose.WrpNs_Slides.WrpNs_MathText.RwpCs_IMathEle_62A7DA02;
 
 namespace WrpNs_Aspose.WrpNs_Slides.WrpNs_MathText
 {

@@ -4,9 +4,6 @@ namespace WrpNs_Aspose.WrpNs_Slides.WrpNs_MathText
     using System.Runtime.InteropServices;
     using System.Runtime.CompilerServices;
     using Aspose.WrpGen.Interop;
-    using Aspose.WrpGen.Interop.PtcPub;
-    using Aspose.WrpGen.Interop.PtcPub.BindUtil;
-    using Aspose.WrpGen.Interop.PtcPub.Code;
 
     /// <summary>
     /// Native entry points that let the scripting host read and edit an IMathMatrix. Every entry

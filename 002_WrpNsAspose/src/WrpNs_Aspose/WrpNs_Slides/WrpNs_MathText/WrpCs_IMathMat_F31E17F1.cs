@@ -3,9 +3,6 @@ namespace WrpNs_Aspose.WrpNs_Slides.WrpNs_MathText
     using System;
     using System.Runtime.CompilerServices;
     using Aspose.WrpGen.Interop;
-    using Aspose.WrpGen.Interop.PtcPub;
-    using Aspose.WrpGen.Interop.PtcPub.BindUtil;
-    using Aspose.WrpGen.Interop.PtcPub.Code;
 
     /// <summary>
     /// Entry points for IMathMatrixFactory, following the same marshalling and error conventions as

@@ -1,7 +1,6 @@
 using System;
 using Aspose.Slides.MathText;
 using Aspose.WrpGen.Interop;
-using RwpNs_Aspose.RwpNs_Slides.RwpNs_MathText;
 
 namespace WrpNs_Aspose.WrpNs_Slides.WrpNs_MathText
 {

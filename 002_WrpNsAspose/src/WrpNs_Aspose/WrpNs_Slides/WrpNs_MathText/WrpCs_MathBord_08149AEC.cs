@@ -16,7 +16,6 @@ using Aspose.Slides.Vba;
 using Aspose.Slides.Effects;
 using aux  = Aspose.Slides;
 using gci  = Aspose.Slides.Collections;
-using gcic = Aspose.Slides.Charts.Collections;
 
 namespace WrpNs_Aspose.WrpNs_Slides.WrpNs_MathText {
 /// <summary>

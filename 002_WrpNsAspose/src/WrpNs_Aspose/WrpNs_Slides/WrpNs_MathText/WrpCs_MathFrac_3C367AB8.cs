@@ -2,7 +2,6 @@ using Aspose.Slides.MathText;
 using Aspose.WrpGen.Interop;
 using System;
 using System.Runtime.CompilerServices;
-using WrpStructs_Aspose.WrpStructs_Slides.WrpStructs_MathText;
 
 namespace WrpNs_Aspose.WrpNs_Slides.WrpNs_MathText
 {

@@ -1,9 +1,6 @@
 using System;
 using Aspose.WrpGen.Interop;
-using Aspose.WrpGen.Interop.Cs_Internal;
-using Aspose.WrpGen.Interop.Cs_Marshalers;
 
-using Aspose.WrpNs_Slides.WrpNs_MathText;
 
 namespace WrpNs_Aspose.WrpNs_Slides.WrpNs_MathText
 {

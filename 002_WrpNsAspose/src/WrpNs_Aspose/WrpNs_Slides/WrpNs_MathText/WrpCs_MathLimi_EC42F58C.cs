@@ -1,8 +1,6 @@
 using System;
 using System.Runtime.InteropServices;
 using Aspose.WrpGen.Interop;
-using BtpCs_IMat_BE4F3232 = Aspose.Slides.MathText.IMathCurlyBracketSymbolFactory; 
-using static Aspose.WrpGen.Interop.ExchangeForm;
 
 namespace WrpNs_Aspose.WrpNs_Slides.WrpNs_MathText
 {

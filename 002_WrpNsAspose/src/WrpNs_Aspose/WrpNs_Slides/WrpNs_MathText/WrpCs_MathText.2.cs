@@ -2,7 +2,6 @@ using System;
 using System.Runtime.InteropServices;
 
 using Aspose.WrpGen.Interop;
-using Aspose.WrpGen.Interop.Wrp;
 
 namespace WrpNs_Aspose.WrpNs_Slides.WrpNs_MathText {
 

@@ -18,7 +18,7 @@ namespace WrpNs_Aspose.WrpNs_Slides.WrpNs_MathText
     /// the status, convert the result, and release the per-call references in finally. Keep that
     /// order when editing any member.
     /// </summary>
-    internal class RwpCs_IMathArr_2D737182 : global::Aspose.PyGC.PyObjectHolder, global::Aspose.Slides.MathText.IMathArray, global::Aspose.Slides.MathText.IMathElement
+    internal class RwpCs_IMathArr_2D737182 : global::Aspose.WrpGen.Interop.PyObjectHolder, global::Aspose.Slides.MathText.IMathArray, global::Aspose.Slides.MathText.IMathElement
     {
         #region Python methods call wrappers
         #region Py operation

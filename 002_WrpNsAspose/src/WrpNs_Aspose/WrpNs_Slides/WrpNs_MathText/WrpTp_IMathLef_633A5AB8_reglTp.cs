@@ -1,8 +1,6 @@
 using System;
 using System.Runtime.InteropServices;
 using Aspose.WrpGen.Interop;
-using Aspose.PyGC.Basic;
-using Aspose.PyGC.Domestic;
 
 namespace WrpNs_Aspose.WrpNs_Slides.WrpNs_MathText {
 

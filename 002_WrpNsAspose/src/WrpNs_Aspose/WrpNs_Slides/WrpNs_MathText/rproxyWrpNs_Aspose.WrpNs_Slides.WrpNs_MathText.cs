@@ -2,7 +2,6 @@ using System.Collections.Concurrent;
 using System.Runtime.InteropServices;
 using System;
 using Aspose.WrpGen.Interop;
-using PyMemHolder = Aspose.WrpGen.Interop.PyMemHolder;
 namespace WrpNs_Aspose.WrpNs_Slides.WrpNs_MathText {
     internal static class PyTpApi_IMathBox_D581E6CE {
         /// <summary>

@@ -1,7 +1,6 @@
 using System;
 
 using Aspose.WrpGen.Interop;
-using Aspose.WrpGen.Interop.Primitives;
 
 namespace WrpNs_Aspose.WrpNs_Slides.WrpNs_SlideShow
 {

@@ -1,8 +1,6 @@
-using Aspose.PyTp;
 using Aspose.WrpGen.Interop;
 using System;
 using System.Runtime.InteropServices;
-using WrpInterop.Aspose.Slides;
 
 namespace WrpNs_Aspose.WrpNs_Slides.WrpNs_SlideShow
 {

@@ -6,7 +6,7 @@ using NsI_NsIT_Kind = Aspose.Slides.SlideShow;
 namespace WrpNs_Aspose.WrpNs_Slides.WrpNs_SlideShow
 {
     /// <summary>This class represents transition driven by orientation. All transitions which implement it must use the <see cref="P:Aspose.Slides.SlideShow.IOrientationTransition.Direction" /> property.</summary>
-    internal class RwpCs_IOrienta_55690EBD : pyc::PyObjectHolder, NsI_NsIT_Kind::IOrientationTransition
+    internal class RwpCs_IOrienta_55690EBD : Aspose.WrpGen.Interop.PyObjectHolder, NsI_NsIT_Kind::IOrientationTransition
     {
         /// <summary>Direction of orientation.</summary>
         public unsafe NsA_NsITo_Kind::Orientation Direction

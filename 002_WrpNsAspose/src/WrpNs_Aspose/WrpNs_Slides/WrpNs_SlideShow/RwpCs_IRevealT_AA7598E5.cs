@@ -5,7 +5,7 @@ using NsI_NsIT_Kind = Aspose.Slides.SlideShow;
 namespace WrpNs_Aspose.WrpNs_Slides.WrpNs_SlideShow
 {
     /// <summary>This class represents reveal transition. All transitions which implement it must use the <see cref="P:Aspose.Slides.SlideShow.IRevealTransition.Direction" /> property and <see cref="P:Aspose.Slides.SlideShow.IRevealTransition.ThroughBlack" /> flag.</summary>
-    internal class RwpCs_IRevealT_AA7598E5 : pyc::PyObjectHolder, NsI_NsIT_Kind::IRevealTransition
+    internal class RwpCs_IRevealT_AA7598E5 : Aspose.WrpGen.Interop.PyObjectHolder, NsI_NsIT_Kind::IRevealTransition
     {
         /// <summary>Gets or sets left right direction.</summary>
         public unsafe NsI_NsIT_Kind::TransitionLeftRightDirectionType Direction

@@ -5,7 +5,7 @@ using NsI_NsIT_Kind = Aspose.Slides.SlideShow;
 namespace WrpNs_Aspose.WrpNs_Slides.WrpNs_SlideShow
 {
     /// <summary>This class represents ripple transition. All transitions which implement it must use the <see cref="P:Aspose.Slides.SlideShow.IRippleTransition.Direction" /> property.</summary>
-    internal class RwpCs_IRippleT_01498E63 : pyc::PyObjectHolder, NsI_NsIT_Kind::IRippleTransition
+    internal class RwpCs_IRippleT_01498E63 : Aspose.WrpGen.Interop.PyObjectHolder, NsI_NsIT_Kind::IRippleTransition
     {
         /// <summary>Direction. Allowed corner and center values are set in <see cref="P:Aspose.Slides.SlideShow.IRippleTransition.Direction" />.</summary>
         public unsafe NsI_NsIT_Kind::TransitionCornerAndCenterDirectionType Direction

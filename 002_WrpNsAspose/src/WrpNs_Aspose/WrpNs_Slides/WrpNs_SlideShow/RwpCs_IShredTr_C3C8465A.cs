@@ -5,7 +5,7 @@ using NsI_NsIT_Kind = Aspose.Slides.SlideShow;
 namespace WrpNs_Aspose.WrpNs_Slides.WrpNs_SlideShow
 {
     /// <summary>This class represents the shred transition. All transitions which implement it must use the following properties: <see cref="P:Aspose.Slides.SlideShow.IShredTransition.Direction" />, <see cref="P:Aspose.Slides.SlideShow.IShredTransition.Pattern" />.</summary>
-    internal class RwpCs_IShredTr_C3C8465A : pyc::PyObjectHolder, NsI_NsIT_Kind::IShredTransition
+    internal class RwpCs_IShredTr_C3C8465A : Aspose.WrpGen.Interop.PyObjectHolder, NsI_NsIT_Kind::IShredTransition
     {
         /// <summary>Direction. Allowed values are: <see cref="F:Aspose.Slides.SlideShow.TransitionInOutDirectionType.In" /> and <see cref="F:Aspose.Slides.SlideShow.TransitionInOutDirectionType.Out" />.</summary>
         public unsafe NsI_NsIT_Kind::TransitionInOutDirectionType Direction

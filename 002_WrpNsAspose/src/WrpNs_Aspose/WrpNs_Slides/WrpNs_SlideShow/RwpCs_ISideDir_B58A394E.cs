@@ -5,7 +5,7 @@ using NsI_NsIT_Kind = Aspose.Slides.SlideShow;
 namespace WrpNs_Aspose.WrpNs_Slides.WrpNs_SlideShow
 {
     /// <summary>This class represents transition with side direction. All transitions which implement it must use the <see cref="P:Aspose.Slides.SlideShow.ISideDirectionTransition.Direction" /> property.</summary>
-    internal class RwpCs_ISideDir_B58A394E : pyc::PyObjectHolder, NsI_NsIT_Kind::ISideDirectionTransition
+    internal class RwpCs_ISideDir_B58A394E : Aspose.WrpGen.Interop.PyObjectHolder, NsI_NsIT_Kind::ISideDirectionTransition
     {
         /// <summary>Direction of the transition. Allowed side values are set in <see cref="P:Aspose.Slides.SlideShow.ISideDirectionTransition.Direction" />.</summary>
         public unsafe NsI_NsIT_Kind::TransitionSideDirectionType Direction

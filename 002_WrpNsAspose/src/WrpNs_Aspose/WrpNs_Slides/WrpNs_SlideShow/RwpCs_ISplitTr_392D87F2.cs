@@ -6,7 +6,7 @@ using NsI_NsIT_Kind = Aspose.Slides.SlideShow;
 namespace WrpNs_Aspose.WrpNs_Slides.WrpNs_SlideShow
 {
     /// <summary>This class represents the split transition. All transitions which implement it must use the <see cref="P:Aspose.Slides.SlideShow.ISplitTransition.Direction" /> and <see cref="P:Aspose.Slides.SlideShow.ISplitTransition.Orientation" /> properties.</summary>
-    internal class RwpCs_ISplitTr_392D87F2 : pyc::PyObjectHolder, NsI_NsIT_Kind::ISplitTransition
+    internal class RwpCs_ISplitTr_392D87F2 : Aspose.WrpGen.Interop.PyObjectHolder, NsI_NsIT_Kind::ISplitTransition
     {
         /// <summary>Direction. Allowed values are: <see cref="F:Aspose.Slides.SlideShow.TransitionInOutDirectionType.In" /> and <see cref="F:Aspose.Slides.SlideShow.TransitionInOutDirectionType.Out" />.</summary>
         public unsafe NsI_NsIT_Kind::TransitionInOutDirectionType Direction

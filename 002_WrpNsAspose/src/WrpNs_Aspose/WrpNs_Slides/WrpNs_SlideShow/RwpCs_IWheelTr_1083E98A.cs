@@ -5,7 +5,7 @@ using NsI_NsIT_Kind = Aspose.Slides.SlideShow;
 namespace WrpNs_Aspose.WrpNs_Slides.WrpNs_SlideShow
 {
     /// <summary>This class represents the wheel transition. All transitions which implement it must use the <see cref="P:Aspose.Slides.SlideShow.IWheelTransition.Spokes" /> property.</summary>
-    internal class RwpCs_IWheelTr_1083E98A : pyc::PyObjectHolder, NsI_NsIT_Kind::IWheelTransition
+    internal class RwpCs_IWheelTr_1083E98A : Aspose.WrpGen.Interop.PyObjectHolder, NsI_NsIT_Kind::IWheelTransition
     {
         /// <summary>Number of spokes.</summary>
         public unsafe uint Spokes

@@ -1,7 +1,6 @@
 using System;
 using System.Runtime.ExceptionServices;
 using Aspose.Slides.SlideShow;
-using Aspose.Pydrawing;
 using Aspose.Slides.LowCode;
 using Aspose.Slides.Export;
 using Aspose.Slides;

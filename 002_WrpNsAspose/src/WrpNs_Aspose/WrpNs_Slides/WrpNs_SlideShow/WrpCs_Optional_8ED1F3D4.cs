@@ -2,8 +2,6 @@ using System;
 using System.Linq;
 using System.Runtime.InteropServices;
 using Aspose.WrpGen.Interop;
-using Aspose.WrpGen.Interop.SGType;
-using Aspose.WrpGen.Interop.Textile;
 using wrp_bcl = Aspose.WrpGen.Interop;
 
 namespace WrpNs_Aspose.WrpNs_Slides.WrpNs_SlideShow

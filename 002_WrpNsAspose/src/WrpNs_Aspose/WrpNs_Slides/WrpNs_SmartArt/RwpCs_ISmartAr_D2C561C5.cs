@@ -16,7 +16,7 @@ namespace WrpNs_Aspose.WrpNs_Slides.WrpNs_SmartArt
     /// <summary>
     /// The SmartArt interface.
     /// </summary>
-    internal class RwpCs_ISmartAr_D2C561C5 : PyObjectHolder, ISmartArt, IGraphicalObject, IShape, ISlideComponent, IPresentationComponent, IHyperlinkContainer
+    internal class RwpCs_ISmartAr_D2C561C5 : Aspose.WrpGen.Interop.PyObjectHolder, ISmartArt, IGraphicalObject, IShape, ISlideComponent, IPresentationComponent, IHyperlinkContainer
     {
         // (Wrapper) method IPlaceholder ISmartArt.AddPlaceholder(IPlaceholder placeholder)
         /// <summary>

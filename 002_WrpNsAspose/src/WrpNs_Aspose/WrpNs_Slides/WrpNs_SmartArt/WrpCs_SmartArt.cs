@@ -5,7 +5,7 @@ namespace WrpNs_Aspose.WrpNs_Slides.WrpNs_SmartArt {
   /// The handle written into iResult7E9 is released in the finally block on every path, including
   /// the throwing one.
   /// </summary>
-  internal class RwpCs_ISmartAr_F2109683 : Aspose.PyGC.PyObjectHolder, Aspose.Slides.SmartArt.ISmartArtNode {
+  internal class RwpCs_ISmartAr_F2109683 : Aspose.WrpGen.Interop.PyObjectHolder, Aspose.Slides.SmartArt.ISmartArtNode {
     public unsafe bool Remove() {
       // This starts at zero so the finally block has a defined value to release even if the host
       // call never writes this slot.

@@ -7,7 +7,6 @@ using System.Security.Cryptography.X509Certificates;
 
 namespace WrpNs_Aspose.WrpNs_Slides.WrpNs_Theme
 {
-    using WrpNs_Aspose.WrpNs_Slides.WrpNs_Collections;
     using Aspose.PyGC;
     using Aspose.WrpGen.Interop;
     using Aspose.WrpGen.Generic;

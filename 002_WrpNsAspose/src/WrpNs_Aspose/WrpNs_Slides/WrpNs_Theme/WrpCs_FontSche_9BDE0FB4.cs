@@ -4,9 +4,6 @@ namespace WrpNs_Aspose.WrpNs_Slides.WrpNs_Theme
     using Aspose.WrpGen.Interop;
     using System;
 
-    using Pointify = Aspose.WrpGen.Interop.NonThreadSafeOutputs.ScalarPointifier;
-    using Stringifier = Aspose.WrpGen.Interop.NonThreadSafeOutputs.StringifierWithContext<ExchangeContextInfo>;
-    using ListStringifier = Aspose.WrpGen.Interop.NonThreadSafeOutputs.WorkerExchangeCtxStrFiller<int>;
 
     /// <summary>
     /// Static entry points for FontScheme. Getters write into argRes or return a handle, and

@@ -2,7 +2,6 @@ using System;
 using Aspose;
 
 using Aspose.WrpGen.Interop;
-using RIAT = Aspose.WrpGen.Interop.PyReturnInconvertibleArgType;
 
 namespace WrpNs_Aspose.WrpNs_Slides.WrpNs_Theme
 {

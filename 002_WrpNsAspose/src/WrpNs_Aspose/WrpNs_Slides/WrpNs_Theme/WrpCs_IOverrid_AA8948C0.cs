@@ -3,7 +3,6 @@ using System.Runtime.InteropServices;
 using Aspose;
 
 using Aspose.WrpGen.Interop;
-using RIAT = Aspose.WrpGen.Interop.PyReturnInconvertibleArgType;
 
 namespace WrpNs_Aspose.WrpNs_Slides.WrpNs_Theme
 {

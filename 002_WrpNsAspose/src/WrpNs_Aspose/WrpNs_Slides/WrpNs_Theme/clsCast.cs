@@ -6,7 +6,7 @@ namespace WrpNs_Aspose.WrpNs_Slides.WrpNs_Theme
 /// Proxy for effective effect-style data. Each property read goes across to the scripting side and
 /// wraps the result through the generic marshaler.
 /// </summary>
-internal class RwpCs_IEffectS_A90FA5EB: Aspose.PyGC.PyObjectHolder, Aspose.Slides.Theme.IEffectStyleEffectiveData
+internal class RwpCs_IEffectS_A90FA5EB: Aspose.WrpGen.Interop.PyObjectHolder, Aspose.Slides.Theme.IEffectStyleEffectiveData
 {
     public unsafe Aspose.Slides.IEffectFormatEffectiveData EffectFormat
     {
@@ -55,7 +55,7 @@ internal class RwpCs_IEffectS_A90FA5EB: Aspose.PyGC.PyObjectHolder, Aspose.Slide
 /// Proxy for an effect style. It follows the same read pattern as the effective-data proxy but
 /// returns the non-effective format interfaces.
 /// </summary>
-internal class RwpCs_IEffectS_E4F9231B: Aspose.PyGC.PyObjectHolder, Aspose.Slides.Theme.IEffectStyle
+internal class RwpCs_IEffectS_E4F9231B: Aspose.WrpGen.Interop.PyObjectHolder, Aspose.Slides.Theme.IEffectStyle
 {
     public unsafe Aspose.Slides.IEffectFormat EffectFormat
     {
@@ -97,7 +97,7 @@ internal class RwpCs_IEffectS_E4F9231B: Aspose.PyGC.PyObjectHolder, Aspose.Slide
 /// <summary>
 /// Proxy for an extra colour scheme. It exposes only reads, of the name and the colour scheme.
 /// </summary>
-internal class RwpCs_IExtraCo_BEF6545C: Aspose.PyGC.PyObjectHolder, Aspose.Slides.Theme.IExtraColorScheme
+internal class RwpCs_IExtraCo_BEF6545C: Aspose.WrpGen.Interop.PyObjectHolder, Aspose.Slides.Theme.IExtraColorScheme
 {
     public unsafe string Name
     {
@@ -142,7 +142,7 @@ internal class RwpCs_IExtraCo_BEF6545C: Aspose.PyGC.PyObjectHolder, Aspose.Slide
 /// Proxy for effective font-scheme data. Minor and Major both marshal to the same wrapper type and
 /// differ only in which callback they call.
 /// </summary>
-internal class RwpCs_IFontSch_0744CBD2: Aspose.PyGC.PyObjectHolder, Aspose.Slides.Theme.IFontSchemeEffectiveData
+internal class RwpCs_IFontSch_0744CBD2: Aspose.WrpGen.Interop.PyObjectHolder, Aspose.Slides.Theme.IFontSchemeEffectiveData
 {
     public unsafe Aspose.Slides.IFontsEffectiveData Minor
     {
@@ -203,7 +203,7 @@ internal class RwpCs_IFontSch_0744CBD2: Aspose.PyGC.PyObjectHolder, Aspose.Slide
 /// Proxy for a font scheme. Name is the only writable member, and its setter follows the
 /// release-on-failure pattern used for arguments elsewhere.
 /// </summary>
-internal class RwpCs_IFontSch_FA380B48: Aspose.PyGC.PyObjectHolder, Aspose.Slides.Theme.IFontScheme
+internal class RwpCs_IFontSch_FA380B48: Aspose.WrpGen.Interop.PyObjectHolder, Aspose.Slides.Theme.IFontScheme
 {
     public unsafe Aspose.Slides.IFonts Minor
     {
@@ -290,7 +290,7 @@ internal class RwpCs_IFontSch_FA380B48: Aspose.PyGC.PyObjectHolder, Aspose.Slide
 /// Proxy for a format scheme on the scripting side. Every member makes one native call, checks that
 /// it returned 1 and hands the result to the marshaler, so nothing is cached on this side.
 /// </summary>
-internal class RwpCs_IFormatS_E20A56DD: Aspose.PyGC.PyObjectHolder, Aspose.Slides.Theme.IFormatScheme, Aspose.Slides.ISlideComponent, Aspose.Slides.IPresentationComponent
+internal class RwpCs_IFormatS_E20A56DD: Aspose.WrpGen.Interop.PyObjectHolder, Aspose.Slides.Theme.IFormatScheme, Aspose.Slides.ISlideComponent, Aspose.Slides.IPresentationComponent
 {
     public unsafe Aspose.Slides.Theme.IFillFormatCollection FillStyles
     {
@@ -447,7 +447,7 @@ internal class RwpCs_IFormatS_E20A56DD: Aspose.PyGC.PyObjectHolder, Aspose.Slide
 /// Proxy for effective format-scheme data. Each getter takes a colour, converts it for the
 /// scripting side and returns the style collection built from that colour.
 /// </summary>
-internal class RwpCs_IFormatS_FFC035DF: Aspose.PyGC.PyObjectHolder, Aspose.Slides.Theme.IFormatSchemeEffectiveData
+internal class RwpCs_IFormatS_FFC035DF: Aspose.WrpGen.Interop.PyObjectHolder, Aspose.Slides.Theme.IFormatSchemeEffectiveData
 {
     public unsafe Aspose.Slides.Theme.IFillFormatCollectionEffectiveData GetFillStyles(System.Drawing.Color parg_0)
     {
@@ -546,7 +546,7 @@ internal class RwpCs_IFormatS_FFC035DF: Aspose.PyGC.PyObjectHolder, Aspose.Slide
 /// Proxy for a master theme manager. It implements both the master and the base theme manager
 /// interfaces.
 /// </summary>
-internal class RwpCs_IMasterT_92CE8D70: Aspose.PyGC.PyObjectHolder, Aspose.Slides.Theme.IMasterThemeManager, Aspose.Slides.Theme.IThemeManager
+internal class RwpCs_IMasterT_92CE8D70: Aspose.WrpGen.Interop.PyObjectHolder, Aspose.Slides.Theme.IMasterThemeManager, Aspose.Slides.Theme.IThemeManager
 {
     /// <summary>
     /// Every call asks the scripting side to create the effective theme data, so repeated calls are

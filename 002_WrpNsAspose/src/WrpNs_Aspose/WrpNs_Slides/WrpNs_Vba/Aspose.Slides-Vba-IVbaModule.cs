@@ -15,7 +15,6 @@ namespace WrpNs_Aspose.WrpNs_Slides.WrpNs_Vba
     using System.Runtime.InteropServices;
     using Aspose.PyGC;
     using Aspose.WrpGen.Interop;
-    using Aspose.WrpNs;
     using CaptivePool = Aspose.Slides.Vba;
     /// <summary>
     /// Host-side callbacks for VBA module members (Name, SourceCode get and set), each looked up by

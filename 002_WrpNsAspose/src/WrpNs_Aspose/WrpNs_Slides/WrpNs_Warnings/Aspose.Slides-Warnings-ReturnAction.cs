@@ -13,7 +13,6 @@ namespace WrpNs_Aspose.WrpNs_Slides.WrpNs_Warnings
     using System.Text.Json;
     using Aspose.PyGC;
     using Aspose.WrpGen.Interop;
-    using Aspose.WrpNs;
     using FillerPool = WrpNs_Aspose.WrpNs_Slides.WrpNs_Warnings;
     using CaptivePool = Aspose.Slides.Warnings;
     /// <summary>

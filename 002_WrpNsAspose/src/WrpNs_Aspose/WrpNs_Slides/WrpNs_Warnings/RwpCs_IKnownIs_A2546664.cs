@@ -6,7 +6,7 @@ namespace WrpNs_Aspose.WrpNs_Slides.WrpNs_Warnings {
     /// Stands in for IKnownIssueWarningInfo by forwarding every member to the held Python object,
     /// identified by PyObjId.
     /// </summary>
-    internal class RwpCs_IKnownIs_A2546664 : Aspose.PyGC.PyObjectHolder, Aspose.Slides.Warnings.IKnownIssueWarningInfo {
+    internal class RwpCs_IKnownIs_A2546664 : Aspose.WrpGen.Interop.PyObjectHolder, Aspose.Slides.Warnings.IKnownIssueWarningInfo {
         public unsafe void SendWarning(Aspose.Slides.Warnings.IWarningCallback parg_0) {
             Aspose.WrpGen.Interop.VariantArg arg;
 

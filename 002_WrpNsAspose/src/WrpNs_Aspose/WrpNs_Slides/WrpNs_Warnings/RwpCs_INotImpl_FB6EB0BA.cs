@@ -6,7 +6,7 @@ namespace WrpNs_Aspose.WrpNs_Slides.WrpNs_Warnings {
     /// Stands in for INotImplementedWarningInfo. Each member forwards to the held Python object and
     /// converts the result back.
     /// </summary>
-    internal class RwpCs_INotImpl_FB6EB0BA : Aspose.PyGC.PyObjectHolder, Aspose.Slides.Warnings.INotImplementedWarningInfo {
+    internal class RwpCs_INotImpl_FB6EB0BA : Aspose.WrpGen.Interop.PyObjectHolder, Aspose.Slides.Warnings.INotImplementedWarningInfo {
         public unsafe void SendWarning(Aspose.Slides.Warnings.IWarningCallback parg_0) {
             Aspose.WrpGen.Interop.VariantArg arg;
 

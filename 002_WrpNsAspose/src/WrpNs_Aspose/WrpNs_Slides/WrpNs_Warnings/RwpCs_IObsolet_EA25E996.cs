@@ -6,7 +6,7 @@ namespace WrpNs_Aspose.WrpNs_Slides.WrpNs_Warnings {
     /// Stands in for IObsoletePresLockingBehaviorWarningInfo, forwarding each member to the held
     /// Python object.
     /// </summary>
-    internal class RwpCs_IObsolet_EA25E996 : Aspose.PyGC.PyObjectHolder, Aspose.Slides.Warnings.IObsoletePresLockingBehaviorWarningInfo {
+    internal class RwpCs_IObsolet_EA25E996 : Aspose.WrpGen.Interop.PyObjectHolder, Aspose.Slides.Warnings.IObsoletePresLockingBehaviorWarningInfo {
         public unsafe void SendWarning(Aspose.Slides.Warnings.IWarningCallback parg_0) {
             Aspose.WrpGen.Interop.VariantArg arg;
 

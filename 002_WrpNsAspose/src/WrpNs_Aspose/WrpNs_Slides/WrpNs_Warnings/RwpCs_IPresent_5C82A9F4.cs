@@ -6,7 +6,7 @@ namespace WrpNs_Aspose.WrpNs_Slides.WrpNs_Warnings {
     /// Stands in for IPresentationSignedWarningInfo, forwarding each member to the held Python
     /// object.
     /// </summary>
-    internal class RwpCs_IPresent_5C82A9F4 : Aspose.PyGC.PyObjectHolder, Aspose.Slides.Warnings.IPresentationSignedWarningInfo {
+    internal class RwpCs_IPresent_5C82A9F4 : Aspose.WrpGen.Interop.PyObjectHolder, Aspose.Slides.Warnings.IPresentationSignedWarningInfo {
         public unsafe void SendWarning(Aspose.Slides.Warnings.IWarningCallback parg_0) {
             Aspose.WrpGen.Interop.VariantArg arg;
 

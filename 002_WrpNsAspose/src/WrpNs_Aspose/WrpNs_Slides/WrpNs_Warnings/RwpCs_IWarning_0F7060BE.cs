@@ -6,7 +6,7 @@ namespace WrpNs_Aspose.WrpNs_Slides.WrpNs_Warnings {
     /// Lets a Python object act as IWarningCallback. Warning passes the info object to Python and
     /// returns the ReturnAction that Python gives back.
     /// </summary>
-    internal class RwpCs_IWarning_0F7060BE : Aspose.PyGC.PyObjectHolder, Aspose.Slides.Warnings.IWarningCallback {
+    internal class RwpCs_IWarning_0F7060BE : Aspose.WrpGen.Interop.PyObjectHolder, Aspose.Slides.Warnings.IWarningCallback {
         public unsafe Aspose.Slides.Warnings.ReturnAction Warning(Aspose.Slides.Warnings.IWarningInfo parg_0) {
             Aspose.WrpGen.Interop.VariantArg arg;
 

@@ -6,7 +6,7 @@ namespace WrpNs_Aspose.WrpNs_Slides.WrpNs_Warnings {
     /// Wrapper used for a generic IWarningInfo coming from Python. The AsIWarningInfo getters in
     /// the other wrappers return this type.
     /// </summary>
-    internal class RwpCs_IWarning_582EF4F1 : Aspose.PyGC.PyObjectHolder, Aspose.Slides.Warnings.IWarningInfo {
+    internal class RwpCs_IWarning_582EF4F1 : Aspose.WrpGen.Interop.PyObjectHolder, Aspose.Slides.Warnings.IWarningInfo {
         public unsafe void SendWarning(Aspose.Slides.Warnings.IWarningCallback parg_0) {
             Aspose.WrpGen.Interop.VariantArg arg;
 

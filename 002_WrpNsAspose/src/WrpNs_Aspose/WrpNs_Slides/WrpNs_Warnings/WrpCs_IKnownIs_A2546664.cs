@@ -1,4 +1,3 @@
-using Aspose.WrpGen.Helpers;
 using Aspose.WrpGen.Interop;
 
 namespace WrpNs_Aspose.WrpNs_Slides.WrpNs_Warnings

@@ -729,82 +729,8 @@ namespace Aspose.WrpGen.Generic
 
 namespace Aspose.WrpGen.Generic
 {
-    /// <summary>
-    /// Converts System.Drawing.Color values through a converter the host registers. The converter
-    /// is found by callback lookup, not bound at compile time.
-    /// </summary>
-    public static class WrpQr_Color_18668428
-    {
-        private static Lazy<global::System.Func<global::System.Drawing.Color, object>?> m_getTpExtraBind = new Lazy<global::System.Func<global::System.Drawing.Color, object>?>(() =>
-        {
-            try
-            {
-                // The first argument picks the Color registration and the second picks the
-                // variant. Any exception here is swallowed and cached as null. Lazy runs this
-                // factory only once, so a callback registered later is never picked up through
-                // this field.
-                return (global::System.Func<global::System.Drawing.Color, object>?)ExchangeHost.GetTpExtraBindOfCallback((nint)0, (nint)1);
-            }
-            catch (Exception)
-            {
-                return null;
-            }
-        });
-
-        internal static nint FromInstance(global::System.Drawing.Color arg, PyExceptionOrigin origin)
-        {
-            // Tries the cached callback first, then fetches the other registration fresh on every
-            // call, then raises an exception built from origin. If both lookups give null, the
-            // Color is never converted and the caller gets that exception instead of a handle.
-            return GenericMarshaler.FromNotNullInstance(
-                (m_getTpExtraBind.Value ?? (global::System.Func<global::System.Drawing.Color, object>?)ExchangeHost.GetTpExtraBindOfCallback((nint)0, (nint)0) ?? throw PyExceptionFactory.FromOrigin(origin))(arg)
-            );
-        }
-
-        [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvFastcall) })]
-        public static unsafe int btp_IsAssignable(VariantArg* iarg_0)
-        {
-            // Color is a struct, so a boxed Color matches here but null never does.
-            if (!(GenericMarshaler.ToDualGensNotNullInstance(iarg_0) is global::System.Drawing.Color))
-            {
-                return 0;
-            }
-            return 1;
-        }
-    }
 }
 
 namespace Aspose.WrpGen.Generic
 {
-    /// <summary>
-    /// Converts System.Drawing.Size values through a converter the host registers, found the same
-    /// way as for Color.
-    /// </summary>
-    public static class WrpQr_Size_20104D6C
-    {
-        private static Lazy<global::System.Func<global::System.Drawing.Size, object>?> m_getTpExtraBind = new Lazy<global::System.Func<global::System.Drawing.Size, object>?>(() =>
-        {
-            try
-            {
-                // Lookup failures become a cached null for the life of the process. FromInstance
-                // then falls back to the fresh lookup on each call.
-                return (global::System.Func<global::System.Drawing.Size, object>?)ExchangeHost.GetTpExtraBindOfCallback((nint)1, (nint)1);
-            }
-            catch (Exception)
-            {
-                return null;
-            }
-        });
-
-        internal static nint FromInstance(global::System.Drawing.Size arg, PyExceptionOrigin origin)
-        {
-            // Size follows the same fallback order as Color, under a different first argument. The
-            // cached callback is tried first, then a fresh lookup, then an exception built from
-            // origin. The converter's result must not be null, because FromNotNullInstance is used
-            // to wrap it.
-            return GenericMarshaler.FromNotNullInstance(
-                (m_getTpExtraBind.Value ?? (global::System.Func<global::System.Drawing.Size, object>?)ExchangeHost.GetTpExtraBindOfCallback((nint)1, (nint)0) ?? throw PyExceptionFactory.FromOrigin(origin))(arg)
-            );
-        }
-    }
 }

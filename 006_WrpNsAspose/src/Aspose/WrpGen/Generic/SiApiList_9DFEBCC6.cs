@@ -45,7 +45,7 @@ namespace Aspose.WrpGen.Generic
                 List<List<Coordinate>> currList = (List<List<Coordinate>>)listHandle.Target;
                 // The argument may be a wrapped native list, a host list or a host sequence, and
                 // it is converted to a native list before it is added.
-                List<System.Collections.Generic.List<Coordinate>> pA_0 = SiApiList_62BB5C86.ToProtoList(arg_0, PyExceptionOrigin.PyInterrupt);
+                System.Collections.Generic.List<Coordinate> pA_0 = SiApiList_62BB5C86.ToProtoList(arg_0, PyExceptionOrigin.PyInterrupt);
                 currList.Add(pA_0);
             }
             catch (PyInterruptContextException)
@@ -67,7 +67,7 @@ namespace Aspose.WrpGen.Generic
             {
                 GCHandle listHandle = GCHandle.FromIntPtr(listPtr);
                 List<List<Coordinate>> currList = (List<List<Coordinate>>)listHandle.Target;
-                List<System.Collections.Generic.List<Coordinate>> pA_0 = SiApiList_62BB5C86.ToProtoList(arg_0, PyExceptionOrigin.PyInterrupt);
+                System.Collections.Generic.List<Coordinate> pA_0 = SiApiList_62BB5C86.ToProtoList(arg_0, PyExceptionOrigin.PyInterrupt);
                 int oldCount = currList.Count;
                 // Lists compare by reference with the default equality, so a list freshly
                 // converted from a host list or sequence usually matches nothing.
@@ -107,7 +107,7 @@ namespace Aspose.WrpGen.Generic
             {
                 GCHandle listHandle = GCHandle.FromIntPtr(listPtr);
                 List<List<Coordinate>> currList = (List<List<Coordinate>>)listHandle.Target;
-                List<System.Collections.Generic.List<Coordinate>> pA_0 = SiApiList_62BB5C86.ToProtoList(arg_0, PyExceptionOrigin.PyInterrupt);
+                System.Collections.Generic.List<Coordinate> pA_0 = SiApiList_62BB5C86.ToProtoList(arg_0, PyExceptionOrigin.PyInterrupt);
                 return currList.Contains(pA_0) ? 1 : 0;
             }
             catch (PyInterruptContextException)
@@ -184,7 +184,7 @@ namespace Aspose.WrpGen.Generic
                 {
                     return 2;
                 }
-                List<System.Collections.Generic.List<Coordinate>> proto_item = SiApiList_62BB5C86.ToProtoList(arg_0, PyExceptionOrigin.PyInterrupt);
+                System.Collections.Generic.List<Coordinate> proto_item = SiApiList_62BB5C86.ToProtoList(arg_0, PyExceptionOrigin.PyInterrupt);
                 currList[index] = proto_item;
                 return 0;
             }
@@ -209,7 +209,7 @@ namespace Aspose.WrpGen.Generic
             {
                 GCHandle listHandle = GCHandle.FromIntPtr(listPtr);
                 List<List<Coordinate>> currList = (List<List<Coordinate>>)listHandle.Target;
-                List<System.Collections.Generic.List<Coordinate>> proto_item = SiApiList_62BB5C86.ToProtoList(arg_0, PyExceptionOrigin.PyInterrupt);
+                System.Collections.Generic.List<Coordinate> proto_item = SiApiList_62BB5C86.ToProtoList(arg_0, PyExceptionOrigin.PyInterrupt);
                 currList[index] = proto_item;
             }
             catch (PyInterruptContextException)
@@ -236,7 +236,7 @@ namespace Aspose.WrpGen.Generic
                     index = 0;
                 if (index > currList.Count)
                     index = currList.Count;
-                List<System.Collections.Generic.List<Coordinate>> pA_0 = SiApiList_62BB5C86.ToProtoList(arg_0, PyExceptionOrigin.PyInterrupt);
+                System.Collections.Generic.List<Coordinate> pA_0 = SiApiList_62BB5C86.ToProtoList(arg_0, PyExceptionOrigin.PyInterrupt);
                 currList.Insert(index, pA_0);
             }
             catch (PyInterruptContextException)
@@ -297,7 +297,7 @@ namespace Aspose.WrpGen.Generic
                 {
                     return 2;
                 }
-                List<System.Collections.Generic.List<Coordinate>> proto_item = currList[index];
+                System.Collections.Generic.List<Coordinate> proto_item = currList[index];
                 // The item is read before it is removed so that the marshaled result is the
                 // removed item.
                 currList.RemoveAt(index);
@@ -697,7 +697,7 @@ namespace Aspose.WrpGen.Generic
                 // An empty or inverted window returns -1 without converting the argument.
                 if(start < end)
                 {
-                    List<System.Collections.Generic.List<Coordinate>> pA_0 = SiApiList_62BB5C86.ToProtoList(arg_0, PyExceptionOrigin.PyInterrupt);
+                    System.Collections.Generic.List<Coordinate> pA_0 = SiApiList_62BB5C86.ToProtoList(arg_0, PyExceptionOrigin.PyInterrupt);
                     return currList.IndexOf(pA_0, start, (int)(end - start));
 
                 }
@@ -721,7 +721,7 @@ namespace Aspose.WrpGen.Generic
             {
                 GCHandle listHandle = GCHandle.FromIntPtr(listPtr);
                 List<List<Coordinate>> currList = (List<List<Coordinate>>)listHandle.Target;
-                List<System.Collections.Generic.List<Coordinate>> pVal = SiApiList_62BB5C86.ToProtoList(arg_0, PyExceptionOrigin.PyInterrupt);
+                System.Collections.Generic.List<Coordinate> pVal = SiApiList_62BB5C86.ToProtoList(arg_0, PyExceptionOrigin.PyInterrupt);
                 int retCounter = 0;
                 for(int counter = 0; counter < currList.Count; counter++)
                 {

@@ -133,7 +133,7 @@ public static class WrpCs_Generato_C5AE91C9
 			// The colour is not returned. It is written into the caller's ShlColorObject buffer,
 			// and on any exception that buffer is left untouched.
 			global::Aspose.Gis.GeoTools.GeneratorTilesRenderOptions instance_self = (global::Aspose.Gis.GeoTools.GeneratorTilesRenderOptions)GenericMarshaler.ToObjInstance(arg_self);
-			global::Aspose.Gis.Colors.Color result = instance_self.BackgroundColor;
+			global::System.Drawing.Color result = instance_self.BackgroundColor;
 			DrawingMarshaler.FromColor(result, argRes);
 			return;
 		}
@@ -156,7 +156,7 @@ public static class WrpCs_Generato_C5AE91C9
 			global::Aspose.Gis.GeoTools.GeneratorTilesRenderOptions instance_self = (global::Aspose.Gis.GeoTools.GeneratorTilesRenderOptions)GenericMarshaler.ToObjInstance(arg_self);
 			// If ToColor throws, the property is never assigned and the options keep their
 			// previous BackgroundColor.
-			global::Aspose.Gis.Colors.Color arg = DrawingMarshaler.ToColor(arg_0);
+			global::System.Drawing.Color arg = DrawingMarshaler.ToColor(arg_0);
 			instance_self.BackgroundColor = arg;
 			return;
 		}

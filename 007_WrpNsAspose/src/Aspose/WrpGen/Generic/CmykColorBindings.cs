@@ -189,7 +189,7 @@ namespace Aspose.WrpGen.Generic
                 var managedList = (CmykColor[])listHandle.Target;
                 var srcRawObj = 
                     srcPtr->Kind != 0 ? 
-                        ((WrpValueTypes.ISiApiStruct)GCHandle.FromIntPtr(srcPtr->Value).Target).Target : 
+                        ((Aspose.PyGC.ISiApiStruct)GCHandle.FromIntPtr(srcPtr->Value).Target).Target : 
                         GCHandle.FromIntPtr(srcPtr->Value).Target;
                 
                 // When the source is this same array, the slice is assigned from itself: a

@@ -320,7 +320,7 @@ namespace Aspose.WrpGen.Generic
                 // of the current point, not a view into the enumerator.
                 if (enumerator.MoveNext())
                 {
-                    *oarg_0 = GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.SiApiStruct<Aspose.Imaging.FileFormats.Cdr.Types.PointD>(enumerator.Current));
+                    *oarg_0 = GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.Imaging.FileFormats.Cdr.Types.PointD>(enumerator.Current));
 
                     return 0;
                 }

@@ -168,7 +168,7 @@ namespace Aspose.WrpGen.Generic
                 if (srcPtr->Kind != 0)
                 {
                     fakePtr = System.Runtime.InteropServices.GCHandle.FromIntPtr(srcPtr->Value);
-                    obj = ((Aspose.PyGC.WrpValueTypes.ISiApiStruct)fakePtr.Target).Target;
+                    obj = ((Aspose.PyGC.ISiApiStruct)fakePtr.Target).Target;
                 }
                 else
                 {
@@ -618,7 +618,7 @@ namespace Aspose.WrpGen.Generic
                 if (srcPtr->Kind != 0)
                 {
                     fakePtr = System.Runtime.InteropServices.GCHandle.FromIntPtr(srcPtr->Value);
-                    obj = ((Aspose.PyGC.WrpValueTypes.ISiApiStruct)fakePtr.Target).Target;
+                    obj = ((Aspose.PyGC.ISiApiStruct)fakePtr.Target).Target;
                 }
                 else
                 {

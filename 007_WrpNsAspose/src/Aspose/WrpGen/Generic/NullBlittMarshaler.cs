@@ -77,7 +77,7 @@ namespace Aspose.WrpGen.Generic
         { 
             // True is sent as 1 and false as 0, which are also the values used when absent, so
             // only the flag tells false and null apart.
-            NullBlittCsToPyArg_422E2CC8 a; a.HasValue = arg == null ? 0 : 1; a.Value = arg == null ? 0 : ((System.Convert.ToInt32(arg)));
+            NullBlittCsToPyArg_422E2CC8 a; a.HasValue = arg == null ? 0 : 1; a.Value = arg == null ? false : ((bool)arg);
             return a;
         }
         static internal unsafe System.DateTime? ToValue_67DCD58E(NullBlittPyToCsArg_67DCD58E arg)

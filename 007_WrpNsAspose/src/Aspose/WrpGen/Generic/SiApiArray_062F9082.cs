@@ -72,7 +72,7 @@ public static unsafe partial class SiApiArray_062F9082
                 return 2;
             }
 
-            *oarg_0 = Aspose.WrpGen.Interop.GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.SiApiStruct<Arg_0>(clist[index]));
+            *oarg_0 = Aspose.WrpGen.Interop.GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.WrpValueTypes.SiApiStruct<Arg_0>(clist[index]));
 
             return 0;
         }
@@ -96,7 +96,7 @@ public static unsafe partial class SiApiArray_062F9082
         try
         {
             var clist = (Arg_0[])GCHandle.FromIntPtr(listPtr).Target;
-            return Aspose.WrpGen.Interop.GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.SiApiStruct<Arg_0>(clist[index]));
+            return Aspose.WrpGen.Interop.GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.WrpValueTypes.SiApiStruct<Arg_0>(clist[index]));
         }
         catch (Aspose.WrpGen.Interop.PyInterruptContextException)
         {

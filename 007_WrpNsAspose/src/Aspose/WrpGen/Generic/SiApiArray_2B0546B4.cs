@@ -169,7 +169,7 @@ namespace Aspose.WrpGen.Generic
                 {
                     if ( srcPtr->Kind != 0 ) {
                         gch_listPtr = GCHandle.FromIntPtr( srcPtr->Value );
-                        srcObj = ((Aspose.PyGC.WrpValueTypes.ISiApiStruct)gch_listPtr.Target).Target;
+                        srcObj = ((Aspose.PyGC.ISiApiStruct)gch_listPtr.Target).Target;
                     }
                     else {
                         gch_listPtr = GCHandle.FromIntPtr( srcPtr->Value );

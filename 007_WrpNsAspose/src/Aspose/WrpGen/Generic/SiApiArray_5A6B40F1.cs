@@ -189,7 +189,7 @@ namespace Aspose.WrpGen.Generic
                 if (srcPtr->Kind != 0)
                 {
                     var handle = GCHandle.FromIntPtr(srcPtr->Value);
-                    obj = ((Aspose.PyGC.WrpValueTypes.ISiApiStruct)handle.Target).Target;
+                    obj = ((Aspose.PyGC.ISiApiStruct)handle.Target).Target;
                 }
                 else
                 {

@@ -135,7 +135,7 @@ namespace Aspose.WrpGen.Generic {
                 // test see the array itself.
                 if(((VariantArg*)srcPtr)->Kind != (int)PyDataKinds.Object) {
                     h = GCHandle.FromIntPtr(((VariantArg*)srcPtr)->Value);
-                    src = ((Aspose.PyGC.WrpValueTypes.ISiApiStruct)h.Target).Target;
+                    src = ((Aspose.PyGC.ISiApiStruct)h.Target).Target;
                 } else {
                     h = GCHandle.FromIntPtr(((VariantArg*)srcPtr)->Value);
                     src = h.Target;

@@ -72,7 +72,7 @@ namespace Aspose.WrpGen.Generic
                     return 2;
                 }
 
-                *oarg4 = GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.SiApiStruct<Aspose.Imaging.ImageFilters.ComplexUtils.Complex>(iarg0[index]));
+                *oarg4 = GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.Imaging.ImageFilters.ComplexUtils.Complex>(iarg0[index]));
                 return 0;
             }
             catch (PyInterruptContextException)
@@ -95,7 +95,7 @@ namespace Aspose.WrpGen.Generic
             try
             {
                 var iarg0 = (Aspose.Imaging.ImageFilters.ComplexUtils.Complex[])GCHandle.FromIntPtr(listPtr).Target;
-                return GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.SiApiStruct<Aspose.Imaging.ImageFilters.ComplexUtils.Complex>(iarg0[index]));
+                return GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.Imaging.ImageFilters.ComplexUtils.Complex>(iarg0[index]));
             }
             catch (PyInterruptContextException)
             {

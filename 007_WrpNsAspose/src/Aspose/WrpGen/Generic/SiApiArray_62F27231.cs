@@ -190,7 +190,7 @@ namespace Aspose.WrpGen.Generic
       if ((*srcPtr).Kind != ValueSrcKind.StdObject)
       {
         gch = GCHandle.FromIntPtr((*srcPtr).Value);
-        srcObj = ((Aspose.PyGC.WrpValueTypes.ISiApiStruct)gch.Target)
+        srcObj = ((Aspose.PyGC.ISiApiStruct)gch.Target)
           .Target;
       }
       else

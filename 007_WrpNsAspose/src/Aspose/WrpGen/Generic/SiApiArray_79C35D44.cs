@@ -170,7 +170,7 @@ namespace Aspose.WrpGen.Generic
                 if ((*srcPtr).Kind != 0)
                 {
                     handle = GCHandle.FromIntPtr((*srcPtr).Value);
-                    src = ((PyGC.WrpValueTypes.ISiApiStruct) handle.Target).Target;
+                    src = ((PyGC.ISiApiStruct) handle.Target).Target;
                 }
                 else
                 {
@@ -530,6 +530,21 @@ namespace Aspose.WrpGen.Generic
             {
                 ExchangeHost.ReportException(ex);
                 return 0;
+            }
+        }
+
+        /// <summary>
+        /// The array a host variant argument stands for: a handle of a .NET array (kind 0) as it
+        /// is, a host list (2) or sequence (3) read item by item.
+        /// </summary>
+        internal static unsafe Aspose.Imaging.ImageOptions.VectorRasterizationOptions[] ToProtoArray(VariantArg* arg, PyExceptionOrigin origin)
+        {
+            switch (arg->Kind)
+            {
+                case VariantKind.Object: return (Aspose.Imaging.ImageOptions.VectorRasterizationOptions[])GenericMarshaler.ToObjInstance(arg->Value);
+                case VariantKind.PyList: return CreateArrayFromPyList(arg->Value, origin);
+                case VariantKind.PySequence: return CreateArrayFromPySequence(arg->Value, origin);
+                default: throw new NotSupportedException();
             }
         }
     }

@@ -65,7 +65,7 @@ namespace Aspose.WrpGen.Generic
                     return (int)(PySeqSubscrCheckResult.IndexError);
                 }
 
-                *oarg_0 = GenericMarshaler.FromNotNullInstance(new global::Aspose.PyGC.SiApiStruct<global::Aspose.Imaging.RectangleF>(ary[index]));
+                *oarg_0 = GenericMarshaler.FromNotNullInstance(new global::Aspose.PyGC.WrpValueTypes.SiApiStruct<global::Aspose.Imaging.RectangleF>(ary[index]));
 
                 return (int)(PySeqSubscrCheckResult.Ok);
             }
@@ -82,7 +82,7 @@ namespace Aspose.WrpGen.Generic
                 var obj = System.Runtime.InteropServices.GCHandle.FromIntPtr(listPtr);
                 var ary = (global::Aspose.Imaging.RectangleF[])obj.Target;
 
-                return GenericMarshaler.FromNotNullInstance(new global::Aspose.PyGC.SiApiStruct<global::Aspose.Imaging.RectangleF>(ary[index]));
+                return GenericMarshaler.FromNotNullInstance(new global::Aspose.PyGC.WrpValueTypes.SiApiStruct<global::Aspose.Imaging.RectangleF>(ary[index]));
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException) { return System.IntPtr.Zero; }
             catch (Exception emsg) { ExchangeHost.ReportException(emsg); return System.IntPtr.Zero; }

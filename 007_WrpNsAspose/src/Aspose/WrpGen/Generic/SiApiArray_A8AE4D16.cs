@@ -180,7 +180,7 @@ namespace Aspose.WrpGen.Generic
 				if ((*srcPtr).Kind != VariantArg.KindAsPointer)
 				{
 					GCHandle handle = GCHandle.FromIntPtr((*srcPtr).Value);
-					src = ((Aspose.PyGC.WrpValueTypes.ISiApiStruct)handle.Target).Target;
+					src = ((Aspose.PyGC.ISiApiStruct)handle.Target).Target;
 				}
 				else
 				{

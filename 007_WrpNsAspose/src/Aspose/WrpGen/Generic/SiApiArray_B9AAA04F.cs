@@ -49,7 +49,7 @@ namespace Aspose.WrpGen.Generic
                 var list = (Aspose.Imaging.FileFormats.Gif.IGifBlock[])gch.Target;
                 // Converts the argument back to the wrapped library object so it compares against
                 // the array's own elements.
-                var item = GenericMarshaler.ToTwinOrgnInstance<Aspose.Imaging.FileFormats.Gif.IGifBlock, WrpNs_Aspose.WrpNs_Imaging.WrpNs_FileFormats.WrpNs_Gif.RwpCs_IGifBloc_25ABDF58>(iarg_0);
+                var item = GenericMarshaler.ToTwinOrgnInstance<Aspose.Imaging.FileFormats.Gif.IGifBlock, GarvaLin.WrpNs_Imaging.WrpNs_FileFormats.WrpNs_Gif.RwpCs_IGifBloc_25ABDF58>(iarg_0);
                 for (int i = 0; i < list.Length; i++)
                 {
                     if (EqualityComparer<Aspose.Imaging.FileFormats.Gif.IGifBlock>.Default.Equals(list[i], item))
@@ -137,7 +137,7 @@ namespace Aspose.WrpGen.Generic
                 {
                     return (int)PyExceptionKind.IndexError;
                 }
-                list[index] = GenericMarshaler.ToTwinOrgnInstance<Aspose.Imaging.FileFormats.Gif.IGifBlock, WrpNs_Aspose.WrpNs_Imaging.WrpNs_FileFormats.WrpNs_Gif.RwpCs_IGifBloc_25ABDF58>(iarg_0);
+                list[index] = GenericMarshaler.ToTwinOrgnInstance<Aspose.Imaging.FileFormats.Gif.IGifBlock, GarvaLin.WrpNs_Imaging.WrpNs_FileFormats.WrpNs_Gif.RwpCs_IGifBloc_25ABDF58>(iarg_0);
                 return 0;
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException)
@@ -161,7 +161,7 @@ namespace Aspose.WrpGen.Generic
             {
                 var gch = System.Runtime.InteropServices.GCHandle.FromIntPtr(listPtr);
                 var list = (Aspose.Imaging.FileFormats.Gif.IGifBlock[])gch.Target;
-                list[index] = GenericMarshaler.ToTwinOrgnInstance<Aspose.Imaging.FileFormats.Gif.IGifBlock, WrpNs_Aspose.WrpNs_Imaging.WrpNs_FileFormats.WrpNs_Gif.RwpCs_IGifBloc_25ABDF58>(iarg_0);
+                list[index] = GenericMarshaler.ToTwinOrgnInstance<Aspose.Imaging.FileFormats.Gif.IGifBlock, GarvaLin.WrpNs_Imaging.WrpNs_FileFormats.WrpNs_Gif.RwpCs_IGifBloc_25ABDF58>(iarg_0);
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException)
             {
@@ -360,7 +360,7 @@ namespace Aspose.WrpGen.Generic
                 // index.
                 if (start < end)
                 {
-                    return System.Array.IndexOf(list, GenericMarshaler.ToTwinOrgnInstance<Aspose.Imaging.FileFormats.Gif.IGifBlock, WrpNs_Aspose.WrpNs_Imaging.WrpNs_FileFormats.WrpNs_Gif.RwpCs_IGifBloc_25ABDF58>(iarg_0), start, end - start);
+                    return System.Array.IndexOf(list, GenericMarshaler.ToTwinOrgnInstance<Aspose.Imaging.FileFormats.Gif.IGifBlock, GarvaLin.WrpNs_Imaging.WrpNs_FileFormats.WrpNs_Gif.RwpCs_IGifBloc_25ABDF58>(iarg_0), start, end - start);
 
                 }
 
@@ -383,7 +383,7 @@ namespace Aspose.WrpGen.Generic
             {
                 var gch = System.Runtime.InteropServices.GCHandle.FromIntPtr(listPtr);
                 var list = (Aspose.Imaging.FileFormats.Gif.IGifBlock[])gch.Target;
-                var item = GenericMarshaler.ToTwinOrgnInstance<Aspose.Imaging.FileFormats.Gif.IGifBlock, WrpNs_Aspose.WrpNs_Imaging.WrpNs_FileFormats.WrpNs_Gif.RwpCs_IGifBloc_25ABDF58>(iarg_0);
+                var item = GenericMarshaler.ToTwinOrgnInstance<Aspose.Imaging.FileFormats.Gif.IGifBlock, GarvaLin.WrpNs_Imaging.WrpNs_FileFormats.WrpNs_Gif.RwpCs_IGifBloc_25ABDF58>(iarg_0);
                 var r = 0;
                 for (int i = 0; i < list.Length; i++)
                 {

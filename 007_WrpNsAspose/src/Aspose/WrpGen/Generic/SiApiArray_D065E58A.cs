@@ -177,7 +177,7 @@ namespace Aspose.WrpGen.Generic
                 // A nonzero kind means the source is a wrapper, so its Target is the object to
                 // assign from.
                 if (srcPtr->Kind != 0)
-                    src = ((PyGC.WrpValueTypes.ISiApiStruct) GCHandle.FromIntPtr(srcPtr->Value).Target).Target;
+                    src = ((PyGC.ISiApiStruct) GCHandle.FromIntPtr(srcPtr->Value).Target).Target;
                 else
                     src = GCHandle.FromIntPtr(srcPtr->Value).Target;
                 // Assigning an array to a slice of itself would read elements while they are being

@@ -161,7 +161,7 @@ namespace Aspose.WrpGen.Generic
                 var list = (int[][]) listHandle.Target;
                 object src;
                 if (srcPtr->Kind != 0)
-                    src = ((PyGC.WrpValueTypes.ISiApiStruct) GCHandle.FromIntPtr(srcPtr->Value).Target).Target;
+                    src = ((PyGC.ISiApiStruct) GCHandle.FromIntPtr(srcPtr->Value).Target).Target;
                 else
                     src = GCHandle.FromIntPtr(srcPtr->Value).Target;
                 // Self-assignment is compared by reference: it reverses the array when step is

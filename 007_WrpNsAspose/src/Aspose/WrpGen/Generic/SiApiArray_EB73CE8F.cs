@@ -42,7 +42,7 @@ namespace Aspose.WrpGen.Generic
             try
             {
                 IGifBlockLoaderDescriptor[] nativeList = (IGifBlockLoaderDescriptor[])GCHandle.FromIntPtr(listPtr).Target;
-                IGifBlockLoaderDescriptor value = GenericMarshaler.ToTwinOrgnInstance<IGifBlockLoaderDescriptor, global::WrpNs_Aspose.WrpNs_Imaging.WrpNs_FileFormats.WrpNs_Gif.RwpCs_IGifBloc_B7E998CC>(iarg_0);
+                IGifBlockLoaderDescriptor value = GenericMarshaler.ToTwinOrgnInstance<IGifBlockLoaderDescriptor, global::GarvaLin.WrpNs_Imaging.WrpNs_FileFormats.WrpNs_Gif.RwpCs_IGifBloc_B7E998CC>(iarg_0);
                 for (int i = 0; i < nativeList.Length; ++i)
                 {
                     if (EqualityComparer<IGifBlockLoaderDescriptor>.Default.Equals(nativeList[i], value))
@@ -114,7 +114,7 @@ namespace Aspose.WrpGen.Generic
                 IGifBlockLoaderDescriptor[] nativeList = (IGifBlockLoaderDescriptor[])GCHandle.FromIntPtr(listPtr).Target;
                 if((index < 0) || (index >= nativeList.Length))
                     return 2;
-                nativeList[index] = GenericMarshaler.ToTwinOrgnInstance<IGifBlockLoaderDescriptor, global::WrpNs_Aspose.WrpNs_Imaging.WrpNs_FileFormats.WrpNs_Gif.RwpCs_IGifBloc_B7E998CC>(iarg_0);
+                nativeList[index] = GenericMarshaler.ToTwinOrgnInstance<IGifBlockLoaderDescriptor, global::GarvaLin.WrpNs_Imaging.WrpNs_FileFormats.WrpNs_Gif.RwpCs_IGifBloc_B7E998CC>(iarg_0);
                 return 0;
             }
             catch(PyInterruptContextException)
@@ -134,7 +134,7 @@ namespace Aspose.WrpGen.Generic
         {
             try
             {
-                ((IGifBlockLoaderDescriptor[])GCHandle.FromIntPtr(listPtr).Target)[index] = GenericMarshaler.ToTwinOrgnInstance<IGifBlockLoaderDescriptor, global::WrpNs_Aspose.WrpNs_Imaging.WrpNs_FileFormats.WrpNs_Gif.RwpCs_IGifBloc_B7E998CC>(iarg_0);
+                ((IGifBlockLoaderDescriptor[])GCHandle.FromIntPtr(listPtr).Target)[index] = GenericMarshaler.ToTwinOrgnInstance<IGifBlockLoaderDescriptor, global::GarvaLin.WrpNs_Imaging.WrpNs_FileFormats.WrpNs_Gif.RwpCs_IGifBloc_B7E998CC>(iarg_0);
             }
             catch(PyInterruptContextException)
             {
@@ -281,7 +281,7 @@ namespace Aspose.WrpGen.Generic
                 // An empty or inverted range never searches and returns -1, the same value as "not
                 // found".
                 if(start < end)
-                    return Array.IndexOf(nativeList, GenericMarshaler.ToTwinOrgnInstance<IGifBlockLoaderDescriptor, global::WrpNs_Aspose.WrpNs_Imaging.WrpNs_FileFormats.WrpNs_Gif.RwpCs_IGifBloc_B7E998CC>(iarg_0), start, end - start);
+                    return Array.IndexOf(nativeList, GenericMarshaler.ToTwinOrgnInstance<IGifBlockLoaderDescriptor, global::GarvaLin.WrpNs_Imaging.WrpNs_FileFormats.WrpNs_Gif.RwpCs_IGifBloc_B7E998CC>(iarg_0), start, end - start);
                 return -1;
             }
             catch(PyInterruptContextException)
@@ -299,7 +299,7 @@ namespace Aspose.WrpGen.Generic
             try
             {
                 IGifBlockLoaderDescriptor[] nativeList = (IGifBlockLoaderDescriptor[])GCHandle.FromIntPtr(listPtr).Target;
-                IGifBlockLoaderDescriptor value = GenericMarshaler.ToTwinOrgnInstance<IGifBlockLoaderDescriptor, global::WrpNs_Aspose.WrpNs_Imaging.WrpNs_FileFormats.WrpNs_Gif.RwpCs_IGifBloc_B7E998CC>(iarg_0);
+                IGifBlockLoaderDescriptor value = GenericMarshaler.ToTwinOrgnInstance<IGifBlockLoaderDescriptor, global::GarvaLin.WrpNs_Imaging.WrpNs_FileFormats.WrpNs_Gif.RwpCs_IGifBloc_B7E998CC>(iarg_0);
                 int count = 0;
                 for(int i = 0; i < nativeList.Length; ++i)
                     if(EqualityComparer<IGifBlockLoaderDescriptor>.Default.Equals(nativeList[i], value))

@@ -171,7 +171,7 @@ namespace Aspose.WrpGen.Generic
                 var list = (Aspose.Imaging.FileFormats.Gif.IGifBlockLoaderDescriptor[])hList.Target;
                 // cast source
                 object source = srcPtr->Kind != 0 ? 
-                    ((WrpValueTypes.ISiApiStruct)GCHandle.FromIntPtr(srcPtr->Value).Target).Target :
+                    ((Aspose.PyGC.ISiApiStruct)GCHandle.FromIntPtr(srcPtr->Value).Target).Target :
                     GCHandle.FromIntPtr(srcPtr->Value).Target;
                 // When the source is this same array, only a negative step changes anything: it
                 // reverses the whole array.

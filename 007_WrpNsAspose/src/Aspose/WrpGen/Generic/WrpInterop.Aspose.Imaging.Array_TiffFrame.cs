@@ -179,7 +179,7 @@ namespace Aspose.WrpGen.Generic
                 var list = (Aspose.Imaging.FileFormats.Tiff.TiffFrame[])hList.Target;
                 // cast source
                 object source = srcPtr->Kind != 0 ? 
-                    ((WrpValueTypes.ISiApiStruct)GCHandle.FromIntPtr(srcPtr->Value).Target).Target :
+                    ((Aspose.PyGC.ISiApiStruct)GCHandle.FromIntPtr(srcPtr->Value).Target).Target :
                     GCHandle.FromIntPtr(srcPtr->Value).Target;
                 // Compares by reference: the slice source is this same array. The array is updated
                 // in place without reading the slice bounds, and the result is only a full

@@ -268,7 +268,7 @@ namespace Aspose.WrpGen.Generic
 				// reference it can hold, and Current is copied into that wrapper on each step.
 				if(_self.MoveNext())
 				{
-					*oarg_0=Aspose.WrpGen.Interop.GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.SiApiStruct<Aspose.Imaging.RectangleF>(_self.Current));
+					*oarg_0=Aspose.WrpGen.Interop.GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.Imaging.RectangleF>(_self.Current));
 					return 0;
 				}
 			}

@@ -532,7 +532,7 @@ namespace Aspose.WrpGen.Generic
 		retVal1 = currThis.MoveNext();
 		if (retVal1)
 		{
-				*oarg_0 = Aspose.WrpGen.Interop.GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.SiApiStruct<Aspose.Imaging.Rectangle>(currThis.Current));
+				*oarg_0 = Aspose.WrpGen.Interop.GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.Imaging.Rectangle>(currThis.Current));
 			return 0;
 		}
 		return 1;
@@ -890,7 +890,7 @@ namespace Aspose.WrpGen.Generic
 		retVal1 = currThis.MoveNext();
 		if (retVal1)
 		{
-				*oarg_0 = Aspose.WrpGen.Interop.GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.SiApiStruct<Aspose.Imaging.Point>(currThis.Current));
+				*oarg_0 = Aspose.WrpGen.Interop.GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.Imaging.Point>(currThis.Current));
 			return 0;
 		}
 		return 1;

@@ -620,7 +620,7 @@ namespace WrpNs_Aspose.WrpNs_Imaging.WrpNs_Brushes
                 // change it.
                 return Aspose.WrpGen.Interop.GenericMarshaler.FromNotNullInstance
                 (
-                    new Aspose.PyGC.SiApiStruct<Aspose.Imaging.Color>
+                    new Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.Imaging.Color>
                     (
                         ((Aspose.Imaging.Brushes.LinearGradientBrush)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(self)).StartColor
                     )
@@ -670,7 +670,7 @@ namespace WrpNs_Aspose.WrpNs_Imaging.WrpNs_Brushes
                 // back to the brush.
                 return Aspose.WrpGen.Interop.GenericMarshaler.FromNotNullInstance
                 (
-                    new Aspose.PyGC.SiApiStruct<Aspose.Imaging.Color>
+                    new Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.Imaging.Color>
                     (
                         ((Aspose.Imaging.Brushes.LinearGradientBrush)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(self)).EndColor
                     )

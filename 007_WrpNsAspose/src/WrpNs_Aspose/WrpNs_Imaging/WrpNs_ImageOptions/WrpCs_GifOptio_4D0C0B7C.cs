@@ -454,7 +454,7 @@ namespace WrpNs_Aspose.WrpNs_Imaging.WrpNs_ImageOptions
             {
                 // The Color struct is boxed in SiApiStruct so the host receives a reference handle
                 // rather than a copy passed by value.
-                return Aspose.WrpGen.Interop.GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.SiApiStruct<Aspose.Imaging.Color>(((Aspose.Imaging.ImageOptions.GifOptions)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(self)).BackgroundColor));
+                return Aspose.WrpGen.Interop.GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.Imaging.Color>(((Aspose.Imaging.ImageOptions.GifOptions)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(self)).BackgroundColor));
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException)
             {

@@ -592,7 +592,7 @@ namespace WrpNs_Aspose.WrpNs_Imaging.WrpNs_ImageOptions
                 // Rectangle is a struct, so it is boxed in a SiApiStruct to give the host a
                 // handle; each get returns a fresh copy, and editing that copy does not change
                 // ExportArea until it is assigned back.
-                return GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.SiApiStruct<Aspose.Imaging.Rectangle>(((Aspose.Imaging.ImageOptions.MultiPageOptions) GenericMarshaler.ToObjInstance(self)).ExportArea));
+                return GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.Imaging.Rectangle>(((Aspose.Imaging.ImageOptions.MultiPageOptions) GenericMarshaler.ToObjInstance(self)).ExportArea));
             }
             catch (PyInterruptContextException)
             {

@@ -168,7 +168,7 @@ namespace WrpNs_Aspose.WrpNs_Imaging.WrpNs_ImageOptions
     {
       try
       {
-        return Global_Aspose_WrpGen_Interop.GenericMarshaler.FromNotNullInstance(new global::Aspose.PyGC.SiApiStruct<global::Aspose.Imaging.SizeF>(((global::Aspose.Imaging.ImageOptions.PdfOptions)Global_Aspose_WrpGen_Interop.GenericMarshaler.ToObjInstance(self)).PageSize));
+        return Global_Aspose_WrpGen_Interop.GenericMarshaler.FromNotNullInstance(new global::Aspose.PyGC.WrpValueTypes.SiApiStruct<global::Aspose.Imaging.SizeF>(((global::Aspose.Imaging.ImageOptions.PdfOptions)Global_Aspose_WrpGen_Interop.GenericMarshaler.ToObjInstance(self)).PageSize));
       }
       catch (global::Aspose.WrpGen.Interop.PyInterruptContextException)
       {

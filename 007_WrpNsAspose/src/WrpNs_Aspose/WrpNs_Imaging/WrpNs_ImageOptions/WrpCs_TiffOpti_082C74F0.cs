@@ -15,7 +15,6 @@ using SiApiArray_AA81E28F = Aspose.WrpGen.Generic.SiApiArray_AA81E28F;
 using SiApiArray_1B67E715 = Aspose.WrpGen.Generic.SiApiArray_1B67E715;
 using SiApiArray_49A0DABC = Aspose.WrpGen.Generic.SiApiArray_49A0DABC;
 
-using RwpCs_IColorPa_94ABF788 = Aspose.WrpNs_Drawing.WrpNs_Color.WrpCs_IColorPa_94ABF788;
 
 namespace WrpNs_Aspose.WrpNs_Imaging.WrpNs_ImageOptions
 {

@@ -21,7 +21,7 @@ namespace WrpNs_Aspose.WrpNs_Imaging.WrpNs_MagicWand
 			try
 			{
 				return (global::Aspose.WrpGen.Interop.GenericMarshaler.FromNotNullInstance(
-					new global::Aspose.PyGC.SiApiStruct<global::Aspose.Imaging.MagicWand.ColorYUV>(
+					new global::Aspose.PyGC.WrpValueTypes.SiApiStruct<global::Aspose.Imaging.MagicWand.ColorYUV>(
 						new global::Aspose.Imaging.MagicWand.ColorYUV(iarg_0, iarg_1, iarg_2))));
 			}
 			catch (global::Aspose.WrpGen.Interop.PyInterruptContextException)
@@ -46,7 +46,7 @@ namespace WrpNs_Aspose.WrpNs_Imaging.WrpNs_MagicWand
 				// constructor runs, so a conversion failure is reported the same way as a
 				// constructor failure.
 				return (global::Aspose.WrpGen.Interop.GenericMarshaler.FromNotNullInstance(
-					new global::Aspose.PyGC.SiApiStruct<global::Aspose.Imaging.MagicWand.ColorYUV>(
+					new global::Aspose.PyGC.WrpValueTypes.SiApiStruct<global::Aspose.Imaging.MagicWand.ColorYUV>(
 						new global::Aspose.Imaging.MagicWand.ColorYUV(global::Aspose.WrpGen.Interop.GenericMarshaler.ToStcInstance<global::Aspose.Imaging.Color>(iarg_0)))));
 			}
 			catch (global::Aspose.WrpGen.Interop.PyInterruptContextException)
@@ -68,7 +68,7 @@ namespace WrpNs_Aspose.WrpNs_Imaging.WrpNs_MagicWand
 			{
 				// Wraps a default ColorYUV, with every field at its zero value.
 				return (global::Aspose.WrpGen.Interop.GenericMarshaler.FromNotNullInstance(
-					new global::Aspose.PyGC.SiApiStruct<global::Aspose.Imaging.MagicWand.ColorYUV>()));
+					new global::Aspose.PyGC.WrpValueTypes.SiApiStruct<global::Aspose.Imaging.MagicWand.ColorYUV>()));
 			}
 			catch (global::Aspose.WrpGen.Interop.PyInterruptContextException)
 			{
@@ -91,7 +91,7 @@ namespace WrpNs_Aspose.WrpNs_Imaging.WrpNs_MagicWand
 			{
 				// The handle must refer to a SiApiStruct of ColorYUV; any other object makes the
 				// cast throw, and the getter returns 0 after reporting.
-				return ((global::Aspose.PyGC.SiApiStruct<global::Aspose.Imaging.MagicWand.ColorYUV>)global::Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(self)).Value.Y;
+				return ((global::Aspose.PyGC.WrpValueTypes.SiApiStruct<global::Aspose.Imaging.MagicWand.ColorYUV>)global::Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(self)).Value.Y;
 			}
 			catch (global::Aspose.WrpGen.Interop.PyInterruptContextException)
 			{
@@ -114,7 +114,7 @@ namespace WrpNs_Aspose.WrpNs_Imaging.WrpNs_MagicWand
 		{
 			try
 			{
-				return ((global::Aspose.PyGC.SiApiStruct<global::Aspose.Imaging.MagicWand.ColorYUV>)global::Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(self)).Value.U;
+				return ((global::Aspose.PyGC.WrpValueTypes.SiApiStruct<global::Aspose.Imaging.MagicWand.ColorYUV>)global::Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(self)).Value.U;
 			}
 			catch (global::Aspose.WrpGen.Interop.PyInterruptContextException)
 			{
@@ -135,7 +135,7 @@ namespace WrpNs_Aspose.WrpNs_Imaging.WrpNs_MagicWand
 		{
 			try
 			{
-				return ((global::Aspose.PyGC.SiApiStruct<global::Aspose.Imaging.MagicWand.ColorYUV>)global::Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(self)).Value.V;
+				return ((global::Aspose.PyGC.WrpValueTypes.SiApiStruct<global::Aspose.Imaging.MagicWand.ColorYUV>)global::Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(self)).Value.V;
 			}
 			catch (global::Aspose.WrpGen.Interop.PyInterruptContextException)
 			{
@@ -162,7 +162,7 @@ namespace WrpNs_Aspose.WrpNs_Imaging.WrpNs_MagicWand
 				if (global::Aspose.WrpGen.Interop.GenericMarshaler.ToDualGensInstance(iarg_0) is global::Aspose.Imaging.MagicWand.ColorYUV result)
 				{
 					*oarg_1 = (global::Aspose.WrpGen.Interop.GenericMarshaler.FromNotNullInstance(
-						new global::Aspose.PyGC.SiApiStruct<global::Aspose.Imaging.MagicWand.ColorYUV>(
+						new global::Aspose.PyGC.WrpValueTypes.SiApiStruct<global::Aspose.Imaging.MagicWand.ColorYUV>(
 							result)));
 					return 1;
 				}
@@ -194,7 +194,7 @@ namespace WrpNs_Aspose.WrpNs_Imaging.WrpNs_MagicWand
 				if (global::Aspose.WrpGen.Interop.GenericMarshaler.ToDualGensNotNullInstance(iarg_0) is global::Aspose.Imaging.MagicWand.ColorYUV result)
 				{
 					*oarg_1 = (global::Aspose.WrpGen.Interop.GenericMarshaler.FromNotNullInstance(
-						new global::Aspose.PyGC.SiApiStruct<global::Aspose.Imaging.MagicWand.ColorYUV>(result)));
+						new global::Aspose.PyGC.WrpValueTypes.SiApiStruct<global::Aspose.Imaging.MagicWand.ColorYUV>(result)));
 					return 1;
 				}
 
@@ -233,7 +233,7 @@ namespace WrpNs_Aspose.WrpNs_Imaging.WrpNs_MagicWand
 			try
 			{
 				*oarg_1 = (global::Aspose.WrpGen.Interop.GenericMarshaler.FromNotNullInstance(
-					new global::Aspose.PyGC.SiApiStruct<global::Aspose.Imaging.MagicWand.ColorYUV>(
+					new global::Aspose.PyGC.WrpValueTypes.SiApiStruct<global::Aspose.Imaging.MagicWand.ColorYUV>(
 						(global::Aspose.Imaging.MagicWand.ColorYUV)global::Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(iarg_0))));
 				return 1;
 			}
@@ -282,7 +282,7 @@ namespace WrpNs_Aspose.WrpNs_Imaging.WrpNs_MagicWand
 				return (global::Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(
 					new global::System.Func<global::Aspose.Imaging.MagicWand.ColorYUV, object>(x =>
 					{
-						return new global::Aspose.PyGC.SiApiStruct<global::Aspose.Imaging.MagicWand.ColorYUV>(x);
+						return new global::Aspose.PyGC.WrpValueTypes.SiApiStruct<global::Aspose.Imaging.MagicWand.ColorYUV>(x);
 					})));
 			}
 			catch (global::Aspose.WrpGen.Interop.PyInterruptContextException)
@@ -308,7 +308,7 @@ namespace WrpNs_Aspose.WrpNs_Imaging.WrpNs_MagicWand
 				return (global::Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(
 					new global::System.Func<object, object>(x =>
 					{
-						return new global::Aspose.PyGC.SiApiStruct<global::Aspose.Imaging.MagicWand.ColorYUV>(x);
+						return new global::Aspose.PyGC.WrpValueTypes.SiApiStruct<global::Aspose.Imaging.MagicWand.ColorYUV>(x);
 					})));
 			}
 			catch (global::Aspose.WrpGen.Interop.PyInterruptContextException)

@@ -81,7 +81,7 @@ namespace WrpNs_Aspose.WrpNs_Imaging.WrpNs_MagicWand
                 return
                     GenericMarshaler.FromNotNullInstance
                     (
-                        new Aspose.PyGC.SiApiStruct<Aspose.Imaging.Rectangle>
+                        new Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.Imaging.Rectangle>
                         (
                             ((Aspose.Imaging.MagicWand.MagicWandSettings)GenericMarshaler.ToObjInstance
                             (
@@ -133,7 +133,7 @@ namespace WrpNs_Aspose.WrpNs_Imaging.WrpNs_MagicWand
                 return
                     GenericMarshaler.FromNotNullInstance
                     (
-                        new Aspose.PyGC.SiApiStruct<Aspose.Imaging.Point>
+                        new Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.Imaging.Point>
                         (
                             ((Aspose.Imaging.MagicWand.MagicWandSettings)GenericMarshaler.ToObjInstance
                             (

@@ -17,7 +17,7 @@ namespace WrpNs_Aspose.WrpNs_Imaging.WrpNs_ShapeSegments
             {
                 // Both points are unwrapped as in the Bézier constructor: SiApiStruct when the
                 // kind is GCHandle, otherwise a directly boxed PointF.
-                return GenericMarshaler.FromNotNullInstance(new LineSegment(((VariantArgKind)((*arg_0).Kind)) == VariantArgKind.GCHandle ? ((SiApiStruct<PointF>)GCHandle.FromIntPtr((*arg_0).Value).Target).Value : (PointF)GCHandle.FromIntPtr((*arg_0).Value).Target, ((VariantArgKind)((*arg_1).Kind)) == VariantArgKind.GCHandle ? ((SiApiStruct<PointF>)GCHandle.FromIntPtr((*arg_1).Value).Target).Value : (PointF)GCHandle.FromIntPtr((*arg_1).Value).Target));
+                return GenericMarshaler.FromNotNullInstance(new LineSegment(((*arg_0).Kind) == VariantArgKind.GCHandle ? ((SiApiStruct<PointF>)GCHandle.FromIntPtr((*arg_0).Value).Target).Value : (PointF)GCHandle.FromIntPtr((*arg_0).Value).Target, ((*arg_1).Kind) == VariantArgKind.GCHandle ? ((SiApiStruct<PointF>)GCHandle.FromIntPtr((*arg_1).Value).Target).Value : (PointF)GCHandle.FromIntPtr((*arg_1).Value).Target));
             }
             catch (PyInterruptContextException)
             {

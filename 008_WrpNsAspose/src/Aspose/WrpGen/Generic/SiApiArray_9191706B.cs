@@ -68,7 +68,7 @@ namespace Aspose.WrpGen.Generic
 				if ((index < 0) || (index >= list.Length)) {
 					return 2;  // ERR_INDEX_OUT_OF_RANGE
 				}
-				*oarg_0 = (WrpQr_PointF_27BDE7CF1.FromInstance(list[index], PyExceptionOrigin.PyInterrupt));
+				*oarg_0 = (WrpQr_PointF_27BDE7CF.FromInstance(list[index], PyExceptionOrigin.PyInterrupt));
 				return 0;  // STATUS_OK
 			} catch (PyInterruptContextException) {
 				return 3;  // PYTHON_EXCEPT
@@ -85,7 +85,7 @@ namespace Aspose.WrpGen.Generic
 		{
 			try {
 				var list = (GCHandle)(listPtr);
-				return (WrpQr_PointF_27BDE7CF1.FromInstance(((AspNs.PointF[])list.Target)[index], PyExceptionOrigin.PyInterrupt));
+				return (WrpQr_PointF_27BDE7CF.FromInstance(((AspNs.PointF[])list.Target)[index], PyExceptionOrigin.PyInterrupt));
 			} catch (PyInterruptContextException) {
 				return (IntPtr)0;  // PYTHON_EXCEPT
 			} catch (Exception ex) {

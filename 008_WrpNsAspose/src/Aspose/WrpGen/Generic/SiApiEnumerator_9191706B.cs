@@ -17,7 +17,7 @@ namespace Aspose.WrpGen.Generic {
                 var that = (IEnumerator<System.Drawing.PointF>)GCHandle.FromIntPtr(arg).Target;
         		// The point is read from Current only after a successful MoveNext.
         		if (that.MoveNext()) {
-        		    *oarg_0 = WrpQr_PointF_27BDE7CF1.FromInstance(that.Current, PyExceptionOrigin.PyInterrupt);
+        		    *oarg_0 = WrpQr_PointF_27BDE7CF.FromInstance(that.Current, PyExceptionOrigin.PyInterrupt);
         		    return 0;
         		}
             }

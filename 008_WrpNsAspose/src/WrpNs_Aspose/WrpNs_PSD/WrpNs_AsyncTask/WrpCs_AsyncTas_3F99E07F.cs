@@ -16,7 +16,7 @@ namespace WrpNs_Aspose.WrpNs_PSD.WrpNs_AsyncTask
         {
             try
             {
-                *argOut_0 = GenericMarshaler.FromObjInstance(typeof(Aspose.PSD.AsyncTask.AsyncTask)).ToPointer();
+                *argOut_0 = GenericMarshaler.FromObjInstance(typeof(Aspose.PSD.AsyncTask)).ToPointer();
                 return 1;
             }
             catch (PyInterruptContextException)

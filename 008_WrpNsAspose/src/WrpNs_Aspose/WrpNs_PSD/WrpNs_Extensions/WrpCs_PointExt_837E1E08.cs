@@ -23,9 +23,9 @@ namespace WrpNs_Aspose.WrpNs_PSD.WrpNs_Extensions
             try
             {
                 // This uses a different array converter from the one in ToGdiPoints. Each
-                // converter must produce a library PointF array, or the cast throws and the call
+                // converter must produce a library Point array, or the cast throws and the call
                 // returns 0.
-                return GenericMarshaler.FromObjInstance(PointExtensions.ToPointsArray(((Aspose.PSD.PointF[])SiApiArray_03C2AEB1.ToProtoArray(iarg_0, PyExceptionOrigin.PyInterrupt))));
+                return GenericMarshaler.FromObjInstance(PointExtensions.ToPointsArray(((Aspose.PSD.Point[])SiApiArray_03C2AEB1.ToProtoArray(iarg_0, PyExceptionOrigin.PyInterrupt))));
             }
             catch (PyInterruptContextException) { return 0; }
             catch (Exception ex) { ExchangeHost.ReportException(ex); return 0; }
@@ -51,7 +51,7 @@ namespace WrpNs_Aspose.WrpNs_PSD.WrpNs_Extensions
             {
                 // The point is a struct, so it is copied out of the variant and returned through
                 // its own struct wrapper rather than an object handle.
-                return WrpQr_PointF_27BDE7CF1.FromInstance(PointExtensions.ToGdiPoint(GenericMarshaler.ToStcInstance<Aspose.PSD.PointF>(iarg_0)), PyExceptionOrigin.PyInterrupt);
+                return WrpQr_PointF_27BDE7CF.FromInstance(PointExtensions.ToGdiPoint(GenericMarshaler.ToStcInstance<Aspose.PSD.PointF>(iarg_0)), PyExceptionOrigin.PyInterrupt);
             }
             catch (PyInterruptContextException) { return 0; }
             catch (Exception ex) { ExchangeHost.ReportException(ex); return 0; }

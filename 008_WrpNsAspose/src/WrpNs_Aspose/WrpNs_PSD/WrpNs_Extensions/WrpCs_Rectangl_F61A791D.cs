@@ -24,7 +24,7 @@ namespace WrpNs_Aspose.WrpNs_PSD.WrpNs_Extensions
             {
                 // The integer rectangle overload. Its result goes through the wrapper for the
                 // integer rectangle type.
-                return WrpQr_Rectangl_2C7C4A351.FromInstance(RectangleExtensions.ToGdiRectangle(GenericMarshaler.ToStcInstance<Aspose.PSD.Rectangle>(iarg_0)), PyExceptionOrigin.PyInterrupt);
+                return WrpQr_Rectangl_2C7C4A35.FromInstance(RectangleExtensions.ToGdiRectangle(GenericMarshaler.ToStcInstance<Aspose.PSD.Rectangle>(iarg_0)), PyExceptionOrigin.PyInterrupt);
             }
             catch (PyInterruptContextException) { return 0; }
             catch (Exception ex) { ExchangeHost.ReportException(ex); return 0; }
@@ -37,7 +37,7 @@ namespace WrpNs_Aspose.WrpNs_PSD.WrpNs_Extensions
             {
                 // The float rectangle overload shares the library method name with the integer
                 // one. The numeric prefix and a separate result wrapper keep the two apart.
-                return WrpQr_Rectangl_7A8BAB0F1.FromInstance(RectangleExtensions.ToGdiRectangle(GenericMarshaler.ToStcInstance<Aspose.PSD.RectangleF>(iarg_0)), PyExceptionOrigin.PyInterrupt);
+                return WrpQr_Rectangl_7A8BAB0F.FromInstance(RectangleExtensions.ToGdiRectangle(GenericMarshaler.ToStcInstance<Aspose.PSD.RectangleF>(iarg_0)), PyExceptionOrigin.PyInterrupt);
             }
             catch (PyInterruptContextException) { return 0; }
             catch (Exception ex) { ExchangeHost.ReportException(ex); return 0; }

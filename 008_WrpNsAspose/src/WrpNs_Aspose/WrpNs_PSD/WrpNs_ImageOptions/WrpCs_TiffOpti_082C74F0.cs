@@ -421,12 +421,12 @@ namespace WrpNs_Aspose.WrpNs_PSD.WrpNs_ImageOptions
 		}
 
 		/// <summary>
-		/// Returns the Int32[] from the property as an object handle. A failure returns the zero
+		/// Returns the UInt16[] from the property as an object handle. A failure returns the zero
 		/// handle.
 		/// </summary>
 		public static IntPtr get_YCbCrSubsampling(IntPtr self)
 		{
-			var rValue = default(System.Int32[]);
+			var rValue = default(System.UInt16[]);
 			try
 			{
 				var vSelf = (WrpInterface::ImageOptions.TiffOptions)GenericMarshaler.ToObjInstance(self);
@@ -442,7 +442,7 @@ namespace WrpNs_Aspose.WrpNs_PSD.WrpNs_ImageOptions
 		}
 
 		/// <summary>
-		/// SiApiArray_4FC011C9 must yield exactly an Int32[]. Any other array type fails the cast
+		/// SiApiArray_4FC011C9 must yield exactly a UInt16[]. Any other array type fails the cast
 		/// and is reported, and the property is not changed.
 		/// </summary>
 		public static unsafe void set_YCbCrSubsampling(IntPtr self, VariantArg* iarg_0)
@@ -450,7 +450,7 @@ namespace WrpNs_Aspose.WrpNs_PSD.WrpNs_ImageOptions
 			try
 			{
 				var vSelf = (WrpInterface::ImageOptions.TiffOptions)GenericMarshaler.ToObjInstance(self);
-				vSelf.YCbCrSubsampling = (System.Int32[])SiApiArray_4FC011C9.ToProtoArray(iarg_0, PyExceptionOrigin.PyInterrupt);
+				vSelf.YCbCrSubsampling = (System.UInt16[])SiApiArray_4FC011C9.ToProtoArray(iarg_0, PyExceptionOrigin.PyInterrupt);
 			}
 			catch (PyInterruptContextException) { return; }
 			catch (Exception rE15)
@@ -461,11 +461,11 @@ namespace WrpNs_Aspose.WrpNs_PSD.WrpNs_ImageOptions
 		}
 
 		/// <summary>
-		/// Returns the Single[] from the property as an object handle.
+		/// Returns the TiffRational[] from the property as an object handle.
 		/// </summary>
 		public static IntPtr get_YCbCrCoefficients(IntPtr self)
 		{
-			var rValue = default(System.Single[]);
+			var rValue = default(Aspose.PSD.FileFormats.Tiff.TiffRational[]);
 			try
 			{
 				var vSelf = (WrpInterface::ImageOptions.TiffOptions)GenericMarshaler.ToObjInstance(self);
@@ -482,14 +482,14 @@ namespace WrpNs_Aspose.WrpNs_PSD.WrpNs_ImageOptions
 
 		/// <summary>
 		/// Float arrays go through SiApiArray_1B6ABED3, not the Int32 converter. The cast requires
-		/// exactly a Single[].
+		/// exactly a TiffRational[].
 		/// </summary>
 		public static unsafe void set_YCbCrCoefficients(IntPtr self, VariantArg* iarg_0)
 		{
 			try
 			{
 				var vSelf = (WrpInterface::ImageOptions.TiffOptions)GenericMarshaler.ToObjInstance(self);
-				vSelf.YCbCrCoefficients = (System.Single[])SiApiArray_1B6ABED3.ToProtoArray(iarg_0, PyExceptionOrigin.PyInterrupt);
+				vSelf.YCbCrCoefficients = (Aspose.PSD.FileFormats.Tiff.TiffRational[])SiApiArray_1B6ABED3.ToProtoArray(iarg_0, PyExceptionOrigin.PyInterrupt);
 			}
 			catch (PyInterruptContextException) { return; }
 			catch (Exception rE17)
@@ -601,7 +601,7 @@ namespace WrpNs_Aspose.WrpNs_PSD.WrpNs_ImageOptions
 
 		public static IntPtr get_BitsPerSample(IntPtr self)
 		{
-			var rValue = default(System.Int32[]);
+			var rValue = default(System.UInt16[]);
 			try
 			{
 				var vSelf = (WrpInterface::ImageOptions.TiffOptions)GenericMarshaler.ToObjInstance(self);
@@ -617,7 +617,7 @@ namespace WrpNs_Aspose.WrpNs_PSD.WrpNs_ImageOptions
 		}
 
 		/// <summary>
-		/// SiApiArray_4FC011C9 must yield an Int32[]. If it does not, the cast fails and
+		/// SiApiArray_4FC011C9 must yield a UInt16[]. If it does not, the cast fails and
 		/// BitsPerSample is not changed.
 		/// </summary>
 		public static unsafe void set_BitsPerSample(IntPtr self, VariantArg* iarg_0)
@@ -625,7 +625,7 @@ namespace WrpNs_Aspose.WrpNs_PSD.WrpNs_ImageOptions
 			try
 			{
 				var vSelf = (WrpInterface::ImageOptions.TiffOptions)GenericMarshaler.ToObjInstance(self);
-				vSelf.BitsPerSample = (System.Int32[])SiApiArray_4FC011C9.ToProtoArray(iarg_0, PyExceptionOrigin.PyInterrupt);
+				vSelf.BitsPerSample = (System.UInt16[])SiApiArray_4FC011C9.ToProtoArray(iarg_0, PyExceptionOrigin.PyInterrupt);
 			}
 			catch (PyInterruptContextException) { return; }
 			catch (Exception rE1e)
@@ -744,7 +744,7 @@ namespace WrpNs_Aspose.WrpNs_PSD.WrpNs_ImageOptions
 
 		public static IntPtr get_ColorMap(IntPtr self)
 		{
-			var rValue = default(System.Int32[]);
+			var rValue = default(System.UInt16[]);
 			try
 			{
 				var vSelf = (WrpInterface::ImageOptions.TiffOptions)GenericMarshaler.ToObjInstance(self);
@@ -764,7 +764,7 @@ namespace WrpNs_Aspose.WrpNs_PSD.WrpNs_ImageOptions
 			try
 			{
 				var vSelf = (WrpInterface::ImageOptions.TiffOptions)GenericMarshaler.ToObjInstance(self);
-				vSelf.ColorMap = (System.Int32[])SiApiArray_4FC011C9.ToProtoArray(iarg_0, PyExceptionOrigin.PyInterrupt);
+				vSelf.ColorMap = (System.UInt16[])SiApiArray_4FC011C9.ToProtoArray(iarg_0, PyExceptionOrigin.PyInterrupt);
 			}
 			catch (PyInterruptContextException) { return; }
 			catch (Exception rE26)
@@ -981,7 +981,7 @@ namespace WrpNs_Aspose.WrpNs_PSD.WrpNs_ImageOptions
 
 		public static IntPtr get_HalfToneHints(IntPtr self)
 		{
-			var rValue = default(System.Int32[]);
+			var rValue = default(System.UInt16[]);
 			try
 			{
 				var vSelf = (WrpInterface::ImageOptions.TiffOptions)GenericMarshaler.ToObjInstance(self);
@@ -1001,7 +1001,7 @@ namespace WrpNs_Aspose.WrpNs_PSD.WrpNs_ImageOptions
 			try
 			{
 				var vSelf = (WrpInterface::ImageOptions.TiffOptions)GenericMarshaler.ToObjInstance(self);
-				vSelf.HalfToneHints = (System.Int32[])SiApiArray_4FC011C9.ToProtoArray(iarg_0, PyExceptionOrigin.PyInterrupt);
+				vSelf.HalfToneHints = (System.UInt16[])SiApiArray_4FC011C9.ToProtoArray(iarg_0, PyExceptionOrigin.PyInterrupt);
 			}
 			catch (PyInterruptContextException) { return; }
 			catch (Exception rE33)
@@ -1109,7 +1109,7 @@ namespace WrpNs_Aspose.WrpNs_PSD.WrpNs_ImageOptions
 
 		public static IntPtr get_MaxSampleValue(IntPtr self)
 		{
-			var rValue = default(System.Int32[]);
+			var rValue = default(System.UInt16[]);
 			try
 			{
 				var vSelf = (WrpInterface::ImageOptions.TiffOptions)GenericMarshaler.ToObjInstance(self);
@@ -1129,7 +1129,7 @@ namespace WrpNs_Aspose.WrpNs_PSD.WrpNs_ImageOptions
 			try
 			{
 				var vSelf = (WrpInterface::ImageOptions.TiffOptions)GenericMarshaler.ToObjInstance(self);
-				vSelf.MaxSampleValue = (System.Int32[])SiApiArray_4FC011C9.ToProtoArray(iarg_0, PyExceptionOrigin.PyInterrupt);
+				vSelf.MaxSampleValue = (System.UInt16[])SiApiArray_4FC011C9.ToProtoArray(iarg_0, PyExceptionOrigin.PyInterrupt);
 			}
 			catch (PyInterruptContextException) { return; }
 			catch (Exception rE3b)
@@ -1141,7 +1141,7 @@ namespace WrpNs_Aspose.WrpNs_PSD.WrpNs_ImageOptions
 
 		public static IntPtr get_MinSampleValue(IntPtr self)
 		{
-			var rValue = default(System.Int32[]);
+			var rValue = default(System.UInt16[]);
 			try
 			{
 				var vSelf = (WrpInterface::ImageOptions.TiffOptions)GenericMarshaler.ToObjInstance(self);
@@ -1161,7 +1161,7 @@ namespace WrpNs_Aspose.WrpNs_PSD.WrpNs_ImageOptions
 			try
 			{
 				var vSelf = (WrpInterface::ImageOptions.TiffOptions)GenericMarshaler.ToObjInstance(self);
-				vSelf.MinSampleValue = (System.Int32[])SiApiArray_4FC011C9.ToProtoArray(iarg_0, PyExceptionOrigin.PyInterrupt);
+				vSelf.MinSampleValue = (System.UInt16[])SiApiArray_4FC011C9.ToProtoArray(iarg_0, PyExceptionOrigin.PyInterrupt);
 			}
 			catch (PyInterruptContextException) { return; }
 			catch (Exception rE3d)
@@ -1271,11 +1271,11 @@ namespace WrpNs_Aspose.WrpNs_PSD.WrpNs_ImageOptions
 		}
 
 		/// <summary>
-		/// PageNumber is an Int32[] here, not a single number. It is returned as an array handle.
+		/// PageNumber is a UInt16[] here, not a single number. It is returned as an array handle.
 		/// </summary>
 		public static IntPtr get_PageNumber(IntPtr self)
 		{
-			var rValue = default(System.Int32[]);
+			var rValue = default(System.UInt16[]);
 			try
 			{
 				var vSelf = (WrpInterface::ImageOptions.TiffOptions)GenericMarshaler.ToObjInstance(self);
@@ -1295,7 +1295,7 @@ namespace WrpNs_Aspose.WrpNs_PSD.WrpNs_ImageOptions
 			try
 			{
 				var vSelf = (WrpInterface::ImageOptions.TiffOptions)GenericMarshaler.ToObjInstance(self);
-				vSelf.PageNumber = (System.Int32[])SiApiArray_4FC011C9.ToProtoArray(iarg_0, PyExceptionOrigin.PyInterrupt);
+				vSelf.PageNumber = (System.UInt16[])SiApiArray_4FC011C9.ToProtoArray(iarg_0, PyExceptionOrigin.PyInterrupt);
 			}
 			catch (PyInterruptContextException) { return; }
 			catch (Exception rE45)
@@ -1577,7 +1577,7 @@ namespace WrpNs_Aspose.WrpNs_PSD.WrpNs_ImageOptions
 		/// </summary>
 		public static IntPtr get_SmaxSampleValue(IntPtr self)
 		{
-			var rValue = default(System.Int64[]);
+			var rValue = default(System.UInt32[]);
 			try
 			{
 				var vSelf = (WrpInterface::ImageOptions.TiffOptions)GenericMarshaler.ToObjInstance(self);
@@ -1593,14 +1593,14 @@ namespace WrpNs_Aspose.WrpNs_PSD.WrpNs_ImageOptions
 		}
 
 		/// <summary>
-		/// Int64 arrays go through SiApiArray_A987E49E. The cast requires exactly an Int64[].
+		/// Int64 arrays go through SiApiArray_A987E49E. The cast requires exactly a UInt32[].
 		/// </summary>
 		public static unsafe void set_SmaxSampleValue(IntPtr self, VariantArg* iarg_0)
 		{
 			try
 			{
 				var vSelf = (WrpInterface::ImageOptions.TiffOptions)GenericMarshaler.ToObjInstance(self);
-				vSelf.SmaxSampleValue = (System.Int64[])SiApiArray_A987E49E.ToProtoArray(iarg_0, PyExceptionOrigin.PyInterrupt);
+				vSelf.SmaxSampleValue = (System.UInt32[])SiApiArray_A987E49E.ToProtoArray(iarg_0, PyExceptionOrigin.PyInterrupt);
 			}
 			catch (PyInterruptContextException) { return; }
 			catch (Exception rE56)
@@ -1612,7 +1612,7 @@ namespace WrpNs_Aspose.WrpNs_PSD.WrpNs_ImageOptions
 
 		public static IntPtr get_SminSampleValue(IntPtr self)
 		{
-			var rValue = default(System.Int64[]);
+			var rValue = default(System.UInt32[]);
 			try
 			{
 				var vSelf = (WrpInterface::ImageOptions.TiffOptions)GenericMarshaler.ToObjInstance(self);
@@ -1632,7 +1632,7 @@ namespace WrpNs_Aspose.WrpNs_PSD.WrpNs_ImageOptions
 			try
 			{
 				var vSelf = (WrpInterface::ImageOptions.TiffOptions)GenericMarshaler.ToObjInstance(self);
-				vSelf.SminSampleValue = (System.Int64[])SiApiArray_A987E49E.ToProtoArray(iarg_0, PyExceptionOrigin.PyInterrupt);
+				vSelf.SminSampleValue = (System.UInt32[])SiApiArray_A987E49E.ToProtoArray(iarg_0, PyExceptionOrigin.PyInterrupt);
 			}
 			catch (PyInterruptContextException) { return; }
 			catch (Exception rE58)
@@ -1676,7 +1676,7 @@ namespace WrpNs_Aspose.WrpNs_PSD.WrpNs_ImageOptions
 
 		public static IntPtr get_StripByteCounts(IntPtr self)
 		{
-			var rValue = default(System.Int64[]);
+			var rValue = default(System.UInt32[]);
 			try
 			{
 				var vSelf = (WrpInterface::ImageOptions.TiffOptions)GenericMarshaler.ToObjInstance(self);
@@ -1692,7 +1692,7 @@ namespace WrpNs_Aspose.WrpNs_PSD.WrpNs_ImageOptions
 		}
 
 		/// <summary>
-		/// Like the other Int64[] setters, this needs SiApiArray_A987E49E to yield an Int64[]. If
+		/// Like the other UInt32[] setters, this needs SiApiArray_A987E49E to yield a UInt32[]. If
 		/// it does not, StripByteCounts is not changed.
 		/// </summary>
 		public static unsafe void set_StripByteCounts(IntPtr self, VariantArg* iarg_0)
@@ -1700,7 +1700,7 @@ namespace WrpNs_Aspose.WrpNs_PSD.WrpNs_ImageOptions
 			try
 			{
 				var vSelf = (WrpInterface::ImageOptions.TiffOptions)GenericMarshaler.ToObjInstance(self);
-				vSelf.StripByteCounts = (System.Int64[])SiApiArray_A987E49E.ToProtoArray(iarg_0, PyExceptionOrigin.PyInterrupt);
+				vSelf.StripByteCounts = (System.UInt32[])SiApiArray_A987E49E.ToProtoArray(iarg_0, PyExceptionOrigin.PyInterrupt);
 			}
 			catch (PyInterruptContextException) { return; }
 			catch (Exception rE5c)
@@ -1712,7 +1712,7 @@ namespace WrpNs_Aspose.WrpNs_PSD.WrpNs_ImageOptions
 
 		public static IntPtr get_StripOffsets(IntPtr self)
 		{
-			var rValue = default(System.Int64[]);
+			var rValue = default(System.UInt32[]);
 			try
 			{
 				var vSelf = (WrpInterface::ImageOptions.TiffOptions)GenericMarshaler.ToObjInstance(self);
@@ -1735,7 +1735,7 @@ namespace WrpNs_Aspose.WrpNs_PSD.WrpNs_ImageOptions
 			try
 			{
 				var vSelf = (WrpInterface::ImageOptions.TiffOptions)GenericMarshaler.ToObjInstance(self);
-				vSelf.StripOffsets = (System.Int64[])SiApiArray_A987E49E.ToProtoArray(iarg_0, PyExceptionOrigin.PyInterrupt);
+				vSelf.StripOffsets = (System.UInt32[])SiApiArray_A987E49E.ToProtoArray(iarg_0, PyExceptionOrigin.PyInterrupt);
 			}
 			catch (PyInterruptContextException) { return; }
 			catch (Exception rE5e)
@@ -1747,7 +1747,7 @@ namespace WrpNs_Aspose.WrpNs_PSD.WrpNs_ImageOptions
 
 		public static IntPtr get_TileByteCounts(IntPtr self)
 		{
-			var rValue = default(System.Int64[]);
+			var rValue = default(System.UInt32[]);
 			try
 			{
 				var vSelf = (WrpInterface::ImageOptions.TiffOptions)GenericMarshaler.ToObjInstance(self);
@@ -1767,7 +1767,7 @@ namespace WrpNs_Aspose.WrpNs_PSD.WrpNs_ImageOptions
 			try
 			{
 				var vSelf = (WrpInterface::ImageOptions.TiffOptions)GenericMarshaler.ToObjInstance(self);
-				vSelf.TileByteCounts = (System.Int64[])SiApiArray_A987E49E.ToProtoArray(iarg_0, PyExceptionOrigin.PyInterrupt);
+				vSelf.TileByteCounts = (System.UInt32[])SiApiArray_A987E49E.ToProtoArray(iarg_0, PyExceptionOrigin.PyInterrupt);
 			}
 			catch (PyInterruptContextException) { return; }
 			catch (Exception rE60)
@@ -1779,7 +1779,7 @@ namespace WrpNs_Aspose.WrpNs_PSD.WrpNs_ImageOptions
 
 		public static IntPtr get_TileOffsets(IntPtr self)
 		{
-			var rValue = default(System.Int64[]);
+			var rValue = default(System.UInt32[]);
 			try
 			{
 				var vSelf = (WrpInterface::ImageOptions.TiffOptions)GenericMarshaler.ToObjInstance(self);
@@ -1799,7 +1799,7 @@ namespace WrpNs_Aspose.WrpNs_PSD.WrpNs_ImageOptions
 			try
 			{
 				var vSelf = (WrpInterface::ImageOptions.TiffOptions)GenericMarshaler.ToObjInstance(self);
-				vSelf.TileOffsets = (System.Int64[])SiApiArray_A987E49E.ToProtoArray(iarg_0, PyExceptionOrigin.PyInterrupt);
+				vSelf.TileOffsets = (System.UInt32[])SiApiArray_A987E49E.ToProtoArray(iarg_0, PyExceptionOrigin.PyInterrupt);
 			}
 			catch (PyInterruptContextException) { return; }
 			catch (Exception rE62)

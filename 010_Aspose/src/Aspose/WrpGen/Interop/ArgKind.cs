@@ -19,5 +19,7 @@ namespace Aspose.WrpGen.Interop
         public const int ObjInstance = VariantKind.Object;
         public const int List = VariantKind.PyList;
         public const int Sequence = VariantKind.PySequence;
+        public const int SiApiArray = VariantKind.Object;
+        public static class AutoGCHandle { public const int BoxedValue = VariantKind.SiApiStruct; }
     }
 }

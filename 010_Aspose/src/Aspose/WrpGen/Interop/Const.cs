@@ -6,6 +6,8 @@ namespace Aspose.WrpGen.Interop
         public const int True = 1;
         public const int False = 0;
         public const int PyException = -1;
+        /// <summary>Calling convention of the host's callbacks bound as delegates.</summary>
+        public const System.Runtime.InteropServices.CallingConvention _calling_convention = System.Runtime.InteropServices.CallingConvention.StdCall;
 
         // Operations named by [Exchange] on sequence entry points.
         public const string WrpFn_SqGetItem = "SqGetItem";

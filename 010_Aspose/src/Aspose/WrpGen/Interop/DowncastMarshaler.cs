@@ -16,7 +16,7 @@ namespace Aspose.WrpGen.Interop
         /// Dispatches on the exact runtime type name, so a subclass without its own entry in
         /// mEndTypes gets the generic conversion rather than its base type's wrapper.
         /// </summary>
-        public static VariantArg FromInstance(Object? arg, PyExceptionOrigin origin)
+        public static VariantArg FromInstance(this Object? arg, PyExceptionOrigin origin)
         {
             if (arg != null && mEndTypes.TryGetValue(QualifNames.Combine(arg.GetType()), out PyNewByTpName endData))
             {
@@ -52,6 +52,9 @@ namespace Aspose.WrpGen.Interop
             }
             return GenericMarshaler.FromTwinOrgnInstance(arg);
         }
+
+        /// <summary>The typed form some callers use; it converts as FromInstance(object, origin).</summary>
+        public static VariantArg FromInstance<T>(T arg, PyExceptionOrigin origin) => FromInstance((object) arg, origin);
 
         /// <summary>
         /// Returns false for null, for unregistered types and for a nil conversion, with pyobj left

@@ -55,6 +55,11 @@ namespace Aspose.WrpGen.Interop
         static unsafe void*** m_pyGenericCallbacksAddr;
         static unsafe void** m_pyToCsReglTpFxAddr;
 
+        /// <summary>A bool as an entry point returns it to the host: 1 true, 0 false.</summary>
+        internal const int BoolIsTrue = 1;
+
+        internal const int BoolIsFalse = 0;
+
         internal static void ReportException(Exception ex)
         {
             // Before a reporter is registered, the exception is rethrown wrapped in an

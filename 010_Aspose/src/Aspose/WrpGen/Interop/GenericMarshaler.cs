@@ -11,6 +11,10 @@ namespace Aspose.WrpGen.Interop
     /// </summary>
     public static unsafe class GenericMarshaler
     {
+        /// <summary>VariantArg.Kind values as some glue names them here (see VariantKind).</summary>
+        public static class GenericHandleDataKind { public const int ValueTypeHandle = VariantKind.SiApiStruct; }
+        public static class Kind { public const int ValueType = VariantKind.SiApiStruct; }
+
         public const string UnmanagedPrefix = "Wrp_";
         /// <summary>VariantArg.Kind: Direct is the object itself (see VariantKind).</summary>
         public static class InstanceKind { public const int Direct = VariantKind.Object; }
@@ -192,6 +196,8 @@ namespace Aspose.WrpGen.Interop
         public static void FromDateTime(DateTime value, long* intPtr) => *intPtr = value.Ticks;
 
         public static nint FromDateTime(DateTime value, PyExceptionOrigin origin) => FromObjInstance(value);
+        /// <summary>A nullable date: a null one is a null handle (0).</summary>
+        public static nint FromDateTime(DateTime? value, PyExceptionOrigin origin) => value is null ? 0 : FromDateTime(value.Value, origin);
 
         /// <summary>Fills the host's version slot; a null version fills it with -1s.</summary>
         public static void FromVersion(Version value, PySysVersionArg* res)

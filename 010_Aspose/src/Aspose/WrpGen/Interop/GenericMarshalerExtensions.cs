@@ -39,10 +39,27 @@ namespace Aspose.WrpGen.Interop
 
         public static nint FromNotNullInstance<T>(this T instance) => GenericMarshaler.FromNotNullInstance<T>(instance);
 
+        /// <summary>The call form arg->ToDualGensInstance(): the object or struct a host variant holds.</summary>
+        public static object ToDualGensInstance(this VariantArg arg) => GenericMarshaler.ToDualGensInstance(in arg);
+
+        /// <summary>The call form arg->ToStcInstance&lt;T&gt;(): the struct a host variant holds.</summary>
+        public static T ToStcInstance<T>(this VariantArg arg) => GenericMarshaler.ToStcInstance<T>(in arg);
+
+        /// <summary>The call form collection.FromProtoImplInstance(result) (see ProtoObjectMarshaler).</summary>
+        public static unsafe void FromProtoImplInstance(this object collection, PyCollectionArg* result) => ProtoObjectMarshaler.FromProtoImplInstance(collection, result);
+
+        /// <summary>The call form default(nint).FromObjInstance(x): the receiver is ignored.</summary>
+        public static nint FromObjInstance(this nint receiver, object instance) => GenericMarshaler.FromObjInstance(instance);
+
+        /// <summary>The call form nint.Zero.FromNotNullInstance(x): the receiver is ignored.</summary>
+        public static nint FromNotNullInstance(this nint receiver, object instance) => GenericMarshaler.FromNotNullInstance(instance);
+
         public static nint FromString(this string value, PyExceptionOrigin origin = PyExceptionOrigin.PyInterrupt) =>
             GenericMarshaler.FromString(value, origin);
 
         public static nint FromBytes(this byte[] value) => GenericMarshaler.FromBytes(value);
+
+        public static nint FromDateTime(this DateTime value, PyExceptionOrigin origin) => GenericMarshaler.FromDateTime(value, origin);
 
         public static DateTime ToDateTime(this long ticks) => GenericMarshaler.ToDateTime(ticks);
     }

@@ -16,5 +16,7 @@ namespace Aspose.WrpGen.Interop
         endReached = Eof,
         Ok = MoreItems,
         OK = MoreItems,
+        NextOk = MoreItems,
+        MoveAvailable = MoreItems,
     }
 }

@@ -53,5 +53,9 @@ namespace Aspose.WrpGen.Interop
                 return (TInterface) GenericMarshaler.ToObjInstance(arg->Value);
             return ToPyObjHolder<TWrapper>(arg->Value, false, scope);
         }
+
+        /// <summary>ToProtoInstanceByGenesis under the name some entry points use.</summary>
+        internal static TInterface ToProtoInstance<TInterface, TWrapper>(VariantArg* arg, PyObjectHolderScope scope = null)
+            where TWrapper : PyObjectHolder, TInterface, new() => ToProtoInstanceByGenesis<TInterface, TWrapper>(arg, scope);
     }
 }

@@ -39,6 +39,13 @@ namespace Aspose.WrpGen.Interop
 
         #endregion // IPyObjectHolder Implementation
 
+        /// <summary>Marks a holder built through its constructor and tied to no scope: stands for a null PyObjectHolderScope
+        /// (ProtoObjectMarshaler.ToProtoInstanceByGenesis(arg, default(CnstrMtdTag))).</summary>
+        public struct CnstrMtdTag
+        {
+            public static implicit operator PyObjectHolderScope(CnstrMtdTag tag) => null;
+        }
+
         /// <summary>A twin the host handed in, as the library interface it stands for.</summary>
         public static T CastToCsTwinOrgn<T>(T twin) => twin;
 

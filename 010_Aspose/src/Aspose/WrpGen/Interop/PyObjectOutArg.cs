@@ -10,5 +10,8 @@ namespace Aspose.WrpGen.Interop
     {
         public int Kind;
         public nint ObjId;
+
+        /// <summary>The null handle an entry point returns after a failure.</summary>
+        public const nint nullval = 0;
     }
 }

@@ -13,5 +13,6 @@ namespace Aspose.WrpGen.Interop
         public const int Reference = VariantKind.Object;
         public const int PyObject = VariantKind.PyList;
         public const int PySequence = VariantKind.PySequence;
+        public const int SiApiStruct = VariantKind.SiApiStruct;
     }
 }

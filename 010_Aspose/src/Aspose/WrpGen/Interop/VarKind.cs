@@ -15,7 +15,10 @@ namespace Aspose.WrpGen.Interop
         public const int Entity = VariantKind.Object;
         public const int Sequence = VariantKind.PySequence;
         public const int Object = VariantKind.Object;
+        public const int Direct = VariantKind.Object;
         public const int Class = VariantKind.SiApiStruct;
         public const int Seqv = VariantKind.PySequence;
+        public const int KindSiApi = VariantKind.SiApiStruct;
+        public const int VarObj = VariantKind.SiApiStruct;
     }
 }

@@ -23,7 +23,7 @@ namespace Aspose.WrpGen.Interop
             public const int StPyList = Interop.VariantKind.PyList;
             public const int StPySequence = Interop.VariantKind.PySequence;
         }
-        public static class ObjectKind { public const int Managed = Interop.VariantKind.Object; }
+        public static class ObjectKind { public const int Managed = Interop.VariantKind.Object; public const int NativeArgument = Interop.VariantKind.SiApiStruct; }
         public static class TypeKind { public const int ManagedPointer = Interop.VariantKind.Object; }
         public static class SrcKind { public const int Reference = Interop.VariantKind.Object; }
         public static class sapi_Marshaler_IInteropMarshaler { public const int Kind_ObjInstance = Interop.VariantKind.Object; }
@@ -36,6 +36,16 @@ namespace Aspose.WrpGen.Interop
             public const int Class = Interop.VariantKind.SiApiStruct;
             public const int SiApiStruct = Interop.VariantKind.SiApiStruct;
             public const int ObjInstance = Interop.VariantKind.Object;
+            public const int ARG_PARTS = Interop.VariantKind.Object;
+            public const int ARG_INST_LIST = Interop.VariantKind.PyList;
+            public const int ARG_INST_ARR = Interop.VariantKind.PySequence;
+            public const int Managed = Interop.VariantKind.Object;
+            public const int PyList = Interop.VariantKind.PyList;
+            public const int PySequence = Interop.VariantKind.PySequence;
+            public const int Instance = Interop.VariantKind.Object;
+            public const int List = Interop.VariantKind.PyList;
+            public const int Seq = Interop.VariantKind.PySequence;
+            public const int ManagedNonBoxed = Interop.VariantKind.SiApiStruct;
         }
 
         public static class kind
@@ -49,14 +59,18 @@ namespace Aspose.WrpGen.Interop
         public const int PyList = Interop.VariantKind.PyList;
         public const int PySequence = Interop.VariantKind.PySequence;
 
-        public static class ValueKind { public const int Managed = Interop.VariantKind.Object; }
+        public static class ValueKind { public const int Managed = Interop.VariantKind.Object; public const int Object = Interop.VariantKind.Object; public const int UcolList = Interop.VariantKind.PyList; public const int UcolIterable = Interop.VariantKind.PySequence; }
         public static class ValueTypeId { public const int StdObject = Interop.VariantKind.Object; }
         public static class DataKind { public const int Object = Interop.VariantKind.Object; }
         public static class VarKind {
+            public const int ApiStruct = Interop.VariantKind.SiApiStruct;
+            public const int Obj = Interop.VariantKind.Object;
+            public const int PyList = Interop.VariantKind.PyList;
+            public const int PySequence = Interop.VariantKind.PySequence;
         public const int ObjHandle = Interop.VariantKind.Object; public const int Instance = Interop.VariantKind.Object; public const int StdObj = Interop.VariantKind.Object; }
         public static class ArgType { public const int Object = Interop.VariantKind.Object; }
         public static class KeyValueKind { public const int PrefHandle = Interop.VariantKind.Object; }
-        public static class KindEnum { public const int Prim = Interop.VariantKind.SiApiStruct; }
+        public static class KindEnum { public const int Prim = Interop.VariantKind.SiApiStruct; public const int ApiStruct = Interop.VariantKind.SiApiStruct; }
 
         public const int KindObjInstance = Interop.VariantKind.Object;
         public const int Kind_VarInst = Interop.VariantKind.Object;
@@ -75,6 +89,7 @@ namespace Aspose.WrpGen.Interop
         {
         public const int ObjectReference = Interop.VariantKind.Object;
             public const int WrpRec = Interop.VariantKind.SiApiStruct;
+            public const int Object = Interop.VariantKind.Object;
         }
 
         public static class RequestType
@@ -104,12 +119,16 @@ namespace Aspose.WrpGen.Interop
 
         public static class Kinds
         {
+            public const int NakedValue = Interop.VariantKind.Object;
         public const int Object = Interop.VariantKind.Object;
         public const int PyObjPointer = Interop.VariantKind.Object;
         public const int PyListPointer = Interop.VariantKind.PyList;
         public const int PySequencePointer = Interop.VariantKind.PySequence;
         public const int ExoticType = Interop.VariantKind.Object;
             public const int SiApiStruct = Interop.VariantKind.SiApiStruct;
+            public const int PyObject = Interop.VariantKind.Object;
+            public const int PyList = Interop.VariantKind.PyList;
+            public const int PySequence = Interop.VariantKind.PySequence;
         }
 
         public static class VarantKind
@@ -122,6 +141,7 @@ namespace Aspose.WrpGen.Interop
         public static class KindCode
         {
             public const int ImplObject = Interop.VariantKind.Object;
+            public const int ValueType = Interop.VariantKind.SiApiStruct;
             public const int PyList = Interop.VariantKind.PyList;
             public const int PySequence = Interop.VariantKind.PySequence;
         }
@@ -139,6 +159,7 @@ namespace Aspose.WrpGen.Interop
         public static class VarType
         {
             public const int SiApiStruct = Interop.VariantKind.SiApiStruct;
+            public const int ApiStruct = Interop.VariantKind.SiApiStruct;
         }
         public const int BasEmbedded = Interop.VariantKind.SiApiStruct;
         public const int BasUnmanaged = Interop.VariantKind.Object;
@@ -161,6 +182,13 @@ namespace Aspose.WrpGen.Interop
             public const int AsObjHandle = Interop.VariantKind.Object;
             public const int AsList = Interop.VariantKind.PyList;
             public const int AsSequence = Interop.VariantKind.PySequence;
+            public const int List = Interop.VariantKind.PyList;
+            public const int MAN_ALIVE = Interop.VariantKind.Object;
+            public const int NormalObj = Interop.VariantKind.Object;
+            public const int PY_LIST = Interop.VariantKind.PyList;
+            public const int PY_SEQUENCE = Interop.VariantKind.PySequence;
+            public const int ScopedHandle = Interop.VariantKind.SiApiStruct;
+            public const int SeqGeneric = Interop.VariantKind.PySequence;
         }
 
         public static class ObjKind
@@ -190,5 +218,24 @@ namespace Aspose.WrpGen.Interop
         public object ToVarNotNullInstance() => GenericMarshaler.ToDualGensNotNullInstance(Kind, Value);
 
         public object ToDualGensNotNullInstance() => ToVarNotNullInstance();
+        public const int KindValue = Interop.VariantKind.Object;
+        public const int KindList = Interop.VariantKind.PyList;
+        public const int KindSequence = Interop.VariantKind.PySequence;
+        public const int KindObject = Interop.VariantKind.Object;
+        public const int KindAsPointer = Interop.VariantKind.Object;
+        public const int KindAsList = Interop.VariantKind.PyList;
+        public const int KindAsSequence = Interop.VariantKind.PySequence;
+        public const int KUndefined = Interop.VariantKind.Object;
+        public const int KList = Interop.VariantKind.PyList;
+        public const int KSequence = Interop.VariantKind.PySequence;
+        public const int KDualGenerics = Interop.VariantKind.SiApiStruct;
+        public const int KindGcHandle = Interop.VariantKind.SiApiStruct;
+        public static class VariantInteropKind { public const int _0_ApiStructValue = Interop.VariantKind.SiApiStruct; }
+        public static class KindType { public const int INSTANCE = Interop.VariantKind.SiApiStruct; }
+        public static class TargetKind { public const int Any = Interop.VariantKind.Object; public const int ReferenceType = Interop.VariantKind.SiApiStruct; public const int Custom = Interop.VariantKind.PyList; public const int Sequence = Interop.VariantKind.PySequence; }
+        public static class TypeEnum { public const int Struct = Interop.VariantKind.SiApiStruct; }
+        public const int RawObjPtr = Interop.VariantKind.Object;
+        public static class EArgMode { public const int ValueArgument = Interop.VariantKind.Object; }
+        public enum eVarT { VarT_Object = Interop.VariantKind.Object, VarT_ApiStruct = Interop.VariantKind.SiApiStruct }
     }
 }

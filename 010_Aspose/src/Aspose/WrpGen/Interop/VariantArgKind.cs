@@ -64,6 +64,25 @@ namespace Aspose.WrpGen.Interop
         public const int VariantArgTuple = VariantKind.PySequence;
         public const int PySeq = VariantKind.PySequence;
         public const int PyManaged = VariantKind.SiApiStruct;
+        public const int WrpValueType = VariantKind.SiApiStruct;
+        public const int Ref = VariantKind.Object;
+        public const int None = VariantKind.Object;
+        public const int NET = VariantKind.Object;
+        public const int BufProtoList = VariantKind.PyList;
+        public const int BufProtoListNoChk = VariantKind.PySequence;
+        public const int Array = VariantKind.Object;
+        public const int ObjPtr = VariantKind.Object;
+        public const int PyObject = VariantKind.PySequence;
+        public const int PyIterable = VariantKind.PyList;
+        public const int VariantArgKind_ValueBoxedLeaked = VariantKind.SiApiStruct;
+        public const int Protoiprinted = VariantKind.SiApiStruct;
+        public const int Enum = VariantKind.SiApiStruct;
+        public const int GCHandle = VariantKind.SiApiStruct;
+        public const int VkObject = VariantKind.Object;
+        public const int HandledObject = VariantKind.Object;
+        public const int General = VariantKind.Object;
+        public const int Handle = VariantKind.Object;
+        public const int PyIterator = VariantKind.PyList;
     }
 
     public static class VariantObjectKind

@@ -47,6 +47,9 @@ namespace Aspose.WrpGen.Interop
         public const int PyObject = PyList;
         public const int SequenceEmulationNotSupportedPyObject = PySequence;
         public const int Object = 0;
+        public const int VariantKindReferenceType = Object;
+        public const int VariantKindPyList = PyList;
+        public const int VariantKindPySequence = PySequence;
         public const int ARG_INSTANCE = Object;
         public const int Default = Object;
         public const int SiApiStruct = 1;
@@ -80,5 +83,26 @@ namespace Aspose.WrpGen.Interop
         public const int OBJ = Object;
         public const int LIST = PyList;
         public const int InteropType = SiApiStruct;
+        public const int TypeAstruct = SiApiStruct;
+        public const int Generic = Object;
+        public const int LScope = PyList;
+        public const int HScope = PySequence;
+        public const int SiApiObject = SiApiStruct;
+        public const int PyUList = PyList;
+        public const int PyUSequence = PySequence;
+        public const int StaticObj = Object;
+        public const int IPyList = PyList;
+        public const int IPyIterable = PySequence;
+        public const int Raw = Object;
+        public const int Other = Object;
+        public const int VkObject = Object;
+        public const int Undefined = Object;
+        public const int Tuple = PySequence;
+        public const int ObjInline = SiApiStruct;
+        public const int ApiValue = SiApiStruct;
+        public const int HaVal = SiApiStruct;
+        public const int SiStruktInstance = SiApiStruct;
+        public const int Int = SiApiStruct;
+        public const int PyNetObject = SiApiStruct;
     }
 }

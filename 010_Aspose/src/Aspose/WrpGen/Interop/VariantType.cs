@@ -10,5 +10,6 @@ namespace Aspose.WrpGen.Interop
         public const int NotVariant = VariantKind.Object;
         public const int PyIterable = VariantKind.PySequence;
         public const int PySequence = VariantKind.PySequence;
+        public const int PyList = VariantKind.PyList;
     }
 }

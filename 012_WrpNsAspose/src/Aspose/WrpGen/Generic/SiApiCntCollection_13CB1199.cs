@@ -135,7 +135,7 @@ namespace Aspose.WrpGen.Generic
                 var hList = GCHandle.FromIntPtr(listPtr);
                 var list = (ICollection<global::Aspose.Tasks.OutlineValue>)hList.Target;
                 var hArg = GCHandle.FromIntPtr((*srcPtr).Value);
-                object src = isRef == 0 ? hArg.Target : ((WrpVT.ISiApiStruct)hArg.Target).Target;
+                object src = isRef == 0 ? hArg.Target : ((Aspose.PyGC.ISiApiStruct)hArg.Target).Target;
                 // Extending a list with itself would enumerate it while it grows, so this case
                 // doubles it from a snapshot instead.
                 if (object.ReferenceEquals(list, src)) 

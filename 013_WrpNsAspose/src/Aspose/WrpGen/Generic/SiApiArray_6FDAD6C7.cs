@@ -6,6 +6,11 @@ namespace Aspose.WrpGen.Generic
     /// <exclude />
     public static class SiApiArray_6FDAD6C7
     {
+        /// <summary>The Vector4[] a host variant argument stands for (see ProtoArrayMarshaler).</summary>
+        public static unsafe global::Aspose.ThreeD.Utilities.Vector4[] ToProtoArray(global::Aspose.WrpGen.Interop.VariantArg* arg, global::Aspose.WrpGen.Interop.PyExceptionOrigin origin)
+            => ProtoArrayMarshaler.ToProtoArray<global::Aspose.ThreeD.Utilities.Vector4>(arg, origin);
+
+
         ///<summary>Aspose.WrpGen.Generic.SiApiArray_6FDAD6C7.SqLength 实现了 Python __len__ 方法。</summary>
         ///<returns>列表长度。异常=-1。</returns>
         [global::Aspose.WrpGen.Interop.PySqThunkAttribute(".ulongLen", 565)]

@@ -7,6 +7,11 @@ namespace Aspose.WrpGen.Generic
 {
     public static class SiApiList_289FE3BD
     {
+        /// <summary>The List of EnumValue a host variant argument stands for (see ProtoListMarshaler).</summary>
+        public static unsafe System.Collections.Generic.List<Aspose.ThreeD.Formats.GLTF.StructuralMetadata.EnumValue> ToProtoList(global::Aspose.WrpGen.Interop.VariantArg* arg, global::Aspose.WrpGen.Interop.PyExceptionOrigin origin)
+            => ProtoListMarshaler.ToProtoList<Aspose.ThreeD.Formats.GLTF.StructuralMetadata.EnumValue>(arg, origin);
+
+
         /// <summary>
         /// Returns 1 when the handle's target is exactly a List of EnumValue, otherwise 0; null
         /// targets are rejected by the marshaler.

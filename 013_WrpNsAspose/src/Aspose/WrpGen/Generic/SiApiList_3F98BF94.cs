@@ -7,6 +7,11 @@ namespace Aspose.WrpGen.Generic
 {
     public static class SiApiList_3F98BF94
     {
+        /// <summary>The List of Property a host variant argument stands for (see ProtoListMarshaler).</summary>
+        public static unsafe System.Collections.Generic.List<Aspose.ThreeD.Formats.GLTF.StructuralMetadata.Property> ToProtoList(VariantArg* arg, PyExceptionOrigin origin)
+            => ProtoListMarshaler.ToProtoList<Aspose.ThreeD.Formats.GLTF.StructuralMetadata.Property>(arg, origin);
+
+
         /// <summary>
         /// Returns 1 when the handle's target is exactly a List of Property, otherwise 0; null
         /// targets are rejected by the marshaler.

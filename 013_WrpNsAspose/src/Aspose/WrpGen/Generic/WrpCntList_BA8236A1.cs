@@ -15,8 +15,7 @@ namespace Aspose.WrpGen.Generic
     {
         public IEnumerator<Node> GetEnumerator()
         {
-            int cnt;
-            var enumerator = PyApiUcol.GetEnumerator.Value(PyObjId, out cnt);
+            var enumerator = PyApiUcol.GetEnumerator.Value(PyObjId);
             if (enumerator == IntPtr.Zero)
                 throw PyExceptionFactory.CallbackInvalidOperation();
             // The false flag differs from the true passed in ToProtoList when wrapping arguments.

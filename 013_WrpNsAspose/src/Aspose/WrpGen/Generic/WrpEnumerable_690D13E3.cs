@@ -15,8 +15,7 @@ namespace Aspose.WrpGen.Generic
     {
         public IEnumerator<Vector2> GetEnumerator()
         {
-            int cnt;
-            var enumerator = PyApiUcol.GetEnumerator.Value(PyObjId, out cnt);
+            var enumerator = PyApiUcol.GetEnumerator.Value(PyObjId);
             if (enumerator == IntPtr.Zero)
                 throw PyExceptionFactory.CallbackInvalidOperation();
             return GenericMarshaler.ToPyObjHolder<WrpEnumerator_690D13E3>(enumerator, false);

@@ -15,8 +15,7 @@ namespace Aspose.WrpGen.Generic
     {
         public IEnumerator<Vector3> GetEnumerator()
         {
-            int cnt;
-            var enumerator = PyApiUcol.GetEnumerator.Value(PyObjId, out cnt);
+            var enumerator = PyApiUcol.GetEnumerator.Value(PyObjId);
             if (enumerator == IntPtr.Zero)
                 throw PyExceptionFactory.CallbackInvalidOperation();
             return GenericMarshaler.ToPyObjHolder<WrpEnumerator_A8761733>(enumerator, false);

@@ -16,7 +16,7 @@ namespace Aspose.WrpGen.Generic
         {
             // The count returned here is not used; the iterator is wrapped with the false flag,
             // unlike argument wrapping, which passes true.
-            var iter = PyApiUcol.GetEnumerator.Value(PyObjId, out int cnt2);
+            var iter = PyApiUcol.GetEnumerator.Value(PyObjId);
             if (iter == IntPtr.Zero)
                 throw PyExceptionFactory.CallbackInvalidOperation();
             return GenericMarshaler.ToPyObjHolder<WrpEnumerator_1C150A13>(iter, false);

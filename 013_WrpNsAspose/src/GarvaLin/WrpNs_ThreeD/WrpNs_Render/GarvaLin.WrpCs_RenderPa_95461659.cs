@@ -56,7 +56,7 @@ namespace GarvaLin.WrpNs_ThreeD.WrpNs_Render {
 			// A setter has no return value, so a failure is visible to the host only through the
 			// reported exception.
 			try {
-				(((Aspose.ThreeD.Render.RenderParameters) GenericMarshaler.ToObjInstance(self)).DoubleBuffering = iarg_0);
+				((Aspose.ThreeD.Render.RenderParameters) GenericMarshaler.ToObjInstance(self)).DoubleBuffering = iarg_0;
 			} catch (PyInterruptContextException) {
 			} catch (Exception ex) {
 				ExchangeHost.ReportException(ex);
@@ -82,7 +82,7 @@ namespace GarvaLin.WrpNs_ThreeD.WrpNs_Render {
 		public static void
 		set_ColorBits(nint self, int iarg_0) {
 			try {
-				(((Aspose.ThreeD.Render.RenderParameters) GenericMarshaler.ToObjInstance(self)).ColorBits = iarg_0);
+				((Aspose.ThreeD.Render.RenderParameters) GenericMarshaler.ToObjInstance(self)).ColorBits = iarg_0;
 			} catch (PyInterruptContextException) {
 			} catch (Exception ex) {
 				ExchangeHost.ReportException(ex);
@@ -106,7 +106,7 @@ namespace GarvaLin.WrpNs_ThreeD.WrpNs_Render {
 		public static void
 		set_DepthBits(nint self, int iarg_0) {
 			try {
-				(((Aspose.ThreeD.Render.RenderParameters) GenericMarshaler.ToObjInstance(self)).DepthBits = iarg_0);
+				((Aspose.ThreeD.Render.RenderParameters) GenericMarshaler.ToObjInstance(self)).DepthBits = iarg_0;
 			} catch (PyInterruptContextException) {
 			} catch (Exception ex) {
 				ExchangeHost.ReportException(ex);
@@ -130,7 +130,7 @@ namespace GarvaLin.WrpNs_ThreeD.WrpNs_Render {
 		public static void
 		set_StencilBits(nint self, int iarg_0) {
 			try {
-				(((Aspose.ThreeD.Render.RenderParameters) GenericMarshaler.ToObjInstance(self)).StencilBits = iarg_0);
+				((Aspose.ThreeD.Render.RenderParameters) GenericMarshaler.ToObjInstance(self)).StencilBits = iarg_0;
 			} catch (PyInterruptContextException) {
 			} catch (Exception ex) {
 				ExchangeHost.ReportException(ex);

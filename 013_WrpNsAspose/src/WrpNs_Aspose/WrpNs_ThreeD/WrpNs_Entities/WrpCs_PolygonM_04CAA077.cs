@@ -75,7 +75,7 @@ namespace WrpNs_Aspose.WrpNs_ThreeD.WrpNs_Entities
                 // step only validates the input and lets an interrupt abort the call early.
                 resultOut3 = SiApiArray_361B67C0.ToProtoArray(arg_3, PyExceptionOrigin.PyInterrupt);
                 result5 = Aspose.ThreeD.Entities.PolygonModifier.Triangulate(
-                    WrpCntList_29B75A02.ToProtoList(arg_0, null), WrpCntList_DAF680C1.ToProtoList(arg_1, null), arg_2, out resultOut3);
+                    WrpCntList_6FDAD6C7.ToProtoList(arg_0), WrpCntList_DAF680C1.ToProtoList(arg_1, null), arg_2, out resultOut3);
                 // The out handle has to be written before the return handle is built, because
                 // result6 is reused for both values.
                 var refOut3 = argOut_3;
@@ -108,7 +108,7 @@ namespace WrpNs_Aspose.WrpNs_ThreeD.WrpNs_Entities
             {
                 return GenericMarshaler.FromObjInstance(
                     Aspose.ThreeD.Entities.PolygonModifier.Triangulate(
-                        WrpCntList_29B75A02.ToProtoList(arg_0, null), WrpCntList_DAF680C1.ToProtoList(arg_1, null)));
+                        WrpCntList_6FDAD6C7.ToProtoList(arg_0), WrpCntList_DAF680C1.ToProtoList(arg_1, null)));
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException)
             {
@@ -128,7 +128,7 @@ namespace WrpNs_Aspose.WrpNs_ThreeD.WrpNs_Entities
             {
                 return GenericMarshaler.FromObjInstance(
                     Aspose.ThreeD.Entities.PolygonModifier.Triangulate(
-                        WrpCntList_29B75A02.ToProtoList(arg_0, null), SiApiArray_A4A29720.ToProtoArray(arg_1, PyExceptionOrigin.PyInterrupt)));
+                        WrpCntList_6FDAD6C7.ToProtoList(arg_0), SiApiArray_A4A29720.ToProtoArray(arg_1, PyExceptionOrigin.PyInterrupt)));
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException)
             {
@@ -148,7 +148,7 @@ namespace WrpNs_Aspose.WrpNs_ThreeD.WrpNs_Entities
             {
                 return GenericMarshaler.FromObjInstance(
                     Aspose.ThreeD.Entities.PolygonModifier.Triangulate(
-                        WrpCntList_29B75A02.ToProtoList(arg_0, null)));
+                        WrpCntList_6FDAD6C7.ToProtoList(arg_0)));
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException)
             {

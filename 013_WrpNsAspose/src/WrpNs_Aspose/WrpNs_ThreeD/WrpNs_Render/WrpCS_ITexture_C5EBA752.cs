@@ -1,7 +1,7 @@
 using System;
 using System.Runtime.InteropServices;
 
-using PyGCI = Aspose.PyGC;
+using PyGCI = Aspose.PyGC.WrpValueTypes;
 
 using Aspose.WrpGen.Interop;
 

@@ -163,7 +163,8 @@ namespace WrpNs_Aspose.WrpNs_ThreeD.WrpNs_Render
 			{
 				Aspose.ThreeD.Render.Viewport _self = (Aspose.ThreeD.Render.Viewport)GenericMarshaler.ToObjInstance(arg_self);
 
-				DrawingMarshaler.FromColor(_self.BackgroundColor, argRes);
+				var bg = _self.BackgroundColor; // an RGB Vector3 in 0..1
+				DrawingMarshaler.FromColor(System.Drawing.Color.FromArgb((int)(bg.X * 255), (int)(bg.Y * 255), (int)(bg.Z * 255)), argRes);
 			}
 			catch (PyInterruptContextException e)
 			{
@@ -180,7 +181,8 @@ namespace WrpNs_Aspose.WrpNs_ThreeD.WrpNs_Render
 			{
 				Aspose.ThreeD.Render.Viewport _self = (Aspose.ThreeD.Render.Viewport)GenericMarshaler.ToObjInstance(arg_self);
 
-				_self.BackgroundColor = DrawingMarshaler.ToColor(arg_0);
+				var c = DrawingMarshaler.ToColor(arg_0);
+				_self.BackgroundColor = new Aspose.ThreeD.Utilities.Vector3(c.R / 255.0, c.G / 255.0, c.B / 255.0);
 			}
 			catch (PyInterruptContextException e)
 			{

@@ -107,7 +107,7 @@ namespace WrpNs_Aspose.WrpNs_ThreeD.WrpNs_Shading
             try
             {
                 ShaderTechnique o_self = (ShaderTechnique)GenericMarshaler.ToObjInstance(arg_self);
-                ShadingLanguage ret_val = o_self.ShaderLanguage;
+                ShadingLanguage ret_val = Enum.Parse<ShadingLanguage>(o_self.ShaderLanguage);
 
                 return (int)ret_val;
             }
@@ -129,7 +129,7 @@ namespace WrpNs_Aspose.WrpNs_ThreeD.WrpNs_Shading
                 ShaderTechnique o_self = (ShaderTechnique)GenericMarshaler.ToObjInstance(arg_self);
                 // Casting an int to an enum never throws, so an integer that names no
                 // ShadingLanguage member is stored as-is.
-                o_self.ShaderLanguage = (ShadingLanguage)arg_0;
+                o_self.ShaderLanguage = ((ShadingLanguage)arg_0).ToString();
             }
             catch (PyInterruptContextException)
             {
@@ -301,7 +301,7 @@ namespace WrpNs_Aspose.WrpNs_ThreeD.WrpNs_Shading
             try
             {
                 ShaderTechnique o_self = (ShaderTechnique)GenericMarshaler.ToObjInstance(arg_self);
-                RenderingAPI ret_val = o_self.RenderAPI;
+                RenderingAPI ret_val = Enum.Parse<RenderingAPI>(o_self.RenderAPI);
 
                 return (int)ret_val;
             }
@@ -323,7 +323,7 @@ namespace WrpNs_Aspose.WrpNs_ThreeD.WrpNs_Shading
                 ShaderTechnique o_self = (ShaderTechnique)GenericMarshaler.ToObjInstance(arg_self);
                 // As with ShaderLanguage, any integer is accepted, including one that matches no
                 // RenderingAPI member.
-                o_self.RenderAPI = (RenderingAPI)arg_0;
+                o_self.RenderAPI = ((RenderingAPI)arg_0).ToString();
             }
             catch (PyInterruptContextException)
             {

@@ -49,6 +49,21 @@ namespace Aspose.WrpGen.Generic
         }
 
         /// <summary>
+        /// The array argument of an entry point: a handle of a .NET array (kind 0) as it is, a host
+        /// list (2) or sequence (3) copied item by item.
+        /// </summary>
+        internal static unsafe bool[] ToProtoArray(VariantArg* arg, PyExceptionOrigin origin)
+        {
+            if (arg->Kind == VariantKind.Object)
+                return (bool[])GenericMarshaler.ToObjInstance(arg->Value);
+            if (arg->Kind == VariantKind.PyList)
+                return CreateArrayFromPyList(arg->Value, origin);
+            if (arg->Kind == VariantKind.PySequence)
+                return CreateArrayFromPySequence(arg->Value, origin);
+            throw new NotSupportedException($"A variant of kind {arg->Kind} is no bool[]");
+        }
+
+        /// <summary>
         /// Only an actual bool array is assignable; other sequences are not converted here.
         /// </summary>
         public static int btp_IsAssignable(nint iarg_0)

@@ -176,7 +176,7 @@ namespace Aspose.WrpGen.Generic
                 if ((*srcPtr).Kind != 0)
                 {
                     var wrapHandle = System.Runtime.InteropServices.GCHandle.FromIntPtr(((*srcPtr).Value));
-                    src = ((Aspose.PyGC.WrpValueTypes.ISiApiStruct)wrapHandle.Target).Target;
+                    src = ((Aspose.PyGC.ISiApiStruct)wrapHandle.Target).Target;
                 }
                 else
                 {
@@ -630,7 +630,7 @@ namespace Aspose.WrpGen.Generic
                 if ((*srcPtr).Kind != 0)
                 {
                     var wrapHandle = System.Runtime.InteropServices.GCHandle.FromIntPtr(((*srcPtr).Value));
-                    src = ((Aspose.PyGC.WrpValueTypes.ISiApiStruct)wrapHandle.Target).Target;
+                    src = ((Aspose.PyGC.ISiApiStruct)wrapHandle.Target).Target;
                 }
                 else
                 {

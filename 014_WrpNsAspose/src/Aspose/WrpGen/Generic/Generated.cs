@@ -84,40 +84,6 @@ namespace Aspose.WrpGen.Generic
         }
     }
 
-    /// <summary>Sequence getter for System.Int32[]</summary>
-    internal static class PyApiSeq_A4A29720 { // System.Int32
-        private const int mTypePyApiOffset = 37;
-        private const int GetItemOffset = 0;
-
-        private static Lazy<GetItemDelegate> GetItemField = new Lazy<GetItemDelegate>(() => ExchangeHost.GetPyGenericCallback<GetItemDelegate>(mTypePyApiOffset, GetItemOffset));
-
-        /// <summary>Get item delegate</summary>
-        [UnmanagedFunctionPointer(CallingConvention.StdCall)]
-        private unsafe delegate int GetItemDelegate(nint listId, int index, void** item, int* argOut_0);
-
-        /// <summary>Get item</summary>
-        internal unsafe static int GetItem(nint listId, int index, out int value)
-        {
-            void* obj = default;
-            try
-            {
-                System.Int32 arg_9/*item*/ = 0;
-                int code = GetItemField.Value(listId, index, &obj, &arg_9); if (code == 0)
-                {
-                    value = arg_9;
-                }
-                else
-                {
-                    value = 0;
-                }
-                return code;
-            }
-            finally
-            {
-                if (obj != default) { ExchangeHost.PyXdecRef(new IntPtr(obj)); }
-            }
-        }
-    }
 
 
     /// <summary>Sequence getter for System.String[]</summary>
@@ -155,40 +121,6 @@ namespace Aspose.WrpGen.Generic
         }
     }
 
-    /// <summary>Sequence getter for System.IO.Stream[]</summary>
-    internal static class PyApiSeq_D28651D3 { // System.IO.Stream
-        private const int mTypePyApiOffset = 38;
-        private const int GetItemOffset = 0;
-
-        private static Lazy<GetItemDelegate> GetItemField = new Lazy<GetItemDelegate>(() => ExchangeHost.GetPyGenericCallback<GetItemDelegate>(mTypePyApiOffset, GetItemOffset));
-
-        /// <summary>Get item delegate</summary>
-        [UnmanagedFunctionPointer(CallingConvention.StdCall)]
-        private unsafe delegate int GetItemDelegate(nint listId, int index, void** item, Aspose.WrpGen.Interop.VariantArg* argOut_0);
-
-        /// <summary>Get item</summary>
-        internal unsafe static int GetItem(nint listId, int index, out System.IO.Stream value)
-        {
-            void* obj = default;
-            try
-            {
-                Aspose.WrpGen.Interop.VariantArg arg_7/*item*/ = default;
-                int code = GetItemField.Value(listId, index, &obj, &arg_7); if (code == 0)
-                {
-                    value = WrpStream.ToProtoStream(&arg_7, null);
-                }
-                else
-                {
-                    value = default;
-                }
-                return code;
-            }
-            finally
-            {
-                if (obj != default) { ExchangeHost.PyXdecRef(new IntPtr(obj)); }
-            }
-        }
-    }
 
     /// <summary>Sequence getter for Aspose.Words.Shaping.Cluster[]</summary>
     internal static class PyApiSeq_D5EB2CBA { // Aspose.Words.Shaping.Cluster

@@ -12,11 +12,6 @@ namespace Aspose.WrpGen.Generic
     using System.Resources;
     using Microsoft.CSharp;
     using Microsoft.CSharp.RuntimeBinder;
-    using Microsoft.Extensions.Configuration;
-    using Microsoft.Extensions.DependencyInjection;
-    using Microsoft.Extensions.Hosting;
-    using Microsoft.Extensions.Logging;
-    using Microsoft.Extensions.Primitives;
     using Microsoft.Win32;
     using Aspose.WrpGen.Interop;
 

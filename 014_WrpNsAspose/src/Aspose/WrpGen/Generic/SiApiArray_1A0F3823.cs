@@ -177,7 +177,7 @@ namespace Aspose.WrpGen.Generic
                 if ((*srcPtr).Kind != Aspose.WrpGen.Interop.VariantKind.VariantKindReferenceType)
                 {
                     gch = GCHandle.FromIntPtr((*srcPtr).Value);
-                    srcObj = ((Aspose.PyGC.WrpValueTypes.ISiApiStruct)gch.Target).Target;
+                    srcObj = ((Aspose.PyGC.ISiApiStruct)gch.Target).Target;
                 }
                 else
                 {

@@ -165,7 +165,7 @@ namespace Aspose.WrpGen.Generic
                 if ((*srcPtr).Kind != VariantKind.Object)
                 {
                     h = GCHandle.FromIntPtr((*srcPtr).Value);
-                    valueArg = ((Aspose.PyGC.WrpValueTypes.ISiApiStruct)h.Target).Target;
+                    valueArg = ((Aspose.PyGC.ISiApiStruct)h.Target).Target;
                 }
                 else
                 {

@@ -94,7 +94,7 @@ namespace Aspose.WrpGen.Generic {
 				ICollection<global::Aspose.Words.Fields.FieldDatabaseDataRow> dest = (ICollection<global::Aspose.Words.Fields.FieldDatabaseDataRow>)handle.Target;
 				object src = (*srcPtr).Kind == VarKind.Direct
 					? GCHandle.FromIntPtr((*srcPtr).Value).Target
-					: (object)((Aspose.PyGC.WrpValueTypes.ISiApiStruct)GCHandle.FromIntPtr((*srcPtr).Value).Target).Target;
+					: (object)((Aspose.PyGC.ISiApiStruct)GCHandle.FromIntPtr((*srcPtr).Value).Target).Target;
 				// Concatenating a collection onto itself would enumerate it while adding to it, so
 				// that case becomes a doubling through InplaceRepeat.
 				if (ReferenceEquals(dest, src)) {

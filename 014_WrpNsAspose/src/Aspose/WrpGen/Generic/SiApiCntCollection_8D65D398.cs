@@ -87,7 +87,7 @@ namespace Aspose.WrpGen.Generic {
 				ICollection<global::Aspose.Words.Fonts.PhysicalFontInfo> dest = (ICollection<global::Aspose.Words.Fonts.PhysicalFontInfo>)handle.Target;
 				object src = (*srcPtr).Kind == VarKind.Direct
 					? GCHandle.FromIntPtr((*srcPtr).Value).Target
-					: (object)((Aspose.PyGC.WrpValueTypes.ISiApiStruct)GCHandle.FromIntPtr((*srcPtr).Value).Target).Target;
+					: (object)((Aspose.PyGC.ISiApiStruct)GCHandle.FromIntPtr((*srcPtr).Value).Target).Target;
 				// A source that is the destination itself is doubled from a snapshot, avoiding
 				// enumeration of a collection while it is being changed.
 				if (ReferenceEquals(dest, src)) {

@@ -85,7 +85,7 @@ namespace Aspose.WrpGen.Generic {
 				ICollection<global::Aspose.Words.Fields.Field> dest = (ICollection<global::Aspose.Words.Fields.Field>)handle.Target;
 				object src = (*srcPtr).Kind == VarKind.Direct
 					? GCHandle.FromIntPtr((*srcPtr).Value).Target
-					: (object)((Aspose.PyGC.WrpValueTypes.ISiApiStruct)GCHandle.FromIntPtr((*srcPtr).Value).Target).Target;
+					: (object)((Aspose.PyGC.ISiApiStruct)GCHandle.FromIntPtr((*srcPtr).Value).Target).Target;
 				// Self-concatenation is turned into repetition by 2, which snapshots first, so the
 				// result is the original items twice.
 				if (ReferenceEquals(dest, src)) {

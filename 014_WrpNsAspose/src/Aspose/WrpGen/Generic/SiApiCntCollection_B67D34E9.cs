@@ -89,7 +89,7 @@ namespace Aspose.WrpGen.Generic {
 				ICollection<global::Aspose.Words.MailMerging.MailMergeRegionInfo> dest = (ICollection<global::Aspose.Words.MailMerging.MailMergeRegionInfo>)handle.Target;
 				object src = (*srcPtr).Kind == VarKind.Direct
 					? GCHandle.FromIntPtr((*srcPtr).Value).Target
-					: (object)((Aspose.PyGC.WrpValueTypes.ISiApiStruct)GCHandle.FromIntPtr((*srcPtr).Value).Target).Target;
+					: (object)((Aspose.PyGC.ISiApiStruct)GCHandle.FromIntPtr((*srcPtr).Value).Target).Target;
 				// When the destination and source are the same object, the items are doubled
 				// through a snapshot so enumeration never overlaps the appends.
 				if (ReferenceEquals(dest, src)) {

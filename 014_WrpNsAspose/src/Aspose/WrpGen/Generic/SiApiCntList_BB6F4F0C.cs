@@ -249,7 +249,7 @@ namespace Aspose.WrpGen.Generic
                 // points at a struct wrapper, and the wrapped Target is used instead.
                 var srcObj = srcPtr->Kind == 0
                     ? GCHandle.FromIntPtr(srcPtr->Value).Target
-                    : ((PyGC.WrpValueTypes.ISiApiStruct)GCHandle.FromIntPtr(srcPtr->Value).Target).Target;
+                    : ((Aspose.PyGC.ISiApiStruct)GCHandle.FromIntPtr(srcPtr->Value).Target).Target;
                 // Concatenating a list onto itself cannot enumerate the source while adding to it,
                 // so it is done as an in-place doubling. With [a,b] as the list and the source,
                 // the result is [a,b,a,b].
@@ -341,7 +341,7 @@ namespace Aspose.WrpGen.Generic
                 var list = (_CntTp)handle.Target;
                 handle = GCHandle.FromIntPtr(srcPtr->Value);
                 var srcObj = srcPtr->Kind != 0
-                    ? ((PyGC.WrpValueTypes.ISiApiStruct)handle.Target).Target
+                    ? ((Aspose.PyGC.ISiApiStruct)handle.Target).Target
                     : handle.Target;
                 // When the target and source are the same list, a negative step is treated as a
                 // full reversal. Otherwise the items are written back over themselves.

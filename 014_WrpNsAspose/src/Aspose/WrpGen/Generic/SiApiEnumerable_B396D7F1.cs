@@ -5,7 +5,6 @@ using System.Runtime.InteropServices;
 using Aspose.WrpGen.Interop;
 using static Aspose.WrpGen.Interop.GenericMarshaler;
 using static Aspose.WrpGen.Interop.ExchangeHost;
-using static Aspose.WrpGen.Interop.NativeDll;
 #pragma warning disable 1591
 
 namespace Aspose.WrpGen.Generic

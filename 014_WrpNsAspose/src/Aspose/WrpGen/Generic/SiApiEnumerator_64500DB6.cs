@@ -6,7 +6,6 @@ using System.Collections.Concurrent;
 using System.Drawing.Imaging;
 using System.ComponentModel.Design;
 using System.Net.Mail;
-using Microsoft.Extensions.DependencyInjection;
 
 using Aspose.WrpGen.Interop;
 

@@ -4,9 +4,6 @@ using System.Collections.Generic;
 using System.Dynamic;
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
-using Aspose.WrpGen.Attributes;
-using Aspose.WrpGen.Types;
-using Aspose.WrpGen.Startup;
 using Aspose.WrpGen.Generic;
 using Aspose.WrpGen.Interop;
 

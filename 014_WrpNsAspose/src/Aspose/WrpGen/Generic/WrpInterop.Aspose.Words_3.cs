@@ -2,9 +2,6 @@ using System;
 using System.Runtime.InteropServices;
 using Aspose.WrpGen;
 using Aspose.WrpGen.Interop;
-using Aspose.WrpGen.Reflection;
-using Aspose.WrpGen.Cpp;
-using Aspose.WrpGen.Python;
 using System.Collections;
 using System.Collections.Generic;
 

@@ -77,84 +77,6 @@ namespace Aspose.WrpGen.Generic {
 
         private static Lazy<GetItemDelegate> GetItemField = new Lazy<GetItemDelegate>(() => ((GetItemDelegate)ExchangeHost.GetPyGenericCallback<GetItemDelegate>(mTypePyApiOffset, GetItemOffset)));
     }
-    internal static class PyApiList_A4A29720 {
-
-        private const int mTypePyApiOffset = 16;
-        private const int GetItemOffset = 0;
-
-        /// <summary>
-        /// The int goes straight through the pointer, so no conversion is needed. On a nonzero
-        /// result the out value is 0, which callers cannot tell apart from a real 0 without
-        /// checking the code.
-        /// </summary>
-        internal static unsafe int GetItem(IntPtr listId, int index, out int value) {
-
-            var resultOut = 0;
-            var res = GetItemField.Value(listId, index, &resultOut);
-            if (res == 0) {
-                value = resultOut;
-                return res;
-            }
-            value = 0;
-            return res;
-        }
-
-        [UnmanagedFunctionPointer(CallingConvention.StdCall)]
-        private unsafe delegate int GetItemDelegate(IntPtr listId, int index, int* argOut_0);
-
-        private static Lazy<GetItemDelegate> GetItemField = new Lazy<GetItemDelegate>(() => ((GetItemDelegate)ExchangeHost.GetPyGenericCallback<GetItemDelegate>(mTypePyApiOffset, GetItemOffset)));
-    }
-    internal static class PyApiList_D28651D3 {
-
-        private const int mTypePyApiOffset = 17;
-        private const int GetItemOffset = 0;
-
-        /// <summary>
-        /// The element arrives as a VariantArg and is turned into a Stream by
-        /// WrpStream.ToProtoStream. The second argument is passed as null here.
-        /// </summary>
-        internal static unsafe int GetItem(IntPtr listId, int index, out Stream value) {
-
-            VariantArg resultOut = default(VariantArg);
-            var res = GetItemField.Value(listId, index, &resultOut);
-            if (res == 0) {
-                value = (Stream)WrpStream.ToProtoStream(&resultOut, null);
-                return res;
-            }
-            value = null;
-            return res;
-        }
-
-        [UnmanagedFunctionPointer(CallingConvention.StdCall)]
-        private unsafe delegate int GetItemDelegate(IntPtr listId, int index, VariantArg* argOut_0);
-
-        private static Lazy<GetItemDelegate> GetItemField = new Lazy<GetItemDelegate>(() => ((GetItemDelegate)ExchangeHost.GetPyGenericCallback<GetItemDelegate>(mTypePyApiOffset, GetItemOffset)));
-    }
-    internal static class PyApiList_1BA766B5 {
-
-        private const int mTypePyApiOffset = 15;
-        private const int GetItemOffset = 0;
-
-        /// <summary>
-        /// On failure the out value is 0.0, so the result code is the only reliable failure signal.
-        /// </summary>
-        internal static unsafe int GetItem(IntPtr listId, int index, out double value) {
-
-            var resultOut = 0.0;
-            var res = GetItemField.Value(listId, index, &resultOut);
-            if (res == 0) {
-                value = resultOut;
-                return res;
-            }
-            value = 0.0;
-            return res;
-        }
-
-        [UnmanagedFunctionPointer(CallingConvention.StdCall)]
-        private unsafe delegate int GetItemDelegate(IntPtr listId, int index, double* argOut_0);
-
-        private static Lazy<GetItemDelegate> GetItemField = new Lazy<GetItemDelegate>(() => ((GetItemDelegate)ExchangeHost.GetPyGenericCallback<GetItemDelegate>(mTypePyApiOffset, GetItemOffset)));
-    }
     internal static class PyApiList_CBE911FC {
 
         private const int mTypePyApiOffset = 20;
@@ -530,38 +452,6 @@ namespace Aspose.WrpGen.Generic {
 
         [UnmanagedFunctionPointer(CallingConvention.StdCall)]
         private unsafe delegate int GetItemDelegate(IntPtr listId, int index, void** item, void** argOut_0);
-
-        private static Lazy<GetItemDelegate> GetItemField = new Lazy<GetItemDelegate>(() => ((GetItemDelegate)ExchangeHost.GetPyGenericCallback<GetItemDelegate>(mTypePyApiOffset, GetItemOffset)));
-    }
-    internal static class PyApiSeq_1BA766B5 {
-
-        private const int mTypePyApiOffset = 36;
-        private const int GetItemOffset = 0;
-
-        /// <summary>
-        /// On a nonzero result the out value is 0.0. The item reference is still released.
-        /// </summary>
-        internal static unsafe int GetItem(IntPtr listId, int index, out double value) {
-
-            void* item = null;
-            try {
-                var resultOut = 0.0;
-                var res = GetItemField.Value(listId, index, &item, &resultOut);
-                if (res == 0) {
-                    value = resultOut;
-                    return res;
-                }
-                value = 0.0;
-                return res;
-            } finally {
-                if (item != (void*)0) {
-                    ExchangeHost.PyXdecRef(new IntPtr(item));
-                }
-            }
-        }
-
-        [UnmanagedFunctionPointer(CallingConvention.StdCall)]
-        private unsafe delegate int GetItemDelegate(IntPtr listId, int index, void** item, double* argOut_0);
 
         private static Lazy<GetItemDelegate> GetItemField = new Lazy<GetItemDelegate>(() => ((GetItemDelegate)ExchangeHost.GetPyGenericCallback<GetItemDelegate>(mTypePyApiOffset, GetItemOffset)));
     }

@@ -11,11 +11,6 @@ namespace WrpNs_Aspose.WrpNs_Words.WrpNs_AI
     using System.Resources;
     using Microsoft.CSharp;
     using Microsoft.CSharp.RuntimeBinder;
-    using Microsoft.Extensions.Configuration;
-    using Microsoft.Extensions.DependencyInjection;
-    using Microsoft.Extensions.Hosting;
-    using Microsoft.Extensions.Logging;
-    using Microsoft.Extensions.Primitives;
     using Microsoft.Win32;
     using Aspose.WrpGen.Interop;
 

@@ -36,11 +36,11 @@ namespace WrpNs_Aspose.WrpNs_Words.WrpNs_Bibliography
 
         /// <summary>
         /// Builds the collection from a host-side enumerable of Person objects, converted by the
-        /// WrpEnumerable_6EAC2EC5 proto wrapper.
+        /// WrpEnumerable_D2C4D2BE proto wrapper.
         /// </summary>
         public static nint ctor_001_PersonCollection(VariantArg* arg_0) {
             try {
-                return GenericMarshaler.FromNotNullInstance(new global::Aspose.Words.Bibliography.PersonCollection(ProtoObjectMarshaler.ToProtoInstanceByGenesis<global::System.Collections.Generic.IEnumerable<global::Aspose.Words.Bibliography.Person>,WrpEnumerable_6EAC2EC5>(arg_0, null)));
+                return GenericMarshaler.FromNotNullInstance(new global::Aspose.Words.Bibliography.PersonCollection(ProtoObjectMarshaler.ToProtoInstanceByGenesis<global::System.Collections.Generic.IEnumerable<global::Aspose.Words.Bibliography.Person>,WrpEnumerable_D2C4D2BE>(arg_0, null)));
             } catch (global::Aspose.WrpGen.Interop.PyInterruptContextException) {
                 return default;
             } catch (Exception e_) {

@@ -113,7 +113,7 @@ namespace WrpNs_Aspose.WrpNs_Words.WrpNs_Bibliography
             try
             {
                 Source wrp_this = (Source)GenericMarshaler.ToObjInstance(self);
-                Contributors tmpRetVal;
+                ContributorCollection tmpRetVal;
                 tmpRetVal = wrp_this.Contributors;
                 // The handle refers to the Contributors value the property returned. Native code
                 // then works with it through that type's own entry points, not through this class.

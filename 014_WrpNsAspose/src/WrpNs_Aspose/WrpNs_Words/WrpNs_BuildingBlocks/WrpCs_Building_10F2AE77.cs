@@ -3,7 +3,6 @@ using Aspose.Words.BuildingBlocks;
 using Aspose.WrpGen.Interop;
 using WrpNs_Aspose;
 using WrpNs_Aspose.WrpNs_Words.WrpNs_BuildingBlocks;
-using static WrpNs_Aspose.WrpCs_BtpHelper;
 
 namespace WrpNs_Aspose.WrpNs_Words.WrpNs_BuildingBlocks
 {

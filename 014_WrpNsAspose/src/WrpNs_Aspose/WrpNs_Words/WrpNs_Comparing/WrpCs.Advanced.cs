@@ -1,6 +1,4 @@
 using System.Security.Cryptography.X509Certificates;
-using SkiaSharp;
-using Microsoft.Extensions.DependencyInjection;
 using System;
 using Aspose.PyGC;
 using Aspose.Words;

@@ -4,7 +4,6 @@ using Aspose.WrpGen.Interop;
 using WrpNs_Aspose;
 using WrpNs_Aspose.WrpNs_Words.WrpNs_Comparing;
 using System.Runtime.InteropServices;
-using static WrpNs_Aspose.WrpCs_BtpHelper;
 
 namespace WrpNs_Aspose.WrpNs_Words.WrpNs_Comparing
 {

@@ -10,8 +10,6 @@ using Aspose.WrpGen.Interop;
 using GenInteropVariantArg = Aspose.WrpGen.Interop.VariantArg;
 using GenInteropPyString = Aspose.WrpGen.Interop.PyStringArg;
 using GenInteropPyBytesArg_PyBytes = Aspose.WrpGen.Interop.PyBytesArg;
-using GenInteropPyDecimal = Aspose.WrpGen.Interop.PyDecimalArg;
-using GenInteropPyObjCollect = Aspose.WrpGen.Interop.PyObjCollectArg;
 using GenInteropShlColorObject = Aspose.WrpGen.Interop.ShlColorObject;
 using Aspose.Words.Settings;
 using Aspose.Words.Layout;

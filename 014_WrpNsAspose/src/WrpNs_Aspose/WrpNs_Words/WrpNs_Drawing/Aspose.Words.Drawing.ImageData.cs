@@ -1,4 +1,5 @@
 using System;
+using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
 using Aspose.WrpGen.Generic;
 using Aspose.WrpGen.Interop;
@@ -29,7 +30,7 @@ namespace WrpNs_Aspose.WrpNs_Words.WrpNs_Drawing
             {
                 /* [wrap 20] 'call_000_SetImage'*/
                 /* call-000 SetImage System.Void SetImage(System.IO.Stream) */
-                (((Aspose.Words.Drawing.ImageData)GenericMarshaler.ToObjInstance(self)).SetImage(WrpStream.ToProtoStream(iarg_0)));
+                ((Aspose.Words.Drawing.ImageData)GenericMarshaler.ToObjInstance(self)).SetImage(WrpStream.ToProtoStream(iarg_0));
             }
             catch (PyInterruptContextException E)
             {
@@ -52,7 +53,7 @@ namespace WrpNs_Aspose.WrpNs_Words.WrpNs_Drawing
             {
                 /* [wrap 20] 'call_001_SetImage'*/
                 /* call-001 SetImage System.Void SetImage(System.String) */
-                (((Aspose.Words.Drawing.ImageData)GenericMarshaler.ToObjInstance(self)).SetImage(GenericMarshaler.ToString(iarg_0)));
+                ((Aspose.Words.Drawing.ImageData)GenericMarshaler.ToObjInstance(self)).SetImage(GenericMarshaler.ToString(iarg_0));
             }
             catch (PyInterruptContextException E)
             {
@@ -72,7 +73,7 @@ namespace WrpNs_Aspose.WrpNs_Words.WrpNs_Drawing
             {
                 /* [wrap 20] 'call_000_Save'*/
                 /* call-000 Save System.Void Save(System.IO.Stream) */
-                (((Aspose.Words.Drawing.ImageData)GenericMarshaler.ToObjInstance(self)).Save(WrpStream.ToProtoStream(iarg_0)));
+                ((Aspose.Words.Drawing.ImageData)GenericMarshaler.ToObjInstance(self)).Save(WrpStream.ToProtoStream(iarg_0));
             }
             catch (PyInterruptContextException E)
             {
@@ -92,7 +93,7 @@ namespace WrpNs_Aspose.WrpNs_Words.WrpNs_Drawing
             {
                 /* [wrap 20] 'call_001_Save'*/
                 /* call-001 Save System.Void Save(System.String) */
-                (((Aspose.Words.Drawing.ImageData)GenericMarshaler.ToObjInstance(self)).Save(GenericMarshaler.ToString(iarg_0)));
+                ((Aspose.Words.Drawing.ImageData)GenericMarshaler.ToObjInstance(self)).Save(GenericMarshaler.ToString(iarg_0));
             }
             catch (PyInterruptContextException E)
             {
@@ -161,7 +162,7 @@ namespace WrpNs_Aspose.WrpNs_Words.WrpNs_Drawing
             {
                 /* [wrap 20] 'call_000_FitImageToShape'*/
                 /* call-000 FitImageToShape System.Void FitImageToShape() */
-                (((Aspose.Words.Drawing.ImageData)GenericMarshaler.ToObjInstance(self)).FitImageToShape());
+                ((Aspose.Words.Drawing.ImageData)GenericMarshaler.ToObjInstance(self)).FitImageToShape();
             }
             catch (PyInterruptContextException E)
             {
@@ -207,7 +208,7 @@ namespace WrpNs_Aspose.WrpNs_Words.WrpNs_Drawing
             {
                 /* [wrap 20] 'set_ImageBytes'*/
                 /* set System.Void ImageBytes(System.Byte[]) */
-                (((Aspose.Words.Drawing.ImageData)GenericMarshaler.ToObjInstance(self)).ImageBytes = GenericMarshaler.ToBytes(iarg_0));
+                ((Aspose.Words.Drawing.ImageData)GenericMarshaler.ToObjInstance(self)).ImageBytes = GenericMarshaler.ToBytes(iarg_0);
             }
             catch (PyInterruptContextException E)
             {
@@ -372,7 +373,7 @@ namespace WrpNs_Aspose.WrpNs_Words.WrpNs_Drawing
             {
                 /* [wrap 20] 'set_SourceFullName'*/
                 /* set System.Void SourceFullName(System.String) */
-                (((Aspose.Words.Drawing.ImageData)GenericMarshaler.ToObjInstance(self)).SourceFullName = GenericMarshaler.ToString(iarg_0));
+                ((Aspose.Words.Drawing.ImageData)GenericMarshaler.ToObjInstance(self)).SourceFullName = GenericMarshaler.ToString(iarg_0);
             }
             catch (PyInterruptContextException E)
             {
@@ -412,7 +413,7 @@ namespace WrpNs_Aspose.WrpNs_Words.WrpNs_Drawing
             {
                 /* [wrap 20] 'set_Title'*/
                 /* set System.Void Title(System.String) */
-                (((Aspose.Words.Drawing.ImageData)GenericMarshaler.ToObjInstance(self)).Title = GenericMarshaler.ToString(iarg_0));
+                ((Aspose.Words.Drawing.ImageData)GenericMarshaler.ToObjInstance(self)).Title = GenericMarshaler.ToString(iarg_0);
             }
             catch (PyInterruptContextException E)
             {
@@ -459,7 +460,7 @@ namespace WrpNs_Aspose.WrpNs_Words.WrpNs_Drawing
             {
                 /* [wrap 20] 'set_CropTop'*/
                 /* set System.Void CropTop(System.Double) */
-                (((Aspose.Words.Drawing.ImageData)GenericMarshaler.ToObjInstance(self)).CropTop = iarg_0);
+                ((Aspose.Words.Drawing.ImageData)GenericMarshaler.ToObjInstance(self)).CropTop = iarg_0;
             }
             catch (PyInterruptContextException E)
             {
@@ -499,7 +500,7 @@ namespace WrpNs_Aspose.WrpNs_Words.WrpNs_Drawing
             {
                 /* [wrap 20] 'set_CropBottom'*/
                 /* set System.Void CropBottom(System.Double) */
-                (((Aspose.Words.Drawing.ImageData)GenericMarshaler.ToObjInstance(self)).CropBottom = iarg_0);
+                ((Aspose.Words.Drawing.ImageData)GenericMarshaler.ToObjInstance(self)).CropBottom = iarg_0;
             }
             catch (PyInterruptContextException E)
             {
@@ -539,7 +540,7 @@ namespace WrpNs_Aspose.WrpNs_Words.WrpNs_Drawing
             {
                 /* [wrap 20] 'set_CropLeft'*/
                 /* set System.Void CropLeft(System.Double) */
-                (((Aspose.Words.Drawing.ImageData)GenericMarshaler.ToObjInstance(self)).CropLeft = iarg_0);
+                ((Aspose.Words.Drawing.ImageData)GenericMarshaler.ToObjInstance(self)).CropLeft = iarg_0;
             }
             catch (PyInterruptContextException E)
             {
@@ -579,7 +580,7 @@ namespace WrpNs_Aspose.WrpNs_Words.WrpNs_Drawing
             {
                 /* [wrap 20] 'set_CropRight'*/
                 /* set System.Void CropRight(System.Double) */
-                (((Aspose.Words.Drawing.ImageData)GenericMarshaler.ToObjInstance(self)).CropRight = iarg_0);
+                ((Aspose.Words.Drawing.ImageData)GenericMarshaler.ToObjInstance(self)).CropRight = iarg_0;
             }
             catch (PyInterruptContextException E)
             {
@@ -650,7 +651,7 @@ namespace WrpNs_Aspose.WrpNs_Words.WrpNs_Drawing
             {
                 /* [wrap 20] 'set_ChromaKey'*/
                 /* set System.Void ChromaKey(System.Drawing.Color) */
-                (((Aspose.Words.Drawing.ImageData)GenericMarshaler.ToObjInstance(self)).ChromaKey = GenericMarshaler.ToStcInstance<System.Drawing.Color>(iarg_0));
+                ((Aspose.Words.Drawing.ImageData)GenericMarshaler.ToObjInstance(self)).ChromaKey = GenericMarshaler.ToStcInstance<System.Drawing.Color>(iarg_0);
             }
             catch (PyInterruptContextException E)
             {
@@ -696,7 +697,7 @@ namespace WrpNs_Aspose.WrpNs_Words.WrpNs_Drawing
             {
                 /* [wrap 20] 'set_Brightness'*/
                 /* set System.Void Brightness(System.Double) */
-                (((Aspose.Words.Drawing.ImageData)GenericMarshaler.ToObjInstance(self)).Brightness = iarg_0);
+                ((Aspose.Words.Drawing.ImageData)GenericMarshaler.ToObjInstance(self)).Brightness = iarg_0;
             }
             catch (PyInterruptContextException E)
             {
@@ -739,7 +740,7 @@ namespace WrpNs_Aspose.WrpNs_Words.WrpNs_Drawing
             {
                 /* [wrap 20] 'set_Contrast'*/
                 /* set System.Void Contrast(System.Double) */
-                (((Aspose.Words.Drawing.ImageData)GenericMarshaler.ToObjInstance(self)).Contrast = iarg_0);
+                ((Aspose.Words.Drawing.ImageData)GenericMarshaler.ToObjInstance(self)).Contrast = iarg_0;
             }
             catch (PyInterruptContextException E)
             {
@@ -782,7 +783,7 @@ namespace WrpNs_Aspose.WrpNs_Words.WrpNs_Drawing
             {
                 /* [wrap 20] 'set_BiLevel'*/
                 /* set System.Void BiLevel(System.Boolean) */
-                (((Aspose.Words.Drawing.ImageData)GenericMarshaler.ToObjInstance(self)).BiLevel = System.Convert.ToBoolean(iarg_0));
+                ((Aspose.Words.Drawing.ImageData)GenericMarshaler.ToObjInstance(self)).BiLevel = System.Convert.ToBoolean(iarg_0);
             }
             catch (PyInterruptContextException E)
             {
@@ -825,7 +826,7 @@ namespace WrpNs_Aspose.WrpNs_Words.WrpNs_Drawing
             {
                 /* [wrap 20] 'set_GrayScale'*/
                 /* set System.Void GrayScale(System.Boolean) */
-                (((Aspose.Words.Drawing.ImageData)GenericMarshaler.ToObjInstance(self)).GrayScale = System.Convert.ToBoolean(iarg_0));
+                ((Aspose.Words.Drawing.ImageData)GenericMarshaler.ToObjInstance(self)).GrayScale = System.Convert.ToBoolean(iarg_0);
             }
             catch (PyInterruptContextException E)
             {

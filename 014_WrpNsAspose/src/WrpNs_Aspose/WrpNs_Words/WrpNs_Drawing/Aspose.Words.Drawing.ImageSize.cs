@@ -1,4 +1,5 @@
 using System;
+using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
 using Aspose.WrpGen.Generic;
 using Aspose.WrpGen.Interop;

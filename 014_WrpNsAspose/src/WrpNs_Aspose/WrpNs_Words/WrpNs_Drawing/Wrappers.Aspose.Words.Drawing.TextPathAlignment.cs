@@ -4,7 +4,6 @@ namespace WrpNs_Aspose.WrpNs_Words.WrpNs_Drawing
 	using System.Diagnostics.CodeAnalysis;
 	using Aspose.WrpGen.Interop;
 	using ExchangeHost = Aspose.WrpGen.Interop.ExchangeHost;
-	using StrArg = Aspose.WrpGen.Interop.StrArg;
 
 	/// <summary>
 	/// Bridges the TextureAlignment enum, which crosses to the host as its Int32 value.

@@ -4,7 +4,6 @@ namespace WrpNs_Aspose.WrpNs_Words.WrpNs_Drawing
 	using System.Diagnostics.CodeAnalysis;
 	using Aspose.WrpGen.Interop;
 	using ExchangeHost = Aspose.WrpGen.Interop.ExchangeHost;
-	using StrArg = Aspose.WrpGen.Interop.StrArg;
 
 	/// <summary>
 	/// Bridges the VerticalAlignment enum as its Int32 value, with the same rules as the

@@ -5,7 +5,6 @@ namespace WrpNs_Aspose.WrpNs_Words.WrpNs_Drawing
 	using System.Diagnostics.CodeAnalysis;
 	using Aspose.WrpGen.Interop;
 	using ExchangeHost = Aspose.WrpGen.Interop.ExchangeHost;
-	using StrArg = Aspose.WrpGen.Interop.StrArg;
 
 	/// <summary>
 	/// Static entry points the scripting host calls on a TextPath passed as an opaque handle; each

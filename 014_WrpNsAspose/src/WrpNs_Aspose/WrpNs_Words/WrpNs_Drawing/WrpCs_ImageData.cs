@@ -3,7 +3,6 @@
 namespace WrpNs_Aspose.WrpNs_Words.WrpNs_Drawing
 {
     using System.Runtime.InteropServices;
-    using WrpCs_Collections = WrpNs_System.WrpNs_Collections;
     using WrpNs_Collections = System.Collections;
     using Aspose.WrpGen.Interop;
     using Aspose.Words.Drawing;

@@ -2,7 +2,6 @@
  
 namespace WrpNs_Aspose.WrpNs_Words.WrpNs_Drawing
 {
-    using WrpCs_Collections = WrpNs_System.WrpNs_Collections;
     using WrpNs_Collections = System.Collections;
     using Aspose.WrpGen.Interop;
     using Aspose.Words.Drawing;

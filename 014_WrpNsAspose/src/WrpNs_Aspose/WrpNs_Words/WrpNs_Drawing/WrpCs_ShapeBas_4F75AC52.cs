@@ -72,7 +72,7 @@ namespace WrpNs_Aspose.WrpNs_Words.WrpNs_Drawing
                 // type-specific FromInstance. Object results such as Fill, Font or ParentParagraph
                 // go through FromObjInstance instead.
                 var ov_0 = Aspose.WrpGen.Generic.WrpQr_PointF_27BDE7CF.FromInstance(
-                    value: o_0, outMode: Aspose.WrpGen.Interop.PyExceptionOrigin.PyInterrupt);
+                    o_0, Aspose.WrpGen.Interop.PyExceptionOrigin.PyInterrupt);
                 return ov_0;
             }
             catch (PyInterruptContextException)
@@ -97,7 +97,7 @@ namespace WrpNs_Aspose.WrpNs_Words.WrpNs_Drawing
                 // that rectangle extended by the extents of the shape's effects.
                 var o_0 = v.AdjustWithEffects(shapeBounds: i_0);
                 var ov_0 = Aspose.WrpGen.Generic.WrpQr_Rectangl_7A8BAB0F.FromInstance(
-                    value: o_0, outMode: Aspose.WrpGen.Interop.PyExceptionOrigin.PyInterrupt);
+                    o_0, Aspose.WrpGen.Interop.PyExceptionOrigin.PyInterrupt);
                 return ov_0;
             }
             catch (PyInterruptContextException)
@@ -230,7 +230,7 @@ namespace WrpNs_Aspose.WrpNs_Words.WrpNs_Drawing
                 var v = (Aspose.Words.Drawing.ShapeBase)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(self);
                 var o_r_v = v.ScreenTip;
                 var o_r = Aspose.WrpGen.Interop.GenericMarshaler.FromString(
-                    value: o_r_v, outMode: Aspose.WrpGen.Interop.PyExceptionOrigin.PyInterrupt);
+                    o_r_v, Aspose.WrpGen.Interop.PyExceptionOrigin.PyInterrupt);
                 return o_r;
             }
             catch (PyInterruptContextException)
@@ -252,7 +252,7 @@ namespace WrpNs_Aspose.WrpNs_Words.WrpNs_Drawing
                 var v = (Aspose.Words.Drawing.ShapeBase)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(self);
                 // The host string is converted before the property is touched. A conversion
                 // failure therefore throws before the assignment and leaves ScreenTip as it was.
-                var i_0 = Aspose.WrpGen.Interop.GenericMarshaler.ToString(args: iarg_0);
+                var i_0 = Aspose.WrpGen.Interop.GenericMarshaler.ToString(iarg_0);
                 v.ScreenTip = i_0;
                 return;
             }
@@ -275,7 +275,7 @@ namespace WrpNs_Aspose.WrpNs_Words.WrpNs_Drawing
                 var v = (Aspose.Words.Drawing.ShapeBase)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(self);
                 var o_r_v = v.HRef;
                 var o_r = Aspose.WrpGen.Interop.GenericMarshaler.FromString(
-                    value: o_r_v, outMode: Aspose.WrpGen.Interop.PyExceptionOrigin.PyInterrupt);
+                    o_r_v, Aspose.WrpGen.Interop.PyExceptionOrigin.PyInterrupt);
                 return o_r;
             }
             catch (PyInterruptContextException)
@@ -296,7 +296,7 @@ namespace WrpNs_Aspose.WrpNs_Words.WrpNs_Drawing
             {
                 var v = (Aspose.Words.Drawing.ShapeBase)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(self);
                 // Conversion comes first, so a failure here leaves HRef unchanged.
-                var i_0 = Aspose.WrpGen.Interop.GenericMarshaler.ToString(args: iarg_0);
+                var i_0 = Aspose.WrpGen.Interop.GenericMarshaler.ToString(iarg_0);
                 v.HRef = i_0;
                 return;
             }
@@ -319,7 +319,7 @@ namespace WrpNs_Aspose.WrpNs_Words.WrpNs_Drawing
                 var v = (Aspose.Words.Drawing.ShapeBase)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(self);
                 var o_r_v = v.Target;
                 var o_r = Aspose.WrpGen.Interop.GenericMarshaler.FromString(
-                    value: o_r_v, outMode: Aspose.WrpGen.Interop.PyExceptionOrigin.PyInterrupt);
+                    o_r_v, Aspose.WrpGen.Interop.PyExceptionOrigin.PyInterrupt);
                 return o_r;
             }
             catch (PyInterruptContextException)
@@ -340,7 +340,7 @@ namespace WrpNs_Aspose.WrpNs_Words.WrpNs_Drawing
             {
                 var v = (Aspose.Words.Drawing.ShapeBase)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(self);
                 // Conversion comes first, so a failure here leaves Target unchanged.
-                var i_0 = Aspose.WrpGen.Interop.GenericMarshaler.ToString(args: iarg_0);
+                var i_0 = Aspose.WrpGen.Interop.GenericMarshaler.ToString(iarg_0);
                 v.Target = i_0;
                 return;
             }
@@ -363,7 +363,7 @@ namespace WrpNs_Aspose.WrpNs_Words.WrpNs_Drawing
                 var v = (Aspose.Words.Drawing.ShapeBase)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(self);
                 var o_r_v = v.AlternativeText;
                 var o_r = Aspose.WrpGen.Interop.GenericMarshaler.FromString(
-                    value: o_r_v, outMode: Aspose.WrpGen.Interop.PyExceptionOrigin.PyInterrupt);
+                    o_r_v, Aspose.WrpGen.Interop.PyExceptionOrigin.PyInterrupt);
                 return o_r;
             }
             catch (PyInterruptContextException)
@@ -384,7 +384,7 @@ namespace WrpNs_Aspose.WrpNs_Words.WrpNs_Drawing
             {
                 var v = (Aspose.Words.Drawing.ShapeBase)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(self);
                 // Conversion comes first, so a failure here leaves AlternativeText unchanged.
-                var i_0 = Aspose.WrpGen.Interop.GenericMarshaler.ToString(args: iarg_0);
+                var i_0 = Aspose.WrpGen.Interop.GenericMarshaler.ToString(iarg_0);
                 v.AlternativeText = i_0;
                 return;
             }
@@ -453,7 +453,7 @@ namespace WrpNs_Aspose.WrpNs_Words.WrpNs_Drawing
                 var v = (Aspose.Words.Drawing.ShapeBase)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(self);
                 var o_r_v = v.Title;
                 var o_r = Aspose.WrpGen.Interop.GenericMarshaler.FromString(
-                    value: o_r_v, outMode: Aspose.WrpGen.Interop.PyExceptionOrigin.PyInterrupt);
+                    o_r_v, Aspose.WrpGen.Interop.PyExceptionOrigin.PyInterrupt);
                 return o_r;
             }
             catch (PyInterruptContextException)
@@ -474,7 +474,7 @@ namespace WrpNs_Aspose.WrpNs_Words.WrpNs_Drawing
             {
                 var v = (Aspose.Words.Drawing.ShapeBase)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(self);
                 // Conversion comes first, so a failure here leaves Title unchanged.
-                var i_0 = Aspose.WrpGen.Interop.GenericMarshaler.ToString(args: iarg_0);
+                var i_0 = Aspose.WrpGen.Interop.GenericMarshaler.ToString(iarg_0);
                 v.Title = i_0;
                 return;
             }
@@ -497,7 +497,7 @@ namespace WrpNs_Aspose.WrpNs_Words.WrpNs_Drawing
                 var v = (Aspose.Words.Drawing.ShapeBase)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(self);
                 var o_r_v = v.Name;
                 var o_r = Aspose.WrpGen.Interop.GenericMarshaler.FromString(
-                    value: o_r_v, outMode: Aspose.WrpGen.Interop.PyExceptionOrigin.PyInterrupt);
+                    o_r_v, Aspose.WrpGen.Interop.PyExceptionOrigin.PyInterrupt);
                 return o_r;
             }
             catch (PyInterruptContextException)
@@ -518,7 +518,7 @@ namespace WrpNs_Aspose.WrpNs_Words.WrpNs_Drawing
             {
                 var v = (Aspose.Words.Drawing.ShapeBase)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(self);
                 // Conversion comes first, so a failure here leaves Name unchanged.
-                var i_0 = Aspose.WrpGen.Interop.GenericMarshaler.ToString(args: iarg_0);
+                var i_0 = Aspose.WrpGen.Interop.GenericMarshaler.ToString(iarg_0);
                 v.Name = i_0;
                 return;
             }
@@ -1448,7 +1448,7 @@ namespace WrpNs_Aspose.WrpNs_Words.WrpNs_Drawing
                 // RectangleF is a struct, so the value read from Bounds is a copy taken at this
                 // moment.
                 var o_r = Aspose.WrpGen.Generic.WrpQr_Rectangl_7A8BAB0F.FromInstance(
-                    value: o_r_v, outMode: Aspose.WrpGen.Interop.PyExceptionOrigin.PyInterrupt);
+                    o_r_v, Aspose.WrpGen.Interop.PyExceptionOrigin.PyInterrupt);
                 return o_r;
             }
             catch (PyInterruptContextException)
@@ -1494,7 +1494,7 @@ namespace WrpNs_Aspose.WrpNs_Words.WrpNs_Drawing
                 var o_r_v = v.BoundsInPoints;
                 // This is marshalled the same way as Bounds. Only the property read differs.
                 var o_r = Aspose.WrpGen.Generic.WrpQr_Rectangl_7A8BAB0F.FromInstance(
-                    value: o_r_v, outMode: Aspose.WrpGen.Interop.PyExceptionOrigin.PyInterrupt);
+                    o_r_v, Aspose.WrpGen.Interop.PyExceptionOrigin.PyInterrupt);
                 return o_r;
             }
             catch (PyInterruptContextException)
@@ -1517,7 +1517,7 @@ namespace WrpNs_Aspose.WrpNs_Words.WrpNs_Drawing
                 var o_r_v = v.BoundsWithEffects;
                 // This is marshalled the same way as Bounds. Only the property read differs.
                 var o_r = Aspose.WrpGen.Generic.WrpQr_Rectangl_7A8BAB0F.FromInstance(
-                    value: o_r_v, outMode: Aspose.WrpGen.Interop.PyExceptionOrigin.PyInterrupt);
+                    o_r_v, Aspose.WrpGen.Interop.PyExceptionOrigin.PyInterrupt);
                 return o_r;
             }
             catch (PyInterruptContextException)
@@ -1590,7 +1590,7 @@ namespace WrpNs_Aspose.WrpNs_Words.WrpNs_Drawing
                 // SizeF is a struct and is wrapped like the rectangle results. There is no
                 // matching setter in this class.
                 var o_r = Aspose.WrpGen.Generic.WrpQr_SizeF_D655386A.FromInstance(
-                    value: o_r_v, outMode: Aspose.WrpGen.Interop.PyExceptionOrigin.PyInterrupt);
+                    o_r_v, Aspose.WrpGen.Interop.PyExceptionOrigin.PyInterrupt);
                 return o_r;
             }
             catch (PyInterruptContextException)
@@ -2193,7 +2193,7 @@ namespace WrpNs_Aspose.WrpNs_Words.WrpNs_Drawing
                 // CoordOrigin is an integer Point, unlike the float PointF used by LocalToParent.
                 // Fractional values cannot cross here.
                 var o_r = Aspose.WrpGen.Generic.WrpQr_Point_49E9716C.FromInstance(
-                    value: o_r_v, outMode: Aspose.WrpGen.Interop.PyExceptionOrigin.PyInterrupt);
+                    o_r_v, Aspose.WrpGen.Interop.PyExceptionOrigin.PyInterrupt);
                 return o_r;
             }
             catch (PyInterruptContextException)
@@ -2240,7 +2240,7 @@ namespace WrpNs_Aspose.WrpNs_Words.WrpNs_Drawing
                 // CoordSize is an integer Size, which matters when comparing it with the float
                 // SizeF from SizeInPoints.
                 var o_r = Aspose.WrpGen.Generic.WrpQr_Size_20104D6C.FromInstance(
-                    value: o_r_v, outMode: Aspose.WrpGen.Interop.PyExceptionOrigin.PyInterrupt);
+                    o_r_v, Aspose.WrpGen.Interop.PyExceptionOrigin.PyInterrupt);
                 return o_r;
             }
             catch (PyInterruptContextException)

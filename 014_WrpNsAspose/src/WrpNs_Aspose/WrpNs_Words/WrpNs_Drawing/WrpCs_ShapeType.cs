@@ -3,8 +3,6 @@ using System;
 using System.Drawing;
 using System.Reflection;
 using System.Text.RegularExpressions;
-using WpeNs_Core;
-using WpeNs_WrpCollections;
 using WrpNs_Aspose.WrpNs_Words.WrpNs_Layout;
 
 #pragma warning disable CS1591 // Missing XML comments

@@ -55,7 +55,7 @@ namespace WrpNs_Aspose.WrpNs_Words.WrpNs_Drawing
 
             try
             {
-                (((Aspose.Words.Drawing.SignatureLine)GenericMarshaler.ToObjInstance(arg_self)).Signer = GenericMarshaler.ToString(arg_0));
+                ((Aspose.Words.Drawing.SignatureLine)GenericMarshaler.ToObjInstance(arg_self)).Signer = GenericMarshaler.ToString(arg_0);
 
             }
             catch (PyInterruptContextException)
@@ -97,7 +97,7 @@ namespace WrpNs_Aspose.WrpNs_Words.WrpNs_Drawing
 
             try
             {
-                (((Aspose.Words.Drawing.SignatureLine)GenericMarshaler.ToObjInstance(arg_self)).SignerTitle = GenericMarshaler.ToString(arg_0));
+                ((Aspose.Words.Drawing.SignatureLine)GenericMarshaler.ToObjInstance(arg_self)).SignerTitle = GenericMarshaler.ToString(arg_0);
 
             }
             catch (PyInterruptContextException)
@@ -139,7 +139,7 @@ namespace WrpNs_Aspose.WrpNs_Words.WrpNs_Drawing
 
             try
             {
-                (((Aspose.Words.Drawing.SignatureLine)GenericMarshaler.ToObjInstance(arg_self)).Email = GenericMarshaler.ToString(arg_0));
+                ((Aspose.Words.Drawing.SignatureLine)GenericMarshaler.ToObjInstance(arg_self)).Email = GenericMarshaler.ToString(arg_0);
 
             }
             catch (PyInterruptContextException)
@@ -191,7 +191,7 @@ namespace WrpNs_Aspose.WrpNs_Words.WrpNs_Drawing
 
             try
             {
-                (((Aspose.Words.Drawing.SignatureLine)GenericMarshaler.ToObjInstance(arg_self)).DefaultInstructions = arg_0);
+                ((Aspose.Words.Drawing.SignatureLine)GenericMarshaler.ToObjInstance(arg_self)).DefaultInstructions = arg_0;
 
             }
             catch (PyInterruptContextException)
@@ -233,7 +233,7 @@ namespace WrpNs_Aspose.WrpNs_Words.WrpNs_Drawing
 
             try
             {
-                (((Aspose.Words.Drawing.SignatureLine)GenericMarshaler.ToObjInstance(arg_self)).Instructions = GenericMarshaler.ToString(arg_0));
+                ((Aspose.Words.Drawing.SignatureLine)GenericMarshaler.ToObjInstance(arg_self)).Instructions = GenericMarshaler.ToString(arg_0);
 
             }
             catch (PyInterruptContextException)
@@ -275,7 +275,7 @@ namespace WrpNs_Aspose.WrpNs_Words.WrpNs_Drawing
 
             try
             {
-                (((Aspose.Words.Drawing.SignatureLine)GenericMarshaler.ToObjInstance(arg_self)).AllowComments = arg_0);
+                ((Aspose.Words.Drawing.SignatureLine)GenericMarshaler.ToObjInstance(arg_self)).AllowComments = arg_0;
 
             }
             catch (PyInterruptContextException)
@@ -317,7 +317,7 @@ namespace WrpNs_Aspose.WrpNs_Words.WrpNs_Drawing
 
             try
             {
-                (((Aspose.Words.Drawing.SignatureLine)GenericMarshaler.ToObjInstance(arg_self)).ShowDate = arg_0);
+                ((Aspose.Words.Drawing.SignatureLine)GenericMarshaler.ToObjInstance(arg_self)).ShowDate = arg_0;
 
             }
             catch (PyInterruptContextException)
@@ -365,7 +365,7 @@ namespace WrpNs_Aspose.WrpNs_Words.WrpNs_Drawing
 
             try
             {
-                (((Aspose.Words.Drawing.SignatureLine)GenericMarshaler.ToObjInstance(arg_self)).Id = GenericMarshaler.ToGuid(arg_0));
+                ((Aspose.Words.Drawing.SignatureLine)GenericMarshaler.ToObjInstance(arg_self)).Id = GenericMarshaler.ToGuid(arg_0);
 
             }
             catch (PyInterruptContextException)
@@ -407,7 +407,7 @@ namespace WrpNs_Aspose.WrpNs_Words.WrpNs_Drawing
 
             try
             {
-                (((Aspose.Words.Drawing.SignatureLine)GenericMarshaler.ToObjInstance(arg_self)).ProviderId = GenericMarshaler.ToGuid(arg_0));
+                ((Aspose.Words.Drawing.SignatureLine)GenericMarshaler.ToObjInstance(arg_self)).ProviderId = GenericMarshaler.ToGuid(arg_0);
 
             }
             catch (PyInterruptContextException)

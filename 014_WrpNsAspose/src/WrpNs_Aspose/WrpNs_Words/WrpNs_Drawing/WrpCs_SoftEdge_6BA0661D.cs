@@ -67,7 +67,7 @@ namespace WrpNs_Aspose.WrpNs_Words.WrpNs_Drawing
 
             try
             {
-                (((Aspose.Words.Drawing.SoftEdgeFormat)GenericMarshaler.ToObjInstance(arg_self)).Radius = arg_0);
+                ((Aspose.Words.Drawing.SoftEdgeFormat)GenericMarshaler.ToObjInstance(arg_self)).Radius = arg_0;
 
             }
             catch (PyInterruptContextException)

@@ -7,7 +7,6 @@ using System.Web;
 using System.Xml.Serialization;
 using Aspose.PyGC;
 using Aspose.WrpGen.Interop;
-using Aspose.WrpGen.Interop.WrpPy;
 using Aspose.Words;
 using Aspose.Words.Bibliography;
 using Aspose.Words.Drawing;

@@ -2,10 +2,6 @@ using System;
 using System.Runtime.InteropServices;
 
 using Aspose.WrpGen.Interop;
-using Aspose.WrpGen.Interop.PyGC.Aspose.WrpGen.Interop.Json;
-using Aspose.WrpGen.Interop.PyGC.System.Collections.WrpGen.Interop.PyTypes;
-using Aspose.WrpGen.Interop.PyGC.System.Text.WrpGen.Interop.PyTypes;
-using Aspose.WrpGen.Interop.PyGC.System.WrpGen.Interop.PyTypes;
 
 namespace WrpNs_Aspose.WrpNs_Words.WrpNs_Drawing
 {

@@ -4,8 +4,6 @@ using System;
 using System.Runtime.InteropServices;
 using System.Security;
 using Aspose.Words.Fields;
-using WrpNs_Aspose.WrpNs_Words.WrpNs_Models_Interfaces;
-using WrpNs_System.WrpNs_Collections;
 
 namespace WrpNs_Aspose.WrpNs_Words.WrpNs_Fields
 {

@@ -7,8 +7,6 @@ using Aspose.Words.Markup;
 using SysDiag = System.Diagnostics;
 using SaveOptions = Aspose.Words.Saving.SaveOptions;
 using Path = System.IO.Path;
-using MsaccessHelper = Aspose.Words.Fields.MsaccessHelper;
-using ExcelHelper = Aspose.Words.Fields.ExcelHelper;
 using Aspose;
 using Aspose.WrpGen.Interop;
 

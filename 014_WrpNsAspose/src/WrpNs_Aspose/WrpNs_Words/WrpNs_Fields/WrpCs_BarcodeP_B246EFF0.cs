@@ -1,11 +1,8 @@
 using System;
 using System.Runtime.InteropServices;
 using Aspose.WrpGen.Interop;
-using Aspose.WrpGen.Interop.Numerics;
-using Aspose.WrpGen.Interop.Drawing;
 using Aspose.Words.Fields;
 using __py = Aspose.WrpGen.Interop.GenericMarshaler;
-using __p = Aspose.WrpGen.Interop.PythonValueMarshaler;
 
 namespace WrpNs_Aspose.WrpNs_Words.WrpNs_Fields
 {

@@ -2,8 +2,6 @@ namespace WrpNs_Aspose.WrpNs_Words.WrpNs_Fields
 
 {
   using System;
-  using static Aspose.PyGC.NetCore.PyFrameLocalGarbage;
-  using static Aspose.PyGC.NetCore.PyNew;
   using static Aspose.WrpGen.Interop.GenericMarshaler;
 
   public static class WrpCs_FieldEnd_583EB652

@@ -1,6 +1,5 @@
 using System;
 using System.Security.Cryptography.X509Certificates;
-using Microsoft.Extensions.DependencyInjection;
 using Aspose.WrpGen.Interop;
 using Aspose.WrpGen.Generic;
 namespace WrpNs_Aspose.WrpNs_Words.WrpNs_Fields

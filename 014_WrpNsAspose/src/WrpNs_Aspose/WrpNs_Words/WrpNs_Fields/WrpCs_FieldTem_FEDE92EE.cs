@@ -27,7 +27,6 @@ namespace WrpNs_Aspose.WrpNs_Words.WrpNs_Fields
     using __WrpTp_InteropTp_float64 = System.IntPtr;
     using __WrpTp_InteropTp_void = System.IntPtr;
     using __WrpTp_InteropTp_string = System.IntPtr;
-    using __WrpTp_InteropTp_array = global::Aspose.WrpGen.Interop.ArrayHandle;
 
     /// <summary>
     /// Exposes FieldTemplate to the Python host as flat static entry points; every method catches

@@ -25,7 +25,7 @@ namespace WrpNs_Aspose.WrpNs_Words.WrpNs_Fields
             {
                 // The argument casts throw if a handle is the wrong type, and that exception is
                 // reported before the evaluator is called.
-                bool __resCS__ = ((IComparisonExpressionEvaluator)GenericMarshaler.ToObjInstance(arg_self)).Evaluate((Field)GenericMarshaler.ToObjInstance(arg_0), (ComparisonExpression)GenericMarshaler.ToObjInstance(arg_1));
+                var __resCS__ = ((IComparisonExpressionEvaluator)GenericMarshaler.ToObjInstance(arg_self)).Evaluate((Field)GenericMarshaler.ToObjInstance(arg_0), (ComparisonExpression)GenericMarshaler.ToObjInstance(arg_1));
                 // The bool result is boxed into a wrapped object, not returned as a raw value.
                 return GenericMarshaler.FromObjInstance(__resCS__);
             }

@@ -1,6 +1,5 @@
 using System;
 using System.Runtime.InteropServices;
-using Mc = Aspose.WrpGen.Interop.Marshal;
 using Mg = Aspose.WrpGen.Interop.GenericMarshaler;
 using System.Runtime.CompilerServices;
 namespace WrpNs_Aspose.WrpNs_Words.WrpNs_Fields

@@ -1,7 +1,6 @@
 using System;
 using System.Runtime.InteropServices;
 using System.Security.Cryptography.X509Certificates;
-using Aspose.Gc.UnManaged;
 using Aspose.WrpGen.Interop;
 
 namespace WrpNs_Aspose.WrpNs_Words.WrpNs_Fonts

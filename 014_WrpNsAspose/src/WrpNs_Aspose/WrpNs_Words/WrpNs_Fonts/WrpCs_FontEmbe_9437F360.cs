@@ -1,6 +1,5 @@
 using System;
 using System.Security.Cryptography.X509Certificates;
-using Aspose.Gc.UnManaged;
 using Aspose.WrpGen.Interop;
 
 namespace WrpNs_Aspose.WrpNs_Words.WrpNs_Fonts

@@ -3,8 +3,6 @@ using Aspose.WrpGen.Interop;
 using System;
 using System.Security;
 using Aspose.Words.Fonts;
-using WrpNs_Aspose.WrpNs_Words.WrpNs_Models_Interfaces;
-using WrpNs_System.WrpNs_Collections;
 
 namespace WrpNs_Aspose.WrpNs_Words.WrpNs_Fonts
 {

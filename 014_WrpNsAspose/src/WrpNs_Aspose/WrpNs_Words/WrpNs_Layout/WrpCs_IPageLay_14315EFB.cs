@@ -23,7 +23,7 @@ namespace WrpNs_Aspose.WrpNs_Words.WrpNs_Layout
     // ============================================
     // Real wrappers for interface(s) using b2t-API
     internal
-    class RwpCs_IPageLay_14315EFB : Aspose.PyGC.PyObjectHolder, Aspose.Words.Layout.IPageLayoutCallback
+    class RwpCs_IPageLay_14315EFB : Aspose.WrpGen.Interop.PyObjectHolder, Aspose.Words.Layout.IPageLayoutCallback
     {
         /// <summary>
         /// Forwards the library's layout notification to the host object this holder wraps.

@@ -9,7 +9,6 @@ using Aspose.PyGC;
 using Aspose.WrpGen.Interop;
 using Aspose.Words.Loading;
 using System.Runtime.CompilerServices;
-using Microsoft.Extensions.DependencyInjection;
 
 namespace WrpNs_Aspose.WrpNs_Words.WrpNs_Loading
 {

@@ -1,7 +1,6 @@
 using System;
 using System.Runtime.InteropServices;
 using Aspose.WrpGen.Interop;
-using Aspose.WrpGen.Interop.Algorithms;
 using Aspose.Words;
 using Aspose.Words.Loading;
 

@@ -1,7 +1,5 @@
 using System;
 using System.Runtime.ExceptionServices;
-using PyObjBridgeC;
-using PyGC;
 using Aspose.WrpGen.Interop;
 using Aspose.WrpGen.Generic;
 

@@ -1,17 +1,14 @@
+using System;
 using SiApiArray_B3A70401 = Aspose.WrpGen.Generic.SiApiArray_B3A70401 ;
 using SiApiArray_E1453531 = Aspose.WrpGen.Generic.SiApiArray_E1453531 ;
 using SiApiArray_8A537DD9 = Aspose.WrpGen.Generic.SiApiArray_8A537DD9 ;
 using SiApiArray_689AE97B = Aspose.WrpGen.Generic.SiApiArray_689AE97B ;
 using WrpStream = Aspose.WrpGen.Interop.WrpStream ;
 using VariantArg = Aspose.WrpGen.Interop.VariantArg ;
-using SpanArg = Aspose.WrpGen.Interop.SpanArg ;
-using PropGsArg = Aspose.WrpGen.Interop.PropGsArg ;
-using PropVarArg = Aspose.WrpGen.Interop.PropVarArg ;
 using ExchangeHost = Aspose.WrpGen.Interop.ExchangeHost ;
 using GenericMarshaler = Aspose.WrpGen.Interop.GenericMarshaler ;
 using PyStringArg = Aspose.WrpGen.Interop.PyStringArg ;
 using MarshalName = Aspose.WrpGen.Interop.MarshalName ;
-using TwinName = Aspose.WrpGen.Interop.TwinName ;
 using PyExceptionOrigin = Aspose.WrpGen.Interop.PyExceptionOrigin ;
 using PyInterruptContextException = Aspose.WrpGen.Interop.PyInterruptContextException ;
 

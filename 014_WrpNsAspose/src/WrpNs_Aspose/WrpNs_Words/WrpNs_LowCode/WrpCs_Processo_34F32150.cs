@@ -1,13 +1,10 @@
-using RwpCs_IWarning_0F7060BE = WrpGen1.RwpNs_Aspose.RwpNs_Words.Warnings.RwpCs_IWarning_0F7060BE ;
+using System;
+using RwpCs_IWarning_0F7060BE = WrpNs_Aspose.WrpNs_Words.RwpCs_IWarning_0F7060BE ;
 using VariantArg = Aspose.WrpGen.Interop.VariantArg ;
-using SpanArg = Aspose.WrpGen.Interop.SpanArg ;
-using PropGsArg = Aspose.WrpGen.Interop.PropGsArg ;
-using PropVarArg = Aspose.WrpGen.Interop.PropVarArg ;
 using ExchangeHost = Aspose.WrpGen.Interop.ExchangeHost ;
 using GenericMarshaler = Aspose.WrpGen.Interop.GenericMarshaler ;
 using PyStringArg = Aspose.WrpGen.Interop.PyStringArg ;
 using MarshalName = Aspose.WrpGen.Interop.MarshalName ;
-using TwinName = Aspose.WrpGen.Interop.TwinName ;
 using PyExceptionOrigin = Aspose.WrpGen.Interop.PyExceptionOrigin ;
 using PyInterruptContextException = Aspose.WrpGen.Interop.PyInterruptContextException ;
 

@@ -1,9 +1,7 @@
 using System;
-using Aspose.HostNs_Words;
 using Aspose.WrpGen.Interop;
 using Aspose.Words.MailMerging;
 using System.Buffers;
-using SystemByteCompatPlacehold;
 namespace WrpNs_Aspose.WrpNs_Words.WrpNs_MailMerging {
 /// <summary>
 /// Accessors for ImageFieldMergingArgs. These let a callback supply the image by file name, stream

@@ -1,14 +1,5 @@
 using Aspose.WrpGen.Interop;
-using FuncName = String;
-using PyArgCount = Int32;
-using PyCast_OutputType = Int32;
-using PyCoBool = Int32;
-using PyLayout = Object;
-using PyParent = IntPtr;
-using PyParent_Type = IntPtr;
-using PyRetCount = Int32;
-using RetCode = Int32;
-using Self_Type = IntPtr;
+using Self_Type = System.IntPtr;
 using Exception = System.Exception;
 using ArgumentException = System.ArgumentException;
 using InvalidOperationException = System.InvalidOperationException;

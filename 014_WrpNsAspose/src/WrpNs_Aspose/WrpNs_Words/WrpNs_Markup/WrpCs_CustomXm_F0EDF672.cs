@@ -1,6 +1,5 @@
 using System;
 using Aspose.WrpGen.Interop;
-using Aspose.WrpGen.Interop.VarAbstraction;
 
 namespace WrpNs_Aspose.WrpNs_Words.WrpNs_Markup
 {

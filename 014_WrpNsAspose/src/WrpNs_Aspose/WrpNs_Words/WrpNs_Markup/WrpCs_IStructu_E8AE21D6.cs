@@ -1,7 +1,6 @@
 using System;
 using System.Runtime.InteropServices;
 using Aspose.WrpGen.Interop;
-using Aspose.WrpGen.Interop.VarAbstraction;
 
 namespace WrpNs_Aspose.WrpNs_Words.WrpNs_Markup
 {

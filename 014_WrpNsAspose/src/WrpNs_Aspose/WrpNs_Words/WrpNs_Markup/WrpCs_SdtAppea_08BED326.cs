@@ -2,7 +2,6 @@ using System;
 using System.Diagnostics.CodeAnalysis;
 using System.Linq;
 using Aspose.WrpGen.Interop;
-using Aspose.WrpGen.Interop.VarAbstraction;
 
 namespace WrpNs_Aspose.WrpNs_Words.WrpNs_Markup
 {

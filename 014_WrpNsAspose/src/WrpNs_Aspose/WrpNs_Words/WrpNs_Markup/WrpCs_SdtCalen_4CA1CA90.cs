@@ -6,7 +6,6 @@ using WrpNs_Aspose.WrpNs_Words.WrpNs_Markup;
 using Aspose.WrpGen.Interop;
 using Aspose.WrpGen.Generic;
 using WrpNs_Aspose.WrpNs_Words;
-using WrpNs_Aspose.WrpNs_Words.WrpNs_NodeTypes;
 using WrpNs_Aspose.WrpNs_Words.WrpNs_Markup;
 
 namespace WrpNs_Aspose.WrpNs_Words.WrpNs_Markup {

@@ -2,8 +2,6 @@ using System;
 using System.Drawing.Imaging;
 using System.Runtime.InteropServices;
 using Aspose.WrpGen.Interop;
-using Aspose.WrpGen.Interop.RuntimeHelpers;
-using Aspose.WrpGen.Interop.Tools;
 using Aspose.PyGC;
 
 namespace WrpNs_Aspose.WrpNs_Words.WrpNs_Markup

@@ -1,13 +1,7 @@
 using Aspose.WrpGen.Generic;
 using Aspose.WrpGen.Interop;
-using Aspose.WrpGen.Interop.PropMarshalers;
-using Aspose.WrpGen.Interop.TypeMarshalers;
 using System;
 using System.Runtime.InteropServices;
-using WrpCs_A26551_13; //RefAssembly WrpCs_A26551_13
-using WrpCs_06E16B18_13; // AssemblyEx WrpCs_E48E83AA_9
-using WrpCs_06E16B18_11; // AssemblyEx WrpCs_2952AAF4_3
-using WrpCs_06E16B18_1; // AssemblyEx WrpCs_6E991423_6
 using WrpCs_BuiltInD_2B855DF5 = WrpNs_Aspose.WrpNs_Words; // AssemblyEx Aspose.Words.dll : Namespace Aspose.Words stub [WrpCs_BuiltInD_2B855DF5]
 namespace WrpNs_Aspose.WrpNs_Words.WrpNs_Properties {
 	/// <summary>

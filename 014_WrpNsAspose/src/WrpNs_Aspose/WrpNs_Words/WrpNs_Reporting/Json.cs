@@ -386,7 +386,7 @@ namespace WrpNs_Aspose.WrpNs_Words.WrpNs_Reporting
             {
                 ((JsonDataLoadOptions)GenericMarshaler.ToObjInstance(arg_self)).ExactDateTimeParseFormats = ProtoObjectMarshaler.ToProtoInstanceByGenesis<
                 IEnumerable<
-                string>, WrpEnumerable_CBE911FC>(arg_0, /*unw <ISRV: ProtoImpl>*/null);
+                string>, WrpEnumerable_B3A70401>(arg_0, /*unw <ISRV: ProtoImpl>*/null);
             }
             catch (PyInterruptContextException)
             {

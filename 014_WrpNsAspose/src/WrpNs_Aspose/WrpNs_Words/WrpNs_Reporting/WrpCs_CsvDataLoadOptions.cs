@@ -2,7 +2,6 @@ namespace WrpNs_Aspose.WrpNs_Words.WrpNs_Reporting
 {
     using System;
     using System.Runtime.InteropServices;
-    using Aspose.WrpGen.Inner.WordsBase;
 
     using Aspose.WrpGen.Interop;
     using Aspose.WrpGen.Generic;

@@ -1,7 +1,6 @@
 namespace WrpNs_Aspose.WrpNs_Words.WrpNs_Reporting
 {
     using System;
-    using Aspose.WrpGen.Inner.WordsBase;
 
     using Aspose.WrpGen.Interop;
     using Aspose.WrpGen.Generic;

@@ -3,7 +3,6 @@ namespace WrpNs_Aspose.WrpNs_Words.WrpNs_Reporting
     using System;
     using System.Collections.Generic;
     using System.Runtime.InteropServices;
-    using Aspose.WrpGen.Inner.WordsBase;
 
     using Aspose.WrpGen.Interop;
     using Aspose.WrpGen.Generic;
@@ -132,7 +131,7 @@ namespace WrpNs_Aspose.WrpNs_Words.WrpNs_Reporting
         {
             try
             {
-                ((global::Aspose.Words.Reporting.JsonDataLoadOptions)GenericMarshaler.ToObjInstance(arg_self)).ExactDateTimeParseFormats = ProtoObjectMarshaler.ToProtoInstance<System.Collections.Generic.IEnumerable<string>, Aspose.WrpGen.Generic.WrpEnumerable_CBE911FC>(arg_0, null);
+                ((global::Aspose.Words.Reporting.JsonDataLoadOptions)GenericMarshaler.ToObjInstance(arg_self)).ExactDateTimeParseFormats = ProtoObjectMarshaler.ToProtoInstance<System.Collections.Generic.IEnumerable<string>, Aspose.WrpGen.Generic.WrpEnumerable_B3A70401>(arg_0, null);
             }
             catch (PyInterruptContextException)
             {

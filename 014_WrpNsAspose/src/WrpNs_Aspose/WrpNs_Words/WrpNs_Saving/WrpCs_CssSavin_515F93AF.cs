@@ -3,8 +3,6 @@ using System.Runtime.InteropServices;
 
 using Aspose.Words;
 using Aspose.Words.Vba;
-using Aspose.Ole;
-using Aspose.Cdr.Domain;
 using Aspose.WrpGen.Interop;
 using Aspose.Words.DigitalSignatures;
 using Aspose.Words.LowCode;
@@ -24,7 +22,6 @@ using Aspose.Words.Drawing.Groups;
 using Aspose.Words.Drawing;
 using Aspose.Words.BuildingBlocks;
 using Aspose.Words.Settings;
-using Aspose.Slides.ExportImpl;
 using Aspose.Words.CustomXmlParts;
 using Aspose.Words.Saving;
 using Aspose.Words.Annotations;

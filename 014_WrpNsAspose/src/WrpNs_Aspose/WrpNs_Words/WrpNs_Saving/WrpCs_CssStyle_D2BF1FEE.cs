@@ -2,8 +2,6 @@ using System;
 
 using Aspose.Words;
 using Aspose.Words.Vba;
-using Aspose.Ole;
-using Aspose.Cdr.Domain;
 using Aspose.WrpGen.Interop;
 using Aspose.Words.DigitalSignatures;
 using Aspose.Words.LowCode;
@@ -23,7 +21,6 @@ using Aspose.Words.Drawing.Groups;
 using Aspose.Words.Drawing;
 using Aspose.Words.BuildingBlocks;
 using Aspose.Words.Settings;
-using Aspose.Slides.ExportImpl;
 using Aspose.Words.CustomXmlParts;
 using Aspose.Words.Saving;
 using Aspose.Words.Annotations;

@@ -1,33 +1,6 @@
 using System;
 using System.Runtime.InteropServices;
-using RefAspose.WrpNs_Words.WrpNs_Saving;
 using Aspose.WrpGen.Interop;
-using RefSys;
-using RefAspose.WrpNs_Words.WrpNs_Fields;
-using RefAspose.WrpNs_Words.WrpNs_Assembly;
-using RefSys.WrpNs_Drawing;
-using RefAspose.WrpNs_Words.WrpNs_Notes;
-using RefSys.WrpNs_IO;
-using RefAspose.WrpNs_Words.WrpNs_Bookmarks;
-using RefSys.WrpNs_Collections;
-using RefAspose.WrpNs_Words.WrpNs_Grammar;
-using RefAspose.WrpNs_Words.WrpNs_Lists;
-using RefAspose.WrpNs_Words.WrpNs_MailMerging;
-using RefAspose.WrpNs_Words.WrpNs_Comparison;
-using RefAspose.WrpNs_Words.WrpNs_Tables;
-using RefAspose.WrpNs_Words.WrpNs_Layout;
-using RefAspose.WrpNs_Words.WrpNs_Markup;
-using RefAspose.WrpNs_Words.WrpNs_Properties;
-using RefSys.WrpNs_Net;
-using RefAspose.WrpNs_Words.WrpNs_Services;
-using RefSys.WrpNs_Security.WrpNs_Cryptography.WrpNs_X509Certificates;
-using RefAspose.WrpNs_Words.WrpNs_Licensing;
-using RefSys.WrpNs_Security.WrpNs_Cryptography;
-using RefAspose.WrpNs_Words.WrpNs_Layout.WrpNs_Core;
-using RefAspose.WrpNs_Words.WrpNs_Markup.WrpNs_Core;
-using RefAspose.WrpNs_Words.WrpNs_Settings;
-using RefAspose.WrpNs_Words.WrpNs_Lists.WrpNs_Core;
-using RefSys.WrpNs_Net.WrpNs_Http;
 //-------------------------------------------------------------
 namespace WrpNs_Aspose.WrpNs_Words.WrpNs_Saving
 {
@@ -46,7 +19,7 @@ namespace WrpNs_Aspose.WrpNs_Words.WrpNs_Saving
         {
             try
             {
-                return GenericMarshaler.FromNotNullInstance(new RefAspose.WrpNs_Words.WrpNs_Saving.DocSaveOptions());
+                return GenericMarshaler.FromNotNullInstance(new Aspose.Words.Saving.DocSaveOptions());
             }
             catch(PyInterruptContextException interruptException)
             {
@@ -70,7 +43,7 @@ namespace WrpNs_Aspose.WrpNs_Words.WrpNs_Saving
         {
             try
             {
-                return GenericMarshaler.FromNotNullInstance(new RefAspose.WrpNs_Words.WrpNs_Saving.DocSaveOptions((RefAspose.WrpNs_Words.SaveFormat)arg_0));
+                return GenericMarshaler.FromNotNullInstance(new Aspose.Words.Saving.DocSaveOptions((Aspose.Words.SaveFormat)arg_0));
             }
             catch(PyInterruptContextException interruptException)
             {
@@ -90,7 +63,7 @@ namespace WrpNs_Aspose.WrpNs_Words.WrpNs_Saving
                 // The handle must refer to a DocSaveOptions; any other object fails the cast and
                 // is reported, returning 0. Because 0 can also be a real enum value, callers must
                 // consult the reported exception to tell failure from a genuine zero.
-                return (int)((RefAspose.WrpNs_Words.WrpNs_Saving.SaveOptions)(RefAspose.WrpNs_Words.WrpNs_Saving.DocSaveOptions)GenericMarshaler.ToObjInstance(arg_self)).SaveFormat;
+                return (int)((Aspose.Words.Saving.SaveOptions)(Aspose.Words.Saving.DocSaveOptions)GenericMarshaler.ToObjInstance(arg_self)).SaveFormat;
             }
             catch(PyInterruptContextException interruptException)
             {
@@ -111,7 +84,7 @@ namespace WrpNs_Aspose.WrpNs_Words.WrpNs_Saving
         {
             try
             {
-                ((RefAspose.WrpNs_Words.WrpNs_Saving.SaveOptions)(RefAspose.WrpNs_Words.WrpNs_Saving.DocSaveOptions)GenericMarshaler.ToObjInstance(arg_self)).SaveFormat = (RefAspose.WrpNs_Words.SaveFormat)arg_0;
+                ((Aspose.Words.Saving.SaveOptions)(Aspose.Words.Saving.DocSaveOptions)GenericMarshaler.ToObjInstance(arg_self)).SaveFormat = (Aspose.Words.SaveFormat)arg_0;
             }
             catch(PyInterruptContextException interruptException)
             {
@@ -130,7 +103,7 @@ namespace WrpNs_Aspose.WrpNs_Words.WrpNs_Saving
         {
             try
             {
-                return GenericMarshaler.FromString(((RefAspose.WrpNs_Words.WrpNs_Saving.DocSaveOptions)GenericMarshaler.ToObjInstance(arg_self)).Password, PyExceptionOrigin.PyInterrupt);
+                return GenericMarshaler.FromString(((Aspose.Words.Saving.DocSaveOptions)GenericMarshaler.ToObjInstance(arg_self)).Password, PyExceptionOrigin.PyInterrupt);
             }
             catch(PyInterruptContextException interruptException)
             {
@@ -147,7 +120,7 @@ namespace WrpNs_Aspose.WrpNs_Words.WrpNs_Saving
         {
             try
             {
-                ((RefAspose.WrpNs_Words.WrpNs_Saving.DocSaveOptions)GenericMarshaler.ToObjInstance(arg_self)).Password = GenericMarshaler.ToString(arg_0);
+                ((Aspose.Words.Saving.DocSaveOptions)GenericMarshaler.ToObjInstance(arg_self)).Password = GenericMarshaler.ToString(arg_0);
             }
             catch(PyInterruptContextException interruptException)
             {
@@ -167,7 +140,7 @@ namespace WrpNs_Aspose.WrpNs_Words.WrpNs_Saving
         {
             try
             {
-                return ((RefAspose.WrpNs_Words.WrpNs_Saving.DocSaveOptions)GenericMarshaler.ToObjInstance(arg_self)).SaveRoutingSlip;
+                return ((Aspose.Words.Saving.DocSaveOptions)GenericMarshaler.ToObjInstance(arg_self)).SaveRoutingSlip;
             }
             catch(PyInterruptContextException interruptException)
             {
@@ -186,7 +159,7 @@ namespace WrpNs_Aspose.WrpNs_Words.WrpNs_Saving
         {
             try
             {
-                ((RefAspose.WrpNs_Words.WrpNs_Saving.DocSaveOptions)GenericMarshaler.ToObjInstance(arg_self)).SaveRoutingSlip = arg_0;
+                ((Aspose.Words.Saving.DocSaveOptions)GenericMarshaler.ToObjInstance(arg_self)).SaveRoutingSlip = arg_0;
             }
             catch(PyInterruptContextException interruptException)
             {
@@ -202,7 +175,7 @@ namespace WrpNs_Aspose.WrpNs_Words.WrpNs_Saving
         {
             try
             {
-                return ((RefAspose.WrpNs_Words.WrpNs_Saving.DocSaveOptions)GenericMarshaler.ToObjInstance(arg_self)).AlwaysCompressMetafiles;
+                return ((Aspose.Words.Saving.DocSaveOptions)GenericMarshaler.ToObjInstance(arg_self)).AlwaysCompressMetafiles;
             }
             catch(PyInterruptContextException interruptException)
             {
@@ -219,7 +192,7 @@ namespace WrpNs_Aspose.WrpNs_Words.WrpNs_Saving
         {
             try
             {
-                ((RefAspose.WrpNs_Words.WrpNs_Saving.DocSaveOptions)GenericMarshaler.ToObjInstance(arg_self)).AlwaysCompressMetafiles = arg_0;
+                ((Aspose.Words.Saving.DocSaveOptions)GenericMarshaler.ToObjInstance(arg_self)).AlwaysCompressMetafiles = arg_0;
             }
             catch(PyInterruptContextException interruptException)
             {
@@ -235,7 +208,7 @@ namespace WrpNs_Aspose.WrpNs_Words.WrpNs_Saving
         {
             try
             {
-                return ((RefAspose.WrpNs_Words.WrpNs_Saving.DocSaveOptions)GenericMarshaler.ToObjInstance(arg_self)).SavePictureBullet;
+                return ((Aspose.Words.Saving.DocSaveOptions)GenericMarshaler.ToObjInstance(arg_self)).SavePictureBullet;
             }
             catch(PyInterruptContextException interruptException)
             {
@@ -252,7 +225,7 @@ namespace WrpNs_Aspose.WrpNs_Words.WrpNs_Saving
         {
             try
             {
-                ((RefAspose.WrpNs_Words.WrpNs_Saving.DocSaveOptions)GenericMarshaler.ToObjInstance(arg_self)).SavePictureBullet = arg_0;
+                ((Aspose.Words.Saving.DocSaveOptions)GenericMarshaler.ToObjInstance(arg_self)).SavePictureBullet = arg_0;
             }
             catch(PyInterruptContextException interruptException)
             {
@@ -271,7 +244,7 @@ namespace WrpNs_Aspose.WrpNs_Words.WrpNs_Saving
         {
             try
             {
-                return GenericMarshaler.FromObjInstance(((RefAspose.WrpNs_Words.WrpNs_Saving.DocSaveOptions)GenericMarshaler.ToObjInstance(arg_self)).DigitalSignatureDetails);
+                return GenericMarshaler.FromObjInstance(((Aspose.Words.Saving.DocSaveOptions)GenericMarshaler.ToObjInstance(arg_self)).DigitalSignatureDetails);
             }
             catch(PyInterruptContextException interruptException)
             {
@@ -292,7 +265,7 @@ namespace WrpNs_Aspose.WrpNs_Words.WrpNs_Saving
         {
             try
             {
-                ((RefAspose.WrpNs_Words.WrpNs_Saving.DocSaveOptions)GenericMarshaler.ToObjInstance(arg_self)).DigitalSignatureDetails = (RefAspose.WrpNs_Words.WrpNs_Saving.DigitalSignatureDetails)GenericMarshaler.ToObjInstance(arg_0);
+                ((Aspose.Words.Saving.DocSaveOptions)GenericMarshaler.ToObjInstance(arg_self)).DigitalSignatureDetails = (Aspose.Words.Saving.DigitalSignatureDetails)GenericMarshaler.ToObjInstance(arg_0);
             }
             catch(PyInterruptContextException interruptException)
             {
@@ -319,7 +292,7 @@ namespace WrpNs_Aspose.WrpNs_Words.WrpNs_Saving
                 }
                 else
                 {
-                    RefAspose.WrpNs_Words.WrpNs_Saving.DocSaveOptions vCasted = vValue as RefAspose.WrpNs_Words.WrpNs_Saving.DocSaveOptions;
+                    Aspose.Words.Saving.DocSaveOptions vCasted = vValue as Aspose.Words.Saving.DocSaveOptions;
                     if(vCasted != null)
                     {
                         *argOut_1 = GenericMarshaler.FromObjInstance(vCasted).ToPointer();
@@ -350,7 +323,7 @@ namespace WrpNs_Aspose.WrpNs_Words.WrpNs_Saving
         {
             try
             {
-                RefAspose.WrpNs_Words.WrpNs_Saving.DocSaveOptions vCasted = GenericMarshaler.ToNotNullInstance(arg_0) as RefAspose.WrpNs_Words.WrpNs_Saving.DocSaveOptions;
+                Aspose.Words.Saving.DocSaveOptions vCasted = GenericMarshaler.ToNotNullInstance(arg_0) as Aspose.Words.Saving.DocSaveOptions;
                 if(vCasted != null)
                 {
                     *argOut_1 = GenericMarshaler.FromObjInstance(vCasted).ToPointer();
@@ -378,7 +351,7 @@ namespace WrpNs_Aspose.WrpNs_Words.WrpNs_Saving
         /// </summary>
         public static int btp_IsAssignable(System.IntPtr arg_0)
         {
-            if(GenericMarshaler.ToNotNullInstance(arg_0) is RefAspose.WrpNs_Words.WrpNs_Saving.DocSaveOptions)
+            if(GenericMarshaler.ToNotNullInstance(arg_0) is Aspose.Words.Saving.DocSaveOptions)
             {
                 return 1;
             }
@@ -396,7 +369,7 @@ namespace WrpNs_Aspose.WrpNs_Words.WrpNs_Saving
         {
             try
             {
-                *argOut_1 = GenericMarshaler.FromObjInstance((RefAspose.WrpNs_Words.WrpNs_Saving.DocSaveOptions)GenericMarshaler.ToObjInstance(arg_0)).ToPointer();
+                *argOut_1 = GenericMarshaler.FromObjInstance((Aspose.Words.Saving.DocSaveOptions)GenericMarshaler.ToObjInstance(arg_0)).ToPointer();
                 return 1;
             }
             catch(PyInterruptContextException interruptException)
@@ -417,7 +390,7 @@ namespace WrpNs_Aspose.WrpNs_Words.WrpNs_Saving
         {
             try
             {
-                *argOut_0 = GenericMarshaler.FromObjInstance(typeof(RefAspose.WrpNs_Words.WrpNs_Saving.DocSaveOptions)).ToPointer();
+                *argOut_0 = GenericMarshaler.FromObjInstance(typeof(Aspose.Words.Saving.DocSaveOptions)).ToPointer();
                 return 1;
             }
             catch(PyInterruptContextException interruptException)

@@ -1,32 +1,5 @@
 using System;
-using RefAspose.WrpNs_Words.WrpNs_Saving;
 using Aspose.WrpGen.Interop;
-using RefSys;
-using RefAspose.WrpNs_Words.WrpNs_Fields;
-using RefAspose.WrpNs_Words.WrpNs_Assembly;
-using RefSys.WrpNs_Drawing;
-using RefAspose.WrpNs_Words.WrpNs_Notes;
-using RefSys.WrpNs_IO;
-using RefAspose.WrpNs_Words.WrpNs_Bookmarks;
-using RefSys.WrpNs_Collections;
-using RefAspose.WrpNs_Words.WrpNs_Grammar;
-using RefAspose.WrpNs_Words.WrpNs_Lists;
-using RefAspose.WrpNs_Words.WrpNs_MailMerging;
-using RefAspose.WrpNs_Words.WrpNs_Comparison;
-using RefAspose.WrpNs_Words.WrpNs_Tables;
-using RefAspose.WrpNs_Words.WrpNs_Layout;
-using RefAspose.WrpNs_Words.WrpNs_Markup;
-using RefAspose.WrpNs_Words.WrpNs_Properties;
-using RefSys.WrpNs_Net;
-using RefAspose.WrpNs_Words.WrpNs_Services;
-using RefSys.WrpNs_Security.WrpNs_Cryptography.WrpNs_X509Certificates;
-using RefAspose.WrpNs_Words.WrpNs_Licensing;
-using RefSys.WrpNs_Security.WrpNs_Cryptography;
-using RefAspose.WrpNs_Words.WrpNs_Layout.WrpNs_Core;
-using RefAspose.WrpNs_Words.WrpNs_Markup.WrpNs_Core;
-using RefAspose.WrpNs_Words.WrpNs_Settings;
-using RefAspose.WrpNs_Words.WrpNs_Lists.WrpNs_Core;
-using RefSys.WrpNs_Net.WrpNs_Http;
 //-------------------------------------------------------------
 namespace WrpNs_Aspose.WrpNs_Words.WrpNs_Saving
 {
@@ -44,9 +17,9 @@ namespace WrpNs_Aspose.WrpNs_Words.WrpNs_Saving
                 object vValue = GenericMarshaler.ToVarInstance(arg_0);
                 // A boxed enum matches only this exact enum type; a plain boxed int fails the test
                 // and gives 0.
-                if(vValue is RefAspose.WrpNs_Words.WrpNs_Saving.DocumentSplitCriteria)
+                if(vValue is Aspose.Words.Saving.DocumentSplitCriteria)
                 {
-                    RefAspose.WrpNs_Words.WrpNs_Saving.DocumentSplitCriteria vCasted = (RefAspose.WrpNs_Words.WrpNs_Saving.DocumentSplitCriteria)vValue;
+                    Aspose.Words.Saving.DocumentSplitCriteria vCasted = (Aspose.Words.Saving.DocumentSplitCriteria)vValue;
                     *argOut_1 = (int)vCasted;
                     return 1;
                 }
@@ -75,9 +48,9 @@ namespace WrpNs_Aspose.WrpNs_Words.WrpNs_Saving
             try
             {
                 object vValue = GenericMarshaler.ToNotNullInstance(arg_0);
-                if(vValue is RefAspose.WrpNs_Words.WrpNs_Saving.DocumentSplitCriteria)
+                if(vValue is Aspose.Words.Saving.DocumentSplitCriteria)
                 {
-                    RefAspose.WrpNs_Words.WrpNs_Saving.DocumentSplitCriteria vCasted = (RefAspose.WrpNs_Words.WrpNs_Saving.DocumentSplitCriteria)vValue;
+                    Aspose.Words.Saving.DocumentSplitCriteria vCasted = (Aspose.Words.Saving.DocumentSplitCriteria)vValue;
                     *argOut_1 = (int)vCasted;
                     return 1;
                 }
@@ -102,7 +75,7 @@ namespace WrpNs_Aspose.WrpNs_Words.WrpNs_Saving
         /// </summary>
         public static int btp_IsAssignable(System.IntPtr arg_0)
         {
-            if(GenericMarshaler.ToNotNullInstance(arg_0) is RefAspose.WrpNs_Words.WrpNs_Saving.DocumentSplitCriteria)
+            if(GenericMarshaler.ToNotNullInstance(arg_0) is Aspose.Words.Saving.DocumentSplitCriteria)
             {
                 return 1;
             }
@@ -119,7 +92,7 @@ namespace WrpNs_Aspose.WrpNs_Words.WrpNs_Saving
                 object vInputValue = GenericMarshaler.ToObjInstance(arg_0);
                 // An unboxing cast needs the exact enum type; any other boxed type, including an
                 // int, throws and returns 0 after reporting.
-                RefAspose.WrpNs_Words.WrpNs_Saving.DocumentSplitCriteria vValue = (RefAspose.WrpNs_Words.WrpNs_Saving.DocumentSplitCriteria)vInputValue;
+                Aspose.Words.Saving.DocumentSplitCriteria vValue = (Aspose.Words.Saving.DocumentSplitCriteria)vInputValue;
                 *argOut_1 = (int)vValue;
                 return 1;
             }
@@ -142,7 +115,7 @@ namespace WrpNs_Aspose.WrpNs_Words.WrpNs_Saving
         {
             try
             {
-                *argOut_0 = GenericMarshaler.FromObjInstance((RefAspose.WrpNs_Words.WrpNs_Saving.DocumentSplitCriteria)arg_self).ToPointer();
+                *argOut_0 = GenericMarshaler.FromObjInstance((Aspose.Words.Saving.DocumentSplitCriteria)arg_self).ToPointer();
                 return 1;
             }
             catch(PyInterruptContextException interruptException)
@@ -160,7 +133,7 @@ namespace WrpNs_Aspose.WrpNs_Words.WrpNs_Saving
         {
             try
             {
-                *argOut_0 = GenericMarshaler.FromObjInstance(typeof(RefAspose.WrpNs_Words.WrpNs_Saving.DocumentSplitCriteria)).ToPointer();
+                *argOut_0 = GenericMarshaler.FromObjInstance(typeof(Aspose.Words.Saving.DocumentSplitCriteria)).ToPointer();
                 return 1;
             }
             catch(PyInterruptContextException interruptException)
@@ -182,7 +155,7 @@ namespace WrpNs_Aspose.WrpNs_Words.WrpNs_Saving
         {
             try
             {
-                *argOut_0 = GenericMarshaler.FromObjInstance(((RefAspose.WrpNs_Words.WrpNs_Saving.DocumentSplitCriteria)arg_self).GetType()).ToPointer();
+                *argOut_0 = GenericMarshaler.FromObjInstance(((Aspose.Words.Saving.DocumentSplitCriteria)arg_self).GetType()).ToPointer();
                 return 1;
             }
             catch(PyInterruptContextException interruptException)

@@ -1,32 +1,5 @@
 using System;
-using RefAspose.WrpNs_Words.WrpNs_Saving;
 using Aspose.WrpGen.Interop;
-using RefSys;
-using RefAspose.WrpNs_Words.WrpNs_Fields;
-using RefAspose.WrpNs_Words.WrpNs_Assembly;
-using RefSys.WrpNs_Drawing;
-using RefAspose.WrpNs_Words.WrpNs_Notes;
-using RefSys.WrpNs_IO;
-using RefAspose.WrpNs_Words.WrpNs_Bookmarks;
-using RefSys.WrpNs_Collections;
-using RefAspose.WrpNs_Words.WrpNs_Grammar;
-using RefAspose.WrpNs_Words.WrpNs_Lists;
-using RefAspose.WrpNs_Words.WrpNs_MailMerging;
-using RefAspose.WrpNs_Words.WrpNs_Comparison;
-using RefAspose.WrpNs_Words.WrpNs_Tables;
-using RefAspose.WrpNs_Words.WrpNs_Layout;
-using RefAspose.WrpNs_Words.WrpNs_Markup;
-using RefAspose.WrpNs_Words.WrpNs_Properties;
-using RefSys.WrpNs_Net;
-using RefAspose.WrpNs_Words.WrpNs_Services;
-using RefSys.WrpNs_Security.WrpNs_Cryptography.WrpNs_X509Certificates;
-using RefAspose.WrpNs_Words.WrpNs_Licensing;
-using RefSys.WrpNs_Security.WrpNs_Cryptography;
-using RefAspose.WrpNs_Words.WrpNs_Layout.WrpNs_Core;
-using RefAspose.WrpNs_Words.WrpNs_Markup.WrpNs_Core;
-using RefAspose.WrpNs_Words.WrpNs_Settings;
-using RefAspose.WrpNs_Words.WrpNs_Lists.WrpNs_Core;
-using RefSys.WrpNs_Net.WrpNs_Http;
 //-------------------------------------------------------------
 namespace WrpNs_Aspose.WrpNs_Words.WrpNs_Saving
 {
@@ -41,7 +14,7 @@ namespace WrpNs_Aspose.WrpNs_Words.WrpNs_Saving
         {
             try
             {
-                return ((RefAspose.WrpNs_Words.WrpNs_Saving.DocumentSavingArgs)GenericMarshaler.ToObjInstance(arg_self)).EstimatedProgress;
+                return ((Aspose.Words.Saving.DocumentSavingArgs)GenericMarshaler.ToObjInstance(arg_self)).EstimatedProgress;
             }
             catch(PyInterruptContextException interruptException)
             {
@@ -68,7 +41,7 @@ namespace WrpNs_Aspose.WrpNs_Words.WrpNs_Saving
                 }
                 else
                 {
-                    RefAspose.WrpNs_Words.WrpNs_Saving.DocumentSavingArgs vCasted = vValue as RefAspose.WrpNs_Words.WrpNs_Saving.DocumentSavingArgs;
+                    Aspose.Words.Saving.DocumentSavingArgs vCasted = vValue as Aspose.Words.Saving.DocumentSavingArgs;
                     if(vCasted != null)
                     {
                         *argOut_1 = GenericMarshaler.FromObjInstance(vCasted).ToPointer();
@@ -96,7 +69,7 @@ namespace WrpNs_Aspose.WrpNs_Words.WrpNs_Saving
             try
             {
                 // Null handles are refused here rather than passed through as in CastTo.
-                RefAspose.WrpNs_Words.WrpNs_Saving.DocumentSavingArgs vCasted = GenericMarshaler.ToNotNullInstance(arg_0) as RefAspose.WrpNs_Words.WrpNs_Saving.DocumentSavingArgs;
+                Aspose.Words.Saving.DocumentSavingArgs vCasted = GenericMarshaler.ToNotNullInstance(arg_0) as Aspose.Words.Saving.DocumentSavingArgs;
                 if(vCasted != null)
                 {
                     *argOut_1 = GenericMarshaler.FromObjInstance(vCasted).ToPointer();
@@ -123,7 +96,7 @@ namespace WrpNs_Aspose.WrpNs_Words.WrpNs_Saving
         /// </summary>
         public static int btp_IsAssignable(System.IntPtr arg_0)
         {
-            if(GenericMarshaler.ToNotNullInstance(arg_0) is RefAspose.WrpNs_Words.WrpNs_Saving.DocumentSavingArgs)
+            if(GenericMarshaler.ToNotNullInstance(arg_0) is Aspose.Words.Saving.DocumentSavingArgs)
             {
                 return 1;
             }
@@ -141,7 +114,7 @@ namespace WrpNs_Aspose.WrpNs_Words.WrpNs_Saving
         {
             try
             {
-                *argOut_1 = GenericMarshaler.FromObjInstance((RefAspose.WrpNs_Words.WrpNs_Saving.DocumentSavingArgs)GenericMarshaler.ToObjInstance(arg_0)).ToPointer();
+                *argOut_1 = GenericMarshaler.FromObjInstance((Aspose.Words.Saving.DocumentSavingArgs)GenericMarshaler.ToObjInstance(arg_0)).ToPointer();
                 return 1;
             }
             catch(PyInterruptContextException interruptException)
@@ -159,7 +132,7 @@ namespace WrpNs_Aspose.WrpNs_Words.WrpNs_Saving
         {
             try
             {
-                *argOut_0 = GenericMarshaler.FromObjInstance(typeof(RefAspose.WrpNs_Words.WrpNs_Saving.DocumentSavingArgs)).ToPointer();
+                *argOut_0 = GenericMarshaler.FromObjInstance(typeof(Aspose.Words.Saving.DocumentSavingArgs)).ToPointer();
                 return 1;
             }
             catch(PyInterruptContextException interruptException)

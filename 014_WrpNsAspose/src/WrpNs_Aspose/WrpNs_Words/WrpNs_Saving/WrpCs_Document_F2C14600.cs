@@ -1,33 +1,6 @@
 using System;
 using System.Runtime.InteropServices;
-using RefAspose.WrpNs_Words.WrpNs_Saving;
 using Aspose.WrpGen.Interop;
-using RefSys;
-using RefAspose.WrpNs_Words.WrpNs_Fields;
-using RefAspose.WrpNs_Words.WrpNs_Assembly;
-using RefSys.WrpNs_Drawing;
-using RefAspose.WrpNs_Words.WrpNs_Notes;
-using RefSys.WrpNs_IO;
-using RefAspose.WrpNs_Words.WrpNs_Bookmarks;
-using RefSys.WrpNs_Collections;
-using RefAspose.WrpNs_Words.WrpNs_Grammar;
-using RefAspose.WrpNs_Words.WrpNs_Lists;
-using RefAspose.WrpNs_Words.WrpNs_MailMerging;
-using RefAspose.WrpNs_Words.WrpNs_Comparison;
-using RefAspose.WrpNs_Words.WrpNs_Tables;
-using RefAspose.WrpNs_Words.WrpNs_Layout;
-using RefAspose.WrpNs_Words.WrpNs_Markup;
-using RefAspose.WrpNs_Words.WrpNs_Properties;
-using RefSys.WrpNs_Net;
-using RefAspose.WrpNs_Words.WrpNs_Services;
-using RefSys.WrpNs_Security.WrpNs_Cryptography.WrpNs_X509Certificates;
-using RefAspose.WrpNs_Words.WrpNs_Licensing;
-using RefSys.WrpNs_Security.WrpNs_Cryptography;
-using RefAspose.WrpNs_Words.WrpNs_Layout.WrpNs_Core;
-using RefAspose.WrpNs_Words.WrpNs_Markup.WrpNs_Core;
-using RefAspose.WrpNs_Words.WrpNs_Settings;
-using RefAspose.WrpNs_Words.WrpNs_Lists.WrpNs_Core;
-using RefSys.WrpNs_Net.WrpNs_Http;
 //-------------------------------------------------------------
 namespace WrpNs_Aspose.WrpNs_Words.WrpNs_Saving
 {
@@ -41,7 +14,7 @@ namespace WrpNs_Aspose.WrpNs_Words.WrpNs_Saving
         {
             try
             {
-                return GenericMarshaler.FromObjInstance(((RefAspose.WrpNs_Words.WrpNs_Saving.DocumentPartSavingArgs)GenericMarshaler.ToObjInstance(arg_self)).Document);
+                return GenericMarshaler.FromObjInstance(((Aspose.Words.Saving.DocumentPartSavingArgs)GenericMarshaler.ToObjInstance(arg_self)).Document);
             }
             catch(PyInterruptContextException interruptException)
             {
@@ -59,7 +32,7 @@ namespace WrpNs_Aspose.WrpNs_Words.WrpNs_Saving
             try
             {
                 // A null file name passes through as null; its representation is up to the host.
-                return GenericMarshaler.FromString(((RefAspose.WrpNs_Words.WrpNs_Saving.DocumentPartSavingArgs)GenericMarshaler.ToObjInstance(arg_self)).DocumentPartFileName, PyExceptionOrigin.PyInterrupt);
+                return GenericMarshaler.FromString(((Aspose.Words.Saving.DocumentPartSavingArgs)GenericMarshaler.ToObjInstance(arg_self)).DocumentPartFileName, PyExceptionOrigin.PyInterrupt);
             }
             catch(PyInterruptContextException interruptException)
             {
@@ -76,7 +49,7 @@ namespace WrpNs_Aspose.WrpNs_Words.WrpNs_Saving
         {
             try
             {
-                ((RefAspose.WrpNs_Words.WrpNs_Saving.DocumentPartSavingArgs)GenericMarshaler.ToObjInstance(arg_self)).DocumentPartFileName = GenericMarshaler.ToString(arg_0);
+                ((Aspose.Words.Saving.DocumentPartSavingArgs)GenericMarshaler.ToObjInstance(arg_self)).DocumentPartFileName = GenericMarshaler.ToString(arg_0);
             }
             catch(PyInterruptContextException interruptException)
             {
@@ -92,7 +65,7 @@ namespace WrpNs_Aspose.WrpNs_Words.WrpNs_Saving
         {
             try
             {
-                return ((RefAspose.WrpNs_Words.WrpNs_Saving.DocumentPartSavingArgs)GenericMarshaler.ToObjInstance(arg_self)).KeepDocumentPartStreamOpen;
+                return ((Aspose.Words.Saving.DocumentPartSavingArgs)GenericMarshaler.ToObjInstance(arg_self)).KeepDocumentPartStreamOpen;
             }
             catch(PyInterruptContextException interruptException)
             {
@@ -109,7 +82,7 @@ namespace WrpNs_Aspose.WrpNs_Words.WrpNs_Saving
         {
             try
             {
-                ((RefAspose.WrpNs_Words.WrpNs_Saving.DocumentPartSavingArgs)GenericMarshaler.ToObjInstance(arg_self)).KeepDocumentPartStreamOpen = arg_0;
+                ((Aspose.Words.Saving.DocumentPartSavingArgs)GenericMarshaler.ToObjInstance(arg_self)).KeepDocumentPartStreamOpen = arg_0;
             }
             catch(PyInterruptContextException interruptException)
             {
@@ -129,7 +102,7 @@ namespace WrpNs_Aspose.WrpNs_Words.WrpNs_Saving
         {
             try
             {
-                ProtoObjectMarshaler.FromProtoImplInstance(((RefAspose.WrpNs_Words.WrpNs_Saving.DocumentPartSavingArgs)GenericMarshaler.ToObjInstance(arg_self)).DocumentPartStream, argRes);
+                ProtoObjectMarshaler.FromProtoImplInstance(((Aspose.Words.Saving.DocumentPartSavingArgs)GenericMarshaler.ToObjInstance(arg_self)).DocumentPartStream, argRes);
             }
             catch(PyInterruptContextException interruptException)
             {
@@ -144,7 +117,7 @@ namespace WrpNs_Aspose.WrpNs_Words.WrpNs_Saving
         {
             try
             {
-                ((RefAspose.WrpNs_Words.WrpNs_Saving.DocumentPartSavingArgs)GenericMarshaler.ToObjInstance(arg_self)).DocumentPartStream = WrpStream.ToProtoStream(arg_0, null);
+                ((Aspose.Words.Saving.DocumentPartSavingArgs)GenericMarshaler.ToObjInstance(arg_self)).DocumentPartStream = WrpStream.ToProtoStream(arg_0, null);
             }
             catch(PyInterruptContextException interruptException)
             {
@@ -168,7 +141,7 @@ namespace WrpNs_Aspose.WrpNs_Words.WrpNs_Saving
                 }
                 else
                 {
-                    RefAspose.WrpNs_Words.WrpNs_Saving.DocumentPartSavingArgs vCasted = vValue as RefAspose.WrpNs_Words.WrpNs_Saving.DocumentPartSavingArgs;
+                    Aspose.Words.Saving.DocumentPartSavingArgs vCasted = vValue as Aspose.Words.Saving.DocumentPartSavingArgs;
                     if(vCasted != null)
                     {
                         *argOut_1 = GenericMarshaler.FromObjInstance(vCasted).ToPointer();
@@ -195,7 +168,7 @@ namespace WrpNs_Aspose.WrpNs_Words.WrpNs_Saving
         {
             try
             {
-                RefAspose.WrpNs_Words.WrpNs_Saving.DocumentPartSavingArgs vCasted = GenericMarshaler.ToNotNullInstance(arg_0) as RefAspose.WrpNs_Words.WrpNs_Saving.DocumentPartSavingArgs;
+                Aspose.Words.Saving.DocumentPartSavingArgs vCasted = GenericMarshaler.ToNotNullInstance(arg_0) as Aspose.Words.Saving.DocumentPartSavingArgs;
                 if(vCasted != null)
                 {
                     *argOut_1 = GenericMarshaler.FromObjInstance(vCasted).ToPointer();
@@ -223,7 +196,7 @@ namespace WrpNs_Aspose.WrpNs_Words.WrpNs_Saving
         /// </summary>
         public static int btp_IsAssignable(nint arg_0)
         {
-            if(GenericMarshaler.ToNotNullInstance(arg_0) is RefAspose.WrpNs_Words.WrpNs_Saving.DocumentPartSavingArgs)
+            if(GenericMarshaler.ToNotNullInstance(arg_0) is Aspose.Words.Saving.DocumentPartSavingArgs)
             {
                 return 1;
             }
@@ -241,7 +214,7 @@ namespace WrpNs_Aspose.WrpNs_Words.WrpNs_Saving
         {
             try
             {
-                *argOut_1 = GenericMarshaler.FromObjInstance((RefAspose.WrpNs_Words.WrpNs_Saving.DocumentPartSavingArgs)GenericMarshaler.ToObjInstance(arg_0)).ToPointer();
+                *argOut_1 = GenericMarshaler.FromObjInstance((Aspose.Words.Saving.DocumentPartSavingArgs)GenericMarshaler.ToObjInstance(arg_0)).ToPointer();
                 return 1;
             }
             catch(PyInterruptContextException interruptException)
@@ -259,7 +232,7 @@ namespace WrpNs_Aspose.WrpNs_Words.WrpNs_Saving
         {
             try
             {
-                *argOut_0 = GenericMarshaler.FromObjInstance(typeof(RefAspose.WrpNs_Words.WrpNs_Saving.DocumentPartSavingArgs)).ToPointer();
+                *argOut_0 = GenericMarshaler.FromObjInstance(typeof(Aspose.Words.Saving.DocumentPartSavingArgs)).ToPointer();
                 return 1;
             }
             catch(PyInterruptContextException interruptException)

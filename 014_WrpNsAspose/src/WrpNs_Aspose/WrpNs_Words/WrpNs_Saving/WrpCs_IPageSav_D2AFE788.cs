@@ -4,8 +4,6 @@ using Aspose.Words.Saving;
 using Aspose.WrpGen.Interop;
 using System.Runtime.Versioning;
 using WrpNs_System.WrpNs_IO;
-using WrpNs_System.WrpNs_Text;
-using WrpNs_System.WrpNs_Drawing;
 
 namespace WrpNs_Aspose.WrpNs_Words.WrpNs_Saving
 {

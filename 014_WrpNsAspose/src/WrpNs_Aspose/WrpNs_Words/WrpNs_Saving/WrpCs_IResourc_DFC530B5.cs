@@ -1,7 +1,6 @@
 using System;
 using Aspose.Words.Saving;
 using Aspose.WrpGen.Interop;
-using Aspose.WrpGen.Interop.SmartEnums;
 namespace WrpNs_Aspose.WrpNs_Words.WrpNs_Saving {
   /// <summary>Cs support wrappers for public interface Aspose.Words.Saving.IResourceSavingCallback.</summary>
   public static class WrpCs_IResourc_DFC530B5 {

@@ -1,7 +1,6 @@
 using System;
 
 using Aspose.WrpGen.Interop;
-using Aspose.WrpGen.Callbacks;
 
 using Aspose.WrpGen.Generic;
 

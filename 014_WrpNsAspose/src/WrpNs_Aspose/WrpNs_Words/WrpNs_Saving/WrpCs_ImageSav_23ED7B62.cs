@@ -3,7 +3,6 @@ using System.Drawing;
 using System.Xml.Linq;
 
 using Aspose.WrpGen.Interop;
-using Aspose.WrpGen.Callbacks;
 
 using Aspose.WrpGen.Generic;
 

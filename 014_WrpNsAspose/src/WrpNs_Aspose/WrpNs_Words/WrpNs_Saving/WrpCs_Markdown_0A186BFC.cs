@@ -1,7 +1,6 @@
 using System;
 using Aspose.Words.Saving;
 using Aspose.WrpGen.Interop;
-using Aspose.WrpGen.Interop.SmartEnums;
 namespace WrpNs_Aspose.WrpNs_Words.WrpNs_Saving {
   /// <summary>Cs support wrappers for public enum interface Aspose.Words.Saving.MarkdownEmptyParagraphExportMode.</summary>
   public static class WrpCs_Markdown_0A186BFC {

@@ -19,7 +19,6 @@ using Aspose.Words.Settings;
 using Aspose.Words.Tables;
 using Aspose.Words.Themes;
 using Aspose.WrpGen.Interop;
-using Aspose.PyGC.Interop;
 
 namespace WrpNs_Aspose.WrpNs_Words.WrpNs_Saving
 {

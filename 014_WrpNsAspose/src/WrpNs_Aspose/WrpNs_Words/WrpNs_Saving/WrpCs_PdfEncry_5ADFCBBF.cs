@@ -1,6 +1,5 @@
 using System;
 using Aspose.WrpGen.Interop;
-using IFS = Aspose.WrpGen.Interop.WrpStaticFuncEntry;
 namespace WrpNs_Aspose.WrpNs_Words.WrpNs_Saving {
 /// <summary>
 /// Bridge functions for PDF encryption details: two passwords and a permissions flag set.

@@ -1,6 +1,5 @@
 using System;
 using Aspose.WrpGen.Interop;
-using IFS = Aspose.WrpGen.Interop.WrpStaticFuncEntry;
 namespace WrpNs_Aspose.WrpNs_Words.WrpNs_Saving {
 /// <summary>
 /// Bridge functions exposing the image colour space export mode enum as an int for the host.

@@ -1,7 +1,6 @@
 namespace WrpNs_Aspose.WrpNs_Words.WrpNs_Saving
 {
     using System;
-    using Aspose.WrpGen.Inner.WordsBase;
 
     using Aspose.WrpGen.Interop;
     using Aspose.WrpGen.Generic;

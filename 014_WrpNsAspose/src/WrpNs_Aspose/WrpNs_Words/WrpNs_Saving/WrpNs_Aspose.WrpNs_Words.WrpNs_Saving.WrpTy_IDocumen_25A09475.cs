@@ -1,9 +1,6 @@
 using System;
 using Aspose.WrpGen.Interop;
 using WrpBaseNs = Aspose.WrpGen.Interop;
-using WrpKd = Aspose.Words.WrpKd;
-using WrpKdEs = Aspose.Words.WrpKdEs;
-using WrpExchange = Aspose.WrpGen.Interop.WrpExchange;
 
 namespace WrpNs_Aspose.WrpNs_Words.WrpNs_Saving
 {

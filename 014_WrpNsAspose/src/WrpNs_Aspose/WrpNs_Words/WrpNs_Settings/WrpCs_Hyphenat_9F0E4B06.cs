@@ -5,7 +5,6 @@ using System.Runtime.InteropServices;
 using System.Diagnostics.CodeAnalysis;
 using Aspose.WrpGen.Interop;
 using _cs_ = Aspose.WrpGen.Interop.GenericMarshaler;
-using _exi_ = Aspose.WrpGen.Interop.ExchangeInterface;
 
 #nullable enable
 

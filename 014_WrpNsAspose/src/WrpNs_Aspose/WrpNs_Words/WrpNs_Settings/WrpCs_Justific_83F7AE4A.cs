@@ -4,7 +4,6 @@ using System.Runtime.CompilerServices;
 using System.Diagnostics.CodeAnalysis;
 using Aspose.WrpGen.Interop;
 using _cs_ = Aspose.WrpGen.Interop.GenericMarshaler;
-using _exi_ = Aspose.WrpGen.Interop.ExchangeInterface;
 
 #nullable enable
 

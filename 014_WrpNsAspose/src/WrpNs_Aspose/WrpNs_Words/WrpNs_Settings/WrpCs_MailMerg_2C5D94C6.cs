@@ -4,10 +4,6 @@ using System.Security;
 using System.Runtime.InteropServices;
 
 using Aspose.WrpGen.Interop;
-using builtins = Aspose.PyGC.Wrp.builtins;
-using list = Aspose.PyGC.Wrp.list;
-using dict = Aspose.PyGC.Wrp.dict;
-using str = Aspose.PyGC.Wrp.str;
 
 #pragma warning disable IDE0090
 #pragma warning disable IDE0060

@@ -3,10 +3,6 @@ using System.Drawing.Imaging;
 using System.Security;
 
 using Aspose.WrpGen.Interop;
-using builtins = Aspose.PyGC.Wrp.builtins;
-using list = Aspose.PyGC.Wrp.list;
-using dict = Aspose.PyGC.Wrp.dict;
-using str = Aspose.PyGC.Wrp.str;
 
 #pragma warning disable IDE0090
 #pragma warning disable IDE0060

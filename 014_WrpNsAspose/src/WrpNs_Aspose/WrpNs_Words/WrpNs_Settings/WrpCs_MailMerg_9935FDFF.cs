@@ -13,7 +13,6 @@ using Aspose.Words.Replacing;
 using Aspose.Words.Settings;
 using Aspose.Words.Tables;
 using Aspose.Words.Themes;
-using Microsoft.Extensions.DependencyInjection;
 using Aspose.WrpGen.Interop;
 namespace WrpNs_Aspose.WrpNs_Words.WrpNs_Settings 
 {

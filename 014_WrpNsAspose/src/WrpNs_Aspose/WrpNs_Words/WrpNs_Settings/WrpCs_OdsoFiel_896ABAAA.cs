@@ -3,16 +3,13 @@ namespace WrpNs_Aspose.WrpNs_Words.WrpNs_Settings
     using System;
     using System.Runtime.InteropServices;
     using Aspose.WrpGen.Interop;
-    using Aspose.WrpGen.Interop.Marshal;
     using AsPo = Aspose;
     using AsPoWr = Aspose.Words;
     using AsPoWrSe = Aspose.Words.Settings;
     using D = System.Collections.Generic.Dictionary<string, object>;
     using L = System.Collections.Generic.List<object>;
-    using P = Aspose.WrpGen.Interop.PyRefStructs;
     using R = System.Collections.Generic.IReadOnlyList<object>;
     using RC = Aspose.WrpGen.Interop.ExchangeHost;
-    using Vt = Aspose.WrpGen.Interop.ValueType;
     using W = System.Collections.Generic.IList<object>;
 
     /// <summary>

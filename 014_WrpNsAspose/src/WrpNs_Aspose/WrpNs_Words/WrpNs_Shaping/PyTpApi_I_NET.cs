@@ -56,7 +56,7 @@ namespace WrpNs_Aspose.WrpNs_Words.WrpNs_Shaping {
 	/// Lets a Python object act as an ITextShaperFactory by forwarding each call to it through its
 	/// PyObjId.
 	/// </summary>
-	internal class RwpCs_ITextSha_38319095 : Aspose.PyGC.PyObjectHolder, Aspose.Words.Shaping.ITextShaperFactory {
+	internal class RwpCs_ITextSha_38319095 : Aspose.WrpGen.Interop.PyObjectHolder, Aspose.Words.Shaping.ITextShaperFactory {
 
 		public unsafe Aspose.Words.Shaping.ITextShaper GetTextShaper(
 			string parg_0,

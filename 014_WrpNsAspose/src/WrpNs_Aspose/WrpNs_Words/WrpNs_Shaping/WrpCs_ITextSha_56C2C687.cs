@@ -31,7 +31,7 @@ try {
         SiApiArray_CBE911FC.ToProtoArray(arg_0, PyExceptionOrigin.PyInterrupt), 
         (Aspose.Words.Shaping.Direction)arg_1, 
         (Aspose.Words.Shaping.UnicodeScript)arg_2, 
-        SiApiArray_20477953.ToProtoArray(arg_3, PyExceptionOrigin.PyInterrupt), 
+        SiApiArray_4CCBB53E.ToProtoArray(arg_3, PyExceptionOrigin.PyInterrupt), 
         SiApiArray_17C3B16F.ToProtoArray(arg_4, PyExceptionOrigin.PyInterrupt)));
 } 
 catch (PyInterruptContextException) { 

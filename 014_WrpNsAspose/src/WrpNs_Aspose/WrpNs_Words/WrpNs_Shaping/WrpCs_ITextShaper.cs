@@ -29,7 +29,7 @@ namespace WrpNs_Aspose.WrpNs_Words.WrpNs_Shaping
                 ITextShaper self = (ITextShaper)GenericMarshaler.ToObjInstance(arg_self);
                 // The enum casts do not check their range, so any integer is passed on, including
                 // values with no named member.
-                Cluster[] result = self.ShapeText(SiApiArray_CBE911FC.ToProtoArray(arg_0, PyExceptionOrigin.PyInterrupt), (Direction)arg_1, (UnicodeScript)arg_2, SiApiArray_20477953.ToProtoArray(arg_3, PyExceptionOrigin.PyInterrupt));
+                Cluster[] result = self.ShapeText(SiApiArray_CBE911FC.ToProtoArray(arg_0, PyExceptionOrigin.PyInterrupt), (Direction)arg_1, (UnicodeScript)arg_2, SiApiArray_4CCBB53E.ToProtoArray(arg_3, PyExceptionOrigin.PyInterrupt));
                 // Returns a handle to the resulting Cluster array. A zero handle means the call
                 // failed.
                 return GenericMarshaler.FromObjInstance(result);

@@ -1,12 +1,9 @@
 using System;
-using Microsoft.Extensions.DependencyInjection;
 using System.Drawing;
 using System.Security.Cryptography.X509Certificates;
 using Aspose.Words;
 using Aspose.Words.Tables;
 using Aspose.WrpGen.Interop;
-using WrpInterop_Aspose.WrpInterop_Words;
-using WrpInterop_Aspose.WrpInterop_Words.WrpInterop_Tables;
 using WrpNs_Aspose.WrpNs_Words.WrpNs_Tables;
 namespace WrpNs_Aspose.WrpNs_Words.WrpNs_Tables {
     /// <summary>

@@ -3,8 +3,6 @@ using System.Collections.Generic;
 using System.Runtime.InteropServices;
 using Aspose.WrpGen.Interop;
 using AT = Aspose.Words;
-using ATI = Aspose.Words.Interop;
-using ATC = Aspose.Words.Interop.InteropHelpers;
 using WrpNs_Aspose.WrpNs_Words.WrpNs_Vba;
 using Aspose.Words.Vba;
 

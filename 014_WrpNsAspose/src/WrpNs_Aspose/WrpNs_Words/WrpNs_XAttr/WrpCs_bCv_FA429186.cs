@@ -4,7 +4,6 @@ using Aspose.WrpGen;
 using Aspose.WrpGen.Interop;
 
 using WrpNs_Aspose.WrpNs_Words;
-using WrpCs_Aspose.WrpCs_Words;
 using Aspose.Words.XAttr;
 
 

@@ -1,6 +1,5 @@
 using System;
 using Aspose.WrpGen.Interop;
-using Aspose.WrpGen.Interop.LifetimeExpert.Providers;
 
 #pragma warning disable 108,169,414,649
 

@@ -8,7 +8,7 @@ namespace WrpNs_Aspose.WrpNs_Slides.WrpNs_Export.WrpNs_Xaml
 /// Python-implemented options object. Each property get or set is a round trip into Python, and any
 /// return code other than 1 becomes an exception.
 /// </summary>
-internal class RwpCs_IXamlOpt_E4574948 : Aspose.PyGC.PyObjectHolder, Aspose.Slides.Export.Xaml.IXamlOptions, Aspose.Slides.Export.ISaveOptions
+internal class RwpCs_IXamlOpt_E4574948 : Aspose.WrpGen.Interop.PyObjectHolder, Aspose.Slides.Export.Xaml.IXamlOptions, Aspose.Slides.Export.ISaveOptions
 {
   public unsafe bool ExportHiddenSlides
   {

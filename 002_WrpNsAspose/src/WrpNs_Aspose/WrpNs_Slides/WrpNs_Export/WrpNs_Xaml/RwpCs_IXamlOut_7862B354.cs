@@ -7,7 +7,7 @@ namespace WrpNs_Aspose.WrpNs_Slides.WrpNs_Export.WrpNs_Xaml
 /// Wraps a Python object so .NET export code can call it as an IXamlOutputSaver, and each call is
 /// forwarded back into Python.
 /// </summary>
-internal class RwpCs_IXamlOut_7862B354 : Aspose.PyGC.PyObjectHolder, Aspose.Slides.Export.Xaml.IXamlOutputSaver
+internal class RwpCs_IXamlOut_7862B354 : Aspose.WrpGen.Interop.PyObjectHolder, Aspose.Slides.Export.Xaml.IXamlOutputSaver
 {
   public unsafe void Save(string parg_0, byte[] parg_1)
   {

@@ -2,6 +2,8 @@ using System;
 using Aspose.WrpGen.Interop;
 using static Aspose.WrpGen.Interop.GenericMarshaler;
 using static Aspose.WrpGen.Interop.WrpStream;
+using SelneNo = Aspose.Imaging;
+using RwpCs_IColorPa_94ABF788 = WrpNs_Aspose.WrpNs_Imaging.RwpCs_IColorPa_94ABF788;
 
 namespace GarvaLin.WrpNs_Imaging.WrpNs_FileFormats.WrpNs_Djvu
 {

@@ -45,7 +45,7 @@ namespace WrpNs_Aspose.WrpNs_Imaging.WrpNs_FileFormats.WrpNs_Dicom
             {
                 // The stream argument is converted with a null fallback stream. The load options
                 // handle is resolved by ToObjInstance and cast to LoadOptions.
-                retval = Aspose.WrpGen.Interop.GenericMarshaler.FromNotNullInstance(new ns1.DicomImage(Aspose.WrpGen.Interop.WrpStream.ToProtoStream(arg_0, ((ns0.IO.Stream)(null))), ((ns2.LoadOptions)(Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_1)))));
+                retval = Aspose.WrpGen.Interop.GenericMarshaler.FromNotNullInstance(new ns1.DicomImage(Aspose.WrpGen.Interop.WrpStream.ToProtoStream(arg_0, null), ((ns2.LoadOptions)(Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_1)))));
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException)
             {
@@ -63,7 +63,7 @@ namespace WrpNs_Aspose.WrpNs_Imaging.WrpNs_FileFormats.WrpNs_Dicom
             ns0.IntPtr retval;
             try
             {
-                retval = Aspose.WrpGen.Interop.GenericMarshaler.FromNotNullInstance(new ns1.DicomImage(Aspose.WrpGen.Interop.WrpStream.ToProtoStream(arg_0, ((ns0.IO.Stream)(null)))));
+                retval = Aspose.WrpGen.Interop.GenericMarshaler.FromNotNullInstance(new ns1.DicomImage(Aspose.WrpGen.Interop.WrpStream.ToProtoStream(arg_0, null)));
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException)
             {
@@ -268,7 +268,7 @@ namespace WrpNs_Aspose.WrpNs_Imaging.WrpNs_FileFormats.WrpNs_Dicom
         {
             try
             {
-                ((ns2.Image)(((ns1.DicomImage)(Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_self))))).Save(Aspose.WrpGen.Interop.WrpStream.ToProtoStream(arg_0, ((ns0.IO.Stream)(null))), ((ns2.ImageOptionsBase)(Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_1))), ((*arg_2).Kind == 1) ? (((ns5.SiApiStruct<ns2.Rectangle>)ns0.Runtime.InteropServices.GCHandle.FromIntPtr((*arg_2).Value).Target).Value) : ((ns2.Rectangle)ns0.Runtime.InteropServices.GCHandle.FromIntPtr((*arg_2).Value).Target));
+                ((ns2.Image)(((ns1.DicomImage)(Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_self))))).Save(Aspose.WrpGen.Interop.WrpStream.ToProtoStream(arg_0, null), ((ns2.ImageOptionsBase)(Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_1))), ((*arg_2).Kind == 1) ? (((ns5.SiApiStruct<ns2.Rectangle>)ns0.Runtime.InteropServices.GCHandle.FromIntPtr((*arg_2).Value).Target).Value) : ((ns2.Rectangle)ns0.Runtime.InteropServices.GCHandle.FromIntPtr((*arg_2).Value).Target));
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException)
             {

@@ -1,3 +1,4 @@
+using RwpCs_IGifBloc_B7E998CC = GarvaLin.WrpNs_Imaging.WrpNs_FileFormats.WrpNs_Gif.RwpCs_IGifBloc_B7E998CC;
 using System;
 using System.IO;
 

@@ -1,3 +1,4 @@
+using RwpCs_IGifBloc_25ABDF58 = GarvaLin.WrpNs_Imaging.WrpNs_FileFormats.WrpNs_Gif.RwpCs_IGifBloc_25ABDF58;
 using System;
 using System.IO;
 using System.Drawing;
@@ -31,7 +32,7 @@ namespace WrpNs_Aspose.WrpNs_Imaging.WrpNs_FileFormats.WrpNs_Gif
             try
             {
                 Aspose.Imaging.FileFormats.Gif.Blocks.GifFrameBlock lvarg_0 = (Aspose.Imaging.FileFormats.Gif.Blocks.GifFrameBlock)GenericMarshaler.ToObjInstance(iarg_0);
-                TwinOrgn<Aspose.Imaging.IColorPalette> lvarg_1;
+                Aspose.Imaging.IColorPalette lvarg_1;
                 lvarg_1 = GenericMarshaler.ToTwinOrgnInstance<Aspose.Imaging.IColorPalette, RwpCs_IColorPa_94ABF788> (iarg_1);
                 // FromNotNullInstance fits here because a constructor that completes never
                 // produces null. Any failure comes through as an exception instead and gives 0.
@@ -68,7 +69,7 @@ namespace WrpNs_Aspose.WrpNs_Imaging.WrpNs_FileFormats.WrpNs_Gif
             try
             {
                 Aspose.Imaging.FileFormats.Gif.Blocks.GifFrameBlock lvarg_0 = (Aspose.Imaging.FileFormats.Gif.Blocks.GifFrameBlock)GenericMarshaler.ToObjInstance(iarg_0);
-                TwinOrgn<Aspose.Imaging.IColorPalette> lvarg_1;
+                Aspose.Imaging.IColorPalette lvarg_1;
                 lvarg_1 = GenericMarshaler.ToTwinOrgnInstance<Aspose.Imaging.IColorPalette, RwpCs_IColorPa_94ABF788> (iarg_1);
                 bool lvarg_2;
                 lvarg_2 = System.Convert.ToBoolean(iarg_2);
@@ -124,7 +125,7 @@ namespace WrpNs_Aspose.WrpNs_Imaging.WrpNs_FileFormats.WrpNs_Gif
             try
             {
                 Aspose.Imaging.FileFormats.Gif.GifImage lvinst = (Aspose.Imaging.FileFormats.Gif.GifImage)GenericMarshaler.ToObjInstance(self);
-                TwinOrgn<Aspose.Imaging.IColorPalette> lvarg_2;
+                Aspose.Imaging.IColorPalette lvarg_2;
                 lvarg_2 = GenericMarshaler.ToTwinOrgnInstance<Aspose.Imaging.IColorPalette, RwpCs_IColorPa_94ABF788> (iarg_2);
                 lvinst.Dither((Aspose.Imaging.DitheringMethod)iarg_0, iarg_1, lvarg_2);
             }
@@ -413,7 +414,7 @@ namespace WrpNs_Aspose.WrpNs_Imaging.WrpNs_FileFormats.WrpNs_Gif
             try
             {
                 Aspose.Imaging.FileFormats.Gif.GifImage lvinst = (Aspose.Imaging.FileFormats.Gif.GifImage)GenericMarshaler.ToObjInstance(self);
-                TwinOrgn<Aspose.Imaging.FileFormats.Gif.IGifBlock> lvarg_1;
+                Aspose.Imaging.FileFormats.Gif.IGifBlock lvarg_1;
                 // Blocks, like palettes, may be host-implemented IGifBlock objects. The
                 // RwpCs_IGifBloc_25ABDF58 adapter lets the library call back into them.
                 lvarg_1 = GenericMarshaler.ToTwinOrgnInstance<Aspose.Imaging.FileFormats.Gif.IGifBlock, RwpCs_IGifBloc_25ABDF58> (iarg_1);
@@ -433,7 +434,7 @@ namespace WrpNs_Aspose.WrpNs_Imaging.WrpNs_FileFormats.WrpNs_Gif
             try
             {
                 Aspose.Imaging.FileFormats.Gif.GifImage lvinst = (Aspose.Imaging.FileFormats.Gif.GifImage)GenericMarshaler.ToObjInstance(self);
-                TwinOrgn<Aspose.Imaging.FileFormats.Gif.IGifBlock> lvarg_0;
+                Aspose.Imaging.FileFormats.Gif.IGifBlock lvarg_0;
                 lvarg_0 = GenericMarshaler.ToTwinOrgnInstance<Aspose.Imaging.FileFormats.Gif.IGifBlock, RwpCs_IGifBloc_25ABDF58> (iarg_0);
                 lvinst.AddBlock(lvarg_0);
             }
@@ -449,7 +450,7 @@ namespace WrpNs_Aspose.WrpNs_Imaging.WrpNs_FileFormats.WrpNs_Gif
             try
             {
                 Aspose.Imaging.FileFormats.Gif.GifImage lvinst = (Aspose.Imaging.FileFormats.Gif.GifImage)GenericMarshaler.ToObjInstance(self);
-                TwinOrgn<Aspose.Imaging.FileFormats.Gif.IGifBlock> lvarg_0;
+                Aspose.Imaging.FileFormats.Gif.IGifBlock lvarg_0;
                 lvarg_0 = GenericMarshaler.ToTwinOrgnInstance<Aspose.Imaging.FileFormats.Gif.IGifBlock, RwpCs_IGifBloc_25ABDF58> (iarg_0);
                 // Removal goes through the same twin conversion. Whether a block wrapped from the
                 // host matches one already stored depends on the library's equality rules.
@@ -691,7 +692,7 @@ namespace WrpNs_Aspose.WrpNs_Imaging.WrpNs_FileFormats.WrpNs_Gif
                 // Color is a struct, so it is boxed in SiApiStruct to give the host a handle. The
                 // host receives a snapshot, and changing it does not update the image;
                 // set_BackgroundColor must be called to apply a change.
-                return GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.SiApiStruct<Aspose.Imaging.Color>(lvinst.BackgroundColor));
+                return GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.Imaging.Color>(lvinst.BackgroundColor));
             }
             catch(PyInterruptContextException){ return 0; }
             catch(System.Exception e){ ExchangeHost.ReportException(e); return 0; }
@@ -809,7 +810,7 @@ namespace WrpNs_Aspose.WrpNs_Imaging.WrpNs_FileFormats.WrpNs_Gif
                 Aspose.Imaging.FileFormats.Gif.GifImage lvinst = (Aspose.Imaging.FileFormats.Gif.GifImage)GenericMarshaler.ToObjInstance(self);
                 // Returns a copy of the transparent colour in the same way as the background
                 // colour. Use set_TransparentColor to change it.
-                return GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.SiApiStruct<Aspose.Imaging.Color>(lvinst.TransparentColor));
+                return GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.Imaging.Color>(lvinst.TransparentColor));
             }
             catch(PyInterruptContextException){ return 0; }
             catch(System.Exception e){ ExchangeHost.ReportException(e); return 0; }

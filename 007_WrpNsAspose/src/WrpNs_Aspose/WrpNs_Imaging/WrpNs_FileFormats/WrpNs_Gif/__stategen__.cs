@@ -1,3 +1,5 @@
+using RwpCs_IGifBloc_B7E998CC = GarvaLin.WrpNs_Imaging.WrpNs_FileFormats.WrpNs_Gif.RwpCs_IGifBloc_B7E998CC;
+using RwpCs_IGifBloc_25ABDF58 = GarvaLin.WrpNs_Imaging.WrpNs_FileFormats.WrpNs_Gif.RwpCs_IGifBloc_25ABDF58;
 using Aspose.WrpGen.Interop;
 using System;
 

@@ -412,7 +412,7 @@ namespace WrpNs_Aspose.WrpNs_Imaging.WrpNs_FileFormats.WrpNs_Jpeg2000
     {
     try 
         {
-            ((global::Aspose.Imaging.FileFormats.Jpeg2000.Jpeg2000Image)global::Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_self)).Comments = global::Aspose.WrpGen.Generic.SiApiArray_CBE911FC.ToProtoArray(arg_0);
+            ((global::Aspose.Imaging.FileFormats.Jpeg2000.Jpeg2000Image)global::Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_self)).Comments = global::Aspose.WrpGen.Generic.SiApiArray_CBE911FC.ToProtoArray(arg_0, PyExceptionOrigin.PyInterrupt);
         }
         catch (global::Aspose.WrpGen.Interop.PyInterruptContextException) { } catch (global::System.Exception ex) { global::Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex); }
     

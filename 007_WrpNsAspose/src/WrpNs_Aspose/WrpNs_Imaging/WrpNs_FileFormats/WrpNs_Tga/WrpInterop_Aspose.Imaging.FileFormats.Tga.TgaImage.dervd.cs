@@ -86,7 +86,7 @@ namespace WrpNs_Aspose.WrpNs_Imaging.WrpNs_FileFormats.WrpNs_Tga {
         /// </summary>
         public static unsafe void call_000_Crop(nint arg_self, VariantArg* arg_0) {
             try {
-                ((Aspose.Imaging.Image)((Aspose.Imaging.FileFormats.Tga.TgaImage)GenericMarshaler.ToObjInstance(arg_self))).Crop((*arg_0).Kind == (VariantKind)1 ? ((SiApiStruct<Aspose.Imaging.Rectangle>)(((GCHandle)(*arg_0).Value).Target)).Value : (Aspose.Imaging.Rectangle)((GCHandle)(*arg_0).Value).Target);
+                ((Aspose.Imaging.Image)((Aspose.Imaging.FileFormats.Tga.TgaImage)GenericMarshaler.ToObjInstance(arg_self))).Crop((*arg_0).Kind == 1 ? ((SiApiStruct<Aspose.Imaging.Rectangle>)(((GCHandle)(*arg_0).Value).Target)).Value : (Aspose.Imaging.Rectangle)((GCHandle)(*arg_0).Value).Target);
             } catch(PyInterruptContextException) {
             } catch (Exception exc) {
                 ExchangeHost.ReportException(exc);
@@ -134,7 +134,7 @@ namespace WrpNs_Aspose.WrpNs_Imaging.WrpNs_FileFormats.WrpNs_Tga {
         /// </summary>
         public static unsafe void call_000_Rotate(nint arg_self, float arg_0, [MarshalAs(UnmanagedType.I1)] bool arg_1, VariantArg* arg_2) {
             try {
-                ((Aspose.Imaging.RasterImage)((Aspose.Imaging.FileFormats.Tga.TgaImage)GenericMarshaler.ToObjInstance(arg_self))).Rotate(arg_0, arg_1, (*arg_2).Kind == (VariantKind)1 ? ((SiApiStruct<Aspose.Imaging.Color>)(((GCHandle)(*arg_2).Value).Target)).Value : (Aspose.Imaging.Color)((GCHandle)(*arg_2).Value).Target);
+                ((Aspose.Imaging.RasterImage)((Aspose.Imaging.FileFormats.Tga.TgaImage)GenericMarshaler.ToObjInstance(arg_self))).Rotate(arg_0, arg_1, (*arg_2).Kind == 1 ? ((SiApiStruct<Aspose.Imaging.Color>)(((GCHandle)(*arg_2).Value).Target)).Value : (Aspose.Imaging.Color)((GCHandle)(*arg_2).Value).Target);
             } catch(PyInterruptContextException) {
             } catch (Exception exc) {
                 ExchangeHost.ReportException(exc);
@@ -533,7 +533,7 @@ namespace WrpNs_Aspose.WrpNs_Imaging.WrpNs_FileFormats.WrpNs_Tga {
         /// </summary>
         public static unsafe void set_TransparentColor(nint arg_self, VariantArg* arg_0) {
             try {
-                ((Aspose.Imaging.RasterImage)((Aspose.Imaging.FileFormats.Tga.TgaImage)GenericMarshaler.ToObjInstance(arg_self))).TransparentColor = (*arg_0).Kind == (VariantKind)1 ? ((SiApiStruct<Aspose.Imaging.Color>)(((GCHandle)(*arg_0).Value).Target)).Value : (Aspose.Imaging.Color)((GCHandle)(*arg_0).Value).Target;
+                ((Aspose.Imaging.RasterImage)((Aspose.Imaging.FileFormats.Tga.TgaImage)GenericMarshaler.ToObjInstance(arg_self))).TransparentColor = (*arg_0).Kind == 1 ? ((SiApiStruct<Aspose.Imaging.Color>)(((GCHandle)(*arg_0).Value).Target)).Value : (Aspose.Imaging.Color)((GCHandle)(*arg_0).Value).Target;
             } catch(PyInterruptContextException) {
             } catch (Exception exc) {
                 ExchangeHost.ReportException(exc);
@@ -574,7 +574,7 @@ namespace WrpNs_Aspose.WrpNs_Imaging.WrpNs_FileFormats.WrpNs_Tga {
         }
         public static unsafe void set_BackgroundColor(nint arg_self, VariantArg* arg_0) {
             try {
-                ((Aspose.Imaging.Image)((Aspose.Imaging.FileFormats.Tga.TgaImage)GenericMarshaler.ToObjInstance(arg_self))).BackgroundColor = (*arg_0).Kind == (VariantKind)1 ? ((SiApiStruct<Aspose.Imaging.Color>)(((GCHandle)(*arg_0).Value).Target)).Value : (Aspose.Imaging.Color)((GCHandle)(*arg_0).Value).Target;
+                ((Aspose.Imaging.Image)((Aspose.Imaging.FileFormats.Tga.TgaImage)GenericMarshaler.ToObjInstance(arg_self))).BackgroundColor = (*arg_0).Kind == 1 ? ((SiApiStruct<Aspose.Imaging.Color>)(((GCHandle)(*arg_0).Value).Target)).Value : (Aspose.Imaging.Color)((GCHandle)(*arg_0).Value).Target;
             } catch(PyInterruptContextException) {
             } catch (Exception exc) {
                 ExchangeHost.ReportException(exc);

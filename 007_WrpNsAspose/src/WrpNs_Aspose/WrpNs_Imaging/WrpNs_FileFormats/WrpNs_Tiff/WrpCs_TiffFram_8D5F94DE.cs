@@ -460,7 +460,7 @@ public static class WrpCs_TiffFram_8D5F94DE
             // Color is a struct, so the value read here is copied into the SiApiStruct box.
             // Changing that box later does not alter the frame; set_BackgroundColor must be called
             // to write it back.
-            return GenericMarshaler.FromNotNullInstance(new global::Aspose.PyGC.SiApiStruct<B_BB52C83C>(((B_A15278B2)(B_A9EEF329)GenericMarshaler.ToObjInstance(self))
+            return GenericMarshaler.FromNotNullInstance(new global::Aspose.PyGC.WrpValueTypes.SiApiStruct<B_BB52C83C>(((B_A15278B2)(B_A9EEF329)GenericMarshaler.ToObjInstance(self))
                                                                                                         .BackgroundColor));
         }
         catch (PyInterruptContextException)

@@ -124,7 +124,7 @@ public static class WrpCs_Complex_8FB32F9A
         Complex object2 = (*arg_2).Kind != 1 ? (Complex) GCHandle.FromIntPtr((*arg_2).Value).Target : ((Aspose.PyGC.WrpValueTypes.SiApiStruct<Complex>) GCHandle.FromIntPtr((*arg_2).Value).Target).Value;
         Complex.Add((*arg_0).Kind != 1 ? (Complex) GCHandle.FromIntPtr((*arg_0).Value).Target : ((Aspose.PyGC.WrpValueTypes.SiApiStruct<Complex>) GCHandle.FromIntPtr((*arg_0).Value).Target).Value, (*arg_1).Kind != 1 ? (Complex) GCHandle.FromIntPtr((*arg_1).Value).Target : ((Aspose.PyGC.WrpValueTypes.SiApiStruct<Complex>) GCHandle.FromIntPtr((*arg_1).Value).Target).Value, ref object2);
         *argOut_2 = GenericMarshaler.FromNotNullInstance((object) new Aspose.PyGC.WrpValueTypes.SiApiStruct<Complex>(object2)).ToPointer();
-        *(IntPtr*) argTrPinHandleStack = (IntPtr) *argOut_2;
+        *(IntPtr*) argTrPinHandleStack = (IntPtr)(*argOut_2);
       }
       catch (PyInterruptContextException ex)
       {
@@ -147,7 +147,7 @@ public static class WrpCs_Complex_8FB32F9A
         Complex object2 = (*arg_2).Kind != 1 ? (Complex) GCHandle.FromIntPtr((*arg_2).Value).Target : ((Aspose.PyGC.WrpValueTypes.SiApiStruct<Complex>) GCHandle.FromIntPtr((*arg_2).Value).Target).Value;
         Complex.Add((*arg_0).Kind != 1 ? (Complex) GCHandle.FromIntPtr((*arg_0).Value).Target : ((Aspose.PyGC.WrpValueTypes.SiApiStruct<Complex>) GCHandle.FromIntPtr((*arg_0).Value).Target).Value, arg_1, ref object2);
         *argOut_2 = GenericMarshaler.FromNotNullInstance((object) new Aspose.PyGC.WrpValueTypes.SiApiStruct<Complex>(object2)).ToPointer();
-        *(IntPtr*) argTrPinHandleStack = (IntPtr) *argOut_2;
+        *(IntPtr*) argTrPinHandleStack = (IntPtr)(*argOut_2);
       }
       catch (PyInterruptContextException ex)
       {
@@ -221,7 +221,7 @@ public static class WrpCs_Complex_8FB32F9A
         Complex object2 = (*arg_2).Kind != 1 ? (Complex) GCHandle.FromIntPtr((*arg_2).Value).Target : ((Aspose.PyGC.WrpValueTypes.SiApiStruct<Complex>) GCHandle.FromIntPtr((*arg_2).Value).Target).Value;
         Complex.Subtract((*arg_0).Kind != 1 ? (Complex) GCHandle.FromIntPtr((*arg_0).Value).Target : ((Aspose.PyGC.WrpValueTypes.SiApiStruct<Complex>) GCHandle.FromIntPtr((*arg_0).Value).Target).Value, (*arg_1).Kind != 1 ? (Complex) GCHandle.FromIntPtr((*arg_1).Value).Target : ((Aspose.PyGC.WrpValueTypes.SiApiStruct<Complex>) GCHandle.FromIntPtr((*arg_1).Value).Target).Value, ref object2);
         *argOut_2 = GenericMarshaler.FromNotNullInstance((object) new Aspose.PyGC.WrpValueTypes.SiApiStruct<Complex>(object2)).ToPointer();
-        *(IntPtr*) argTrPinHandleStack = (IntPtr) *argOut_2;
+        *(IntPtr*) argTrPinHandleStack = (IntPtr)(*argOut_2);
       }
       catch (PyInterruptContextException ex)
       {
@@ -244,7 +244,7 @@ public static class WrpCs_Complex_8FB32F9A
         Complex object2 = (*arg_2).Kind != 1 ? (Complex) GCHandle.FromIntPtr((*arg_2).Value).Target : ((Aspose.PyGC.WrpValueTypes.SiApiStruct<Complex>) GCHandle.FromIntPtr((*arg_2).Value).Target).Value;
         Complex.Subtract((*arg_0).Kind != 1 ? (Complex) GCHandle.FromIntPtr((*arg_0).Value).Target : ((Aspose.PyGC.WrpValueTypes.SiApiStruct<Complex>) GCHandle.FromIntPtr((*arg_0).Value).Target).Value, arg_1, ref object2);
         *argOut_2 = GenericMarshaler.FromNotNullInstance((object) new Aspose.PyGC.WrpValueTypes.SiApiStruct<Complex>(object2)).ToPointer();
-        *(IntPtr*) argTrPinHandleStack = (IntPtr) *argOut_2;
+        *(IntPtr*) argTrPinHandleStack = (IntPtr)(*argOut_2);
       }
       catch (PyInterruptContextException ex)
       {
@@ -267,7 +267,7 @@ public static class WrpCs_Complex_8FB32F9A
         Complex object2 = (*arg_2).Kind != 1 ? (Complex) GCHandle.FromIntPtr((*arg_2).Value).Target : ((Aspose.PyGC.WrpValueTypes.SiApiStruct<Complex>) GCHandle.FromIntPtr((*arg_2).Value).Target).Value;
         Complex.Subtract(arg_0, (*arg_1).Kind != 1 ? (Complex) GCHandle.FromIntPtr((*arg_1).Value).Target : ((Aspose.PyGC.WrpValueTypes.SiApiStruct<Complex>) GCHandle.FromIntPtr((*arg_1).Value).Target).Value, ref object2);
         *argOut_2 = GenericMarshaler.FromNotNullInstance((object) new Aspose.PyGC.WrpValueTypes.SiApiStruct<Complex>(object2)).ToPointer();
-        *(IntPtr*) argTrPinHandleStack = (IntPtr) *argOut_2;
+        *(IntPtr*) argTrPinHandleStack = (IntPtr)(*argOut_2);
       }
       catch (PyInterruptContextException ex)
       {
@@ -324,7 +324,7 @@ public static class WrpCs_Complex_8FB32F9A
         Complex object2 = (*arg_2).Kind != 1 ? (Complex) GCHandle.FromIntPtr((*arg_2).Value).Target : ((Aspose.PyGC.WrpValueTypes.SiApiStruct<Complex>) GCHandle.FromIntPtr((*arg_2).Value).Target).Value;
         Complex.Multiply((*arg_0).Kind != 1 ? (Complex) GCHandle.FromIntPtr((*arg_0).Value).Target : ((Aspose.PyGC.WrpValueTypes.SiApiStruct<Complex>) GCHandle.FromIntPtr((*arg_0).Value).Target).Value, (*arg_1).Kind != 1 ? (Complex) GCHandle.FromIntPtr((*arg_1).Value).Target : ((Aspose.PyGC.WrpValueTypes.SiApiStruct<Complex>) GCHandle.FromIntPtr((*arg_1).Value).Target).Value, ref object2);
         *argOut_2 = GenericMarshaler.FromNotNullInstance((object) new Aspose.PyGC.WrpValueTypes.SiApiStruct<Complex>(object2)).ToPointer();
-        *(IntPtr*) argTrPinHandleStack = (IntPtr) *argOut_2;
+        *(IntPtr*) argTrPinHandleStack = (IntPtr)(*argOut_2);
       }
       catch (PyInterruptContextException ex)
       {
@@ -347,7 +347,7 @@ public static class WrpCs_Complex_8FB32F9A
         Complex object2 = (*arg_2).Kind != 1 ? (Complex) GCHandle.FromIntPtr((*arg_2).Value).Target : ((Aspose.PyGC.WrpValueTypes.SiApiStruct<Complex>) GCHandle.FromIntPtr((*arg_2).Value).Target).Value;
         Complex.Multiply((*arg_0).Kind != 1 ? (Complex) GCHandle.FromIntPtr((*arg_0).Value).Target : ((Aspose.PyGC.WrpValueTypes.SiApiStruct<Complex>) GCHandle.FromIntPtr((*arg_0).Value).Target).Value, arg_1, ref object2);
         *argOut_2 = GenericMarshaler.FromNotNullInstance((object) new Aspose.PyGC.WrpValueTypes.SiApiStruct<Complex>(object2)).ToPointer();
-        *(IntPtr*) argTrPinHandleStack = (IntPtr) *argOut_2;
+        *(IntPtr*) argTrPinHandleStack = (IntPtr)(*argOut_2);
       }
       catch (PyInterruptContextException ex)
       {
@@ -421,7 +421,7 @@ public static class WrpCs_Complex_8FB32F9A
         Complex object2 = (*arg_2).Kind != 1 ? (Complex) GCHandle.FromIntPtr((*arg_2).Value).Target : ((Aspose.PyGC.WrpValueTypes.SiApiStruct<Complex>) GCHandle.FromIntPtr((*arg_2).Value).Target).Value;
         Complex.Divide((*arg_0).Kind != 1 ? (Complex) GCHandle.FromIntPtr((*arg_0).Value).Target : ((Aspose.PyGC.WrpValueTypes.SiApiStruct<Complex>) GCHandle.FromIntPtr((*arg_0).Value).Target).Value, (*arg_1).Kind != 1 ? (Complex) GCHandle.FromIntPtr((*arg_1).Value).Target : ((Aspose.PyGC.WrpValueTypes.SiApiStruct<Complex>) GCHandle.FromIntPtr((*arg_1).Value).Target).Value, ref object2);
         *argOut_2 = GenericMarshaler.FromNotNullInstance((object) new Aspose.PyGC.WrpValueTypes.SiApiStruct<Complex>(object2)).ToPointer();
-        *(IntPtr*) argTrPinHandleStack = (IntPtr) *argOut_2;
+        *(IntPtr*) argTrPinHandleStack = (IntPtr)(*argOut_2);
       }
       catch (PyInterruptContextException ex)
       {
@@ -444,7 +444,7 @@ public static class WrpCs_Complex_8FB32F9A
         Complex object2 = (*arg_2).Kind != 1 ? (Complex) GCHandle.FromIntPtr((*arg_2).Value).Target : ((Aspose.PyGC.WrpValueTypes.SiApiStruct<Complex>) GCHandle.FromIntPtr((*arg_2).Value).Target).Value;
         Complex.Divide((*arg_0).Kind != 1 ? (Complex) GCHandle.FromIntPtr((*arg_0).Value).Target : ((Aspose.PyGC.WrpValueTypes.SiApiStruct<Complex>) GCHandle.FromIntPtr((*arg_0).Value).Target).Value, arg_1, ref object2);
         *argOut_2 = GenericMarshaler.FromNotNullInstance((object) new Aspose.PyGC.WrpValueTypes.SiApiStruct<Complex>(object2)).ToPointer();
-        *(IntPtr*) argTrPinHandleStack = (IntPtr) *argOut_2;
+        *(IntPtr*) argTrPinHandleStack = (IntPtr)(*argOut_2);
       }
       catch (PyInterruptContextException ex)
       {
@@ -467,7 +467,7 @@ public static class WrpCs_Complex_8FB32F9A
         Complex object2 = (*arg_2).Kind != 1 ? (Complex) GCHandle.FromIntPtr((*arg_2).Value).Target : ((Aspose.PyGC.WrpValueTypes.SiApiStruct<Complex>) GCHandle.FromIntPtr((*arg_2).Value).Target).Value;
         Complex.Divide(arg_0, (*arg_1).Kind != 1 ? (Complex) GCHandle.FromIntPtr((*arg_1).Value).Target : ((Aspose.PyGC.WrpValueTypes.SiApiStruct<Complex>) GCHandle.FromIntPtr((*arg_1).Value).Target).Value, ref object2);
         *argOut_2 = GenericMarshaler.FromNotNullInstance((object) new Aspose.PyGC.WrpValueTypes.SiApiStruct<Complex>(object2)).ToPointer();
-        *(IntPtr*) argTrPinHandleStack = (IntPtr) *argOut_2;
+        *(IntPtr*) argTrPinHandleStack = (IntPtr)(*argOut_2);
       }
       catch (PyInterruptContextException ex)
       {
@@ -578,7 +578,7 @@ public static class WrpCs_Complex_8FB32F9A
         // from arg_1 never reaches the host.
         int num = Complex.TryParse(GenericMarshaler.ToString(arg_0), out result) ? 1 : 0;
         *argOut_1 = GenericMarshaler.FromNotNullInstance((object) new Aspose.PyGC.WrpValueTypes.SiApiStruct<Complex>(result)).ToPointer();
-        *(IntPtr*) argTrPinHandleStack = (IntPtr) *argOut_1;
+        *(IntPtr*) argTrPinHandleStack = (IntPtr)(*argOut_1);
         return num != 0;
       }
       catch (PyInterruptContextException ex)

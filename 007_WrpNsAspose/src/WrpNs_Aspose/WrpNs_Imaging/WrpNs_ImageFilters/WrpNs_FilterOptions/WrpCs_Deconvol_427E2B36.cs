@@ -21,7 +21,7 @@ namespace WrpNs_Aspose.WrpNs_Imaging.WrpNs_ImageFilters.WrpNs_FilterOptions
 			VariantArg* sl_iarg_0 = null;
 			// The conversion and the construction sit in separate try blocks. That way a
 			// conversion failure returns before any library object is built.
-			var new_x_3519B957 = default(ProtoArray<global::Aspose.Drawing.PointF>);
+			var new_x_3519B957 = default(double[]);
 			try
 			{
 				sl_iarg_0 = iarg_0;
@@ -62,7 +62,7 @@ namespace WrpNs_Aspose.WrpNs_Imaging.WrpNs_ImageFilters.WrpNs_FilterOptions
 			/* executor */
 
 			VariantArg* sl_iarg_0 = null;
-			var new_x_D998331E = default(ProtoArray<global::Aspose.Imaging.ImageFilters.Complex>);
+			var new_x_D998331E = default(global::Aspose.Imaging.ImageFilters.ComplexUtils.Complex[]);
 			try
 			{
 				sl_iarg_0 = iarg_0;
@@ -98,7 +98,7 @@ namespace WrpNs_Aspose.WrpNs_Imaging.WrpNs_ImageFilters.WrpNs_FilterOptions
 			/* executor */
 
 			VariantArg* sl_iarg_0 = null;
-			var new_x_3519B957 = default(ProtoArray<global::Aspose.Drawing.PointF>);
+			var new_x_3519B957 = default(double[]);
 			try
 			{
 				sl_iarg_0 = iarg_0;
@@ -132,7 +132,7 @@ namespace WrpNs_Aspose.WrpNs_Imaging.WrpNs_ImageFilters.WrpNs_FilterOptions
 			/* executor */
 
 			VariantArg* sl_iarg_0 = null;
-			var new_x_D998331E = default(ProtoArray<global::Aspose.Imaging.ImageFilters.Complex>);
+			var new_x_D998331E = default(global::Aspose.Imaging.ImageFilters.ComplexUtils.Complex[]);
 			try
 			{
 				sl_iarg_0 = iarg_0;
@@ -166,7 +166,7 @@ namespace WrpNs_Aspose.WrpNs_Imaging.WrpNs_ImageFilters.WrpNs_FilterOptions
 			/* executor */
 
 			var obj_ptr_0_self = self;
-			var prim_result_v_a8e2359a = default(global::Aspose.Drawing.PointF[]);
+			var prim_result_v_a8e2359a = default(double[]);
 			try
 			{
 				// self must be a handle produced by GenericMarshaler. A handle to any other type

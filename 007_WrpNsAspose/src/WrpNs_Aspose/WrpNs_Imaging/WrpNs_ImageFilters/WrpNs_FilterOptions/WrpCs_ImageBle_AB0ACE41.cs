@@ -71,7 +71,7 @@ namespace WrpNs_Aspose.WrpNs_Imaging.WrpNs_ImageFilters.WrpNs_FilterOptions
             {
                 // Point is a struct, so it is boxed in SiApiStruct to give the host a handle; the
                 // host gets a snapshot, and changing it does not move the blend position.
-                return Aspose.WrpGen.Interop.GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.SiApiStruct<Aspose.Imaging.Point>(((Aspose.Imaging.ImageFilters.FilterOptions.ImageBlendingFilterOptions)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(self)).Position));
+                return Aspose.WrpGen.Interop.GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.Imaging.Point>(((Aspose.Imaging.ImageFilters.FilterOptions.ImageBlendingFilterOptions)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(self)).Position));
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException)
             {

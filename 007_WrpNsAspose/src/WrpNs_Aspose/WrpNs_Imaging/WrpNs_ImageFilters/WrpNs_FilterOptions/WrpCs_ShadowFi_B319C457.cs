@@ -224,7 +224,7 @@ namespace WrpNs_Aspose.WrpNs_Imaging.WrpNs_ImageFilters.WrpNs_FilterOptions
                 // Color is a struct, so it is boxed inside an SiApiStruct holder before
                 // marshaling; the host receives a handle to that holder, not to the filter's own
                 // field, and changing it does not alter the filter until set_Color is called.
-                return __Aspose.WrpGen.Interop.GenericMarshaler.FromNotNullInstance(new __Aspose.PyGC.SiApiStruct<__Aspose_Imaging.Color>(((__Aspose_Imaging_ImageFilters_FilterOptions.ShadowFilterOptions)__Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(self)).Color));
+                return __Aspose.WrpGen.Interop.GenericMarshaler.FromNotNullInstance(new __Aspose.PyGC.WrpValueTypes.SiApiStruct<__Aspose_Imaging.Color>(((__Aspose_Imaging_ImageFilters_FilterOptions.ShadowFilterOptions)__Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(self)).Color));
             }
             catch (global::Aspose.WrpGen.Interop.PyInterruptContextException)
             {
@@ -308,7 +308,7 @@ namespace WrpNs_Aspose.WrpNs_Imaging.WrpNs_ImageFilters.WrpNs_FilterOptions
             {
                 // Background is wrapped the same way as Color, so the returned handle is a
                 // separate boxed copy of the struct value.
-                return __Aspose.WrpGen.Interop.GenericMarshaler.FromNotNullInstance(new __Aspose.PyGC.SiApiStruct<__Aspose_Imaging.Color>(((__Aspose_Imaging_ImageFilters_FilterOptions.ShadowFilterOptions)__Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(self)).Background));
+                return __Aspose.WrpGen.Interop.GenericMarshaler.FromNotNullInstance(new __Aspose.PyGC.WrpValueTypes.SiApiStruct<__Aspose_Imaging.Color>(((__Aspose_Imaging_ImageFilters_FilterOptions.ShadowFilterOptions)__Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(self)).Background));
             }
             catch (global::Aspose.WrpGen.Interop.PyInterruptContextException)
             {

@@ -130,7 +130,7 @@ public static class WrpCs_IImageMa_3717FD8A
     {
         try
         {
-            return Aspose.WrpGen.Interop.GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.SiApiStruct<Aspose.Imaging.Rectangle>(((Aspose.Imaging.MagicWand.ImageMasks.IImageMask)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(self)).Bounds));
+            return Aspose.WrpGen.Interop.GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.Imaging.Rectangle>(((Aspose.Imaging.MagicWand.ImageMasks.IImageMask)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(self)).Bounds));
         }catch (Aspose.WrpGen.Interop.PyInterruptContextException) {
         
         return System.IntPtr.Zero;
@@ -146,7 +146,7 @@ public static class WrpCs_IImageMa_3717FD8A
     {
         try
         {
-            return Aspose.WrpGen.Interop.GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.SiApiStruct<Aspose.Imaging.Rectangle>(((Aspose.Imaging.MagicWand.ImageMasks.IImageMask)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(self)).SelectionBounds));
+            return Aspose.WrpGen.Interop.GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.Imaging.Rectangle>(((Aspose.Imaging.MagicWand.ImageMasks.IImageMask)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(self)).SelectionBounds));
         }catch (Aspose.WrpGen.Interop.PyInterruptContextException) {
         
         return System.IntPtr.Zero;
@@ -403,7 +403,7 @@ public static class WrpCs_ImageBit_990B3B39
     {
         try
         {
-            return Aspose.WrpGen.Interop.GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.SiApiStruct<Aspose.Imaging.Rectangle>(((Aspose.Imaging.MagicWand.ImageMasks.ImageBitMask)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(self)).SelectionBounds));
+            return Aspose.WrpGen.Interop.GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.Imaging.Rectangle>(((Aspose.Imaging.MagicWand.ImageMasks.ImageBitMask)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(self)).SelectionBounds));
         }catch (Aspose.WrpGen.Interop.PyInterruptContextException) {
         
         return System.IntPtr.Zero;

@@ -62,7 +62,7 @@ namespace WrpNs_Aspose.WrpNs_Imaging.WrpNs_MagicWand.WrpNs_ImageMasks {
                 // host must pick Kind to match how it created the handle, or the cast throws and
                 // the call returns zero.
                 Aspose.Imaging.Rectangle __sz_arg_srcRect__ = arg_0->Kind == 1 ? ((SiApiStruct<Aspose.Imaging.Rectangle>)((GCHandle)arg_0->Value).Target).Value : (Aspose.Imaging.Rectangle)((GCHandle)arg_0->Value).Target;
-                Aspose.Imaging.MagicWand.ImageMasks.ImageMask return_value = self.Crop(__sz_arg_srcRect__);
+                var return_value = self.Crop(__sz_arg_srcRect__);
                 return GenericMarshaler.FromObjInstance(return_value);
             } catch (PyInterruptContextException) {
                 return IntPtr.Zero;
@@ -311,7 +311,7 @@ namespace WrpNs_Aspose.WrpNs_Imaging.WrpNs_MagicWand.WrpNs_ImageMasks {
             int arg_0) {
             try {
                 Aspose.Imaging.MagicWand.ImageMasks.ImageMask self = (Aspose.Imaging.MagicWand.ImageMasks.ImageMask)GenericMarshaler.ToObjInstance(arg_self);
-                Aspose.Imaging.MagicWand.ImageMasks.ImageMask return_value = self.Inflate(arg_0);
+                var return_value = self.Inflate(arg_0);
                 return GenericMarshaler.FromObjInstance(return_value);
             } catch (PyInterruptContextException) {
                 return IntPtr.Zero;

@@ -161,7 +161,7 @@ namespace WrpNs_Aspose.WrpNs_Imaging.WrpNs_Masking.WrpNs_Options
 
                 // Rectangle is a struct, so it is boxed in SiApiStruct to get a handle; the host
                 // receives a copy, and changing that copy does not change this object.
-                return Aspose.WrpGen.Interop.GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.SiApiStruct<Aspose.Imaging.Rectangle>(siArg));
+                return Aspose.WrpGen.Interop.GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.Imaging.Rectangle>(siArg));
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException)
             {
@@ -248,7 +248,7 @@ namespace WrpNs_Aspose.WrpNs_Imaging.WrpNs_Masking.WrpNs_Options
                 Aspose.Imaging.Color siArg = self_0.BackgroundReplacementColor;
 
                 // The colour is boxed as a copy, like MaskingArea.
-                return Aspose.WrpGen.Interop.GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.SiApiStruct<Aspose.Imaging.Color>(siArg));
+                return Aspose.WrpGen.Interop.GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.Imaging.Color>(siArg));
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException)
             {

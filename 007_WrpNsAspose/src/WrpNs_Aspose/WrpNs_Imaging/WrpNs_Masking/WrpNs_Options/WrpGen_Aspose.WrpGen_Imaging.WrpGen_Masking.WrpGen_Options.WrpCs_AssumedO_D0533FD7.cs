@@ -141,7 +141,7 @@ namespace WrpNs_Aspose.WrpNs_Imaging.WrpNs_Masking.WrpNs_Options
                 // give the host an object handle. Edits made through that wrapper are not shown
                 // reaching inst.Bounds, so set_Bounds is the way to change it.
                 global::Aspose.Imaging.Rectangle tret = inst.@Bounds;
-                global::Aspose.PyGC.SiApiStruct<global::Aspose.Imaging.Rectangle> tret_t = new global::Aspose.PyGC.SiApiStruct<global::Aspose.Imaging.Rectangle>(tret);
+                global::Aspose.PyGC.WrpValueTypes.SiApiStruct<global::Aspose.Imaging.Rectangle> tret_t = new global::Aspose.PyGC.WrpValueTypes.SiApiStruct<global::Aspose.Imaging.Rectangle>(tret);
                 nint stret = global::Aspose.WrpGen.Interop.GenericMarshaler.FromNotNullInstance(tret_t);
                 return stret;
             }

@@ -136,7 +136,7 @@ namespace WrpNs_Aspose.WrpNs_Imaging.WrpNs_Watermark.WrpNs_Options
         {
             try
             {
-                return Aspose.WrpGen.Interop.GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.SiApiStruct<Aspose.Imaging.Rectangle>(((Aspose.Imaging.Watermark.Options.ContentAwareFillWatermarkOptions)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(self)).InterestArea));
+                return Aspose.WrpGen.Interop.GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.Imaging.Rectangle>(((Aspose.Imaging.Watermark.Options.ContentAwareFillWatermarkOptions)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(self)).InterestArea));
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException)
             {

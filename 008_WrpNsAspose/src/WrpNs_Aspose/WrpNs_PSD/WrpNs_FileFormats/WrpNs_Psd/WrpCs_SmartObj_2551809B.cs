@@ -74,9 +74,9 @@ namespace WrpNs_Aspose.WrpNs_PSD.WrpNs_FileFormats.WrpNs_Psd
             try
             {
                 SmartObjectProvider obj0 = ((SmartObjectProvider) @GenericMarshaler.ToObjInstance(@arg_self));
-                // Same conversion as the array overload, but to a List, selecting the library
-                // overload that takes a list.
-                List<System.Int32> arr0 = SiApiArray_0D30925B.ToProtoArray(@arg_0, @PyExceptionOrigin.PyInterrupt);
+                // The host sequence becomes a Layer[], selecting the library overload that takes
+                // the layers themselves.
+                Aspose.PSD.FileFormats.Psd.Layers.Layer[] arr0 = SiApiArray_0D30925B.ToProtoArray(@arg_0, @PyExceptionOrigin.PyInterrupt);
                 Object obj1;
                 obj1 = obj0.ConvertToSmartObject(arr0);
                 return @GenericMarshaler.FromObjInstance(obj1);

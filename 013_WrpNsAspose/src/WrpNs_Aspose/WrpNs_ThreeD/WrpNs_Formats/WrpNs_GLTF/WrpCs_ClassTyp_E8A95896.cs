@@ -24,7 +24,7 @@ namespace WrpNs_Aspose.WrpNs_ThreeD.WrpNs_Formats.WrpNs_GLTF
                 // The fourth argument is a variant that is converted to a list before the
                 // constructor runs. A conversion failure therefore surfaces here as an exception,
                 // and no object is created.
-                return GenericMarshaler.FromNotNullInstance((System.Object)new global::Aspose.ThreeD.Formats.GLTF.StructuralMetadata.ClassType(GenericMarshaler.ToString(arg_0), GenericMarshaler.ToString(arg_1), GenericMarshaler.ToString(arg_2), (System.Collections.IEnumerable)SiApiList_64CB2992.ToProtoList(arg_3, PyExceptionOrigin.PyInterrupt)));
+                return GenericMarshaler.FromNotNullInstance((System.Object)new global::Aspose.ThreeD.Formats.GLTF.StructuralMetadata.ClassType(GenericMarshaler.ToString(arg_0), GenericMarshaler.ToString(arg_1), GenericMarshaler.ToString(arg_2), (System.Collections.IEnumerable)SiApiList_3F98BF94.ToProtoList(arg_3, PyExceptionOrigin.PyInterrupt)));
             }
             catch(WPI::PyInterruptContextException)
             {

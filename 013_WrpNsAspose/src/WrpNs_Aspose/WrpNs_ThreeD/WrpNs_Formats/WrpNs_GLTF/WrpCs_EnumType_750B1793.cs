@@ -18,7 +18,7 @@ namespace WrpNs_Aspose.WrpNs_ThreeD.WrpNs_Formats.WrpNs_GLTF
             {
                 // The second argument is converted from a variant to a list before construction.
                 // An invalid list reports an exception and returns a zero pointer.
-                return GenericMarshaler.FromNotNullInstance((System.Object)new global::Aspose.ThreeD.Formats.GLTF.StructuralMetadata.EnumType(GenericMarshaler.ToString(arg_0), (System.Collections.IEnumerable)SiApiList_4370E8A4.ToProtoList(arg_1, PyExceptionOrigin.PyInterrupt)));
+                return GenericMarshaler.FromNotNullInstance((System.Object)new global::Aspose.ThreeD.Formats.GLTF.StructuralMetadata.EnumType(GenericMarshaler.ToString(arg_0), (System.Collections.IEnumerable)SiApiList_289FE3BD.ToProtoList(arg_1, PyExceptionOrigin.PyInterrupt)));
             }
             catch(WPI::PyInterruptContextException)
             {

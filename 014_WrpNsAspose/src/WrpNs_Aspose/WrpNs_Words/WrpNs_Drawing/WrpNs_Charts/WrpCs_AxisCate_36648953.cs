@@ -1,12 +1,9 @@
 using System;
 using Aspose.WrpGen.Interop;
-using wrp_gens_limits = Aspose.WrpGen.Limits;
 
-using SkiaSharp;
 using Enum = System.Enum;
 using TimeSpan = System.TimeSpan;
 
-using C = Aspose.WrpGen.Interop.CompletionMarshaler;
 
 namespace WrpNs_Aspose.WrpNs_Words.WrpNs_Drawing.WrpNs_Charts
 {

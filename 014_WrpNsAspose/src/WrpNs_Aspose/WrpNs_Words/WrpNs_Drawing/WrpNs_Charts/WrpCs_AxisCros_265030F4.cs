@@ -1,9 +1,8 @@
 using System;
+using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
 using Ap = Aspose.WrpGen.Interop;
 using Bd = Aspose.Words.Drawing.Charts;
-using BdNs__layout;
-using BdNs__reflection;
 using WrpNs_Aspose.WrpNs_Words.WrpNs_Drawing.WrpNs_Charts;
 
 namespace WrpNs_Aspose.WrpNs_Words.WrpNs_Drawing.WrpNs_Charts

@@ -1,7 +1,6 @@
 using System;
 using Aspose.WrpGen;
 using Aspose.WrpGen.Interop;
-using Aspose.WrpGen.Reflection;
 
 
 namespace WrpNs_Aspose.WrpNs_Words.WrpNs_Drawing.WrpNs_Charts

@@ -2,7 +2,6 @@ using System;
 using System.Runtime.InteropServices;
 using Aspose.WrpGen;
 using Aspose.WrpGen.Interop;
-using Aspose.WrpGen.Reflection;
 
 
 namespace WrpNs_Aspose.WrpNs_Words.WrpNs_Drawing.WrpNs_Charts

@@ -2,7 +2,6 @@ using System;
 using System.Runtime.CompilerServices;
 using Aspose.WrpGen.Interop;
 using System.Security.Cryptography.X509Certificates;
-using InteropHelpers = Aspose.WrpGen.Interop.Framework.InteropHelpers;
 
 namespace WrpNs_Aspose.WrpNs_Words.WrpNs_Drawing.WrpNs_Charts {
 	/// <summary>

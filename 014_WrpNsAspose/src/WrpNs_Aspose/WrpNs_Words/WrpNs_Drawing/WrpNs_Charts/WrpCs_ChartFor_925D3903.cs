@@ -1,11 +1,9 @@
 #nullable disable
 using System;
 using System.Runtime.CompilerServices;
-using Microsoft.Extensions.DependencyInjection;
 using System.Security.Cryptography.X509Certificates;
 using Aspose.Words;
 using Aspose.Words.Vba;
-using SkiaSharp;
 using Aspose.WrpGen.Interop;
 using System.Text.Encodings.Web;
 using Aspose.Words.WrpNs_Exceptions;

@@ -1,13 +1,10 @@
 using System;
 using System.Runtime.InteropServices;
 using Aspose.WrpGen.Interop;
-using wrp_gens_limits = Aspose.WrpGen.Limits;
 
-using SkiaSharp;
 using Enum = System.Enum;
 using TimeSpan = System.TimeSpan;
 
-using C = Aspose.WrpGen.Interop.CompletionMarshaler;
 
 namespace WrpNs_Aspose.WrpNs_Words.WrpNs_Drawing.WrpNs_Charts
 {
@@ -102,7 +99,7 @@ namespace WrpNs_Aspose.WrpNs_Words.WrpNs_Drawing.WrpNs_Charts
   /// <summary>
   /// <see cref="Aspose.Words.Drawing.Charts.IChartDataPoint" />
   /// </summary>
-  internal class RwpCs_IChartDa_6471F370 : Aspose.PyGC.PyObjectHolder, Aspose.Words.Drawing.Charts.IChartDataPoint
+  internal class RwpCs_IChartDa_6471F370 : Aspose.WrpGen.Interop.PyObjectHolder, Aspose.Words.Drawing.Charts.IChartDataPoint
   {
     /// <summary>
     /// <see cref="Aspose.Words.Drawing.Charts.IChartDataPoint.Explosion" />

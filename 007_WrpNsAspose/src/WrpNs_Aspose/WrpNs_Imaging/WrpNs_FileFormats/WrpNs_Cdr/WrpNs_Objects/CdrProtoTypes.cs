@@ -36,7 +36,7 @@ namespace WrpNs_Aspose.WrpNs_Imaging.WrpNs_FileFormats.WrpNs_Cdr.WrpNs_Objects
             }
             catch (System.Exception rex)
             {
-                _ = ExchangeHost.ReportException(rex);
+                ExchangeHost.ReportException(rex);
                 return 0;
             }
         }
@@ -82,7 +82,7 @@ namespace WrpNs_Aspose.WrpNs_Imaging.WrpNs_FileFormats.WrpNs_Cdr.WrpNs_Objects
             }
             catch (System.Exception rex)
             {
-                _ = ExchangeHost.ReportException(rex);
+                ExchangeHost.ReportException(rex);
                 return -1;
             }
         }
@@ -112,7 +112,7 @@ namespace WrpNs_Aspose.WrpNs_Imaging.WrpNs_FileFormats.WrpNs_Cdr.WrpNs_Objects
             }
             catch (System.Exception rex)
             {
-                _ = ExchangeHost.ReportException(rex);
+                ExchangeHost.ReportException(rex);
                 return -1;
             }
         }
@@ -147,7 +147,7 @@ namespace WrpNs_Aspose.WrpNs_Imaging.WrpNs_FileFormats.WrpNs_Cdr.WrpNs_Objects
             }
             catch (System.Exception rex)
             {
-                _ = ExchangeHost.ReportException(rex);
+                ExchangeHost.ReportException(rex);
                 return 0;
             }
         }
@@ -168,7 +168,7 @@ namespace WrpNs_Aspose.WrpNs_Imaging.WrpNs_FileFormats.WrpNs_Cdr.WrpNs_Objects
             }
             catch (System.Exception rex)
             {
-                _ = ExchangeHost.ReportException(rex);
+                ExchangeHost.ReportException(rex);
                 return 0;
             }
         }
@@ -201,7 +201,7 @@ namespace WrpNs_Aspose.WrpNs_Imaging.WrpNs_FileFormats.WrpNs_Cdr.WrpNs_Objects
             }
             catch (System.Exception rex)
             {
-                _ = ExchangeHost.ReportException(rex);
+                ExchangeHost.ReportException(rex);
                 return 0;
             }
         }
@@ -231,7 +231,7 @@ namespace WrpNs_Aspose.WrpNs_Imaging.WrpNs_FileFormats.WrpNs_Cdr.WrpNs_Objects
             }
             catch (System.Exception rex)
             {
-                _ = ExchangeHost.ReportException(rex);
+                ExchangeHost.ReportException(rex);
                 return 0;
             }
         }
@@ -257,7 +257,7 @@ namespace WrpNs_Aspose.WrpNs_Imaging.WrpNs_FileFormats.WrpNs_Cdr.WrpNs_Objects
             }
             catch (System.Exception rex)
             {
-                _ = ExchangeHost.ReportException(rex);
+                ExchangeHost.ReportException(rex);
                 return 0;
             }
         }
@@ -287,7 +287,7 @@ namespace WrpNs_Aspose.WrpNs_Imaging.WrpNs_FileFormats.WrpNs_Cdr.WrpNs_Objects
             }
             catch (System.Exception rex)
             {
-                _ = ExchangeHost.ReportException(rex);
+                ExchangeHost.ReportException(rex);
             }
         }
         /// <summary>
@@ -312,7 +312,7 @@ namespace WrpNs_Aspose.WrpNs_Imaging.WrpNs_FileFormats.WrpNs_Cdr.WrpNs_Objects
             }
             catch (System.Exception rex)
             {
-                _ = ExchangeHost.ReportException(rex);
+                ExchangeHost.ReportException(rex);
                 return 0;
             }
         }
@@ -334,7 +334,7 @@ namespace WrpNs_Aspose.WrpNs_Imaging.WrpNs_FileFormats.WrpNs_Cdr.WrpNs_Objects
             }
             catch (System.Exception rex)
             {
-                _ = ExchangeHost.ReportException(rex);
+                ExchangeHost.ReportException(rex);
             }
         }
         /// <summary>
@@ -359,7 +359,7 @@ namespace WrpNs_Aspose.WrpNs_Imaging.WrpNs_FileFormats.WrpNs_Cdr.WrpNs_Objects
             }
             catch (System.Exception rex)
             {
-                _ = ExchangeHost.ReportException(rex);
+                ExchangeHost.ReportException(rex);
                 return 0.0;
             }
         }
@@ -381,7 +381,7 @@ namespace WrpNs_Aspose.WrpNs_Imaging.WrpNs_FileFormats.WrpNs_Cdr.WrpNs_Objects
             }
             catch (System.Exception rex)
             {
-                _ = ExchangeHost.ReportException(rex);
+                ExchangeHost.ReportException(rex);
             }
         }
         public static int get_FontWeight
@@ -402,7 +402,7 @@ namespace WrpNs_Aspose.WrpNs_Imaging.WrpNs_FileFormats.WrpNs_Cdr.WrpNs_Objects
             }
             catch (System.Exception rex)
             {
-                _ = ExchangeHost.ReportException(rex);
+                ExchangeHost.ReportException(rex);
                 return 0;
             }
         }
@@ -424,7 +424,7 @@ namespace WrpNs_Aspose.WrpNs_Imaging.WrpNs_FileFormats.WrpNs_Cdr.WrpNs_Objects
             }
             catch (System.Exception rex)
             {
-                _ = ExchangeHost.ReportException(rex);
+                ExchangeHost.ReportException(rex);
             }
         }
         /// <summary>
@@ -451,7 +451,7 @@ namespace WrpNs_Aspose.WrpNs_Imaging.WrpNs_FileFormats.WrpNs_Cdr.WrpNs_Objects
             }
             catch (System.Exception rex)
             {
-                _ = ExchangeHost.ReportException(rex);
+                ExchangeHost.ReportException(rex);
                 return 0;
             }
         }
@@ -478,7 +478,7 @@ namespace WrpNs_Aspose.WrpNs_Imaging.WrpNs_FileFormats.WrpNs_Cdr.WrpNs_Objects
             }
             catch (System.Exception rex)
             {
-                _ = ExchangeHost.ReportException(rex);
+                ExchangeHost.ReportException(rex);
             }
         }
         public static nint get_OutLine
@@ -501,7 +501,7 @@ namespace WrpNs_Aspose.WrpNs_Imaging.WrpNs_FileFormats.WrpNs_Cdr.WrpNs_Objects
             }
             catch (System.Exception rex)
             {
-                _ = ExchangeHost.ReportException(rex);
+                ExchangeHost.ReportException(rex);
                 return 0;
             }
         }
@@ -528,7 +528,7 @@ namespace WrpNs_Aspose.WrpNs_Imaging.WrpNs_FileFormats.WrpNs_Cdr.WrpNs_Objects
             }
             catch (System.Exception rex)
             {
-                _ = ExchangeHost.ReportException(rex);
+                ExchangeHost.ReportException(rex);
             }
         }
         /// <summary>
@@ -552,7 +552,7 @@ namespace WrpNs_Aspose.WrpNs_Imaging.WrpNs_FileFormats.WrpNs_Cdr.WrpNs_Objects
             }
             catch (System.Exception rex)
             {
-                _ = ExchangeHost.ReportException(rex);
+                ExchangeHost.ReportException(rex);
                 return 0;
             }
         }
@@ -574,7 +574,7 @@ namespace WrpNs_Aspose.WrpNs_Imaging.WrpNs_FileFormats.WrpNs_Cdr.WrpNs_Objects
             }
             catch (System.Exception rex)
             {
-                _ = ExchangeHost.ReportException(rex);
+                ExchangeHost.ReportException(rex);
             }
         }
         public static double get_RightIndent
@@ -595,7 +595,7 @@ namespace WrpNs_Aspose.WrpNs_Imaging.WrpNs_FileFormats.WrpNs_Cdr.WrpNs_Objects
             }
             catch (System.Exception rex)
             {
-                _ = ExchangeHost.ReportException(rex);
+                ExchangeHost.ReportException(rex);
                 return 0.0;
             }
         }
@@ -617,7 +617,7 @@ namespace WrpNs_Aspose.WrpNs_Imaging.WrpNs_FileFormats.WrpNs_Cdr.WrpNs_Objects
             }
             catch (System.Exception rex)
             {
-                _ = ExchangeHost.ReportException(rex);
+                ExchangeHost.ReportException(rex);
             }
         }
         public static double get_FirstIndent
@@ -638,7 +638,7 @@ namespace WrpNs_Aspose.WrpNs_Imaging.WrpNs_FileFormats.WrpNs_Cdr.WrpNs_Objects
             }
             catch (System.Exception rex)
             {
-                _ = ExchangeHost.ReportException(rex);
+                ExchangeHost.ReportException(rex);
                 return 0.0;
             }
         }
@@ -660,7 +660,7 @@ namespace WrpNs_Aspose.WrpNs_Imaging.WrpNs_FileFormats.WrpNs_Cdr.WrpNs_Objects
             }
             catch (System.Exception rex)
             {
-                _ = ExchangeHost.ReportException(rex);
+                ExchangeHost.ReportException(rex);
             }
         }
         public static double get_LeftIndent
@@ -681,7 +681,7 @@ namespace WrpNs_Aspose.WrpNs_Imaging.WrpNs_FileFormats.WrpNs_Cdr.WrpNs_Objects
             }
             catch (System.Exception rex)
             {
-                _ = ExchangeHost.ReportException(rex);
+                ExchangeHost.ReportException(rex);
                 return 0.0;
             }
         }
@@ -703,7 +703,7 @@ namespace WrpNs_Aspose.WrpNs_Imaging.WrpNs_FileFormats.WrpNs_Cdr.WrpNs_Objects
             }
             catch (System.Exception rex)
             {
-                _ = ExchangeHost.ReportException(rex);
+                ExchangeHost.ReportException(rex);
             }
         }
         /// <summary>
@@ -728,7 +728,7 @@ namespace WrpNs_Aspose.WrpNs_Imaging.WrpNs_FileFormats.WrpNs_Cdr.WrpNs_Objects
             }
             catch (System.Exception rex)
             {
-                _ = ExchangeHost.ReportException(rex);
+                ExchangeHost.ReportException(rex);
                 return 0;
             }
         }
@@ -750,7 +750,7 @@ namespace WrpNs_Aspose.WrpNs_Imaging.WrpNs_FileFormats.WrpNs_Cdr.WrpNs_Objects
             }
             catch (System.Exception rex)
             {
-                _ = ExchangeHost.ReportException(rex);
+                ExchangeHost.ReportException(rex);
             }
         }
         /// <summary>
@@ -786,7 +786,7 @@ namespace WrpNs_Aspose.WrpNs_Imaging.WrpNs_FileFormats.WrpNs_Cdr.WrpNs_Objects
             }
             catch (System.Exception rex)
             {
-                _ = ExchangeHost.ReportException(rex);
+                ExchangeHost.ReportException(rex);
                 return -1;
             }
         }
@@ -811,7 +811,7 @@ namespace WrpNs_Aspose.WrpNs_Imaging.WrpNs_FileFormats.WrpNs_Cdr.WrpNs_Objects
             }
             catch (System.Exception rex)
             {
-                _ = ExchangeHost.ReportException(rex);
+                ExchangeHost.ReportException(rex);
                 return -1;
             }
         }
@@ -843,7 +843,7 @@ namespace WrpNs_Aspose.WrpNs_Imaging.WrpNs_FileFormats.WrpNs_Cdr.WrpNs_Objects
             }
             catch (System.Exception rex)
             {
-                _ = ExchangeHost.ReportException(rex);
+                ExchangeHost.ReportException(rex);
                 return 0;
             }
         }
@@ -860,7 +860,7 @@ namespace WrpNs_Aspose.WrpNs_Imaging.WrpNs_FileFormats.WrpNs_Cdr.WrpNs_Objects
             }
             catch (System.Exception rex)
             {
-                _ = ExchangeHost.ReportException(rex);
+                ExchangeHost.ReportException(rex);
                 return 0;
             }
         }
@@ -893,7 +893,7 @@ namespace WrpNs_Aspose.WrpNs_Imaging.WrpNs_FileFormats.WrpNs_Cdr.WrpNs_Objects
             }
             catch (System.Exception rex)
             {
-                _ = ExchangeHost.ReportException(rex);
+                ExchangeHost.ReportException(rex);
                 return 0;
             }
         }
@@ -919,7 +919,7 @@ namespace WrpNs_Aspose.WrpNs_Imaging.WrpNs_FileFormats.WrpNs_Cdr.WrpNs_Objects
             }
             catch (System.Exception rex)
             {
-                _ = ExchangeHost.ReportException(rex);
+                ExchangeHost.ReportException(rex);
                 return 0;
             }
         }
@@ -943,7 +943,7 @@ namespace WrpNs_Aspose.WrpNs_Imaging.WrpNs_FileFormats.WrpNs_Cdr.WrpNs_Objects
             }
             catch (System.Exception rex)
             {
-                _ = ExchangeHost.ReportException(rex);
+                ExchangeHost.ReportException(rex);
             }
         }
         /// <summary>
@@ -970,7 +970,7 @@ namespace WrpNs_Aspose.WrpNs_Imaging.WrpNs_FileFormats.WrpNs_Cdr.WrpNs_Objects
             }
             catch (System.Exception rex)
             {
-                _ = ExchangeHost.ReportException(rex);
+                ExchangeHost.ReportException(rex);
                 return 0;
             }
         }
@@ -997,7 +997,7 @@ namespace WrpNs_Aspose.WrpNs_Imaging.WrpNs_FileFormats.WrpNs_Cdr.WrpNs_Objects
             }
             catch (System.Exception rex)
             {
-                _ = ExchangeHost.ReportException(rex);
+                ExchangeHost.ReportException(rex);
             }
         }
         /// <summary>
@@ -1023,7 +1023,7 @@ namespace WrpNs_Aspose.WrpNs_Imaging.WrpNs_FileFormats.WrpNs_Cdr.WrpNs_Objects
             }
             catch (System.Exception rex)
             {
-                _ = ExchangeHost.ReportException(rex);
+                ExchangeHost.ReportException(rex);
                 return 0;
             }
         }
@@ -1051,7 +1051,7 @@ namespace WrpNs_Aspose.WrpNs_Imaging.WrpNs_FileFormats.WrpNs_Cdr.WrpNs_Objects
             }
             catch (System.Exception rex)
             {
-                _ = ExchangeHost.ReportException(rex);
+                ExchangeHost.ReportException(rex);
             }
         }
         /// <summary>
@@ -1076,7 +1076,7 @@ namespace WrpNs_Aspose.WrpNs_Imaging.WrpNs_FileFormats.WrpNs_Cdr.WrpNs_Objects
             }
             catch (System.Exception rex)
             {
-                _ = ExchangeHost.ReportException(rex);
+                ExchangeHost.ReportException(rex);
                 return 0;
             }
         }
@@ -1098,7 +1098,7 @@ namespace WrpNs_Aspose.WrpNs_Imaging.WrpNs_FileFormats.WrpNs_Cdr.WrpNs_Objects
             }
             catch (System.Exception rex)
             {
-                _ = ExchangeHost.ReportException(rex);
+                ExchangeHost.ReportException(rex);
             }
         }
         /// <summary>
@@ -1134,7 +1134,7 @@ namespace WrpNs_Aspose.WrpNs_Imaging.WrpNs_FileFormats.WrpNs_Cdr.WrpNs_Objects
             }
             catch (System.Exception rex)
             {
-                _ = ExchangeHost.ReportException(rex);
+                ExchangeHost.ReportException(rex);
                 return -1;
             }
         }
@@ -1159,7 +1159,7 @@ namespace WrpNs_Aspose.WrpNs_Imaging.WrpNs_FileFormats.WrpNs_Cdr.WrpNs_Objects
             }
             catch (System.Exception rex)
             {
-                _ = ExchangeHost.ReportException(rex);
+                ExchangeHost.ReportException(rex);
                 return -1;
             }
         }
@@ -1192,7 +1192,7 @@ namespace WrpNs_Aspose.WrpNs_Imaging.WrpNs_FileFormats.WrpNs_Cdr.WrpNs_Objects
             }
             catch (System.Exception rex)
             {
-                _ = ExchangeHost.ReportException(rex);
+                ExchangeHost.ReportException(rex);
                 return 0;
             }
         }
@@ -1212,7 +1212,7 @@ namespace WrpNs_Aspose.WrpNs_Imaging.WrpNs_FileFormats.WrpNs_Cdr.WrpNs_Objects
             }
             catch (System.Exception rex)
             {
-                _ = ExchangeHost.ReportException(rex);
+                ExchangeHost.ReportException(rex);
                 return 0;
             }
         }

@@ -105,7 +105,7 @@ namespace WrpNs_Aspose.WrpNs_Imaging.WrpNs_FileFormats.WrpNs_Cdr.WrpNs_Objects
                 // PointD is a struct, so the getter wraps it in SiApiStruct to hand the host an
                 // object handle. Changes made through that handle are not shown here to reach the
                 // transform; write the value back with set_Position.
-                return Aspose.WrpGen.Interop.GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.SiApiStruct<Aspose.Imaging.FileFormats.Cdr.Types.PointD>(((Aspose.Imaging.FileFormats.Cdr.Objects.CdrPolygonTransform)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(self)).Position));
+                return Aspose.WrpGen.Interop.GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.Imaging.FileFormats.Cdr.Types.PointD>(((Aspose.Imaging.FileFormats.Cdr.Objects.CdrPolygonTransform)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(self)).Position));
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException)
             {

@@ -380,10 +380,10 @@ namespace WrpNs_Aspose.WrpNs_Imaging.WrpNs_FileFormats.WrpNs_Cdr.WrpNs_Objects
                 S_Objects::CdrArtisticText __self = GenericMarshaler<S_Objects::CdrArtisticText>.ToObjInstance(self);
                 // Origin is wrapped in SiApiStruct before marshalling, so the host receives a
                 // wrapper object rather than the raw PointD.
-                global::Aspose.PyGC.SiApiStruct<S_Types::PointD> result = /*.not_nerual.*/ new Aspose.PyGC.SiApiStruct<S_Types::PointD>(__self.Origin);
+                global::Aspose.PyGC.WrpValueTypes.SiApiStruct<S_Types::PointD> result = /*.not_nerual.*/ new Aspose.PyGC.WrpValueTypes.SiApiStruct<S_Types::PointD>(__self.Origin);
                 // The wrapper is freshly created here and never null, which is why
                 // FromNotNullInstance applies.
-                return GenericMarshaler<global::Aspose.PyGC.SiApiStruct<S_Types::PointD>>.FromNotNullInstance(result);
+                return GenericMarshaler<global::Aspose.PyGC.WrpValueTypes.SiApiStruct<S_Types::PointD>>.FromNotNullInstance(result);
             }
             catch (PyInterruptContextException)
             {
@@ -409,7 +409,7 @@ namespace WrpNs_Aspose.WrpNs_Imaging.WrpNs_FileFormats.WrpNs_Cdr.WrpNs_Objects
                 // The setter unpacks the PointD out of the host's SiApiStruct argument with
                 // ToStcInstance. It is the counterpart of the wrapping done in get_Origin.
                 S_Objects::CdrArtisticText __self = GenericMarshaler<S_Objects::CdrArtisticText>.ToObjInstance(self);
-                /*.not_nerual.*/__self.Origin = GenericMarshaler<global::Aspose.PyGC.SiApiStruct<S_Types::PointD>>.ToStcInstance<S_Types::PointD>(iarg_0);
+                /*.not_nerual.*/__self.Origin = GenericMarshaler<global::Aspose.PyGC.WrpValueTypes.SiApiStruct<S_Types::PointD>>.ToStcInstance<S_Types::PointD>(iarg_0);
             }
             catch (PyInterruptContextException)
             {

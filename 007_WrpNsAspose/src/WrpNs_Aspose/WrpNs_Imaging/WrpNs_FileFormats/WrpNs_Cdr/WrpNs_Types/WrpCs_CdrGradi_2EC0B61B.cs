@@ -256,7 +256,7 @@ namespace WrpNs_Aspose.WrpNs_Imaging.WrpNs_FileFormats.WrpNs_Cdr.WrpNs_Types
         {
             try
             {
-                ((CdrGradient)GenericMarshaler.ToObjInstance(self)).Stops = SiApiList_EAF0A581.ToProtoList<CdrGradientStop>(iarg_0, PyExceptionOrigin.PyInterrupt);
+                ((CdrGradient)GenericMarshaler.ToObjInstance(self)).Stops = SiApiList_EAF0A581.ToProtoList(iarg_0, PyExceptionOrigin.PyInterrupt);
             }
             catch(PyInterruptContextException){}
             catch(Exception ex)

@@ -29,7 +29,7 @@ namespace WrpNs_Aspose.WrpNs_Imaging.WrpNs_FileFormats.WrpNs_Cmx.WrpNs_ObjectMod
             // knows; any other exception is reported and yields 0.
             try
             {
-                return Aspose.WrpGen.Interop.GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.SiApiStruct<Aspose.Imaging.RectangleF>(((Aspose.Imaging.FileFormats.Cmx.ObjectModel.CmxPage)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(self)).BoundBox));
+                return Aspose.WrpGen.Interop.GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.Imaging.RectangleF>(((Aspose.Imaging.FileFormats.Cmx.ObjectModel.CmxPage)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(self)).BoundBox));
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException) { return 0; }
             catch (System.Exception exc) { Aspose.WrpGen.Interop.ExchangeHost.ReportException(exc); return 0; }

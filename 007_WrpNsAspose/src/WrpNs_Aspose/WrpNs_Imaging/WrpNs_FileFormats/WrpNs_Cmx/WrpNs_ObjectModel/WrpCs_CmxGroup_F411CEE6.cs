@@ -28,7 +28,7 @@ namespace WrpNs_Aspose.WrpNs_Imaging.WrpNs_FileFormats.WrpNs_Cmx.WrpNs_ObjectMod
                 var l_V = l_self.BoundBox;
                 // The struct is boxed in a SiApiStruct so the host can hold it as an object
                 // handle.
-                return GenericMarshaler.FromNotNullInstance(new global::Aspose.PyGC.SiApiStruct<global::Aspose.Imaging.RectangleF>(l_V));
+                return GenericMarshaler.FromNotNullInstance(new global::Aspose.PyGC.WrpValueTypes.SiApiStruct<global::Aspose.Imaging.RectangleF>(l_V));
             }
             catch (global::Aspose.WrpGen.Interop.PyInterruptContextException) { return (nint)0; }
             catch (Exception ex_ex) { ExchangeHost.ReportException(ex_ex); return (nint)0; }

@@ -985,7 +985,7 @@ namespace WrpNs_Aspose.WrpNs_Imaging.WrpNs_FileFormats.WrpNs_Gif.WrpNs_Blocks
                 // The Color struct is boxed into a SiApiStruct so that it can cross the boundary
                 // as a handle. The host receives a copy, so changing it does not change the
                 // frame's TransparentColor until set_TransparentColor is called.
-                return Aspose.WrpGen.Interop.GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.SiApiStruct<Aspose.Imaging.Color>(((Aspose.Imaging.FileFormats.Gif.Blocks.GifFrameBlock)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(self)).TransparentColor));
+                return Aspose.WrpGen.Interop.GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.Imaging.Color>(((Aspose.Imaging.FileFormats.Gif.Blocks.GifFrameBlock)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(self)).TransparentColor));
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException)
             {
@@ -1022,7 +1022,7 @@ namespace WrpNs_Aspose.WrpNs_Imaging.WrpNs_FileFormats.WrpNs_Gif.WrpNs_Blocks
             {
                 // This is a boxed copy, as with TransparentColor. Changes on the host side need
                 // set_BackgroundColor to take effect.
-                return Aspose.WrpGen.Interop.GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.SiApiStruct<Aspose.Imaging.Color>(((Aspose.Imaging.FileFormats.Gif.Blocks.GifFrameBlock)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(self)).BackgroundColor));
+                return Aspose.WrpGen.Interop.GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.Imaging.Color>(((Aspose.Imaging.FileFormats.Gif.Blocks.GifFrameBlock)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(self)).BackgroundColor));
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException)
             {

@@ -158,7 +158,7 @@ namespace WrpNs_Aspose.WrpNs_Imaging.WrpNs_FileFormats.WrpNs_Tiff.WrpNs_Instance
 			{
 				// Hands over a factory delegate, not an instance. Each call of it builds a new
 				// RwpCs_ITiffTag_2F210684.
-				return GenericMarshaler.FromObjInstance(new System.Func<object>(() => { return new WrpCs_ITiffTag_2F210684.RwpCs_ITiffTag_2F210684(); }));
+				return GenericMarshaler.FromObjInstance(new System.Func<object>(() => { return new RwpCs_ITiffTag_2F210684(); }));
 
 			}
 			catch (PyInterruptContextException)

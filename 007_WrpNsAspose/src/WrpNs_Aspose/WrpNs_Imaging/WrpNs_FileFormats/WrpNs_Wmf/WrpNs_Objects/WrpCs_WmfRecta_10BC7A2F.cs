@@ -31,7 +31,7 @@ public static class WrpCs_WmfRecta_10BC7A2F
             var selfObj = (Aspose.Imaging.FileFormats.Wmf.Objects.WmfRectangle)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(self);
             // The struct is wrapped before marshaling, so the caller gets a snapshot; changing it
             // does not change the record until the setter is called.
-            var toRet = new Aspose.PyGC.SiApiStruct<Aspose.Imaging.Rectangle>(selfObj.Rectangle);
+            var toRet = new Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.Imaging.Rectangle>(selfObj.Rectangle);
             var toRetProto = Aspose.WrpGen.Interop.GenericMarshaler.FromNotNullInstance(toRet);
             return toRetProto;
         }

@@ -274,7 +274,7 @@ namespace WrpNs_Aspose.WrpNs_Imaging.WrpNs_FileFormats.WrpNs_Wmf.WrpNs_Objects
             {
                 // Rectangle is a struct, so it is boxed in SiApiStruct to give the host a handle;
                 // changing the returned value does not write back into the region.
-                var result = new Aspose.PyGC.SiApiStruct<Aspose.Imaging.Rectangle>(((WmfRegion) GenericMarshaler.ToObjInstance(self)).BoundingRectangle);
+                var result = new Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.Imaging.Rectangle>(((WmfRegion) GenericMarshaler.ToObjInstance(self)).BoundingRectangle);
                 return GenericMarshaler.FromNotNullInstance(result);
             }
             catch (PyInterruptContextException)

@@ -30,7 +30,7 @@ namespace WrpNs_Aspose.WrpNs_Imaging.WrpNs_FileFormats.WrpNs_Wmf.WrpNs_Objects {
         public static unsafe void set_Parameters(System.IntPtr arg_self, VariantArg* arg_0) {
             // The host value is converted to a byte array before the assignment. If that
             // conversion throws, Parameters keeps its old value.
-            try { ((WmfSetRelabs)GenericMarshaler.ToObjInstance(arg_self)).@Parameters = (System.Byte[])SiApiArray_A2718E40.ToProtoArray(arg_0, PyExceptionOrigin.PyInterrupt); }
+            try { ((WmfSetRelabs)GenericMarshaler.ToObjInstance(arg_self)).@Parameters = SiApiArray_A2718E40.ToProtoArray(arg_0, PyExceptionOrigin.PyInterrupt); }
             catch(PyInterruptContextException) {}
             catch (Exception ex) { ExchangeHost.ReportException(ex); }
         }

@@ -60,7 +60,7 @@ namespace WrpNs_Aspose.WrpNs_Imaging.WrpNs_FileFormats.WrpNs_Wmf.WrpNs_Objects
         {
             try
             {
-                ((Aspose.Imaging.FileFormats.Wmf.Objects.WmfSetRelabs)GenericMarshaler.ToObjInstance(self)).Parameters = (byte[])Aspose.WrpGen.Generic.SiApiArray_FAEE3A42.ToProtoArray(iarg_0, PyExceptionOrigin.PyInterrupt);
+                ((Aspose.Imaging.FileFormats.Wmf.Objects.WmfSetRelabs)GenericMarshaler.ToObjInstance(self)).Parameters = Aspose.WrpGen.Generic.SiApiArray_FAEE3A42.ToProtoArray(iarg_0, PyExceptionOrigin.PyInterrupt);
             }
             catch (PyInterruptContextException)
             {

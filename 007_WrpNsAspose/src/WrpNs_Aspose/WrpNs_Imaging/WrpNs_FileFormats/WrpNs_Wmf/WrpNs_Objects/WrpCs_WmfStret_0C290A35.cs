@@ -137,7 +137,7 @@ namespace WrpNs_Aspose.WrpNs_Imaging.WrpNs_FileFormats.WrpNs_Wmf.WrpNs_Objects
       try
       {
         // FromNotNullInstance is correct here because the wrapper is always newly created.
-        return Aspose.WrpGen.Interop.GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.SiApiStruct<Aspose.Imaging.Point>(((Aspose.Imaging.FileFormats.Wmf.Objects.WmfStretchBlt)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(self)).SrcPosition));
+        return Aspose.WrpGen.Interop.GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.Imaging.Point>(((Aspose.Imaging.FileFormats.Wmf.Objects.WmfStretchBlt)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(self)).SrcPosition));
       }
       catch (Aspose.WrpGen.Interop.PyInterruptContextException)
       {
@@ -241,7 +241,7 @@ namespace WrpNs_Aspose.WrpNs_Imaging.WrpNs_FileFormats.WrpNs_Wmf.WrpNs_Objects
     {
       try
       {
-        return Aspose.WrpGen.Interop.GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.SiApiStruct<Aspose.Imaging.Point>(((Aspose.Imaging.FileFormats.Wmf.Objects.WmfStretchBlt)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(self)).DstPosition));
+        return Aspose.WrpGen.Interop.GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.Imaging.Point>(((Aspose.Imaging.FileFormats.Wmf.Objects.WmfStretchBlt)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(self)).DstPosition));
       }
       catch (Aspose.WrpGen.Interop.PyInterruptContextException)
       {

@@ -285,7 +285,7 @@ namespace WrpNs_Aspose.WrpNs_PSD.WrpNs_FileFormats.WrpNs_Core.WrpNs_VectorPaths
 				// Type is read through the VectorPathRecord base, because the property is declared
 				// there.
 				Aspose.PSD.FileFormats.Core.VectorPaths.VectorPathRecord __as_self__ = (Aspose.PSD.FileFormats.Core.VectorPaths.BezierKnotRecord)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(self);
-				Aspose.PSD.FileFormats.Core.VectorPaths.VectorPathRecordType return_value_ = __as_self__.Type;
+				Aspose.PSD.FileFormats.Core.VectorPaths.VectorPathType return_value_ = __as_self__.Type;
 				// The enum goes out as a short by way of int. A member above short's range would
 				// wrap without any error.
 				return (short)(int)return_value_;

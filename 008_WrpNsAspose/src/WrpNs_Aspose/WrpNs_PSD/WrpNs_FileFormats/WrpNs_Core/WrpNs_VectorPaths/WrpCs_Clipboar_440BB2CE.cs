@@ -149,7 +149,7 @@ namespace WrpNs_Aspose.WrpNs_PSD.WrpNs_FileFormats.WrpNs_Core.WrpNs_VectorPaths
 			try
 			{
 				Aspose.PSD.FileFormats.Core.VectorPaths.VectorPathRecord __as_self__ = (Aspose.PSD.FileFormats.Core.VectorPaths.ClipboardRecord)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(self);
-				Aspose.PSD.FileFormats.Core.VectorPaths.VectorPathRecordType return_value_ = __as_self__.Type;
+				Aspose.PSD.FileFormats.Core.VectorPaths.VectorPathType return_value_ = __as_self__.Type;
 				return (short)(int)return_value_;
 			}
 			catch (Aspose.WrpGen.Interop.PyInterruptContextException)

@@ -113,7 +113,7 @@ namespace WrpNs_Aspose.WrpNs_PSD.WrpNs_Xmp.WrpNs_Schemas.WrpNs_DublinCore
         {
             try
             {
-                ((WrpCtl_DublinCorePackage)ToObjInstance(self)).SetSubject( SiApiArray_B3A70401.ToProtoArray<System.String>(iarg_0, PyExceptionOrigin.PyInterrupt));
+                ((WrpCtl_DublinCorePackage)ToObjInstance(self)).SetSubject( SiApiArray_B3A70401.ToProtoArray(iarg_0, PyExceptionOrigin.PyInterrupt));
             }
             catch (PyInterruptContextException)
             {
@@ -143,7 +143,7 @@ namespace WrpNs_Aspose.WrpNs_PSD.WrpNs_Xmp.WrpNs_Schemas.WrpNs_DublinCore
         {
             try
             {
-                ((WrpCtl_DublinCorePackage)ToObjInstance(self)).SetAuthor( SiApiArray_B3A70401.ToProtoArray<System.String>(iarg_0, PyExceptionOrigin.PyInterrupt));
+                ((WrpCtl_DublinCorePackage)ToObjInstance(self)).SetAuthor( SiApiArray_B3A70401.ToProtoArray(iarg_0, PyExceptionOrigin.PyInterrupt));
             }
             catch (PyInterruptContextException)
             {
@@ -173,7 +173,7 @@ namespace WrpNs_Aspose.WrpNs_PSD.WrpNs_Xmp.WrpNs_Schemas.WrpNs_DublinCore
         {
             try
             {
-                ((WrpCtl_DublinCorePackage)ToObjInstance(self)).SetPublisher( SiApiArray_B3A70401.ToProtoArray<System.String>(iarg_0, PyExceptionOrigin.PyInterrupt));
+                ((WrpCtl_DublinCorePackage)ToObjInstance(self)).SetPublisher( SiApiArray_B3A70401.ToProtoArray(iarg_0, PyExceptionOrigin.PyInterrupt));
             }
             catch (PyInterruptContextException)
             {

@@ -17,7 +17,7 @@ namespace WrpNs_Aspose.WrpNs_Imaging.WrpNs_FileFormats.WrpNs_Emf.WrpNs_Dtyp.WrpN
         {
             try
             {
-                return GenericMarshaler.FromNotNullInstance(new global::Aspose.PyGC.SiApiStruct<global::Aspose.Imaging.FileFormats.Emf.Dtyp.CommonDataStructures.GuidPacketRepresentation>(new global::Aspose.Imaging.FileFormats.Emf.Dtyp.CommonDataStructures.GuidPacketRepresentation(iarg_0, iarg_1, iarg_2, iarg_3)));
+                return GenericMarshaler.FromNotNullInstance(new global::Aspose.PyGC.WrpValueTypes.SiApiStruct<global::Aspose.Imaging.FileFormats.Emf.Dtyp.CommonDataStructures.GuidPacketRepresentation>(new global::Aspose.Imaging.FileFormats.Emf.Dtyp.CommonDataStructures.GuidPacketRepresentation(iarg_0, iarg_1, iarg_2, iarg_3)));
             }
             catch (PyInterruptContextException)
             {
@@ -36,7 +36,7 @@ namespace WrpNs_Aspose.WrpNs_Imaging.WrpNs_FileFormats.WrpNs_Emf.WrpNs_Dtyp.WrpN
         {
             try
             {
-                return GenericMarshaler.FromNotNullInstance(new global::Aspose.PyGC.SiApiStruct<global::Aspose.Imaging.FileFormats.Emf.Dtyp.CommonDataStructures.GuidPacketRepresentation>());
+                return GenericMarshaler.FromNotNullInstance(new global::Aspose.PyGC.WrpValueTypes.SiApiStruct<global::Aspose.Imaging.FileFormats.Emf.Dtyp.CommonDataStructures.GuidPacketRepresentation>());
             }
             catch (PyInterruptContextException)
             {
@@ -52,7 +52,7 @@ namespace WrpNs_Aspose.WrpNs_Imaging.WrpNs_FileFormats.WrpNs_Emf.WrpNs_Dtyp.WrpN
         {
             try
             {
-                return ((global::Aspose.PyGC.SiApiStruct<global::Aspose.Imaging.FileFormats.Emf.Dtyp.CommonDataStructures.GuidPacketRepresentation>)GenericMarshaler.ToObjInstance(self)).Value.Data1;
+                return ((global::Aspose.PyGC.WrpValueTypes.SiApiStruct<global::Aspose.Imaging.FileFormats.Emf.Dtyp.CommonDataStructures.GuidPacketRepresentation>)GenericMarshaler.ToObjInstance(self)).Value.Data1;
             }
             catch (PyInterruptContextException)
             {
@@ -72,7 +72,7 @@ namespace WrpNs_Aspose.WrpNs_Imaging.WrpNs_FileFormats.WrpNs_Emf.WrpNs_Dtyp.WrpN
         {
             try
             {
-                ((global::Aspose.PyGC.SiApiStruct<global::Aspose.Imaging.FileFormats.Emf.Dtyp.CommonDataStructures.GuidPacketRepresentation>)GenericMarshaler.ToObjInstance(self)).Value.Data1 = iarg_0;
+                ((global::Aspose.PyGC.WrpValueTypes.SiApiStruct<global::Aspose.Imaging.FileFormats.Emf.Dtyp.CommonDataStructures.GuidPacketRepresentation>)GenericMarshaler.ToObjInstance(self)).Value.Data1 = iarg_0;
             }
             catch (PyInterruptContextException)
             {
@@ -88,7 +88,7 @@ namespace WrpNs_Aspose.WrpNs_Imaging.WrpNs_FileFormats.WrpNs_Emf.WrpNs_Dtyp.WrpN
         {
             try
             {
-                return ((global::Aspose.PyGC.SiApiStruct<global::Aspose.Imaging.FileFormats.Emf.Dtyp.CommonDataStructures.GuidPacketRepresentation>)GenericMarshaler.ToObjInstance(self)).Value.Data2;
+                return ((global::Aspose.PyGC.WrpValueTypes.SiApiStruct<global::Aspose.Imaging.FileFormats.Emf.Dtyp.CommonDataStructures.GuidPacketRepresentation>)GenericMarshaler.ToObjInstance(self)).Value.Data2;
             }
             catch (PyInterruptContextException)
             {
@@ -104,7 +104,7 @@ namespace WrpNs_Aspose.WrpNs_Imaging.WrpNs_FileFormats.WrpNs_Emf.WrpNs_Dtyp.WrpN
         {
             try
             {
-                ((global::Aspose.PyGC.SiApiStruct<global::Aspose.Imaging.FileFormats.Emf.Dtyp.CommonDataStructures.GuidPacketRepresentation>)GenericMarshaler.ToObjInstance(self)).Value.Data2 = iarg_0;
+                ((global::Aspose.PyGC.WrpValueTypes.SiApiStruct<global::Aspose.Imaging.FileFormats.Emf.Dtyp.CommonDataStructures.GuidPacketRepresentation>)GenericMarshaler.ToObjInstance(self)).Value.Data2 = iarg_0;
             }
             catch (PyInterruptContextException)
             {
@@ -120,7 +120,7 @@ namespace WrpNs_Aspose.WrpNs_Imaging.WrpNs_FileFormats.WrpNs_Emf.WrpNs_Dtyp.WrpN
         {
             try
             {
-                return ((global::Aspose.PyGC.SiApiStruct<global::Aspose.Imaging.FileFormats.Emf.Dtyp.CommonDataStructures.GuidPacketRepresentation>)GenericMarshaler.ToObjInstance(self)).Value.Data3;
+                return ((global::Aspose.PyGC.WrpValueTypes.SiApiStruct<global::Aspose.Imaging.FileFormats.Emf.Dtyp.CommonDataStructures.GuidPacketRepresentation>)GenericMarshaler.ToObjInstance(self)).Value.Data3;
             }
             catch (PyInterruptContextException)
             {
@@ -136,7 +136,7 @@ namespace WrpNs_Aspose.WrpNs_Imaging.WrpNs_FileFormats.WrpNs_Emf.WrpNs_Dtyp.WrpN
         {
             try
             {
-                ((global::Aspose.PyGC.SiApiStruct<global::Aspose.Imaging.FileFormats.Emf.Dtyp.CommonDataStructures.GuidPacketRepresentation>)GenericMarshaler.ToObjInstance(self)).Value.Data3 = iarg_0;
+                ((global::Aspose.PyGC.WrpValueTypes.SiApiStruct<global::Aspose.Imaging.FileFormats.Emf.Dtyp.CommonDataStructures.GuidPacketRepresentation>)GenericMarshaler.ToObjInstance(self)).Value.Data3 = iarg_0;
             }
             catch (PyInterruptContextException)
             {
@@ -152,7 +152,7 @@ namespace WrpNs_Aspose.WrpNs_Imaging.WrpNs_FileFormats.WrpNs_Emf.WrpNs_Dtyp.WrpN
         {
             try
             {
-                return ((global::Aspose.PyGC.SiApiStruct<global::Aspose.Imaging.FileFormats.Emf.Dtyp.CommonDataStructures.GuidPacketRepresentation>)GenericMarshaler.ToObjInstance(self)).Value.Data4;
+                return ((global::Aspose.PyGC.WrpValueTypes.SiApiStruct<global::Aspose.Imaging.FileFormats.Emf.Dtyp.CommonDataStructures.GuidPacketRepresentation>)GenericMarshaler.ToObjInstance(self)).Value.Data4;
             }
             catch (PyInterruptContextException)
             {
@@ -168,7 +168,7 @@ namespace WrpNs_Aspose.WrpNs_Imaging.WrpNs_FileFormats.WrpNs_Emf.WrpNs_Dtyp.WrpN
         {
             try
             {
-                ((global::Aspose.PyGC.SiApiStruct<global::Aspose.Imaging.FileFormats.Emf.Dtyp.CommonDataStructures.GuidPacketRepresentation>)GenericMarshaler.ToObjInstance(self)).Value.Data4 = iarg_0;
+                ((global::Aspose.PyGC.WrpValueTypes.SiApiStruct<global::Aspose.Imaging.FileFormats.Emf.Dtyp.CommonDataStructures.GuidPacketRepresentation>)GenericMarshaler.ToObjInstance(self)).Value.Data4 = iarg_0;
             }
             catch (PyInterruptContextException)
             {
@@ -191,7 +191,7 @@ namespace WrpNs_Aspose.WrpNs_Imaging.WrpNs_FileFormats.WrpNs_Emf.WrpNs_Dtyp.WrpN
                 global::System.Object tmp0 = GenericMarshaler.ToDualGensInstance(iarg_0);
                 if (tmp0 is global::Aspose.Imaging.FileFormats.Emf.Dtyp.CommonDataStructures.GuidPacketRepresentation tmp1){
                     global::Aspose.Imaging.FileFormats.Emf.Dtyp.CommonDataStructures.GuidPacketRepresentation tmp2 = (global::Aspose.Imaging.FileFormats.Emf.Dtyp.CommonDataStructures.GuidPacketRepresentation)tmp1;
-                    *oarg_1 = GenericMarshaler.FromNotNullInstance(new global::Aspose.PyGC.SiApiStruct<global::Aspose.Imaging.FileFormats.Emf.Dtyp.CommonDataStructures.GuidPacketRepresentation>(tmp2));
+                    *oarg_1 = GenericMarshaler.FromNotNullInstance(new global::Aspose.PyGC.WrpValueTypes.SiApiStruct<global::Aspose.Imaging.FileFormats.Emf.Dtyp.CommonDataStructures.GuidPacketRepresentation>(tmp2));
                     return 1;
                 }
                 return 0;
@@ -218,7 +218,7 @@ namespace WrpNs_Aspose.WrpNs_Imaging.WrpNs_FileFormats.WrpNs_Emf.WrpNs_Dtyp.WrpN
                 global::System.Object tmp1 = GenericMarshaler.ToDualGensNotNullInstance(iarg_0);
                 if (tmp1 is global::Aspose.Imaging.FileFormats.Emf.Dtyp.CommonDataStructures.GuidPacketRepresentation tmp2){
                     tmp0 = (global::Aspose.Imaging.FileFormats.Emf.Dtyp.CommonDataStructures.GuidPacketRepresentation)tmp2;
-                    *oarg_1 = GenericMarshaler.FromNotNullInstance(new global::Aspose.PyGC.SiApiStruct<global::Aspose.Imaging.FileFormats.Emf.Dtyp.CommonDataStructures.GuidPacketRepresentation>(tmp0));
+                    *oarg_1 = GenericMarshaler.FromNotNullInstance(new global::Aspose.PyGC.WrpValueTypes.SiApiStruct<global::Aspose.Imaging.FileFormats.Emf.Dtyp.CommonDataStructures.GuidPacketRepresentation>(tmp0));
                     return 1;
                 }
                 return 0;
@@ -249,7 +249,7 @@ namespace WrpNs_Aspose.WrpNs_Imaging.WrpNs_FileFormats.WrpNs_Emf.WrpNs_Dtyp.WrpN
         {
             try
             {
-                *oarg_1 = GenericMarshaler.FromNotNullInstance(new global::Aspose.PyGC.SiApiStruct<global::Aspose.Imaging.FileFormats.Emf.Dtyp.CommonDataStructures.GuidPacketRepresentation>((global::Aspose.Imaging.FileFormats.Emf.Dtyp.CommonDataStructures.GuidPacketRepresentation)GenericMarshaler.ToObjInstance(iarg_0)));
+                *oarg_1 = GenericMarshaler.FromNotNullInstance(new global::Aspose.PyGC.WrpValueTypes.SiApiStruct<global::Aspose.Imaging.FileFormats.Emf.Dtyp.CommonDataStructures.GuidPacketRepresentation>((global::Aspose.Imaging.FileFormats.Emf.Dtyp.CommonDataStructures.GuidPacketRepresentation)GenericMarshaler.ToObjInstance(iarg_0)));
                 return 1;
             }
             catch (PyInterruptContextException)
@@ -289,7 +289,7 @@ namespace WrpNs_Aspose.WrpNs_Imaging.WrpNs_FileFormats.WrpNs_Emf.WrpNs_Dtyp.WrpN
                 // On any failure this returns IntPtr.Zero, which Python treats as an error.
                 return GenericMarshaler.FromObjInstance(new global::System.Func<global::Aspose.Imaging.FileFormats.Emf.Dtyp.CommonDataStructures.GuidPacketRepresentation, global::System.Object>(delegate(global::Aspose.Imaging.FileFormats.Emf.Dtyp.CommonDataStructures.GuidPacketRepresentation x)
                 {
-                    return new global::Aspose.PyGC.SiApiStruct<global::Aspose.Imaging.FileFormats.Emf.Dtyp.CommonDataStructures.GuidPacketRepresentation>(x);
+                    return new global::Aspose.PyGC.WrpValueTypes.SiApiStruct<global::Aspose.Imaging.FileFormats.Emf.Dtyp.CommonDataStructures.GuidPacketRepresentation>(x);
                 }
                 ));
             }
@@ -313,7 +313,7 @@ namespace WrpNs_Aspose.WrpNs_Imaging.WrpNs_FileFormats.WrpNs_Emf.WrpNs_Dtyp.WrpN
             {
                 return GenericMarshaler.FromObjInstance(new global::System.Func<global::System.Object, global::System.Object>(delegate(global::System.Object x)
                 {
-                    return new global::Aspose.PyGC.SiApiStruct<global::Aspose.Imaging.FileFormats.Emf.Dtyp.CommonDataStructures.GuidPacketRepresentation>(x);
+                    return new global::Aspose.PyGC.WrpValueTypes.SiApiStruct<global::Aspose.Imaging.FileFormats.Emf.Dtyp.CommonDataStructures.GuidPacketRepresentation>(x);
                 }
                 ));
             }

@@ -71,7 +71,7 @@ namespace WrpNs_Aspose.WrpNs_Imaging.WrpNs_FileFormats.WrpNs_Emf.WrpNs_Emf.WrpNs
         {
             try
             {
-                return Aspose.WrpGen.Interop.GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.SiApiStruct<Aspose.Imaging.Point>(((Aspose.Imaging.FileFormats.Emf.Emf.Objects.EmfLogPen)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(self)).Width));
+                return Aspose.WrpGen.Interop.GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.Imaging.Point>(((Aspose.Imaging.FileFormats.Emf.Emf.Objects.EmfLogPen)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(self)).Width));
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException)
             {

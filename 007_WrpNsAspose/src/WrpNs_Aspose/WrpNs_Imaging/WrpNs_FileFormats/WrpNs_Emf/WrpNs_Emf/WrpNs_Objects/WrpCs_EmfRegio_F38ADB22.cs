@@ -110,7 +110,7 @@ namespace WrpNs_Aspose.WrpNs_Imaging.WrpNs_FileFormats.WrpNs_Emf.WrpNs_Emf.WrpNs
         {
             try
             {
-                ((EmfRegionData)(GenericMarshaler.ToObjInstance(self))).Data = (byte[])(SiApiArray_062F9082.ToProtoArray(iarg_0, PyExceptionOrigin.PyInterrupt));
+                ((EmfRegionData)(GenericMarshaler.ToObjInstance(self))).Data = SiApiArray_062F9082.ToProtoArray(iarg_0, PyExceptionOrigin.PyInterrupt);
                 return;
             }
             catch (PyInterruptContextException)

@@ -649,7 +649,7 @@ public static class WrpCs_EmfComme_494608AD
             // Rectangle is a struct, so it is boxed in SiApiStruct to give the host a handle. That
             // handle wraps the value read here, so changing it does not change the record; write
             // it back through set_OutputRect.
-            return Aspose.WrpGen.Interop.GenericMarshaler.FromNotNullInstance( new Aspose.PyGC.SiApiStruct<global::Aspose.Imaging.Rectangle>( ((global::Aspose.Imaging.FileFormats.Emf.Emf.Records.EmfCommentMultiFormats) Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance( self ) ).OutputRect ) );
+            return Aspose.WrpGen.Interop.GenericMarshaler.FromNotNullInstance( new Aspose.PyGC.WrpValueTypes.SiApiStruct<global::Aspose.Imaging.Rectangle>( ((global::Aspose.Imaging.FileFormats.Emf.Emf.Records.EmfCommentMultiFormats) Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance( self ) ).OutputRect ) );
         }
         catch(Aspose.WrpGen.Interop.PyInterruptContextException)
         {

@@ -81,7 +81,7 @@ namespace WrpNs_Aspose.WrpNs_Imaging.WrpNs_FileFormats.WrpNs_Emf.WrpNs_Emf.WrpNs
         {
             try
             {
-                return Aspose.WrpGen.Interop.GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.SiApiStruct<Aspose.Imaging.Size>(((Aspose.Imaging.FileFormats.Emf.Emf.Records.EmfSetWindowExtEx)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(self)).Extent));
+                return Aspose.WrpGen.Interop.GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.Imaging.Size>(((Aspose.Imaging.FileFormats.Emf.Emf.Records.EmfSetWindowExtEx)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(self)).Extent));
             }
             catch(Aspose.WrpGen.Interop.PyInterruptContextException)
             {
@@ -304,7 +304,7 @@ namespace WrpNs_Aspose.WrpNs_Imaging.WrpNs_FileFormats.WrpNs_Emf.WrpNs_Emf.WrpNs
         {
             try
             {
-                return Aspose.WrpGen.Interop.GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.SiApiStruct<Aspose.Imaging.Point>(((Aspose.Imaging.FileFormats.Emf.Emf.Records.EmfSetWindowOrgEx)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(self)).Origin));
+                return Aspose.WrpGen.Interop.GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.Imaging.Point>(((Aspose.Imaging.FileFormats.Emf.Emf.Records.EmfSetWindowOrgEx)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(self)).Origin));
             }
             catch(Aspose.WrpGen.Interop.PyInterruptContextException)
             {
@@ -953,7 +953,7 @@ namespace WrpNs_Aspose.WrpNs_Imaging.WrpNs_FileFormats.WrpNs_Emf.WrpNs_Emf.WrpNs
         {
             try
             {
-                return Aspose.WrpGen.Interop.GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.SiApiStruct<Aspose.Imaging.Rectangle>(((Aspose.Imaging.FileFormats.Emf.Emf.Records.EmfSmallTextOut)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(self)).Bounds));
+                return Aspose.WrpGen.Interop.GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.Imaging.Rectangle>(((Aspose.Imaging.FileFormats.Emf.Emf.Records.EmfSmallTextOut)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(self)).Bounds));
             }
             catch(Aspose.WrpGen.Interop.PyInterruptContextException)
             {

@@ -63,7 +63,7 @@ namespace WrpNs_Aspose.WrpNs_Imaging.WrpNs_FileFormats.WrpNs_Emf.WrpNs_Emf.WrpNs
         {
             try 
             { 
-                return Aspose.WrpGen.Interop.GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.SiApiStruct<Aspose.Imaging.Rectangle>(((Aspose.Imaging.FileFormats.Emf.Emf.Records.EmfArcTo)(Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(self))).Box) );
+                return Aspose.WrpGen.Interop.GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.Imaging.Rectangle>(((Aspose.Imaging.FileFormats.Emf.Emf.Records.EmfArcTo)(Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(self))).Box) );
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException) 
             { 
@@ -107,7 +107,7 @@ namespace WrpNs_Aspose.WrpNs_Imaging.WrpNs_FileFormats.WrpNs_Emf.WrpNs_Emf.WrpNs
         {
             try 
             { 
-                return Aspose.WrpGen.Interop.GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.SiApiStruct<Aspose.Imaging.Point>(((Aspose.Imaging.FileFormats.Emf.Emf.Records.EmfArcTo)(Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(self))).Start) );
+                return Aspose.WrpGen.Interop.GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.Imaging.Point>(((Aspose.Imaging.FileFormats.Emf.Emf.Records.EmfArcTo)(Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(self))).Start) );
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException) 
             { 
@@ -147,7 +147,7 @@ namespace WrpNs_Aspose.WrpNs_Imaging.WrpNs_FileFormats.WrpNs_Emf.WrpNs_Emf.WrpNs
         {
             try 
             { 
-                return Aspose.WrpGen.Interop.GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.SiApiStruct<Aspose.Imaging.Point>(((Aspose.Imaging.FileFormats.Emf.Emf.Records.EmfArcTo)(Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(self))).End) );
+                return Aspose.WrpGen.Interop.GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.Imaging.Point>(((Aspose.Imaging.FileFormats.Emf.Emf.Records.EmfArcTo)(Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(self))).End) );
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException) 
             { 

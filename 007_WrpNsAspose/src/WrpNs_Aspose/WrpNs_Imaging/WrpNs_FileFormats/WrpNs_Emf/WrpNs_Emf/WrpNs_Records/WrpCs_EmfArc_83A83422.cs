@@ -60,7 +60,7 @@ namespace WrpNs_Aspose.WrpNs_Imaging.WrpNs_FileFormats.WrpNs_Emf.WrpNs_Emf.WrpNs
         {
             try 
             { 
-                return Aspose.WrpGen.Interop.GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.SiApiStruct<Aspose.Imaging.Rectangle>(((Aspose.Imaging.FileFormats.Emf.Emf.Records.EmfArc)(Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(self))).Box) );
+                return Aspose.WrpGen.Interop.GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.Imaging.Rectangle>(((Aspose.Imaging.FileFormats.Emf.Emf.Records.EmfArc)(Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(self))).Box) );
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException) 
             { 
@@ -103,7 +103,7 @@ namespace WrpNs_Aspose.WrpNs_Imaging.WrpNs_FileFormats.WrpNs_Emf.WrpNs_Emf.WrpNs
         {
             try 
             { 
-                return Aspose.WrpGen.Interop.GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.SiApiStruct<Aspose.Imaging.Point>(((Aspose.Imaging.FileFormats.Emf.Emf.Records.EmfArc)(Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(self))).Start) );
+                return Aspose.WrpGen.Interop.GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.Imaging.Point>(((Aspose.Imaging.FileFormats.Emf.Emf.Records.EmfArc)(Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(self))).Start) );
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException) 
             { 
@@ -142,7 +142,7 @@ namespace WrpNs_Aspose.WrpNs_Imaging.WrpNs_FileFormats.WrpNs_Emf.WrpNs_Emf.WrpNs
         {
             try 
             { 
-                return Aspose.WrpGen.Interop.GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.SiApiStruct<Aspose.Imaging.Point>(((Aspose.Imaging.FileFormats.Emf.Emf.Records.EmfArc)(Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(self))).End) );
+                return Aspose.WrpGen.Interop.GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.Imaging.Point>(((Aspose.Imaging.FileFormats.Emf.Emf.Records.EmfArc)(Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(self))).End) );
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException) 
             { 

@@ -42,7 +42,7 @@ namespace WrpNs_Aspose.WrpNs_Imaging.WrpNs_FileFormats.WrpNs_Emf.WrpNs_Emf.WrpNs
                 // Rectangle is a value type, so it is boxed in SiApiStruct to give the host a
                 // handle; changes made through that handle do not flow back into this record's
                 // Bounds.
-                return __ID.FromNotNullInstance(new Aspose.PyGC.SiApiStruct<Aspose.Imaging.Rectangle>(((Aspose.Imaging.FileFormats.Emf.Emf.Records.EmfBitBlt) __ID.ToObjInstance(self)).Bounds));
+                return __ID.FromNotNullInstance(new Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.Imaging.Rectangle>(((Aspose.Imaging.FileFormats.Emf.Emf.Records.EmfBitBlt) __ID.ToObjInstance(self)).Bounds));
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException)
             {

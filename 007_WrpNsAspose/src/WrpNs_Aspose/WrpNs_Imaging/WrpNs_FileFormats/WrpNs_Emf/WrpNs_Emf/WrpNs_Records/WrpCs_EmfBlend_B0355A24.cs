@@ -16,7 +16,7 @@ namespace WrpNs_Aspose.WrpNs_Imaging.WrpNs_FileFormats.WrpNs_Emf.WrpNs_Emf.WrpNs
         {
             try
             {
-                return __ID.FromNotNullInstance(new Aspose.PyGC.SiApiStruct<Aspose.Imaging.FileFormats.Emf.Emf.Records.EmfBlendFunction>(new Aspose.Imaging.FileFormats.Emf.Emf.Records.EmfBlendFunction(iarg_0)));
+                return __ID.FromNotNullInstance(new Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.Imaging.FileFormats.Emf.Emf.Records.EmfBlendFunction>(new Aspose.Imaging.FileFormats.Emf.Emf.Records.EmfBlendFunction(iarg_0)));
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException)
             {
@@ -34,7 +34,7 @@ namespace WrpNs_Aspose.WrpNs_Imaging.WrpNs_FileFormats.WrpNs_Emf.WrpNs_Emf.WrpNs
             try
             {
                 // The parameterless form yields the struct's default value, with every field zero.
-                return __ID.FromNotNullInstance(new Aspose.PyGC.SiApiStruct<Aspose.Imaging.FileFormats.Emf.Emf.Records.EmfBlendFunction>());
+                return __ID.FromNotNullInstance(new Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.Imaging.FileFormats.Emf.Emf.Records.EmfBlendFunction>());
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException)
             {
@@ -53,7 +53,7 @@ namespace WrpNs_Aspose.WrpNs_Imaging.WrpNs_FileFormats.WrpNs_Emf.WrpNs_Emf.WrpNs
             {
                 // Reads through the boxed copy's Value, so the result reflects that copy's state
                 // at the time of the call.
-                return ((Aspose.PyGC.SiApiStruct<Aspose.Imaging.FileFormats.Emf.Emf.Records.EmfBlendFunction>) __ID.ToObjInstance(self)).Value.ToInt();
+                return ((Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.Imaging.FileFormats.Emf.Emf.Records.EmfBlendFunction>) __ID.ToObjInstance(self)).Value.ToInt();
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException)
             {
@@ -70,7 +70,7 @@ namespace WrpNs_Aspose.WrpNs_Imaging.WrpNs_FileFormats.WrpNs_Emf.WrpNs_Emf.WrpNs
         {
             try
             {
-                return ((Aspose.PyGC.SiApiStruct<Aspose.Imaging.FileFormats.Emf.Emf.Records.EmfBlendFunction>) __ID.ToObjInstance(self)).Value.BlendOperation;
+                return ((Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.Imaging.FileFormats.Emf.Emf.Records.EmfBlendFunction>) __ID.ToObjInstance(self)).Value.BlendOperation;
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException)
             {
@@ -87,7 +87,7 @@ namespace WrpNs_Aspose.WrpNs_Imaging.WrpNs_FileFormats.WrpNs_Emf.WrpNs_Emf.WrpNs
         {
             try
             {
-                return ((Aspose.PyGC.SiApiStruct<Aspose.Imaging.FileFormats.Emf.Emf.Records.EmfBlendFunction>) __ID.ToObjInstance(self)).Value.BlendFlags;
+                return ((Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.Imaging.FileFormats.Emf.Emf.Records.EmfBlendFunction>) __ID.ToObjInstance(self)).Value.BlendFlags;
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException)
             {
@@ -104,7 +104,7 @@ namespace WrpNs_Aspose.WrpNs_Imaging.WrpNs_FileFormats.WrpNs_Emf.WrpNs_Emf.WrpNs
         {
             try
             {
-                return ((Aspose.PyGC.SiApiStruct<Aspose.Imaging.FileFormats.Emf.Emf.Records.EmfBlendFunction>) __ID.ToObjInstance(self)).Value.SrcConstantAlpha;
+                return ((Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.Imaging.FileFormats.Emf.Emf.Records.EmfBlendFunction>) __ID.ToObjInstance(self)).Value.SrcConstantAlpha;
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException)
             {
@@ -123,7 +123,7 @@ namespace WrpNs_Aspose.WrpNs_Imaging.WrpNs_FileFormats.WrpNs_Emf.WrpNs_Emf.WrpNs
             {
                 // The enum is narrowed through int to byte, so only its low eight bits reach the
                 // host.
-                return (byte)(int)((Aspose.PyGC.SiApiStruct<Aspose.Imaging.FileFormats.Emf.Emf.Records.EmfBlendFunction>) __ID.ToObjInstance(self)).Value.AlphaFormat;
+                return (byte)(int)((Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.Imaging.FileFormats.Emf.Emf.Records.EmfBlendFunction>) __ID.ToObjInstance(self)).Value.AlphaFormat;
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException)
             {
@@ -148,7 +148,7 @@ namespace WrpNs_Aspose.WrpNs_Imaging.WrpNs_FileFormats.WrpNs_Emf.WrpNs_Emf.WrpNs
                     // The unboxed struct is copied into a fresh SiApiStruct, giving the host an
                     // independent value.
                     Aspose.Imaging.FileFormats.Emf.Emf.Records.EmfBlendFunction tmp2 = (Aspose.Imaging.FileFormats.Emf.Emf.Records.EmfBlendFunction)tmp;
-                    *oarg_1 = __ID.FromNotNullInstance(new Aspose.PyGC.SiApiStruct<Aspose.Imaging.FileFormats.Emf.Emf.Records.EmfBlendFunction>(tmp2));
+                    *oarg_1 = __ID.FromNotNullInstance(new Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.Imaging.FileFormats.Emf.Emf.Records.EmfBlendFunction>(tmp2));
                     return 1;
                 }
 
@@ -175,7 +175,7 @@ namespace WrpNs_Aspose.WrpNs_Imaging.WrpNs_FileFormats.WrpNs_Emf.WrpNs_Emf.WrpNs
                 if (tmp2 is Aspose.Imaging.FileFormats.Emf.Emf.Records.EmfBlendFunction)
                 {
                     tmp = (Aspose.Imaging.FileFormats.Emf.Emf.Records.EmfBlendFunction)tmp2;
-                    *oarg_1 = __ID.FromNotNullInstance(new Aspose.PyGC.SiApiStruct<Aspose.Imaging.FileFormats.Emf.Emf.Records.EmfBlendFunction>(tmp));
+                    *oarg_1 = __ID.FromNotNullInstance(new Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.Imaging.FileFormats.Emf.Emf.Records.EmfBlendFunction>(tmp));
                     return 1;
                 }
 
@@ -204,7 +204,7 @@ namespace WrpNs_Aspose.WrpNs_Imaging.WrpNs_FileFormats.WrpNs_Emf.WrpNs_Emf.WrpNs
         {
             try
             {
-                *oarg_1 = __ID.FromNotNullInstance(new Aspose.PyGC.SiApiStruct<Aspose.Imaging.FileFormats.Emf.Emf.Records.EmfBlendFunction>(((Aspose.Imaging.FileFormats.Emf.Emf.Records.EmfBlendFunction) __ID.ToObjInstance(iarg_0))));
+                *oarg_1 = __ID.FromNotNullInstance(new Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.Imaging.FileFormats.Emf.Emf.Records.EmfBlendFunction>(((Aspose.Imaging.FileFormats.Emf.Emf.Records.EmfBlendFunction) __ID.ToObjInstance(iarg_0))));
                 return 1;
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException)
@@ -242,7 +242,7 @@ namespace WrpNs_Aspose.WrpNs_Imaging.WrpNs_FileFormats.WrpNs_Emf.WrpNs_Emf.WrpNs
             {
                 // Supplies a typed delegate the host uses to box a raw struct into its SiApiStruct
                 // wrapper.
-                return __ID.FromObjInstance(new Func<Aspose.Imaging.FileFormats.Emf.Emf.Records.EmfBlendFunction, object>(x => new Aspose.PyGC.SiApiStruct<Aspose.Imaging.FileFormats.Emf.Emf.Records.EmfBlendFunction>(x)));
+                return __ID.FromObjInstance(new Func<Aspose.Imaging.FileFormats.Emf.Emf.Records.EmfBlendFunction, object>(x => new Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.Imaging.FileFormats.Emf.Emf.Records.EmfBlendFunction>(x)));
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException)
             {
@@ -262,7 +262,7 @@ namespace WrpNs_Aspose.WrpNs_Imaging.WrpNs_FileFormats.WrpNs_Emf.WrpNs_Emf.WrpNs
                 // The untyped variant takes object, so SiApiStruct receives a value that may not
                 // be an EmfBlendFunction; any failure happens only when the delegate is invoked,
                 // not here.
-                return __ID.FromObjInstance(new Func<object, object>(x => new Aspose.PyGC.SiApiStruct<Aspose.Imaging.FileFormats.Emf.Emf.Records.EmfBlendFunction>(x)));
+                return __ID.FromObjInstance(new Func<object, object>(x => new Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.Imaging.FileFormats.Emf.Emf.Records.EmfBlendFunction>(x)));
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException)
             {

@@ -68,7 +68,7 @@ namespace WrpNs_Aspose.WrpNs_Imaging.WrpNs_FileFormats.WrpNs_Emf.WrpNs_Emf.WrpNs
 			try
 			{
 				var cs_0 = (Aspose.Imaging.FileFormats.Emf.Emf.Records.EmfExcludeClipRect)GenericMarshaler.ToObjInstance(self);
-				return GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.SiApiStruct<Aspose.Imaging.Rectangle>(cs_0.Clip));
+				return GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.Imaging.Rectangle>(cs_0.Clip));
 			}
 			catch (PyInterruptContextException)
 			{

@@ -59,7 +59,7 @@ namespace WrpNs_Aspose.WrpNs_Imaging.WrpNs_FileFormats.WrpNs_Emf.WrpNs_Emf.WrpNs
         {
             try
             {
-                return Aspose.WrpGen.Interop.GenericMarshaler.FromNotNullInstance(new global::Aspose.PyGC.SiApiStruct<global::Aspose.Imaging.Rectangle>(((global::Aspose.Imaging.FileFormats.Emf.Emf.Records.EmfPaintRgn )(Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(self))).Bounds));
+                return Aspose.WrpGen.Interop.GenericMarshaler.FromNotNullInstance(new global::Aspose.PyGC.WrpValueTypes.SiApiStruct<global::Aspose.Imaging.Rectangle>(((global::Aspose.Imaging.FileFormats.Emf.Emf.Records.EmfPaintRgn )(Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(self))).Bounds));
             }
             catch (global::Aspose.WrpGen.Interop.PyInterruptContextException _e1)
             {

@@ -57,7 +57,7 @@ namespace WrpNs_Aspose.WrpNs_Imaging.WrpNs_FileFormats.WrpNs_Emf.WrpNs_Emf.WrpNs
         {
             try
             {
-                return Aspose.WrpGen.Interop.GenericMarshaler.FromNotNullInstance(new global::Aspose.PyGC.SiApiStruct<global::Aspose.Imaging.Rectangle>(((global::Aspose.Imaging.FileFormats.Emf.Emf.Records.EmfPie )(Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(self))).Box));
+                return Aspose.WrpGen.Interop.GenericMarshaler.FromNotNullInstance(new global::Aspose.PyGC.WrpValueTypes.SiApiStruct<global::Aspose.Imaging.Rectangle>(((global::Aspose.Imaging.FileFormats.Emf.Emf.Records.EmfPie )(Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(self))).Box));
             }
             catch (global::Aspose.WrpGen.Interop.PyInterruptContextException _e1)
             {
@@ -96,7 +96,7 @@ namespace WrpNs_Aspose.WrpNs_Imaging.WrpNs_FileFormats.WrpNs_Emf.WrpNs_Emf.WrpNs
         {
             try
             {
-                return Aspose.WrpGen.Interop.GenericMarshaler.FromNotNullInstance(new global::Aspose.PyGC.SiApiStruct<global::Aspose.Imaging.Point>(((global::Aspose.Imaging.FileFormats.Emf.Emf.Records.EmfPie )(Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(self))).Start));
+                return Aspose.WrpGen.Interop.GenericMarshaler.FromNotNullInstance(new global::Aspose.PyGC.WrpValueTypes.SiApiStruct<global::Aspose.Imaging.Point>(((global::Aspose.Imaging.FileFormats.Emf.Emf.Records.EmfPie )(Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(self))).Start));
             }
             catch (global::Aspose.WrpGen.Interop.PyInterruptContextException _e1)
             {
@@ -132,7 +132,7 @@ namespace WrpNs_Aspose.WrpNs_Imaging.WrpNs_FileFormats.WrpNs_Emf.WrpNs_Emf.WrpNs
         {
             try
             {
-                return Aspose.WrpGen.Interop.GenericMarshaler.FromNotNullInstance(new global::Aspose.PyGC.SiApiStruct<global::Aspose.Imaging.Point>(((global::Aspose.Imaging.FileFormats.Emf.Emf.Records.EmfPie )(Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(self))).End));
+                return Aspose.WrpGen.Interop.GenericMarshaler.FromNotNullInstance(new global::Aspose.PyGC.WrpValueTypes.SiApiStruct<global::Aspose.Imaging.Point>(((global::Aspose.Imaging.FileFormats.Emf.Emf.Records.EmfPie )(Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(self))).End));
             }
             catch (global::Aspose.WrpGen.Interop.PyInterruptContextException _e1)
             {

@@ -44,7 +44,7 @@ try {
 var self_48412191_0 = ((Aspose.Imaging.FileFormats.Emf.Emf.Records.EmfPolyTextOutA)GenericMarshaler.ToObjInstance(self));
 // Rectangle is a struct, so it is boxed in SiApiStruct to hand out a handle. The host gets a copy,
 // and changing it does not change Bounds until set_Bounds is called.
-System.IntPtr result_2b0e4b17_0 = GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.SiApiStruct<Aspose.Imaging.Rectangle>(self_48412191_0.Bounds));
+System.IntPtr result_2b0e4b17_0 = GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.Imaging.Rectangle>(self_48412191_0.Bounds));
 return  result_2b0e4b17_0;
 } catch(Aspose.WrpGen.Interop.PyInterruptContextException) {
 return (IntPtr) (0); // for filling with failing_value='nullptr'

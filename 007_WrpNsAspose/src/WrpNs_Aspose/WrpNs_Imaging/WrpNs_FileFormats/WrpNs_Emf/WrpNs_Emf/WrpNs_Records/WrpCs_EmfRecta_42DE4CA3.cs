@@ -40,7 +40,7 @@ try {
 var self_eedf6b79_0 = ((Aspose.Imaging.FileFormats.Emf.Emf.Records.EmfRectangle)GenericMarshaler.ToObjInstance(self));
 // Box is a struct and is returned as a boxed copy, so edits on the host side need set_Box to take
 // effect.
-System.IntPtr result_9365b31b_0 = GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.SiApiStruct<Aspose.Imaging.Rectangle>(self_eedf6b79_0.Box));
+System.IntPtr result_9365b31b_0 = GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.Imaging.Rectangle>(self_eedf6b79_0.Box));
 return  result_9365b31b_0;
 } catch(Aspose.WrpGen.Interop.PyInterruptContextException) {
 return (IntPtr) (0); // for filling with failing_value='nullptr'

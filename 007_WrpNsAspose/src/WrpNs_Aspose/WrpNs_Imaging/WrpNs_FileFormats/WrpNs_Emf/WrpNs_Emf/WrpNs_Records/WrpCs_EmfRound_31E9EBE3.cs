@@ -64,13 +64,13 @@ namespace WrpNs_Aspose.WrpNs_Imaging.WrpNs_FileFormats.WrpNs_Emf.WrpNs_Emf.WrpNs
         System.Object loc_0; loc_0 = null;
         Aspose.Imaging.FileFormats.Emf.Emf.Records.EmfRoundRect loc_1; loc_1 = null;
         Aspose.Imaging.Rectangle loc_2; loc_2 = default;
-        Aspose.PyGC.SiApiStruct<Aspose.Imaging.Rectangle> loc_3; loc_3 = null;
+        Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.Imaging.Rectangle> loc_3; loc_3 = null;
 
         loc_0 = GenericMarshaler.ToObjInstance(self);
         loc_1 = (Aspose.Imaging.FileFormats.Emf.Emf.Records.EmfRoundRect)(loc_0);
         loc_2 = loc_1.Box;
         // The struct is passed to the wrapper by value, so it holds a separate copy of Box.
-        loc_3 = new Aspose.PyGC.SiApiStruct<Aspose.Imaging.Rectangle>(loc_2);
+        loc_3 = new Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.Imaging.Rectangle>(loc_2);
         return GenericMarshaler.FromNotNullInstance(loc_3);
       }
       catch (PyInterruptContextException)
@@ -119,12 +119,12 @@ namespace WrpNs_Aspose.WrpNs_Imaging.WrpNs_FileFormats.WrpNs_Emf.WrpNs_Emf.WrpNs
         System.Object loc_0; loc_0 = null;
         Aspose.Imaging.FileFormats.Emf.Emf.Records.EmfRoundRect loc_1; loc_1 = null;
         Aspose.Imaging.Size loc_2; loc_2 = default;
-        Aspose.PyGC.SiApiStruct<Aspose.Imaging.Size> loc_3; loc_3 = null;
+        Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.Imaging.Size> loc_3; loc_3 = null;
 
         loc_0 = GenericMarshaler.ToObjInstance(self);
         loc_1 = (Aspose.Imaging.FileFormats.Emf.Emf.Records.EmfRoundRect)(loc_0);
         loc_2 = loc_1.Corner;
-        loc_3 = new Aspose.PyGC.SiApiStruct<Aspose.Imaging.Size>(loc_2);
+        loc_3 = new Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.Imaging.Size>(loc_2);
         return GenericMarshaler.FromNotNullInstance(loc_3);
       }
       catch (PyInterruptContextException)

@@ -36,7 +36,7 @@ public static nint get_Bounds (nint self)
     {
         // Rectangle is a struct, so it is boxed in SiApiStruct to give the host a handle; the
         // handle holds the value read at this moment, and changing it leaves the record untouched.
-        var marshaled_result = new Aspose.PyGC.SiApiStruct<Aspose.Imaging.Rectangle>(((Aspose.Imaging.FileFormats.Emf.Emf.Records.EmfStretchDiBits)GenericMarshaler.ToObjInstance(self)).Bounds);
+        var marshaled_result = new Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.Imaging.Rectangle>(((Aspose.Imaging.FileFormats.Emf.Emf.Records.EmfStretchDiBits)GenericMarshaler.ToObjInstance(self)).Bounds);
         return GenericMarshaler.FromNotNullInstance(marshaled_result);
     }
     catch(PyInterruptContextException) { return default; }

@@ -50,7 +50,7 @@ public static nint get_Bounds (nint self)
     try
     {
         // The host gets a copy of the rectangle; changes must go back through set_Bounds.
-        var marshaled_result = new Aspose.PyGC.SiApiStruct<Aspose.Imaging.Rectangle>(((Aspose.Imaging.FileFormats.Emf.Emf.Records.EmfStrokePath)GenericMarshaler.ToObjInstance(self)).Bounds);
+        var marshaled_result = new Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.Imaging.Rectangle>(((Aspose.Imaging.FileFormats.Emf.Emf.Records.EmfStrokePath)GenericMarshaler.ToObjInstance(self)).Bounds);
         return GenericMarshaler.FromNotNullInstance(marshaled_result);
     }
     catch(PyInterruptContextException) { return default; }

@@ -50,7 +50,7 @@ public static nint get_Bounds (nint self)
     {
         // Bounds is a struct copied into SiApiStruct, so changing the returned value does not
         // change the record.
-        var marshaled_result = new Aspose.PyGC.SiApiStruct<Aspose.Imaging.Rectangle>(((Aspose.Imaging.FileFormats.Emf.Emf.Records.EmfStrokeAndFillPath)GenericMarshaler.ToObjInstance(self)).Bounds);
+        var marshaled_result = new Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.Imaging.Rectangle>(((Aspose.Imaging.FileFormats.Emf.Emf.Records.EmfStrokeAndFillPath)GenericMarshaler.ToObjInstance(self)).Bounds);
         return GenericMarshaler.FromNotNullInstance(marshaled_result);
     }
     catch(PyInterruptContextException) { return default; }

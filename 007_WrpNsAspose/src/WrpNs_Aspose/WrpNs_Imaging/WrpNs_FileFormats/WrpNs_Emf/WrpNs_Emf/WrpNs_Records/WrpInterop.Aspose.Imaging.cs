@@ -571,7 +571,7 @@ namespace WrpNs_Aspose.WrpNs_Imaging.WrpNs_FileFormats.WrpNs_Emf.WrpNs_Emf.WrpNs
                 // Point is a struct, so the value the getter returns is a copy. Wrapping it in
                 // SiApiStruct gives the host its own object, and changing that object does not
                 // change the record. To update the origin, the host has to call set_Origin.
-                return global::Aspose.WrpGen.Interop.GenericMarshaler.FromNotNullInstance(new global::Aspose.PyGC.SiApiStruct<global::Aspose.Imaging.Point>(((global::Aspose.Imaging.FileFormats.Emf.Emf.Records.EmfSetBrushOrgEx)global::Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(self)).Origin));
+                return global::Aspose.WrpGen.Interop.GenericMarshaler.FromNotNullInstance(new global::Aspose.PyGC.WrpValueTypes.SiApiStruct<global::Aspose.Imaging.Point>(((global::Aspose.Imaging.FileFormats.Emf.Emf.Records.EmfSetBrushOrgEx)global::Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(self)).Origin));
             }
             catch (global::Aspose.WrpGen.Interop.PyInterruptContextException) {
                 return 0;

@@ -227,7 +227,7 @@ namespace WrpNs_Aspose.WrpNs_Imaging.WrpNs_FileFormats.WrpNs_Emf.WrpNs_EmfPlus.W
                 var oTarget = (Aspose.Imaging.FileFormats.Emf.EmfPlus.Objects.EmfPlusPath) GenericMarshaler.ToObjInstance(self);
                 // The point-type bytes are converted the same way as the points, but by a separate
                 // byte-array converter.
-                byte[] h_value = SiApiArray_7803D605.ToProtoArray(iarg_0, PyExceptionOrigin.PyInterrupt);
+                var h_value = SiApiArray_7803D605.ToProtoArray(iarg_0, PyExceptionOrigin.PyInterrupt);
                 oTarget.PathPointTypes = h_value;
 
             }

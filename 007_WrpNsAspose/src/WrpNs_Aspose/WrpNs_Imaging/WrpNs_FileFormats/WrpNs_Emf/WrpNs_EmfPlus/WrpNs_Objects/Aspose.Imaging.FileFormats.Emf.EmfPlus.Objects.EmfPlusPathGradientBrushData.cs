@@ -261,7 +261,7 @@ namespace WrpNs_Aspose.WrpNs_Imaging.WrpNs_FileFormats.WrpNs_Emf.WrpNs_EmfPlus.W
                 // Because the point is a struct, the host receives a wrapped copy, and changing it
                 // does not move the brush's center until the setter is called.
                 nint h_return = GenericMarshaler.FromNotNullInstance(
-                     new Aspose.PyGC.SiApiStruct<Aspose.Imaging.PointF>(r));
+                     new Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.Imaging.PointF>(r));
                  return h_return;
 
             }

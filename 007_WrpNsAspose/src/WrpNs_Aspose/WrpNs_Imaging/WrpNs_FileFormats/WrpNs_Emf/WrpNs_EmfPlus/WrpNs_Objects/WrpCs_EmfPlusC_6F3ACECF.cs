@@ -50,7 +50,7 @@ namespace WrpNs_Aspose.WrpNs_Imaging.WrpNs_FileFormats.WrpNs_Emf.WrpNs_EmfPlus.W
         {
             try
             {
-                (((( (Aspose.Imaging.FileFormats.Emf.EmfPlus.Objects.EmfPlusColorCurveEffect)GenericMarshaler.ToObjInstance((arg_self)) )).CurveAdjustment = ((global::Aspose.Imaging.FileFormats.Emf.EmfPlus.Consts.EmfPlusCurveAdjustments)(int)arg_0)));
+                (( (Aspose.Imaging.FileFormats.Emf.EmfPlus.Objects.EmfPlusColorCurveEffect)GenericMarshaler.ToObjInstance((arg_self)) )).CurveAdjustment = ((global::Aspose.Imaging.FileFormats.Emf.EmfPlus.Consts.EmfPlusCurveAdjustments)(int)arg_0);
             }
             catch (PyInterruptContextException) { }
             catch (Exception __argException__) { ExchangeHost.ReportException(__argException__); }
@@ -77,7 +77,7 @@ namespace WrpNs_Aspose.WrpNs_Imaging.WrpNs_FileFormats.WrpNs_Emf.WrpNs_EmfPlus.W
         {
             try
             {
-                (((( (Aspose.Imaging.FileFormats.Emf.EmfPlus.Objects.EmfPlusColorCurveEffect)GenericMarshaler.ToObjInstance((arg_self)) )).CurveChannel = ((global::Aspose.Imaging.FileFormats.Emf.EmfPlus.Consts.EmfPlusCurveChannel)(int)arg_0)));
+                (( (Aspose.Imaging.FileFormats.Emf.EmfPlus.Objects.EmfPlusColorCurveEffect)GenericMarshaler.ToObjInstance((arg_self)) )).CurveChannel = ((global::Aspose.Imaging.FileFormats.Emf.EmfPlus.Consts.EmfPlusCurveChannel)(int)arg_0);
             }
             catch (PyInterruptContextException) { }
             catch (Exception __argException__) { ExchangeHost.ReportException(__argException__); }

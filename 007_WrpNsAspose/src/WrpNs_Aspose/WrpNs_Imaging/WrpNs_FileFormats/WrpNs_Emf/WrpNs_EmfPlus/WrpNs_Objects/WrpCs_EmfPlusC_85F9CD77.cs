@@ -48,7 +48,7 @@ namespace WrpNs_Aspose.WrpNs_Imaging.WrpNs_FileFormats.WrpNs_Emf.WrpNs_EmfPlus.W
         {
             try
             {
-                (((( (Aspose.Imaging.FileFormats.Emf.EmfPlus.Objects.EmfPlusCustomLineCap)GenericMarshaler.ToObjInstance((arg_self)) )).Type = ((global::Aspose.Imaging.FileFormats.Emf.EmfPlus.Consts.EmfPlusCustomLineCapDataType)(int)arg_0)));
+                (( (Aspose.Imaging.FileFormats.Emf.EmfPlus.Objects.EmfPlusCustomLineCap)GenericMarshaler.ToObjInstance((arg_self)) )).Type = ((global::Aspose.Imaging.FileFormats.Emf.EmfPlus.Consts.EmfPlusCustomLineCapDataType)(int)arg_0);
             }
             catch (PyInterruptContextException) { }
             catch (Exception __argException__) { ExchangeHost.ReportException(__argException__); }

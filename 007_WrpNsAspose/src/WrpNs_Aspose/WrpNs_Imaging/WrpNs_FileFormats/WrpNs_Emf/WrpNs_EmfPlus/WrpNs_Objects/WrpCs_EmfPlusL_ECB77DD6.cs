@@ -206,8 +206,8 @@ public static partial class WrpCs_EmfPlusL_ECB77DD6
         // owned handle.
         try
         {
-            global::Aspose.PyGC.SiApiStruct<global::Aspose.Imaging.RectangleF> retVal = new global::Aspose.PyGC.SiApiStruct<global::Aspose.Imaging.RectangleF>(((global::Aspose.Imaging.FileFormats.Emf.EmfPlus.Objects.EmfPlusLinearGradientBrushData)(GenericMarshaler.ToObjInstance(self))).RectF);
-            return GenericMarshaler.FromNotNullInstance<global::Aspose.PyGC.SiApiStruct<global::Aspose.Imaging.RectangleF>>(retVal, owning:true);
+            global::Aspose.PyGC.WrpValueTypes.SiApiStruct<global::Aspose.Imaging.RectangleF> retVal = new global::Aspose.PyGC.WrpValueTypes.SiApiStruct<global::Aspose.Imaging.RectangleF>(((global::Aspose.Imaging.FileFormats.Emf.EmfPlus.Objects.EmfPlusLinearGradientBrushData)(GenericMarshaler.ToObjInstance(self))).RectF);
+            return GenericMarshaler.FromNotNullInstance<global::Aspose.PyGC.WrpValueTypes.SiApiStruct<global::Aspose.Imaging.RectangleF>>(retVal, owning:true);
         }
         catch (global::Aspose.WrpGen.Interop.PyInterruptContextException)
         {

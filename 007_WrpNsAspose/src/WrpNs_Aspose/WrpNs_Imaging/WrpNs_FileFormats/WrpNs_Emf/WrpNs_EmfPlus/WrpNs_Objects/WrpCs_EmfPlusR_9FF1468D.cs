@@ -65,7 +65,7 @@ namespace WrpNs_Aspose.WrpNs_Imaging.WrpNs_FileFormats.WrpNs_Emf.WrpNs_EmfPlus.W
         {
             try
             {
-                ((Aspose.Imaging.FileFormats.Emf.EmfPlus.Objects.EmfPlusRectF)self.ToObjInstance()).Rect = iarg_0.ToStcInstance<Aspose.Imaging.RectangleF>();
+                ((Aspose.Imaging.FileFormats.Emf.EmfPlus.Objects.EmfPlusRectF)self.ToObjInstance()).Rect = iarg_0->ToStcInstance<Aspose.Imaging.RectangleF>();
             }
             catch(PyInterruptContextException /*pex*/)
             {
@@ -83,7 +83,7 @@ namespace WrpNs_Aspose.WrpNs_Imaging.WrpNs_FileFormats.WrpNs_Emf.WrpNs_EmfPlus.W
         {
             try
             {
-                object iarg_0obj = iarg_0.ToDualGensInstance();
+                object iarg_0obj = iarg_0->ToDualGensInstance();
                 if(iarg_0obj == null)
                 {
                     *oarg_1 = default(nint).FromObjInstance(iarg_0obj);

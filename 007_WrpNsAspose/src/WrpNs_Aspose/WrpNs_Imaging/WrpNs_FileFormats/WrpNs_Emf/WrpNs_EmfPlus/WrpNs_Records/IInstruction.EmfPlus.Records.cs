@@ -194,9 +194,9 @@ try {
 var arg_0_CLR = (object)GenericMarshaler.ToVarInstance((VariantArg*)arg_0);
 // A null argument counts as a successful cast, so 1 is returned together with the marshalled null,
 // not 0.
-if (arg_0_CLR == null) { *((IntPtr*)argOut_1) = GenericMarshaler.FromObjInstance(arg_0_CLR).ToPointer(); return 1; }
+if (arg_0_CLR == null) { *((IntPtr*)argOut_1) = GenericMarshaler.FromObjInstance(arg_0_CLR); return 1; }
 var result_0 = arg_0_CLR as Aspose.Imaging.FileFormats.Emf.EmfPlus.Records.EmfPlusFillPolygon;
-if ((object)result_0 != null) { *((IntPtr*)argOut_1) = GenericMarshaler.FromObjInstance(result_0).ToPointer(); return 1; }
+if ((object)result_0 != null) { *((IntPtr*)argOut_1) = GenericMarshaler.FromObjInstance(result_0); return 1; }
 // Return codes: 1 means argOut_1 holds the cast object, 0 means the object is not this type and
 // argOut_1 is left unwritten, and -1 means an exception occurred.
 return 0; }
@@ -213,7 +213,7 @@ int  btp_CastAs(nint    arg_0, void** argOut_1
 try {
 // ToNotNullInstance is used here, unlike CastTo, so a null handle does not yield the success path.
 var arg_0_CLR = GenericMarshaler.ToNotNullInstance(arg_0) as Aspose.Imaging.FileFormats.Emf.EmfPlus.Records.EmfPlusFillPolygon;
-if ((object)arg_0_CLR != null) { *((IntPtr*)argOut_1) = GenericMarshaler.FromObjInstance(arg_0_CLR).ToPointer(); return 1; }
+if ((object)arg_0_CLR != null) { *((IntPtr*)argOut_1) = GenericMarshaler.FromObjInstance(arg_0_CLR); return 1; }
 return 0; }
 catch (PyInterruptContextException) {
 return -1;
@@ -230,7 +230,7 @@ public static unsafe
 int  btp_ReInterpretObj(nint    arg_0, void** argOut_1
 ) {
 try {
-*((IntPtr*)argOut_1) = GenericMarshaler.FromObjInstance((Aspose.Imaging.FileFormats.Emf.EmfPlus.Records.EmfPlusFillPolygon)GenericMarshaler.ToObjInstance((IntPtr)arg_0)).ToPointer();
+*((IntPtr*)argOut_1) = GenericMarshaler.FromObjInstance((Aspose.Imaging.FileFormats.Emf.EmfPlus.Records.EmfPlusFillPolygon)GenericMarshaler.ToObjInstance((IntPtr)arg_0));
 return 1; }
 catch (PyInterruptContextException) {
 return 0;
@@ -243,7 +243,7 @@ public static unsafe
 int  btp_TypeOf(void** argOut_0
 ) {
 try {
-*((IntPtr*)argOut_0) = GenericMarshaler.FromObjInstance(typeof(Aspose.Imaging.FileFormats.Emf.EmfPlus.Records.EmfPlusFillPolygon)).ToPointer();
+*((IntPtr*)argOut_0) = GenericMarshaler.FromObjInstance(typeof(Aspose.Imaging.FileFormats.Emf.EmfPlus.Records.EmfPlusFillPolygon));
 return 1; }
 catch (PyInterruptContextException) {
 return 0;
@@ -397,9 +397,9 @@ int  btp_CastTo(VariantArg* arg_0, void** argOut_1
 ) {
 try {
 var arg_0_CLR = (object)GenericMarshaler.ToVarInstance((VariantArg*)arg_0);
-if (arg_0_CLR == null) { *((IntPtr*)argOut_1) = GenericMarshaler.FromObjInstance(arg_0_CLR).ToPointer(); return 1; }
+if (arg_0_CLR == null) { *((IntPtr*)argOut_1) = GenericMarshaler.FromObjInstance(arg_0_CLR); return 1; }
 var result_0 = arg_0_CLR as Aspose.Imaging.FileFormats.Emf.EmfPlus.Records.EmfPlusFillRects;
-if ((object)result_0 != null) { *((IntPtr*)argOut_1) = GenericMarshaler.FromObjInstance(result_0).ToPointer(); return 1; }
+if ((object)result_0 != null) { *((IntPtr*)argOut_1) = GenericMarshaler.FromObjInstance(result_0); return 1; }
 return 0; }
 catch (PyInterruptContextException) {
 return -1;
@@ -413,7 +413,7 @@ int  btp_CastAs(nint    arg_0, void** argOut_1
 ) {
 try {
 var arg_0_CLR = GenericMarshaler.ToNotNullInstance(arg_0) as Aspose.Imaging.FileFormats.Emf.EmfPlus.Records.EmfPlusFillRects;
-if ((object)arg_0_CLR != null) { *((IntPtr*)argOut_1) = GenericMarshaler.FromObjInstance(arg_0_CLR).ToPointer(); return 1; }
+if ((object)arg_0_CLR != null) { *((IntPtr*)argOut_1) = GenericMarshaler.FromObjInstance(arg_0_CLR); return 1; }
 return 0; }
 catch (PyInterruptContextException) {
 return -1;
@@ -430,7 +430,7 @@ public static unsafe
 int  btp_ReInterpretObj(nint    arg_0, void** argOut_1
 ) {
 try {
-*((IntPtr*)argOut_1) = GenericMarshaler.FromObjInstance((Aspose.Imaging.FileFormats.Emf.EmfPlus.Records.EmfPlusFillRects)GenericMarshaler.ToObjInstance((IntPtr)arg_0)).ToPointer();
+*((IntPtr*)argOut_1) = GenericMarshaler.FromObjInstance((Aspose.Imaging.FileFormats.Emf.EmfPlus.Records.EmfPlusFillRects)GenericMarshaler.ToObjInstance((IntPtr)arg_0));
 return 1; }
 catch (PyInterruptContextException) {
 return 0;
@@ -443,7 +443,7 @@ public static unsafe
 int  btp_TypeOf(void** argOut_0
 ) {
 try {
-*((IntPtr*)argOut_0) = GenericMarshaler.FromObjInstance(typeof(Aspose.Imaging.FileFormats.Emf.EmfPlus.Records.EmfPlusFillRects)).ToPointer();
+*((IntPtr*)argOut_0) = GenericMarshaler.FromObjInstance(typeof(Aspose.Imaging.FileFormats.Emf.EmfPlus.Records.EmfPlusFillRects));
 return 1; }
 catch (PyInterruptContextException) {
 return 0;
@@ -599,9 +599,9 @@ int  btp_CastTo(VariantArg* arg_0, void** argOut_1
 ) {
 try {
 var arg_0_CLR = (object)GenericMarshaler.ToVarInstance((VariantArg*)arg_0);
-if (arg_0_CLR == null) { *((IntPtr*)argOut_1) = GenericMarshaler.FromObjInstance(arg_0_CLR).ToPointer(); return 1; }
+if (arg_0_CLR == null) { *((IntPtr*)argOut_1) = GenericMarshaler.FromObjInstance(arg_0_CLR); return 1; }
 var result_0 = arg_0_CLR as Aspose.Imaging.FileFormats.Emf.EmfPlus.Records.EmfPlusFillEllipse;
-if ((object)result_0 != null) { *((IntPtr*)argOut_1) = GenericMarshaler.FromObjInstance(result_0).ToPointer(); return 1; }
+if ((object)result_0 != null) { *((IntPtr*)argOut_1) = GenericMarshaler.FromObjInstance(result_0); return 1; }
 return 0; }
 catch (PyInterruptContextException) {
 return -1;
@@ -615,7 +615,7 @@ int  btp_CastAs(nint    arg_0, void** argOut_1
 ) {
 try {
 var arg_0_CLR = GenericMarshaler.ToNotNullInstance(arg_0) as Aspose.Imaging.FileFormats.Emf.EmfPlus.Records.EmfPlusFillEllipse;
-if ((object)arg_0_CLR != null) { *((IntPtr*)argOut_1) = GenericMarshaler.FromObjInstance(arg_0_CLR).ToPointer(); return 1; }
+if ((object)arg_0_CLR != null) { *((IntPtr*)argOut_1) = GenericMarshaler.FromObjInstance(arg_0_CLR); return 1; }
 return 0; }
 catch (PyInterruptContextException) {
 return -1;
@@ -632,7 +632,7 @@ public static unsafe
 int  btp_ReInterpretObj(nint    arg_0, void** argOut_1
 ) {
 try {
-*((IntPtr*)argOut_1) = GenericMarshaler.FromObjInstance((Aspose.Imaging.FileFormats.Emf.EmfPlus.Records.EmfPlusFillEllipse)GenericMarshaler.ToObjInstance((IntPtr)arg_0)).ToPointer();
+*((IntPtr*)argOut_1) = GenericMarshaler.FromObjInstance((Aspose.Imaging.FileFormats.Emf.EmfPlus.Records.EmfPlusFillEllipse)GenericMarshaler.ToObjInstance((IntPtr)arg_0));
 return 1; }
 catch (PyInterruptContextException) {
 return 0;
@@ -645,7 +645,7 @@ public static unsafe
 int  btp_TypeOf(void** argOut_0
 ) {
 try {
-*((IntPtr*)argOut_0) = GenericMarshaler.FromObjInstance(typeof(Aspose.Imaging.FileFormats.Emf.EmfPlus.Records.EmfPlusFillEllipse)).ToPointer();
+*((IntPtr*)argOut_0) = GenericMarshaler.FromObjInstance(typeof(Aspose.Imaging.FileFormats.Emf.EmfPlus.Records.EmfPlusFillEllipse));
 return 1; }
 catch (PyInterruptContextException) {
 return 0;

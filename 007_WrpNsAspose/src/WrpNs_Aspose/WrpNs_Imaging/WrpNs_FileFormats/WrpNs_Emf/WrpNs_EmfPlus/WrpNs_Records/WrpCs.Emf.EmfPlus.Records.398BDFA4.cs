@@ -60,7 +60,7 @@ namespace WrpNs_Aspose.WrpNs_Imaging.WrpNs_FileFormats.WrpNs_Emf.WrpNs_EmfPlus.W
         {
             try
             {
-                (((Aspose.Imaging.FileFormats.Emf.EmfPlus.Records.EmfPlusDrawBeziers)GenericMarshaler.ToObjInstance(self)).Compressed = System.Convert.ToBoolean(iarg_0));
+                ((Aspose.Imaging.FileFormats.Emf.EmfPlus.Records.EmfPlusDrawBeziers)GenericMarshaler.ToObjInstance(self)).Compressed = System.Convert.ToBoolean(iarg_0);
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException x)
             {
@@ -99,7 +99,7 @@ namespace WrpNs_Aspose.WrpNs_Imaging.WrpNs_FileFormats.WrpNs_Emf.WrpNs_EmfPlus.W
         {
             try
             {
-                (((Aspose.Imaging.FileFormats.Emf.EmfPlus.Records.EmfPlusDrawBeziers)GenericMarshaler.ToObjInstance(self)).Relative = System.Convert.ToBoolean(iarg_0));
+                ((Aspose.Imaging.FileFormats.Emf.EmfPlus.Records.EmfPlusDrawBeziers)GenericMarshaler.ToObjInstance(self)).Relative = System.Convert.ToBoolean(iarg_0);
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException x)
             {
@@ -135,7 +135,7 @@ namespace WrpNs_Aspose.WrpNs_Imaging.WrpNs_FileFormats.WrpNs_Emf.WrpNs_EmfPlus.W
         {
             try
             {
-                (((Aspose.Imaging.FileFormats.Emf.EmfPlus.Records.EmfPlusDrawBeziers)GenericMarshaler.ToObjInstance(self)).ObjectId = iarg_0);
+                ((Aspose.Imaging.FileFormats.Emf.EmfPlus.Records.EmfPlusDrawBeziers)GenericMarshaler.ToObjInstance(self)).ObjectId = iarg_0;
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException x)
             {
@@ -175,7 +175,7 @@ namespace WrpNs_Aspose.WrpNs_Imaging.WrpNs_FileFormats.WrpNs_Emf.WrpNs_EmfPlus.W
         {
             try
             {
-                (((Aspose.Imaging.FileFormats.Emf.EmfPlus.Records.EmfPlusDrawBeziers)GenericMarshaler.ToObjInstance(self)).PointData = SiApiArray_A55370F3.ToProtoArray(iarg_0, PyExceptionOrigin.PyInterrupt));
+                ((Aspose.Imaging.FileFormats.Emf.EmfPlus.Records.EmfPlusDrawBeziers)GenericMarshaler.ToObjInstance(self)).PointData = SiApiArray_A55370F3.ToProtoArray(iarg_0, PyExceptionOrigin.PyInterrupt);
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException x)
             {

@@ -64,7 +64,7 @@ namespace WrpNs_Aspose.WrpNs_Imaging.WrpNs_FileFormats.WrpNs_Emf.WrpNs_EmfPlus.W
         {
             try
             {
-                (((Aspose.Imaging.FileFormats.Emf.EmfPlus.Records.EmfPlusDrawImagePoints)GenericMarshaler.ToObjInstance(self)).Compressed = System.Convert.ToBoolean(iarg_0));
+                ((Aspose.Imaging.FileFormats.Emf.EmfPlus.Records.EmfPlusDrawImagePoints)GenericMarshaler.ToObjInstance(self)).Compressed = System.Convert.ToBoolean(iarg_0);
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException x)
             {
@@ -101,7 +101,7 @@ namespace WrpNs_Aspose.WrpNs_Imaging.WrpNs_FileFormats.WrpNs_Emf.WrpNs_EmfPlus.W
         {
             try
             {
-                (((Aspose.Imaging.FileFormats.Emf.EmfPlus.Records.EmfPlusDrawImagePoints)GenericMarshaler.ToObjInstance(self)).ObjectId = iarg_0);
+                ((Aspose.Imaging.FileFormats.Emf.EmfPlus.Records.EmfPlusDrawImagePoints)GenericMarshaler.ToObjInstance(self)).ObjectId = iarg_0;
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException x)
             {
@@ -140,7 +140,7 @@ namespace WrpNs_Aspose.WrpNs_Imaging.WrpNs_FileFormats.WrpNs_Emf.WrpNs_EmfPlus.W
         {
             try
             {
-                (((Aspose.Imaging.FileFormats.Emf.EmfPlus.Records.EmfPlusDrawImagePoints)GenericMarshaler.ToObjInstance(self)).ApplyingAnEffect = System.Convert.ToBoolean(iarg_0));
+                ((Aspose.Imaging.FileFormats.Emf.EmfPlus.Records.EmfPlusDrawImagePoints)GenericMarshaler.ToObjInstance(self)).ApplyingAnEffect = System.Convert.ToBoolean(iarg_0);
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException x)
             {
@@ -179,7 +179,7 @@ namespace WrpNs_Aspose.WrpNs_Imaging.WrpNs_FileFormats.WrpNs_Emf.WrpNs_EmfPlus.W
         {
             try
             {
-                (((Aspose.Imaging.FileFormats.Emf.EmfPlus.Records.EmfPlusDrawImagePoints)GenericMarshaler.ToObjInstance(self)).Relative = System.Convert.ToBoolean(iarg_0));
+                ((Aspose.Imaging.FileFormats.Emf.EmfPlus.Records.EmfPlusDrawImagePoints)GenericMarshaler.ToObjInstance(self)).Relative = System.Convert.ToBoolean(iarg_0);
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException x)
             {
@@ -216,7 +216,7 @@ namespace WrpNs_Aspose.WrpNs_Imaging.WrpNs_FileFormats.WrpNs_Emf.WrpNs_EmfPlus.W
         {
             try
             {
-                (((Aspose.Imaging.FileFormats.Emf.EmfPlus.Records.EmfPlusDrawImagePoints)GenericMarshaler.ToObjInstance(self)).ImageAttributesId = iarg_0);
+                ((Aspose.Imaging.FileFormats.Emf.EmfPlus.Records.EmfPlusDrawImagePoints)GenericMarshaler.ToObjInstance(self)).ImageAttributesId = iarg_0;
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException x)
             {
@@ -256,7 +256,7 @@ namespace WrpNs_Aspose.WrpNs_Imaging.WrpNs_FileFormats.WrpNs_Emf.WrpNs_EmfPlus.W
         {
             try
             {
-                (((Aspose.Imaging.FileFormats.Emf.EmfPlus.Records.EmfPlusDrawImagePoints)GenericMarshaler.ToObjInstance(self)).SrcUnit = ((Aspose.Imaging.FileFormats.Emf.EmfPlus.Consts.EmfPlusUnitType)iarg_0));
+                ((Aspose.Imaging.FileFormats.Emf.EmfPlus.Records.EmfPlusDrawImagePoints)GenericMarshaler.ToObjInstance(self)).SrcUnit = ((Aspose.Imaging.FileFormats.Emf.EmfPlus.Consts.EmfPlusUnitType)iarg_0);
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException x)
             {
@@ -299,7 +299,7 @@ namespace WrpNs_Aspose.WrpNs_Imaging.WrpNs_FileFormats.WrpNs_Emf.WrpNs_EmfPlus.W
         {
             try
             {
-                (((Aspose.Imaging.FileFormats.Emf.EmfPlus.Records.EmfPlusDrawImagePoints)GenericMarshaler.ToObjInstance(self)).SrcRect = GenericMarshaler.ToStcInstance<Aspose.Imaging.RectangleF>(iarg_0));
+                ((Aspose.Imaging.FileFormats.Emf.EmfPlus.Records.EmfPlusDrawImagePoints)GenericMarshaler.ToObjInstance(self)).SrcRect = GenericMarshaler.ToStcInstance<Aspose.Imaging.RectangleF>(iarg_0);
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException x)
             {
@@ -340,7 +340,7 @@ namespace WrpNs_Aspose.WrpNs_Imaging.WrpNs_FileFormats.WrpNs_Emf.WrpNs_EmfPlus.W
         {
             try
             {
-                (((Aspose.Imaging.FileFormats.Emf.EmfPlus.Records.EmfPlusDrawImagePoints)GenericMarshaler.ToObjInstance(self)).PointData = SiApiArray_A55370F3.ToProtoArray(iarg_0, PyExceptionOrigin.PyInterrupt));
+                ((Aspose.Imaging.FileFormats.Emf.EmfPlus.Records.EmfPlusDrawImagePoints)GenericMarshaler.ToObjInstance(self)).PointData = SiApiArray_A55370F3.ToProtoArray(iarg_0, PyExceptionOrigin.PyInterrupt);
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException x)
             {

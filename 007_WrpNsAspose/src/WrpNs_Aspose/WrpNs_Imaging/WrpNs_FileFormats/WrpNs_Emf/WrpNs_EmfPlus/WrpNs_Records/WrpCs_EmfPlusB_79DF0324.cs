@@ -70,7 +70,7 @@ namespace WrpNs_Aspose.WrpNs_Imaging.WrpNs_FileFormats.WrpNs_Emf.WrpNs_EmfPlus.W
 			try
 			{
 				var retObj=GenericMarshaler.ToObjInstance(self);
-				return GenericMarshaler.FromNotNullInstance(new global::Aspose.PyGC.SiApiStruct<global::Aspose.Imaging.RectangleF>(((global::Aspose.Imaging.FileFormats.Emf.EmfPlus.Records.EmfPlusBeginContainer)retObj).DestRect));
+				return GenericMarshaler.FromNotNullInstance(new global::Aspose.PyGC.WrpValueTypes.SiApiStruct<global::Aspose.Imaging.RectangleF>(((global::Aspose.Imaging.FileFormats.Emf.EmfPlus.Records.EmfPlusBeginContainer)retObj).DestRect));
 			}
 			catch(PyInterruptContextException)
 			{
@@ -117,7 +117,7 @@ namespace WrpNs_Aspose.WrpNs_Imaging.WrpNs_FileFormats.WrpNs_Emf.WrpNs_EmfPlus.W
 			try
 			{
 				var retObj=GenericMarshaler.ToObjInstance(self);
-				return GenericMarshaler.FromNotNullInstance(new global::Aspose.PyGC.SiApiStruct<global::Aspose.Imaging.RectangleF>(((global::Aspose.Imaging.FileFormats.Emf.EmfPlus.Records.EmfPlusBeginContainer)retObj).SrcRect));
+				return GenericMarshaler.FromNotNullInstance(new global::Aspose.PyGC.WrpValueTypes.SiApiStruct<global::Aspose.Imaging.RectangleF>(((global::Aspose.Imaging.FileFormats.Emf.EmfPlus.Records.EmfPlusBeginContainer)retObj).SrcRect));
 			}
 			catch(PyInterruptContextException)
 			{

@@ -1,7 +1,6 @@
 using System;
 using Aspose.WrpGen.Interop;
 using SIAPINS = Aspose.PyGC;
-using Aspose=Aspose;
 using Aspose.Imaging.FileFormats.Emf.EmfPlus.Records;
 using ASimaging_IMAGING_RESIZERCS=Aspose.Imaging;
 using System.Drawing;
@@ -191,7 +190,7 @@ namespace WrpNs_Aspose.WrpNs_Imaging.WrpNs_FileFormats.WrpNs_Emf.WrpNs_EmfPlus.W
 					.RectData;
 				// The RectangleF value is boxed into a host handle. Changing the returned struct
 				// is not shown to write back to the record.
-				return GenericMarshaler.FromNotNullInstance(new SIAPINS.SiApiStruct<Aspose.Imaging.RectangleF> (ret));
+				return GenericMarshaler.FromNotNullInstance(new SIAPINS.WrpValueTypes.SiApiStruct<Aspose.Imaging.RectangleF> (ret));
 			}
 			catch (PyInterruptContextException)
 			{

@@ -1,7 +1,6 @@
 using System;
 using Aspose.WrpGen.Interop;
 using SIAPINS = Aspose.PyGC;
-using Aspose=Aspose;
 using Aspose.Imaging.FileFormats.Emf.EmfPlus.Records;
 using ASimaging_IMAGING_RESIZERCS=Aspose.Imaging;
 using System.Drawing;
@@ -114,7 +113,7 @@ namespace WrpNs_Aspose.WrpNs_Imaging.WrpNs_FileFormats.WrpNs_Emf.WrpNs_EmfPlus.W
 				var ret = ((EmfPlusDrawEllipse)GenericMarshaler.ToObjInstance(self))
 					.RectData;
 				// The struct is boxed into SiApiStruct so it can be passed as a handle.
-				return GenericMarshaler.FromNotNullInstance(new SIAPINS.SiApiStruct<Aspose.Imaging.RectangleF> (ret));
+				return GenericMarshaler.FromNotNullInstance(new SIAPINS.WrpValueTypes.SiApiStruct<Aspose.Imaging.RectangleF> (ret));
 			}
 			catch (PyInterruptContextException)
 			{

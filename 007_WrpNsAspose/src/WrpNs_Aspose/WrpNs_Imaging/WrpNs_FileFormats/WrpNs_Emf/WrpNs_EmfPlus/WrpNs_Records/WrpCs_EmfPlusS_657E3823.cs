@@ -90,7 +90,7 @@ namespace WrpNs_Aspose.WrpNs_Imaging.WrpNs_FileFormats.WrpNs_Emf.WrpNs_EmfPlus.W
                 // The GUID struct is boxed in an SiApiStruct wrapper so that it can cross as a
                 // handle. The host gets the value as it was at the time of the read, so changing
                 // it does not alter the record; use set_ObjectGuid to write it back.
-                return global::Aspose.WrpGen.Interop.GenericMarshaler.FromNotNullInstance(new global::Aspose.PyGC.SiApiStruct<Aspose.Imaging.FileFormats.Emf.Dtyp.CommonDataStructures.GuidPacketRepresentation>(((Aspose.Imaging.FileFormats.Emf.EmfPlus.Records.EmfPlusSerializableObject)global::Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(self)).ObjectGuid));
+                return global::Aspose.WrpGen.Interop.GenericMarshaler.FromNotNullInstance(new global::Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.Imaging.FileFormats.Emf.Dtyp.CommonDataStructures.GuidPacketRepresentation>(((Aspose.Imaging.FileFormats.Emf.EmfPlus.Records.EmfPlusSerializableObject)global::Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(self)).ObjectGuid));
             }
             catch (global::Aspose.WrpGen.Interop.PyInterruptContextException)
             {

@@ -55,7 +55,7 @@ namespace WrpNs_Aspose.WrpNs_Imaging.WrpNs_FileFormats.WrpNs_Emf.WrpNs_EmfPlus.W
             try {
                 // RectangleF is a struct, so it is boxed into a SiApiStruct wrapper. The handle
                 // always refers to a new wrapper, never to the record's own field.
-                return GenericMarshaler.FromNotNullInstance(new global::Aspose.PyGC.SiApiStruct<global::Aspose.Imaging.RectangleF>(((AI::EmfPlusSetClipRect)GenericMarshaler.ToObjInstance(self)).@ClipRect));
+                return GenericMarshaler.FromNotNullInstance(new global::Aspose.PyGC.WrpValueTypes.SiApiStruct<global::Aspose.Imaging.RectangleF>(((AI::EmfPlusSetClipRect)GenericMarshaler.ToObjInstance(self)).@ClipRect));
             }
             catch (PyInterruptContextException) {
                 return (System.IntPtr)0;

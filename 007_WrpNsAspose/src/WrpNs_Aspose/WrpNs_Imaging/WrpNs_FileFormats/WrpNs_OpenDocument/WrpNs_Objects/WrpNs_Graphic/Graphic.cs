@@ -53,7 +53,7 @@ namespace WrpNs_Aspose.WrpNs_Imaging.WrpNs_FileFormats.WrpNs_OpenDocument.WrpNs_
             try
             {
                 // The getter always returns a new wrapper, so two reads never share one object.
-                return GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.SiApiStruct<Aspose.Imaging.RectangleF>(((Aspose.Imaging.FileFormats.OpenDocument.Objects.Graphic.OdMarker)GenericMarshaler.ToObjInstance(self)).Rectangle));
+                return GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.Imaging.RectangleF>(((Aspose.Imaging.FileFormats.OpenDocument.Objects.Graphic.OdMarker)GenericMarshaler.ToObjInstance(self)).Rectangle));
             }
             catch (PyInterruptContextException)
             {
@@ -336,7 +336,7 @@ namespace WrpNs_Aspose.WrpNs_Imaging.WrpNs_FileFormats.WrpNs_OpenDocument.WrpNs_
         {
             try
             {
-                return GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.SiApiStruct<Aspose.Imaging.PointF>(((Aspose.Imaging.FileFormats.OpenDocument.Objects.Graphic.OdMeasure)GenericMarshaler.ToObjInstance(self)).Point1));
+                return GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.Imaging.PointF>(((Aspose.Imaging.FileFormats.OpenDocument.Objects.Graphic.OdMeasure)GenericMarshaler.ToObjInstance(self)).Point1));
             }
             catch (PyInterruptContextException)
             {
@@ -378,7 +378,7 @@ namespace WrpNs_Aspose.WrpNs_Imaging.WrpNs_FileFormats.WrpNs_OpenDocument.WrpNs_
         {
             try
             {
-                return GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.SiApiStruct<Aspose.Imaging.PointF>(((Aspose.Imaging.FileFormats.OpenDocument.Objects.Graphic.OdMeasure)GenericMarshaler.ToObjInstance(self)).Point2));
+                return GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.Imaging.PointF>(((Aspose.Imaging.FileFormats.OpenDocument.Objects.Graphic.OdMeasure)GenericMarshaler.ToObjInstance(self)).Point2));
             }
             catch (PyInterruptContextException)
             {
@@ -412,7 +412,7 @@ namespace WrpNs_Aspose.WrpNs_Imaging.WrpNs_FileFormats.WrpNs_OpenDocument.WrpNs_
         {
             try
             {
-                return GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.SiApiStruct<Aspose.Imaging.PointF>(((Aspose.Imaging.FileFormats.OpenDocument.Objects.Graphic.OdMeasure)GenericMarshaler.ToObjInstance(self)).Point3));
+                return GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.Imaging.PointF>(((Aspose.Imaging.FileFormats.OpenDocument.Objects.Graphic.OdMeasure)GenericMarshaler.ToObjInstance(self)).Point3));
             }
             catch (PyInterruptContextException)
             {
@@ -446,7 +446,7 @@ namespace WrpNs_Aspose.WrpNs_Imaging.WrpNs_FileFormats.WrpNs_OpenDocument.WrpNs_
         {
             try
             {
-                return GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.SiApiStruct<Aspose.Imaging.PointF>(((Aspose.Imaging.FileFormats.OpenDocument.Objects.Graphic.OdMeasure)GenericMarshaler.ToObjInstance(self)).Point4));
+                return GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.Imaging.PointF>(((Aspose.Imaging.FileFormats.OpenDocument.Objects.Graphic.OdMeasure)GenericMarshaler.ToObjInstance(self)).Point4));
             }
             catch (PyInterruptContextException)
             {
@@ -626,7 +626,7 @@ namespace WrpNs_Aspose.WrpNs_Imaging.WrpNs_FileFormats.WrpNs_OpenDocument.WrpNs_
         {
             try
             {
-                return GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.SiApiStruct<Aspose.Imaging.PointF>(((Aspose.Imaging.FileFormats.OpenDocument.Objects.Graphic.OdMoveTo)GenericMarshaler.ToObjInstance(self)).Coordinates));
+                return GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.Imaging.PointF>(((Aspose.Imaging.FileFormats.OpenDocument.Objects.Graphic.OdMoveTo)GenericMarshaler.ToObjInstance(self)).Coordinates));
             }
             catch (PyInterruptContextException)
             {

@@ -140,7 +140,7 @@ namespace WrpNs_Aspose.WrpNs_PSD.WrpNs_FileFormats.WrpNs_Psd.WrpNs_Layers.WrpNs_
         {
             try
             {
-                ((Aspose.PSD.FileFormats.Psd.Layers.Animation.Frame)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(self)).LayerStates = Aspose.WrpGen.Generic.SiApiArray_64EF50D2.ToProtoArray<Aspose.PSD.FileFormats.Psd.Layers.Animation.LayerState>(
+                ((Aspose.PSD.FileFormats.Psd.Layers.Animation.Frame)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(self)).LayerStates = Aspose.WrpGen.Generic.SiApiArray_64EF50D2.ToProtoArray(
                     iarg_0 , Aspose.WrpGen.Interop.PyExceptionOrigin.PyInterrupt);
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException)

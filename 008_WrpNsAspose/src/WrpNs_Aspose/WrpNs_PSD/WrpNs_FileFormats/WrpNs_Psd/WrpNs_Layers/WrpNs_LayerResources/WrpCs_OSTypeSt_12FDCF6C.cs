@@ -70,7 +70,7 @@ namespace WrpNs_Aspose.WrpNs_PSD.WrpNs_FileFormats.WrpNs_Psd.WrpNs_Layers.WrpNs_
 			{
 				// The host object is unwrapped as an IOSTypeStructureLoader twin, so a host-side
 				// implementation can act as a loader.
-				Aspose.PSD.FileFormats.Psd.Layers.LayerResources.OSTypeStructuresRegistry.RegisterOpener( Aspose.WrpGen.Interop.GenericMarshaler.ToTwinOrgnInstance<Aspose.PSD.FileFormats.Psd.Layers.LayerResources.IOSTypeStructureLoader, global::RwpNs_Aspose.RwpNs_PSD.RwpNs_FileFormats.RwpNs_Psd.RwpNs_Layers.RwpNs_LayerResources.RwpCs_IOSTypeS_ECAB7FC8> (iarg_0) );
+				Aspose.PSD.FileFormats.Psd.Layers.LayerResources.OSTypeStructuresRegistry.RegisterOpener( Aspose.WrpGen.Interop.GenericMarshaler.ToTwinOrgnInstance<Aspose.PSD.FileFormats.Psd.Layers.LayerResources.IOSTypeStructureLoader, global::WrpNs_Aspose.WrpNs_PSD.WrpNs_FileFormats.WrpNs_Psd.WrpNs_Layers.WrpNs_LayerResources.RwpCs_IOSTypeS_ECAB7FC8> (iarg_0) );
 			}
 			catch( Aspose.WrpGen.Interop.PyInterruptContextException _ )
 			{
@@ -84,7 +84,7 @@ namespace WrpNs_Aspose.WrpNs_PSD.WrpNs_FileFormats.WrpNs_Psd.WrpNs_Layers.WrpNs_
 		{
 			try
 			{
-				Aspose.PSD.FileFormats.Psd.Layers.LayerResources.OSTypeStructuresRegistry.UnregisterOpener( Aspose.WrpGen.Interop.GenericMarshaler.ToTwinOrgnInstance<Aspose.PSD.FileFormats.Psd.Layers.LayerResources.IOSTypeStructureLoader, global::RwpNs_Aspose.RwpNs_PSD.RwpNs_FileFormats.RwpNs_Psd.RwpNs_Layers.RwpNs_LayerResources.RwpCs_IOSTypeS_ECAB7FC8> (iarg_0) );
+				Aspose.PSD.FileFormats.Psd.Layers.LayerResources.OSTypeStructuresRegistry.UnregisterOpener( Aspose.WrpGen.Interop.GenericMarshaler.ToTwinOrgnInstance<Aspose.PSD.FileFormats.Psd.Layers.LayerResources.IOSTypeStructureLoader, global::WrpNs_Aspose.WrpNs_PSD.WrpNs_FileFormats.WrpNs_Psd.WrpNs_Layers.WrpNs_LayerResources.RwpCs_IOSTypeS_ECAB7FC8> (iarg_0) );
 			}
 			catch( Aspose.WrpGen.Interop.PyInterruptContextException _ )
 			{

@@ -103,7 +103,7 @@ public static class WrpCs_SmartRes_9DBF875A
     {
         try
         {
-            SmartEmbeddedResource rslt_ = ((SmartResourceCreator)GenericMarshaler.ToObjInstance(arg_self)).GenerateSmartEmbeddedResource();
+            var rslt_ = ((SmartResourceCreator)GenericMarshaler.ToObjInstance(arg_self)).GenerateSmartEmbeddedResource();
             return GenericMarshaler.FromObjInstance(rslt_);
         }
         catch (PyInterruptContextException)

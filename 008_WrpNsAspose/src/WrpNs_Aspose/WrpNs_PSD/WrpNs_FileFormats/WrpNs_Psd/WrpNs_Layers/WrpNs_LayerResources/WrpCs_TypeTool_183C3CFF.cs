@@ -90,7 +90,7 @@ namespace WrpNs_Aspose.WrpNs_PSD.WrpNs_FileFormats.WrpNs_Psd.WrpNs_Layers.WrpNs_
                 global::Aspose.PSD.FileFormats.Psd.Layers.LayerResources.TypeToolInfo6Resource rnet_def_self = (global::Aspose.PSD.FileFormats.Psd.Layers.LayerResources.TypeToolInfo6Resource)GenericMarshaler.ToObjInstance(arg_self);
                 // PyExceptionOrigin.PyInterrupt is the origin tag this file passes to every helper
                 // that converts host arrays or strings.
-                System.Object[] rnet_def_0 = SiApiArray_BBEAD545.ToProtoArray(arg_0, PyExceptionOrigin.PyInterrupt);
+                global::Aspose.PSD.FileFormats.Psd.Layers.LayerResources.OSTypeStructure[] rnet_def_0 = SiApiArray_BBEAD545.ToProtoArray(arg_0, PyExceptionOrigin.PyInterrupt);
                 rnet_def_self./**/WarpItems = rnet_def_0;
             }
             catch (PyInterruptContextException)
@@ -649,7 +649,7 @@ namespace WrpNs_Aspose.WrpNs_PSD.WrpNs_FileFormats.WrpNs_Psd.WrpNs_Layers.WrpNs_
             try
             {
                 global::Aspose.PSD.FileFormats.Psd.Layers.LayerResources.TypeToolInfo6Resource rnet_def_self = (global::Aspose.PSD.FileFormats.Psd.Layers.LayerResources.TypeToolInfo6Resource)GenericMarshaler.ToObjInstance(arg_self);
-                System.Object[] rnet_def_0 = SiApiArray_BBEAD545.ToProtoArray(arg_0, PyExceptionOrigin.PyInterrupt);
+                global::Aspose.PSD.FileFormats.Psd.Layers.LayerResources.OSTypeStructure[] rnet_def_0 = SiApiArray_BBEAD545.ToProtoArray(arg_0, PyExceptionOrigin.PyInterrupt);
                 rnet_def_self./**/Items = rnet_def_0;
             }
             catch (PyInterruptContextException)

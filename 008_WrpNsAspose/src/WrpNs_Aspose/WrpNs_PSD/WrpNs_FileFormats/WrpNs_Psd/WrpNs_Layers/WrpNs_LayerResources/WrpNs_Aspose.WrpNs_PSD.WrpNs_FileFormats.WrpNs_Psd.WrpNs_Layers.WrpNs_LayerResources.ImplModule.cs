@@ -545,7 +545,7 @@ namespace WrpNs_Aspose.WrpNs_PSD.WrpNs_FileFormats.WrpNs_Psd.WrpNs_Layers.WrpNs_
         /// </summary>
         public static unsafe void call_000_SetItems(nint self, Aspose.WrpGen.Interop.VariantArg* iarg_0) {
             try {
-                ((Aspose.PSD.FileFormats.Psd.Layers.LayerResources.VectorPath)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(self)).SetItems((Aspose.PSD.FileFormats.Psd.Layers.LayerResources.BezierKnotRecord[])Aspose.WrpGen.Generic.SiApiArray_17DAAA06.ToProtoArray(iarg_0, Aspose.WrpGen.Interop.PyExceptionOrigin.PyInterrupt));}
+                ((Aspose.PSD.FileFormats.Psd.Layers.LayerResources.VectorPath)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(self)).SetItems((Aspose.PSD.FileFormats.Core.VectorPaths.BezierKnotRecord[])Aspose.WrpGen.Generic.SiApiArray_17DAAA06.ToProtoArray(iarg_0, Aspose.WrpGen.Interop.PyExceptionOrigin.PyInterrupt));}
             catch (Aspose.WrpGen.Interop.PyInterruptContextException) {
                 return ;
             }

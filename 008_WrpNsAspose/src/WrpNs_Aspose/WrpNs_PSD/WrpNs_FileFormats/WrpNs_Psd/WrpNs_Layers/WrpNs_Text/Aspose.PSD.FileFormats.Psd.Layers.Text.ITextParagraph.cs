@@ -40,7 +40,7 @@ namespace WrpNs_Aspose.WrpNs_PSD.WrpNs_FileFormats.WrpNs_Psd.WrpNs_Layers.WrpNs_
                 
             }
             finally {
-                if (fin_flg) _ = GenericMarshaler.XcFreeInstance(a_parg_0);
+                if (fin_flg) GenericMarshaler.XcFreeInstance(a_parg_0);
                 // Both slots are released even when only one was written; a null slot is fine for
                 // an XdecRef-style release.
                 for (var iter = 0; iter < 2; iter++) ExchangeHost.PyXdecRef(pyExn[iter]);
@@ -68,7 +68,7 @@ namespace WrpNs_Aspose.WrpNs_PSD.WrpNs_FileFormats.WrpNs_Psd.WrpNs_Layers.WrpNs_
                 return Convert.ToBoolean(cs_retVal);
             }
             finally {
-                if (fin_flg) _ = GenericMarshaler.XcFreeInstance(a_parg_0);
+                if (fin_flg) GenericMarshaler.XcFreeInstance(a_parg_0);
                 for (var iter = 0; iter < 2; iter++) ExchangeHost.PyXdecRef(pyExn[iter]);
             }
         }
@@ -474,7 +474,7 @@ namespace WrpNs_Aspose.WrpNs_PSD.WrpNs_FileFormats.WrpNs_Psd.WrpNs_Layers.WrpNs_
                     
                 }
                 finally {
-                    if (fin_flg) _ = GenericMarshaler.XcFreeInstance(a_value);
+                    if (fin_flg) GenericMarshaler.XcFreeInstance(a_value);
                     ExchangeHost.PyXdecRef(pyExn);
                 }
             }
@@ -511,7 +511,7 @@ namespace WrpNs_Aspose.WrpNs_PSD.WrpNs_FileFormats.WrpNs_Psd.WrpNs_Layers.WrpNs_
                     
                 }
                 finally {
-                    if (fin_flg) _ = GenericMarshaler.XcFreeInstance(a_value);
+                    if (fin_flg) GenericMarshaler.XcFreeInstance(a_value);
                     ExchangeHost.PyXdecRef(pyExn);
                 }
             }
@@ -548,7 +548,7 @@ namespace WrpNs_Aspose.WrpNs_PSD.WrpNs_FileFormats.WrpNs_Psd.WrpNs_Layers.WrpNs_
                     
                 }
                 finally {
-                    if (fin_flg) _ = GenericMarshaler.XcFreeInstance(a_value);
+                    if (fin_flg) GenericMarshaler.XcFreeInstance(a_value);
                     ExchangeHost.PyXdecRef(pyExn);
                 }
             }

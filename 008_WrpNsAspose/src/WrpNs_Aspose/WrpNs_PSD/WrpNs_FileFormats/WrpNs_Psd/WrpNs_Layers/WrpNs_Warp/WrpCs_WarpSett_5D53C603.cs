@@ -389,7 +389,7 @@ namespace WrpNs_Aspose.WrpNs_PSD.WrpNs_FileFormats.WrpNs_Psd.WrpNs_Layers.WrpNs_
         {
             try
             {
-                return (GenericMarshaler.ToNotNullInstance(arg_0) is global::Aspose.PSD.FileFormats.Psd.Layers.Warp.WarpSettings o) ? (*argOut_1 = GenericMarshaler.FromObjInstance(o).ToPointer(), 1) : 0;
+                if (GenericMarshaler.ToNotNullInstance(arg_0) is global::Aspose.PSD.FileFormats.Psd.Layers.Warp.WarpSettings o) { *argOut_1 = GenericMarshaler.FromObjInstance(o).ToPointer(); return 1; } return 0;
             }
             catch (PyInterruptContextException)
             {

@@ -47,7 +47,7 @@ namespace WrpNs_Aspose.WrpNs_PSD.WrpNs_FileFormats.WrpNs_Psd.WrpNs_Layers.WrpNs_
         {
             try
             {
-                return (GenericMarshaler.ToNotNullInstance(arg_0) is global::Aspose.PSD.FileFormats.Psd.Layers.Warp.WarpStyles enm) ? (*argOut_1 = (int)enm, 1) : 0;
+                if (GenericMarshaler.ToNotNullInstance(arg_0) is global::Aspose.PSD.FileFormats.Psd.Layers.Warp.WarpStyles enm) { *argOut_1 = (int)enm; return 1; } return 0;
             }
             catch (PyInterruptContextException)
             {

@@ -85,7 +85,7 @@ namespace WrpNs_Aspose.WrpNs_PSD.WrpNs_FileFormats.WrpNs_Psd.WrpNs_Layers.WrpNs_
             try
             {
                 global::Aspose.PSD.FileFormats.Psd.Layers.LayerResources.TypeToolInfoStructures.ListStructure inArg = (global::Aspose.PSD.FileFormats.Psd.Layers.LayerResources.TypeToolInfoStructures.ListStructure)GenericMarshaler.ToObjInstance(self);
-                global::Aspose.PSD.FileFormats.Psd.Layers.LayerResources.ClassID[] result = inArg.Types;
+                global::Aspose.PSD.FileFormats.Psd.Layers.LayerResources.OSTypeStructure[] result = inArg.Types;
                 // The array is passed to the host as one object handle. A null array goes through
                 // the same call.
                 return GenericMarshaler.FromObjInstance(result);
@@ -108,8 +108,8 @@ namespace WrpNs_Aspose.WrpNs_PSD.WrpNs_FileFormats.WrpNs_Psd.WrpNs_Layers.WrpNs_
             try
             {
                 global::Aspose.PSD.FileFormats.Psd.Layers.LayerResources.TypeToolInfoStructures.ListStructure outArg = (global::Aspose.PSD.FileFormats.Psd.Layers.LayerResources.TypeToolInfoStructures.ListStructure)GenericMarshaler.ToObjInstance(self);
-                global::Aspose.PSD.FileFormats.Psd.Layers.LayerResources.ClassID[] arg_0;
-                // The host sequence is converted into a ClassID array before the assignment. If
+                global::Aspose.PSD.FileFormats.Psd.Layers.LayerResources.OSTypeStructure[] arg_0;
+                // The host sequence is converted into an OSTypeStructure array before the assignment. If
                 // the conversion fails, Types is left unchanged.
                 arg_0 = SiApiArray_EDC0CD97.ToProtoArray(iarg_0, PyExceptionOrigin.PyInterrupt);
                 // The converted array replaces the previous Types value in a single assignment.

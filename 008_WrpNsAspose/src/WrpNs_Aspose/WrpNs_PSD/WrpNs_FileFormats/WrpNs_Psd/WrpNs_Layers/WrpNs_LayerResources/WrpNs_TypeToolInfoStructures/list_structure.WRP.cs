@@ -105,7 +105,7 @@ static public unsafe void set_Types( IntPtr arg_self, VariantArg* arg_0)
 {
 		try
 		{		
-			((global::Aspose.PSD.FileFormats.Psd.Layers.LayerResources.TypeToolInfoStructures.ListStructure)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance( arg_self)).Types =  (global::System.Object[])Aspose.WrpGen.Generic.SiApiArray_BBEAD545.ToProtoArray(arg_0, Aspose.WrpGen.Interop.PyExceptionOrigin.PyInterrupt);
+			((global::Aspose.PSD.FileFormats.Psd.Layers.LayerResources.TypeToolInfoStructures.ListStructure)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance( arg_self)).Types =  Aspose.WrpGen.Generic.SiApiArray_BBEAD545.ToProtoArray(arg_0, Aspose.WrpGen.Interop.PyExceptionOrigin.PyInterrupt);
 		}
 		catch (Aspose.WrpGen.Interop.PyInterruptContextException)
 		{

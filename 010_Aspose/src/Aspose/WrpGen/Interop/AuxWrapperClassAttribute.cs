@@ -1,0 +1,11 @@
+using System;
+
+namespace Aspose.WrpGen.Interop
+{
+    /// <summary>Marks an auxiliary wrapper class (helpers beside a type's main wrapper).</summary>
+    [AttributeUsage(AttributeTargets.All, AllowMultiple = false)]
+    public sealed class AuxWrapperClassAttribute : Attribute
+    {
+        public AuxWrapperClassAttribute() { }
+    }
+}

@@ -1,0 +1,10 @@
+namespace Aspose.WrpGen.Interop
+{
+    /// <summary>A yes/no answer to or from the host as an int, with -1 when an exception was raised instead.</summary>
+    public enum PyBool
+    {
+        True = 1,
+        False = 0,
+        Error = -1,
+    }
+}
