@@ -21,6 +21,7 @@ namespace Example
             Part012.Run();
             Part004.Run();
             Part013.Run();
+            Part014.Run();
             Reverse.Run();
         }
     }

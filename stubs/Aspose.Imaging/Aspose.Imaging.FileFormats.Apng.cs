@@ -2,7 +2,7 @@
 
 namespace Aspose.Imaging.FileFormats.Apng
 {
-    public partial class ApngFrame : global::Aspose.Imaging.DataStreamSupporter
+    public partial class ApngFrame : global::Aspose.Imaging.Image
     {
         public int DisposalMethod { get; protected set; }
         public int FrameLeft { get; protected set; }
@@ -12,7 +12,7 @@ namespace Aspose.Imaging.FileFormats.Apng
         public global::Aspose.Imaging.RasterImage GetFullFrame() => default;
     }
 
-    public partial class ApngImage : global::Aspose.Imaging.RasterCachedMultipageImage
+    public partial class ApngImage : global::Aspose.Imaging.Image
     {
         public ApngImage(global::Aspose.Imaging.ImageOptions.ApngOptions arg0, int width, int height) { this.Width = width; this.Height = height; }
         protected ApngImage() { }

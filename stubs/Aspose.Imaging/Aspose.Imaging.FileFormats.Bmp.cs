@@ -55,7 +55,7 @@ namespace Aspose.Imaging.FileFormats.Bmp
         public long Reserved { get; set; }
     }
 
-    public partial class BmpImage : global::Aspose.Imaging.RasterImage
+    public partial class BmpImage : global::Aspose.Imaging.Image
     {
         public BmpImage(global::Aspose.Imaging.RasterImage arg0) { }
         public BmpImage(global::System.IO.Stream arg0) { }

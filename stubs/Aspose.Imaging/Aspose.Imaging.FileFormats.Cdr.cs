@@ -2,14 +2,14 @@
 
 namespace Aspose.Imaging.FileFormats.Cdr
 {
-    public partial class CdrImage : global::Aspose.Imaging.VectorMultipageImage
+    public partial class CdrImage : global::Aspose.Imaging.Image
     {
         public CdrImage(global::System.IO.Stream arg0, global::Aspose.Imaging.LoadOptions arg1) { }
         protected CdrImage() { }
         public global::Aspose.Imaging.FileFormats.Cdr.Objects.CdrDocument CdrDocument { get; protected set; }
     }
 
-    public partial class CdrImagePage : global::Aspose.Imaging.DataStreamSupporter
+    public partial class CdrImagePage : global::Aspose.Imaging.Image
     {
         public global::Aspose.Imaging.FileFormats.Cdr.Objects.CdrDocument CdrDocument { get; protected set; }
         public int PageNumber { get; protected set; }

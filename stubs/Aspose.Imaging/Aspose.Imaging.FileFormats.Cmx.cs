@@ -2,7 +2,7 @@
 
 namespace Aspose.Imaging.FileFormats.Cmx
 {
-    public partial class CmxImage : global::Aspose.Imaging.VectorMultipageImage
+    public partial class CmxImage : global::Aspose.Imaging.Image
     {
         public CmxImage(global::Aspose.Imaging.StreamContainer arg0, global::Aspose.Imaging.LoadOptions arg1) { }
         protected CmxImage() { }
@@ -10,7 +10,7 @@ namespace Aspose.Imaging.FileFormats.Cmx
         public object Document { get; protected set; }
     }
 
-    public partial class CmxImagePage : global::Aspose.Imaging.DataStreamSupporter
+    public partial class CmxImagePage : global::Aspose.Imaging.Image
     {
         public CmxImagePage(global::Aspose.Imaging.FileFormats.Cmx.ObjectModel.CmxPage cmxPage) { this.CmxPage = cmxPage; }
         public CmxImagePage(global::Aspose.Imaging.FileFormats.Cmx.ObjectModel.CmxPage cmxPage, global::Aspose.Imaging.Image arg1) { this.CmxPage = cmxPage; }

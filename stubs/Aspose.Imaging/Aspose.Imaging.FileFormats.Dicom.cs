@@ -18,7 +18,7 @@ namespace Aspose.Imaging.FileFormats.Dicom
     {
     }
 
-    public partial class DicomImage : global::Aspose.Imaging.RasterCachedMultipageImage
+    public partial class DicomImage : global::Aspose.Imaging.Image
     {
         public DicomImage(global::System.IO.Stream arg0) { }
         public DicomImage(global::System.IO.Stream arg0, global::Aspose.Imaging.LoadOptions arg1) { }

@@ -2,7 +2,7 @@
 
 namespace Aspose.Imaging.FileFormats.Djvu
 {
-    public partial class DjvuImage : global::Aspose.Imaging.RasterCachedMultipageImage
+    public partial class DjvuImage : global::Aspose.Imaging.Image
     {
         public DjvuImage(global::System.IO.Stream arg0) { }
         public DjvuImage(global::System.IO.Stream arg0, global::Aspose.Imaging.LoadOptions arg1) { }

@@ -2,14 +2,14 @@
 
 namespace Aspose.Imaging.FileFormats.Eps
 {
-    public partial class EpsBinaryImage : global::Aspose.Imaging.FileFormats.Eps.EpsInterchangeImage
+    public partial class EpsBinaryImage : global::Aspose.Imaging.FileFormats.Eps.EpsImage
     {
         public object TiffPreview { get; protected set; }
         public object WmfPreview { get; protected set; }
         public object ConvertToInterchange() => default;
     }
 
-    public partial class EpsImage : global::Aspose.Imaging.DataStreamSupporter
+    public partial class EpsImage : global::Aspose.Imaging.FileFormats.Eps.EpsInterchangeImage
     {
         public global::Aspose.Imaging.RectangleF BoundingBox { get; protected set; }
         public global::Aspose.Imaging.Rectangle BoundingBoxPx { get; protected set; }
@@ -25,7 +25,7 @@ namespace Aspose.Imaging.FileFormats.Eps
         public global::Aspose.Imaging.Image[] GetPreviewImages() => default;
     }
 
-    public partial class EpsInterchangeImage : global::Aspose.Imaging.FileFormats.Eps.EpsImage
+    public partial class EpsInterchangeImage : global::Aspose.Imaging.Image
     {
         public int PreviewHeight { get; protected set; }
         public int PreviewWidth { get; protected set; }

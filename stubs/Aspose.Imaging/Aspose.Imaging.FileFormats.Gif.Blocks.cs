@@ -25,7 +25,7 @@ namespace Aspose.Imaging.FileFormats.Gif.Blocks
         public static byte ExtensionLabel { get; }
     }
 
-    public partial class GifFrameBlock : global::Aspose.Imaging.RasterImage
+    public partial class GifFrameBlock : global::Aspose.Imaging.Image
     {
         public GifFrameBlock(global::Aspose.Imaging.RasterImage arg0) { }
         public GifFrameBlock(global::System.IO.Stream arg0) { }

@@ -27,7 +27,7 @@ namespace Aspose.Imaging.FileFormats.Gif
     {
     }
 
-    public partial class GifImage : global::Aspose.Imaging.RasterCachedMultipageImage
+    public partial class GifImage : global::Aspose.Imaging.Image
     {
         public GifImage(global::Aspose.Imaging.FileFormats.Gif.Blocks.GifFrameBlock activeFrame) { this.ActiveFrame = activeFrame; }
         public GifImage(global::Aspose.Imaging.FileFormats.Gif.Blocks.GifFrameBlock activeFrame, global::Aspose.Imaging.IColorPalette palette) { this.ActiveFrame = activeFrame; this.Palette = palette; }

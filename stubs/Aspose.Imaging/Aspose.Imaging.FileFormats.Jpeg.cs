@@ -24,7 +24,7 @@ namespace Aspose.Imaging.FileFormats.Jpeg
     {
     }
 
-    public partial class JpegImage : global::Aspose.Imaging.RasterImage
+    public partial class JpegImage : global::Aspose.Imaging.Image
     {
         public JpegImage(global::Aspose.Imaging.RasterImage arg0) { }
         public JpegImage(global::System.IO.Stream arg0) { }

@@ -6,7 +6,7 @@ namespace Aspose.Imaging.FileFormats.Jpeg2000
     {
     }
 
-    public partial class Jpeg2000Image : global::Aspose.Imaging.RasterImage
+    public partial class Jpeg2000Image : global::Aspose.Imaging.Image
     {
         public Jpeg2000Image(global::Aspose.Imaging.RasterImage arg0) { }
         public Jpeg2000Image(global::System.IO.Stream arg0) { }

@@ -2,7 +2,7 @@
 
 namespace Aspose.Imaging.FileFormats.OpenDocument
 {
-    public partial class OdImage : global::Aspose.Imaging.VectorMultipageImage
+    public partial class OdImage : global::Aspose.Imaging.Image
     {
         public object Records { get; protected set; }
     }
@@ -15,14 +15,14 @@ namespace Aspose.Imaging.FileFormats.OpenDocument
         public object Parent { get; protected set; }
     }
 
-    public partial class OdgImage : global::Aspose.Imaging.VectorMultipageImage
+    public partial class OdgImage : global::Aspose.Imaging.Image
     {
         public OdgImage(global::Aspose.Imaging.StreamContainer arg0) { }
         public OdgImage(global::Aspose.Imaging.StreamContainer arg0, global::Aspose.Imaging.LoadOptions arg1) { }
         protected OdgImage() { }
     }
 
-    public partial class OtgImage : global::Aspose.Imaging.VectorMultipageImage
+    public partial class OtgImage : global::Aspose.Imaging.Image
     {
         public OtgImage(global::Aspose.Imaging.StreamContainer arg0) { }
         public OtgImage(global::Aspose.Imaging.StreamContainer arg0, global::Aspose.Imaging.LoadOptions arg1) { }

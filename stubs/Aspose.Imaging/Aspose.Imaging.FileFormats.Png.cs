@@ -10,7 +10,7 @@ namespace Aspose.Imaging.FileFormats.Png
     {
     }
 
-    public partial class PngImage : global::Aspose.Imaging.RasterImage
+    public partial class PngImage : global::Aspose.Imaging.Image
     {
         public PngImage(global::Aspose.Imaging.RasterImage arg0) { }
         public PngImage(global::System.IO.Stream arg0) { }

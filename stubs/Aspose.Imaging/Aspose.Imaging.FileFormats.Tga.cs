@@ -2,7 +2,7 @@
 
 namespace Aspose.Imaging.FileFormats.Tga
 {
-    public partial class TgaImage : global::Aspose.Imaging.RasterImage
+    public partial class TgaImage : global::Aspose.Imaging.Image
     {
         public TgaImage(global::Aspose.Imaging.RasterImage arg0) { }
         public TgaImage(global::System.IO.Stream arg0) { }

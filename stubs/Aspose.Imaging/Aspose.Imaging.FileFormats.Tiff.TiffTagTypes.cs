@@ -12,7 +12,7 @@ namespace Aspose.Imaging.FileFormats.Tiff.TiffTagTypes
         public static global::Aspose.Imaging.FileFormats.Tiff.TiffDataType CreateWithTagID(ushort arg0) => default;
     }
 
-    public partial class TiffByteType : global::Aspose.Imaging.FileFormats.Tiff.TiffTagTypes.TiffCommonArrayType
+    public partial class TiffByteType : global::Aspose.Imaging.FileFormats.Tiff.TiffDataType
     {
         public TiffByteType(global::Aspose.Imaging.FileFormats.Tiff.Enums.TiffTags arg0) { }
         public TiffByteType(ushort arg0) { }
@@ -22,12 +22,13 @@ namespace Aspose.Imaging.FileFormats.Tiff.TiffTagTypes
         public static global::Aspose.Imaging.FileFormats.Tiff.TiffDataType CreateWithTagID(ushort arg0) => default;
     }
 
-    public partial class TiffCommonArrayType : global::Aspose.Imaging.FileFormats.Tiff.TiffDataType
+    public partial class TiffCommonArrayType
     {
+        public ulong Count { get; protected set; }
         public global::System.Array ValuesContainer { get; protected set; }
     }
 
-    public partial class TiffDoubleType : global::Aspose.Imaging.FileFormats.Tiff.TiffTagTypes.TiffCommonArrayType
+    public partial class TiffDoubleType : global::Aspose.Imaging.FileFormats.Tiff.TiffDataType
     {
         public TiffDoubleType(global::Aspose.Imaging.FileFormats.Tiff.Enums.TiffTags arg0) { }
         public TiffDoubleType(ushort arg0) { }
@@ -37,7 +38,7 @@ namespace Aspose.Imaging.FileFormats.Tiff.TiffTagTypes
         public static global::Aspose.Imaging.FileFormats.Tiff.TiffTagTypes.TiffDoubleType CreateWithTagID(ushort arg0) => default;
     }
 
-    public partial class TiffFloatType : global::Aspose.Imaging.FileFormats.Tiff.TiffTagTypes.TiffCommonArrayType
+    public partial class TiffFloatType : global::Aspose.Imaging.FileFormats.Tiff.TiffDataType
     {
         public TiffFloatType(global::Aspose.Imaging.FileFormats.Tiff.Enums.TiffTags arg0) { }
         public TiffFloatType(ushort arg0) { }
@@ -56,7 +57,7 @@ namespace Aspose.Imaging.FileFormats.Tiff.TiffTagTypes
         public static global::Aspose.Imaging.FileFormats.Tiff.TiffTagTypes.TiffIfd8Type CreateWithTagID(ushort arg0) => default;
     }
 
-    public partial class TiffIfdType : global::Aspose.Imaging.FileFormats.Tiff.TiffTagTypes.TiffCommonArrayType
+    public partial class TiffIfdType : global::Aspose.Imaging.FileFormats.Tiff.TiffDataType
     {
         public TiffIfdType(global::Aspose.Imaging.FileFormats.Tiff.Enums.TiffTags arg0) { }
         public TiffIfdType(ushort arg0) { }
@@ -66,7 +67,7 @@ namespace Aspose.Imaging.FileFormats.Tiff.TiffTagTypes
         public static global::Aspose.Imaging.FileFormats.Tiff.TiffTagTypes.TiffIfdType CreateWithTagID(ushort arg0) => default;
     }
 
-    public partial class TiffLong8Type : global::Aspose.Imaging.FileFormats.Tiff.TiffTagTypes.TiffCommonArrayType
+    public partial class TiffLong8Type : global::Aspose.Imaging.FileFormats.Tiff.TiffDataType
     {
         public TiffLong8Type(global::Aspose.Imaging.FileFormats.Tiff.Enums.TiffTags arg0) { }
         public TiffLong8Type(ushort arg0) { }
@@ -76,7 +77,7 @@ namespace Aspose.Imaging.FileFormats.Tiff.TiffTagTypes
         public static global::Aspose.Imaging.FileFormats.Tiff.TiffTagTypes.TiffLong8Type CreateWithTagID(ushort arg0) => default;
     }
 
-    public partial class TiffLongType : global::Aspose.Imaging.FileFormats.Tiff.TiffTagTypes.TiffCommonArrayType
+    public partial class TiffLongType : global::Aspose.Imaging.FileFormats.Tiff.TiffDataType
     {
         public TiffLongType(global::Aspose.Imaging.FileFormats.Tiff.Enums.TiffTags arg0) { }
         public TiffLongType(ushort arg0) { }
@@ -86,7 +87,7 @@ namespace Aspose.Imaging.FileFormats.Tiff.TiffTagTypes
         public static global::Aspose.Imaging.FileFormats.Tiff.TiffTagTypes.TiffLongType CreateWithTagID(ushort arg0) => default;
     }
 
-    public partial class TiffRationalType : global::Aspose.Imaging.FileFormats.Tiff.TiffTagTypes.TiffCommonArrayType
+    public partial class TiffRationalType : global::Aspose.Imaging.FileFormats.Tiff.TiffDataType
     {
         public TiffRationalType(global::Aspose.Imaging.FileFormats.Tiff.Enums.TiffTags arg0) { }
         public TiffRationalType(ushort arg0) { }
@@ -96,7 +97,7 @@ namespace Aspose.Imaging.FileFormats.Tiff.TiffTagTypes
         public static global::Aspose.Imaging.FileFormats.Tiff.TiffTagTypes.TiffRationalType CreateWithTagID(ushort arg0) => default;
     }
 
-    public partial class TiffSByteType : global::Aspose.Imaging.FileFormats.Tiff.TiffTagTypes.TiffCommonArrayType
+    public partial class TiffSByteType : global::Aspose.Imaging.FileFormats.Tiff.TiffDataType
     {
         public TiffSByteType(global::Aspose.Imaging.FileFormats.Tiff.Enums.TiffTags arg0) { }
         public TiffSByteType(ushort arg0) { }
@@ -106,7 +107,7 @@ namespace Aspose.Imaging.FileFormats.Tiff.TiffTagTypes
         public static global::Aspose.Imaging.FileFormats.Tiff.TiffTagTypes.TiffSByteType CreateWithTagID(ushort arg0) => default;
     }
 
-    public partial class TiffSLong8Type : global::Aspose.Imaging.FileFormats.Tiff.TiffTagTypes.TiffCommonArrayType
+    public partial class TiffSLong8Type : global::Aspose.Imaging.FileFormats.Tiff.TiffDataType
     {
         public TiffSLong8Type(global::Aspose.Imaging.FileFormats.Tiff.Enums.TiffTags arg0) { }
         public TiffSLong8Type(ushort arg0) { }
@@ -116,7 +117,7 @@ namespace Aspose.Imaging.FileFormats.Tiff.TiffTagTypes
         public static global::Aspose.Imaging.FileFormats.Tiff.TiffTagTypes.TiffSLong8Type CreateWithTagID(ushort arg0) => default;
     }
 
-    public partial class TiffSLongType : global::Aspose.Imaging.FileFormats.Tiff.TiffTagTypes.TiffCommonArrayType
+    public partial class TiffSLongType : global::Aspose.Imaging.FileFormats.Tiff.TiffDataType
     {
         public TiffSLongType(global::Aspose.Imaging.FileFormats.Tiff.Enums.TiffTags arg0) { }
         public TiffSLongType(ushort arg0) { }
@@ -126,7 +127,7 @@ namespace Aspose.Imaging.FileFormats.Tiff.TiffTagTypes
         public static global::Aspose.Imaging.FileFormats.Tiff.TiffTagTypes.TiffSLongType CreateWithTagID(ushort arg0) => default;
     }
 
-    public partial class TiffSRationalType : global::Aspose.Imaging.FileFormats.Tiff.TiffTagTypes.TiffCommonArrayType
+    public partial class TiffSRationalType : global::Aspose.Imaging.FileFormats.Tiff.TiffDataType
     {
         public TiffSRationalType(global::Aspose.Imaging.FileFormats.Tiff.Enums.TiffTags arg0) { }
         public TiffSRationalType(ushort arg0) { }
@@ -136,7 +137,7 @@ namespace Aspose.Imaging.FileFormats.Tiff.TiffTagTypes
         public static global::Aspose.Imaging.FileFormats.Tiff.TiffTagTypes.TiffSRationalType CreateWithTagID(ushort arg0) => default;
     }
 
-    public partial class TiffSShortType : global::Aspose.Imaging.FileFormats.Tiff.TiffTagTypes.TiffCommonArrayType
+    public partial class TiffSShortType : global::Aspose.Imaging.FileFormats.Tiff.TiffDataType
     {
         public TiffSShortType(global::Aspose.Imaging.FileFormats.Tiff.Enums.TiffTags arg0) { }
         public TiffSShortType(ushort arg0) { }
@@ -146,7 +147,7 @@ namespace Aspose.Imaging.FileFormats.Tiff.TiffTagTypes
         public static global::Aspose.Imaging.FileFormats.Tiff.TiffTagTypes.TiffSShortType CreateWithTagID(ushort arg0) => default;
     }
 
-    public partial class TiffShortType : global::Aspose.Imaging.FileFormats.Tiff.TiffTagTypes.TiffCommonArrayType
+    public partial class TiffShortType : global::Aspose.Imaging.FileFormats.Tiff.TiffDataType
     {
         public TiffShortType(global::Aspose.Imaging.FileFormats.Tiff.Enums.TiffTags arg0) { }
         public TiffShortType(ushort arg0) { }

@@ -2,9 +2,8 @@
 
 namespace Aspose.Imaging.FileFormats.Tiff
 {
-    public partial class TiffDataType
+    public partial class TiffDataType : global::Aspose.Imaging.FileFormats.Tiff.TiffTagTypes.TiffCommonArrayType
     {
-        public ulong Count { get; protected set; }
         public ulong DataSize { get; protected set; }
         public byte ElementSize { get; protected set; }
         public ushort Id { get; protected set; }
@@ -29,7 +28,7 @@ namespace Aspose.Imaging.FileFormats.Tiff
         public uint Offset { get; set; }
     }
 
-    public partial class TiffFrame : global::Aspose.Imaging.RasterImage
+    public partial class TiffFrame : global::Aspose.Imaging.Image
     {
         public TiffFrame(global::Aspose.Imaging.RasterImage arg0) { }
         public TiffFrame(global::System.IO.Stream arg0) { }
@@ -52,7 +51,7 @@ namespace Aspose.Imaging.FileFormats.Tiff
         public static global::Aspose.Imaging.FileFormats.Tiff.TiffFrame CreateFromStreamWithOptions(global::System.IO.Stream arg0, global::Aspose.Imaging.ImageOptions.TiffOptions arg1) => default;
     }
 
-    public partial class TiffImage : global::Aspose.Imaging.RasterCachedMultipageImage
+    public partial class TiffImage : global::Aspose.Imaging.Image
     {
         public TiffImage(global::Aspose.Imaging.FileFormats.Tiff.TiffFrame activeFrame) { this.ActiveFrame = activeFrame; }
         public TiffImage(global::Aspose.Imaging.FileFormats.Tiff.TiffFrame[] arg0) { }

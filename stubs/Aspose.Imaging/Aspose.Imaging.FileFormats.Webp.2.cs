@@ -9,7 +9,7 @@ namespace Aspose.Imaging.FileFormats.Webp
         short Top { get; set; }
     }
 
-    public partial class WebPFrameBlock : global::Aspose.Imaging.RasterImage
+    public partial class WebPFrameBlock : global::Aspose.Imaging.Image
     {
         public WebPFrameBlock(global::Aspose.Imaging.RasterImage arg0) { }
         public WebPFrameBlock(int width, int height) { this.Width = width; this.Height = height; }
@@ -25,7 +25,7 @@ namespace Aspose.Imaging.FileFormats.Webp
         public object GetFullFrame() => default;
     }
 
-    public partial class WebPImage : global::Aspose.Imaging.RasterCachedMultipageImage
+    public partial class WebPImage : global::Aspose.Imaging.Image
     {
         public WebPImage(global::Aspose.Imaging.RasterImage arg0) { }
         public WebPImage(global::System.IO.Stream arg0) { }

@@ -2,7 +2,7 @@
 
 namespace Aspose.Imaging.FileFormats.Wmf
 {
-    public partial class WmfImage : global::Aspose.Imaging.DataStreamSupporter
+    public partial class WmfImage : global::Aspose.Imaging.FileFormats.Emf.MetaImage
     {
         public WmfImage() { }
         public WmfImage(int width, int height) { this.Width = width; this.Height = height; }

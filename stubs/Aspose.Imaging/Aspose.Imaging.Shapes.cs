@@ -2,18 +2,14 @@
 
 namespace Aspose.Imaging.Shapes
 {
-    public partial class ArcShape : global::Aspose.Imaging.Shape
+    public partial class ArcShape : global::Aspose.Imaging.ObjectWithBounds
     {
         public ArcShape() { }
         public ArcShape(global::Aspose.Imaging.RectangleF bounds, float arg1, float arg2) { this.Bounds = bounds; }
         public ArcShape(global::Aspose.Imaging.RectangleF bounds, float arg1, float arg2, bool arg3) { this.Bounds = bounds; }
-        public global::Aspose.Imaging.PointF EndPoint { get; protected set; }
-        public bool IsClosed { get; set; }
-        public global::Aspose.Imaging.PointF StartPoint { get; protected set; }
-        public void Reverse() { }
     }
 
-    public partial class BezierShape : global::Aspose.Imaging.Shapes.PolygonShape
+    public partial class BezierShape : global::Aspose.Imaging.ObjectWithBounds
     {
         public BezierShape() { }
         public BezierShape(global::Aspose.Imaging.PointF[] points) { this.Points = points; }
@@ -23,12 +19,10 @@ namespace Aspose.Imaging.Shapes
     public partial class CurveShape : global::Aspose.Imaging.ObjectWithBounds
     {
         public CurveShape() { }
-        public CurveShape(global::Aspose.Imaging.PointF[] arg0) { }
-        public CurveShape(global::Aspose.Imaging.PointF[] arg0, bool arg1) { }
-        public CurveShape(global::Aspose.Imaging.PointF[] arg0, float arg1) { }
-        public CurveShape(global::Aspose.Imaging.PointF[] arg0, float arg1, bool arg2) { }
-        public global::Aspose.Imaging.PointF Center { get; protected set; }
-        public object Segments { get; protected set; }
+        public CurveShape(global::Aspose.Imaging.PointF[] points) { this.Points = points; }
+        public CurveShape(global::Aspose.Imaging.PointF[] points, bool arg1) { this.Points = points; }
+        public CurveShape(global::Aspose.Imaging.PointF[] points, float arg1) { this.Points = points; }
+        public CurveShape(global::Aspose.Imaging.PointF[] points, float arg1, bool arg2) { this.Points = points; }
         public float Tension { get; set; }
         public static global::Aspose.Imaging.Shapes.CurveShape CreateWithPointFsClosed(global::Aspose.Imaging.PointF[] arg0, bool arg1) => default;
         public static global::Aspose.Imaging.Shapes.CurveShape CreateWithPointFsTension(global::Aspose.Imaging.PointF[] arg0, float arg1) => default;
@@ -49,19 +43,26 @@ namespace Aspose.Imaging.Shapes
         public float SweepAngle { get; set; }
     }
 
-    public partial class PolygonShape : global::Aspose.Imaging.Shape
+    public partial class PolygonShape
     {
         public PolygonShape() { }
         public PolygonShape(global::Aspose.Imaging.PointF[] points) { this.Points = points; }
         public PolygonShape(global::Aspose.Imaging.PointF[] points, bool arg1) { this.Points = points; }
+        public global::Aspose.Imaging.RectangleF Bounds { get; protected set; }
+        public global::Aspose.Imaging.PointF Center { get; protected set; }
         public global::Aspose.Imaging.PointF EndPoint { get; protected set; }
+        public bool HasSegments { get; protected set; }
         public bool IsClosed { get; set; }
         public global::Aspose.Imaging.PointF[] Points { get; set; }
+        public global::Aspose.Imaging.Shape[] Segments { get; protected set; }
         public global::Aspose.Imaging.PointF StartPoint { get; protected set; }
+        public global::Aspose.Imaging.RectangleF GetBounds(global::Aspose.Imaging.Matrix arg0) => default;
+        public global::Aspose.Imaging.RectangleF GetBounds(global::Aspose.Imaging.Matrix arg0, global::Aspose.Imaging.Pen arg1) => default;
         public void Reverse() { }
+        public void Transform(global::Aspose.Imaging.Matrix arg0) { }
     }
 
-    public partial class RectangleProjectedShape : global::Aspose.Imaging.Shape
+    public partial class RectangleProjectedShape : global::Aspose.Imaging.ObjectWithBounds
     {
         public global::Aspose.Imaging.PointF LeftBottom { get; protected set; }
         public global::Aspose.Imaging.PointF LeftTop { get; protected set; }
@@ -77,7 +78,7 @@ namespace Aspose.Imaging.Shapes
         public RectangleShape(global::Aspose.Imaging.RectangleF bounds) { this.Bounds = bounds; }
     }
 
-    public partial class TextShape : global::Aspose.Imaging.Shape
+    public partial class TextShape : global::Aspose.Imaging.ObjectWithBounds
     {
         public TextShape() { }
         public TextShape(string arg0, global::Aspose.Imaging.RectangleF bounds, global::Aspose.Imaging.Font font, global::Aspose.Imaging.StringFormat textFormat) { this.Bounds = bounds; this.Font = font; this.TextFormat = textFormat; }

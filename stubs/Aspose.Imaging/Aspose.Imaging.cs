@@ -475,11 +475,18 @@ namespace Aspose.Imaging
     {
     }
 
-    public partial class DataStreamSupporter : global::Aspose.Imaging.RasterImage
+    public partial class DataStreamSupporter : global::Aspose.Imaging.RasterCachedMultipageImage
     {
         public object DataStreamContainer { get; protected set; }
-        public bool IsCached { get; protected set; }
         public void CacheData() { }
+        public void Save() { }
+        public void Save(global::System.IO.Stream arg0) { }
+        public void Save(global::System.IO.Stream arg0, global::Aspose.Imaging.ImageOptionsBase arg1) { }
+        public void Save(global::System.IO.Stream arg0, global::Aspose.Imaging.ImageOptionsBase arg1, global::Aspose.Imaging.Rectangle arg2) { }
+        public void Save(string arg0) { }
+        public void Save(string arg0, bool arg1) { }
+        public void Save(string arg0, global::Aspose.Imaging.ImageOptionsBase arg1) { }
+        public void Save(string arg0, global::Aspose.Imaging.ImageOptionsBase arg1, global::Aspose.Imaging.Rectangle arg2) { }
         public void SaveToStream(global::System.IO.Stream arg0) { }
     }
 
@@ -505,14 +512,11 @@ namespace Aspose.Imaging
     public partial class Figure : global::Aspose.Imaging.ObjectWithBounds
     {
         public Figure() { }
-        public bool IsClosed { get; set; }
-        public object Segments { get; protected set; }
         public object Shapes { get; protected set; }
         public void AddShape(global::Aspose.Imaging.Shape arg0) { }
         public void AddShapes(global::Aspose.Imaging.Shape[] arg0) { }
         public void RemoveShape(global::Aspose.Imaging.Shape arg0) { }
         public void RemoveShapes(global::Aspose.Imaging.Shape[] arg0) { }
-        public void Reverse() { }
     }
 
     public enum FileFormat : long
@@ -850,7 +854,6 @@ namespace Aspose.Imaging
         public void RemoveFigure(global::Aspose.Imaging.Figure arg0) { }
         public void RemoveFigures(global::Aspose.Imaging.Figure[] arg0) { }
         public void Reset() { }
-        public void Reverse() { }
         public object ToGdiGraphicsPath() => default;
         public void Warp(global::Aspose.Imaging.PointF[] arg0, global::Aspose.Imaging.RectangleF arg1) { }
         public void Warp(global::Aspose.Imaging.PointF[] arg0, global::Aspose.Imaging.RectangleF arg1, global::Aspose.Imaging.Matrix arg2) { }
@@ -1051,11 +1054,10 @@ namespace Aspose.Imaging
         void LoadRawData(global::Aspose.Imaging.Rectangle parg_0, global::Aspose.Imaging.RawDataSettings parg_1, global::Aspose.Imaging.IPartialRawDataLoader parg_2);
     }
 
-    public partial class Image : global::Aspose.Imaging.VectorImage
+    public partial class Image : global::Aspose.Imaging.RasterImage
     {
         public bool AutoAdjustPalette { get; set; }
         public global::Aspose.Imaging.Color BackgroundColor { get; set; }
-        public int BitsPerPixel { get; protected set; }
         public global::Aspose.Imaging.Rectangle Bounds { get; protected set; }
         public int BufferSizeHint { get; set; }
         public object Container { get; protected set; }
@@ -1063,11 +1065,9 @@ namespace Aspose.Imaging
         public global::Aspose.Imaging.FileFormat FileFormat { get; protected set; }
         public bool HasBackgroundColor { get; set; }
         public global::Aspose.Imaging.Multithreading.InterruptMonitor InterruptMonitor { get; set; }
-        public object Metadata { get; protected set; }
         public global::Aspose.Imaging.IColorPalette Palette { get; set; }
         public global::Aspose.Imaging.Size Size { get; protected set; }
         public bool UsePalette { get; protected set; }
-        public global::Aspose.Imaging.Xmp.XmpPacketWrapper XmpData { get; set; }
         public static bool CanLoad(global::System.IO.Stream arg0) => default;
         public static bool CanLoad(global::System.IO.Stream arg0, global::Aspose.Imaging.LoadOptions arg1) => default;
         public static bool CanLoad(string arg0) => default;
@@ -1114,17 +1114,7 @@ namespace Aspose.Imaging
         public void ResizeWidthProportionally(int arg0, global::Aspose.Imaging.ImageResizeSettings arg1) { }
         public void ResizeWidthProportionally(int arg0, global::Aspose.Imaging.ResizeType arg1) { }
         public void ResizeWidthProportionallySettings(int arg0, global::Aspose.Imaging.ImageResizeSettings arg1) { }
-        public void Rotate(float arg0) { }
-        public void Rotate(float arg0, bool arg1, global::Aspose.Imaging.Color arg2) { }
         public void RotateFlip(global::Aspose.Imaging.RotateFlipType arg0) { }
-        public void Save() { }
-        public void Save(global::System.IO.Stream arg0) { }
-        public void Save(global::System.IO.Stream arg0, global::Aspose.Imaging.ImageOptionsBase arg1) { }
-        public void Save(global::System.IO.Stream arg0, global::Aspose.Imaging.ImageOptionsBase arg1, global::Aspose.Imaging.Rectangle arg2) { }
-        public void Save(string arg0) { }
-        public void Save(string arg0, bool arg1) { }
-        public void Save(string arg0, global::Aspose.Imaging.ImageOptionsBase arg1) { }
-        public void Save(string arg0, global::Aspose.Imaging.ImageOptionsBase arg1, global::Aspose.Imaging.Rectangle arg2) { }
         public void SaveToStreamWithOptions(global::System.IO.Stream arg0, global::Aspose.Imaging.ImageOptionsBase arg1) { }
         public void SaveToStreamWithOptionsRect(global::System.IO.Stream arg0, global::Aspose.Imaging.ImageOptionsBase arg1, global::Aspose.Imaging.Rectangle arg2) { }
         public void SaveWithOptions(string arg0, global::Aspose.Imaging.ImageOptionsBase arg1) { }
@@ -1354,12 +1344,8 @@ namespace Aspose.Imaging
         protected NonGenericList() { }
     }
 
-    public partial class ObjectWithBounds
+    public partial class ObjectWithBounds : global::Aspose.Imaging.Shape
     {
-        public global::Aspose.Imaging.RectangleF Bounds { get; protected set; }
-        public global::Aspose.Imaging.RectangleF GetBounds(global::Aspose.Imaging.Matrix arg0) => default;
-        public global::Aspose.Imaging.RectangleF GetBounds(global::Aspose.Imaging.Matrix arg0, global::Aspose.Imaging.Pen arg1) => default;
-        public void Transform(global::Aspose.Imaging.Matrix arg0) { }
     }
 
     public partial class OpenTypeFontsCache
@@ -1520,18 +1506,16 @@ namespace Aspose.Imaging
     {
     }
 
-    public partial class RasterCachedImage : global::Aspose.Imaging.DataStreamSupporter
+    public partial class RasterCachedImage : global::Aspose.Imaging.Image
     {
     }
 
-    public partial class RasterCachedMultipageImage : global::Aspose.Imaging.DataStreamSupporter
+    public partial class RasterCachedMultipageImage : global::Aspose.Imaging.VectorMultipageImage
     {
-        public int PageCount { get; protected set; }
-        public object Pages { get; protected set; }
         public void RotateFlipAll(global::Aspose.Imaging.RotateFlipType arg0) { }
     }
 
-    public partial class RasterImage : global::Aspose.Imaging.Image
+    public partial class RasterImage : global::Aspose.Imaging.DataStreamSupporter
     {
         public bool HasAlpha { get; protected set; }
         public bool HasTransparentColor { get; set; }
@@ -1550,6 +1534,7 @@ namespace Aspose.Imaging
         public bool UpdateXmpData { get; set; }
         public bool UseRawData { get; set; }
         public double VerticalResolution { get; set; }
+        public global::Aspose.Imaging.Xmp.XmpPacketWrapper XmpData { get; set; }
         public void AdjustBrightness(int arg0) { }
         public void AdjustContrast(float arg0) { }
         public void AdjustGamma(float arg0) { }
@@ -1597,6 +1582,8 @@ namespace Aspose.Imaging
         public void ReplaceColor(int arg0, byte arg1, int arg2) { }
         public void ReplaceNonTransparentColors(global::Aspose.Imaging.Color arg0) { }
         public void ReplaceNonTransparentColors(int arg0) { }
+        public void Rotate(float arg0) { }
+        public void Rotate(float arg0, bool arg1, global::Aspose.Imaging.Color arg2) { }
         public void SaveArgb32Pixels(global::Aspose.Imaging.Rectangle arg0, int[] arg1) { }
         public void SaveCmyk32Pixels(global::Aspose.Imaging.Rectangle arg0, int[] arg1) { }
         public void SaveCmykPixels(global::Aspose.Imaging.Rectangle arg0, global::Aspose.Imaging.CmykColor[] arg1) { }
@@ -1824,11 +1811,8 @@ namespace Aspose.Imaging
     {
     }
 
-    public partial class Shape : global::Aspose.Imaging.ObjectWithBounds
+    public partial class Shape : global::Aspose.Imaging.Shapes.PolygonShape
     {
-        public global::Aspose.Imaging.PointF Center { get; protected set; }
-        public bool HasSegments { get; protected set; }
-        public global::Aspose.Imaging.Shape[] Segments { get; protected set; }
     }
 
     public partial class ShapeSegment
@@ -1876,7 +1860,7 @@ namespace Aspose.Imaging
     {
     }
 
-    public partial class Source
+    public partial class Source : global::Aspose.Imaging.Sources.FileSource
     {
         public global::Aspose.Imaging.StreamContainer GetStreamContainer() => default;
     }
@@ -2008,9 +1992,12 @@ namespace Aspose.Imaging
         public void RemoveBackground(global::Aspose.Imaging.RemoveBackgroundSettings arg0) { }
     }
 
-    public partial class VectorMultipageImage : global::Aspose.Imaging.DataStreamSupporter
+    public partial class VectorMultipageImage : global::Aspose.Imaging.VectorImage
     {
+        public int BitsPerPixel { get; protected set; }
         public object DefaultPage { get; protected set; }
+        public bool IsCached { get; protected set; }
+        public object Metadata { get; protected set; }
         public int PageCount { get; protected set; }
         public global::Aspose.Imaging.Image[] Pages { get; protected set; }
     }

@@ -21,11 +21,10 @@ namespace Aspose.PSD.FileFormats.Psd.Layers.FillSettings
         public double VerticalOffset { get; set; }
     }
 
-    public partial class ColorFillSettings
+    public partial class ColorFillSettings : global::Aspose.PSD.FileFormats.Psd.Layers.FillSettings.BaseFillSettings
     {
         public ColorFillSettings() { }
         public global::Aspose.PSD.Color Color { get; set; }
-        public global::Aspose.PSD.FileFormats.Psd.Layers.FillSettings.BaseFillSettings FillType { get; protected set; }
     }
 
     public enum FillType
@@ -42,13 +41,12 @@ namespace Aspose.PSD.FileFormats.Psd.Layers.FillSettings
         public global::Aspose.PSD.FileFormats.Psd.Core.RawColor.RawColor RawColor { get; set; }
     }
 
-    public partial class GradientFillSettings
+    public partial class GradientFillSettings : global::Aspose.PSD.FileFormats.Psd.Layers.FillSettings.BaseFillSettings
     {
         public GradientFillSettings() { }
         public bool AlignWithLayer { get; set; }
         public double Angle { get; set; }
         public bool Dither { get; set; }
-        public global::Aspose.PSD.FileFormats.Psd.Layers.FillSettings.BaseFillSettings FillType { get; protected set; }
         public global::Aspose.PSD.FileFormats.Psd.Layers.Gradient.BaseGradient Gradient { get; set; }
         public global::Aspose.PSD.FileFormats.Psd.Layers.FillSettings.GradientType GradientType { get; set; }
         public double HorizontalOffset { get; set; }

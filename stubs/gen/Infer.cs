@@ -260,9 +260,6 @@ namespace StandInGen
             static IEnumerable<TRef> ranked(IEnumerable<(TRef To, int Tier)> l) => l.GroupBy(x => x.To.Code)
                 .Select(gr => (gr.First().To, Tier: gr.Max(x => x.Tier), N: gr.Count()))
                 .OrderByDescending(x => x.Tier).ThenByDescending(x => x.N).ThenBy(x => x.To.Code, StringComparer.Ordinal).Select(x => x.To);
-            // How many classes the glue upcasts to each library class: of two unrelated bases, the more widely used is the more basic.
-            var pop = cands.SelectMany(kv => kv.Value.Where(x => x.To.IsLib).Select(x => x.To.LibPath).Distinct())
-                .GroupBy(p => p).ToDictionary(g => g.Key, g => g.Count());
             foreach (var (k, l) in cands.OrderBy(x => x.Key, StringComparer.Ordinal))
             {
                 var F = Defs[k];
@@ -275,8 +272,6 @@ namespace StandInGen
                     var B = Defs[F.Base.LibPath];
                     if (IsAncestor(B, C)) { F.Base = c; continue; }   // more derived than the current base
                     var R = Root(B);
-                    if (C.Base == null && C.Kind == TK.Class && !IsAncestor(C, B) && pop.GetValueOrDefault(C.Key) < pop.GetValueOrDefault(B.Key))
-                    { C.Base = F.Base; F.Base = c; continue; }   // the less used one sits between F and its current base
                     if (R != C && R.Base == null && !IsAncestor(R, C) && C.Kind == TK.Class) R.Base = c;
                 }
             }

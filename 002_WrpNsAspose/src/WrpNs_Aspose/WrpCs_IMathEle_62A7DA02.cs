@@ -31,7 +31,7 @@ namespace WrpNs_Aspose
                         // The direct cast throws InvalidCastException if self holds some other
                         // type. That exception reaches the general catch below and is reported.
                         return DowncastMarshaler.FromInstance(
-                            ((global::Aspose.Slides.MathText.IMathElement)GenericMarshaler.ToObjInstance(self)).Join(GenericMarshaler.ToTwinOrgnInstance<global::Aspose.Slides.MathText.IMathElement, global::RwpCs_IMathEle_62A7DA02>(iarg_0))
+                            ((global::Aspose.Slides.MathText.IMathElement)GenericMarshaler.ToObjInstance(self)).Join(GenericMarshaler.ToTwinOrgnInstance<global::Aspose.Slides.MathText.IMathElement, global::WrpNs_Aspose.WrpNs_Slides.WrpNs_MathText.RwpCs_IMathEle_62A7DA02>(iarg_0))
                             , PyExceptionOrigin.PyInterrupt);
                     }
                     catch (PyInterruptContextException)
@@ -78,7 +78,7 @@ namespace WrpNs_Aspose
                     try
                     {
                         return DowncastMarshaler.FromInstance(
-                            ((global::Aspose.Slides.MathText.IMathElement)GenericMarshaler.ToObjInstance(self)).Divide(GenericMarshaler.ToTwinOrgnInstance<global::Aspose.Slides.MathText.IMathElement, global::RwpCs_IMathEle_62A7DA02>(iarg_0))
+                            ((global::Aspose.Slides.MathText.IMathElement)GenericMarshaler.ToObjInstance(self)).Divide(GenericMarshaler.ToTwinOrgnInstance<global::Aspose.Slides.MathText.IMathElement, global::WrpNs_Aspose.WrpNs_Slides.WrpNs_MathText.RwpCs_IMathEle_62A7DA02>(iarg_0))
                             , PyExceptionOrigin.PyInterrupt);
                     }
                     catch (PyInterruptContextException)
@@ -120,7 +120,7 @@ namespace WrpNs_Aspose
                     try
                     {
                         return DowncastMarshaler.FromInstance(
-                            ((global::Aspose.Slides.MathText.IMathElement)GenericMarshaler.ToObjInstance(self)).Divide(GenericMarshaler.ToTwinOrgnInstance<global::Aspose.Slides.MathText.IMathElement, global::RwpCs_IMathEle_62A7DA02>(iarg_0), (global::Aspose.Slides.MathText.MathFractionTypes)iarg_1)
+                            ((global::Aspose.Slides.MathText.IMathElement)GenericMarshaler.ToObjInstance(self)).Divide(GenericMarshaler.ToTwinOrgnInstance<global::Aspose.Slides.MathText.IMathElement, global::WrpNs_Aspose.WrpNs_Slides.WrpNs_MathText.RwpCs_IMathEle_62A7DA02>(iarg_0), (global::Aspose.Slides.MathText.MathFractionTypes)iarg_1)
                             , PyExceptionOrigin.PyInterrupt);
                     }
                     catch (PyInterruptContextException)
@@ -205,7 +205,7 @@ namespace WrpNs_Aspose
                     try
                     {
                         return DowncastMarshaler.FromInstance(
-                            ((global::Aspose.Slides.MathText.IMathElement)GenericMarshaler.ToObjInstance(self)).Function(GenericMarshaler.ToTwinOrgnInstance<global::Aspose.Slides.MathText.IMathElement, global::RwpCs_IMathEle_62A7DA02>(iarg_0))
+                            ((global::Aspose.Slides.MathText.IMathElement)GenericMarshaler.ToObjInstance(self)).Function(GenericMarshaler.ToTwinOrgnInstance<global::Aspose.Slides.MathText.IMathElement, global::WrpNs_Aspose.WrpNs_Slides.WrpNs_MathText.RwpCs_IMathEle_62A7DA02>(iarg_0))
                             , PyExceptionOrigin.PyInterrupt);
                     }
                     catch (PyInterruptContextException)
@@ -243,7 +243,7 @@ namespace WrpNs_Aspose
                     try
                     {
                         return DowncastMarshaler.FromInstance(
-                            ((global::Aspose.Slides.MathText.IMathElement)GenericMarshaler.ToObjInstance(self)).AsArgumentOfFunction(GenericMarshaler.ToTwinOrgnInstance<global::Aspose.Slides.MathText.IMathElement, global::RwpCs_IMathEle_62A7DA02>(iarg_0))
+                            ((global::Aspose.Slides.MathText.IMathElement)GenericMarshaler.ToObjInstance(self)).AsArgumentOfFunction(GenericMarshaler.ToTwinOrgnInstance<global::Aspose.Slides.MathText.IMathElement, global::WrpNs_Aspose.WrpNs_Slides.WrpNs_MathText.RwpCs_IMathEle_62A7DA02>(iarg_0))
                             , PyExceptionOrigin.PyInterrupt);
                     }
                     catch (PyInterruptContextException)
@@ -309,7 +309,7 @@ namespace WrpNs_Aspose
                     try
                     {
                         return DowncastMarshaler.FromInstance(
-                            ((global::Aspose.Slides.MathText.IMathElement)GenericMarshaler.ToObjInstance(self)).AsArgumentOfFunction((global::Aspose.Slides.MathText.MathFunctionsOfTwoArguments)iarg_0, GenericMarshaler.ToTwinOrgnInstance<global::Aspose.Slides.MathText.IMathElement, global::RwpCs_IMathEle_62A7DA02>(iarg_1))
+                            ((global::Aspose.Slides.MathText.IMathElement)GenericMarshaler.ToObjInstance(self)).AsArgumentOfFunction((global::Aspose.Slides.MathText.MathFunctionsOfTwoArguments)iarg_0, GenericMarshaler.ToTwinOrgnInstance<global::Aspose.Slides.MathText.IMathElement, global::WrpNs_Aspose.WrpNs_Slides.WrpNs_MathText.RwpCs_IMathEle_62A7DA02>(iarg_1))
                             , PyExceptionOrigin.PyInterrupt);
                     }
                     catch (PyInterruptContextException)
@@ -347,7 +347,7 @@ namespace WrpNs_Aspose
                     try
                     {
                         return DowncastMarshaler.FromInstance(
-                            ((global::Aspose.Slides.MathText.IMathElement)GenericMarshaler.ToObjInstance(self)).SetSubscript(GenericMarshaler.ToTwinOrgnInstance<global::Aspose.Slides.MathText.IMathElement, global::RwpCs_IMathEle_62A7DA02>(iarg_0))
+                            ((global::Aspose.Slides.MathText.IMathElement)GenericMarshaler.ToObjInstance(self)).SetSubscript(GenericMarshaler.ToTwinOrgnInstance<global::Aspose.Slides.MathText.IMathElement, global::WrpNs_Aspose.WrpNs_Slides.WrpNs_MathText.RwpCs_IMathEle_62A7DA02>(iarg_0))
                             , PyExceptionOrigin.PyInterrupt);
                     }
                     catch (PyInterruptContextException)
@@ -385,7 +385,7 @@ namespace WrpNs_Aspose
                     try
                     {
                         return DowncastMarshaler.FromInstance(
-                            ((global::Aspose.Slides.MathText.IMathElement)GenericMarshaler.ToObjInstance(self)).SetSuperscript(GenericMarshaler.ToTwinOrgnInstance<global::Aspose.Slides.MathText.IMathElement, global::RwpCs_IMathEle_62A7DA02>(iarg_0))
+                            ((global::Aspose.Slides.MathText.IMathElement)GenericMarshaler.ToObjInstance(self)).SetSuperscript(GenericMarshaler.ToTwinOrgnInstance<global::Aspose.Slides.MathText.IMathElement, global::WrpNs_Aspose.WrpNs_Slides.WrpNs_MathText.RwpCs_IMathEle_62A7DA02>(iarg_0))
                             , PyExceptionOrigin.PyInterrupt);
                     }
                     catch (PyInterruptContextException)
@@ -427,7 +427,7 @@ namespace WrpNs_Aspose
                     try
                     {
                         return DowncastMarshaler.FromInstance(
-                            ((global::Aspose.Slides.MathText.IMathElement)GenericMarshaler.ToObjInstance(self)).SetSubSuperscriptOnTheRight(GenericMarshaler.ToTwinOrgnInstance<global::Aspose.Slides.MathText.IMathElement, global::RwpCs_IMathEle_62A7DA02>(iarg_0), GenericMarshaler.ToTwinOrgnInstance<global::Aspose.Slides.MathText.IMathElement, global::RwpCs_IMathEle_62A7DA02>(iarg_1))
+                            ((global::Aspose.Slides.MathText.IMathElement)GenericMarshaler.ToObjInstance(self)).SetSubSuperscriptOnTheRight(GenericMarshaler.ToTwinOrgnInstance<global::Aspose.Slides.MathText.IMathElement, global::WrpNs_Aspose.WrpNs_Slides.WrpNs_MathText.RwpCs_IMathEle_62A7DA02>(iarg_0), GenericMarshaler.ToTwinOrgnInstance<global::Aspose.Slides.MathText.IMathElement, global::WrpNs_Aspose.WrpNs_Slides.WrpNs_MathText.RwpCs_IMathEle_62A7DA02>(iarg_1))
                             , PyExceptionOrigin.PyInterrupt);
                     }
                     catch (PyInterruptContextException)
@@ -465,7 +465,7 @@ namespace WrpNs_Aspose
                     try
                     {
                         return DowncastMarshaler.FromInstance(
-                            ((global::Aspose.Slides.MathText.IMathElement)GenericMarshaler.ToObjInstance(self)).SetSubSuperscriptOnTheLeft(GenericMarshaler.ToTwinOrgnInstance<global::Aspose.Slides.MathText.IMathElement, global::RwpCs_IMathEle_62A7DA02>(iarg_0), GenericMarshaler.ToTwinOrgnInstance<global::Aspose.Slides.MathText.IMathElement, global::RwpCs_IMathEle_62A7DA02>(iarg_1))
+                            ((global::Aspose.Slides.MathText.IMathElement)GenericMarshaler.ToObjInstance(self)).SetSubSuperscriptOnTheLeft(GenericMarshaler.ToTwinOrgnInstance<global::Aspose.Slides.MathText.IMathElement, global::WrpNs_Aspose.WrpNs_Slides.WrpNs_MathText.RwpCs_IMathEle_62A7DA02>(iarg_0), GenericMarshaler.ToTwinOrgnInstance<global::Aspose.Slides.MathText.IMathElement, global::WrpNs_Aspose.WrpNs_Slides.WrpNs_MathText.RwpCs_IMathEle_62A7DA02>(iarg_1))
                             , PyExceptionOrigin.PyInterrupt);
                     }
                     catch (PyInterruptContextException)
@@ -503,7 +503,7 @@ namespace WrpNs_Aspose
                     try
                     {
                         return DowncastMarshaler.FromInstance(
-                            ((global::Aspose.Slides.MathText.IMathElement)GenericMarshaler.ToObjInstance(self)).Radical(GenericMarshaler.ToTwinOrgnInstance<global::Aspose.Slides.MathText.IMathElement, global::RwpCs_IMathEle_62A7DA02>(iarg_0))
+                            ((global::Aspose.Slides.MathText.IMathElement)GenericMarshaler.ToObjInstance(self)).Radical(GenericMarshaler.ToTwinOrgnInstance<global::Aspose.Slides.MathText.IMathElement, global::WrpNs_Aspose.WrpNs_Slides.WrpNs_MathText.RwpCs_IMathEle_62A7DA02>(iarg_0))
                             , PyExceptionOrigin.PyInterrupt);
                     }
                     catch (PyInterruptContextException)
@@ -541,7 +541,7 @@ namespace WrpNs_Aspose
                     try
                     {
                         return DowncastMarshaler.FromInstance(
-                            ((global::Aspose.Slides.MathText.IMathElement)GenericMarshaler.ToObjInstance(self)).SetUpperLimit(GenericMarshaler.ToTwinOrgnInstance<global::Aspose.Slides.MathText.IMathElement, global::RwpCs_IMathEle_62A7DA02>(iarg_0))
+                            ((global::Aspose.Slides.MathText.IMathElement)GenericMarshaler.ToObjInstance(self)).SetUpperLimit(GenericMarshaler.ToTwinOrgnInstance<global::Aspose.Slides.MathText.IMathElement, global::WrpNs_Aspose.WrpNs_Slides.WrpNs_MathText.RwpCs_IMathEle_62A7DA02>(iarg_0))
                             , PyExceptionOrigin.PyInterrupt);
                     }
                     catch (PyInterruptContextException)
@@ -579,7 +579,7 @@ namespace WrpNs_Aspose
                     try
                     {
                         return DowncastMarshaler.FromInstance(
-                            ((global::Aspose.Slides.MathText.IMathElement)GenericMarshaler.ToObjInstance(self)).SetLowerLimit(GenericMarshaler.ToTwinOrgnInstance<global::Aspose.Slides.MathText.IMathElement, global::RwpCs_IMathEle_62A7DA02>(iarg_0))
+                            ((global::Aspose.Slides.MathText.IMathElement)GenericMarshaler.ToObjInstance(self)).SetLowerLimit(GenericMarshaler.ToTwinOrgnInstance<global::Aspose.Slides.MathText.IMathElement, global::WrpNs_Aspose.WrpNs_Slides.WrpNs_MathText.RwpCs_IMathEle_62A7DA02>(iarg_0))
                             , PyExceptionOrigin.PyInterrupt);
                     }
                     catch (PyInterruptContextException)
@@ -622,7 +622,7 @@ namespace WrpNs_Aspose
                     try
                     {
                         return DowncastMarshaler.FromInstance(
-                            ((global::Aspose.Slides.MathText.IMathElement)GenericMarshaler.ToObjInstance(self)).Nary((global::Aspose.Slides.MathText.MathNaryOperatorTypes)iarg_0, GenericMarshaler.ToTwinOrgnInstance<global::Aspose.Slides.MathText.IMathElement, global::RwpCs_IMathEle_62A7DA02>(iarg_1), GenericMarshaler.ToTwinOrgnInstance<global::Aspose.Slides.MathText.IMathElement, global::RwpCs_IMathEle_62A7DA02>(iarg_2))
+                            ((global::Aspose.Slides.MathText.IMathElement)GenericMarshaler.ToObjInstance(self)).Nary((global::Aspose.Slides.MathText.MathNaryOperatorTypes)iarg_0, GenericMarshaler.ToTwinOrgnInstance<global::Aspose.Slides.MathText.IMathElement, global::WrpNs_Aspose.WrpNs_Slides.WrpNs_MathText.RwpCs_IMathEle_62A7DA02>(iarg_1), GenericMarshaler.ToTwinOrgnInstance<global::Aspose.Slides.MathText.IMathElement, global::WrpNs_Aspose.WrpNs_Slides.WrpNs_MathText.RwpCs_IMathEle_62A7DA02>(iarg_2))
                             , PyExceptionOrigin.PyInterrupt);
                     }
                     catch (PyInterruptContextException)
@@ -664,7 +664,7 @@ namespace WrpNs_Aspose
                     try
                     {
                         return DowncastMarshaler.FromInstance(
-                            ((global::Aspose.Slides.MathText.IMathElement)GenericMarshaler.ToObjInstance(self)).Integral((global::Aspose.Slides.MathText.MathIntegralTypes)iarg_0, GenericMarshaler.ToTwinOrgnInstance<global::Aspose.Slides.MathText.IMathElement, global::RwpCs_IMathEle_62A7DA02>(iarg_1), GenericMarshaler.ToTwinOrgnInstance<global::Aspose.Slides.MathText.IMathElement, global::RwpCs_IMathEle_62A7DA02>(iarg_2), (global::Aspose.Slides.MathText.MathLimitLocations)iarg_3)
+                            ((global::Aspose.Slides.MathText.IMathElement)GenericMarshaler.ToObjInstance(self)).Integral((global::Aspose.Slides.MathText.MathIntegralTypes)iarg_0, GenericMarshaler.ToTwinOrgnInstance<global::Aspose.Slides.MathText.IMathElement, global::WrpNs_Aspose.WrpNs_Slides.WrpNs_MathText.RwpCs_IMathEle_62A7DA02>(iarg_1), GenericMarshaler.ToTwinOrgnInstance<global::Aspose.Slides.MathText.IMathElement, global::WrpNs_Aspose.WrpNs_Slides.WrpNs_MathText.RwpCs_IMathEle_62A7DA02>(iarg_2), (global::Aspose.Slides.MathText.MathLimitLocations)iarg_3)
                             , PyExceptionOrigin.PyInterrupt);
                     }
                     catch (PyInterruptContextException)
@@ -683,7 +683,7 @@ namespace WrpNs_Aspose
                     try
                     {
                         return DowncastMarshaler.FromInstance(
-                            ((global::Aspose.Slides.MathText.IMathElement)GenericMarshaler.ToObjInstance(self)).Integral((global::Aspose.Slides.MathText.MathIntegralTypes)iarg_0, GenericMarshaler.ToTwinOrgnInstance<global::Aspose.Slides.MathText.IMathElement, global::RwpCs_IMathEle_62A7DA02>(iarg_1), GenericMarshaler.ToTwinOrgnInstance<global::Aspose.Slides.MathText.IMathElement, global::RwpCs_IMathEle_62A7DA02>(iarg_2))
+                            ((global::Aspose.Slides.MathText.IMathElement)GenericMarshaler.ToObjInstance(self)).Integral((global::Aspose.Slides.MathText.MathIntegralTypes)iarg_0, GenericMarshaler.ToTwinOrgnInstance<global::Aspose.Slides.MathText.IMathElement, global::WrpNs_Aspose.WrpNs_Slides.WrpNs_MathText.RwpCs_IMathEle_62A7DA02>(iarg_1), GenericMarshaler.ToTwinOrgnInstance<global::Aspose.Slides.MathText.IMathElement, global::WrpNs_Aspose.WrpNs_Slides.WrpNs_MathText.RwpCs_IMathEle_62A7DA02>(iarg_2))
                             , PyExceptionOrigin.PyInterrupt);
                     }
                     catch (PyInterruptContextException)

@@ -271,7 +271,7 @@ namespace WrpNs_Aspose.WrpNs_Slides
 				Aspose.Slides.ColorOperationCollection ownInstance = (Aspose.Slides.ColorOperationCollection)GenericMarshaler.ToObjInstance(arg_self);
 				// A nonzero Kind means the handle holds a struct wrapper, so the actual source
 				// object is its inner Target.
-				object srcInstance = ((srcPtr->Kind != 0) ? ((Aspose.PyGC.WrpValueTypes.ISiApiStruct)System.Runtime.InteropServices.GCHandle.FromIntPtr(srcPtr -> Value).Target).Target : System.Runtime.InteropServices.GCHandle.FromIntPtr(srcPtr -> Value).Target);
+				object srcInstance = ((srcPtr->Kind != 0) ? ((Aspose.PyGC.ISiApiStruct)System.Runtime.InteropServices.GCHandle.FromIntPtr(srcPtr -> Value).Target).Target : System.Runtime.InteropServices.GCHandle.FromIntPtr(srcPtr -> Value).Target);
 				// Assigning a list to a slice of itself is handled without an enumerator. The
 				// in-place writes would otherwise change the items being read.
 				if (object.Equals(ownInstance, srcInstance))

@@ -335,7 +335,7 @@ namespace WrpNs_Aspose.WrpNs_Slides
                 // holds an ISiApiStruct wrapper, whose Target is the real source.
                 var srcObj = ((VariantArg*)srcPtr)->Kind == 0 ?
                                 ((GCHandle)((VariantArg*)srcPtr)->Value).Target :
-                                ((Aspose.PyGC.WrpValueTypes.ISiApiStruct)((GCHandle)((VariantArg*)srcPtr)->Value).Target).Target;
+                                ((Aspose.PyGC.ISiApiStruct)((GCHandle)((VariantArg*)srcPtr)->Value).Target).Target;
 
                 // When source and destination are the same collection, reading while writing would
                 // corrupt the data, so this case is handled in place. A positive step rewrites

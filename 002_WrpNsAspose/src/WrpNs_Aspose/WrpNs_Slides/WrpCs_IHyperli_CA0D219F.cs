@@ -1,4 +1,5 @@
 namespace WrpNs_Aspose.WrpNs_Slides {
+	using Aspose.WrpGen.Interop;
 	using static Aspose.WrpGen.Interop.ExchangeHost;
 	using static Aspose.WrpGen.Interop.GenericMarshaler;
 	using static Aspose.WrpGen.Interop.DowncastMarshaler;

@@ -300,7 +300,7 @@ namespace WrpNs_Aspose.WrpNs_Slides
 			{
 				return GenericMarshaler.FromObjInstance(new System.Func<object>(() => 
 				{
-					return new global::RwpNs_Aspose.RwpNs_Slides.RwpCs_ILineFil_165287C2();
+					return new global::WrpNs_Aspose.WrpNs_Slides.RwpCs_ILineFil_165287C2();
 				}));
 			}
 			catch(PyInterruptContextException)

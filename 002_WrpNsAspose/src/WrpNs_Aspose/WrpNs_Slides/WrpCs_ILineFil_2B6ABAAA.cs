@@ -252,7 +252,7 @@ namespace WrpNs_Aspose.WrpNs_Slides
 			{
 				return GenericMarshaler.FromObjInstance(new System.Func<object>(() => 
 				{
-					return new global::RwpNs_Aspose.RwpNs_Slides.RwpCs_ILineFil_2B6ABAAA();
+					return new global::WrpNs_Aspose.WrpNs_Slides.RwpCs_ILineFil_2B6ABAAA();
 				}));
 			}
 			catch(PyInterruptContextException)

@@ -23,7 +23,7 @@ namespace WrpNs_Aspose.WrpNs_Slides
 				// The argument is turned back into the underlying ILineFormatEffectiveData by
 				// ToTwinOrgnInstance, which also handles the RwpCs_ILineFor_A4D98A63 proxy type,
 				// before Equals is called.
-				return (((Aspose.Slides.ILineFormatEffectiveData)(GenericMarshaler.ToObjInstance(self))).Equals(GenericMarshaler.ToTwinOrgnInstance<global::Aspose.Slides.ILineFormatEffectiveData, global::RwpNs_Aspose.RwpNs_Slides.RwpCs_ILineFor_A4D98A63>(iarg_0)));
+				return (((Aspose.Slides.ILineFormatEffectiveData)(GenericMarshaler.ToObjInstance(self))).Equals(GenericMarshaler.ToTwinOrgnInstance<global::Aspose.Slides.ILineFormatEffectiveData, global::WrpNs_Aspose.WrpNs_Slides.RwpCs_ILineFor_A4D98A63>(iarg_0)));
 			}
 			catch(PyInterruptContextException)
 			{
@@ -473,7 +473,7 @@ namespace WrpNs_Aspose.WrpNs_Slides
 			{
 				return GenericMarshaler.FromObjInstance(new System.Func<object>(() => 
 				{
-					return new global::RwpNs_Aspose.RwpNs_Slides.RwpCs_ILineFor_A4D98A63();
+					return new global::WrpNs_Aspose.WrpNs_Slides.RwpCs_ILineFor_A4D98A63();
 				}));
 			}
 			catch(PyInterruptContextException)

@@ -247,7 +247,7 @@ namespace WrpNs_Aspose.WrpNs_Slides
             {
                 // The delegate itself is marshalled, not an instance, so a companion is created
                 // each time the host invokes it.
-                return GenericMarshaler.FromObjInstance<Func<object>>(static () => new RwpNs_Aspose.RwpNs_Slides.RwpCs_ISection_3D1667A6());
+                return GenericMarshaler.FromObjInstance<Func<object>>(static () => new WrpNs_Aspose.WrpNs_Slides.RwpCs_ISection_3D1667A6());
             }
             catch (PyInterruptContextException)
             {

@@ -26,7 +26,7 @@ namespace WrpNs_Aspose.WrpNs_Slides
                 // The slide argument goes through ToTwinOrgnInstance with the
                 // RwpCs_ISlide_D37CEEF0 companion type, so a script-side object is unwrapped to
                 // its managed ISlide first.
-                vresult_slot = DowncastMarshaler.FromInstance(((global::Aspose.Slides.ISectionCollection)GenericMarshaler.ToObjInstance(self)).AddSection(GenericMarshaler.ToString(iarg_0), GenericMarshaler.ToTwinOrgnInstance<global::Aspose.Slides.ISlide, RwpNs_Aspose.RwpNs_Slides.RwpCs_ISlide_D37CEEF0>(iarg_1)), PyExceptionOrigin.PyInterrupt);
+                vresult_slot = DowncastMarshaler.FromInstance(((global::Aspose.Slides.ISectionCollection)GenericMarshaler.ToObjInstance(self)).AddSection(GenericMarshaler.ToString(iarg_0), GenericMarshaler.ToTwinOrgnInstance<global::Aspose.Slides.ISlide, WrpNs_Aspose.WrpNs_Slides.RwpCs_ISlide_D37CEEF0>(iarg_1)), PyExceptionOrigin.PyInterrupt);
             }
             catch (PyInterruptContextException)
             {
@@ -80,7 +80,7 @@ namespace WrpNs_Aspose.WrpNs_Slides
             // receives nothing else.
             try
             {
-                ((global::Aspose.Slides.ISectionCollection)GenericMarshaler.ToObjInstance(self)).RemoveSectionWithSlides(GenericMarshaler.ToTwinOrgnInstance<global::Aspose.Slides.ISection, RwpNs_Aspose.RwpNs_Slides.RwpCs_ISection_3D1667A6>(iarg_0));
+                ((global::Aspose.Slides.ISectionCollection)GenericMarshaler.ToObjInstance(self)).RemoveSectionWithSlides(GenericMarshaler.ToTwinOrgnInstance<global::Aspose.Slides.ISection, WrpNs_Aspose.WrpNs_Slides.RwpCs_ISection_3D1667A6>(iarg_0));
             }
             catch (PyInterruptContextException)
             {
@@ -101,7 +101,7 @@ namespace WrpNs_Aspose.WrpNs_Slides
             // Same shape as RemoveSectionWithSlides. Only the library call differs.
             try
             {
-                ((global::Aspose.Slides.ISectionCollection)GenericMarshaler.ToObjInstance(self)).RemoveSection(GenericMarshaler.ToTwinOrgnInstance<global::Aspose.Slides.ISection, RwpNs_Aspose.RwpNs_Slides.RwpCs_ISection_3D1667A6>(iarg_0));
+                ((global::Aspose.Slides.ISectionCollection)GenericMarshaler.ToObjInstance(self)).RemoveSection(GenericMarshaler.ToTwinOrgnInstance<global::Aspose.Slides.ISection, WrpNs_Aspose.WrpNs_Slides.RwpCs_ISection_3D1667A6>(iarg_0));
             }
             catch (PyInterruptContextException)
             {
@@ -124,7 +124,7 @@ namespace WrpNs_Aspose.WrpNs_Slides
             // reject.
             try
             {
-                ((global::Aspose.Slides.ISectionCollection)GenericMarshaler.ToObjInstance(self)).ReorderSectionWithSlides(GenericMarshaler.ToTwinOrgnInstance<global::Aspose.Slides.ISection, RwpNs_Aspose.RwpNs_Slides.RwpCs_ISection_3D1667A6>(iarg_0), iarg_1);
+                ((global::Aspose.Slides.ISectionCollection)GenericMarshaler.ToObjInstance(self)).ReorderSectionWithSlides(GenericMarshaler.ToTwinOrgnInstance<global::Aspose.Slides.ISection, WrpNs_Aspose.WrpNs_Slides.RwpCs_ISection_3D1667A6>(iarg_0), iarg_1);
             }
             catch (PyInterruptContextException)
             {
@@ -173,7 +173,7 @@ namespace WrpNs_Aspose.WrpNs_Slides
             // without checking whether an error was reported.
             try
             {
-                return ((global::Aspose.Slides.ISectionCollection)GenericMarshaler.ToObjInstance(self)).IndexOf(GenericMarshaler.ToTwinOrgnInstance<global::Aspose.Slides.ISection, RwpNs_Aspose.RwpNs_Slides.RwpCs_ISection_3D1667A6>(iarg_0));
+                return ((global::Aspose.Slides.ISectionCollection)GenericMarshaler.ToObjInstance(self)).IndexOf(GenericMarshaler.ToTwinOrgnInstance<global::Aspose.Slides.ISection, WrpNs_Aspose.WrpNs_Slides.RwpCs_ISection_3D1667A6>(iarg_0));
             }
             catch (PyInterruptContextException)
             {

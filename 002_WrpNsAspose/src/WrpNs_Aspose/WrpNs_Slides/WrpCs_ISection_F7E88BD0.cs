@@ -37,7 +37,7 @@ namespace WrpNs_Aspose.WrpNs_Slides
             // before it is assigned.
             try
             {
-                ((global::Aspose.Slides.ISectionZoomFrame)GenericMarshaler.ToObjInstance(self)).TargetSection = GenericMarshaler.ToTwinOrgnInstance<global::Aspose.Slides.ISection, RwpNs_Aspose.RwpNs_Slides.RwpCs_ISection_3D1667A6>(iarg_0);
+                ((global::Aspose.Slides.ISectionZoomFrame)GenericMarshaler.ToObjInstance(self)).TargetSection = GenericMarshaler.ToTwinOrgnInstance<global::Aspose.Slides.ISection, WrpNs_Aspose.WrpNs_Slides.RwpCs_ISection_3D1667A6>(iarg_0);
             }
             catch (PyInterruptContextException)
             {
@@ -185,7 +185,7 @@ namespace WrpNs_Aspose.WrpNs_Slides
             {
                 // The lambda is static and captures no state, so the returned delegate can be
                 // shared across calls.
-                return GenericMarshaler.FromObjInstance<Func<object>>(static () => new RwpNs_Aspose.RwpNs_Slides.RwpCs_ISection_F7E88BD0());
+                return GenericMarshaler.FromObjInstance<Func<object>>(static () => new WrpNs_Aspose.WrpNs_Slides.RwpCs_ISection_F7E88BD0());
             }
             catch (PyInterruptContextException)
             {

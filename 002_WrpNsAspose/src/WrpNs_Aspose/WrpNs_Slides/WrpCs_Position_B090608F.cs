@@ -15,7 +15,7 @@ namespace WrpNs_Aspose.WrpNs_Slides
       try {
         // The default constructor yields a zeroed struct. Key starts at 0 and Value at the
         // struct's default.
-        return (System.IntPtr)(GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.SiApiStruct<Aspose.Slides.PositionedString>()));
+        return (System.IntPtr)(GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.Slides.PositionedString>()));
       } catch (PyInterruptContextException) {
         return (System.IntPtr)0;
       } catch (System.Exception ex) {
@@ -30,7 +30,7 @@ namespace WrpNs_Aspose.WrpNs_Slides
     public static unsafe int get_Key(System.IntPtr self)
     {
       try {
-        return ((Aspose.PyGC.SiApiStruct<Aspose.Slides.PositionedString>)(GenericMarshaler.ToObjInstance(self))).Value.Key;
+        return ((Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.Slides.PositionedString>)(GenericMarshaler.ToObjInstance(self))).Value.Key;
       } catch (PyInterruptContextException) {
         return (int)0;
       } catch (System.Exception ex) {
@@ -45,7 +45,7 @@ namespace WrpNs_Aspose.WrpNs_Slides
     public static unsafe void set_Key(System.IntPtr self, int iarg_0)
     {
       try {
-        ((Aspose.PyGC.SiApiStruct<Aspose.Slides.PositionedString>)(GenericMarshaler.ToObjInstance(self))).Value.Key = iarg_0;
+        ((Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.Slides.PositionedString>)(GenericMarshaler.ToObjInstance(self))).Value.Key = iarg_0;
       } catch (PyInterruptContextException ) {
       } catch (System.Exception ex) {
         ExchangeHost.ReportException(ex);
@@ -54,7 +54,7 @@ namespace WrpNs_Aspose.WrpNs_Slides
     public static unsafe System.IntPtr get_Value(System.IntPtr self)
     {
       try {
-        return GenericMarshaler.FromString(((Aspose.PyGC.SiApiStruct<Aspose.Slides.PositionedString>)(GenericMarshaler.ToObjInstance(self))).Value.Value, PyExceptionOrigin.PyInterrupt);
+        return GenericMarshaler.FromString(((Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.Slides.PositionedString>)(GenericMarshaler.ToObjInstance(self))).Value.Value, PyExceptionOrigin.PyInterrupt);
       } catch (PyInterruptContextException) {
         return (System.IntPtr)0;
       } catch (System.Exception ex) {
@@ -65,7 +65,7 @@ namespace WrpNs_Aspose.WrpNs_Slides
     public static unsafe void set_Value(System.IntPtr self, PyStringArg* iarg_0)
     {
       try {
-        ((Aspose.PyGC.SiApiStruct<Aspose.Slides.PositionedString>)(GenericMarshaler.ToObjInstance(self))).Value.Value = (GenericMarshaler.ToString(iarg_0));
+        ((Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.Slides.PositionedString>)(GenericMarshaler.ToObjInstance(self))).Value.Value = (GenericMarshaler.ToString(iarg_0));
       } catch (PyInterruptContextException ) {
       } catch (System.Exception ex) {
         ExchangeHost.ReportException(ex);
@@ -81,7 +81,7 @@ namespace WrpNs_Aspose.WrpNs_Slides
         object curObj = GenericMarshaler.ToDualGensInstance(iarg_0);
         if (curObj is Aspose.Slides.PositionedString) {
           Aspose.Slides.PositionedString curTObj = ((Aspose.Slides.PositionedString)curObj);
-          *oarg_1 = GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.SiApiStruct<Aspose.Slides.PositionedString>(curTObj));
+          *oarg_1 = GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.Slides.PositionedString>(curTObj));
           return (int)1;
         }
         return (int)0;
@@ -102,7 +102,7 @@ namespace WrpNs_Aspose.WrpNs_Slides
         object curObj = GenericMarshaler.ToDualGensNotNullInstance(iarg_0);
         if (curObj is Aspose.Slides.PositionedString) {
           Aspose.Slides.PositionedString curTObj = ((Aspose.Slides.PositionedString)curObj);
-          *oarg_1 = GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.SiApiStruct<Aspose.Slides.PositionedString>(curTObj));
+          *oarg_1 = GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.Slides.PositionedString>(curTObj));
           return (int)1;
         }
         return (int)0;
@@ -130,7 +130,7 @@ namespace WrpNs_Aspose.WrpNs_Slides
     public static unsafe int btp_ReInterpretObj(System.IntPtr iarg_0, System.IntPtr* oarg_1)
     {
       try {
-        *oarg_1 = GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.SiApiStruct<Aspose.Slides.PositionedString>(((Aspose.Slides.PositionedString)(GenericMarshaler.ToObjInstance(iarg_0)))));
+        *oarg_1 = GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.Slides.PositionedString>(((Aspose.Slides.PositionedString)(GenericMarshaler.ToObjInstance(iarg_0)))));
         return (int)1;
       } catch (PyInterruptContextException) {
         return (int)(0);
@@ -157,7 +157,7 @@ namespace WrpNs_Aspose.WrpNs_Slides
     public static unsafe System.IntPtr btp_GetTpExtraBind()
     {
       try {
-        return (GenericMarshaler.FromObjInstance(new System.Func<Aspose.Slides.PositionedString, object>(x => new Aspose.PyGC.SiApiStruct<Aspose.Slides.PositionedString>(x))));
+        return (GenericMarshaler.FromObjInstance(new System.Func<Aspose.Slides.PositionedString, object>(x => new Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.Slides.PositionedString>(x))));
       } catch (PyInterruptContextException) {
         return (System.IntPtr)(System.IntPtr.Zero);
       } catch (System.Exception ex) {
@@ -171,7 +171,7 @@ namespace WrpNs_Aspose.WrpNs_Slides
     public static unsafe System.IntPtr btp_GetTpExtraTie()
     {
       try {
-        return (GenericMarshaler.FromObjInstance(new System.Func<object, object>(x => new Aspose.PyGC.SiApiStruct<Aspose.Slides.PositionedString>(x))));
+        return (GenericMarshaler.FromObjInstance(new System.Func<object, object>(x => new Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.Slides.PositionedString>(x))));
       } catch (PyInterruptContextException) {
         return (System.IntPtr)(System.IntPtr.Zero);
       } catch (System.Exception ex) {

@@ -33,7 +33,7 @@ namespace WrpNs_Aspose.WrpNs_Slides
             try {
                 // The argument is unwrapped through its twin RwpCs_ITab_DB24075B type, so a
                 // host-side subclass of ITab can be passed in.
-                var rt_result = ((global::Aspose.Slides.ITabCollection)GenericMarshaler.ToObjInstance(self)!).Add(GenericMarshaler.ToTwinOrgnInstance<global::Aspose.Slides.ITab, global::RwpNs_Aspose.RwpNs_Slides.RwpCs_ITab_DB24075B>(iarg_0));
+                var rt_result = ((global::Aspose.Slides.ITabCollection)GenericMarshaler.ToObjInstance(self)!).Add(GenericMarshaler.ToTwinOrgnInstance<global::Aspose.Slides.ITab, global::WrpNs_Aspose.WrpNs_Slides.RwpCs_ITab_DB24075B>(iarg_0));
                 return rt_result;
             }
             catch (PyInterruptContextException) {
@@ -378,7 +378,7 @@ namespace WrpNs_Aspose.WrpNs_Slides
         {
             try {
                 var rt = GenericMarshaler.FromObjInstance((Func<global::System.Object>)(() => {
-                    return new global::RwpNs_Aspose.RwpNs_Slides.RwpCs_ITabEffe_CEB137C6();
+                    return new global::WrpNs_Aspose.WrpNs_Slides.RwpCs_ITabEffe_CEB137C6();
                 }));
                 return rt;
             }
@@ -511,7 +511,7 @@ namespace WrpNs_Aspose.WrpNs_Slides
         {
             try {
                 var rt = GenericMarshaler.FromObjInstance((Func<global::System.Object>)(() => {
-                    return new global::RwpNs_Aspose.RwpNs_Slides.RwpCs_ITabFact_0F850080();
+                    return new global::WrpNs_Aspose.WrpNs_Slides.RwpCs_ITabFact_0F850080();
                 }));
                 return rt;
             }
@@ -686,7 +686,7 @@ namespace WrpNs_Aspose.WrpNs_Slides
         {
             try {
                 var rt = GenericMarshaler.FromObjInstance((Func<global::System.Object>)(() => {
-                    return new global::RwpNs_Aspose.RwpNs_Slides.RwpCs_ITableFo_69EA9512();
+                    return new global::WrpNs_Aspose.WrpNs_Slides.RwpCs_ITableFo_69EA9512();
                 }));
                 return rt;
             }
@@ -831,7 +831,7 @@ namespace WrpNs_Aspose.WrpNs_Slides
         {
             try {
                 var rt = GenericMarshaler.FromObjInstance((Func<global::System.Object>)(() => {
-                    return new global::RwpNs_Aspose.RwpNs_Slides.RwpCs_ITableFo_CC191509();
+                    return new global::WrpNs_Aspose.WrpNs_Slides.RwpCs_ITableFo_CC191509();
                 }));
                 return rt;
             }

@@ -18,7 +18,7 @@ namespace WrpNs_Aspose.WrpNs_Imaging
                 // Returns 0 both on error and when GetFullFrame gives null, if the marshaler maps
                 // null to 0. Callers should check for a reported exception.
                 try {
-                    global::Aspose.Imaging.Image tmp_0;
+                    global::Aspose.Imaging.RasterImage tmp_0;
                     tmp_0 = (((global::Aspose.Imaging.IAnimationFrame)GenericMarshaler.ToObjInstance(arg_self))).GetFullFrame();
                     return GenericMarshaler.FromObjInstance(tmp_0);
                 }

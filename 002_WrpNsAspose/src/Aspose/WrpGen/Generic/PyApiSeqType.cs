@@ -317,7 +317,7 @@ namespace Aspose.WrpGen.Generic
                 // taken from their handle directly.
                 var resolvedSrc = 
                     (srcPtr->Kind != global::Aspose.WrpGen.Interop.VariantArgKind.Interface) ?
-                            ((global::Aspose.PyGC.WrpValueTypes.ISiApiStruct)global::System.Runtime.InteropServices.GCHandle.FromIntPtr(srcPtr->Value).Target).Target
+                            ((global::Aspose.PyGC.ISiApiStruct)global::System.Runtime.InteropServices.GCHandle.FromIntPtr(srcPtr->Value).Target).Target
                       : global::System.Runtime.InteropServices.GCHandle.FromIntPtr(srcPtr->Value).Target;
                 if (ReferenceEquals(dest, resolvedSrc))
                 {

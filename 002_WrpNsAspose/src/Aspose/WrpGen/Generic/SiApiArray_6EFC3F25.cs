@@ -151,7 +151,7 @@ namespace Aspose.WrpGen.Generic
                     if ((*srcPtr).Kind != 0)
                     {
                         var handle = GCHandle.FromIntPtr((*srcPtr).Value);
-                        val0 = ((Aspose.PyGC.WrpValueTypes.ISiApiStruct)handle.Target).Target;
+                        val0 = ((Aspose.PyGC.ISiApiStruct)handle.Target).Target;
                     }
                     else
                     {

@@ -174,7 +174,7 @@ namespace Aspose.WrpGen.Generic
                 var lst = (Aspose.Slides.IRow[])(GCHandle.FromIntPtr(listPtr).Target);
                 // A nonzero Kind means the handle holds an ISiApiStruct wrapper, whose Target is
                 // the actual source.
-                var src = ((*srcPtr).Kind != 0) ? (((Aspose.PyGC.WrpValueTypes.ISiApiStruct)GCHandle.FromIntPtr((*srcPtr).Value).Target).Target) : GCHandle.FromIntPtr((*srcPtr).Value).Target;
+                var src = ((*srcPtr).Kind != 0) ? (((Aspose.PyGC.ISiApiStruct)GCHandle.FromIntPtr((*srcPtr).Value).Target).Target) : GCHandle.FromIntPtr((*srcPtr).Value).Target;
                 // When the source is the same array, copying through the enumerator would read
                 // slots that have already been overwritten. For a negative step the whole array is
                 // reversed, and for any other step the elements are left in place. Both assume the

@@ -171,7 +171,7 @@ namespace Aspose.WrpGen.Generic
                 var lst = (Aspose.Slides.ITextFrame[])(GCHandle.FromIntPtr(listPtr).Target);
                 // A nonzero Kind means the handle holds an ISiApiStruct wrapper, and its Target is
                 // the real source.
-                var src = ((*srcPtr).Kind != 0) ? (((Aspose.PyGC.WrpValueTypes.ISiApiStruct)GCHandle.FromIntPtr((*srcPtr).Value).Target).Target) : GCHandle.FromIntPtr((*srcPtr).Value).Target;
+                var src = ((*srcPtr).Kind != 0) ? (((Aspose.PyGC.ISiApiStruct)GCHandle.FromIntPtr((*srcPtr).Value).Target).Target) : GCHandle.FromIntPtr((*srcPtr).Value).Target;
                 // When the source is the same array, reading through the enumerator would see
                 // slots already overwritten. For a negative step the whole array is reversed, and
                 // for any other step the elements stay where they are. This assumes the slice

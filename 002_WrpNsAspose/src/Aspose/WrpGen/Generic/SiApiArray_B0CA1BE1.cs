@@ -170,7 +170,7 @@ namespace Aspose.WrpGen.Generic
                 }
                 else
                 {
-                    srcObj =  ((Aspose.PyGC.WrpValueTypes.ISiApiStruct) System.Runtime.InteropServices.GCHandle.FromIntPtr(srcPtr->Value).Target).Target;
+                    srcObj =  ((Aspose.PyGC.ISiApiStruct) System.Runtime.InteropServices.GCHandle.FromIntPtr(srcPtr->Value).Target).Target;
                 }
 
                 // This branch covers a source that is the destination itself. Copying through an

@@ -176,7 +176,7 @@ namespace Aspose.WrpGen.Generic
                 }
                 else
                 {
-                    srcObj =  ((Aspose.PyGC.WrpValueTypes.ISiApiStruct) System.Runtime.InteropServices.GCHandle.FromIntPtr(srcPtr->Value).Target).Target;
+                    srcObj =  ((Aspose.PyGC.ISiApiStruct) System.Runtime.InteropServices.GCHandle.FromIntPtr(srcPtr->Value).Target).Target;
                 }
 
                 // This branch handles a source that is the destination array itself. Reading from

@@ -202,7 +202,7 @@ namespace Aspose.WrpGen.Generic
                 if ((*srcPtr).Kind != 0)
                 {
                     GCHandle __structHandle = GCHandle.FromIntPtr((*srcPtr).Value);
-                    val_src = ((Aspose.PyGC.WrpValueTypes.ISiApiStruct)__structHandle.Target).Target;
+                    val_src = ((Aspose.PyGC.ISiApiStruct)__structHandle.Target).Target;
                 }
                 else
                 {

@@ -195,7 +195,7 @@ public static class SiApiArray_F2EC58A8
             Aspose.Slides.IShapeElement[] list = (Aspose.Slides.IShapeElement[]) h.Target;
             // A nonzero Kind means the handle holds a struct wrapper, whose Target is the real
             // source object. Kind 0 means the handle's target is the source itself.
-            object src; if (srcPtr->Kind!=0) { h = GCHandle.FromIntPtr(srcPtr->Value); src = ((Aspose.PyGC.WrpValueTypes.ISiApiStruct) h.Target).Target; } else { h = GCHandle.FromIntPtr(srcPtr->Value); src = h.Target; };
+            object src; if (srcPtr->Kind!=0) { h = GCHandle.FromIntPtr(srcPtr->Value); src = ((Aspose.PyGC.ISiApiStruct) h.Target).Target; } else { h = GCHandle.FromIntPtr(srcPtr->Value); src = h.Target; };
             
             // Assigning the array to a slice of itself is handled here without enumerating.
             // Enumerating while writing would read values already overwritten. A negative step is

@@ -190,7 +190,7 @@ public static class SiApiArray_F4EF5B53
             Aspose.Slides.Ink.IInkTrace[] list = (Aspose.Slides.Ink.IInkTrace[]) h.Target;
             // A nonzero Kind means the handle target is a struct wrapper, so it is unwrapped
             // through its Target. Otherwise the handle target is used directly.
-            object src; if (srcPtr->Kind!=0) { h = GCHandle.FromIntPtr(srcPtr->Value); src = ((Aspose.PyGC.WrpValueTypes.ISiApiStruct) h.Target).Target; } else { h = GCHandle.FromIntPtr(srcPtr->Value); src = h.Target; };
+            object src; if (srcPtr->Kind!=0) { h = GCHandle.FromIntPtr(srcPtr->Value); src = ((Aspose.PyGC.ISiApiStruct) h.Target).Target; } else { h = GCHandle.FromIntPtr(srcPtr->Value); src = h.Target; };
             
             // Self-assignment is handled without an enumerator, which would read values already
             // overwritten. A negative step reverses the whole array.

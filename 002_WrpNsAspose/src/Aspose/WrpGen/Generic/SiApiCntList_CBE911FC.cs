@@ -213,7 +213,7 @@ namespace Aspose.WrpGen.Generic {
         GCHandle h = GCHandle.FromIntPtr(listPtr);
         IList<string> list = (IList<string>)h.Target;
         h = GCHandle.FromIntPtr(srcPtr->Value);
-        object src = srcPtr->Kind == 0 ? h.Target : ((Aspose.PyGC.WrpValueTypes.ISiApiStruct)h.Target).Target;
+        object src = srcPtr->Kind == 0 ? h.Target : ((Aspose.PyGC.ISiApiStruct)h.Target).Target;
         // Adding a list to itself while enumerating it would change the collection mid-loop, so
         // this case doubles the list through InplaceRepeat instead.
         if ((object)list == (object)src) {
@@ -287,7 +287,7 @@ namespace Aspose.WrpGen.Generic {
         GCHandle h = GCHandle.FromIntPtr(listPtr);
         IList<string> list = (IList<string>)h.Target;
         h = srcPtr->Kind == 0 ? GCHandle.FromIntPtr(srcPtr->Value) : GCHandle.FromIntPtr(srcPtr->Value);
-        object src = srcPtr->Kind == 0 ? h.Target : ((Aspose.PyGC.WrpValueTypes.ISiApiStruct)h.Target).Target;
+        object src = srcPtr->Kind == 0 ? h.Target : ((Aspose.PyGC.ISiApiStruct)h.Target).Target;
         // Assigning a list to its own slice is handled apart from the general path, so the list is
         // never read through an enumerator while it is being written.
         if ((object)src == (object)list) {

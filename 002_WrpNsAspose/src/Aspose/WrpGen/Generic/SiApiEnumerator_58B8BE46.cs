@@ -49,13 +49,13 @@ object arg_0 = GenericMarshaler.ToDualGensInstance(iarg_0);
 // A null input counts as a successful cast: null is written out and 1 is returned.
 if (arg_0 is null)
 {
-  *oarg_1 = GenericMarshaler.FromObjInstance(obj: arg_0);
+  *oarg_1 = GenericMarshaler.FromObjInstance(instance: arg_0);
   return 1;
 }
 IEnumerator<global::Aspose.Slides.IDigitalSignature> i_result_oarg_1 = arg_0 as IEnumerator<global::Aspose.Slides.IDigitalSignature>;
 if (i_result_oarg_1 is not null)
 {
-  *oarg_1 = GenericMarshaler.FromObjInstance(obj: i_result_oarg_1);
+  *oarg_1 = GenericMarshaler.FromObjInstance(instance: i_result_oarg_1);
   return 1;
 }
 // Returns 0 for a value of another type, so a type mismatch is kept apart from the -1 error
@@ -79,7 +79,7 @@ try {
 IEnumerator<global::Aspose.Slides.IDigitalSignature> i_result_oarg_1 = GenericMarshaler.ToDualGensNotNullInstance(iarg_0) as IEnumerator<global::Aspose.Slides.IDigitalSignature>;
 if (i_result_oarg_1 is not null)
 {
-  *oarg_1 = GenericMarshaler.FromObjInstance(obj: i_result_oarg_1);
+  *oarg_1 = GenericMarshaler.FromObjInstance(instance: i_result_oarg_1);
   return 1;
 }
 return 0;
@@ -113,7 +113,7 @@ public static unsafe Int32 btp_TypeOf(IntPtr* oarg_0)
 // This method returns 1 on success and 0 on failure, unlike the cast methods, which use -1 for
 // failure.
 try {
-*oarg_0 = GenericMarshaler.FromObjInstance(obj: typeof(IEnumerator<global::Aspose.Slides.IDigitalSignature>));
+*oarg_0 = GenericMarshaler.FromObjInstance(instance: typeof(IEnumerator<global::Aspose.Slides.IDigitalSignature>));
 return 1;
 } catch (PyInterruptContextException) {
   return 0;

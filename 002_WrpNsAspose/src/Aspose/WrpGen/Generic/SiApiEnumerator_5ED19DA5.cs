@@ -49,13 +49,13 @@ object arg_0 = GenericMarshaler.ToDualGensInstance(iarg_0);
 // A null input is passed through as null with the result 1, so null always casts successfully.
 if (arg_0 is null)
 {
-  *oarg_1 = GenericMarshaler.FromObjInstance(obj: arg_0);
+  *oarg_1 = GenericMarshaler.FromObjInstance(instance: arg_0);
   return 1;
 }
 IEnumerator<global::Aspose.Slides.ITextFrame> i_result_oarg_1 = arg_0 as IEnumerator<global::Aspose.Slides.ITextFrame>;
 if (i_result_oarg_1 is not null)
 {
-  *oarg_1 = GenericMarshaler.FromObjInstance(obj: i_result_oarg_1);
+  *oarg_1 = GenericMarshaler.FromObjInstance(instance: i_result_oarg_1);
   return 1;
 }
 // Returns 0 when the value is not this enumerator type, and -1 when an exception occurred.
@@ -78,7 +78,7 @@ try {
 IEnumerator<global::Aspose.Slides.ITextFrame> i_result_oarg_1 = GenericMarshaler.ToDualGensNotNullInstance(iarg_0) as IEnumerator<global::Aspose.Slides.ITextFrame>;
 if (i_result_oarg_1 is not null)
 {
-  *oarg_1 = GenericMarshaler.FromObjInstance(obj: i_result_oarg_1);
+  *oarg_1 = GenericMarshaler.FromObjInstance(instance: i_result_oarg_1);
   return 1;
 }
 return 0;
@@ -109,7 +109,7 @@ return 0;
 public static unsafe Int32 btp_TypeOf(IntPtr* oarg_0)
 {
 try {
-*oarg_0 = GenericMarshaler.FromObjInstance(obj: typeof(IEnumerator<global::Aspose.Slides.ITextFrame>));
+*oarg_0 = GenericMarshaler.FromObjInstance(instance: typeof(IEnumerator<global::Aspose.Slides.ITextFrame>));
 return 1;
 } catch (PyInterruptContextException) {
   return 0;

@@ -48,13 +48,13 @@ object arg_0 = GenericMarshaler.ToDualGensInstance(iarg_0);
 // A null input succeeds: null is written and 1 is returned.
 if (arg_0 is null)
 {
-  *oarg_1 = GenericMarshaler.FromObjInstance(obj: arg_0);
+  *oarg_1 = GenericMarshaler.FromObjInstance(instance: arg_0);
   return 1;
 }
 IEnumerator<global::Aspose.Slides.IGradientStop> i_result_oarg_1 = arg_0 as IEnumerator<global::Aspose.Slides.IGradientStop>;
 if (i_result_oarg_1 is not null)
 {
-  *oarg_1 = GenericMarshaler.FromObjInstance(obj: i_result_oarg_1);
+  *oarg_1 = GenericMarshaler.FromObjInstance(instance: i_result_oarg_1);
   return 1;
 }
 // Returns 0 for a non-matching type and -1 for an exception.
@@ -77,7 +77,7 @@ try {
 IEnumerator<global::Aspose.Slides.IGradientStop> i_result_oarg_1 = GenericMarshaler.ToDualGensNotNullInstance(iarg_0) as IEnumerator<global::Aspose.Slides.IGradientStop>;
 if (i_result_oarg_1 is not null)
 {
-  *oarg_1 = GenericMarshaler.FromObjInstance(obj: i_result_oarg_1);
+  *oarg_1 = GenericMarshaler.FromObjInstance(instance: i_result_oarg_1);
   return 1;
 }
 return 0;
@@ -108,7 +108,7 @@ return 0;
 public static unsafe Int32 btp_TypeOf(IntPtr* oarg_0)
 {
 try {
-*oarg_0 = GenericMarshaler.FromObjInstance(obj: typeof(IEnumerator<global::Aspose.Slides.IGradientStop>));
+*oarg_0 = GenericMarshaler.FromObjInstance(instance: typeof(IEnumerator<global::Aspose.Slides.IGradientStop>));
 return 1;
 } catch (PyInterruptContextException) {
   return 0;

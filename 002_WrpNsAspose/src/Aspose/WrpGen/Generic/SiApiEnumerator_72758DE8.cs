@@ -49,13 +49,13 @@ object arg_0 = GenericMarshaler.ToDualGensInstance(iarg_0);
 // A null input succeeds: null is written and the result is 1.
 if (arg_0 is null)
 {
-  *oarg_1 = GenericMarshaler.FromObjInstance(obj: arg_0);
+  *oarg_1 = GenericMarshaler.FromObjInstance(instance: arg_0);
   return 1;
 }
 IEnumerator<global::Aspose.Slides.PositionedString> i_result_oarg_1 = arg_0 as IEnumerator<global::Aspose.Slides.PositionedString>;
 if (i_result_oarg_1 is not null)
 {
-  *oarg_1 = GenericMarshaler.FromObjInstance(obj: i_result_oarg_1);
+  *oarg_1 = GenericMarshaler.FromObjInstance(instance: i_result_oarg_1);
   return 1;
 }
 // Returns 0 for a wrong type and -1 for an exception.
@@ -78,7 +78,7 @@ try {
 IEnumerator<global::Aspose.Slides.PositionedString> i_result_oarg_1 = GenericMarshaler.ToDualGensNotNullInstance(iarg_0) as IEnumerator<global::Aspose.Slides.PositionedString>;
 if (i_result_oarg_1 is not null)
 {
-  *oarg_1 = GenericMarshaler.FromObjInstance(obj: i_result_oarg_1);
+  *oarg_1 = GenericMarshaler.FromObjInstance(instance: i_result_oarg_1);
   return 1;
 }
 return 0;
@@ -109,7 +109,7 @@ return 0;
 public static unsafe Int32 btp_TypeOf(IntPtr* oarg_0)
 {
 try {
-*oarg_0 = GenericMarshaler.FromObjInstance(obj: typeof(IEnumerator<global::Aspose.Slides.PositionedString>));
+*oarg_0 = GenericMarshaler.FromObjInstance(instance: typeof(IEnumerator<global::Aspose.Slides.PositionedString>));
 return 1;
 } catch (PyInterruptContextException) {
   return 0;

@@ -5,7 +5,7 @@ using Aspose.Slides.Ink;
 using Aspose.WrpGen.Generic;
 using Aspose.WrpGen.Interop;
 
-namespace GarvaLin.WrpNs_Slides.WrpNs_Ink
+namespace WrpNs_Aspose.WrpNs_Slides.WrpNs_Ink
 {
     /// <summary>
     ///     Aspose.PyGC: Defines an ink trace.

@@ -26,7 +26,7 @@ namespace WrpNs_Aspose.WrpNs_Slides.WrpNs_Charts
             {
                 // The callback returns 1 on success; any other value means the Python side failed,
                 // and the slots are still released by the finally block.
-                if (PyTpApi_IChartDa_DE86B43C.PyField_000_Calculate.Value!((nint)base.PyObjId, parg_0, arrPyObjToXdecPtr) != 1)
+                if (PyTpApi_IChartDa_DE86B43C.PyField_000_Calculate.Value((nint)base.PyObjId, parg_0, arrPyObjToXdecPtr) != 1)
                 {
                     throw PyExceptionFactory.CallbackInvalidOperation();
                 }
@@ -58,7 +58,7 @@ namespace WrpNs_Aspose.WrpNs_Slides.WrpNs_Charts
                     int output_managedValue;
                     // A return of 1 is the only success code; on failure the out value is never
                     // read.
-                    if (PyTpApi_IChartDa_DE86B43C.PyField_000_Get_Row.Value!((nint)base.PyObjId, &output_managedValue, &output_pyObject) != 1)
+                    if (PyTpApi_IChartDa_DE86B43C.PyField_000_Get_Row.Value((nint)base.PyObjId, &output_managedValue, &output_pyObject) != 1)
                     {
                         throw PyExceptionFactory.CallbackInvalidOperation();
                     }
@@ -81,7 +81,7 @@ namespace WrpNs_Aspose.WrpNs_Slides.WrpNs_Charts
                 try
                 {
                     int output_managedValue;
-                    if (PyTpApi_IChartDa_DE86B43C.PyField_000_Get_Column.Value!((nint)base.PyObjId, &output_managedValue, &output_pyObject) != 1)
+                    if (PyTpApi_IChartDa_DE86B43C.PyField_000_Get_Column.Value((nint)base.PyObjId, &output_managedValue, &output_pyObject) != 1)
                     {
                         throw PyExceptionFactory.CallbackInvalidOperation();
                     }
@@ -106,7 +106,7 @@ namespace WrpNs_Aspose.WrpNs_Slides.WrpNs_Charts
                 try
                 {
                     VariantArg output_pyArgument_static;
-                    if (PyTpApi_IChartDa_DE86B43C.PyField_000_Get_Value.Value!((nint)base.PyObjId, &output_pyArgument_static, &output_pyObject) != 1)
+                    if (PyTpApi_IChartDa_DE86B43C.PyField_000_Get_Value.Value((nint)base.PyObjId, &output_pyArgument_static, &output_pyObject) != 1)
                     {
                         throw PyExceptionFactory.CallbackInvalidOperation();
                     }
@@ -135,7 +135,7 @@ namespace WrpNs_Aspose.WrpNs_Slides.WrpNs_Charts
                     // After this point the argument counts as handed to the callback, so it is not
                     // released here even if the call then fails.
                     isException = false;
-                    if (PyTpApi_IChartDa_DE86B43C.PyField_000_Set_Value.Value!((nint)base.PyObjId, parg_0, &output_pyObject) != 1)
+                    if (PyTpApi_IChartDa_DE86B43C.PyField_000_Set_Value.Value((nint)base.PyObjId, parg_0, &output_pyObject) != 1)
                     {
                         throw PyExceptionFactory.CallbackInvalidOperation();
                     }
@@ -165,7 +165,7 @@ namespace WrpNs_Aspose.WrpNs_Slides.WrpNs_Charts
                 try
                 {
                     PyStringArg output_pyArgument_static;
-                    if (PyTpApi_IChartDa_DE86B43C.PyField_000_Get_Formula.Value!((nint)base.PyObjId, &output_pyArgument_static, &output_pyObject) != 1)
+                    if (PyTpApi_IChartDa_DE86B43C.PyField_000_Get_Formula.Value((nint)base.PyObjId, &output_pyArgument_static, &output_pyObject) != 1)
                     {
                         throw PyExceptionFactory.CallbackInvalidOperation();
                     }
@@ -188,7 +188,7 @@ namespace WrpNs_Aspose.WrpNs_Slides.WrpNs_Charts
                     // releases whatever parg_0 holds.
                     parg_0 = GenericMarshaler.FromString(value, PyExceptionOrigin.PyCallback);
                     isException = false;
-                    if (PyTpApi_IChartDa_DE86B43C.PyField_000_Set_Formula.Value!((nint)base.PyObjId, parg_0, &output_pyObject) != 1)
+                    if (PyTpApi_IChartDa_DE86B43C.PyField_000_Set_Formula.Value((nint)base.PyObjId, parg_0, &output_pyObject) != 1)
                     {
                         throw PyExceptionFactory.CallbackInvalidOperation();
                     }
@@ -215,7 +215,7 @@ namespace WrpNs_Aspose.WrpNs_Slides.WrpNs_Charts
                 try
                 {
                     PyStringArg output_pyArgument_static;
-                    if (PyTpApi_IChartDa_DE86B43C.PyField_000_Get_R1C1Formula.Value!((nint)base.PyObjId, &output_pyArgument_static, &output_pyObject) != 1)
+                    if (PyTpApi_IChartDa_DE86B43C.PyField_000_Get_R1C1Formula.Value((nint)base.PyObjId, &output_pyArgument_static, &output_pyObject) != 1)
                     {
                         throw PyExceptionFactory.CallbackInvalidOperation();
                     }
@@ -236,7 +236,7 @@ namespace WrpNs_Aspose.WrpNs_Slides.WrpNs_Charts
                 {
                     parg_0 = GenericMarshaler.FromString(value, PyExceptionOrigin.PyCallback);
                     isException = false;
-                    if (PyTpApi_IChartDa_DE86B43C.PyField_000_Set_R1C1Formula.Value!((nint)base.PyObjId, parg_0, &output_pyObject) != 1)
+                    if (PyTpApi_IChartDa_DE86B43C.PyField_000_Set_R1C1Formula.Value((nint)base.PyObjId, parg_0, &output_pyObject) != 1)
                     {
                         throw PyExceptionFactory.CallbackInvalidOperation();
                     }
@@ -263,7 +263,7 @@ namespace WrpNs_Aspose.WrpNs_Slides.WrpNs_Charts
                 try
                 {
                     VariantArg output_pyArgument_static;
-                    if (PyTpApi_IChartDa_DE86B43C.PyField_000_Get_ChartDataWorksheet.Value!((nint)base.PyObjId, &output_pyArgument_static, &output_pyObject) != 1)
+                    if (PyTpApi_IChartDa_DE86B43C.PyField_000_Get_ChartDataWorksheet.Value((nint)base.PyObjId, &output_pyArgument_static, &output_pyObject) != 1)
                     {
                         throw PyExceptionFactory.CallbackInvalidOperation();
                     }
@@ -287,7 +287,7 @@ namespace WrpNs_Aspose.WrpNs_Slides.WrpNs_Charts
                 try
                 {
                     bool output_managedValue;
-                    if (PyTpApi_IChartDa_DE86B43C.PyField_000_Get_IsHidden.Value!((nint)base.PyObjId, &output_managedValue, &output_pyObject) != 1)
+                    if (PyTpApi_IChartDa_DE86B43C.PyField_000_Get_IsHidden.Value((nint)base.PyObjId, &output_managedValue, &output_pyObject) != 1)
                     {
                         throw PyExceptionFactory.CallbackInvalidOperation();
                     }
@@ -311,7 +311,7 @@ namespace WrpNs_Aspose.WrpNs_Slides.WrpNs_Charts
                 try
                 {
                     PyStringArg output_pyArgument_static;
-                    if (PyTpApi_IChartDa_DE86B43C.PyField_000_Get_CustomNumberFormat.Value!((nint)base.PyObjId, &output_pyArgument_static, &output_pyObject) != 1)
+                    if (PyTpApi_IChartDa_DE86B43C.PyField_000_Get_CustomNumberFormat.Value((nint)base.PyObjId, &output_pyArgument_static, &output_pyObject) != 1)
                     {
                         throw PyExceptionFactory.CallbackInvalidOperation();
                     }
@@ -332,7 +332,7 @@ namespace WrpNs_Aspose.WrpNs_Slides.WrpNs_Charts
                 {
                     parg_0 = GenericMarshaler.FromString(value, PyExceptionOrigin.PyCallback);
                     isException = false;
-                    if (PyTpApi_IChartDa_DE86B43C.PyField_000_Set_CustomNumberFormat.Value!((nint)base.PyObjId, parg_0, &output_pyObject) != 1)
+                    if (PyTpApi_IChartDa_DE86B43C.PyField_000_Set_CustomNumberFormat.Value((nint)base.PyObjId, parg_0, &output_pyObject) != 1)
                     {
                         throw PyExceptionFactory.CallbackInvalidOperation();
                     }
@@ -359,7 +359,7 @@ namespace WrpNs_Aspose.WrpNs_Slides.WrpNs_Charts
                 try
                 {
                     byte output_managedValue;
-                    if (PyTpApi_IChartDa_DE86B43C.PyField_000_Get_PresetNumberFormat.Value!((nint)base.PyObjId, &output_managedValue, &output_pyObject) != 1)
+                    if (PyTpApi_IChartDa_DE86B43C.PyField_000_Get_PresetNumberFormat.Value((nint)base.PyObjId, &output_managedValue, &output_pyObject) != 1)
                     {
                         throw PyExceptionFactory.CallbackInvalidOperation();
                     }
@@ -376,7 +376,7 @@ namespace WrpNs_Aspose.WrpNs_Slides.WrpNs_Charts
                 try
                 {
                     byte parg_0 = value;
-                    if (PyTpApi_IChartDa_DE86B43C.PyField_000_Set_PresetNumberFormat.Value!((nint)base.PyObjId, parg_0, &output_pyObject) != 1)
+                    if (PyTpApi_IChartDa_DE86B43C.PyField_000_Set_PresetNumberFormat.Value((nint)base.PyObjId, parg_0, &output_pyObject) != 1)
                     {
                         throw PyExceptionFactory.CallbackInvalidOperation();
                     }

@@ -22,7 +22,7 @@ namespace WrpNs_Aspose.WrpNs_Slides.WrpNs_Charts
                 try
                 {
                     int output_managedValue;
-                    if (PyTpApi_IChartDa_F2495612.PyField_000_Get_Count.Value!((nint)base.PyObjId, &output_managedValue, &output_pyObject) != 1)
+                    if (PyTpApi_IChartDa_F2495612.PyField_000_Get_Count.Value((nint)base.PyObjId, &output_managedValue, &output_pyObject) != 1)
                     {
                         throw PyExceptionFactory.CallbackInvalidOperation();
                     }
@@ -47,7 +47,7 @@ namespace WrpNs_Aspose.WrpNs_Slides.WrpNs_Charts
                 try
                 {
                     VariantArg output_pyArgument_static;
-                    if (PyTpApi_IChartDa_F2495612.PyField_000_SqItem.Value!((nint)base.PyObjId, parg_0, &output_pyArgument_static, &output_pyObject) != 1)
+                    if (PyTpApi_IChartDa_F2495612.PyField_000_SqItem.Value((nint)base.PyObjId, parg_0, &output_pyArgument_static, &output_pyObject) != 1)
                     {
                         throw PyExceptionFactory.CallbackInvalidOperation();
                     }

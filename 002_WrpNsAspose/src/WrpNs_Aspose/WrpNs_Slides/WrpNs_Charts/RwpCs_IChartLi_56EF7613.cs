@@ -22,7 +22,7 @@ namespace WrpNs_Aspose.WrpNs_Slides.WrpNs_Charts
                 try
                 {
                     VariantArg output_pyArgument_static;
-                    if (PyTpApi_IChartLi_56EF7613.PyField_000_Get_Line.Value!((nint)base.PyObjId, &output_pyArgument_static, &output_pyObject) != 1)
+                    if (PyTpApi_IChartLi_56EF7613.PyField_000_Get_Line.Value((nint)base.PyObjId, &output_pyArgument_static, &output_pyObject) != 1)
                     {
                         throw PyExceptionFactory.CallbackInvalidOperation();
                     }
@@ -44,7 +44,7 @@ namespace WrpNs_Aspose.WrpNs_Slides.WrpNs_Charts
                 try
                 {
                     VariantArg output_pyArgument_static;
-                    if (PyTpApi_IChartLi_56EF7613.PyField_000_Get_Effect.Value!((nint)base.PyObjId, &output_pyArgument_static, &output_pyObject) != 1)
+                    if (PyTpApi_IChartLi_56EF7613.PyField_000_Get_Effect.Value((nint)base.PyObjId, &output_pyArgument_static, &output_pyObject) != 1)
                     {
                         throw PyExceptionFactory.CallbackInvalidOperation();
                     }

@@ -24,7 +24,7 @@ namespace WrpNs_Aspose.WrpNs_Slides.WrpNs_Charts
                     int output_managedValue;
                     // The enum crosses as its int value; the cast back does no range check, so an
                     // undefined number becomes an undefined enum value.
-                    if (PyTpApi_IChartPa_AD0A87BE.PyField_000_Get_Alignment.Value!((nint)base.PyObjId, &output_managedValue, &output_pyObject) != 1)
+                    if (PyTpApi_IChartPa_AD0A87BE.PyField_000_Get_Alignment.Value((nint)base.PyObjId, &output_managedValue, &output_pyObject) != 1)
                     {
                         throw PyExceptionFactory.CallbackInvalidOperation();
                     }
@@ -42,7 +42,7 @@ namespace WrpNs_Aspose.WrpNs_Slides.WrpNs_Charts
                 {
                     // Sent as its underlying int, the same form the getter reads back.
                     int parg_0 = (int)value;
-                    if (PyTpApi_IChartPa_AD0A87BE.PyField_000_Set_Alignment.Value!((nint)base.PyObjId, parg_0, &output_pyObject) != 1)
+                    if (PyTpApi_IChartPa_AD0A87BE.PyField_000_Set_Alignment.Value((nint)base.PyObjId, parg_0, &output_pyObject) != 1)
                     {
                         throw PyExceptionFactory.CallbackInvalidOperation();
                     }
@@ -65,7 +65,7 @@ namespace WrpNs_Aspose.WrpNs_Slides.WrpNs_Charts
                 try
                 {
                     float output_managedValue;
-                    if (PyTpApi_IChartPa_AD0A87BE.PyField_000_Get_SpaceWithin.Value!((nint)base.PyObjId, &output_managedValue, &output_pyObject) != 1)
+                    if (PyTpApi_IChartPa_AD0A87BE.PyField_000_Get_SpaceWithin.Value((nint)base.PyObjId, &output_managedValue, &output_pyObject) != 1)
                     {
                         throw PyExceptionFactory.CallbackInvalidOperation();
                     }
@@ -82,7 +82,7 @@ namespace WrpNs_Aspose.WrpNs_Slides.WrpNs_Charts
                 try
                 {
                     float parg_0 = value;
-                    if (PyTpApi_IChartPa_AD0A87BE.PyField_000_Set_SpaceWithin.Value!((nint)base.PyObjId, parg_0, &output_pyObject) != 1)
+                    if (PyTpApi_IChartPa_AD0A87BE.PyField_000_Set_SpaceWithin.Value((nint)base.PyObjId, parg_0, &output_pyObject) != 1)
                     {
                         throw PyExceptionFactory.CallbackInvalidOperation();
                     }
@@ -102,7 +102,7 @@ namespace WrpNs_Aspose.WrpNs_Slides.WrpNs_Charts
                 try
                 {
                     float output_managedValue;
-                    if (PyTpApi_IChartPa_AD0A87BE.PyField_000_Get_SpaceBefore.Value!((nint)base.PyObjId, &output_managedValue, &output_pyObject) != 1)
+                    if (PyTpApi_IChartPa_AD0A87BE.PyField_000_Get_SpaceBefore.Value((nint)base.PyObjId, &output_managedValue, &output_pyObject) != 1)
                     {
                         throw PyExceptionFactory.CallbackInvalidOperation();
                     }
@@ -119,7 +119,7 @@ namespace WrpNs_Aspose.WrpNs_Slides.WrpNs_Charts
                 try
                 {
                     float parg_0 = value;
-                    if (PyTpApi_IChartPa_AD0A87BE.PyField_000_Set_SpaceBefore.Value!((nint)base.PyObjId, parg_0, &output_pyObject) != 1)
+                    if (PyTpApi_IChartPa_AD0A87BE.PyField_000_Set_SpaceBefore.Value((nint)base.PyObjId, parg_0, &output_pyObject) != 1)
                     {
                         throw PyExceptionFactory.CallbackInvalidOperation();
                     }
@@ -139,7 +139,7 @@ namespace WrpNs_Aspose.WrpNs_Slides.WrpNs_Charts
                 try
                 {
                     float output_managedValue;
-                    if (PyTpApi_IChartPa_AD0A87BE.PyField_000_Get_SpaceAfter.Value!((nint)base.PyObjId, &output_managedValue, &output_pyObject) != 1)
+                    if (PyTpApi_IChartPa_AD0A87BE.PyField_000_Get_SpaceAfter.Value((nint)base.PyObjId, &output_managedValue, &output_pyObject) != 1)
                     {
                         throw PyExceptionFactory.CallbackInvalidOperation();
                     }
@@ -156,7 +156,7 @@ namespace WrpNs_Aspose.WrpNs_Slides.WrpNs_Charts
                 try
                 {
                     float parg_0 = value;
-                    if (PyTpApi_IChartPa_AD0A87BE.PyField_000_Set_SpaceAfter.Value!((nint)base.PyObjId, parg_0, &output_pyObject) != 1)
+                    if (PyTpApi_IChartPa_AD0A87BE.PyField_000_Set_SpaceAfter.Value((nint)base.PyObjId, parg_0, &output_pyObject) != 1)
                     {
                         throw PyExceptionFactory.CallbackInvalidOperation();
                     }
@@ -178,7 +178,7 @@ namespace WrpNs_Aspose.WrpNs_Slides.WrpNs_Charts
                     // NullableBool crosses as a signed byte, so both directions must use the same
                     // sbyte cast; the cast back does no range check.
                     sbyte output_managedValue;
-                    if (PyTpApi_IChartPa_AD0A87BE.PyField_000_Get_EastAsianLineBreak.Value!((nint)base.PyObjId, &output_managedValue, &output_pyObject) != 1)
+                    if (PyTpApi_IChartPa_AD0A87BE.PyField_000_Get_EastAsianLineBreak.Value((nint)base.PyObjId, &output_managedValue, &output_pyObject) != 1)
                     {
                         throw PyExceptionFactory.CallbackInvalidOperation();
                     }
@@ -196,7 +196,7 @@ namespace WrpNs_Aspose.WrpNs_Slides.WrpNs_Charts
                 {
                     // Narrowed to sbyte to match the getter's form.
                     sbyte parg_0 = (sbyte)value;
-                    if (PyTpApi_IChartPa_AD0A87BE.PyField_000_Set_EastAsianLineBreak.Value!((nint)base.PyObjId, parg_0, &output_pyObject) != 1)
+                    if (PyTpApi_IChartPa_AD0A87BE.PyField_000_Set_EastAsianLineBreak.Value((nint)base.PyObjId, parg_0, &output_pyObject) != 1)
                     {
                         throw PyExceptionFactory.CallbackInvalidOperation();
                     }
@@ -217,7 +217,7 @@ namespace WrpNs_Aspose.WrpNs_Slides.WrpNs_Charts
                 {
                     sbyte output_managedValue;
                     // Same sbyte mapping as EastAsianLineBreak.
-                    if (PyTpApi_IChartPa_AD0A87BE.PyField_000_Get_RightToLeft.Value!((nint)base.PyObjId, &output_managedValue, &output_pyObject) != 1)
+                    if (PyTpApi_IChartPa_AD0A87BE.PyField_000_Get_RightToLeft.Value((nint)base.PyObjId, &output_managedValue, &output_pyObject) != 1)
                     {
                         throw PyExceptionFactory.CallbackInvalidOperation();
                     }
@@ -234,7 +234,7 @@ namespace WrpNs_Aspose.WrpNs_Slides.WrpNs_Charts
                 try
                 {
                     sbyte parg_0 = (sbyte)value;
-                    if (PyTpApi_IChartPa_AD0A87BE.PyField_000_Set_RightToLeft.Value!((nint)base.PyObjId, parg_0, &output_pyObject) != 1)
+                    if (PyTpApi_IChartPa_AD0A87BE.PyField_000_Set_RightToLeft.Value((nint)base.PyObjId, parg_0, &output_pyObject) != 1)
                     {
                         throw PyExceptionFactory.CallbackInvalidOperation();
                     }
@@ -255,7 +255,7 @@ namespace WrpNs_Aspose.WrpNs_Slides.WrpNs_Charts
                 {
                     sbyte output_managedValue;
                     // Same sbyte mapping as EastAsianLineBreak.
-                    if (PyTpApi_IChartPa_AD0A87BE.PyField_000_Get_LatinLineBreak.Value!((nint)base.PyObjId, &output_managedValue, &output_pyObject) != 1)
+                    if (PyTpApi_IChartPa_AD0A87BE.PyField_000_Get_LatinLineBreak.Value((nint)base.PyObjId, &output_managedValue, &output_pyObject) != 1)
                     {
                         throw PyExceptionFactory.CallbackInvalidOperation();
                     }
@@ -272,7 +272,7 @@ namespace WrpNs_Aspose.WrpNs_Slides.WrpNs_Charts
                 try
                 {
                     sbyte parg_0 = (sbyte)value;
-                    if (PyTpApi_IChartPa_AD0A87BE.PyField_000_Set_LatinLineBreak.Value!((nint)base.PyObjId, parg_0, &output_pyObject) != 1)
+                    if (PyTpApi_IChartPa_AD0A87BE.PyField_000_Set_LatinLineBreak.Value((nint)base.PyObjId, parg_0, &output_pyObject) != 1)
                     {
                         throw PyExceptionFactory.CallbackInvalidOperation();
                     }
@@ -293,7 +293,7 @@ namespace WrpNs_Aspose.WrpNs_Slides.WrpNs_Charts
                 {
                     sbyte output_managedValue;
                     // Same sbyte mapping as EastAsianLineBreak.
-                    if (PyTpApi_IChartPa_AD0A87BE.PyField_000_Get_HangingPunctuation.Value!((nint)base.PyObjId, &output_managedValue, &output_pyObject) != 1)
+                    if (PyTpApi_IChartPa_AD0A87BE.PyField_000_Get_HangingPunctuation.Value((nint)base.PyObjId, &output_managedValue, &output_pyObject) != 1)
                     {
                         throw PyExceptionFactory.CallbackInvalidOperation();
                     }
@@ -310,7 +310,7 @@ namespace WrpNs_Aspose.WrpNs_Slides.WrpNs_Charts
                 try
                 {
                     sbyte parg_0 = (sbyte)value;
-                    if (PyTpApi_IChartPa_AD0A87BE.PyField_000_Set_HangingPunctuation.Value!((nint)base.PyObjId, parg_0, &output_pyObject) != 1)
+                    if (PyTpApi_IChartPa_AD0A87BE.PyField_000_Set_HangingPunctuation.Value((nint)base.PyObjId, parg_0, &output_pyObject) != 1)
                     {
                         throw PyExceptionFactory.CallbackInvalidOperation();
                     }
@@ -333,7 +333,7 @@ namespace WrpNs_Aspose.WrpNs_Slides.WrpNs_Charts
                 try
                 {
                     float output_managedValue;
-                    if (PyTpApi_IChartPa_AD0A87BE.PyField_000_Get_MarginLeft.Value!((nint)base.PyObjId, &output_managedValue, &output_pyObject) != 1)
+                    if (PyTpApi_IChartPa_AD0A87BE.PyField_000_Get_MarginLeft.Value((nint)base.PyObjId, &output_managedValue, &output_pyObject) != 1)
                     {
                         throw PyExceptionFactory.CallbackInvalidOperation();
                     }
@@ -350,7 +350,7 @@ namespace WrpNs_Aspose.WrpNs_Slides.WrpNs_Charts
                 try
                 {
                     float parg_0 = value;
-                    if (PyTpApi_IChartPa_AD0A87BE.PyField_000_Set_MarginLeft.Value!((nint)base.PyObjId, parg_0, &output_pyObject) != 1)
+                    if (PyTpApi_IChartPa_AD0A87BE.PyField_000_Set_MarginLeft.Value((nint)base.PyObjId, parg_0, &output_pyObject) != 1)
                     {
                         throw PyExceptionFactory.CallbackInvalidOperation();
                     }
@@ -370,7 +370,7 @@ namespace WrpNs_Aspose.WrpNs_Slides.WrpNs_Charts
                 try
                 {
                     float output_managedValue;
-                    if (PyTpApi_IChartPa_AD0A87BE.PyField_000_Get_MarginRight.Value!((nint)base.PyObjId, &output_managedValue, &output_pyObject) != 1)
+                    if (PyTpApi_IChartPa_AD0A87BE.PyField_000_Get_MarginRight.Value((nint)base.PyObjId, &output_managedValue, &output_pyObject) != 1)
                     {
                         throw PyExceptionFactory.CallbackInvalidOperation();
                     }
@@ -387,7 +387,7 @@ namespace WrpNs_Aspose.WrpNs_Slides.WrpNs_Charts
                 try
                 {
                     float parg_0 = value;
-                    if (PyTpApi_IChartPa_AD0A87BE.PyField_000_Set_MarginRight.Value!((nint)base.PyObjId, parg_0, &output_pyObject) != 1)
+                    if (PyTpApi_IChartPa_AD0A87BE.PyField_000_Set_MarginRight.Value((nint)base.PyObjId, parg_0, &output_pyObject) != 1)
                     {
                         throw PyExceptionFactory.CallbackInvalidOperation();
                     }
@@ -407,7 +407,7 @@ namespace WrpNs_Aspose.WrpNs_Slides.WrpNs_Charts
                 try
                 {
                     float output_managedValue;
-                    if (PyTpApi_IChartPa_AD0A87BE.PyField_000_Get_Indent.Value!((nint)base.PyObjId, &output_managedValue, &output_pyObject) != 1)
+                    if (PyTpApi_IChartPa_AD0A87BE.PyField_000_Get_Indent.Value((nint)base.PyObjId, &output_managedValue, &output_pyObject) != 1)
                     {
                         throw PyExceptionFactory.CallbackInvalidOperation();
                     }
@@ -424,7 +424,7 @@ namespace WrpNs_Aspose.WrpNs_Slides.WrpNs_Charts
                 try
                 {
                     float parg_0 = value;
-                    if (PyTpApi_IChartPa_AD0A87BE.PyField_000_Set_Indent.Value!((nint)base.PyObjId, parg_0, &output_pyObject) != 1)
+                    if (PyTpApi_IChartPa_AD0A87BE.PyField_000_Set_Indent.Value((nint)base.PyObjId, parg_0, &output_pyObject) != 1)
                     {
                         throw PyExceptionFactory.CallbackInvalidOperation();
                     }
@@ -444,7 +444,7 @@ namespace WrpNs_Aspose.WrpNs_Slides.WrpNs_Charts
                 try
                 {
                     float output_managedValue;
-                    if (PyTpApi_IChartPa_AD0A87BE.PyField_000_Get_DefaultTabSize.Value!((nint)base.PyObjId, &output_managedValue, &output_pyObject) != 1)
+                    if (PyTpApi_IChartPa_AD0A87BE.PyField_000_Get_DefaultTabSize.Value((nint)base.PyObjId, &output_managedValue, &output_pyObject) != 1)
                     {
                         throw PyExceptionFactory.CallbackInvalidOperation();
                     }
@@ -461,7 +461,7 @@ namespace WrpNs_Aspose.WrpNs_Slides.WrpNs_Charts
                 try
                 {
                     float parg_0 = value;
-                    if (PyTpApi_IChartPa_AD0A87BE.PyField_000_Set_DefaultTabSize.Value!((nint)base.PyObjId, parg_0, &output_pyObject) != 1)
+                    if (PyTpApi_IChartPa_AD0A87BE.PyField_000_Set_DefaultTabSize.Value((nint)base.PyObjId, parg_0, &output_pyObject) != 1)
                     {
                         throw PyExceptionFactory.CallbackInvalidOperation();
                     }
@@ -485,7 +485,7 @@ namespace WrpNs_Aspose.WrpNs_Slides.WrpNs_Charts
                 try
                 {
                     VariantArg output_pyArgument_static;
-                    if (PyTpApi_IChartPa_AD0A87BE.PyField_000_Get_Tabs.Value!((nint)base.PyObjId, &output_pyArgument_static, &output_pyObject) != 1)
+                    if (PyTpApi_IChartPa_AD0A87BE.PyField_000_Get_Tabs.Value((nint)base.PyObjId, &output_pyArgument_static, &output_pyObject) != 1)
                     {
                         throw PyExceptionFactory.CallbackInvalidOperation();
                     }
@@ -508,7 +508,7 @@ namespace WrpNs_Aspose.WrpNs_Slides.WrpNs_Charts
                     int output_managedValue;
                     // Sent and read as its int value, like Alignment; no range check on the way
                     // back.
-                    if (PyTpApi_IChartPa_AD0A87BE.PyField_000_Get_FontAlignment.Value!((nint)base.PyObjId, &output_managedValue, &output_pyObject) != 1)
+                    if (PyTpApi_IChartPa_AD0A87BE.PyField_000_Get_FontAlignment.Value((nint)base.PyObjId, &output_managedValue, &output_pyObject) != 1)
                     {
                         throw PyExceptionFactory.CallbackInvalidOperation();
                     }
@@ -525,7 +525,7 @@ namespace WrpNs_Aspose.WrpNs_Slides.WrpNs_Charts
                 try
                 {
                     int parg_0 = (int)value;
-                    if (PyTpApi_IChartPa_AD0A87BE.PyField_000_Set_FontAlignment.Value!((nint)base.PyObjId, parg_0, &output_pyObject) != 1)
+                    if (PyTpApi_IChartPa_AD0A87BE.PyField_000_Set_FontAlignment.Value((nint)base.PyObjId, parg_0, &output_pyObject) != 1)
                     {
                         throw PyExceptionFactory.CallbackInvalidOperation();
                     }

@@ -15,15 +15,15 @@ namespace WrpNs_Aspose.WrpNs_Slides.WrpNs_Effects {
         /// each call.
         /// </summary>
         [UnmanagedFunctionPointer(CallingConvention.StdCall)]
-        internal unsafe delegate int PyDelegate_000_Get_AsIEffectEffectiveData(PyTpApi_DelegateIn_i1 self, VariantArg* oarg_0, PyTpApi_DelegateIn_i1* todecrefarg);
+        internal unsafe delegate Aspose.PyGC.PyTpRetVals PyDelegate_000_Get_AsIEffectEffectiveData(PyTpApi_DelegateIn_i1 self, VariantArg* oarg_0, PyTpApi_DelegateIn_i1* todecrefarg);
         [UnmanagedFunctionPointer(CallingConvention.StdCall)]
-        internal unsafe delegate int PyDelegate_000_Get_BlurRadius(PyTpApi_DelegateIn_i1 self, double* oarg_0, PyTpApi_DelegateIn_i1* todecrefarg);
+        internal unsafe delegate Aspose.PyGC.PyTpRetVals PyDelegate_000_Get_BlurRadius(PyTpApi_DelegateIn_i1 self, double* oarg_0, PyTpApi_DelegateIn_i1* todecrefarg);
         [UnmanagedFunctionPointer(CallingConvention.StdCall)]
-        internal unsafe delegate int PyDelegate_000_Get_Direction(PyTpApi_DelegateIn_i1 self, float* oarg_0, PyTpApi_DelegateIn_i1* todecrefarg);
+        internal unsafe delegate Aspose.PyGC.PyTpRetVals PyDelegate_000_Get_Direction(PyTpApi_DelegateIn_i1 self, float* oarg_0, PyTpApi_DelegateIn_i1* todecrefarg);
         [UnmanagedFunctionPointer(CallingConvention.StdCall)]
-        internal unsafe delegate int PyDelegate_000_Get_Distance(PyTpApi_DelegateIn_i1 self, double* oarg_0, PyTpApi_DelegateIn_i1* todecrefarg);
+        internal unsafe delegate Aspose.PyGC.PyTpRetVals PyDelegate_000_Get_Distance(PyTpApi_DelegateIn_i1 self, double* oarg_0, PyTpApi_DelegateIn_i1* todecrefarg);
         [UnmanagedFunctionPointer(CallingConvention.StdCall)]
-        internal unsafe delegate int PyDelegate_000_Get_ShadowColor(PyTpApi_DelegateIn_i1 self, VariantArg* oarg_0, PyTpApi_DelegateIn_i1* todecrefarg);
+        internal unsafe delegate Aspose.PyGC.PyTpRetVals PyDelegate_000_Get_ShadowColor(PyTpApi_DelegateIn_i1 self, VariantArg* oarg_0, PyTpApi_DelegateIn_i1* todecrefarg);
 
         /// <summary>
         /// The second argument true makes Lazy thread-safe, so the exchange layer resolves id 4261

@@ -11,9 +11,9 @@ namespace WrpNs_Aspose.WrpNs_Slides.WrpNs_Effects {
     /// </summary>
     internal static class PyTpApi_ILuminan_668A685C {
         [UnmanagedFunctionPointer(CallingConvention.StdCall)]
-        internal unsafe delegate int PyDelegate_000_GetEffective(PyTpApi_DelegateIn_i1 self, VariantArg* resarg, PyTpApi_DelegateIn_i1* todecrefarg);
+        internal unsafe delegate Aspose.PyGC.PyTpRetVals PyDelegate_000_GetEffective(PyTpApi_DelegateIn_i1 self, VariantArg* resarg, PyTpApi_DelegateIn_i1* todecrefarg);
         [UnmanagedFunctionPointer(CallingConvention.StdCall)]
-        internal unsafe delegate int PyDelegate_000_Get_AsIImageTransformOperation(PyTpApi_DelegateIn_i1 self, VariantArg* oarg_0, PyTpApi_DelegateIn_i1* todecrefarg);
+        internal unsafe delegate Aspose.PyGC.PyTpRetVals PyDelegate_000_Get_AsIImageTransformOperation(PyTpApi_DelegateIn_i1 self, VariantArg* oarg_0, PyTpApi_DelegateIn_i1* todecrefarg);
 
         /// <summary>
         /// The result comes back through resarg rather than an oarg, and the int return value

@@ -15,11 +15,11 @@ namespace WrpNs_Aspose.WrpNs_Slides.WrpNs_Effects {
         /// caller must release.
         /// </summary>
         [UnmanagedFunctionPointer(CallingConvention.StdCall)]
-        internal unsafe delegate int PyDelegate_000_Get_AsIEffectEffectiveData(PyTpApi_DelegateIn_i1 self, VariantArg* oarg_0, PyTpApi_DelegateIn_i1* todecrefarg);
+        internal unsafe delegate Aspose.PyGC.PyTpRetVals PyDelegate_000_Get_AsIEffectEffectiveData(PyTpApi_DelegateIn_i1 self, VariantArg* oarg_0, PyTpApi_DelegateIn_i1* todecrefarg);
         [UnmanagedFunctionPointer(CallingConvention.StdCall)]
-        internal unsafe delegate int PyDelegate_000_Get_Brightness(PyTpApi_DelegateIn_i1 self, float* oarg_0, PyTpApi_DelegateIn_i1* todecrefarg);
+        internal unsafe delegate Aspose.PyGC.PyTpRetVals PyDelegate_000_Get_Brightness(PyTpApi_DelegateIn_i1 self, float* oarg_0, PyTpApi_DelegateIn_i1* todecrefarg);
         [UnmanagedFunctionPointer(CallingConvention.StdCall)]
-        internal unsafe delegate int PyDelegate_000_Get_Contrast(PyTpApi_DelegateIn_i1 self, float* oarg_0, PyTpApi_DelegateIn_i1* todecrefarg);
+        internal unsafe delegate Aspose.PyGC.PyTpRetVals PyDelegate_000_Get_Contrast(PyTpApi_DelegateIn_i1 self, float* oarg_0, PyTpApi_DelegateIn_i1* todecrefarg);
 
         /// <summary>
         /// Ids 4268 to 4270 continue on from the previous table; moving any field would change

@@ -15,67 +15,67 @@ namespace WrpNs_Aspose.WrpNs_Slides.WrpNs_Effects {
         /// todecrefarg receives a reference that the caller must release once the call finishes.
         /// </summary>
         [UnmanagedFunctionPointer(CallingConvention.StdCall)]
-        internal unsafe delegate int PyDelegate_000_GetEffective(PyTpApi_DelegateIn_i1 self, VariantArg* resarg, PyTpApi_DelegateIn_i1* todecrefarg);
+        internal unsafe delegate Aspose.PyGC.PyTpRetVals PyDelegate_000_GetEffective(PyTpApi_DelegateIn_i1 self, VariantArg* resarg, PyTpApi_DelegateIn_i1* todecrefarg);
         [UnmanagedFunctionPointer(CallingConvention.StdCall)]
-        internal unsafe delegate int PyDelegate_000_Get_AsIImageTransformOperation(PyTpApi_DelegateIn_i1 self, VariantArg* oarg_0, PyTpApi_DelegateIn_i1* todecrefarg);
+        internal unsafe delegate Aspose.PyGC.PyTpRetVals PyDelegate_000_Get_AsIImageTransformOperation(PyTpApi_DelegateIn_i1 self, VariantArg* oarg_0, PyTpApi_DelegateIn_i1* todecrefarg);
         [UnmanagedFunctionPointer(CallingConvention.StdCall)]
-        internal unsafe delegate int PyDelegate_000_Get_BlurRadius(PyTpApi_DelegateIn_i1 self, double* oarg_0, PyTpApi_DelegateIn_i1* todecrefarg);
+        internal unsafe delegate Aspose.PyGC.PyTpRetVals PyDelegate_000_Get_BlurRadius(PyTpApi_DelegateIn_i1 self, double* oarg_0, PyTpApi_DelegateIn_i1* todecrefarg);
         /// <summary>
         /// A setter takes its value by value as iarg_0, while the matching getter writes it through
         /// the oarg_0 pointer; the types must match, here double.
         /// </summary>
         [UnmanagedFunctionPointer(CallingConvention.StdCall)]
-        internal unsafe delegate int PyDelegate_000_Set_BlurRadius(PyTpApi_DelegateIn_i1 self, double iarg_0, PyTpApi_DelegateIn_i1* todecrefarg);
+        internal unsafe delegate Aspose.PyGC.PyTpRetVals PyDelegate_000_Set_BlurRadius(PyTpApi_DelegateIn_i1 self, double iarg_0, PyTpApi_DelegateIn_i1* todecrefarg);
         /// <summary>
         /// Direction is a float, while blur radius, distance, skew and scale are doubles; a wrong
         /// width would misread the value.
         /// </summary>
         [UnmanagedFunctionPointer(CallingConvention.StdCall)]
-        internal unsafe delegate int PyDelegate_000_Get_Direction(PyTpApi_DelegateIn_i1 self, float* oarg_0, PyTpApi_DelegateIn_i1* todecrefarg);
+        internal unsafe delegate Aspose.PyGC.PyTpRetVals PyDelegate_000_Get_Direction(PyTpApi_DelegateIn_i1 self, float* oarg_0, PyTpApi_DelegateIn_i1* todecrefarg);
         [UnmanagedFunctionPointer(CallingConvention.StdCall)]
-        internal unsafe delegate int PyDelegate_000_Set_Direction(PyTpApi_DelegateIn_i1 self, float iarg_0, PyTpApi_DelegateIn_i1* todecrefarg);
+        internal unsafe delegate Aspose.PyGC.PyTpRetVals PyDelegate_000_Set_Direction(PyTpApi_DelegateIn_i1 self, float iarg_0, PyTpApi_DelegateIn_i1* todecrefarg);
         [UnmanagedFunctionPointer(CallingConvention.StdCall)]
-        internal unsafe delegate int PyDelegate_000_Get_Distance(PyTpApi_DelegateIn_i1 self, double* oarg_0, PyTpApi_DelegateIn_i1* todecrefarg);
+        internal unsafe delegate Aspose.PyGC.PyTpRetVals PyDelegate_000_Get_Distance(PyTpApi_DelegateIn_i1 self, double* oarg_0, PyTpApi_DelegateIn_i1* todecrefarg);
         [UnmanagedFunctionPointer(CallingConvention.StdCall)]
-        internal unsafe delegate int PyDelegate_000_Set_Distance(PyTpApi_DelegateIn_i1 self, double iarg_0, PyTpApi_DelegateIn_i1* todecrefarg);
+        internal unsafe delegate Aspose.PyGC.PyTpRetVals PyDelegate_000_Set_Distance(PyTpApi_DelegateIn_i1 self, double iarg_0, PyTpApi_DelegateIn_i1* todecrefarg);
         [UnmanagedFunctionPointer(CallingConvention.StdCall)]
-        internal unsafe delegate int PyDelegate_000_Get_ShadowColor(PyTpApi_DelegateIn_i1 self, VariantArg* oarg_0, PyTpApi_DelegateIn_i1* todecrefarg);
+        internal unsafe delegate Aspose.PyGC.PyTpRetVals PyDelegate_000_Get_ShadowColor(PyTpApi_DelegateIn_i1 self, VariantArg* oarg_0, PyTpApi_DelegateIn_i1* todecrefarg);
         /// <summary>
         /// The alignment is carried as a single signed byte, so its enum values must fit in the
         /// range -128 to 127.
         /// </summary>
         [UnmanagedFunctionPointer(CallingConvention.StdCall)]
-        internal unsafe delegate int PyDelegate_000_Get_RectangleAlign(PyTpApi_DelegateIn_i1 self, sbyte* oarg_0, PyTpApi_DelegateIn_i1* todecrefarg);
+        internal unsafe delegate Aspose.PyGC.PyTpRetVals PyDelegate_000_Get_RectangleAlign(PyTpApi_DelegateIn_i1 self, sbyte* oarg_0, PyTpApi_DelegateIn_i1* todecrefarg);
         [UnmanagedFunctionPointer(CallingConvention.StdCall)]
-        internal unsafe delegate int PyDelegate_000_Set_RectangleAlign(PyTpApi_DelegateIn_i1 self, sbyte iarg_0, PyTpApi_DelegateIn_i1* todecrefarg);
+        internal unsafe delegate Aspose.PyGC.PyTpRetVals PyDelegate_000_Set_RectangleAlign(PyTpApi_DelegateIn_i1 self, sbyte iarg_0, PyTpApi_DelegateIn_i1* todecrefarg);
         [UnmanagedFunctionPointer(CallingConvention.StdCall)]
-        internal unsafe delegate int PyDelegate_000_Get_SkewHorizontal(PyTpApi_DelegateIn_i1 self, double* oarg_0, PyTpApi_DelegateIn_i1* todecrefarg);
+        internal unsafe delegate Aspose.PyGC.PyTpRetVals PyDelegate_000_Get_SkewHorizontal(PyTpApi_DelegateIn_i1 self, double* oarg_0, PyTpApi_DelegateIn_i1* todecrefarg);
         [UnmanagedFunctionPointer(CallingConvention.StdCall)]
-        internal unsafe delegate int PyDelegate_000_Set_SkewHorizontal(PyTpApi_DelegateIn_i1 self, double iarg_0, PyTpApi_DelegateIn_i1* todecrefarg);
+        internal unsafe delegate Aspose.PyGC.PyTpRetVals PyDelegate_000_Set_SkewHorizontal(PyTpApi_DelegateIn_i1 self, double iarg_0, PyTpApi_DelegateIn_i1* todecrefarg);
         [UnmanagedFunctionPointer(CallingConvention.StdCall)]
-        internal unsafe delegate int PyDelegate_000_Get_SkewVertical(PyTpApi_DelegateIn_i1 self, double* oarg_0, PyTpApi_DelegateIn_i1* todecrefarg);
+        internal unsafe delegate Aspose.PyGC.PyTpRetVals PyDelegate_000_Get_SkewVertical(PyTpApi_DelegateIn_i1 self, double* oarg_0, PyTpApi_DelegateIn_i1* todecrefarg);
         [UnmanagedFunctionPointer(CallingConvention.StdCall)]
-        internal unsafe delegate int PyDelegate_000_Set_SkewVertical(PyTpApi_DelegateIn_i1 self, double iarg_0, PyTpApi_DelegateIn_i1* todecrefarg);
+        internal unsafe delegate Aspose.PyGC.PyTpRetVals PyDelegate_000_Set_SkewVertical(PyTpApi_DelegateIn_i1 self, double iarg_0, PyTpApi_DelegateIn_i1* todecrefarg);
         /// <summary>
         /// No MarshalAs here: a bool behind a pointer is blittable and read as one byte by the
         /// runtime.
         /// </summary>
         [UnmanagedFunctionPointer(CallingConvention.StdCall)]
-        internal unsafe delegate int PyDelegate_000_Get_RotateShadowWithShape(PyTpApi_DelegateIn_i1 self, bool* oarg_0, PyTpApi_DelegateIn_i1* todecrefarg);
+        internal unsafe delegate Aspose.PyGC.PyTpRetVals PyDelegate_000_Get_RotateShadowWithShape(PyTpApi_DelegateIn_i1 self, bool* oarg_0, PyTpApi_DelegateIn_i1* todecrefarg);
         /// <summary>
         /// I1 forces a one-byte bool; the default four-byte bool marshalling would not match what
         /// the native side passes.
         /// </summary>
         [UnmanagedFunctionPointer(CallingConvention.StdCall)]
-        internal unsafe delegate int PyDelegate_000_Set_RotateShadowWithShape(PyTpApi_DelegateIn_i1 self, [MarshalAs(UnmanagedType.I1)] bool iarg_0, PyTpApi_DelegateIn_i1* todecrefarg);
+        internal unsafe delegate Aspose.PyGC.PyTpRetVals PyDelegate_000_Set_RotateShadowWithShape(PyTpApi_DelegateIn_i1 self, [MarshalAs(UnmanagedType.I1)] bool iarg_0, PyTpApi_DelegateIn_i1* todecrefarg);
         [UnmanagedFunctionPointer(CallingConvention.StdCall)]
-        internal unsafe delegate int PyDelegate_000_Get_ScaleHorizontal(PyTpApi_DelegateIn_i1 self, double* oarg_0, PyTpApi_DelegateIn_i1* todecrefarg);
+        internal unsafe delegate Aspose.PyGC.PyTpRetVals PyDelegate_000_Get_ScaleHorizontal(PyTpApi_DelegateIn_i1 self, double* oarg_0, PyTpApi_DelegateIn_i1* todecrefarg);
         [UnmanagedFunctionPointer(CallingConvention.StdCall)]
-        internal unsafe delegate int PyDelegate_000_Set_ScaleHorizontal(PyTpApi_DelegateIn_i1 self, double iarg_0, PyTpApi_DelegateIn_i1* todecrefarg);
+        internal unsafe delegate Aspose.PyGC.PyTpRetVals PyDelegate_000_Set_ScaleHorizontal(PyTpApi_DelegateIn_i1 self, double iarg_0, PyTpApi_DelegateIn_i1* todecrefarg);
         [UnmanagedFunctionPointer(CallingConvention.StdCall)]
-        internal unsafe delegate int PyDelegate_000_Get_ScaleVertical(PyTpApi_DelegateIn_i1 self, double* oarg_0, PyTpApi_DelegateIn_i1* todecrefarg);
+        internal unsafe delegate Aspose.PyGC.PyTpRetVals PyDelegate_000_Get_ScaleVertical(PyTpApi_DelegateIn_i1 self, double* oarg_0, PyTpApi_DelegateIn_i1* todecrefarg);
         [UnmanagedFunctionPointer(CallingConvention.StdCall)]
-        internal unsafe delegate int PyDelegate_000_Set_ScaleVertical(PyTpApi_DelegateIn_i1 self, double iarg_0, PyTpApi_DelegateIn_i1* todecrefarg);
+        internal unsafe delegate Aspose.PyGC.PyTpRetVals PyDelegate_000_Set_ScaleVertical(PyTpApi_DelegateIn_i1 self, double iarg_0, PyTpApi_DelegateIn_i1* todecrefarg);
 
         /// <summary>
         /// Ids 4271 to 4291 are given in field order; GetEffective comes first and

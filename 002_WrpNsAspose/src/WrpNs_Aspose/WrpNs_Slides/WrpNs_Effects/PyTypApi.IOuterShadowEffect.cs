@@ -17,48 +17,48 @@ namespace WrpNs_Aspose.WrpNs_Slides.WrpNs_Effects
     /// caller to release.
     /// </summary>
     [UnmanagedFunctionPointer(CallingConvention.StdCall)]
-    internal unsafe delegate int PyDelegate_000_Get_AsIEffectEffectiveData(IntPtr self, Aspose.WrpGen.Interop.VariantArg* oarg_0, IntPtr* todecrefarg);
+    internal unsafe delegate Aspose.PyGC.PyTpRetVals PyDelegate_000_Get_AsIEffectEffectiveData(IntPtr self, Aspose.WrpGen.Interop.VariantArg* oarg_0, IntPtr* todecrefarg);
 
     /// <summary>
     /// Blur radius, distance, scale and skew are read as Double. Direction is read as Single, so it
     /// carries less precision than the other settings.
     /// </summary>
     [UnmanagedFunctionPointer(CallingConvention.StdCall)]
-    internal unsafe delegate int PyDelegate_000_Get_BlurRadius(IntPtr self, Double* oarg_0, IntPtr* todecrefarg);
+    internal unsafe delegate Aspose.PyGC.PyTpRetVals PyDelegate_000_Get_BlurRadius(IntPtr self, Double* oarg_0, IntPtr* todecrefarg);
 
     [UnmanagedFunctionPointer(CallingConvention.StdCall)]
-    internal unsafe delegate int PyDelegate_000_Get_Direction(IntPtr self, Single* oarg_0, IntPtr* todecrefarg);
+    internal unsafe delegate Aspose.PyGC.PyTpRetVals PyDelegate_000_Get_Direction(IntPtr self, Single* oarg_0, IntPtr* todecrefarg);
 
     [UnmanagedFunctionPointer(CallingConvention.StdCall)]
-    internal unsafe delegate int PyDelegate_000_Get_Distance(IntPtr self, Double* oarg_0, IntPtr* todecrefarg);
+    internal unsafe delegate Aspose.PyGC.PyTpRetVals PyDelegate_000_Get_Distance(IntPtr self, Double* oarg_0, IntPtr* todecrefarg);
 
     /// <summary>
     /// The rectangle alignment comes back as a single signed byte. Reading it into a wider type
     /// would misread the stored value.
     /// </summary>
     [UnmanagedFunctionPointer(CallingConvention.StdCall)]
-    internal unsafe delegate int PyDelegate_000_Get_RectangleAlign(IntPtr self, SByte* oarg_0, IntPtr* todecrefarg);
+    internal unsafe delegate Aspose.PyGC.PyTpRetVals PyDelegate_000_Get_RectangleAlign(IntPtr self, SByte* oarg_0, IntPtr* todecrefarg);
 
     [UnmanagedFunctionPointer(CallingConvention.StdCall)]
-    internal unsafe delegate int PyDelegate_000_Get_RotateShadowWithShape(IntPtr self, Boolean* oarg_0, IntPtr* todecrefarg);
+    internal unsafe delegate Aspose.PyGC.PyTpRetVals PyDelegate_000_Get_RotateShadowWithShape(IntPtr self, Boolean* oarg_0, IntPtr* todecrefarg);
 
     [UnmanagedFunctionPointer(CallingConvention.StdCall)]
-    internal unsafe delegate int PyDelegate_000_Get_ScaleHorizontal(IntPtr self, Double* oarg_0, IntPtr* todecrefarg);
+    internal unsafe delegate Aspose.PyGC.PyTpRetVals PyDelegate_000_Get_ScaleHorizontal(IntPtr self, Double* oarg_0, IntPtr* todecrefarg);
 
     [UnmanagedFunctionPointer(CallingConvention.StdCall)]
-    internal unsafe delegate int PyDelegate_000_Get_ScaleVertical(IntPtr self, Double* oarg_0, IntPtr* todecrefarg);
+    internal unsafe delegate Aspose.PyGC.PyTpRetVals PyDelegate_000_Get_ScaleVertical(IntPtr self, Double* oarg_0, IntPtr* todecrefarg);
 
     /// <summary>
     /// The colour is not a plain number, so it comes back through a VariantArg.
     /// </summary>
     [UnmanagedFunctionPointer(CallingConvention.StdCall)]
-    internal unsafe delegate int PyDelegate_000_Get_ShadowColor(IntPtr self, Aspose.WrpGen.Interop.VariantArg* oarg_0, IntPtr* todecrefarg);
+    internal unsafe delegate Aspose.PyGC.PyTpRetVals PyDelegate_000_Get_ShadowColor(IntPtr self, Aspose.WrpGen.Interop.VariantArg* oarg_0, IntPtr* todecrefarg);
 
     [UnmanagedFunctionPointer(CallingConvention.StdCall)]
-    internal unsafe delegate int PyDelegate_000_Get_SkewHorizontal(IntPtr self, Double* oarg_0, IntPtr* todecrefarg);
+    internal unsafe delegate Aspose.PyGC.PyTpRetVals PyDelegate_000_Get_SkewHorizontal(IntPtr self, Double* oarg_0, IntPtr* todecrefarg);
 
     [UnmanagedFunctionPointer(CallingConvention.StdCall)]
-    internal unsafe delegate int PyDelegate_000_Get_SkewVertical(IntPtr self, Double* oarg_0, IntPtr* todecrefarg);
+    internal unsafe delegate Aspose.PyGC.PyTpRetVals PyDelegate_000_Get_SkewVertical(IntPtr self, Double* oarg_0, IntPtr* todecrefarg);
 
     /// <summary>
     /// Numbers 4292 to 4302 are used once each in this table, one per delegate. The fields do not

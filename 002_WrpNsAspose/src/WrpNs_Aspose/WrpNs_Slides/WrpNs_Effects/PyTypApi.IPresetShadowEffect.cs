@@ -15,22 +15,22 @@ namespace WrpNs_Aspose.WrpNs_Slides.WrpNs_Effects
     /// Casts the effect to its effective-data form, which comes back as a VariantArg.
     /// </summary>
     [UnmanagedFunctionPointer(CallingConvention.StdCall)]
-    internal unsafe delegate int PyDelegate_000_Get_AsIEffectEffectiveData(IntPtr self, Aspose.WrpGen.Interop.VariantArg* oarg_0, IntPtr* todecrefarg);
+    internal unsafe delegate Aspose.PyGC.PyTpRetVals PyDelegate_000_Get_AsIEffectEffectiveData(IntPtr self, Aspose.WrpGen.Interop.VariantArg* oarg_0, IntPtr* todecrefarg);
 
     [UnmanagedFunctionPointer(CallingConvention.StdCall)]
-    internal unsafe delegate int PyDelegate_000_Get_Direction(IntPtr self, Single* oarg_0, IntPtr* todecrefarg);
+    internal unsafe delegate Aspose.PyGC.PyTpRetVals PyDelegate_000_Get_Direction(IntPtr self, Single* oarg_0, IntPtr* todecrefarg);
 
     [UnmanagedFunctionPointer(CallingConvention.StdCall)]
-    internal unsafe delegate int PyDelegate_000_Get_Distance(IntPtr self, Double* oarg_0, IntPtr* todecrefarg);
+    internal unsafe delegate Aspose.PyGC.PyTpRetVals PyDelegate_000_Get_Distance(IntPtr self, Double* oarg_0, IntPtr* todecrefarg);
 
     /// <summary>
     /// The preset is read as an Int32, the same width the editable table uses for Set_Preset.
     /// </summary>
     [UnmanagedFunctionPointer(CallingConvention.StdCall)]
-    internal unsafe delegate int PyDelegate_000_Get_Preset(IntPtr self, Int32* oarg_0, IntPtr* todecrefarg);
+    internal unsafe delegate Aspose.PyGC.PyTpRetVals PyDelegate_000_Get_Preset(IntPtr self, Int32* oarg_0, IntPtr* todecrefarg);
 
     [UnmanagedFunctionPointer(CallingConvention.StdCall)]
-    internal unsafe delegate int PyDelegate_000_Get_ShadowColor(IntPtr self, Aspose.WrpGen.Interop.VariantArg* oarg_0, IntPtr* todecrefarg);
+    internal unsafe delegate Aspose.PyGC.PyTpRetVals PyDelegate_000_Get_ShadowColor(IntPtr self, Aspose.WrpGen.Interop.VariantArg* oarg_0, IntPtr* todecrefarg);
 
     /// <summary>
     /// The fields are in a different order from their numbers. Direction is 4312, distance 4313,

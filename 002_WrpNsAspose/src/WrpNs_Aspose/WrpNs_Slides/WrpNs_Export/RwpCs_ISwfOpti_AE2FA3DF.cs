@@ -817,7 +817,7 @@ namespace WrpNs_Aspose.WrpNs_Slides.WrpNs_Export
 
                     // A progress callback kept in Python is returned through its wrapper type, so
                     // progress reports made during export cross back into Python.
-                    return GenericMarshaler.ToTwinOrgnInstance<Aspose.Slides.IProgressCallback, WrpNs_Aspose.WrpNs_Slides.WrpNs_Export.RwpCs_IProgres_489AC502>(&v);
+                    return GenericMarshaler.ToTwinOrgnInstance<Aspose.Slides.IProgressCallback, WrpNs_Aspose.WrpNs_Slides.RwpCs_IProgres_489AC502>(&v);
                 }
                 finally
                 {

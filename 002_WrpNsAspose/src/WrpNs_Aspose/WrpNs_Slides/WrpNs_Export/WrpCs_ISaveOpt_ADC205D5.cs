@@ -75,7 +75,7 @@ public static unsafe void set_ProgressCallback(nint self, VariantArg* iarg_0)
 {
     try
     {
-        ((Aspose.Slides.Export.ISaveOptions)GenericMarshaler.ToObjInstance(self)).ProgressCallback = GenericMarshaler.ToTwinOrgnInstance<Aspose.Slides.IProgressCallback, WrpNs_Aspose.WrpNs_Slides.WrpNs_Export.RwpCs_IProgres_489AC502>(iarg_0);
+        ((Aspose.Slides.Export.ISaveOptions)GenericMarshaler.ToObjInstance(self)).ProgressCallback = GenericMarshaler.ToTwinOrgnInstance<Aspose.Slides.IProgressCallback, WrpNs_Aspose.WrpNs_Slides.RwpCs_IProgres_489AC502>(iarg_0);
     }
     catch (PyInterruptContextException)
     {

@@ -23,7 +23,7 @@ namespace WrpNs_Aspose.WrpNs_Slides.WrpNs_MathText
           // The entry point returns 1 on success. Any other value means the Python side failed,
           // and it is surfaced as an invalid-operation exception instead of a partly filled
           // result.
-          if (PyTpApi_IMathNar_00085407.PyField_000_GetChildren.Value!(PyObjId, &_rval0, &_rval1) != 1)
+          if (PyTpApi_IMathNar_00085407.PyField_000_GetChildren.Value(PyObjId, &_rval0, &_rval1) != 1)
             throw PyExceptionFactory.CallbackInvalidOperation();
         }
         // The result is converted into a managed array before the finally block drops the side
@@ -64,7 +64,7 @@ namespace WrpNs_Aspose.WrpNs_Slides.WrpNs_MathText
         // Moving this line after the call would release the argument twice on success.
         _ownxm0 = false;
         {
-          if (PyTpApi_IMathNar_00085407.PyField_000_Join.Value!(PyObjId, _ops0, &_rval0, _rval13) != 1)
+          if (PyTpApi_IMathNar_00085407.PyField_000_Join.Value(PyObjId, _ops0, &_rval0, _rval13) != 1)
             throw PyExceptionFactory.CallbackInvalidOperation();
         }
         // The conversion reads _rval0 before the finally block releases the scratch slots, so this
@@ -102,7 +102,7 @@ namespace WrpNs_Aspose.WrpNs_Slides.WrpNs_MathText
         var _rval0 = default(VariantArg);
         _ownxm0 = false;
         {
-          if (PyTpApi_IMathNar_00085407.PyField_001_Join.Value!(PyObjId, _ops0, &_rval0, _rval13) != 1)
+          if (PyTpApi_IMathNar_00085407.PyField_001_Join.Value(PyObjId, _ops0, &_rval0, _rval13) != 1)
             throw PyExceptionFactory.CallbackInvalidOperation();
         }
         return GenericMarshaler.ToDualGensInstance<Aspose.Slides.MathText.IMathBlock>(&_rval0);
@@ -133,7 +133,7 @@ namespace WrpNs_Aspose.WrpNs_Slides.WrpNs_MathText
         var _rval0 = default(VariantArg);
         _ownxm0 = false;
         {
-          if (PyTpApi_IMathNar_00085407.PyField_000_Divide.Value!(PyObjId, _ops0, &_rval0, _rval13) != 1)
+          if (PyTpApi_IMathNar_00085407.PyField_000_Divide.Value(PyObjId, _ops0, &_rval0, _rval13) != 1)
             throw PyExceptionFactory.CallbackInvalidOperation();
         }
         return GenericMarshaler.ToTwinOrgnInstance<Aspose.Slides.MathText.IMathFraction, RwpCs_IMathFra_EE2C4602>(&_rval0);
@@ -158,7 +158,7 @@ namespace WrpNs_Aspose.WrpNs_Slides.WrpNs_MathText
         var _rval0 = default(VariantArg);
         _ownxm0 = false;
         {
-          if (PyTpApi_IMathNar_00085407.PyField_001_Divide.Value!(PyObjId, _ops0, &_rval0, _rval13) != 1)
+          if (PyTpApi_IMathNar_00085407.PyField_001_Divide.Value(PyObjId, _ops0, &_rval0, _rval13) != 1)
             throw PyExceptionFactory.CallbackInvalidOperation();
         }
         return GenericMarshaler.ToTwinOrgnInstance<Aspose.Slides.MathText.IMathFraction, RwpCs_IMathFra_EE2C4602>(&_rval0);
@@ -189,7 +189,7 @@ namespace WrpNs_Aspose.WrpNs_Slides.WrpNs_MathText
         {
           // The fraction type is cast to int with no range check. Whatever the enum holds,
           // including an undefined value, is forwarded as is.
-          if (PyTpApi_IMathNar_00085407.PyField_002_Divide.Value!(PyObjId, _ops0, (int) parg_1, &_rval0, _rval13) != 1)
+          if (PyTpApi_IMathNar_00085407.PyField_002_Divide.Value(PyObjId, _ops0, (int) parg_1, &_rval0, _rval13) != 1)
             throw PyExceptionFactory.CallbackInvalidOperation();
         }
         return GenericMarshaler.ToTwinOrgnInstance<Aspose.Slides.MathText.IMathFraction, RwpCs_IMathFra_EE2C4602>(&_rval0);
@@ -218,7 +218,7 @@ namespace WrpNs_Aspose.WrpNs_Slides.WrpNs_MathText
         var _rval0 = default(VariantArg);
         _ownxm0 = false;
         {
-          if (PyTpApi_IMathNar_00085407.PyField_003_Divide.Value!(PyObjId, _ops0, (int) parg_1, &_rval0, _rval13) != 1)
+          if (PyTpApi_IMathNar_00085407.PyField_003_Divide.Value(PyObjId, _ops0, (int) parg_1, &_rval0, _rval13) != 1)
             throw PyExceptionFactory.CallbackInvalidOperation();
         }
         return GenericMarshaler.ToTwinOrgnInstance<Aspose.Slides.MathText.IMathFraction, RwpCs_IMathFra_EE2C4602>(&_rval0);
@@ -243,7 +243,7 @@ namespace WrpNs_Aspose.WrpNs_Slides.WrpNs_MathText
       {
         var _rval0 = default(VariantArg);
         {
-          if (PyTpApi_IMathNar_00085407.PyField_000_Enclose.Value!(PyObjId, &_rval0, &_rval1) != 1)
+          if (PyTpApi_IMathNar_00085407.PyField_000_Enclose.Value(PyObjId, &_rval0, &_rval1) != 1)
             throw PyExceptionFactory.CallbackInvalidOperation();
         }
         return GenericMarshaler.ToTwinOrgnInstance<Aspose.Slides.MathText.IMathDelimiter, RwpCs_IMathDel_4F40E614>(&_rval0);
@@ -272,7 +272,7 @@ namespace WrpNs_Aspose.WrpNs_Slides.WrpNs_MathText
         var _rval0 = default(VariantArg);
         _ownxm0 = false;
         {
-          if (PyTpApi_IMathNar_00085407.PyField_001_Enclose.Value!(PyObjId, _ops0, _ops1, &_rval0, _rval13) != 1)
+          if (PyTpApi_IMathNar_00085407.PyField_001_Enclose.Value(PyObjId, _ops0, _ops1, &_rval0, _rval13) != 1)
             throw PyExceptionFactory.CallbackInvalidOperation();
         }
         return GenericMarshaler.ToTwinOrgnInstance<Aspose.Slides.MathText.IMathDelimiter, RwpCs_IMathDel_4F40E614>(&_rval0);
@@ -302,7 +302,7 @@ namespace WrpNs_Aspose.WrpNs_Slides.WrpNs_MathText
         var _rval0 = default(VariantArg);
         _ownxm0 = false;
         {
-          if (PyTpApi_IMathNar_00085407.PyField_000_Function.Value!(PyObjId, _ops0, &_rval0, _rval13) != 1)
+          if (PyTpApi_IMathNar_00085407.PyField_000_Function.Value(PyObjId, _ops0, &_rval0, _rval13) != 1)
             throw PyExceptionFactory.CallbackInvalidOperation();
         }
         return GenericMarshaler.ToTwinOrgnInstance<Aspose.Slides.MathText.IMathFunction, RwpCs_IMathFun_DEACC45E>(&_rval0);
@@ -327,7 +327,7 @@ namespace WrpNs_Aspose.WrpNs_Slides.WrpNs_MathText
         var _rval0 = default(VariantArg);
         _ownxm0 = false;
         {
-          if (PyTpApi_IMathNar_00085407.PyField_001_Function.Value!(PyObjId, _ops0, &_rval0, _rval13) != 1)
+          if (PyTpApi_IMathNar_00085407.PyField_001_Function.Value(PyObjId, _ops0, &_rval0, _rval13) != 1)
             throw PyExceptionFactory.CallbackInvalidOperation();
         }
         return GenericMarshaler.ToTwinOrgnInstance<Aspose.Slides.MathText.IMathFunction, RwpCs_IMathFun_DEACC45E>(&_rval0);
@@ -352,7 +352,7 @@ namespace WrpNs_Aspose.WrpNs_Slides.WrpNs_MathText
         var _rval0 = default(VariantArg);
         _ownxm0 = false;
         {
-          if (PyTpApi_IMathNar_00085407.PyField_000_AsArgumentOfFunction.Value!(PyObjId, _ops0, &_rval0, _rval13) != 1)
+          if (PyTpApi_IMathNar_00085407.PyField_000_AsArgumentOfFunction.Value(PyObjId, _ops0, &_rval0, _rval13) != 1)
             throw PyExceptionFactory.CallbackInvalidOperation();
         }
         return GenericMarshaler.ToTwinOrgnInstance<Aspose.Slides.MathText.IMathFunction, RwpCs_IMathFun_DEACC45E>(&_rval0);
@@ -377,7 +377,7 @@ namespace WrpNs_Aspose.WrpNs_Slides.WrpNs_MathText
         var _rval0 = default(VariantArg);
         _ownxm0 = false;
         {
-          if (PyTpApi_IMathNar_00085407.PyField_001_AsArgumentOfFunction.Value!(PyObjId, _ops0, &_rval0, _rval13) != 1)
+          if (PyTpApi_IMathNar_00085407.PyField_001_AsArgumentOfFunction.Value(PyObjId, _ops0, &_rval0, _rval13) != 1)
             throw PyExceptionFactory.CallbackInvalidOperation();
         }
         return GenericMarshaler.ToTwinOrgnInstance<Aspose.Slides.MathText.IMathFunction, RwpCs_IMathFun_DEACC45E>(&_rval0);
@@ -402,7 +402,7 @@ namespace WrpNs_Aspose.WrpNs_Slides.WrpNs_MathText
       {
         var _rval0 = default(VariantArg);
         {
-          if (PyTpApi_IMathNar_00085407.PyField_002_AsArgumentOfFunction.Value!(PyObjId, (int) parg_0, &_rval0, _rval13) != 1)
+          if (PyTpApi_IMathNar_00085407.PyField_002_AsArgumentOfFunction.Value(PyObjId, (int) parg_0, &_rval0, _rval13) != 1)
             throw PyExceptionFactory.CallbackInvalidOperation();
         }
         return GenericMarshaler.ToTwinOrgnInstance<Aspose.Slides.MathText.IMathFunction, RwpCs_IMathFun_DEACC45E>(&_rval0);
@@ -433,7 +433,7 @@ namespace WrpNs_Aspose.WrpNs_Slides.WrpNs_MathText
         {
           // Argument order must match the native signature: receiver, function kind as int,
           // operand, result, scratch.
-          if (PyTpApi_IMathNar_00085407.PyField_003_AsArgumentOfFunction.Value!(PyObjId, (int) parg_0, _ops0, &_rval0, _rval13) != 1)
+          if (PyTpApi_IMathNar_00085407.PyField_003_AsArgumentOfFunction.Value(PyObjId, (int) parg_0, _ops0, &_rval0, _rval13) != 1)
             throw PyExceptionFactory.CallbackInvalidOperation();
         }
         return GenericMarshaler.ToTwinOrgnInstance<Aspose.Slides.MathText.IMathFunction, RwpCs_IMathFun_DEACC45E>(&_rval0);
@@ -462,7 +462,7 @@ namespace WrpNs_Aspose.WrpNs_Slides.WrpNs_MathText
         var _rval0 = default(VariantArg);
         _ownxm0 = false;
         {
-          if (PyTpApi_IMathNar_00085407.PyField_004_AsArgumentOfFunction.Value!(PyObjId, (int) parg_0, _ops0, &_rval0, _rval13) != 1)
+          if (PyTpApi_IMathNar_00085407.PyField_004_AsArgumentOfFunction.Value(PyObjId, (int) parg_0, _ops0, &_rval0, _rval13) != 1)
             throw PyExceptionFactory.CallbackInvalidOperation();
         }
         return GenericMarshaler.ToTwinOrgnInstance<Aspose.Slides.MathText.IMathFunction, RwpCs_IMathFun_DEACC45E>(&_rval0);
@@ -487,7 +487,7 @@ namespace WrpNs_Aspose.WrpNs_Slides.WrpNs_MathText
         var _rval0 = default(VariantArg);
         _ownxm0 = false;
         {
-          if (PyTpApi_IMathNar_00085407.PyField_000_SetSubscript.Value!(PyObjId, _ops0, &_rval0, _rval13) != 1)
+          if (PyTpApi_IMathNar_00085407.PyField_000_SetSubscript.Value(PyObjId, _ops0, &_rval0, _rval13) != 1)
             throw PyExceptionFactory.CallbackInvalidOperation();
         }
         return GenericMarshaler.ToTwinOrgnInstance<Aspose.Slides.MathText.IMathSubscriptElement, RwpCs_IMathSub_093C909C>(&_rval0);
@@ -512,7 +512,7 @@ namespace WrpNs_Aspose.WrpNs_Slides.WrpNs_MathText
         var _rval0 = default(VariantArg);
         _ownxm0 = false;
         {
-          if (PyTpApi_IMathNar_00085407.PyField_001_SetSubscript.Value!(PyObjId, _ops0, &_rval0, _rval13) != 1)
+          if (PyTpApi_IMathNar_00085407.PyField_001_SetSubscript.Value(PyObjId, _ops0, &_rval0, _rval13) != 1)
             throw PyExceptionFactory.CallbackInvalidOperation();
         }
         return GenericMarshaler.ToTwinOrgnInstance<Aspose.Slides.MathText.IMathSubscriptElement, RwpCs_IMathSub_093C909C>(&_rval0);
@@ -537,7 +537,7 @@ namespace WrpNs_Aspose.WrpNs_Slides.WrpNs_MathText
         var _rval0 = default(VariantArg);
         _ownxm0 = false;
         {
-          if (PyTpApi_IMathNar_00085407.PyField_000_SetSuperscript.Value!(PyObjId, _ops0, &_rval0, _rval13) != 1)
+          if (PyTpApi_IMathNar_00085407.PyField_000_SetSuperscript.Value(PyObjId, _ops0, &_rval0, _rval13) != 1)
             throw PyExceptionFactory.CallbackInvalidOperation();
         }
         return GenericMarshaler.ToTwinOrgnInstance<Aspose.Slides.MathText.IMathSuperscriptElement, RwpCs_IMathSup_C4B6FDE1>(&_rval0);
@@ -562,7 +562,7 @@ namespace WrpNs_Aspose.WrpNs_Slides.WrpNs_MathText
         var _rval0 = default(VariantArg);
         _ownxm0 = false;
         {
-          if (PyTpApi_IMathNar_00085407.PyField_001_SetSuperscript.Value!(PyObjId, _ops0, &_rval0, _rval13) != 1)
+          if (PyTpApi_IMathNar_00085407.PyField_001_SetSuperscript.Value(PyObjId, _ops0, &_rval0, _rval13) != 1)
             throw PyExceptionFactory.CallbackInvalidOperation();
         }
         return GenericMarshaler.ToTwinOrgnInstance<Aspose.Slides.MathText.IMathSuperscriptElement, RwpCs_IMathSup_C4B6FDE1>(&_rval0);
@@ -595,7 +595,7 @@ namespace WrpNs_Aspose.WrpNs_Slides.WrpNs_MathText
         var _rval0 = default(VariantArg);
         _ownxm0 = false;
         {
-          if (PyTpApi_IMathNar_00085407.PyField_000_SetSubSuperscriptOnTheRight.Value!(PyObjId, _ops0, _ops1, &_rval0, _rval13) != 1)
+          if (PyTpApi_IMathNar_00085407.PyField_000_SetSubSuperscriptOnTheRight.Value(PyObjId, _ops0, _ops1, &_rval0, _rval13) != 1)
             throw PyExceptionFactory.CallbackInvalidOperation();
         }
         return GenericMarshaler.ToTwinOrgnInstance<Aspose.Slides.MathText.IMathRightSubSuperscriptElement, RwpCs_IMathRig_4064C3F1>(&_rval0);
@@ -629,7 +629,7 @@ namespace WrpNs_Aspose.WrpNs_Slides.WrpNs_MathText
         var _rval0 = default(VariantArg);
         _ownxm0 = false;
         {
-          if (PyTpApi_IMathNar_00085407.PyField_001_SetSubSuperscriptOnTheRight.Value!(PyObjId, _ops0, _ops1, &_rval0, _rval13) != 1)
+          if (PyTpApi_IMathNar_00085407.PyField_001_SetSubSuperscriptOnTheRight.Value(PyObjId, _ops0, _ops1, &_rval0, _rval13) != 1)
             throw PyExceptionFactory.CallbackInvalidOperation();
         }
         return GenericMarshaler.ToTwinOrgnInstance<Aspose.Slides.MathText.IMathRightSubSuperscriptElement, RwpCs_IMathRig_4064C3F1>(&_rval0);
@@ -663,7 +663,7 @@ namespace WrpNs_Aspose.WrpNs_Slides.WrpNs_MathText
         var _rval0 = default(VariantArg);
         _ownxm0 = false;
         {
-          if (PyTpApi_IMathNar_00085407.PyField_000_SetSubSuperscriptOnTheLeft.Value!(PyObjId, _ops0, _ops1, &_rval0, _rval13) != 1)
+          if (PyTpApi_IMathNar_00085407.PyField_000_SetSubSuperscriptOnTheLeft.Value(PyObjId, _ops0, _ops1, &_rval0, _rval13) != 1)
             throw PyExceptionFactory.CallbackInvalidOperation();
         }
         return GenericMarshaler.ToTwinOrgnInstance<Aspose.Slides.MathText.IMathLeftSubSuperscriptElement, RwpCs_IMathLef_633A5AB8>(&_rval0);
@@ -693,7 +693,7 @@ namespace WrpNs_Aspose.WrpNs_Slides.WrpNs_MathText
         var _rval0 = default(VariantArg);
         _ownxm0 = false;
         {
-          if (PyTpApi_IMathNar_00085407.PyField_001_SetSubSuperscriptOnTheLeft.Value!(PyObjId, _ops0, _ops1, &_rval0, _rval13) != 1)
+          if (PyTpApi_IMathNar_00085407.PyField_001_SetSubSuperscriptOnTheLeft.Value(PyObjId, _ops0, _ops1, &_rval0, _rval13) != 1)
             throw PyExceptionFactory.CallbackInvalidOperation();
         }
         return GenericMarshaler.ToTwinOrgnInstance<Aspose.Slides.MathText.IMathLeftSubSuperscriptElement, RwpCs_IMathLef_633A5AB8>(&_rval0);
@@ -721,7 +721,7 @@ namespace WrpNs_Aspose.WrpNs_Slides.WrpNs_MathText
         var _rval0 = default(VariantArg);
         _ownxm0 = false;
         {
-          if (PyTpApi_IMathNar_00085407.PyField_000_Radical.Value!(PyObjId, _ops0, &_rval0, _rval13) != 1)
+          if (PyTpApi_IMathNar_00085407.PyField_000_Radical.Value(PyObjId, _ops0, &_rval0, _rval13) != 1)
             throw PyExceptionFactory.CallbackInvalidOperation();
         }
         return GenericMarshaler.ToTwinOrgnInstance<Aspose.Slides.MathText.IMathRadical, RwpCs_IMathRad_4C50F3DC>(&_rval0);
@@ -746,7 +746,7 @@ namespace WrpNs_Aspose.WrpNs_Slides.WrpNs_MathText
         var _rval0 = default(VariantArg);
         _ownxm0 = false;
         {
-          if (PyTpApi_IMathNar_00085407.PyField_001_Radical.Value!(PyObjId, _ops0, &_rval0, _rval13) != 1)
+          if (PyTpApi_IMathNar_00085407.PyField_001_Radical.Value(PyObjId, _ops0, &_rval0, _rval13) != 1)
             throw PyExceptionFactory.CallbackInvalidOperation();
         }
         return GenericMarshaler.ToTwinOrgnInstance<Aspose.Slides.MathText.IMathRadical, RwpCs_IMathRad_4C50F3DC>(&_rval0);
@@ -771,7 +771,7 @@ namespace WrpNs_Aspose.WrpNs_Slides.WrpNs_MathText
         var _rval0 = default(VariantArg);
         _ownxm0 = false;
         {
-          if (PyTpApi_IMathNar_00085407.PyField_000_SetUpperLimit.Value!(PyObjId, _ops0, &_rval0, _rval13) != 1)
+          if (PyTpApi_IMathNar_00085407.PyField_000_SetUpperLimit.Value(PyObjId, _ops0, &_rval0, _rval13) != 1)
             throw PyExceptionFactory.CallbackInvalidOperation();
         }
         return GenericMarshaler.ToTwinOrgnInstance<Aspose.Slides.MathText.IMathLimit, RwpCs_IMathLim_B9594178>(&_rval0);
@@ -796,7 +796,7 @@ namespace WrpNs_Aspose.WrpNs_Slides.WrpNs_MathText
         var _rval0 = default(VariantArg);
         _ownxm0 = false;
         {
-          if (PyTpApi_IMathNar_00085407.PyField_001_SetUpperLimit.Value!(PyObjId, _ops0, &_rval0, _rval13) != 1)
+          if (PyTpApi_IMathNar_00085407.PyField_001_SetUpperLimit.Value(PyObjId, _ops0, &_rval0, _rval13) != 1)
             throw PyExceptionFactory.CallbackInvalidOperation();
         }
         return GenericMarshaler.ToTwinOrgnInstance<Aspose.Slides.MathText.IMathLimit, RwpCs_IMathLim_B9594178>(&_rval0);
@@ -821,7 +821,7 @@ namespace WrpNs_Aspose.WrpNs_Slides.WrpNs_MathText
         var _rval0 = default(VariantArg);
         _ownxm0 = false;
         {
-          if (PyTpApi_IMathNar_00085407.PyField_000_SetLowerLimit.Value!(PyObjId, _ops0, &_rval0, _rval13) != 1)
+          if (PyTpApi_IMathNar_00085407.PyField_000_SetLowerLimit.Value(PyObjId, _ops0, &_rval0, _rval13) != 1)
             throw PyExceptionFactory.CallbackInvalidOperation();
         }
         return GenericMarshaler.ToTwinOrgnInstance<Aspose.Slides.MathText.IMathLimit, RwpCs_IMathLim_B9594178>(&_rval0);
@@ -846,7 +846,7 @@ namespace WrpNs_Aspose.WrpNs_Slides.WrpNs_MathText
         var _rval0 = default(VariantArg);
         _ownxm0 = false;
         {
-          if (PyTpApi_IMathNar_00085407.PyField_001_SetLowerLimit.Value!(PyObjId, _ops0, &_rval0, _rval13) != 1)
+          if (PyTpApi_IMathNar_00085407.PyField_001_SetLowerLimit.Value(PyObjId, _ops0, &_rval0, _rval13) != 1)
             throw PyExceptionFactory.CallbackInvalidOperation();
         }
         return GenericMarshaler.ToTwinOrgnInstance<Aspose.Slides.MathText.IMathLimit, RwpCs_IMathLim_B9594178>(&_rval0);
@@ -881,7 +881,7 @@ namespace WrpNs_Aspose.WrpNs_Slides.WrpNs_MathText
         {
           // The operator kind is cast to int without validation, then the two operands follow in
           // parameter order.
-          if (PyTpApi_IMathNar_00085407.PyField_000_Nary.Value!(PyObjId, (int) parg_0, _ops1, _ops2, &_rval0, _rval13) != 1)
+          if (PyTpApi_IMathNar_00085407.PyField_000_Nary.Value(PyObjId, (int) parg_0, _ops1, _ops2, &_rval0, _rval13) != 1)
             throw PyExceptionFactory.CallbackInvalidOperation();
         }
         // The result is wrapped in this same class, so nested n-ary operators returned from Python
@@ -913,7 +913,7 @@ namespace WrpNs_Aspose.WrpNs_Slides.WrpNs_MathText
         var _rval0 = default(VariantArg);
         _ownxm0 = false;
         {
-          if (PyTpApi_IMathNar_00085407.PyField_001_Nary.Value!(PyObjId, (int) parg_0, _ops1, _ops2, &_rval0, _rval13) != 1)
+          if (PyTpApi_IMathNar_00085407.PyField_001_Nary.Value(PyObjId, (int) parg_0, _ops1, _ops2, &_rval0, _rval13) != 1)
             throw PyExceptionFactory.CallbackInvalidOperation();
         }
         return GenericMarshaler.ToTwinOrgnInstance<Aspose.Slides.MathText.IMathNaryOperator, RwpCs_IMathNar_00085407>(&_rval0);
@@ -937,7 +937,7 @@ namespace WrpNs_Aspose.WrpNs_Slides.WrpNs_MathText
       {
         var _rval0 = default(VariantArg);
         {
-          if (PyTpApi_IMathNar_00085407.PyField_000_ToMathArray.Value!(PyObjId, &_rval0, &_rval1) != 1)
+          if (PyTpApi_IMathNar_00085407.PyField_000_ToMathArray.Value(PyObjId, &_rval0, &_rval1) != 1)
             throw PyExceptionFactory.CallbackInvalidOperation();
         }
         return GenericMarshaler.ToTwinOrgnInstance<Aspose.Slides.MathText.IMathArray, RwpCs_IMathArr_2D737182>(&_rval0);
@@ -967,7 +967,7 @@ namespace WrpNs_Aspose.WrpNs_Slides.WrpNs_MathText
         {
           // Both enums are cast to int in their parameter positions, with the integral type first
           // and the limit location last.
-          if (PyTpApi_IMathNar_00085407.PyField_000_Integral.Value!(PyObjId, (int) parg_0, _ops1, _ops2, (int) parg_3, &_rval0, _rval13) != 1)
+          if (PyTpApi_IMathNar_00085407.PyField_000_Integral.Value(PyObjId, (int) parg_0, _ops1, _ops2, (int) parg_3, &_rval0, _rval13) != 1)
             throw PyExceptionFactory.CallbackInvalidOperation();
         }
         return GenericMarshaler.ToTwinOrgnInstance<Aspose.Slides.MathText.IMathNaryOperator, RwpCs_IMathNar_00085407>(&_rval0);
@@ -1001,7 +1001,7 @@ namespace WrpNs_Aspose.WrpNs_Slides.WrpNs_MathText
         var _rval0 = default(VariantArg);
         _ownxm0 = false;
         {
-          if (PyTpApi_IMathNar_00085407.PyField_001_Integral.Value!(PyObjId, (int) parg_0, _ops1, _ops2, &_rval0, _rval13) != 1)
+          if (PyTpApi_IMathNar_00085407.PyField_001_Integral.Value(PyObjId, (int) parg_0, _ops1, _ops2, &_rval0, _rval13) != 1)
             throw PyExceptionFactory.CallbackInvalidOperation();
         }
         return GenericMarshaler.ToTwinOrgnInstance<Aspose.Slides.MathText.IMathNaryOperator, RwpCs_IMathNar_00085407>(&_rval0);
@@ -1029,7 +1029,7 @@ namespace WrpNs_Aspose.WrpNs_Slides.WrpNs_MathText
       {
         var _rval0 = default(VariantArg);
         {
-          if (PyTpApi_IMathNar_00085407.PyField_002_Integral.Value!(PyObjId, (int) parg_0, &_rval0, _rval13) != 1)
+          if (PyTpApi_IMathNar_00085407.PyField_002_Integral.Value(PyObjId, (int) parg_0, &_rval0, _rval13) != 1)
             throw PyExceptionFactory.CallbackInvalidOperation();
         }
         return GenericMarshaler.ToTwinOrgnInstance<Aspose.Slides.MathText.IMathNaryOperator, RwpCs_IMathNar_00085407>(&_rval0);
@@ -1058,7 +1058,7 @@ namespace WrpNs_Aspose.WrpNs_Slides.WrpNs_MathText
         var _rval0 = default(VariantArg);
         _ownxm0 = false;
         {
-          if (PyTpApi_IMathNar_00085407.PyField_003_Integral.Value!(PyObjId, (int) parg_0, _ops1, _ops2, (int) parg_3, &_rval0, _rval13) != 1)
+          if (PyTpApi_IMathNar_00085407.PyField_003_Integral.Value(PyObjId, (int) parg_0, _ops1, _ops2, (int) parg_3, &_rval0, _rval13) != 1)
             throw PyExceptionFactory.CallbackInvalidOperation();
         }
         return GenericMarshaler.ToTwinOrgnInstance<Aspose.Slides.MathText.IMathNaryOperator, RwpCs_IMathNar_00085407>(&_rval0);
@@ -1092,7 +1092,7 @@ namespace WrpNs_Aspose.WrpNs_Slides.WrpNs_MathText
         var _rval0 = default(VariantArg);
         _ownxm0 = false;
         {
-          if (PyTpApi_IMathNar_00085407.PyField_004_Integral.Value!(PyObjId, (int) parg_0, _ops1, _ops2, &_rval0, _rval13) != 1)
+          if (PyTpApi_IMathNar_00085407.PyField_004_Integral.Value(PyObjId, (int) parg_0, _ops1, _ops2, &_rval0, _rval13) != 1)
             throw PyExceptionFactory.CallbackInvalidOperation();
         }
         return GenericMarshaler.ToTwinOrgnInstance<Aspose.Slides.MathText.IMathNaryOperator, RwpCs_IMathNar_00085407>(&_rval0);
@@ -1123,7 +1123,7 @@ namespace WrpNs_Aspose.WrpNs_Slides.WrpNs_MathText
         var _rval0 = default(VariantArg);
         _ownxm0 = false;
         {
-          if (PyTpApi_IMathNar_00085407.PyField_000_Accent.Value!(PyObjId, _ops0, &_rval0, _rval13) != 1)
+          if (PyTpApi_IMathNar_00085407.PyField_000_Accent.Value(PyObjId, _ops0, &_rval0, _rval13) != 1)
             throw PyExceptionFactory.CallbackInvalidOperation();
         }
         return GenericMarshaler.ToTwinOrgnInstance<Aspose.Slides.MathText.IMathAccent, RwpCs_IMathAcc_2AB4CBFC>(&_rval0);
@@ -1144,7 +1144,7 @@ namespace WrpNs_Aspose.WrpNs_Slides.WrpNs_MathText
       {
         var _rval0 = default(VariantArg);
         {
-          if (PyTpApi_IMathNar_00085407.PyField_000_Overbar.Value!(PyObjId, &_rval0, &_rval1) != 1)
+          if (PyTpApi_IMathNar_00085407.PyField_000_Overbar.Value(PyObjId, &_rval0, &_rval1) != 1)
             throw PyExceptionFactory.CallbackInvalidOperation();
         }
         return GenericMarshaler.ToTwinOrgnInstance<Aspose.Slides.MathText.IMathBar, RwpCs_IMathBar_3527B162>(&_rval0);
@@ -1162,7 +1162,7 @@ namespace WrpNs_Aspose.WrpNs_Slides.WrpNs_MathText
       {
         var _rval0 = default(VariantArg);
         {
-          if (PyTpApi_IMathNar_00085407.PyField_000_Underbar.Value!(PyObjId, &_rval0, &_rval1) != 1)
+          if (PyTpApi_IMathNar_00085407.PyField_000_Underbar.Value(PyObjId, &_rval0, &_rval1) != 1)
             throw PyExceptionFactory.CallbackInvalidOperation();
         }
         return GenericMarshaler.ToTwinOrgnInstance<Aspose.Slides.MathText.IMathBar, RwpCs_IMathBar_3527B162>(&_rval0);
@@ -1180,7 +1180,7 @@ namespace WrpNs_Aspose.WrpNs_Slides.WrpNs_MathText
       {
         var _rval0 = default(VariantArg);
         {
-          if (PyTpApi_IMathNar_00085407.PyField_000_Group.Value!(PyObjId, &_rval0, &_rval1) != 1)
+          if (PyTpApi_IMathNar_00085407.PyField_000_Group.Value(PyObjId, &_rval0, &_rval1) != 1)
             throw PyExceptionFactory.CallbackInvalidOperation();
         }
         return GenericMarshaler.ToTwinOrgnInstance<Aspose.Slides.MathText.IMathGroupingCharacter, RwpCs_IMathGro_5A6C86BE>(&_rval0);
@@ -1206,7 +1206,7 @@ namespace WrpNs_Aspose.WrpNs_Slides.WrpNs_MathText
         var _rval0 = default(VariantArg);
         _ownxm0 = false;
         {
-          if (PyTpApi_IMathNar_00085407.PyField_001_Group.Value!(PyObjId, _ops0, (int) parg_1, (int) parg_2, &_rval0, _rval13) != 1)
+          if (PyTpApi_IMathNar_00085407.PyField_001_Group.Value(PyObjId, _ops0, (int) parg_1, (int) parg_2, &_rval0, _rval13) != 1)
             throw PyExceptionFactory.CallbackInvalidOperation();
         }
         return GenericMarshaler.ToTwinOrgnInstance<Aspose.Slides.MathText.IMathGroupingCharacter, RwpCs_IMathGro_5A6C86BE>(&_rval0);
@@ -1227,7 +1227,7 @@ namespace WrpNs_Aspose.WrpNs_Slides.WrpNs_MathText
       {
         var _rval0 = default(VariantArg);
         {
-          if (PyTpApi_IMathNar_00085407.PyField_000_ToBorderBox.Value!(PyObjId, &_rval0, &_rval1) != 1)
+          if (PyTpApi_IMathNar_00085407.PyField_000_ToBorderBox.Value(PyObjId, &_rval0, &_rval1) != 1)
             throw PyExceptionFactory.CallbackInvalidOperation();
         }
         return GenericMarshaler.ToTwinOrgnInstance<Aspose.Slides.MathText.IMathBorderBox, RwpCs_IMathBor_B5577D78>(&_rval0);
@@ -1251,7 +1251,7 @@ namespace WrpNs_Aspose.WrpNs_Slides.WrpNs_MathText
         {
           // The bools are forwarded in declaration order, so the native signature must list them
           // in the same order.
-          if (PyTpApi_IMathNar_00085407.PyField_001_ToBorderBox.Value!(PyObjId, parg_0, parg_1, parg_2, parg_3, parg_4, parg_5, parg_6, parg_7, &_rval0, _rval13) != 1)
+          if (PyTpApi_IMathNar_00085407.PyField_001_ToBorderBox.Value(PyObjId, parg_0, parg_1, parg_2, parg_3, parg_4, parg_5, parg_6, parg_7, &_rval0, _rval13) != 1)
             throw PyExceptionFactory.CallbackInvalidOperation();
         }
         return GenericMarshaler.ToTwinOrgnInstance<Aspose.Slides.MathText.IMathBorderBox, RwpCs_IMathBor_B5577D78>(&_rval0);
@@ -1270,7 +1270,7 @@ namespace WrpNs_Aspose.WrpNs_Slides.WrpNs_MathText
       {
         var _rval0 = default(VariantArg);
         {
-          if (PyTpApi_IMathNar_00085407.PyField_000_ToBox.Value!(PyObjId, &_rval0, &_rval1) != 1)
+          if (PyTpApi_IMathNar_00085407.PyField_000_ToBox.Value(PyObjId, &_rval0, &_rval1) != 1)
             throw PyExceptionFactory.CallbackInvalidOperation();
         }
         return GenericMarshaler.ToTwinOrgnInstance<Aspose.Slides.MathText.IMathBox, RwpCs_IMathBox_B19E46FD>(&_rval0);
@@ -1294,7 +1294,7 @@ namespace WrpNs_Aspose.WrpNs_Slides.WrpNs_MathText
         {
           var _rval0 = default(VariantArg);
           {
-            if (PyTpApi_IMathNar_00085407.PyField_000_Get_Base.Value!(PyObjId, &_rval0, &_rval1) != 1)
+            if (PyTpApi_IMathNar_00085407.PyField_000_Get_Base.Value(PyObjId, &_rval0, &_rval1) != 1)
               throw PyExceptionFactory.CallbackInvalidOperation();
           }
           return GenericMarshaler.ToTwinOrgnInstance<Aspose.Slides.MathText.IMathElement, RwpCs_IMathEle_62A7DA02>(&_rval0);
@@ -1315,7 +1315,7 @@ namespace WrpNs_Aspose.WrpNs_Slides.WrpNs_MathText
         {
           var _rval0 = default(VariantArg);
           {
-            if (PyTpApi_IMathNar_00085407.PyField_000_Get_Subscript.Value!(PyObjId, &_rval0, &_rval1) != 1)
+            if (PyTpApi_IMathNar_00085407.PyField_000_Get_Subscript.Value(PyObjId, &_rval0, &_rval1) != 1)
               throw PyExceptionFactory.CallbackInvalidOperation();
           }
           return GenericMarshaler.ToTwinOrgnInstance<Aspose.Slides.MathText.IMathElement, RwpCs_IMathEle_62A7DA02>(&_rval0);
@@ -1336,7 +1336,7 @@ namespace WrpNs_Aspose.WrpNs_Slides.WrpNs_MathText
         {
           var _rval0 = default(VariantArg);
           {
-            if (PyTpApi_IMathNar_00085407.PyField_000_Get_Superscript.Value!(PyObjId, &_rval0, &_rval1) != 1)
+            if (PyTpApi_IMathNar_00085407.PyField_000_Get_Superscript.Value(PyObjId, &_rval0, &_rval1) != 1)
               throw PyExceptionFactory.CallbackInvalidOperation();
           }
           return GenericMarshaler.ToTwinOrgnInstance<Aspose.Slides.MathText.IMathElement, RwpCs_IMathEle_62A7DA02>(&_rval0);
@@ -1361,7 +1361,7 @@ namespace WrpNs_Aspose.WrpNs_Slides.WrpNs_MathText
         {
           var _rval0 = default(VariantArg);
           {
-            if (PyTpApi_IMathNar_00085407.PyField_000_Get_AsIMathElement.Value!(PyObjId, &_rval0, &_rval1) != 1)
+            if (PyTpApi_IMathNar_00085407.PyField_000_Get_AsIMathElement.Value(PyObjId, &_rval0, &_rval1) != 1)
               throw PyExceptionFactory.CallbackInvalidOperation();
           }
           return GenericMarshaler.ToTwinOrgnInstance<Aspose.Slides.MathText.IMathElement, RwpCs_IMathEle_62A7DA02>(&_rval0);
@@ -1386,7 +1386,7 @@ namespace WrpNs_Aspose.WrpNs_Slides.WrpNs_MathText
         {
           var _rval0 = default(VariantArg);
           {
-            if (PyTpApi_IMathNar_00085407.PyField_000_Get_AsIMathNaryOperatorProperties.Value!(PyObjId, &_rval0, &_rval1) != 1)
+            if (PyTpApi_IMathNar_00085407.PyField_000_Get_AsIMathNaryOperatorProperties.Value(PyObjId, &_rval0, &_rval1) != 1)
               throw PyExceptionFactory.CallbackInvalidOperation();
           }
           return GenericMarshaler.ToTwinOrgnInstance<Aspose.Slides.MathText.IMathNaryOperatorProperties, RwpCs_IMathNar_B1A08EB6>(&_rval0);
@@ -1413,7 +1413,7 @@ namespace WrpNs_Aspose.WrpNs_Slides.WrpNs_MathText
           // value. The throw on a non-1 result still comes first.
           var _rval0 = (ushort)0;
           {
-            if (PyTpApi_IMathNar_00085407.PyField_000_Get_Operator.Value!(PyObjId, &_rval0, &_rval1) != 1)
+            if (PyTpApi_IMathNar_00085407.PyField_000_Get_Operator.Value(PyObjId, &_rval0, &_rval1) != 1)
               throw PyExceptionFactory.CallbackInvalidOperation();
           }
           return Convert.ToChar(_rval0);
@@ -1437,7 +1437,7 @@ namespace WrpNs_Aspose.WrpNs_Slides.WrpNs_MathText
           // if the call reports failure.
           _ownxm0 = false;
           {
-            if (PyTpApi_IMathNar_00085407.PyField_000_Set_Operator.Value!(PyObjId, _ops_0, &_ret_) != 1)
+            if (PyTpApi_IMathNar_00085407.PyField_000_Set_Operator.Value(PyObjId, _ops_0, &_ret_) != 1)
               throw PyExceptionFactory.CallbackInvalidOperation();
           }
         }
@@ -1462,7 +1462,7 @@ namespace WrpNs_Aspose.WrpNs_Slides.WrpNs_MathText
           // Python comes through as an undefined enum value.
           var _rval0 = (int)0;
           {
-            if (PyTpApi_IMathNar_00085407.PyField_000_Get_LimitLocation.Value!(PyObjId, &_rval0, &_rval1) != 1)
+            if (PyTpApi_IMathNar_00085407.PyField_000_Get_LimitLocation.Value(PyObjId, &_rval0, &_rval1) != 1)
               throw PyExceptionFactory.CallbackInvalidOperation();
           }
           return (Aspose.Slides.MathText.MathLimitLocations) _rval0;
@@ -1480,7 +1480,7 @@ namespace WrpNs_Aspose.WrpNs_Slides.WrpNs_MathText
         try
         {
           {
-            if (PyTpApi_IMathNar_00085407.PyField_000_Set_LimitLocation.Value!(PyObjId, (int) value, &_ret_) != 1)
+            if (PyTpApi_IMathNar_00085407.PyField_000_Set_LimitLocation.Value(PyObjId, (int) value, &_ret_) != 1)
               throw PyExceptionFactory.CallbackInvalidOperation();
           }
         }
@@ -1506,7 +1506,7 @@ namespace WrpNs_Aspose.WrpNs_Slides.WrpNs_MathText
           // The result is only read after the success check.
           var _rval0 = false;
           {
-            if (PyTpApi_IMathNar_00085407.PyField_000_Get_GrowToMatchOperandHeight.Value!(PyObjId, &_rval0, &_rval1) != 1)
+            if (PyTpApi_IMathNar_00085407.PyField_000_Get_GrowToMatchOperandHeight.Value(PyObjId, &_rval0, &_rval1) != 1)
               throw PyExceptionFactory.CallbackInvalidOperation();
           }
           return _rval0;
@@ -1524,7 +1524,7 @@ namespace WrpNs_Aspose.WrpNs_Slides.WrpNs_MathText
           {
             // The bool is passed directly with no marshaling step, so nothing else needs cleanup
             // on failure.
-            if (PyTpApi_IMathNar_00085407.PyField_000_Set_GrowToMatchOperandHeight.Value!(PyObjId, value, &_ret_) != 1)
+            if (PyTpApi_IMathNar_00085407.PyField_000_Set_GrowToMatchOperandHeight.Value(PyObjId, value, &_ret_) != 1)
               throw PyExceptionFactory.CallbackInvalidOperation();
           }
         }
@@ -1544,7 +1544,7 @@ namespace WrpNs_Aspose.WrpNs_Slides.WrpNs_MathText
         {
           var _rval0 = false;
           {
-            if (PyTpApi_IMathNar_00085407.PyField_000_Get_HideSubscript.Value!(PyObjId, &_rval0, &_rval1) != 1)
+            if (PyTpApi_IMathNar_00085407.PyField_000_Get_HideSubscript.Value(PyObjId, &_rval0, &_rval1) != 1)
               throw PyExceptionFactory.CallbackInvalidOperation();
           }
           return _rval0;
@@ -1560,7 +1560,7 @@ namespace WrpNs_Aspose.WrpNs_Slides.WrpNs_MathText
         try
         {
           {
-            if (PyTpApi_IMathNar_00085407.PyField_000_Set_HideSubscript.Value!(PyObjId, value, &_ret_) != 1)
+            if (PyTpApi_IMathNar_00085407.PyField_000_Set_HideSubscript.Value(PyObjId, value, &_ret_) != 1)
               throw PyExceptionFactory.CallbackInvalidOperation();
           }
         }
@@ -1580,7 +1580,7 @@ namespace WrpNs_Aspose.WrpNs_Slides.WrpNs_MathText
         {
           var _rval0 = false;
           {
-            if (PyTpApi_IMathNar_00085407.PyField_000_Get_HideSuperscript.Value!(PyObjId, &_rval0, &_rval1) != 1)
+            if (PyTpApi_IMathNar_00085407.PyField_000_Get_HideSuperscript.Value(PyObjId, &_rval0, &_rval1) != 1)
               throw PyExceptionFactory.CallbackInvalidOperation();
           }
           return _rval0;
@@ -1596,7 +1596,7 @@ namespace WrpNs_Aspose.WrpNs_Slides.WrpNs_MathText
         try
         {
           {
-            if (PyTpApi_IMathNar_00085407.PyField_000_Set_HideSuperscript.Value!(PyObjId, value, &_ret_) != 1)
+            if (PyTpApi_IMathNar_00085407.PyField_000_Set_HideSuperscript.Value(PyObjId, value, &_ret_) != 1)
               throw PyExceptionFactory.CallbackInvalidOperation();
           }
         }

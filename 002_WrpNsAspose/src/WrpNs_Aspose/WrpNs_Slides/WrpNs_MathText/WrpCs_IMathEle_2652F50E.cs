@@ -10,7 +10,7 @@ namespace WrpNs_Aspose.WrpNs_Slides.WrpNs_MathText
             try
             {
                 var implSelf = (global::Aspose.Slides.MathText.IMathElement) global::Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance((nint) (arg_self));
-                var implArg_0 = (global::Aspose.Slides.MathText.IMathElement) global::Aspose.WrpGen.Interop.GenericMarshaler.ToVarInstance((nint) (arg_0));
+                var implArg_0 = (global::Aspose.Slides.MathText.IMathElement) global::Aspose.WrpGen.Interop.GenericMarshaler.ToVarInstance(arg_0);
                 var implRes = implSelf.Join(implArg_0);
                 global::Aspose.WrpGen.Interop.GenericMarshaler.FromImplInstance(implRes, argRes);
             }
@@ -22,7 +22,7 @@ namespace WrpNs_Aspose.WrpNs_Slides.WrpNs_MathText
             try
             {
                 var implSelf = (global::Aspose.Slides.MathText.IMathElement) global::Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance((nint) (arg_self));
-                var implArg_0 = global::Aspose.WrpGen.Interop.GenericMarshaler.ToString((nint) (arg_0));
+                var implArg_0 = global::Aspose.WrpGen.Interop.GenericMarshaler.ToString(arg_0);
                 var implRes = implSelf.Join(implArg_0);
                 global::Aspose.WrpGen.Interop.GenericMarshaler.FromImplInstance(implRes, argRes);
             }
@@ -34,7 +34,7 @@ namespace WrpNs_Aspose.WrpNs_Slides.WrpNs_MathText
             try
             {
                 var implSelf = (global::Aspose.Slides.MathText.IMathElement) global::Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance((nint) (arg_self));
-                var implArg_0 = (global::Aspose.Slides.MathText.IMathElement) global::Aspose.WrpGen.Interop.GenericMarshaler.ToVarInstance((nint) (arg_0));
+                var implArg_0 = (global::Aspose.Slides.MathText.IMathElement) global::Aspose.WrpGen.Interop.GenericMarshaler.ToVarInstance(arg_0);
                 var implRes = implSelf.Divide(implArg_0);
                 global::Aspose.WrpGen.Interop.GenericMarshaler.FromImplInstance(implRes, argRes);
             }
@@ -46,7 +46,7 @@ namespace WrpNs_Aspose.WrpNs_Slides.WrpNs_MathText
             try
             {
                 var implSelf = (global::Aspose.Slides.MathText.IMathElement) global::Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance((nint) (arg_self));
-                var implArg_0 = global::Aspose.WrpGen.Interop.GenericMarshaler.ToString((nint) (arg_0));
+                var implArg_0 = global::Aspose.WrpGen.Interop.GenericMarshaler.ToString(arg_0);
                 var implRes = implSelf.Divide(implArg_0);
                 global::Aspose.WrpGen.Interop.GenericMarshaler.FromImplInstance(implRes, argRes);
             }
@@ -58,7 +58,7 @@ namespace WrpNs_Aspose.WrpNs_Slides.WrpNs_MathText
             try
             {
                 var implSelf = (global::Aspose.Slides.MathText.IMathElement) global::Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance((nint) (arg_self));
-                var implArg_0 = (global::Aspose.Slides.MathText.IMathElement) global::Aspose.WrpGen.Interop.GenericMarshaler.ToVarInstance((nint) (arg_0));
+                var implArg_0 = (global::Aspose.Slides.MathText.IMathElement) global::Aspose.WrpGen.Interop.GenericMarshaler.ToVarInstance(arg_0);
                 var implArg_1 = (global::Aspose.Slides.MathText.MathFractionTypes) arg_1;
                 var implRes = implSelf.Divide(implArg_0, implArg_1);
                 global::Aspose.WrpGen.Interop.GenericMarshaler.FromImplInstance(implRes, argRes);
@@ -71,7 +71,7 @@ namespace WrpNs_Aspose.WrpNs_Slides.WrpNs_MathText
             try
             {
                 var implSelf = (global::Aspose.Slides.MathText.IMathElement) global::Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance((nint) (arg_self));
-                var implArg_0 = global::Aspose.WrpGen.Interop.GenericMarshaler.ToString((nint) (arg_0));
+                var implArg_0 = global::Aspose.WrpGen.Interop.GenericMarshaler.ToString(arg_0);
                 var implArg_1 = (global::Aspose.Slides.MathText.MathFractionTypes) arg_1;
                 var implRes = implSelf.Divide(implArg_0, implArg_1);
                 global::Aspose.WrpGen.Interop.GenericMarshaler.FromImplInstance(implRes, argRes);
@@ -108,7 +108,7 @@ namespace WrpNs_Aspose.WrpNs_Slides.WrpNs_MathText
             try
             {
                 var implSelf = (global::Aspose.Slides.MathText.IMathElement) global::Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance((nint) (arg_self));
-                var implArg_0 = (global::Aspose.Slides.MathText.IMathElement) global::Aspose.WrpGen.Interop.GenericMarshaler.ToVarInstance((nint) (arg_0));
+                var implArg_0 = (global::Aspose.Slides.MathText.IMathElement) global::Aspose.WrpGen.Interop.GenericMarshaler.ToVarInstance(arg_0);
                 var implRes = implSelf.Function(implArg_0);
                 global::Aspose.WrpGen.Interop.GenericMarshaler.FromImplInstance(implRes, argRes);
             }
@@ -120,7 +120,7 @@ namespace WrpNs_Aspose.WrpNs_Slides.WrpNs_MathText
             try
             {
                 var implSelf = (global::Aspose.Slides.MathText.IMathElement) global::Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance((nint) (arg_self));
-                var implArg_0 = global::Aspose.WrpGen.Interop.GenericMarshaler.ToString((nint) (arg_0));
+                var implArg_0 = global::Aspose.WrpGen.Interop.GenericMarshaler.ToString(arg_0);
                 var implRes = implSelf.Function(implArg_0);
                 global::Aspose.WrpGen.Interop.GenericMarshaler.FromImplInstance(implRes, argRes);
             }
@@ -132,7 +132,7 @@ namespace WrpNs_Aspose.WrpNs_Slides.WrpNs_MathText
             try
             {
                 var implSelf = (global::Aspose.Slides.MathText.IMathElement) global::Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance((nint) (arg_self));
-                var implArg_0 = (global::Aspose.Slides.MathText.IMathElement) global::Aspose.WrpGen.Interop.GenericMarshaler.ToVarInstance((nint) (arg_0));
+                var implArg_0 = (global::Aspose.Slides.MathText.IMathElement) global::Aspose.WrpGen.Interop.GenericMarshaler.ToVarInstance(arg_0);
                 var implRes = implSelf.AsArgumentOfFunction(implArg_0);
                 global::Aspose.WrpGen.Interop.GenericMarshaler.FromImplInstance(implRes, argRes);
             }
@@ -144,7 +144,7 @@ namespace WrpNs_Aspose.WrpNs_Slides.WrpNs_MathText
             try
             {
                 var implSelf = (global::Aspose.Slides.MathText.IMathElement) global::Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance((nint) (arg_self));
-                var implArg_0 = global::Aspose.WrpGen.Interop.GenericMarshaler.ToString((nint) (arg_0));
+                var implArg_0 = global::Aspose.WrpGen.Interop.GenericMarshaler.ToString(arg_0);
                 var implRes = implSelf.AsArgumentOfFunction(implArg_0);
                 global::Aspose.WrpGen.Interop.GenericMarshaler.FromImplInstance(implRes, argRes);
             }
@@ -169,7 +169,7 @@ namespace WrpNs_Aspose.WrpNs_Slides.WrpNs_MathText
             {
                 var implSelf = (global::Aspose.Slides.MathText.IMathElement) global::Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance((nint) (arg_self));
                 var implArg_0 = (global::Aspose.Slides.MathText.MathFunctionsOfTwoArguments) arg_0;
-                var implArg_1 = (global::Aspose.Slides.MathText.IMathElement) global::Aspose.WrpGen.Interop.GenericMarshaler.ToVarInstance((nint) (arg_1));
+                var implArg_1 = (global::Aspose.Slides.MathText.IMathElement) global::Aspose.WrpGen.Interop.GenericMarshaler.ToVarInstance(arg_1);
                 var implRes = implSelf.AsArgumentOfFunction(implArg_0, implArg_1);
                 global::Aspose.WrpGen.Interop.GenericMarshaler.FromImplInstance(implRes, argRes);
             }
@@ -182,7 +182,7 @@ namespace WrpNs_Aspose.WrpNs_Slides.WrpNs_MathText
             {
                 var implSelf = (global::Aspose.Slides.MathText.IMathElement) global::Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance((nint) (arg_self));
                 var implArg_0 = (global::Aspose.Slides.MathText.MathFunctionsOfTwoArguments) arg_0;
-                var implArg_1 = global::Aspose.WrpGen.Interop.GenericMarshaler.ToString((nint) (arg_1));
+                var implArg_1 = global::Aspose.WrpGen.Interop.GenericMarshaler.ToString(arg_1);
                 var implRes = implSelf.AsArgumentOfFunction(implArg_0, implArg_1);
                 global::Aspose.WrpGen.Interop.GenericMarshaler.FromImplInstance(implRes, argRes);
             }
@@ -194,7 +194,7 @@ namespace WrpNs_Aspose.WrpNs_Slides.WrpNs_MathText
             try
             {
                 var implSelf = (global::Aspose.Slides.MathText.IMathElement) global::Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance((nint) (arg_self));
-                var implArg_0 = (global::Aspose.Slides.MathText.IMathElement) global::Aspose.WrpGen.Interop.GenericMarshaler.ToVarInstance((nint) (arg_0));
+                var implArg_0 = (global::Aspose.Slides.MathText.IMathElement) global::Aspose.WrpGen.Interop.GenericMarshaler.ToVarInstance(arg_0);
                 var implRes = implSelf.SetSubscript(implArg_0);
                 global::Aspose.WrpGen.Interop.GenericMarshaler.FromImplInstance(implRes, argRes);
             }
@@ -206,7 +206,7 @@ namespace WrpNs_Aspose.WrpNs_Slides.WrpNs_MathText
             try
             {
                 var implSelf = (global::Aspose.Slides.MathText.IMathElement) global::Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance((nint) (arg_self));
-                var implArg_0 = global::Aspose.WrpGen.Interop.GenericMarshaler.ToString((nint) (arg_0));
+                var implArg_0 = global::Aspose.WrpGen.Interop.GenericMarshaler.ToString(arg_0);
                 var implRes = implSelf.SetSubscript(implArg_0);
                 global::Aspose.WrpGen.Interop.GenericMarshaler.FromImplInstance(implRes, argRes);
             }
@@ -218,7 +218,7 @@ namespace WrpNs_Aspose.WrpNs_Slides.WrpNs_MathText
             try
             {
                 var implSelf = (global::Aspose.Slides.MathText.IMathElement) global::Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance((nint) (arg_self));
-                var implArg_0 = (global::Aspose.Slides.MathText.IMathElement) global::Aspose.WrpGen.Interop.GenericMarshaler.ToVarInstance((nint) (arg_0));
+                var implArg_0 = (global::Aspose.Slides.MathText.IMathElement) global::Aspose.WrpGen.Interop.GenericMarshaler.ToVarInstance(arg_0);
                 var implRes = implSelf.SetSuperscript(implArg_0);
                 global::Aspose.WrpGen.Interop.GenericMarshaler.FromImplInstance(implRes, argRes);
             }
@@ -230,7 +230,7 @@ namespace WrpNs_Aspose.WrpNs_Slides.WrpNs_MathText
             try
             {
                 var implSelf = (global::Aspose.Slides.MathText.IMathElement) global::Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance((nint) (arg_self));
-                var implArg_0 = global::Aspose.WrpGen.Interop.GenericMarshaler.ToString((nint) (arg_0));
+                var implArg_0 = global::Aspose.WrpGen.Interop.GenericMarshaler.ToString(arg_0);
                 var implRes = implSelf.SetSuperscript(implArg_0);
                 global::Aspose.WrpGen.Interop.GenericMarshaler.FromImplInstance(implRes, argRes);
             }
@@ -242,8 +242,8 @@ namespace WrpNs_Aspose.WrpNs_Slides.WrpNs_MathText
             try
             {
                 var implSelf = (global::Aspose.Slides.MathText.IMathElement) global::Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance((nint) (arg_self));
-                var implArg_0 = (global::Aspose.Slides.MathText.IMathElement) global::Aspose.WrpGen.Interop.GenericMarshaler.ToVarInstance((nint) (arg_0));
-                var implArg_1 = (global::Aspose.Slides.MathText.IMathElement) global::Aspose.WrpGen.Interop.GenericMarshaler.ToVarInstance((nint) (arg_1));
+                var implArg_0 = (global::Aspose.Slides.MathText.IMathElement) global::Aspose.WrpGen.Interop.GenericMarshaler.ToVarInstance(arg_0);
+                var implArg_1 = (global::Aspose.Slides.MathText.IMathElement) global::Aspose.WrpGen.Interop.GenericMarshaler.ToVarInstance(arg_1);
                 var implRes = implSelf.SetSubSuperscriptOnTheRight(implArg_0, implArg_1);
                 global::Aspose.WrpGen.Interop.GenericMarshaler.FromImplInstance(implRes, argRes);
             }
@@ -255,8 +255,8 @@ namespace WrpNs_Aspose.WrpNs_Slides.WrpNs_MathText
             try
             {
                 var implSelf = (global::Aspose.Slides.MathText.IMathElement) global::Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance((nint) (arg_self));
-                var implArg_0 = global::Aspose.WrpGen.Interop.GenericMarshaler.ToString((nint) (arg_0));
-                var implArg_1 = global::Aspose.WrpGen.Interop.GenericMarshaler.ToString((nint) (arg_1));
+                var implArg_0 = global::Aspose.WrpGen.Interop.GenericMarshaler.ToString(arg_0);
+                var implArg_1 = global::Aspose.WrpGen.Interop.GenericMarshaler.ToString(arg_1);
                 var implRes = implSelf.SetSubSuperscriptOnTheRight(implArg_0, implArg_1);
                 global::Aspose.WrpGen.Interop.GenericMarshaler.FromImplInstance(implRes, argRes);
             }
@@ -268,8 +268,8 @@ namespace WrpNs_Aspose.WrpNs_Slides.WrpNs_MathText
             try
             {
                 var implSelf = (global::Aspose.Slides.MathText.IMathElement) global::Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance((nint) (arg_self));
-                var implArg_0 = (global::Aspose.Slides.MathText.IMathElement) global::Aspose.WrpGen.Interop.GenericMarshaler.ToVarInstance((nint) (arg_0));
-                var implArg_1 = (global::Aspose.Slides.MathText.IMathElement) global::Aspose.WrpGen.Interop.GenericMarshaler.ToVarInstance((nint) (arg_1));
+                var implArg_0 = (global::Aspose.Slides.MathText.IMathElement) global::Aspose.WrpGen.Interop.GenericMarshaler.ToVarInstance(arg_0);
+                var implArg_1 = (global::Aspose.Slides.MathText.IMathElement) global::Aspose.WrpGen.Interop.GenericMarshaler.ToVarInstance(arg_1);
                 var implRes = implSelf.SetSubSuperscriptOnTheLeft(implArg_0, implArg_1);
                 global::Aspose.WrpGen.Interop.GenericMarshaler.FromImplInstance(implRes, argRes);
             }
@@ -281,8 +281,8 @@ namespace WrpNs_Aspose.WrpNs_Slides.WrpNs_MathText
             try
             {
                 var implSelf = (global::Aspose.Slides.MathText.IMathElement) global::Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance((nint) (arg_self));
-                var implArg_0 = global::Aspose.WrpGen.Interop.GenericMarshaler.ToString((nint) (arg_0));
-                var implArg_1 = global::Aspose.WrpGen.Interop.GenericMarshaler.ToString((nint) (arg_1));
+                var implArg_0 = global::Aspose.WrpGen.Interop.GenericMarshaler.ToString(arg_0);
+                var implArg_1 = global::Aspose.WrpGen.Interop.GenericMarshaler.ToString(arg_1);
                 var implRes = implSelf.SetSubSuperscriptOnTheLeft(implArg_0, implArg_1);
                 global::Aspose.WrpGen.Interop.GenericMarshaler.FromImplInstance(implRes, argRes);
             }
@@ -294,7 +294,7 @@ namespace WrpNs_Aspose.WrpNs_Slides.WrpNs_MathText
             try
             {
                 var implSelf = (global::Aspose.Slides.MathText.IMathElement) global::Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance((nint) (arg_self));
-                var implArg_0 = (global::Aspose.Slides.MathText.IMathElement) global::Aspose.WrpGen.Interop.GenericMarshaler.ToVarInstance((nint) (arg_0));
+                var implArg_0 = (global::Aspose.Slides.MathText.IMathElement) global::Aspose.WrpGen.Interop.GenericMarshaler.ToVarInstance(arg_0);
                 var implRes = implSelf.Radical(implArg_0);
                 global::Aspose.WrpGen.Interop.GenericMarshaler.FromImplInstance(implRes, argRes);
             }
@@ -306,7 +306,7 @@ namespace WrpNs_Aspose.WrpNs_Slides.WrpNs_MathText
             try
             {
                 var implSelf = (global::Aspose.Slides.MathText.IMathElement) global::Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance((nint) (arg_self));
-                var implArg_0 = global::Aspose.WrpGen.Interop.GenericMarshaler.ToString((nint) (arg_0));
+                var implArg_0 = global::Aspose.WrpGen.Interop.GenericMarshaler.ToString(arg_0);
                 var implRes = implSelf.Radical(implArg_0);
                 global::Aspose.WrpGen.Interop.GenericMarshaler.FromImplInstance(implRes, argRes);
             }
@@ -318,7 +318,7 @@ namespace WrpNs_Aspose.WrpNs_Slides.WrpNs_MathText
             try
             {
                 var implSelf = (global::Aspose.Slides.MathText.IMathElement) global::Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance((nint) (arg_self));
-                var implArg_0 = (global::Aspose.Slides.MathText.IMathElement) global::Aspose.WrpGen.Interop.GenericMarshaler.ToVarInstance((nint) (arg_0));
+                var implArg_0 = (global::Aspose.Slides.MathText.IMathElement) global::Aspose.WrpGen.Interop.GenericMarshaler.ToVarInstance(arg_0);
                 var implRes = implSelf.SetUpperLimit(implArg_0);
                 global::Aspose.WrpGen.Interop.GenericMarshaler.FromImplInstance(implRes, argRes);
             }
@@ -330,7 +330,7 @@ namespace WrpNs_Aspose.WrpNs_Slides.WrpNs_MathText
             try
             {
                 var implSelf = (global::Aspose.Slides.MathText.IMathElement) global::Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance((nint) (arg_self));
-                var implArg_0 = global::Aspose.WrpGen.Interop.GenericMarshaler.ToString((nint) (arg_0));
+                var implArg_0 = global::Aspose.WrpGen.Interop.GenericMarshaler.ToString(arg_0);
                 var implRes = implSelf.SetUpperLimit(implArg_0);
                 global::Aspose.WrpGen.Interop.GenericMarshaler.FromImplInstance(implRes, argRes);
             }
@@ -342,7 +342,7 @@ namespace WrpNs_Aspose.WrpNs_Slides.WrpNs_MathText
             try
             {
                 var implSelf = (global::Aspose.Slides.MathText.IMathElement) global::Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance((nint) (arg_self));
-                var implArg_0 = (global::Aspose.Slides.MathText.IMathElement) global::Aspose.WrpGen.Interop.GenericMarshaler.ToVarInstance((nint) (arg_0));
+                var implArg_0 = (global::Aspose.Slides.MathText.IMathElement) global::Aspose.WrpGen.Interop.GenericMarshaler.ToVarInstance(arg_0);
                 var implRes = implSelf.SetLowerLimit(implArg_0);
                 global::Aspose.WrpGen.Interop.GenericMarshaler.FromImplInstance(implRes, argRes);
             }
@@ -354,7 +354,7 @@ namespace WrpNs_Aspose.WrpNs_Slides.WrpNs_MathText
             try
             {
                 var implSelf = (global::Aspose.Slides.MathText.IMathElement) global::Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance((nint) (arg_self));
-                var implArg_0 = global::Aspose.WrpGen.Interop.GenericMarshaler.ToString((nint) (arg_0));
+                var implArg_0 = global::Aspose.WrpGen.Interop.GenericMarshaler.ToString(arg_0);
                 var implRes = implSelf.SetLowerLimit(implArg_0);
                 global::Aspose.WrpGen.Interop.GenericMarshaler.FromImplInstance(implRes, argRes);
             }
@@ -367,8 +367,8 @@ namespace WrpNs_Aspose.WrpNs_Slides.WrpNs_MathText
             {
                 var implSelf = (global::Aspose.Slides.MathText.IMathElement) global::Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance((nint) (arg_self));
                 var implArg_0 = (global::Aspose.Slides.MathText.MathNaryOperatorTypes) arg_0;
-                var implArg_1 = (global::Aspose.Slides.MathText.IMathElement) global::Aspose.WrpGen.Interop.GenericMarshaler.ToVarInstance((nint) (arg_1));
-                var implArg_2 = (global::Aspose.Slides.MathText.IMathElement) global::Aspose.WrpGen.Interop.GenericMarshaler.ToVarInstance((nint) (arg_2));
+                var implArg_1 = (global::Aspose.Slides.MathText.IMathElement) global::Aspose.WrpGen.Interop.GenericMarshaler.ToVarInstance(arg_1);
+                var implArg_2 = (global::Aspose.Slides.MathText.IMathElement) global::Aspose.WrpGen.Interop.GenericMarshaler.ToVarInstance(arg_2);
                 var implRes = implSelf.Nary(implArg_0, implArg_1, implArg_2);
                 global::Aspose.WrpGen.Interop.GenericMarshaler.FromImplInstance(implRes, argRes);
             }
@@ -381,8 +381,8 @@ namespace WrpNs_Aspose.WrpNs_Slides.WrpNs_MathText
             {
                 var implSelf = (global::Aspose.Slides.MathText.IMathElement) global::Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance((nint) (arg_self));
                 var implArg_0 = (global::Aspose.Slides.MathText.MathNaryOperatorTypes) arg_0;
-                var implArg_1 = global::Aspose.WrpGen.Interop.GenericMarshaler.ToString((nint) (arg_1));
-                var implArg_2 = global::Aspose.WrpGen.Interop.GenericMarshaler.ToString((nint) (arg_2));
+                var implArg_1 = global::Aspose.WrpGen.Interop.GenericMarshaler.ToString(arg_1);
+                var implArg_2 = global::Aspose.WrpGen.Interop.GenericMarshaler.ToString(arg_2);
                 var implRes = implSelf.Nary(implArg_0, implArg_1, implArg_2);
                 global::Aspose.WrpGen.Interop.GenericMarshaler.FromImplInstance(implRes, argRes);
             }
@@ -395,8 +395,8 @@ namespace WrpNs_Aspose.WrpNs_Slides.WrpNs_MathText
             {
                 var implSelf = (global::Aspose.Slides.MathText.IMathElement) global::Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance((nint) (arg_self));
                 var implArg_0 = (global::Aspose.Slides.MathText.MathIntegralTypes) arg_0;
-                var implArg_1 = (global::Aspose.Slides.MathText.IMathElement) global::Aspose.WrpGen.Interop.GenericMarshaler.ToVarInstance((nint) (arg_1));
-                var implArg_2 = (global::Aspose.Slides.MathText.IMathElement) global::Aspose.WrpGen.Interop.GenericMarshaler.ToVarInstance((nint) (arg_2));
+                var implArg_1 = (global::Aspose.Slides.MathText.IMathElement) global::Aspose.WrpGen.Interop.GenericMarshaler.ToVarInstance(arg_1);
+                var implArg_2 = (global::Aspose.Slides.MathText.IMathElement) global::Aspose.WrpGen.Interop.GenericMarshaler.ToVarInstance(arg_2);
                 var implArg_3 = (global::Aspose.Slides.MathText.MathLimitLocations) arg_3;
                 var implRes = implSelf.Integral(implArg_0, implArg_1, implArg_2, implArg_3);
                 global::Aspose.WrpGen.Interop.GenericMarshaler.FromImplInstance(implRes, argRes);
@@ -410,8 +410,8 @@ namespace WrpNs_Aspose.WrpNs_Slides.WrpNs_MathText
             {
                 var implSelf = (global::Aspose.Slides.MathText.IMathElement) global::Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance((nint) (arg_self));
                 var implArg_0 = (global::Aspose.Slides.MathText.MathIntegralTypes) arg_0;
-                var implArg_1 = (global::Aspose.Slides.MathText.IMathElement) global::Aspose.WrpGen.Interop.GenericMarshaler.ToVarInstance((nint) (arg_1));
-                var implArg_2 = (global::Aspose.Slides.MathText.IMathElement) global::Aspose.WrpGen.Interop.GenericMarshaler.ToVarInstance((nint) (arg_2));
+                var implArg_1 = (global::Aspose.Slides.MathText.IMathElement) global::Aspose.WrpGen.Interop.GenericMarshaler.ToVarInstance(arg_1);
+                var implArg_2 = (global::Aspose.Slides.MathText.IMathElement) global::Aspose.WrpGen.Interop.GenericMarshaler.ToVarInstance(arg_2);
                 var implRes = implSelf.Integral(implArg_0, implArg_1, implArg_2);
                 global::Aspose.WrpGen.Interop.GenericMarshaler.FromImplInstance(implRes, argRes);
             }
@@ -436,8 +436,8 @@ namespace WrpNs_Aspose.WrpNs_Slides.WrpNs_MathText
             {
                 var implSelf = (global::Aspose.Slides.MathText.IMathElement) global::Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance((nint) (arg_self));
                 var implArg_0 = (global::Aspose.Slides.MathText.MathIntegralTypes) arg_0;
-                var implArg_1 = global::Aspose.WrpGen.Interop.GenericMarshaler.ToString((nint) (arg_1));
-                var implArg_2 = global::Aspose.WrpGen.Interop.GenericMarshaler.ToString((nint) (arg_2));
+                var implArg_1 = global::Aspose.WrpGen.Interop.GenericMarshaler.ToString(arg_1);
+                var implArg_2 = global::Aspose.WrpGen.Interop.GenericMarshaler.ToString(arg_2);
                 var implArg_3 = (global::Aspose.Slides.MathText.MathLimitLocations) arg_3;
                 var implRes = implSelf.Integral(implArg_0, implArg_1, implArg_2, implArg_3);
                 global::Aspose.WrpGen.Interop.GenericMarshaler.FromImplInstance(implRes, argRes);
@@ -451,8 +451,8 @@ namespace WrpNs_Aspose.WrpNs_Slides.WrpNs_MathText
             {
                 var implSelf = (global::Aspose.Slides.MathText.IMathElement) global::Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance((nint) (arg_self));
                 var implArg_0 = (global::Aspose.Slides.MathText.MathIntegralTypes) arg_0;
-                var implArg_1 = global::Aspose.WrpGen.Interop.GenericMarshaler.ToString((nint) (arg_1));
-                var implArg_2 = global::Aspose.WrpGen.Interop.GenericMarshaler.ToString((nint) (arg_2));
+                var implArg_1 = global::Aspose.WrpGen.Interop.GenericMarshaler.ToString(arg_1);
+                var implArg_2 = global::Aspose.WrpGen.Interop.GenericMarshaler.ToString(arg_2);
                 var implRes = implSelf.Integral(implArg_0, implArg_1, implArg_2);
                 global::Aspose.WrpGen.Interop.GenericMarshaler.FromImplInstance(implRes, argRes);
             }
@@ -577,7 +577,7 @@ namespace WrpNs_Aspose.WrpNs_Slides.WrpNs_MathText
         {
             try
             {
-                var varSrc = (object) global::Aspose.WrpGen.Interop.GenericMarshaler.ToVarInstance((nint) (arg_0));
+                var varSrc = (object) global::Aspose.WrpGen.Interop.GenericMarshaler.ToVarInstance(arg_0);
                 if (varSrc == null) { (*argOut_1) = (void *) global::Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(varSrc); return 1; }
                 {
                     var varDst = (varSrc as global::Aspose.Slides.MathText.IMathElement);
@@ -592,7 +592,7 @@ namespace WrpNs_Aspose.WrpNs_Slides.WrpNs_MathText
         {
             try
             {
-                var varSrc = (object) global::Aspose.WrpGen.Interop.GenericMarshaler.ToVarNotNullInstance((nint) (arg_0));
+                var varSrc = (object) global::Aspose.WrpGen.Interop.GenericMarshaler.ToVarNotNullInstance(arg_0);
                 {
                     var varDst = (varSrc as global::Aspose.Slides.MathText.IMathElement);
                     if (varDst != null) { (*argOut_1) = (void *) global::Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(varDst); return 1; }
@@ -604,7 +604,7 @@ namespace WrpNs_Aspose.WrpNs_Slides.WrpNs_MathText
         }
         public static int btp_IsAssignable(global::Aspose.WrpGen.Interop.VariantArg *arg_0)
         {
-            var varSrc = (object) global::Aspose.WrpGen.Interop.GenericMarshaler.ToVarNotNullInstance((nint) (arg_0));
+            var varSrc = (object) global::Aspose.WrpGen.Interop.GenericMarshaler.ToVarNotNullInstance(arg_0);
             return varSrc is global::Aspose.Slides.MathText.IMathElement ? 1 : 0;
         }
         public static int btp_TypeOf(void ** argOut_0)

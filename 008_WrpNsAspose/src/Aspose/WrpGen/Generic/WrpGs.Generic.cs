@@ -439,28 +439,6 @@ namespace Aspose.WrpGen.Generic
         }
     }
 
-    public static class SiApiEnumerable_A4A4219C
-    {
-        public unsafe static int GetEnumerator(IntPtr arg, VariantArg* value)
-        {
-            try
-            {
-                var __self = (System.Collections.Generic.IEnumerable<float>)(GCHandle.FromIntPtr(arg)).Target;
-                var ___tmp = __self.GetEnumerator();
-                *value = GenericMarshaler.FromTwinOrgnInstance(___tmp);
-                return 0;
-            }
-            catch (PyInterruptContextException)
-            {
-                return -1;
-            }
-            catch (Exception ex)
-            {
-                ExchangeHost.ReportException(ex);
-                return -1;
-            }
-        }
-    }
 
     public static class SiApiEnumerable_A987E49E
     {
@@ -554,28 +532,6 @@ namespace Aspose.WrpGen.Generic
         }
     }
 
-    public static class SiApiEnumerable_B3A70401
-    {
-        public unsafe static int GetEnumerator(IntPtr arg, VariantArg* value)
-        {
-            try
-            {
-                var __self = (System.Collections.Generic.IEnumerable<string>)(GCHandle.FromIntPtr(arg)).Target;
-                var ___tmp = __self.GetEnumerator();
-                *value = GenericMarshaler.FromTwinOrgnInstance(___tmp);
-                return 0;
-            }
-            catch (PyInterruptContextException)
-            {
-                return -1;
-            }
-            catch (Exception ex)
-            {
-                ExchangeHost.ReportException(ex);
-                return -1;
-            }
-        }
-    }
 
     public static class SiApiEnumerable_BF619653
     {

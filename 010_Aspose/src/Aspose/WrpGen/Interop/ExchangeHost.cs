@@ -244,8 +244,8 @@ namespace Aspose.WrpGen.Interop
         internal static unsafe void SetPyGenericCallbacks(void*** addr) => m_pyGenericCallbacksAddr = addr;
 
 
-        internal static unsafe T GetPyToCsReglTpFx<T>(int index) =>
-            Marshal.GetDelegateForFunctionPointer<T>(new((void*) *(nint*) (m_pyToCsReglTpFxAddr + index)));
+        internal static unsafe T GetPyToCsReglTpFx<T>(int opcode) =>
+            Marshal.GetDelegateForFunctionPointer<T>(new((void*) *(nint*) (m_pyToCsReglTpFxAddr + opcode)));
 
 
         internal static unsafe void SetPyToCsReglTpFx(void** addr) => m_pyToCsReglTpFxAddr = addr;

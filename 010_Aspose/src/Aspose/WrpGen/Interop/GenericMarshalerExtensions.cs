@@ -62,5 +62,9 @@ namespace Aspose.WrpGen.Interop
         public static nint FromDateTime(this DateTime value, PyExceptionOrigin origin) => GenericMarshaler.FromDateTime(value, origin);
 
         public static DateTime ToDateTime(this long ticks) => GenericMarshaler.ToDateTime(ticks);
+
+        public static unsafe void FromImplInstance(this object instance, PyObjectOutArg* result) => GenericMarshaler.FromImplInstance(instance, result);
+
+        public static void PyXdecRef(this nint handle) => ExchangeHost.PyXdecRef(handle);
     }
 }

@@ -49,6 +49,18 @@ namespace Aspose.WrpGen.Interop
         /// <summary>A twin the host handed in, as the library interface it stands for.</summary>
         public static T CastToCsTwinOrgn<T>(T twin) => twin;
 
+        /// <summary>The id of no Python object.</summary>
+        public const nint Nil = 0;
+
+        static readonly System.Collections.Concurrent.ConcurrentDictionary<string, IntPtr> s_clrMethods = new();
+
+        /// <summary>The host registers the address of a method of its Python types under a key ("M0/hash/name/overload").</summary>
+        internal static void PyMlCallback_RegisterClrMethod(string key, IntPtr address) => s_clrMethods[key] = address;
+
+        /// <summary>The address the host registered under key; a key never registered is an error.</summary>
+        protected static IntPtr PyMlCallback_FindClrMethod(string key) =>
+            s_clrMethods.TryGetValue(key, out var address) ? address : throw new InvalidOperationException("No host method registered as '" + key + "'");
+
         public PyObjectHolder(IntPtr objId)
         {
             // The constructor calls SetHandle, so a second SetHandle call on this instance always

@@ -831,31 +831,6 @@ namespace Aspose.WrpGen.Generic
         }
     }
 
-    public static class SiApiEnumerable_1C150A13
-    {
-        public static unsafe int GetEnumerator(IntPtr arg, VariantArg* value)
-        {
-            try
-            {
-                // For this value-type sequence the enumerator is boxed when it is passed to the
-                // marshaler, so the host holds a copy of its state rather than a shared reference.
-                var source = (IEnumerable<int>)GCHandle.FromIntPtr(arg).Target;
-                var enumerator = source.GetEnumerator();
-
-                *value = GenericMarshaler.FromTwinOrgnInstance(enumerator);
-                return 0;
-            }
-            catch (global::Aspose.WrpGen.Interop.PyInterruptContextException exn)
-            {
-                return -1;
-            }
-            catch (Exception exn)
-            {
-                ExchangeHost.ReportException(exn);
-                return -1;
-            }
-        }
-    }
 
     public static class SiApiEnumerable_23DE84C0
     {

@@ -86,40 +86,6 @@ namespace Aspose.WrpGen.Generic
 
 
 
-    /// <summary>Sequence getter for System.String[]</summary>
-    internal static class PyApiSeq_CBE911FC { // System.String
-        private const int mTypePyApiOffset = 40;
-        private const int GetItemOffset = 0;
-
-        private static Lazy<GetItemDelegate> GetItemField = new Lazy<GetItemDelegate>(() => ExchangeHost.GetPyGenericCallback<GetItemDelegate>(mTypePyApiOffset, GetItemOffset));
-
-        /// <summary>Get item delegate</summary>
-        [UnmanagedFunctionPointer(CallingConvention.StdCall)]
-        private unsafe delegate int GetItemDelegate(nint listId, int index, void** item, Aspose.WrpGen.Interop.PyStringArg* argOut_0);
-
-        /// <summary>Get item</summary>
-        internal unsafe static int GetItem(nint listId, int index, out System.String? value)
-        {
-            void* obj = default;
-            try
-            {
-                Aspose.WrpGen.Interop.PyStringArg arg_7/*item*/ = default;
-                int code = GetItemField.Value(listId, index, &obj, &arg_7); if (code == 0)
-                {
-                    value = GenericMarshaler.ToString(&arg_7);
-                }
-                else
-                {
-                    value = default;
-                }
-                return code;
-            }
-            finally
-            {
-                if (obj != default) { ExchangeHost.PyXdecRef(new IntPtr(obj)); }
-            }
-        }
-    }
 
 
     /// <summary>Sequence getter for Aspose.Words.Shaping.Cluster[]</summary>
@@ -262,40 +228,6 @@ namespace Aspose.WrpGen.Generic
         }
     }
 
-    /// <summary>Sequence getter for object[]</summary>
-    internal static class PyApiSeq_F372CE9B { // System.Object
-        private const int mTypePyApiOffset = 39;
-        private const int GetItemOffset = 0;
-
-        private static Lazy<GetItemDelegate> GetItemField = new Lazy<GetItemDelegate>(() => ExchangeHost.GetPyGenericCallback<GetItemDelegate>(mTypePyApiOffset, GetItemOffset));
-
-        /// <summary>Get item delegate</summary>
-        [UnmanagedFunctionPointer(CallingConvention.StdCall)]
-        private unsafe delegate int GetItemDelegate(nint listId, int index, void** item, Aspose.WrpGen.Interop.VariantArg* argOut_0);
-
-        /// <summary>Get item</summary>
-        internal unsafe static int GetItem(nint listId, int index, PyExceptionOrigin origin, out System.Object? value)
-        {
-            void* obj = default;
-            try
-            {
-                Aspose.WrpGen.Interop.VariantArg arg_7/*item*/ = default;
-                int code = GetItemField.Value(listId, index, &obj, &arg_7); if (code == 0)
-                {
-                    value = VariantMarshaler.ToVariant(&arg_7, origin);
-                }
-                else
-                {
-                    value = default;
-                }
-                return code;
-            }
-            finally
-            {
-                if (obj != default) { ExchangeHost.PyXdecRef(new IntPtr(obj)); }
-            }
-        }
-    }
 
     /// <summary>Sequence getter for Aspose.Words.Fonts.FontSourceBase[]</summary>
     internal static class PyApiSeq_F664327F { // Aspose.Words.Fonts.FontSourceBase

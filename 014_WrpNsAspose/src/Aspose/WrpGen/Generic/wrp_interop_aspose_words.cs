@@ -77,32 +77,6 @@ namespace Aspose.WrpGen.Generic {
 
         private static Lazy<GetItemDelegate> GetItemField = new Lazy<GetItemDelegate>(() => ((GetItemDelegate)ExchangeHost.GetPyGenericCallback<GetItemDelegate>(mTypePyApiOffset, GetItemOffset)));
     }
-    internal static class PyApiList_CBE911FC {
-
-        private const int mTypePyApiOffset = 20;
-        private const int GetItemOffset = 0;
-
-        /// <summary>
-        /// The string arrives in a PyStringArg and is converted only on success. On failure the out
-        /// value is null.
-        /// </summary>
-        internal static unsafe int GetItem(IntPtr listId, int index, out string value) {
-
-            PyStringArg resultOut = default(PyStringArg);
-            var res = GetItemField.Value(listId, index, &resultOut);
-            if (res == 0) {
-                value = GenericMarshaler.ToString(&resultOut);
-                return res;
-            }
-            value = null;
-            return res;
-        }
-
-        [UnmanagedFunctionPointer(CallingConvention.StdCall)]
-        private unsafe delegate int GetItemDelegate(IntPtr listId, int index, PyStringArg* argOut_0);
-
-        private static Lazy<GetItemDelegate> GetItemField = new Lazy<GetItemDelegate>(() => ((GetItemDelegate)ExchangeHost.GetPyGenericCallback<GetItemDelegate>(mTypePyApiOffset, GetItemOffset)));
-    }
     internal static class PyApiList_DCE102C2 {
 
         private const int mTypePyApiOffset = 3;
@@ -352,32 +326,6 @@ namespace Aspose.WrpGen.Generic {
 
         [UnmanagedFunctionPointer(CallingConvention.StdCall)]
         private unsafe delegate int GetItemDelegate(IntPtr listId, int index, void** argOut_0);
-
-        private static Lazy<GetItemDelegate> GetItemField = new Lazy<GetItemDelegate>(() => ((GetItemDelegate)ExchangeHost.GetPyGenericCallback<GetItemDelegate>(mTypePyApiOffset, GetItemOffset)));
-    }
-    internal static class PyApiList_F372CE9B {
-
-        private const int mTypePyApiOffset = 18;
-        private const int GetItemOffset = 0;
-
-        /// <summary>
-        /// origin is forwarded only to VariantMarshaler.ToVariant and is not used by the callback
-        /// itself. The element's runtime type is decided by the variant contents.
-        /// </summary>
-        internal static unsafe int GetItem(IntPtr listId, int index, PyExceptionOrigin origin, out object value) {
-
-            VariantArg resultOut = default(VariantArg);
-            var res = GetItemField.Value(listId, index, &resultOut);
-            if (res == 0) {
-                value = VariantMarshaler.ToVariant(&resultOut, origin);
-                return res;
-            }
-            value = null;
-            return res;
-        }
-
-        [UnmanagedFunctionPointer(CallingConvention.StdCall)]
-        private unsafe delegate int GetItemDelegate(IntPtr listId, int index, VariantArg* argOut_0);
 
         private static Lazy<GetItemDelegate> GetItemField = new Lazy<GetItemDelegate>(() => ((GetItemDelegate)ExchangeHost.GetPyGenericCallback<GetItemDelegate>(mTypePyApiOffset, GetItemOffset)));
     }

@@ -213,8 +213,7 @@ namespace WrpNs_Aspose.WrpNs_Imaging.WrpNs_FileFormats.WrpNs_Apng
             try
             {
                 ApngFrame v0 = (ApngFrame)GenericMarshaler.ToObjInstance(arg_self);
-                DisposeOperations v1;
-                v1 = v0.DisposalMethod;
+                var v1 = v0.DisposalMethod;
                 // The enum crosses the boundary as its underlying int value. The host has to map
                 // the number back to DisposeOperations itself.
                 return (int)v1;

@@ -240,7 +240,7 @@ namespace WrpNs_Aspose.WrpNs_Imaging.WrpNs_FileFormats.WrpNs_Dicom
             {
                 DicomImageInfo obj_self = (DicomImageInfo) GenericMarshaler.ToObjInstance(arg_self);
                 
-                DicomTags tmp_1 = obj_self.DicomInfo;
+                var tmp_1 = obj_self.DicomInfo;
                 
                 ProtoObjectMarshaler.FromProtoImplInstance(tmp_1, argRes);
             }
@@ -605,7 +605,7 @@ namespace WrpNs_Aspose.WrpNs_Imaging.WrpNs_FileFormats.WrpNs_Dicom
         {
             try
             {
-                DicomTagDataType[] tmp_1 = DicomImageInfo.ReadonlyTagsList;
+                var tmp_1 = DicomImageInfo.ReadonlyTagsList;
                 
                 ProtoObjectMarshaler.FromProtoImplInstance(tmp_1, argRes);
             }

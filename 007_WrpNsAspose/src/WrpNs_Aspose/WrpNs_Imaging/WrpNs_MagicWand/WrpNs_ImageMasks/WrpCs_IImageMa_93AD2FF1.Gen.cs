@@ -65,7 +65,7 @@ namespace WrpNs_Aspose.WrpNs_Imaging.WrpNs_MagicWand.WrpNs_ImageMasks {
 
 		public static IntPtr get_Source(IntPtr arg_self) {
 			try {
-				Aspose.Imaging.Image result_0 = ((Aspose.Imaging.MagicWand.ImageMasks.IImageMask)GenericMarshaler.ToObjInstance(arg_self)).Source;
+				var result_0 = ((Aspose.Imaging.MagicWand.ImageMasks.IImageMask)GenericMarshaler.ToObjInstance(arg_self)).Source;
 				return GenericMarshaler.FromObjInstance(result_0);
 			} catch(PyInterruptContextException) {
 				return default(IntPtr);

@@ -44,7 +44,7 @@ namespace WrpNs_Aspose.WrpNs_Imaging.WrpNs_FileFormats.WrpNs_Core.WrpNs_VectorPa
         {
             try
             {
-                ((global::Aspose.Imaging.FileFormats.Core.VectorPaths.IVectorPathData)GenericMarshaler.ToObjInstance(self)).Paths = SiApiArray<global::Aspose.Imaging.FileFormats.Core.VectorPaths.IVectorPath>.ToProtoArray(iarg_0, PyExceptionOrigin.PyInterrupt);
+                ((global::Aspose.Imaging.FileFormats.Core.VectorPaths.IVectorPathData)GenericMarshaler.ToObjInstance(self)).Paths = SiApiArray<global::Aspose.Imaging.FileFormats.Core.VectorPaths.VectorPathRecord>.ToProtoArray(iarg_0, PyExceptionOrigin.PyInterrupt);
             }
             catch (PyInterruptContextException interup)
             {

@@ -69,7 +69,7 @@ namespace WrpNs_Aspose.WrpNs_Imaging.WrpNs_FileFormats.WrpNs_Gif.WrpNs_Blocks
         {
             try 
             {
-                ((Aspose.Imaging.FileFormats.Gif.GifBlock)((Aspose.Imaging.FileFormats.Gif.Blocks.GifUnknownExtensionBlock)GenericMarshaler.ToObjInstance(arg_self))).Save((System.IO.Stream)WrpStream.ToProtoStream(arg_0, default(GCHandle*)));
+                ((Aspose.Imaging.FileFormats.Gif.GifBlock)((Aspose.Imaging.FileFormats.Gif.Blocks.GifUnknownExtensionBlock)GenericMarshaler.ToObjInstance(arg_self))).Save((System.IO.Stream)WrpStream.ToProtoStream(arg_0, null));
             }
             catch (PyInterruptContextException)
             {

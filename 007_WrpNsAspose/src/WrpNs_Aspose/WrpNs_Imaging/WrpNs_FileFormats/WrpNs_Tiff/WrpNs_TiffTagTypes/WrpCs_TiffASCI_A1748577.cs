@@ -201,7 +201,7 @@ namespace WrpNs_Aspose.WrpNs_Imaging.WrpNs_FileFormats.WrpNs_Tiff.WrpNs_TiffTagT
             try
             {
                 Aspose.Imaging.FileFormats.Tiff.TiffTagTypes.TiffASCIIType instance = (Aspose.Imaging.FileFormats.Tiff.TiffTagTypes.TiffASCIIType)GenericMarshaler.ToObjInstance(self);
-                TiffDataFormat enumValue = instance.TagType;
+                var enumValue = instance.TagType;
                 return (ushort)enumValue;
             }
             catch (PyInterruptContextException)

@@ -216,7 +216,7 @@ namespace WrpNs_Aspose.WrpNs_Imaging.WrpNs_FileFormats.WrpNs_Tiff.WrpNs_TiffTagT
             try
             {
                 Aspose.Imaging.FileFormats.Tiff.TiffTagTypes.TiffByteType instance = (Aspose.Imaging.FileFormats.Tiff.TiffTagTypes.TiffByteType)GenericMarshaler.ToObjInstance(self);
-                TiffDataFormat enumValue = instance.TagType;
+                var enumValue = instance.TagType;
                 return (ushort)enumValue;
             }
             catch (PyInterruptContextException)

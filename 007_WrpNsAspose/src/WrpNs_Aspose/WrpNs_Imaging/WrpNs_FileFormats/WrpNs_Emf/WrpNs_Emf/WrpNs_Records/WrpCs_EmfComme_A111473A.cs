@@ -151,7 +151,7 @@ namespace WrpNs_Aspose.WrpNs_Imaging.WrpNs_FileFormats.WrpNs_Emf.WrpNs_Emf.WrpNs
         public static nint get_EmfSpoolRecords(nint self)
         {
           try {
-            Aspose.Imaging.FileFormats.Emf.Emf.Records.EmfRecord[] thp_RETVAL
+            var thp_RETVAL
                 = ((Aspose.Imaging.FileFormats.Emf.Emf.Records.EmfCommentEmfSpool)GenericMarshaler.ToObjInstance(self)).EmfSpoolRecords;
             // The array itself is handed over, not copied here, and a null array goes through
             // FromObjInstance rather than the not-null variant.

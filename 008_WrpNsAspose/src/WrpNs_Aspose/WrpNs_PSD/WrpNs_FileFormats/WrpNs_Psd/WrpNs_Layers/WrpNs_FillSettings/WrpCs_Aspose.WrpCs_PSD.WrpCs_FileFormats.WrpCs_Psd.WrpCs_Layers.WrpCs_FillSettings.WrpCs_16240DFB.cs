@@ -20,7 +20,7 @@ namespace WrpNs_Aspose.WrpNs_PSD.WrpNs_FileFormats.WrpNs_Psd.WrpNs_Layers.WrpNs_
         public static int get_FillType(nint arg_self) {
             try {
                 // FillType is read through the BaseFillSettings cast and returned as an int.
-                return (int)((global::Aspose.PSD.FileFormats.Psd.Layers.FillSettings.BaseFillSettings)((global::Aspose.PSD.FileFormats.Psd.Layers.FillSettings.GradientFillSettings)GenericMarshaler.ToObjInstance(arg_self)).FillType);
+                return (int)((global::Aspose.PSD.FileFormats.Psd.Layers.FillSettings.BaseFillSettings)(global::Aspose.PSD.FileFormats.Psd.Layers.FillSettings.GradientFillSettings)GenericMarshaler.ToObjInstance(arg_self)).FillType;
             } catch (PyInterruptContextException) {
                 return 0;
             } catch(System.Exception exc) {

@@ -50,7 +50,7 @@ namespace WrpNs_Aspose.WrpNs_PSD.WrpNs_FileFormats.WrpNs_Psd.WrpNs_Layers.WrpNs_
             try {
                 // FillType is read through the BaseFillSettings cast and returned as its int
                 // value.
-                return (int)((global::Aspose.PSD.FileFormats.Psd.Layers.FillSettings.BaseFillSettings)((global::Aspose.PSD.FileFormats.Psd.Layers.FillSettings.ColorFillSettings)GenericMarshaler.ToObjInstance(arg_self)).FillType);
+                return (int)((global::Aspose.PSD.FileFormats.Psd.Layers.FillSettings.BaseFillSettings)(global::Aspose.PSD.FileFormats.Psd.Layers.FillSettings.ColorFillSettings)GenericMarshaler.ToObjInstance(arg_self)).FillType;
             } catch (PyInterruptContextException) {
                 return 0;
             } catch(System.Exception exc) {

@@ -1,0 +1,10 @@
+namespace Aspose.WrpGen.Interop
+{
+    /// <summary>Status of GetItem: 0 success, 2 index out of range, 3 an exception was reported.</summary>
+    public static class PyGetItemResult
+    {
+        public const int Success = 0;
+        public const int IndexOutOfRange = 2;
+        public const int ExceptionThrown = 3;
+    }
+}
