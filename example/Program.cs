@@ -22,6 +22,7 @@ namespace Example
             Part004.Run();
             Part013.Run();
             Part014.Run();
+            Part007.Run();
             Reverse.Run();
         }
     }

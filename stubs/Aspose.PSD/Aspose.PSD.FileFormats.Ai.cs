@@ -29,7 +29,7 @@ namespace Aspose.PSD.FileFormats.Ai
         public string Title { get; set; }
     }
 
-    public partial class AiImage : global::Aspose.PSD.DataStreamSupporter
+    public partial class AiImage : global::Aspose.PSD.Image
     {
         public AiImage() { }
         public int ActivePageIndex { get; set; }

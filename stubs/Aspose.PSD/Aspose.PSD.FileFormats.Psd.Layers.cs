@@ -55,7 +55,7 @@ namespace Aspose.PSD.FileFormats.Psd.Layers
         global::Aspose.PSD.FileFormats.Psd.Layers.LayerResources.StrokeResources.IStrokeSettings Stroke { get; set; }
     }
 
-    public partial class Layer : global::Aspose.PSD.DataStreamSupporter
+    public partial class Layer : global::Aspose.PSD.Image
     {
         public Layer() { }
         public Layer(global::System.IO.Stream arg0) { }

@@ -7,13 +7,9 @@ namespace Aspose.PSD.Shapes
         public ArcShape() { }
         public ArcShape(global::Aspose.PSD.RectangleF bounds, float arg1, float arg2) { this.Bounds = bounds; }
         public ArcShape(global::Aspose.PSD.RectangleF bounds, float arg1, float arg2, bool arg3) { this.Bounds = bounds; }
-        public global::Aspose.PSD.PointF EndPoint { get; protected set; }
-        public bool IsClosed { get; set; }
-        public global::Aspose.PSD.PointF StartPoint { get; protected set; }
-        public void Reverse() { }
     }
 
-    public partial class BezierShape : global::Aspose.PSD.Shapes.PolygonShape
+    public partial class BezierShape : global::Aspose.PSD.ObjectWithBounds
     {
         public BezierShape() { }
         public BezierShape(global::Aspose.PSD.PointF[] points) { this.Points = points; }
@@ -23,37 +19,44 @@ namespace Aspose.PSD.Shapes
     public partial class CurveShape : global::Aspose.PSD.ObjectWithBounds
     {
         public CurveShape() { }
-        public CurveShape(global::Aspose.PSD.PointF[] arg0) { }
-        public CurveShape(global::Aspose.PSD.PointF[] arg0, bool arg1) { }
-        public CurveShape(global::Aspose.PSD.PointF[] arg0, float arg1) { }
-        public CurveShape(global::Aspose.PSD.PointF[] arg0, float arg1, bool arg2) { }
+        public CurveShape(global::Aspose.PSD.PointF[] points) { this.Points = points; }
+        public CurveShape(global::Aspose.PSD.PointF[] points, bool arg1) { this.Points = points; }
+        public CurveShape(global::Aspose.PSD.PointF[] points, float arg1) { this.Points = points; }
+        public CurveShape(global::Aspose.PSD.PointF[] points, float arg1, bool arg2) { this.Points = points; }
         public float Tension { get; set; }
     }
 
     public partial class EllipseShape : global::Aspose.PSD.Shape
     {
         public EllipseShape() { }
-        public EllipseShape(global::Aspose.PSD.RectangleF arg0) { }
+        public EllipseShape(global::Aspose.PSD.RectangleF bounds) { this.Bounds = bounds; }
     }
 
     public partial class PieShape : global::Aspose.PSD.Shape
     {
         public PieShape() { }
-        public PieShape(global::Aspose.PSD.RectangleF arg0, float arg1, float arg2) { }
+        public PieShape(global::Aspose.PSD.RectangleF bounds, float arg1, float arg2) { this.Bounds = bounds; }
         public float StartAngle { get; set; }
         public float SweepAngle { get; set; }
     }
 
-    public partial class PolygonShape : global::Aspose.PSD.ObjectWithBounds
+    public partial class PolygonShape
     {
         public PolygonShape() { }
         public PolygonShape(global::Aspose.PSD.PointF[] points) { this.Points = points; }
         public PolygonShape(global::Aspose.PSD.PointF[] points, bool arg1) { this.Points = points; }
+        public global::Aspose.PSD.RectangleF Bounds { get; protected set; }
+        public global::Aspose.PSD.PointF Center { get; protected set; }
         public global::Aspose.PSD.PointF EndPoint { get; protected set; }
+        public bool HasSegments { get; protected set; }
         public bool IsClosed { get; set; }
         public global::Aspose.PSD.PointF[] Points { get; set; }
+        public object Segments { get; protected set; }
         public global::Aspose.PSD.PointF StartPoint { get; protected set; }
+        public global::Aspose.PSD.RectangleF GetBounds(global::Aspose.PSD.Matrix matrix) => default;
+        public global::Aspose.PSD.RectangleF GetBounds(global::Aspose.PSD.Matrix matrix, global::Aspose.PSD.Pen pen) => default;
         public void Reverse() { }
+        public void Transform(global::Aspose.PSD.Matrix matrix) { }
     }
 
     public partial class RectangleProjectedShape : global::Aspose.PSD.ObjectWithBounds
@@ -69,7 +72,7 @@ namespace Aspose.PSD.Shapes
     public partial class RectangleShape : global::Aspose.PSD.Shape
     {
         public RectangleShape() { }
-        public RectangleShape(global::Aspose.PSD.RectangleF arg0) { }
+        public RectangleShape(global::Aspose.PSD.RectangleF bounds) { this.Bounds = bounds; }
     }
 
     public partial class TextShape : global::Aspose.PSD.ObjectWithBounds

@@ -2,7 +2,7 @@
 
 namespace Aspose.PSD.Sources
 {
-    public partial class FileCreateSource : global::Aspose.PSD.Sources.FileSource
+    public partial class FileCreateSource : global::Aspose.PSD.Source
     {
         public FileCreateSource(string filePath) { this.FilePath = filePath; }
         public FileCreateSource(string arg0, bool arg1) { }
@@ -10,14 +10,14 @@ namespace Aspose.PSD.Sources
         public string FilePath { get; protected set; }
     }
 
-    public partial class FileOpenSource : global::Aspose.PSD.Sources.FileSource
+    public partial class FileOpenSource : global::Aspose.PSD.Source
     {
         public FileOpenSource(string filePath) { this.FilePath = filePath; }
         protected FileOpenSource() { }
         public string FilePath { get; protected set; }
     }
 
-    public partial class FileSource : global::Aspose.PSD.Source
+    public partial class FileSource
     {
         public bool IsTemporal { get; protected set; }
     }

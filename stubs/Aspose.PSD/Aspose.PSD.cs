@@ -465,11 +465,19 @@ namespace Aspose.PSD
     {
     }
 
-    public partial class DataStreamSupporter : global::Aspose.PSD.Image
+    public partial class DataStreamSupporter : global::Aspose.PSD.RasterImage
     {
         public object DataStreamContainer { get; protected set; }
         public bool IsCached { get; protected set; }
         public void CacheData() { }
+        public void Save() { }
+        public void Save(global::System.IO.Stream arg0) { }
+        public void Save(global::System.IO.Stream arg0, global::Aspose.PSD.ImageOptionsBase arg1) { }
+        public void Save(global::System.IO.Stream arg0, global::Aspose.PSD.ImageOptionsBase arg1, global::Aspose.PSD.Rectangle arg2) { }
+        public void Save(string filePath) { }
+        public void Save(string filePath, bool loadDataAndClose) { }
+        public void Save(string arg0, global::Aspose.PSD.ImageOptionsBase arg1) { }
+        public void Save(string arg0, global::Aspose.PSD.ImageOptionsBase arg1, global::Aspose.PSD.Rectangle arg2) { }
     }
 
     public partial class DisposableObject
@@ -489,13 +497,11 @@ namespace Aspose.PSD
     public partial class Figure : global::Aspose.PSD.ObjectWithBounds
     {
         public Figure() { }
-        public bool IsClosed { get; set; }
         public object Shapes { get; protected set; }
         public void AddShape(global::Aspose.PSD.Shape shape) { }
         public void AddShapes(global::Aspose.PSD.Shape[] collection) { }
         public void RemoveShape(global::Aspose.PSD.Shape shape) { }
         public void RemoveShapes(global::Aspose.PSD.Shape[] collection) { }
-        public void Reverse() { }
     }
 
     public enum FileFormat : long
@@ -733,7 +739,6 @@ namespace Aspose.PSD
         public void RemoveFigure(global::Aspose.PSD.Figure arg0) { }
         public void RemoveFigures(global::Aspose.PSD.Figure[] arg0) { }
         public void Reset() { }
-        public void Reverse() { }
         public object ToGdiGraphicsPath() => default;
         public void Warp(global::Aspose.PSD.PointF[] arg0, global::Aspose.PSD.RectangleF arg1) { }
         public void Warp(global::Aspose.PSD.PointF[] arg0, global::Aspose.PSD.RectangleF arg1, global::Aspose.PSD.Matrix arg2) { }
@@ -916,7 +921,7 @@ namespace Aspose.PSD
         void LoadRawData(global::Aspose.PSD.Rectangle parg_0, global::Aspose.PSD.RawDataSettings parg_1, global::Aspose.PSD.IPartialRawDataLoader parg_2);
     }
 
-    public partial class Image : global::Aspose.PSD.RasterImage
+    public partial class Image : global::Aspose.PSD.DataStreamSupporter
     {
         public bool AutoAdjustPalette { get; set; }
         public global::Aspose.PSD.Color BackgroundColor { get; set; }
@@ -960,14 +965,6 @@ namespace Aspose.PSD
         public void ResizeWidthProportionally(int arg0, global::Aspose.PSD.ImageResizeSettings arg1) { }
         public void ResizeWidthProportionally(int arg0, global::Aspose.PSD.ResizeType arg1) { }
         public void RotateFlip(global::Aspose.PSD.RotateFlipType arg0) { }
-        public void Save() { }
-        public void Save(global::System.IO.Stream arg0) { }
-        public void Save(global::System.IO.Stream arg0, global::Aspose.PSD.ImageOptionsBase arg1) { }
-        public void Save(global::System.IO.Stream arg0, global::Aspose.PSD.ImageOptionsBase arg1, global::Aspose.PSD.Rectangle arg2) { }
-        public void Save(string filePath) { }
-        public void Save(string filePath, bool loadDataAndClose) { }
-        public void Save(string arg0, global::Aspose.PSD.ImageOptionsBase arg1) { }
-        public void Save(string arg0, global::Aspose.PSD.ImageOptionsBase arg1, global::Aspose.PSD.Rectangle arg2) { }
         public void SetPalette(global::Aspose.PSD.IColorPalette arg0, bool arg1) { }
         public object ToGdiImage() => default;
     }
@@ -1189,10 +1186,6 @@ namespace Aspose.PSD
 
     public partial class ObjectWithBounds : global::Aspose.PSD.Shape
     {
-        public global::Aspose.PSD.RectangleF Bounds { get; protected set; }
-        public global::Aspose.PSD.RectangleF GetBounds(global::Aspose.PSD.Matrix matrix) => default;
-        public global::Aspose.PSD.RectangleF GetBounds(global::Aspose.PSD.Matrix matrix, global::Aspose.PSD.Pen pen) => default;
-        public void Transform(global::Aspose.PSD.Matrix matrix) { }
     }
 
     public partial class OpenTypeFontsCache
@@ -1343,7 +1336,7 @@ namespace Aspose.PSD
         public static global::Aspose.PSD.PointF Subtract(global::Aspose.PSD.PointF arg0, global::Aspose.PSD.SizeF arg1) => default;
     }
 
-    public partial class RasterCachedImage : global::Aspose.PSD.DataStreamSupporter
+    public partial class RasterCachedImage : global::Aspose.PSD.Image
     {
     }
 
@@ -1579,11 +1572,8 @@ namespace Aspose.PSD
     {
     }
 
-    public partial class Shape
+    public partial class Shape : global::Aspose.PSD.Shapes.PolygonShape
     {
-        public global::Aspose.PSD.PointF Center { get; protected set; }
-        public bool HasSegments { get; protected set; }
-        public object Segments { get; protected set; }
     }
 
     public partial class ShapeSegment
@@ -1629,7 +1619,7 @@ namespace Aspose.PSD
     {
     }
 
-    public partial class Source
+    public partial class Source : global::Aspose.PSD.Sources.FileSource
     {
         public string GetStreamContainer() => default;
     }

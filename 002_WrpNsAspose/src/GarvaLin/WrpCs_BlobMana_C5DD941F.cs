@@ -2,7 +2,7 @@ using System;
 using System.Runtime.InteropServices;
 using Aspose.WrpGen.Interop;
 
-    namespace GarvaLin 
+    namespace WrpNs_Aspose 
     {
         namespace WrpNs_Slides 
         {

@@ -1,7 +1,7 @@
 using System;
 using Aspose.WrpGen.Interop;
 
-    namespace GarvaLin 
+    namespace WrpNs_Aspose 
     {
         namespace WrpNs_Slides 
         {

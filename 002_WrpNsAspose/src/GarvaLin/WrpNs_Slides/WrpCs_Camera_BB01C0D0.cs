@@ -3,7 +3,7 @@ using System;
 
 #nullable enable
 
-namespace GarvaLin.WrpNs_Slides
+namespace WrpNs_Aspose.WrpNs_Slides
 {
     /// <summary>
     /// Represents a 3D shape camera

@@ -1,4 +1,4 @@
-namespace GarvaLin.WrpNs_Slides
+namespace WrpNs_Aspose.WrpNs_Slides
 {
     /// <summary>
     /// Static entry points that the scripting host calls for Aspose.Slides.Picture. Each one turns

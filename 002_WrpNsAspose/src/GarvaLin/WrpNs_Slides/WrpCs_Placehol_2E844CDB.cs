@@ -1,4 +1,4 @@
-namespace GarvaLin.WrpNs_Slides
+namespace WrpNs_Aspose.WrpNs_Slides
 {
     /// <summary>
     /// Boundary helpers for the PlaceholderType enum. Values cross the boundary as sbyte, so every

@@ -1,4 +1,4 @@
-namespace GarvaLin.WrpNs_Slides
+namespace WrpNs_Aspose.WrpNs_Slides
 {
     /// <summary>
     /// Boundary helpers for Aspose.Slides.Placeholder: the property getters, plus casting and type

@@ -1,4 +1,4 @@
-namespace GarvaLin.WrpNs_Slides
+namespace WrpNs_Aspose.WrpNs_Slides
 {
     /// <summary>
     /// Boundary helpers for the PlaceholderSize enum, passed across the boundary as sbyte.

@@ -39,7 +39,7 @@ namespace WrpNs_Aspose.WrpNs_Slides
 
 				// Any return value other than 1 counts as failure, including 0 and negative codes.
 				// ra is not read on that path.
-				if (PyTpApi_IGroupSh_2C5E6FE0.PyField_000_AddPlaceholder.Value(PyObjId, in ta, &ra, ft) != 1)
+				if (PyTpApi_IGroupSh_2C5E6FE0.PyField_000_AddPlaceholder.Value(PyObjId, ta, &ra, ft) != 1)
 				{
 					throw PyExceptionFactory.CallbackInvalidOperation();
 				}
@@ -191,7 +191,7 @@ namespace WrpNs_Aspose.WrpNs_Slides
 				ta = GenericMarshaler.FromTwinOrgnInstance(parg_0);
 				lt = false;
 
-				if (PyTpApi_IGroupSh_2C5E6FE0.PyField_000_WriteAsSvg.Value(PyObjId, in ta, ft) != 1)
+				if (PyTpApi_IGroupSh_2C5E6FE0.PyField_000_WriteAsSvg.Value(PyObjId, ta, ft) != 1)
 				{
 					throw PyExceptionFactory.CallbackInvalidOperation();
 				}
@@ -232,7 +232,7 @@ namespace WrpNs_Aspose.WrpNs_Slides
 				// conversions have succeeded.
 				lt = false;
 
-				if (PyTpApi_IGroupSh_2C5E6FE0.PyField_001_WriteAsSvg.Value(PyObjId, in ta, in tb, ft) != 1)
+				if (PyTpApi_IGroupSh_2C5E6FE0.PyField_001_WriteAsSvg.Value(PyObjId, ta, tb, ft) != 1)
 				{
 					throw PyExceptionFactory.CallbackInvalidOperation();
 				}
@@ -469,7 +469,7 @@ namespace WrpNs_Aspose.WrpNs_Slides
 					ta = DowncastMarshaler.FromInstance(value, PyExceptionOrigin.PyCallback);
 					lt = false;
 
-					if (PyTpApi_IGroupSh_2C5E6FE0.PyField_000_Set_RawFrame.Value(PyObjId, in ta, &ft) != 1)
+					if (PyTpApi_IGroupSh_2C5E6FE0.PyField_000_Set_RawFrame.Value(PyObjId, ta, &ft) != 1)
 					{
 						throw PyExceptionFactory.CallbackInvalidOperation();
 					}
@@ -519,7 +519,7 @@ namespace WrpNs_Aspose.WrpNs_Slides
 					ta = DowncastMarshaler.FromInstance(value, PyExceptionOrigin.PyCallback);
 					lt = false;
 
-					if (PyTpApi_IGroupSh_2C5E6FE0.PyField_000_Set_Frame.Value(PyObjId, in ta, &ft) != 1)
+					if (PyTpApi_IGroupSh_2C5E6FE0.PyField_000_Set_Frame.Value(PyObjId, ta, &ft) != 1)
 					{
 						throw PyExceptionFactory.CallbackInvalidOperation();
 					}
@@ -1382,7 +1382,7 @@ namespace WrpNs_Aspose.WrpNs_Slides
 					ta = DowncastMarshaler.FromInstance(value, PyExceptionOrigin.PyCallback);
 					lt = false;
 
-					if (PyTpApi_IGroupSh_2C5E6FE0.PyField_000_Set_HyperlinkClick.Value(PyObjId, in ta, &ft) != 1)
+					if (PyTpApi_IGroupSh_2C5E6FE0.PyField_000_Set_HyperlinkClick.Value(PyObjId, ta, &ft) != 1)
 					{
 						throw PyExceptionFactory.CallbackInvalidOperation();
 					}
@@ -1432,7 +1432,7 @@ namespace WrpNs_Aspose.WrpNs_Slides
 					ta = DowncastMarshaler.FromInstance(value, PyExceptionOrigin.PyCallback);
 					lt = false;
 
-					if (PyTpApi_IGroupSh_2C5E6FE0.PyField_000_Set_HyperlinkMouseOver.Value(PyObjId, in ta, &ft) != 1)
+					if (PyTpApi_IGroupSh_2C5E6FE0.PyField_000_Set_HyperlinkMouseOver.Value(PyObjId, ta, &ft) != 1)
 					{
 						throw PyExceptionFactory.CallbackInvalidOperation();
 					}

@@ -31,7 +31,7 @@ public static class WrpCs_IHyperli_A1541D8C
         {
             // Collection results go through ProtoObjectMarshaler instead of GenericMarshaler, so
             // the host gets them in collection form.
-            Aspose.Slides.IHyperlinkClickCollection result = ((Aspose.Slides.IHyperlinkQueries) GenericMarshaler.ToObjInstance(arg_self)).GetHyperlinkClicks();
+            Aspose.Slides.IHyperlinkClickCollection result = (global::Aspose.Slides.IHyperlinkClickCollection)(((Aspose.Slides.IHyperlinkQueries) GenericMarshaler.ToObjInstance(arg_self)).GetHyperlinkClicks());
             // If the query throws, argRes is never written and the error is reported instead.
             ProtoObjectMarshaler.FromProtoImplInstance(result, argRes);
         }
@@ -55,7 +55,7 @@ public static class WrpCs_IHyperli_A1541D8C
         {
             // This is the same marshaling path as GetHyperlinkClicks, used here for the mouse-over
             // collection.
-            Aspose.Slides.IHyperlinkMouseOverCollection result = ((Aspose.Slides.IHyperlinkQueries) GenericMarshaler.ToObjInstance(arg_self)).GetHyperlinkMouseOvers();
+            Aspose.Slides.IHyperlinkMouseOverCollection result = (global::Aspose.Slides.IHyperlinkMouseOverCollection)(((Aspose.Slides.IHyperlinkQueries) GenericMarshaler.ToObjInstance(arg_self)).GetHyperlinkMouseOvers());
             ProtoObjectMarshaler.FromProtoImplInstance(result, argRes);
         }
         catch (Aspose.WrpGen.Interop.PyInterruptContextException)
@@ -77,7 +77,7 @@ public static class WrpCs_IHyperli_A1541D8C
         try
         {
             // This returns the hyperlinks of any kind, unlike the two query methods above.
-            Aspose.Slides.IHyperlinkCollection result = ((Aspose.Slides.IHyperlinkQueries) GenericMarshaler.ToObjInstance(arg_self)).GetAnyHyperlinks();
+            Aspose.Slides.IHyperlinkCollection result = (global::Aspose.Slides.IHyperlinkCollection)(((Aspose.Slides.IHyperlinkQueries) GenericMarshaler.ToObjInstance(arg_self)).GetAnyHyperlinks());
             ProtoObjectMarshaler.FromProtoImplInstance(result, argRes);
         }
         catch (Aspose.WrpGen.Interop.PyInterruptContextException)

@@ -61,7 +61,7 @@ namespace WrpNs_Aspose.WrpNs_Slides
             try {
                 // Array conversion runs before the target is touched, so a bad array leaves
                 // NormalVector unchanged.
-                Double[] val = SiApiArray_A4A4219C.ToProtoArray(iarg_0, PyExceptionOrigin.PyInterrupt);
+                Single[] val = SiApiArray_A4A4219C.ToProtoArray(iarg_0, PyExceptionOrigin.PyInterrupt);
                 ((Aspose.Slides.Backdrop3DScene)GenericMarshaler.ToObjInstance(self)).NormalVector = val;
             } catch (PyInterruptContextException) {
             } catch (Exception e) {
@@ -84,7 +84,7 @@ namespace WrpNs_Aspose.WrpNs_Slides
         {
             try {
                 // Same order as the NormalVector setter: convert first, assign second.
-                Double[] val = SiApiArray_A4A4219C.ToProtoArray(iarg_0, PyExceptionOrigin.PyInterrupt);
+                Single[] val = SiApiArray_A4A4219C.ToProtoArray(iarg_0, PyExceptionOrigin.PyInterrupt);
                 ((Aspose.Slides.Backdrop3DScene)GenericMarshaler.ToObjInstance(self)).AnchorPoint = val;
             } catch (PyInterruptContextException) {
             } catch (Exception e) {
@@ -107,7 +107,7 @@ namespace WrpNs_Aspose.WrpNs_Slides
         {
             try {
                 // Same order as the NormalVector setter: convert first, assign second.
-                Double[] val = SiApiArray_A4A4219C.ToProtoArray(iarg_0, PyExceptionOrigin.PyInterrupt);
+                Single[] val = SiApiArray_A4A4219C.ToProtoArray(iarg_0, PyExceptionOrigin.PyInterrupt);
                 ((Aspose.Slides.Backdrop3DScene)GenericMarshaler.ToObjInstance(self)).UpVector = val;
             } catch (PyInterruptContextException) {
             } catch (Exception e) {

@@ -96,7 +96,7 @@ namespace WrpNs_Aspose.WrpNs_Slides
 			try
 			{
 				Aspose.Slides.BaseSlide _self_1_ = (Aspose.Slides.BaseSlide)GenericMarshaler.ToObjInstance(self);
-				Aspose.Slides.IThemeEffectiveData _result_0_ = default;
+				Aspose.Slides.Theme.IThemeEffectiveData _result_0_ = default;
 				_result_0_ = _self_1_.CreateThemeEffective();
 				// Interface results pass through DowncastMarshaler so the host receives a handle
 				// for the object's runtime type, not only for the declared interface.

@@ -15,7 +15,7 @@ namespace WrpNs_Aspose.WrpNs_Slides
       {
       try
         {
-        return Aspose.WrpGen.Interop.GenericMarshaler.FromString((string)Aspose.Slides.BuildVersionInfo.AssemblyVersion, Interop.PyExceptionOrigin.PyInterrupt);
+        return Aspose.WrpGen.Interop.GenericMarshaler.FromString((string)Aspose.Slides.BuildVersionInfo.AssemblyVersion, Aspose.WrpGen.Interop.PyExceptionOrigin.PyInterrupt);
         }
 
       catch (Aspose.WrpGen.Interop.PyInterruptContextException)
@@ -37,7 +37,7 @@ namespace WrpNs_Aspose.WrpNs_Slides
       {
       try
         {
-        return Aspose.WrpGen.Interop.GenericMarshaler.FromString((string)Aspose.Slides.BuildVersionInfo.FileVersion, Interop.PyExceptionOrigin.PyInterrupt);
+        return Aspose.WrpGen.Interop.GenericMarshaler.FromString((string)Aspose.Slides.BuildVersionInfo.FileVersion, Aspose.WrpGen.Interop.PyExceptionOrigin.PyInterrupt);
         }
 
       catch (Aspose.WrpGen.Interop.PyInterruptContextException)
@@ -59,7 +59,7 @@ namespace WrpNs_Aspose.WrpNs_Slides
       {
       try
         {
-        return Aspose.WrpGen.Interop.GenericMarshaler.FromString((string)Aspose.Slides.BuildVersionInfo.Product, Interop.PyExceptionOrigin.PyInterrupt);
+        return Aspose.WrpGen.Interop.GenericMarshaler.FromString((string)Aspose.Slides.BuildVersionInfo.Product, Aspose.WrpGen.Interop.PyExceptionOrigin.PyInterrupt);
         }
 
       catch (Aspose.WrpGen.Interop.PyInterruptContextException)
@@ -148,18 +148,18 @@ namespace WrpNs_Aspose.WrpNs_Slides
       {
       try
         {
-        *argOut_0 = Interop.GenericMarshaler.FromObjInstance(typeof(Aspose.Slides.BuildVersionInfo)).ToPointer();
+        *argOut_0 = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(typeof(Aspose.Slides.BuildVersionInfo)).ToPointer();
         return 1;
         }
 
-      catch (Interop.PyInterruptContextException)
+      catch (Aspose.WrpGen.Interop.PyInterruptContextException)
         {
         return 0;
         }
 
       catch (Exception e)
         {
-        Interop.ExchangeHost.ReportException(e);
+        Aspose.WrpGen.Interop.ExchangeHost.ReportException(e);
         return 0;
         }
       }

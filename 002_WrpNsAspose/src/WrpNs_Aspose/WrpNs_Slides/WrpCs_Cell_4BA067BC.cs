@@ -462,7 +462,7 @@ namespace WrpNs_Aspose.WrpNs_Slides
             try
             {
                 Aspose.Slides.Cell self_cs = (Aspose.Slides.Cell)GenericMarshaler.ToObjInstance(self);
-                Aspose.Slides.IFormat ret_cs = self_cs.CellFormat;
+                Aspose.Slides.Charts.IFormat ret_cs = self_cs.CellFormat;
                 return DowncastMarshaler.FromInstance(ret_cs, PyExceptionOrigin.PyInterrupt);
             }
             

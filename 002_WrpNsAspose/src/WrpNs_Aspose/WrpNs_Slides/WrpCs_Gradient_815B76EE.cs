@@ -36,7 +36,7 @@ namespace WrpNs_Aspose.WrpNs_Slides {
         /// </summary>
         public static unsafe void get_Color(IntPtr arg_self, Aspose.WrpGen.Interop.ShlColorObject* argRes) {
             try {
-                FromColor(((global::Aspose.Slides.GradientStopEffectiveData)ToObjInstance(arg_self)).Color, argRes);
+                Aspose.WrpGen.Interop.DrawingMarshaler.FromColor(((global::Aspose.Slides.GradientStopEffectiveData)ToObjInstance(arg_self)).Color, argRes);
             } catch (Aspose.WrpGen.Interop.PyInterruptContextException) {
                 return;
             } catch (System.Exception e) {

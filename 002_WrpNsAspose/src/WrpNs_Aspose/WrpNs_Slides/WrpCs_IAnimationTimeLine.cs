@@ -15,7 +15,7 @@ namespace WrpNs_Aspose.WrpNs_Slides
     {
       try
       {
-        Aspose.Slides.IInteractiveSequenceCollection collection = ((Aspose.Slides.IAnimationTimeLine)GenericMarshaler.ToObjInstance(arg_self)).InteractiveSequences;
+        Aspose.Slides.IInteractiveSequenceCollection collection = (global::Aspose.Slides.IInteractiveSequenceCollection)(((Aspose.Slides.IAnimationTimeLine)GenericMarshaler.ToObjInstance(arg_self)).InteractiveSequences);
         GenericMarshaler.FromImplInstance(collection, argRes);
       }
       catch (PyInterruptContextException)
@@ -31,7 +31,7 @@ namespace WrpNs_Aspose.WrpNs_Slides
     {
       try
       {
-        Aspose.Slides.ISequence sequence = ((Aspose.Slides.IAnimationTimeLine)GenericMarshaler.ToObjInstance(arg_self)).MainSequence;
+        Aspose.Slides.Animation.ISequence sequence = ((Aspose.Slides.IAnimationTimeLine)GenericMarshaler.ToObjInstance(arg_self)).MainSequence;
         GenericMarshaler.FromImplInstance(sequence, argRes);
       }
       catch (PyInterruptContextException)
@@ -49,7 +49,7 @@ namespace WrpNs_Aspose.WrpNs_Slides
     {
       try
       {
-        Aspose.Slides.ITextAnimationCollection collection = ((Aspose.Slides.IAnimationTimeLine)GenericMarshaler.ToObjInstance(arg_self)).TextAnimationCollection;
+        Aspose.Slides.Animation.ITextAnimationCollection collection = ((Aspose.Slides.IAnimationTimeLine)GenericMarshaler.ToObjInstance(arg_self)).TextAnimationCollection;
         GenericMarshaler.FromImplInstance(collection, argRes);
       }
       catch (PyInterruptContextException)

@@ -118,7 +118,7 @@ namespace WrpNs_Aspose.WrpNs_Slides
       {
         // The double cast picks the IGenericCollection view explicitly so the AsICollection member
         // is found on that generic interface.
-        ICollection<Aspose.Slides.IAudio> obj = ((Aspose.Slides.IGenericCollection<Aspose.Slides.IAudio>)(Aspose.Slides.IAudioCollection)GenericMarshaler.ToObjInstance(arg_self)).AsICollection;
+        ICollection<Aspose.Slides.IAudio> obj = (System.Collections.Generic.ICollection<Aspose.Slides.IAudio>)(((Aspose.Slides.IGenericCollection<Aspose.Slides.IAudio>)(Aspose.Slides.IAudioCollection)GenericMarshaler.ToObjInstance(arg_self)).AsICollection);
         ProtoObjectMarshaler.FromProtoImplInstance(obj, argRes);
       }
       catch (PyInterruptContextException)
@@ -136,7 +136,7 @@ namespace WrpNs_Aspose.WrpNs_Slides
     {
       try
       {
-        IEnumerable<Aspose.Slides.IAudio> obj = ((Aspose.Slides.IGenericCollection<Aspose.Slides.IAudio>)(Aspose.Slides.IAudioCollection)GenericMarshaler.ToObjInstance(arg_self)).AsIEnumerable;
+        IEnumerable<Aspose.Slides.IAudio> obj = (System.Collections.Generic.IEnumerable<Aspose.Slides.IAudio>)(((Aspose.Slides.IGenericCollection<Aspose.Slides.IAudio>)(Aspose.Slides.IAudioCollection)GenericMarshaler.ToObjInstance(arg_self)).AsIEnumerable);
         ProtoObjectMarshaler.FromProtoImplInstance(obj, argRes);
       }
       catch (PyInterruptContextException)

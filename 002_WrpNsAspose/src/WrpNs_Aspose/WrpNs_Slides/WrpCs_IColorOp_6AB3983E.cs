@@ -183,7 +183,7 @@ namespace WrpNs_Aspose.WrpNs_Slides
             try
             {
                 Aspose.Slides.IColorOperationCollection cself = (Aspose.Slides.IColorOperationCollection)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(self);
-                Aspose.Slides.IGenericCollection<Aspose.Slides.IColorOperation> rw_s = cself;
+                Aspose.Slides.IGenericCollection<Aspose.Slides.IColorOperation> rw_s = (global::Aspose.Slides.IGenericCollection<Aspose.Slides.IColorOperation>)(cself);
                 System.Collections.ICollection rw_r = rw_s.AsICollection;
                 return Aspose.WrpGen.Interop.GenericMarshaler.FromTwinOrgnInstance(rw_r);
             }
@@ -203,7 +203,7 @@ namespace WrpNs_Aspose.WrpNs_Slides
             try
             {
                 Aspose.Slides.IColorOperationCollection cself = (Aspose.Slides.IColorOperationCollection)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(self);
-                Aspose.Slides.IGenericCollection<Aspose.Slides.IColorOperation> rw_s = cself;
+                Aspose.Slides.IGenericCollection<Aspose.Slides.IColorOperation> rw_s = (global::Aspose.Slides.IGenericCollection<Aspose.Slides.IColorOperation>)(cself);
                 System.Collections.IEnumerable rw_r = rw_s.AsIEnumerable;
                 return Aspose.WrpGen.Interop.GenericMarshaler.FromTwinOrgnInstance(rw_r);
             }

@@ -341,7 +341,7 @@ namespace WrpNs_Aspose.WrpNs_Slides {
 		public static unsafe Int32 btp_CastTo(VariantArg* iarg_0, IntPtr* oarg_1)
 		{
 			try {
-			var src = iarg_0.ToDualGensInstance();
+			var src = iarg_0->ToDualGensInstance();
 			if (src is null) { *oarg_1 = src.FromObjInstance(); return 1; }
 			if (src is IHyperlink cast) { *oarg_1 = cast.FromObjInstance(); return 1; }
 			return 0;
@@ -360,7 +360,7 @@ namespace WrpNs_Aspose.WrpNs_Slides {
 		public static unsafe Int32 btp_CastAs(VariantArg* iarg_0, IntPtr* oarg_1)
 		{
 			try {
-			if (iarg_0.ToDualGensNotNullInstance() is IHyperlink cast) { *oarg_1 = cast.FromObjInstance(); return 1; }
+			if (iarg_0->ToDualGensNotNullInstance() is IHyperlink cast) { *oarg_1 = cast.FromObjInstance(); return 1; }
 			return 0;
 			} catch (Aspose.WrpGen.Interop.PyInterruptContextException) {
 			} catch (Exception xcp_) {
@@ -377,7 +377,7 @@ namespace WrpNs_Aspose.WrpNs_Slides {
 		/// </summary>
 		public static unsafe Int32 btp_IsAssignable(VariantArg* iarg_0)
 		{
-			return iarg_0.ToDualGensNotNullInstance() is IHyperlink ? 1 : 0;
+			return iarg_0->ToDualGensNotNullInstance() is IHyperlink ? 1 : 0;
 		}
 
 

@@ -133,7 +133,7 @@ namespace WrpNs_Aspose.WrpNs_Slides
                 GenericMarshaler.ToObjInstance(arg_self);
                 // The cast to IGenericCollection is needed because AsICollection is reached
                 // through that interface, not through IImageCollection directly.
-                System.Collections.Generic.ICollection<Aspose.Slides.IPPImage> __result = ((Aspose.Slides.IGenericCollection<Aspose.Slides.IPPImage>)__self).AsICollection;
+                System.Collections.Generic.ICollection<Aspose.Slides.IPPImage> __result = (System.Collections.Generic.ICollection<Aspose.Slides.IPPImage>)(((Aspose.Slides.IGenericCollection<Aspose.Slides.IPPImage>)__self).AsICollection);
                 ProtoObjectMarshaler.FromProtoImplInstance(__result, argRes);
             }
             catch (PyInterruptContextException)
@@ -150,7 +150,7 @@ namespace WrpNs_Aspose.WrpNs_Slides
             {
                 Aspose.Slides.IImageCollection __self = (Aspose.Slides.IImageCollection)
                 GenericMarshaler.ToObjInstance(arg_self);
-                System.Collections.Generic.IEnumerable<Aspose.Slides.IPPImage> __result = ((Aspose.Slides.IGenericCollection<Aspose.Slides.IPPImage>)__self).AsIEnumerable;
+                System.Collections.Generic.IEnumerable<Aspose.Slides.IPPImage> __result = (System.Collections.Generic.IEnumerable<Aspose.Slides.IPPImage>)(((Aspose.Slides.IGenericCollection<Aspose.Slides.IPPImage>)__self).AsIEnumerable);
                 ProtoObjectMarshaler.FromProtoImplInstance(__result, argRes);
             }
             catch (PyInterruptContextException)

@@ -106,7 +106,7 @@ namespace WrpNs_Aspose.WrpNs_Slides
         {
             try
             {
-                return (sbyte)(((Aspose.Slides.IShapeFrame)GenericMarshaler.ToObjInstance(arg_self)).FlipH ? 1 : 0);
+                return (sbyte)(((Aspose.Slides.IShapeFrame)GenericMarshaler.ToObjInstance(arg_self)).FlipH);
             }
             catch (PyInterruptContextException) { return 0; }
             catch (Exception e) { ExchangeHost.ReportException(e); return 0; }
@@ -116,7 +116,7 @@ namespace WrpNs_Aspose.WrpNs_Slides
         {
             try
             {
-                return (sbyte)(((Aspose.Slides.IShapeFrame)GenericMarshaler.ToObjInstance(arg_self)).FlipV ? 1 : 0);
+                return (sbyte)(((Aspose.Slides.IShapeFrame)GenericMarshaler.ToObjInstance(arg_self)).FlipV);
             }
             catch (PyInterruptContextException) { return 0; }
             catch (Exception e) { ExchangeHost.ReportException(e); return 0; }

@@ -106,7 +106,7 @@ namespace WrpNs_Aspose.WrpNs_Slides
         {
             try
             {
-                A::Slides.IShape ret___ = ((A::Slides.IShape)GenericMarshaler.ToObjInstance(arg_self)).AddPlaceholder((A::Slides.IPlaceholder)GenericMarshaler.ToVarInstance(arg_0));
+                A::Slides.IShape ret___ = (global::Aspose.Slides.IShape)(((A::Slides.IShape)GenericMarshaler.ToObjInstance(arg_self)).AddPlaceholder((A::Slides.IPlaceholder)GenericMarshaler.ToVarInstance(arg_0)));
                 GenericMarshaler.FromImplInstance(ret___, argRes);
             }
             catch (A::WrpGen.Interop.PyInterruptContextException)
@@ -743,7 +743,7 @@ namespace WrpNs_Aspose.WrpNs_Slides
         {
             try
             {
-                A::Slides.IShapeLock ret___ = ((A::Slides.IShape)GenericMarshaler.ToObjInstance(arg_self)).ShapeLock;
+                A::Slides.IShapeLock ret___ = (global::Aspose.Slides.IShapeLock)(((A::Slides.IShape)GenericMarshaler.ToObjInstance(arg_self)).ShapeLock);
                 GenericMarshaler.FromImplInstance(ret___, argRes);
             }
             catch (A::WrpGen.Interop.PyInterruptContextException)

@@ -222,7 +222,7 @@ namespace WrpNs_Aspose.WrpNs_Slides
 			nint arg_self)
 		{
 			AsposeOrig_Slides.ITextFrame selfInst = null;
-			AsposeOrig_Slides.ITextFrame _tempRetVal_;
+			string[] _tempRetVal_;
 			try
 			{
 				selfInst = (AsposeOrig_Slides.ITextFrame)GenericMarshaler.ToObjInstance(arg_self);
@@ -464,7 +464,7 @@ namespace WrpNs_Aspose.WrpNs_Slides
 			try
 			{
 				selfInst = (AsposeOrig_Slides.ITextFrame)GenericMarshaler.ToObjInstance(arg_self);
-				_tempRetVal_ = selfInst.ParentShape;
+				_tempRetVal_ = (global::Aspose.Slides.IAutoShape)(selfInst.ParentShape);
 				GenericMarshaler.FromImplInstance(_tempRetVal_, argRes);
 				return;
 			}

@@ -416,7 +416,7 @@ namespace WrpNs_Aspose.WrpNs_Slides
             try
             {
                 Aspose.Slides.IVideoFrame impl_self = (Aspose.Slides.IVideoFrame)@GenericMarshaler.ToObjInstance(arg_self);
-                Aspose.Slides.IVideoOnlineCaptionTrackCollection @return = impl_self.@CaptionTracks;
+                Aspose.Slides.IVideoOnlineCaptionTrackCollection @return = (global::Aspose.Slides.IVideoOnlineCaptionTrackCollection)(impl_self.@CaptionTracks);
                 @GenericMarshaler.FromImplInstance(@return, argRes);
             }
             catch(PyInterruptContextException)

@@ -20,7 +20,7 @@ namespace WrpNs_Aspose.WrpNs_Slides
             try
             {
                 Aspose.Slides.IVideo impl_self = (Aspose.Slides.IVideo)@GenericMarshaler.ToObjInstance(arg_self);
-                System.Collections.Generic.IEnumerable<System.Byte> @return = impl_self.@GetStream();
+                System.Collections.Generic.IEnumerable<System.Byte> @return = (System.Collections.Generic.IEnumerable<byte>)(impl_self.@GetStream());
                 @ProtoObjectMarshaler.FromProtoImplInstance(@return, argRes);
             }
             catch(PyInterruptContextException)

@@ -104,7 +104,7 @@ namespace WrpNs_Aspose.WrpNs_Slides
             try
             {
                 Aspose.Slides.IViewProperties impl_self = (Aspose.Slides.IViewProperties)@GenericMarshaler.ToObjInstance(arg_self);
-                Aspose.Slides.ISlideViewProperties @return = impl_self.@SlideViewProperties;
+                Aspose.Slides.ISlideViewProperties @return = (global::Aspose.Slides.ISlideViewProperties)(impl_self.@SlideViewProperties);
                 @GenericMarshaler.FromImplInstance(@return, argRes);
             }
             catch(PyInterruptContextException)
@@ -121,7 +121,7 @@ namespace WrpNs_Aspose.WrpNs_Slides
             try
             {
                 Aspose.Slides.IViewProperties impl_self = (Aspose.Slides.IViewProperties)@GenericMarshaler.ToObjInstance(arg_self);
-                Aspose.Slides.INotesViewProperties @return = impl_self.@NotesViewProperties;
+                Aspose.Slides.INotesViewProperties @return = (global::Aspose.Slides.INotesViewProperties)(impl_self.@NotesViewProperties);
                 @GenericMarshaler.FromImplInstance(@return, argRes);
             }
             catch(PyInterruptContextException)

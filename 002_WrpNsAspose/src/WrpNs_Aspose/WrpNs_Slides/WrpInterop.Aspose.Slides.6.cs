@@ -14,7 +14,7 @@ namespace WrpNs_Aspose.WrpNs_Slides {
             try {
                  global::System.String Url = global::Aspose.WrpGen.Interop.GenericMarshaler.ToString(iarg_0);
                 global::Aspose.Slides.Hyperlink Self_obj = new global::Aspose.Slides.Hyperlink(Url);
-                Self_obj_ptr = global::Aspose.WrpGen.Interop.GenericMarshaler.FromNotNullInstance(Self_obj);
+                Self_obj_ptr = (void*)(global::Aspose.WrpGen.Interop.GenericMarshaler.FromNotNullInstance(Self_obj));
             } catch(global::Aspose.WrpGen.Interop.PyInterruptContextException) {
                 return 0;
             } catch (global::System.Exception Exception_) {
@@ -37,7 +37,7 @@ namespace WrpNs_Aspose.WrpNs_Slides {
             try {
                  global::Aspose.Slides.ISlide Slide = global::Aspose.WrpGen.Interop.GenericMarshaler.ToTwinOrgnInstance<global::Aspose.Slides.ISlide,RwpCs_ISlide_D37CEEF0>(iarg_0);
                 global::Aspose.Slides.Hyperlink Self_obj = new global::Aspose.Slides.Hyperlink(Slide);
-                Self_obj_ptr = global::Aspose.WrpGen.Interop.GenericMarshaler.FromNotNullInstance(Self_obj);
+                Self_obj_ptr = (void*)(global::Aspose.WrpGen.Interop.GenericMarshaler.FromNotNullInstance(Self_obj));
             } catch(global::Aspose.WrpGen.Interop.PyInterruptContextException) {
                 return 0;
             } catch (global::System.Exception Exception_) {
@@ -60,7 +60,7 @@ namespace WrpNs_Aspose.WrpNs_Slides {
                  global::System.String Id = global::Aspose.WrpGen.Interop.GenericMarshaler.ToString(iarg_1);
                  global::System.String ActionId = global::Aspose.WrpGen.Interop.GenericMarshaler.ToString(iarg_2);
                 global::Aspose.Slides.Hyperlink Self_obj = new global::Aspose.Slides.Hyperlink(Hyperlink, Id, ActionId, iarg_3, iarg_4, iarg_5);
-                Self_obj_ptr = global::Aspose.WrpGen.Interop.GenericMarshaler.FromNotNullInstance(Self_obj);
+                Self_obj_ptr = (void*)(global::Aspose.WrpGen.Interop.GenericMarshaler.FromNotNullInstance(Self_obj));
             } catch(global::Aspose.WrpGen.Interop.PyInterruptContextException) {
                 return 0;
             } catch (global::System.Exception Exception_) {

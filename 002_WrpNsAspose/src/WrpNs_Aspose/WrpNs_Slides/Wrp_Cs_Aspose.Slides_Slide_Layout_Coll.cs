@@ -25,7 +25,7 @@ namespace WrpNs_Aspose.WrpNs_Slides
 			{
 				// An interrupt raised from the host is dropped without a report and returns an
 				// empty variant, so the host sees the pending interrupt and not a second error.
-				return new VariantArg(null);
+				return default(VariantArg);
 			}
 			catch (System.Exception __ex__)
 			{
@@ -33,7 +33,7 @@ namespace WrpNs_Aspose.WrpNs_Slides
 				// caller has to check the host's error state, because the returned null alone does
 				// not tell a failure from a null result.
 				ExchangeHost.ReportException(__ex__);
-				return new VariantArg(null);
+				return default(VariantArg);
 			}
 		}
 		// Remove

@@ -125,11 +125,11 @@ namespace Aspose.WrpGen.Generic
     {
         public IEnumerator<global::Aspose.Slides.IHyperlinkContainer> GetEnumerator()
         {
-            // A zero pointer from the enumerator callback means failure. isBorrowed: false hands
+            // A zero pointer from the enumerator callback means failure. ownsReference: true hands
             // the returned reference to the holder, which then owns it.
             var iret_0 = PyApiUcol.GetEnumerator.Value (PyObjId);
             if(iret_0 == IntPtr.Zero) throw PyExceptionFactory.CallbackInvalidOperation();
-            return GenericMarshaler.ToPyObjHolder<WrpEnumerator_0F6CA684>(iret_0, isBorrowed: false);
+            return GenericMarshaler.ToPyObjHolder<WrpEnumerator_0F6CA684>(iret_0, ownsReference: true);
         }
         System.Collections.IEnumerator System.Collections.IEnumerable.GetEnumerator()
         {
@@ -219,7 +219,7 @@ namespace Aspose.WrpGen.Generic
         {
             var iret_0 = PyApiUcol.GetEnumerator.Value (PyObjId);
             if(iret_0 == IntPtr.Zero) throw PyExceptionFactory.CallbackInvalidOperation();
-            return GenericMarshaler.ToPyObjHolder<WrpEnumerator_72758DE8>(iret_0, isBorrowed: false);
+            return GenericMarshaler.ToPyObjHolder<WrpEnumerator_72758DE8>(iret_0, ownsReference: true);
         }
         System.Collections.IEnumerator System.Collections.IEnumerable.GetEnumerator()
         {
@@ -303,7 +303,7 @@ namespace Aspose.WrpGen.Generic
         {
             var iret_0 = PyApiUcol.GetEnumerator.Value (PyObjId);
             if(iret_0 == IntPtr.Zero) throw PyExceptionFactory.CallbackInvalidOperation();
-            return GenericMarshaler.ToPyObjHolder<WrpEnumerator_9D046B27>(iret_0, isBorrowed: false);
+            return GenericMarshaler.ToPyObjHolder<WrpEnumerator_9D046B27>(iret_0, ownsReference: true);
         }
         System.Collections.IEnumerator System.Collections.IEnumerable.GetEnumerator()
         {
@@ -388,7 +388,7 @@ namespace Aspose.WrpGen.Generic
         {
             var iret_0 = PyApiUcol.GetEnumerator.Value (PyObjId);
             if(iret_0 == IntPtr.Zero) throw PyExceptionFactory.CallbackInvalidOperation();
-            return GenericMarshaler.ToPyObjHolder<WrpEnumerator_B3A70401>(iret_0, isBorrowed: false);
+            return GenericMarshaler.ToPyObjHolder<WrpEnumerator_B3A70401>(iret_0, ownsReference: true);
         }
         System.Collections.IEnumerator System.Collections.IEnumerable.GetEnumerator()
         {

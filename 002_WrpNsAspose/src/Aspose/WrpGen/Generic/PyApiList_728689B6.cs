@@ -38,7 +38,7 @@ internal static class PyApiList_728689B6
 			pyBufferView.View = pyBufferHandle;
 			var retVal = GetItemField.Value(listId, index, out pyBufferView);
 			if(retVal == 0)
-				value = GenericMarshaler.ToBytes(ref pyBufferView);
+				value = GenericMarshaler.ToBytes(&pyBufferView);
 			else
 				value = null;
 			return retVal;

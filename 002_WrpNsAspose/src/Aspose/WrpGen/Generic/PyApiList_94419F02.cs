@@ -27,7 +27,7 @@ internal static class PyApiList_94419F02
 		var retVal = GetItemField.Value(listId, index, out oarg_0);
 		if (retVal == 0)
 		{
-			value = GenericMarshaler.ToTwinOrgnInstance<ITabEffectiveData, WrpNs_Aspose.WrpNs_Slides.RwpCs_ITabEffe_CEB137C6>(ref oarg_0);
+			value = GenericMarshaler.ToTwinOrgnInstance<ITabEffectiveData, WrpNs_Aspose.WrpNs_Slides.RwpCs_ITabEffe_CEB137C6>(in oarg_0);
 			return retVal;
 		}
 		// On failure the value is null, because default of an interface is null.

@@ -26,7 +26,7 @@ internal static class PyApiList_981A619A
 		var retVal = GetItemField.Value(listId, index, out oarg_0);
 		if (retVal == 0)
 		{
-			value = GenericMarshaler.ToTwinOrgnInstance<IPathSegment, WrpNs_Aspose.WrpNs_Slides.RwpCs_IPathSeg_FA3287B4>(ref oarg_0);
+			value = GenericMarshaler.ToTwinOrgnInstance<IPathSegment, WrpNs_Aspose.WrpNs_Slides.RwpCs_IPathSeg_FA3287B4>(in oarg_0);
 			return retVal;
 		}
 		// On failure the value is null, so callers must check the status first.

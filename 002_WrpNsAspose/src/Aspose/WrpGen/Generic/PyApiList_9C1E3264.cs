@@ -26,7 +26,7 @@ internal static class PyApiList_9C1E3264
 		var retVal = GetItemField.Value(listId, index, out oarg_0);
 		if (retVal == 0)
 		{
-			value = GenericMarshaler.ToTwinOrgnInstance<IHeadingPair, WrpNs_Aspose.WrpNs_Slides.RwpCs_IHeading_DE810474>(ref oarg_0);
+			value = GenericMarshaler.ToTwinOrgnInstance<IHeadingPair, WrpNs_Aspose.WrpNs_Slides.RwpCs_IHeading_DE810474>(in oarg_0);
 			return retVal;
 		}
 		// On failure the value is null.

@@ -26,7 +26,7 @@ internal static class PyApiList_C1716C16
 		var retVal = GetItemField.Value(listId, index, out oarg_0);
 		if (retVal == 0)
 		{
-			value = GenericMarshaler.ToTwinOrgnInstance<IShape, WrpNs_Aspose.WrpNs_Slides.RwpCs_IShape_5B1EDAC5>(ref oarg_0);
+			value = GenericMarshaler.ToTwinOrgnInstance<IShape, WrpNs_Aspose.WrpNs_Slides.RwpCs_IShape_5B1EDAC5>(in oarg_0);
 			return retVal;
 		}
 		// On failure the value is null.

@@ -255,7 +255,7 @@ namespace Aspose.WrpGen.Generic
                 // A default kind means the handle points straight at the source object. Any other
                 // kind means the handle holds an ISiApiStruct wrapper whose Target is the real
                 // source.
-                object src = (srcPtr->Kind == default(VariantArgBoxingKind)) ?
+                object src = (srcPtr->Kind == VariantKind.Object) ?
                     GCHandle.FromIntPtr(srcPtr->Value).Target : ((ISiApiStruct)GCHandle.FromIntPtr(srcPtr->Value).Target).Target;
 
                 // Concatenating a list with itself is handled as doubling, because enumerating the
@@ -348,7 +348,7 @@ namespace Aspose.WrpGen.Generic
             {
                 IList<IExcelDataCell> myList = (IList<IExcelDataCell>)GCHandle.FromIntPtr(listPtr).Target;
 
-                object src = (srcPtr->Kind == default(VariantArgBoxingKind)) ?
+                object src = (srcPtr->Kind == VariantKind.Object) ?
                     GCHandle.FromIntPtr(srcPtr->Value).Target : ((ISiApiStruct)GCHandle.FromIntPtr(srcPtr->Value).Target).Target;
 
                 // Assigning the list to its own slice is resolved here before any enumerator is

@@ -26,7 +26,7 @@ try {
 IEnumerator<global::Aspose.Slides.PositionedString> @this = (global::System.Collections.Generic.IEnumerator<global::Aspose.Slides.PositionedString>) GCHandle.FromIntPtr(arg).Target;
 if (@this.MoveNext())
 {
-  *oarg_0 = GenericMarshaler.FromNotNullInstance(obj: new SiApiStruct<global::Aspose.Slides.PositionedString>(@this.Current));
+  *oarg_0 = GenericMarshaler.FromNotNullInstance(instance: new SiApiStruct<global::Aspose.Slides.PositionedString>(@this.Current));
   return 0;
 }
 // Returns 1 at the end of the sequence and 0 after an item was written.

@@ -44,7 +44,7 @@ namespace Aspose.WrpGen.Generic
                 ns2::GCHandle h = ns2::GCHandle.FromIntPtr(listPtr);
                 // The Python argument is converted to a cell before the search. The result is 1
                 // when found, 0 when not, and -1 on error.
-                return ((ns3::ReadOnlyCollection<ns0::IExcelDataCell>)h.Target).Contains(ns1::GenericMarshaler.ToTwinOrgnInstance<ns0::IExcelDataCell, ns5::WrpNs_Aspose.WrpNs_Slides.WrpNs_Excel.RwpCs_IExcelDa_D57D6D32>(iarg_0)) ? 1 : 0;
+                return ((ns3::ReadOnlyCollection<ns0::IExcelDataCell>)h.Target).Contains(ns1::GenericMarshaler.ToTwinOrgnInstance<ns0::IExcelDataCell, global::WrpNs_Aspose.WrpNs_Slides.WrpNs_Excel.RwpCs_IExcelDa_D57D6D32>(iarg_0)) ? 1 : 0;
             }
             catch (ns1::PyInterruptContextException)
             {
@@ -142,7 +142,7 @@ namespace Aspose.WrpGen.Generic
                 {
                     end = lst.Count;
                 };
-                ns0::IExcelDataCell elem = ns1::GenericMarshaler.ToTwinOrgnInstance<ns0::IExcelDataCell, ns5::WrpNs_Aspose.WrpNs_Slides.WrpNs_Excel.RwpCs_IExcelDa_D57D6D32>(iarg_0);
+                ns0::IExcelDataCell elem = ns1::GenericMarshaler.ToTwinOrgnInstance<ns0::IExcelDataCell, global::WrpNs_Aspose.WrpNs_Slides.WrpNs_Excel.RwpCs_IExcelDa_D57D6D32>(iarg_0);
                 // When the slice covers the whole collection, the built-in IndexOf is used instead
                 // of the manual loop.
                 if (start == 0 && end == lst.Count)
@@ -181,7 +181,7 @@ namespace Aspose.WrpGen.Generic
             {
                 ns2::GCHandle h = ns2::GCHandle.FromIntPtr(listPtr);
                 ns3::ReadOnlyCollection<ns0::IExcelDataCell> lst = (ns3::ReadOnlyCollection<ns0::IExcelDataCell>)h.Target;
-                ns0::IExcelDataCell elem = ns1::GenericMarshaler.ToTwinOrgnInstance<ns0::IExcelDataCell, ns5::WrpNs_Aspose.WrpNs_Slides.WrpNs_Excel.RwpCs_IExcelDa_D57D6D32>(iarg_0);
+                ns0::IExcelDataCell elem = ns1::GenericMarshaler.ToTwinOrgnInstance<ns0::IExcelDataCell, global::WrpNs_Aspose.WrpNs_Slides.WrpNs_Excel.RwpCs_IExcelDa_D57D6D32>(iarg_0);
                 int cnt = 0;
                 for (int i = 0; i < lst.Count; i++)
                 {

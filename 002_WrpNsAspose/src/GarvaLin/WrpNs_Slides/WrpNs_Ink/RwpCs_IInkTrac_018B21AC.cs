@@ -34,7 +34,7 @@ namespace WrpNs_Aspose.WrpNs_Slides.WrpNs_Ink
                     }
                     // The brush is returned as IInkBrush, with RwpCs_IInkBrus_D691BBC5 given as
                     // the wrapper type for the marshaler.
-                    return (GenericMarshaler.ToTwinOrgnInstance<global::Aspose.Slides.Ink.IInkBrush, GarvaLin.WrpNs_Slides.WrpNs_Ink.RwpCs_IInkBrus_D691BBC5>(&returnValue));
+                    return (GenericMarshaler.ToTwinOrgnInstance<global::Aspose.Slides.Ink.IInkBrush, WrpNs_Aspose.WrpNs_Slides.WrpNs_Ink.RwpCs_IInkBrus_D691BBC5>(&returnValue));
                 }
                 finally
                 {

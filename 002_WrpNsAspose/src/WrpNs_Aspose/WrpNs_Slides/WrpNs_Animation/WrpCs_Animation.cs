@@ -172,7 +172,7 @@ internal class RwpCs_IFilterE_0B594006 : PyObjectHolder, IFilterEffect, IBehavio
 				{
 				    throw PyExceptionFactory.CallbackInvalidOperation() ;
 				}
-				return (NullableBool) Item_2 ;
+				return (Aspose.Slides.NullableBool) Item_2 ;
 			}
  			finally
 			{
@@ -847,7 +847,7 @@ internal class RwpCs_IMotionE_6D1CF6C3 : PyObjectHolder, IMotionEffect, IBehavio
 				{
 				    throw PyExceptionFactory.CallbackInvalidOperation() ;
 				}
-				return (NullableBool) Item_2 ;
+				return (Aspose.Slides.NullableBool) Item_2 ;
 			}
  			finally
 			{

@@ -37,7 +37,7 @@ namespace WrpNs_Aspose.WrpNs_Slides.WrpNs_Animation
                 // raised as interrupts (PyExceptionOrigin.PyInterrupt). Those are then swallowed
                 // by the interrupt handler below instead of being reported twice.
                 var argValue = (System.Collections.Generic.IList<System.Drawing.PointF>)(SiApiArray_2A1D6ECF.ToProtoArray(arg_0, PyExceptionOrigin.PyInterrupt));
-                argInstance.@Points = argValue;
+                argInstance.@Points = (System.Drawing.PointF[])(argValue);
             } catch (PyInterruptContextException) {
             } catch (Exception exc) {
                 ExchangeHost.ReportException(exc);

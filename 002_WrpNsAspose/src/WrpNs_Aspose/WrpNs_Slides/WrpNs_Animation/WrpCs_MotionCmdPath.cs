@@ -46,7 +46,7 @@ public static class WrpCs_MotionCmdPath
             var arg_0Obj = Aspose.WrpGen.Generic.SiApiArray_2A1D6ECF.ToProtoArray(arg_0, PyExceptionOrigin.PyInterrupt);
             // The cast assumes the converter produced a Single[]. Any other array type throws and
             // is reported.
-            arg_selfObj.Points = (Single[])(arg_0Obj);
+            arg_selfObj.Points = (arg_0Obj);
             
         }
         catch (PyInterruptContextException) { return; }

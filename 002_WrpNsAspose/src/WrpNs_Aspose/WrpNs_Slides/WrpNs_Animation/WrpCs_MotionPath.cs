@@ -42,7 +42,7 @@ public static class WrpCs_MotionPath
             var arg_2Obj = (MotionPathPointsType) (arg_2);
             // Add returns the newly created command. It is passed back through the out argument,
             // leaving the result unset if Add throws.
-            var res_csharp = arg_selfObj.Add((MotionCommandPathType) (arg_0Obj), (Single[])(arg_1Obj), (MotionPathPointsType) (arg_2Obj), arg_3);
+            var res_csharp = arg_selfObj.Add((MotionCommandPathType) (arg_0Obj), (arg_1Obj), (MotionPathPointsType) (arg_2Obj), arg_3);
             GenericMarshaler.FromImplInstance(res_csharp, argRes);
         }
         catch (PyInterruptContextException) { return; }
@@ -64,7 +64,7 @@ public static class WrpCs_MotionPath
             var arg_2Obj = Aspose.WrpGen.Generic.SiApiArray_2A1D6ECF.ToProtoArray(arg_2, PyExceptionOrigin.PyInterrupt);
             var arg_3Obj = (MotionPathPointsType) (arg_3);
             // An invalid index throws inside Insert, and that exception is reported to the host.
-            arg_selfObj.Insert(arg_0, (MotionCommandPathType) (arg_1Obj), (Single[])(arg_2Obj), (MotionPathPointsType) (arg_3Obj), arg_4);
+            arg_selfObj.Insert(arg_0, (MotionCommandPathType) (arg_1Obj), (arg_2Obj), (MotionPathPointsType) (arg_3Obj), arg_4);
             
         }
         catch (PyInterruptContextException) { return; }

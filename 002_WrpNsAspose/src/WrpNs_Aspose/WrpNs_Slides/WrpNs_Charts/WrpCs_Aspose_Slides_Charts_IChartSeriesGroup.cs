@@ -28,7 +28,7 @@ namespace WrpNs_Aspose.WrpNs_Slides.WrpNs_Charts
                 // caller gets zero.
                 Aspose.Slides.Charts.IChartSeriesGroup instance = (Aspose.Slides.Charts.IChartSeriesGroup)GenericMarshaler.ToObjInstance(
                         argSelf);
-                Aspose.Slides.Charts.ChartType result = instance.Type;
+                Aspose.Slides.Charts.ChartType result = (global::Aspose.Slides.Charts.ChartType)(instance.Type);
                 // The enum crosses the boundary as its underlying int, so the host has to read the
                 // number using the same ChartType numbering.
                 return (int)result;
@@ -92,7 +92,7 @@ namespace WrpNs_Aspose.WrpNs_Slides.WrpNs_Charts
             {
                 Aspose.Slides.Charts.IChartSeriesGroup instance = (Aspose.Slides.Charts.IChartSeriesGroup)GenericMarshaler.ToObjInstance(
                         argSelf);
-                Aspose.Slides.Charts.IChartSeriesCollection result = instance.Series;
+                Aspose.Slides.Charts.IChartSeriesCollection result = (global::Aspose.Slides.Charts.IChartSeriesCollection)(instance.Series);
                 // FromImplInstance wraps the collection for the host side. The wrapper refers to
                 // the library's own collection, so changes made through it reach the series group.
                 GenericMarshaler.FromImplInstance(result, argRes);
@@ -117,7 +117,7 @@ namespace WrpNs_Aspose.WrpNs_Slides.WrpNs_Charts
             {
                 Aspose.Slides.Charts.IChartSeriesGroup instance = (Aspose.Slides.Charts.IChartSeriesGroup)GenericMarshaler.ToObjInstance(
                         argSelf);
-                Aspose.Slides.Charts.IUpDownBarCollection result = instance.UpDownBars;
+                Aspose.Slides.Charts.IUpDownBarCollection result = (global::Aspose.Slides.Charts.IUpDownBarCollection)(instance.UpDownBars);
                 GenericMarshaler.FromImplInstance(result, argRes);
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException)
@@ -572,7 +572,7 @@ namespace WrpNs_Aspose.WrpNs_Slides.WrpNs_Charts
             {
                 Aspose.Slides.Charts.IChartSeriesGroup instance = (Aspose.Slides.Charts.IChartSeriesGroup)GenericMarshaler.ToObjInstance(
                         argSelf);
-                Aspose.Slides.Charts.IChartPieCustomPointCollection result = instance.PieSplitCustomPoints;
+                Aspose.Slides.Charts.IChartPieCustomPointCollection result = (global::Aspose.Slides.Charts.IChartPieCustomPointCollection)(instance.PieSplitCustomPoints);
                 GenericMarshaler.FromImplInstance(result, argRes);
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException)
@@ -690,7 +690,7 @@ namespace WrpNs_Aspose.WrpNs_Slides.WrpNs_Charts
             {
                 Aspose.Slides.Charts.IChartSeriesGroup instance = (Aspose.Slides.Charts.IChartSeriesGroup)GenericMarshaler.ToObjInstance(
                         argSelf);
-                Aspose.Slides.Charts.IHiLowLinesFormat result = instance.HiLowLinesFormat;
+                Aspose.Slides.Charts.IHiLowLinesFormat result = (global::Aspose.Slides.Charts.IHiLowLinesFormat)(instance.HiLowLinesFormat);
                 GenericMarshaler.FromImplInstance(result, argRes);
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException)

@@ -23,7 +23,7 @@ namespace WrpNs_Aspose.WrpNs_Slides.WrpNs_Charts
             try
             {
                 object __self = GenericMarshaler.ToObjInstance(arg_self);
-                ChartDataTableFormat __result;
+                IFormat __result;
                 __result = ((DataTable)__self).Format;
                 GenericMarshaler.FromImplInstance(__result, argRes);
             }

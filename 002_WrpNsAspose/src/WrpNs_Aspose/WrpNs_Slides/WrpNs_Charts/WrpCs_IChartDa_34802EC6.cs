@@ -1191,7 +1191,7 @@ namespace WrpNs_Aspose.WrpNs_Slides.WrpNs_Charts
         {
             // The "is" test is false for null, so this check alone cannot return 1 for a null
             // object.
-            if (!((((Aspose.WrpGen.Interop.GenericMarshaler.ToVarNotNullInstance(arg_0))))) is Aspose.Slides.Charts.IChartDataPointCollection) return 0;
+            if (!((((Aspose.WrpGen.Interop.GenericMarshaler.ToVarNotNullInstance(arg_0)))) is Aspose.Slides.Charts.IChartDataPointCollection)) return 0;
             return 1;
         }
 

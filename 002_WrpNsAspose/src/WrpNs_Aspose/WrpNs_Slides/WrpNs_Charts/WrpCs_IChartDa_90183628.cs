@@ -207,7 +207,7 @@ namespace WrpNs_Aspose.WrpNs_Slides.WrpNs_Charts
 			try
 			{
 				global::Aspose.Slides.Charts.IChartData t_self = (global::Aspose.Slides.Charts.IChartData)global::Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(self);
-				global::Aspose.Slides.Charts.IChartDataSeriesCollection t_res = t_self.Series;
+				global::Aspose.Slides.Charts.IChartDataSeriesCollection t_res = (global::Aspose.Slides.Charts.IChartDataSeriesCollection)(t_self.Series);
 				return global::Aspose.WrpGen.Interop.DowncastMarshaler.FromInstance(t_res, global::Aspose.WrpGen.Interop.PyExceptionOrigin.PyInterrupt);
 			}
 			catch (global::Aspose.WrpGen.Interop.PyInterruptContextException)

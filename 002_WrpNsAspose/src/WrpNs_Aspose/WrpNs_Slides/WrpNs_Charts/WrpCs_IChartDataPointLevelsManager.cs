@@ -165,7 +165,7 @@ namespace WrpNs_Aspose.WrpNs_Slides.WrpNs_Charts;
         /// </summary>
         public static nint btp_GetTpExtraBind() {
             try {
-                return GenericMarshaler.FromObjInstance((global::System.Func<object>)(() => new RwpCs_IChartDataPointLevelsManager()));
+                return GenericMarshaler.FromObjInstance((global::System.Func<object>)(() => new RwpCs_IChartDa_F2495612()));
             }
             catch (PyInterruptContextException) {
                 return 0;

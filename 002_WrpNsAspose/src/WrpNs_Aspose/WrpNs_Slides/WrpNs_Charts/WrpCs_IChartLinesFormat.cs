@@ -159,7 +159,7 @@ namespace WrpNs_Aspose.WrpNs_Slides.WrpNs_Charts;
         /// </summary>
         public static nint btp_GetTpExtraBind() {
             try {
-                return GenericMarshaler.FromObjInstance((global::System.Func<object>)(() => new RwpCs_IChartLinesFormat()));
+                return GenericMarshaler.FromObjInstance((global::System.Func<object>)(() => new RwpCs_IChartLi_56EF7613()));
             }
             catch (PyInterruptContextException) {
                 return 0;

@@ -477,7 +477,7 @@ namespace WrpNs_Aspose.WrpNs_Slides.WrpNs_Charts;
         public static nint btp_GetTpExtraBind() {
             try {
                 // The delegate creates RwpCs_IChartParagraphFormat each time it is called.
-                return GenericMarshaler.FromObjInstance((global::System.Func<object>)(() => new RwpCs_IChartParagraphFormat()));
+                return GenericMarshaler.FromObjInstance((global::System.Func<object>)(() => new RwpCs_IChartPa_AD0A87BE()));
             }
             catch (PyInterruptContextException) {
                 return 0;

@@ -164,7 +164,7 @@ namespace WrpNs_Aspose.WrpNs_Slides.WrpNs_Charts
         {
             try
             {
-                Aspose.Slides.ILayoutable _resValue;
+                Aspose.Slides.Charts.ILayoutable _resValue;
                 _resValue = ((AspollIDataLab_E4FD3744) GenericMarshaler.ToObjInstance(arg_self))
                     .AsILayoutable;
 
@@ -186,7 +186,7 @@ namespace WrpNs_Aspose.WrpNs_Slides.WrpNs_Charts
         {
             try
             {
-                Aspose.Slides.IOverridableText _resValue;
+                Aspose.Slides.Charts.IOverridableText _resValue;
                 _resValue = ((AspollIDataLab_E4FD3744) GenericMarshaler.ToObjInstance(arg_self))
                     .AsIOverridableText;
 
@@ -208,7 +208,7 @@ namespace WrpNs_Aspose.WrpNs_Slides.WrpNs_Charts
         {
             try
             {
-                Aspose.Slides.IActualLayout _resValue;
+                Aspose.Slides.Charts.IActualLayout _resValue;
                 _resValue = ((AspollIDataLab_E4FD3744) GenericMarshaler.ToObjInstance(arg_self))
                     .AsIActualLayout;
 

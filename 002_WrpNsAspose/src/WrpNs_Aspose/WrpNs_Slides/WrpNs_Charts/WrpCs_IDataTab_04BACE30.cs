@@ -22,7 +22,7 @@ namespace WrpNs_Aspose.WrpNs_Slides.WrpNs_Charts
         {
             try
             {
-                Aspose.Slides.IFillFormat _resValue;
+                Aspose.Slides.Charts.IFormat _resValue;
                 _resValue = ((AspollIDataTab_04BACE30) GenericMarshaler.ToObjInstance(arg_self))
                     .Format;
 
@@ -247,7 +247,7 @@ namespace WrpNs_Aspose.WrpNs_Slides.WrpNs_Charts
         {
             try
             {
-                Aspose.Slides.IFormattedTextContainer _resValue;
+                Aspose.Slides.Charts.IFormattedTextContainer _resValue;
                 _resValue = ((AspollIDataTab_04BACE30) GenericMarshaler.ToObjInstance(arg_self))
                     .AsIFormattedTextContainer;
 

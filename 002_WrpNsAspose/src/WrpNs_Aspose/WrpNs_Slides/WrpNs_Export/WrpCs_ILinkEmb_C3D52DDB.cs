@@ -18,7 +18,7 @@ namespace WrpNs_Aspose.WrpNs_Slides.WrpNs_Export
         {
             try
             {
-                global::Aspose.Slides.Export.StoringLocation tmpDgArg_6447F384 = ((global::Aspose.Slides.Export.ILinkEmbedController)GenericMarshaler.ToObjInstance(self)).GetObjectStoringLocation(iarg_0, GenericMarshaler.ToBytes(iarg_1), GenericMarshaler.ToString(iarg_2), GenericMarshaler.ToString(iarg_3), GenericMarshaler.ToString(iarg_4));
+                global::Aspose.Slides.Export.StoringLocation tmpDgArg_6447F384 = (global::Aspose.Slides.Export.StoringLocation)(((global::Aspose.Slides.Export.ILinkEmbedController)GenericMarshaler.ToObjInstance(self)).GetObjectStoringLocation(iarg_0, GenericMarshaler.ToBytes(iarg_1), GenericMarshaler.ToString(iarg_2), GenericMarshaler.ToString(iarg_3), GenericMarshaler.ToString(iarg_4)));
                 return (int)(tmpDgArg_6447F384);
             }
             catch (PyInterruptContextException)

@@ -55,7 +55,7 @@ namespace WrpNs_Aspose.WrpNs_Slides.WrpNs_MathText
         public static void set_BeginningCharacter(IntPtr arg_self, UInt16 arg_0)
         {
             try {
-                (((IMathDelimiter)GenericMarshaler.ToObjInstance(arg_self)).BeginningCharacter = Convert.ToChar(arg_0));
+                ((IMathDelimiter)GenericMarshaler.ToObjInstance(arg_self)).BeginningCharacter = Convert.ToChar(arg_0);
             }
             catch (PyInterruptContextException) {}
             catch (Exception err) { ExchangeHost.ReportException(err); }
@@ -73,7 +73,7 @@ namespace WrpNs_Aspose.WrpNs_Slides.WrpNs_MathText
         public static void set_SeparatorCharacter(IntPtr arg_self, UInt16 arg_0)
         {
             try {
-                (((IMathDelimiter)GenericMarshaler.ToObjInstance(arg_self)).SeparatorCharacter = Convert.ToChar(arg_0));
+                ((IMathDelimiter)GenericMarshaler.ToObjInstance(arg_self)).SeparatorCharacter = Convert.ToChar(arg_0);
             }
             catch (PyInterruptContextException) {}
             catch (Exception err) { ExchangeHost.ReportException(err); }
@@ -91,7 +91,7 @@ namespace WrpNs_Aspose.WrpNs_Slides.WrpNs_MathText
         public static void set_EndingCharacter(IntPtr arg_self, UInt16 arg_0)
         {
             try {
-                (((IMathDelimiter)GenericMarshaler.ToObjInstance(arg_self)).EndingCharacter = Convert.ToChar(arg_0));
+                ((IMathDelimiter)GenericMarshaler.ToObjInstance(arg_self)).EndingCharacter = Convert.ToChar(arg_0);
             }
             catch (PyInterruptContextException) {}
             catch (Exception err) { ExchangeHost.ReportException(err); }
@@ -114,7 +114,7 @@ namespace WrpNs_Aspose.WrpNs_Slides.WrpNs_MathText
         public static void set_GrowToMatchOperandHeight(IntPtr arg_self, [MarshalAs(UnmanagedType.I1)] bool arg_0)
         {
             try {
-                (((IMathDelimiter)GenericMarshaler.ToObjInstance(arg_self)).GrowToMatchOperandHeight = arg_0);
+                ((IMathDelimiter)GenericMarshaler.ToObjInstance(arg_self)).GrowToMatchOperandHeight = arg_0;
             }
             catch (PyInterruptContextException) {}
             catch (Exception err) { ExchangeHost.ReportException(err); }
@@ -139,7 +139,7 @@ namespace WrpNs_Aspose.WrpNs_Slides.WrpNs_MathText
         public static void set_DelimiterShape(IntPtr arg_self, Int32 arg_0)
         {
             try {
-                (((IMathDelimiter)GenericMarshaler.ToObjInstance(arg_self)).DelimiterShape = (MathDelimiterShape)arg_0);
+                ((IMathDelimiter)GenericMarshaler.ToObjInstance(arg_self)).DelimiterShape = (MathDelimiterShape)arg_0;
             }
             catch (PyInterruptContextException) {}
             catch (Exception err) { ExchangeHost.ReportException(err); }

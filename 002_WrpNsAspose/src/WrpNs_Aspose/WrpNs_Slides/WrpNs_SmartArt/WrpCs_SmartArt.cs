@@ -106,7 +106,7 @@ namespace WrpNs_Aspose.WrpNs_Slides.WrpNs_SmartArt {
         int iResult7EA = PyTpApi_ISmartAr_F2109683.PyField_000_Get_BulletFillFormat.Value(base.PyObjId, &oArgE84, &iResult7E9);
         if(iResult7EA != 1) { throw Aspose.WrpGen.Interop.PyExceptionFactory.CallbackInvalidOperation(); }
         // The IFillFormat result is marshaled with RwpCs_IFillFor_28CB2324 as its wrapper type.
-        Aspose.Slides.IFillFormat iResult7EB = Aspose.WrpGen.Interop.GenericMarshaler.ToTwinOrgnInstance<Aspose.Slides.IFillFormat, WrpNs_Aspose.WrpNs_Slides.WrpNs_Drawing.RwpCs_IFillFor_28CB2324>(&oArgE84);
+        Aspose.Slides.IFillFormat iResult7EB = Aspose.WrpGen.Interop.GenericMarshaler.ToTwinOrgnInstance<Aspose.Slides.IFillFormat, WrpNs_Aspose.WrpNs_Slides.RwpCs_IFillFor_28CB2324>(&oArgE84);
         return iResult7EB;
       } finally {
         Aspose.WrpGen.Interop.ExchangeHost.PyXdecRef(iResult7E9);

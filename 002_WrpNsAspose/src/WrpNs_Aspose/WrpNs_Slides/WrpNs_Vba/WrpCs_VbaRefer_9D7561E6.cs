@@ -20,7 +20,7 @@ namespace WrpNs_Aspose.WrpNs_Slides.WrpNs_Vba
             // interface and the listed Rwp type as its two type arguments.
             try
             {
-                ((global::Aspose.Slides.Vba.VbaReferenceCollection)global::Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(self)).Add(global::Aspose.WrpGen.Interop.GenericMarshaler.ToTwinOrgnInstance<global::Aspose.Slides.Vba.IVbaReference, global::WrpNs_Aspose.WrpNs_Vba.RwpCs_IVbaRefe_EA331644>(iarg_0));
+                ((global::Aspose.Slides.Vba.VbaReferenceCollection)global::Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(self)).Add(global::Aspose.WrpGen.Interop.GenericMarshaler.ToTwinOrgnInstance<global::Aspose.Slides.Vba.IVbaReference, global::WrpNs_Aspose.WrpNs_Slides.WrpNs_Vba.RwpCs_IVbaRefe_EA331644>(iarg_0));
             }
             catch (global::Aspose.WrpGen.Interop.PyInterruptContextException) 
             { 

@@ -11,7 +11,7 @@ namespace Aspose.WrpGen.Generic
     /// Native entry points over a float array that the host holds through a GCHandle. Each call
     /// resolves the handle again, so the array object is never cached here.
     /// </summary>
-    public static class SiApiArray_A4A4219C
+    internal static class SiApiArray_A4A4219C
     {
         /// <summary>
         /// Shared comparer that inverts the default float ordering. It is used when the host asks

@@ -14,7 +14,7 @@ namespace Aspose.WrpGen.Generic
     /// cast entry points return 1, 0 or -1, and TypeOf returns 1 on success and 0 on failure, so
     /// the codes differ from method to method.
     /// </summary>
-    public static class SiApiEnumerator_A4A4219C
+    internal static class SiApiEnumerator_A4A4219C
     {
         public static unsafe int MoveNext(nint arg, float* oarg_0)
         {
@@ -663,7 +663,7 @@ namespace Aspose.WrpGen.Generic
             }
         }
     }
-    public static class SiApiEnumerator_B3A70401
+    internal static class SiApiEnumerator_B3A70401
     {
         public static unsafe int MoveNext(nint arg, nint* oarg_0)
         {

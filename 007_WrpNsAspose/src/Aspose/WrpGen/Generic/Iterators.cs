@@ -182,7 +182,7 @@ namespace Aspose.WrpGen.Generic
         }
     }
 
-    public static class SiApiEnumerable_CBE911FC
+    internal static class SiApiEnumerable_CBE911FC
     {
         public unsafe static int GetEnumerator(nint arg, PyObjectOutArg* value)
         {
@@ -512,7 +512,7 @@ namespace Aspose.WrpGen.Generic
         }
     }
 
-    public static class SiApiEnumerable_FCB07591
+    internal static class SiApiEnumerable_FCB07591
     {
         public unsafe static int GetEnumerator(nint arg, PyObjectOutArg* value)
         {

@@ -317,7 +317,7 @@ namespace Aspose.WrpGen.Generic
     /// Bridges IEnumerable&lt;float&gt;. The handle target must be typed as
     /// IEnumerable&lt;float&gt;, so a sequence of double fails the cast and returns -1.
     /// </summary>
-    public static class SiApiEnumerable_A4A4219C
+    internal static class SiApiEnumerable_A4A4219C
     {
         public static unsafe int GetEnumerator(nint arg, Aspose.WrpGen.Interop.VariantArg* value)
         {
@@ -492,7 +492,7 @@ namespace Aspose.WrpGen.Generic
     /// Bridges IEnumerable&lt;string&gt;. Reference-type variance applies, so an
     /// IEnumerable&lt;string&gt; target passes, but an IEnumerable&lt;object&gt; target does not.
     /// </summary>
-    public static class SiApiEnumerable_B3A70401
+    internal static class SiApiEnumerable_B3A70401
     {
         public static unsafe int GetEnumerator(nint arg, Aspose.WrpGen.Interop.VariantArg* value)
         {

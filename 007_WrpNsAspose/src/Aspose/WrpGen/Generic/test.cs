@@ -328,7 +328,7 @@ namespace Aspose.WrpGen.Generic {
     }
 
     /* Generic Array[Float[]] */
-    public static class SiApiArray_2A2B9FCC
+    internal static class SiApiArray_2A2B9FCC
     {
         public static int SqLength(weak_handle_t listPtr)
         {

@@ -5,6 +5,7 @@ namespace Aspose.WrpGen.Interop
     /// </summary>
     public static class ArgKind
     {
+        public const int Value = VariantKind.SiApiStruct;
         public const int Obj = VariantKind.Object;
         public const int Interop = VariantKind.Object;
         public const int PythonSequence = VariantKind.PySequence;

@@ -16,7 +16,7 @@ namespace Aspose.WrpGen.Interop
         /// Dispatches on the exact runtime type name, so a subclass without its own entry in
         /// mEndTypes gets the generic conversion rather than its base type's wrapper.
         /// </summary>
-        public static VariantArg FromInstance(this Object? arg, PyExceptionOrigin origin)
+        public static VariantArg FromInstance(this Object? arg, PyExceptionOrigin origin = PyExceptionOrigin.PyInterrupt)
         {
             if (arg != null && mEndTypes.TryGetValue(QualifNames.Combine(arg.GetType()), out PyNewByTpName endData))
             {

@@ -89,6 +89,9 @@ namespace Aspose.WrpGen.Interop
         }
 
 
+        /// <summary>Passes an interrupt on to the host (reported like any exception) instead of swallowing it.</summary>
+        internal static void PropagatePyInterrupt(PyInterruptContextException ex) => ReportException(ex);
+
         internal static void ReportExceptionIfCan(Exception ex)
         {
             // Unlike ReportException, silently does nothing when no reporter is set.

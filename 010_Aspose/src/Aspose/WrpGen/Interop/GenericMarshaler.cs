@@ -138,6 +138,11 @@ namespace Aspose.WrpGen.Interop
         /// </summary>
         public static TIface ToTwinOrgnInstance<TIface, TImpl>(VariantArg* arg) => (TIface) ToDualGensInstance(arg);
 
+        /// <summary>The same for a VariantArg held by value (passed with in or ref).</summary>
+        public static TIface ToTwinOrgnInstance<TIface, TImpl>(in VariantArg arg) => (TIface) ToDualGensInstance(in arg);
+
+        public static T ToDualGensInstance<T>(in VariantArg arg) => (T) ToDualGensInstance(in arg);
+
         public static VariantArg FromTwinOrgnInstance(object instance) => new() { Kind = VariantKind.Object, Value = FromObjInstance(instance) };
 
         public static VariantArg FromTwinOrgnInstance<T>(T instance) => FromTwinOrgnInstance((object) instance);

@@ -8,6 +8,7 @@ namespace Aspose.WrpGen.Interop
     /// </summary>
     internal enum MoveNextResult
     {
+        Success = MoreItems,
         Error = -1,
         Eof = 0,
         MoreItems = 1,

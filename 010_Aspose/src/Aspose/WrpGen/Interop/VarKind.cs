@@ -3,6 +3,9 @@ namespace Aspose.WrpGen.Interop
     /// <summary>VariantArg.Kind values under the names some entry points use (see VariantKind).</summary>
     public static class VarKind
     {
+        public const int NotNonNull = VariantKind.Object;
+        public const int PyList = VariantKind.PyList;
+        public const int PySeq = VariantKind.PySequence;
         public const int INTERNAL_OBJECT = VariantKind.Object;
         public const int Instance = VariantKind.Object;
         public const int RawObject = VariantKind.SiApiStruct;

@@ -31,6 +31,8 @@ namespace Aspose.WrpGen.Interop
         /// <summary>Names of the Kind values, as some glue spells them.</summary>
         public static class VariantKind
         {
+            public const int Orgn = Interop.VariantKind.Object;
+            public const int Box = Interop.VariantKind.SiApiStruct;
             public const int VK_VALUE_TYPE = Interop.VariantKind.SiApiStruct;
             public const int ObjectInstance = Interop.VariantKind.Object;
             public const int Class = Interop.VariantKind.SiApiStruct;
@@ -73,6 +75,11 @@ namespace Aspose.WrpGen.Interop
         public static class KindEnum { public const int Prim = Interop.VariantKind.SiApiStruct; public const int ApiStruct = Interop.VariantKind.SiApiStruct; }
 
         public const int KindObjInstance = Interop.VariantKind.Object;
+        public const int Kind_Instance = Interop.VariantKind.Object;
+        public const int AK_Proto = Interop.VariantKind.Object;
+        public const int TK_Ptr = Interop.VariantKind.Object;
+        public const int TK_AnPy_List = Interop.VariantKind.PyList;
+        public const int TK_AnPy_Sq = Interop.VariantKind.PySequence;
         public const int Kind_VarInst = Interop.VariantKind.Object;
         public static class EvKind { public const int PJObject = Interop.VariantKind.SiApiStruct; }
         public static class ArgumentKind { public const int Raw = Interop.VariantKind.Object; public const int ProtoObject = Interop.VariantKind.SiApiStruct; }
@@ -87,6 +94,9 @@ namespace Aspose.WrpGen.Interop
 
         public static class VariantArgKind
         {
+            public const int Obj = Interop.VariantKind.Object;
+            public const int List = Interop.VariantKind.PyList;
+            public const int Sequence = Interop.VariantKind.PySequence;
         public const int ObjectReference = Interop.VariantKind.Object;
             public const int WrpRec = Interop.VariantKind.SiApiStruct;
             public const int Object = Interop.VariantKind.Object;
@@ -171,6 +181,7 @@ namespace Aspose.WrpGen.Interop
 
         public static class ArgKind
         {
+            public const int SlApi32 = Interop.VariantKind.Object;
         public const int Direct = Interop.VariantKind.Object;
         public const int Object = Interop.VariantKind.Object;
         public const int PyObject = Interop.VariantKind.Object;
@@ -218,6 +229,8 @@ namespace Aspose.WrpGen.Interop
         public object ToVarNotNullInstance() => GenericMarshaler.ToDualGensNotNullInstance(Kind, Value);
 
         public object ToDualGensNotNullInstance() => ToVarNotNullInstance();
+
+        public TIface ToTwinOrgnInstance<TIface, TImpl>() => (TIface) ToVarInstance();
         public const int KindValue = Interop.VariantKind.Object;
         public const int KindList = Interop.VariantKind.PyList;
         public const int KindSequence = Interop.VariantKind.PySequence;

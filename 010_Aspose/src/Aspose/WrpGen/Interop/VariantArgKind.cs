@@ -5,6 +5,10 @@ namespace Aspose.WrpGen.Interop
     /// </summary>
     public static class VariantArgKind
     {
+        public const int ApiStructObj = VariantKind.SiApiStruct;
+        public const int PythonSeq = VariantKind.PySequence;
+        public const int Interface = VariantKind.Object;
+        public const int Gens = VariantKind.Object;
         public const int ClrObject = VariantKind.Object;
         public const int Single = VariantKind.Object;
         public const int PyWrp = VariantKind.SiApiStruct;

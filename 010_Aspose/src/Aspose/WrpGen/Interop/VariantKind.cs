@@ -6,6 +6,9 @@ namespace Aspose.WrpGen.Interop
     /// </summary>
     public static class VariantKind
     {
+        public const int STRUCT = SiApiStruct;
+        public const int GCHANDLE = Object;
+        public const int Array = Object;
         public const int Value = Object;
         public const int TypeObject = Object;
         public const int CsVariant = Object;

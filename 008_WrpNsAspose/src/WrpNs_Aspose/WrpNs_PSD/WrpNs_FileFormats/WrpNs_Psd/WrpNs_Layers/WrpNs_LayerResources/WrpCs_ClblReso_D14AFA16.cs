@@ -28,7 +28,6 @@ using Aspose.PSD.Xmp.Schemas.Xmprm;
 using Aspose.PSD.Xmp.Types;
 using Aspose.PSD.Xmp.Types.Basic;
 using Aspose.PSD.Xmp.Types.External;
-using Aspose.PSD.Xmp.Types.ResourceRef;
 using Aspose.WrpGen.Interop;
 using WrpNs_Aspose.WrpNs_PSD.WrpNs_FileFormats.WrpNs_Psd.WrpNs_Layers.WrpNs_LayerResources;
 namespace WrpNs_Aspose.WrpNs_PSD.WrpNs_FileFormats.WrpNs_Psd.WrpNs_Layers.WrpNs_LayerResources

@@ -1,0 +1,17 @@
+using System.Collections.Generic;
+using Aspose.WrpGen.Interop;
+
+namespace Aspose.WrpGen.Generic
+{
+    /// <summary>The List&lt;Aspose.Imaging.Masking.Options.AssumedObjectData&gt; a host variant argument stands for: a handle of a .NET list is taken as it is, anything else is read as an array (see ProtoArrayMarshaler).</summary>
+    internal static unsafe class SiApiList_35D0AC00
+    {
+        internal static List<global::Aspose.Imaging.Masking.Options.AssumedObjectData> ToProtoList(VariantArg* arg, PyExceptionOrigin origin)
+        {
+            if (arg->Kind == VariantKind.Object && GenericMarshaler.ToObjInstance(arg->Value) is List<global::Aspose.Imaging.Masking.Options.AssumedObjectData> list)
+                return list;
+            var items = ProtoArrayMarshaler.ToProtoArray<global::Aspose.Imaging.Masking.Options.AssumedObjectData>(arg, origin);
+            return items == null ? null : new List<global::Aspose.Imaging.Masking.Options.AssumedObjectData>(items);
+        }
+    }
+}
