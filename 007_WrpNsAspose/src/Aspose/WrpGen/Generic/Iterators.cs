@@ -182,33 +182,6 @@ namespace Aspose.WrpGen.Generic
         }
     }
 
-    internal static class SiApiEnumerable_CBE911FC
-    {
-        public unsafe static int GetEnumerator(nint arg, PyObjectOutArg* value)
-        {
-            try
-            {
-                // For a sequence of strings, null elements can still appear and are passed on to
-                // the host as they come.
-                var __self = (System.Collections.Generic.IEnumerable<System.String>)GCHandle.FromIntPtr(arg).Target;
-                GenericMarshaler.FromImplInstance((__self).GetEnumerator(), value);
-                return 0;
-            }
-            catch (PyInterruptContextException e)
-            {
-                // to be caught on C++ end
-                return -1;
-            }
-            catch (System.Exception e)
-            {
-                ExchangeHost.ReportException(e);
-                return -1;
-            }
-            finally
-            {
-            }
-        }
-    }
 
     public static class SiApiEnumerable_CF33F510
     {
@@ -512,32 +485,6 @@ namespace Aspose.WrpGen.Generic
         }
     }
 
-    internal static class SiApiEnumerable_FCB07591
-    {
-        public unsafe static int GetEnumerator(nint arg, PyObjectOutArg* value)
-        {
-            try
-            {
-                // The elements are Single values, boxed when they are marshalled.
-                var __self = (System.Collections.Generic.IEnumerable<System.Single>)GCHandle.FromIntPtr(arg).Target;
-                GenericMarshaler.FromImplInstance((__self).GetEnumerator(), value);
-                return 0;
-            }
-            catch (PyInterruptContextException e)
-            {
-                // to be caught on C++ end
-                return -1;
-            }
-            catch (System.Exception e)
-            {
-                ExchangeHost.ReportException(e);
-                return -1;
-            }
-            finally
-            {
-            }
-        }
-    }
 
     public static class SiApiEnumerator_0230D20F
     {
