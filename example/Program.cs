@@ -23,7 +23,9 @@ namespace Example
             Part013.Run();
             Part014.Run();
             Part007.Run();
+            Part008.Run();
             Reverse.Run();
+            Reverse014.Run();
         }
     }
 }

@@ -19,7 +19,7 @@ namespace PyHost
         static readonly nint* sObjApi = (nint*) NativeMemory.AllocZeroed(8, (nuint) sizeof(nint));
         static readonly nint** sStaticRows = (nint**) NativeMemory.AllocZeroed(8, (nuint) sizeof(nint*));
         static readonly nint** sGenericRows = (nint**) NativeMemory.AllocZeroed(64, (nuint) sizeof(nint*));
-        static readonly nint* sReglTpFx = (nint*) NativeMemory.AllocZeroed(256, (nuint) sizeof(nint));
+        static readonly nint* sReglTpFx = (nint*) NativeMemory.AllocZeroed(8192, (nuint) sizeof(nint));
 
         /// <summary>
         /// The type name and message of the last exception the program reported, or null.

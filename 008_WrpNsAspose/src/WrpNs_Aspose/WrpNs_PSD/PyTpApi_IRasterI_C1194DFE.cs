@@ -1,0 +1,26 @@
+// Host entry points the reverse wrapper RwpCs_IRasterI_C1194DFE calls, one per interface member. The slot ids
+// (4549-4552) were assigned for this part; the host fills its table entry per id.
+using System;
+using System.Runtime.InteropServices;
+using Aspose.WrpGen.Interop;
+
+namespace WrpNs_Aspose.WrpNs_PSD
+{
+    /// <summary>Each delegate returns 1 on success; any other value makes the caller throw.</summary>
+    internal static class PyTpApi_IRasterI_C1194DFE
+    {
+        [UnmanagedFunctionPointer(CallingConvention.StdCall)]
+        internal unsafe delegate int PyDelegate_000_LoadPartialPixels(System.IntPtr self, nint iarg_0, Aspose.WrpGen.Interop.VariantArg iarg_1, nint* todecrefarg);
+        [UnmanagedFunctionPointer(CallingConvention.StdCall)]
+        internal unsafe delegate int PyDelegate_000_LoadRawData(System.IntPtr self, nint iarg_0, nint iarg_1, Aspose.WrpGen.Interop.VariantArg iarg_2, nint* todecrefarg);
+        [UnmanagedFunctionPointer(CallingConvention.StdCall)]
+        internal unsafe delegate int PyDelegate_000_Get_IsRawDataAvailable(System.IntPtr self, int* iarg_0, nint* todecrefarg);
+        [UnmanagedFunctionPointer(CallingConvention.StdCall)]
+        internal unsafe delegate int PyDelegate_000_Get_RawDataSettings(System.IntPtr self, nint* iarg_0, nint* todecrefarg);
+
+        internal static readonly Lazy<PyDelegate_000_LoadPartialPixels> PyField_000_LoadPartialPixels = new Lazy<PyDelegate_000_LoadPartialPixels>(() => ExchangeHost.GetPyToCsReglTpFx<PyDelegate_000_LoadPartialPixels>(4549), true);
+        internal static readonly Lazy<PyDelegate_000_LoadRawData> PyField_000_LoadRawData = new Lazy<PyDelegate_000_LoadRawData>(() => ExchangeHost.GetPyToCsReglTpFx<PyDelegate_000_LoadRawData>(4550), true);
+        internal static readonly Lazy<PyDelegate_000_Get_IsRawDataAvailable> PyField_000_Get_IsRawDataAvailable = new Lazy<PyDelegate_000_Get_IsRawDataAvailable>(() => ExchangeHost.GetPyToCsReglTpFx<PyDelegate_000_Get_IsRawDataAvailable>(4551), true);
+        internal static readonly Lazy<PyDelegate_000_Get_RawDataSettings> PyField_000_Get_RawDataSettings = new Lazy<PyDelegate_000_Get_RawDataSettings>(() => ExchangeHost.GetPyToCsReglTpFx<PyDelegate_000_Get_RawDataSettings>(4552), true);
+    }
+}
