@@ -703,6 +703,8 @@ namespace StandInGen
                         if (fwm.Any(x => x.M.Name == m.Name && !(x.M is IMethodSymbol) && m.Kind == MK.Method || x.M.Name == m.Name && x.M is IMethodSymbol && m.Kind == MK.Property)) m.New = true;
                         continue;
                     }
+                    // A member read only into object (an indexer, ToArray …) tells nothing against the base's own: keep the base's.
+                    if (hit.M.IsStatic == m.Static && m.Type != null && m.Type.IsKw("object") && !m.Set && hit.Type != null && !hit.Type.IsKw("void")) { d.Members.Remove(m); continue; }
                     if (hit.M.IsStatic != m.Static || hit.Type?.Code != (m.Type?.Code ?? "void") && !(m.Type == null && hit.Type?.IsKw("void") == true)) { m.New = true; continue; }
                     if (hit.M is IPropertySymbol hp && m.Set && (hp.SetMethod == null || hp.SetMethod.DeclaredAccessibility != Accessibility.Public)) { m.New = true; continue; }
                     d.Members.Remove(m);
