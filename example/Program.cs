@@ -26,6 +26,8 @@ namespace Example
             Part008.Run();
             Reverse.Run();
             Reverse014.Run();
+            Reverse007.Run();
+            Reverse008.Run();
         }
     }
 }
