@@ -22,6 +22,7 @@ namespace Example
             Part004.Run();
             Part013.Run();
             Part014.Run();
+            Part002.Run();
             Part007.Run();
             Part008.Run();
             Reverse.Run();

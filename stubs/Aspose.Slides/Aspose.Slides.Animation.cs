@@ -652,9 +652,7 @@ namespace Aspose.Slides.Animation
     public partial class MotionPath : global::System.Collections.Generic.List<object>
     {
         public MotionPath() { }
-        public object Add(global::Aspose.Slides.Animation.MotionCommandPathType arg0, float[] arg1, global::Aspose.Slides.Animation.MotionPathPointsType arg2, bool arg3) => default;
         public object Add(global::Aspose.Slides.Animation.MotionCommandPathType arg0, global::System.Drawing.PointF[] arg1, global::Aspose.Slides.Animation.MotionPathPointsType arg2, bool arg3) => default;
-        public void Insert(int arg0, global::Aspose.Slides.Animation.MotionCommandPathType arg1, float[] arg2, global::Aspose.Slides.Animation.MotionPathPointsType arg3, bool arg4) { }
         public void Insert(int arg0, global::Aspose.Slides.Animation.MotionCommandPathType arg1, global::System.Drawing.PointF[] arg2, global::Aspose.Slides.Animation.MotionPathPointsType arg3, bool arg4) { }
         public void Remove(global::Aspose.Slides.Animation.IMotionCmdPath arg0) { }
     }
@@ -753,7 +751,6 @@ namespace Aspose.Slides.Animation
 
     public partial class SequenceCollection : global::System.Collections.Generic.List<global::Aspose.Slides.IShape>
     {
-        public new object this[int arg0] { get => default; }
         public new object Add(global::Aspose.Slides.IShape arg0) => default;
         public void Remove(global::Aspose.Slides.Animation.ISequence arg0) { }
     }

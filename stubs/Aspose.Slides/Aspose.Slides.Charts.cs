@@ -157,7 +157,6 @@ namespace Aspose.Slides.Charts
     {
         public int GroupingLevelCount { get; protected set; }
         public bool UseCells { get; set; }
-        public new object this[int arg0] { get => default; }
         public new object Add(global::Aspose.Slides.Charts.IChartDataCell arg0) => default;
         public object Add(object arg0) => default;
         public int IndexOf(global::Aspose.Slides.Charts.IChartCategory arg0) => default;
@@ -173,7 +172,6 @@ namespace Aspose.Slides.Charts
 
     public partial class ChartCellCollection : global::System.Collections.Generic.List<global::Aspose.Slides.Charts.IChartDataCell>
     {
-        public new object this[int arg0] { get => default; }
         public void Add(object arg0) { }
         public string GetCellsAddress() => default;
         public string GetConcatenatedValuesFromCells() => default;
@@ -408,7 +406,6 @@ namespace Aspose.Slides.Charts
 
     public partial class ChartSeriesCollection : global::System.Collections.Generic.List<global::Aspose.Slides.Charts.ChartType>
     {
-        public new object this[int arg0] { get => default; }
         public new object Add(global::Aspose.Slides.Charts.ChartType arg0) => default;
         public object Add(global::Aspose.Slides.Charts.IChartCellCollection arg0, global::Aspose.Slides.Charts.ChartType arg1) => default;
         public object Add(global::Aspose.Slides.Charts.IChartDataCell arg0, global::Aspose.Slides.Charts.ChartType arg1) => default;
@@ -653,7 +650,7 @@ namespace Aspose.Slides.Charts
     public partial class DataTable
     {
         public global::Aspose.Slides.Charts.IChart Chart { get; protected set; }
-        public global::Aspose.Slides.Charts.Format Format { get; protected set; }
+        public global::Aspose.Slides.Charts.IFormat Format { get; protected set; }
         public bool HasBorderHorizontal { get; set; }
         public bool HasBorderOutline { get; set; }
         public bool HasBorderVertical { get; set; }
@@ -1707,7 +1704,6 @@ namespace Aspose.Slides.Charts
     {
         public bool IsSynchronized { get; protected set; }
         public object SyncRoot { get; protected set; }
-        public new object this[int arg0] { get => default; }
     }
 
     public enum PieSplitType
@@ -1848,7 +1844,6 @@ namespace Aspose.Slides.Charts
 
     public partial class TrendlineCollection : global::System.Collections.Generic.List<global::Aspose.Slides.Charts.TrendlineType>
     {
-        public new object this[int arg0] { get => default; }
         public new object Add(global::Aspose.Slides.Charts.TrendlineType arg0) => default;
         public void Remove(global::Aspose.Slides.Charts.ITrendline arg0) { }
     }

@@ -126,11 +126,14 @@ namespace Aspose.Slides.Export
         public int SlideImageSizeUnit { get; protected set; }
         public string SlideImageSizeUnitCode { get; protected set; }
         public int SlideIndex { get; protected set; }
-        public void AddAttributeValue(object arg0, int arg1, int arg2) { }
+        public void AddAttributeValue(char[] arg0) { }
+        public void AddAttributeValue(char[] arg0, int arg1, int arg2) { }
         public void AddAttributeValue(string arg0) { }
-        public void AddHtml(object arg0, int arg1, int arg2) { }
+        public void AddHtml(char[] arg0) { }
+        public void AddHtml(char[] arg0, int arg1, int arg2) { }
         public void AddHtml(string arg0) { }
-        public void AddText(object arg0, int arg1, int arg2) { }
+        public void AddText(char[] arg0) { }
+        public void AddText(char[] arg0, int arg1, int arg2) { }
         public void AddText(string arg0) { }
     }
 

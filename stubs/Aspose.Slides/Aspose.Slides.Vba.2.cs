@@ -103,7 +103,6 @@ namespace Aspose.Slides.Vba
 
     public partial class VbaReferenceCollection : global::System.Collections.Generic.List<global::Aspose.Slides.Vba.IVbaReference>
     {
-        public new object this[int arg0] { get => default; }
     }
 
     public partial class VbaReferenceFactory

@@ -97,9 +97,9 @@ namespace Aspose.Slides
 
     public partial class Backdrop3DScene
     {
-        public double[] AnchorPoint { get; set; }
-        public double[] NormalVector { get; set; }
-        public double[] UpVector { get; set; }
+        public float[] AnchorPoint { get; set; }
+        public float[] NormalVector { get; set; }
+        public float[] UpVector { get; set; }
     }
 
     public partial class Background
@@ -511,7 +511,6 @@ namespace Aspose.Slides
         public object InsertComment(int arg0, string arg1, global::Aspose.Slides.ISlide arg2, global::System.Drawing.PointF arg3, global::System.DateTime arg4) => default;
         public object InsertModernComment(int arg0, string arg1, global::Aspose.Slides.ISlide arg2, global::Aspose.Slides.IShape arg3, global::System.Drawing.PointF arg4, global::System.DateTime arg5) => default;
         public void Remove(global::Aspose.Slides.IComment arg0) { }
-        public new object ToArray() => default;
         public object ToArray(int arg0, int arg1) => default;
     }
 
@@ -594,7 +593,6 @@ namespace Aspose.Slides
 
     public partial class CustomXmlPartCollection : global::System.Collections.Generic.List<byte[]>
     {
-        public new object this[int arg0] { get => default; }
         public new object Add(byte[] arg0) => default;
         public object Add(global::System.IO.Stream arg0) => default;
         public object Add(string arg0) => default;
@@ -614,7 +612,6 @@ namespace Aspose.Slides
 
     public partial class DigitalSignatureCollection : global::System.Collections.Generic.List<global::Aspose.Slides.IDigitalSignature>
     {
-        public new object this[int arg0] { get => default; }
     }
 
     public partial class DocumentProperties
@@ -824,14 +821,12 @@ namespace Aspose.Slides
         public void AddFallBackFonts(string arg0) { }
         public void AddFallBackFonts(string[] arg0) { }
         public new void Remove(string arg0) { }
-        public new object ToArray() => default;
         public object ToArray(int arg0, int arg1) => default;
     }
 
     public partial class FontFallBackRulesCollection : global::System.Collections.Generic.List<global::Aspose.Slides.IFontFallBackRule>
     {
         public FontFallBackRulesCollection() { }
-        public new object this[int arg0] { get => default; }
         public new void Remove(global::Aspose.Slides.IFontFallBackRule rule) { }
     }
 
@@ -865,7 +860,6 @@ namespace Aspose.Slides
     public partial class FontSubstRuleCollection : global::System.Collections.Generic.List<global::Aspose.Slides.IFontSubstRule>
     {
         public FontSubstRuleCollection() { }
-        public new object this[int arg0] { get => default; }
         public new void Remove(global::Aspose.Slides.IFontSubstRule arg0) { }
     }
 
@@ -2007,6 +2001,7 @@ namespace Aspose.Slides
         global::Aspose.Slides.EmbeddingLevel GetFontEmbeddingLevel(byte[] parg_0, string parg_1);
         global::Aspose.Slides.IFontData[] GetFonts();
         global::System.Collections.Generic.IEnumerable<global::Aspose.Slides.FontSubstitutionInfo> GetSubstitutions();
+        global::System.Collections.Generic.IEnumerable<global::Aspose.Slides.FontSubstitutionInfo> GetSubstitutions(int[] parg_0);
         void RemoveEmbeddedFont(global::Aspose.Slides.IFontData parg_0);
         void ReplaceFont(global::Aspose.Slides.IFontData parg_0, global::Aspose.Slides.IFontData parg_1);
         void ReplaceFont(global::Aspose.Slides.IFontSubstRule parg_0);
@@ -3447,6 +3442,9 @@ namespace Aspose.Slides
         global::Aspose.Slides.IComment[] GetSlideComments(global::Aspose.Slides.ICommentAuthor parg_0);
         global::System.Drawing.Bitmap GetThumbnail();
         global::System.Drawing.Bitmap GetThumbnail(float parg_0, float parg_1);
+        global::System.Drawing.Bitmap GetThumbnail(global::Aspose.Slides.Export.INotesCommentsLayoutingOptions parg_0);
+        global::System.Drawing.Bitmap GetThumbnail(global::Aspose.Slides.Export.INotesCommentsLayoutingOptions parg_0, float parg_1, float parg_2);
+        global::System.Drawing.Bitmap GetThumbnail(global::Aspose.Slides.Export.INotesCommentsLayoutingOptions parg_0, global::System.Drawing.Size parg_1);
         global::System.Drawing.Bitmap GetThumbnail(global::Aspose.Slides.Export.IRenderingOptions parg_0);
         global::System.Drawing.Bitmap GetThumbnail(global::Aspose.Slides.Export.IRenderingOptions parg_0, float parg_1, float parg_2);
         global::System.Drawing.Bitmap GetThumbnail(global::Aspose.Slides.Export.IRenderingOptions parg_0, global::System.Drawing.Size parg_1);
@@ -3454,6 +3452,9 @@ namespace Aspose.Slides
         global::System.Drawing.Bitmap GetThumbnail(global::System.Drawing.Size parg_0);
         void JoinPortionsWithSameFormatting();
         void Remove();
+        void RenderToGraphics(global::Aspose.Slides.Export.INotesCommentsLayoutingOptions parg_0, global::System.Drawing.Graphics parg_1);
+        void RenderToGraphics(global::Aspose.Slides.Export.INotesCommentsLayoutingOptions parg_0, global::System.Drawing.Graphics parg_1, float parg_2);
+        void RenderToGraphics(global::Aspose.Slides.Export.INotesCommentsLayoutingOptions parg_0, global::System.Drawing.Graphics parg_1, int parg_2, int parg_3);
         void RenderToGraphics(global::Aspose.Slides.Export.IRenderingOptions parg_0, global::System.Drawing.Graphics parg_1);
         void RenderToGraphics(global::Aspose.Slides.Export.IRenderingOptions parg_0, global::System.Drawing.Graphics parg_1, float parg_2, float parg_3);
         void RenderToGraphics(global::Aspose.Slides.Export.IRenderingOptions parg_0, global::System.Drawing.Graphics parg_1, global::System.Drawing.Size parg_2);
@@ -4553,7 +4554,6 @@ namespace Aspose.Slides
     public partial class ParagraphCollection : global::System.Collections.Generic.List<global::Aspose.Slides.IParagraph>
     {
         public bool IsReadOnly { get; protected set; }
-        public new object this[int arg0] { get => default; }
         public int Add(global::Aspose.Slides.IParagraphCollection arg0) => default;
         public void AddFromHtml(string arg0) { }
         public void AddFromHtml(string arg0, global::Aspose.Slides.Import.IExternalResourceResolver arg1, string arg2) { }
@@ -5263,7 +5263,6 @@ namespace Aspose.Slides
 
     public partial class SensitivityLabelCollection : global::System.Collections.Generic.List<global::Aspose.Slides.ISensitivityLabel>
     {
-        public new object this[int arg0] { get => default; }
         public new int Add(global::Aspose.Slides.ISensitivityLabel arg0) => default;
         public object Add(string arg0, global::System.Guid arg1, bool arg2, global::Aspose.Slides.SensitivityLabelAssignmentType arg3) => default;
     }
@@ -5390,7 +5389,6 @@ namespace Aspose.Slides
         public void Remove(global::Aspose.Slides.IShape arg0) { }
         public void Reorder(int arg0, global::Aspose.Slides.IShape arg1) { }
         public void Reorder(int arg0, global::Aspose.Slides.IShape[] arg1) { }
-        public new object ToArray() => default;
         public object ToArray(int arg0, int arg1) => default;
     }
 
@@ -5739,7 +5737,6 @@ namespace Aspose.Slides
         public void Remove(global::Aspose.Slides.ISlide arg0) { }
         public void Reorder(int arg0, global::Aspose.Slides.ISlide arg1) { }
         public void Reorder(int arg0, global::Aspose.Slides.ISlide[] arg1) { }
-        public new object ToArray() => default;
         public object ToArray(int arg0, int arg1) => default;
     }
 

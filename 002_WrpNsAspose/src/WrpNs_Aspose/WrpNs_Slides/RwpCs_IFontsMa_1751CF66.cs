@@ -593,5 +593,9 @@ namespace WrpNs_Aspose.WrpNs_Slides
         /// base holder.
         /// </summary>
         public RwpCs_IFontsMa_1751CF66() : base() { ;}
-    }
+    
+        // The overload the forward wrapper (WrpCs_IFontsMa_60096FB6) calls with an array; the host's font
+        // manager offers no method for it, so it is not connected.
+        public System.Collections.Generic.IEnumerable<Aspose.Slides.FontSubstitutionInfo> GetSubstitutions(int[] parg_0) { throw new System.NotSupportedException("The method is not connected to a Python method"); }
+}
 }

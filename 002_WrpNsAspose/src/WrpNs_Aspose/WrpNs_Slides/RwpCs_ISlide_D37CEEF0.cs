@@ -1667,5 +1667,14 @@ namespace WrpNs_Aspose.WrpNs_Slides
                 }
             }
         }
-    }
+    
+        // Overloads taking notes/comments layouting options, which the forward wrapper (WrpCs_ISlide) calls;
+        // the host's slide type offers no method for them, so they are not connected.
+        public System.Drawing.Bitmap GetThumbnail(Aspose.Slides.Export.INotesCommentsLayoutingOptions parg_0) { throw new System.NotSupportedException("The method is not connected to a Python method"); }
+        public System.Drawing.Bitmap GetThumbnail(Aspose.Slides.Export.INotesCommentsLayoutingOptions parg_0, float parg_1, float parg_2) { throw new System.NotSupportedException("The method is not connected to a Python method"); }
+        public System.Drawing.Bitmap GetThumbnail(Aspose.Slides.Export.INotesCommentsLayoutingOptions parg_0, System.Drawing.Size parg_1) { throw new System.NotSupportedException("The method is not connected to a Python method"); }
+        public void RenderToGraphics(Aspose.Slides.Export.INotesCommentsLayoutingOptions parg_0, System.Drawing.Graphics parg_1) { throw new System.NotSupportedException("The method is not connected to a Python method"); }
+        public void RenderToGraphics(Aspose.Slides.Export.INotesCommentsLayoutingOptions parg_0, System.Drawing.Graphics parg_1, float parg_2) { throw new System.NotSupportedException("The method is not connected to a Python method"); }
+        public void RenderToGraphics(Aspose.Slides.Export.INotesCommentsLayoutingOptions parg_0, System.Drawing.Graphics parg_1, int parg_2, int parg_3) { throw new System.NotSupportedException("The method is not connected to a Python method"); }
+}
 }

@@ -45,7 +45,7 @@ namespace WrpNs_Aspose.WrpNs_Slides
         public static IntPtr get_NormalVector(IntPtr self)
         {
             try {
-                Double[] val = ((Aspose.Slides.Backdrop3DScene)GenericMarshaler.ToObjInstance(self)).NormalVector;
+                Single[] val = ((Aspose.Slides.Backdrop3DScene)GenericMarshaler.ToObjInstance(self)).NormalVector;
                 return GenericMarshaler.FromObjInstance(val);
             } catch (PyInterruptContextException) {
                 return default(IntPtr);
@@ -71,7 +71,7 @@ namespace WrpNs_Aspose.WrpNs_Slides
         public static IntPtr get_AnchorPoint(IntPtr self)
         {
             try {
-                Double[] val = ((Aspose.Slides.Backdrop3DScene)GenericMarshaler.ToObjInstance(self)).AnchorPoint;
+                Single[] val = ((Aspose.Slides.Backdrop3DScene)GenericMarshaler.ToObjInstance(self)).AnchorPoint;
                 return GenericMarshaler.FromObjInstance(val);
             } catch (PyInterruptContextException) {
                 return default(IntPtr);
@@ -94,7 +94,7 @@ namespace WrpNs_Aspose.WrpNs_Slides
         public static IntPtr get_UpVector(IntPtr self)
         {
             try {
-                Double[] val = ((Aspose.Slides.Backdrop3DScene)GenericMarshaler.ToObjInstance(self)).UpVector;
+                Single[] val = ((Aspose.Slides.Backdrop3DScene)GenericMarshaler.ToObjInstance(self)).UpVector;
                 return GenericMarshaler.FromObjInstance(val);
             } catch (PyInterruptContextException) {
                 return default(IntPtr);

@@ -279,7 +279,7 @@ namespace WrpNs_Aspose.WrpNs_Slides
                     obj.GetFontBytes(
                         (global::Aspose.Slides.IFontData)GenericMarshaler
                             .ToVarInstance(arg_0),
-                        (global::Aspose.Slides.FontStyleType)arg_1));
+                        (global::System.Drawing.FontStyle)arg_1));
             }
             catch (PyInterruptContextException)
             {

@@ -1,0 +1,39 @@
+// SiApiArray_1C150A13 split out of SiApiArray.cs: the runtime (010_Aspose) builds this class; this copy stays out of the build.
+using Aspose.Slides.Ink;
+using System;
+using System.Collections.Generic;
+using System.Runtime.InteropServices;
+using Aspose.PyGC;
+using Aspose.WrpGen.Interop;
+using W=WrpNs_Aspose.WrpNs_Slides.WrpNs_Ink;
+
+namespace Aspose.WrpGen.Generic
+{
+    /// <summary>
+    /// Array helper functions for specific types
+    /// </summary>
+    public static partial class SiApiArray_1C150A13
+    {
+        /// <summary>
+        /// Copies a Python sequence into a new array. A negative length or a failed item fetch
+        /// means a Python error is pending, and it is raised from origin. An empty sequence gives
+        /// an empty array.
+        /// </summary>
+        internal static Int32[] CreateArrayFromPySequence(IntPtr obj, PyExceptionOrigin origin)
+        {
+            var len = PyApiUcol.SequenceLength.Value(obj);
+            if (len < 0)
+                throw PyExceptionFactory.FromOrigin(origin);
+
+            var result = new Int32[len];
+            for (var i = 0; i < len; ++i)
+            {
+                Int32 item;
+                if (PyApiSeq_1C150A13.GetItem(obj, i, out item) < 0)
+                    throw PyExceptionFactory.FromOrigin(origin);
+                result[i] = item;
+            }
+            return result;
+        }
+    }
+}
