@@ -1,5 +1,6 @@
 using System;
 using System.IO;
+using Aspose.ThreeD.Render;
 using Aspose.WrpGen.Interop;
 using Example;
 using PyHost;
@@ -8,7 +9,7 @@ using Xunit;
 namespace Tests
 {
     /// <summary>
-    /// Host objects standing in for library interfaces (reverse wrappers), through part 015.
+    /// Host objects standing in for library interfaces (reverse wrappers), through parts 015, 005, 004, 012 and 013.
     /// </summary>
     public class ReverseTests
     {
@@ -38,6 +39,40 @@ namespace Tests
             Assert.Equal("user bob", users.GetCurrentUserName());
             Assert.Throws<PyInterruptContextException>(() => users.GetCurrentUserId());
             ((IDisposable) users).Dispose();
+            Assert.Equal(0, Host.RefCount(hostObject));
+        }
+
+        [Fact]
+        public void CellsHandlerAsksTheHostAndReleasesItsObject()
+        {
+            var hostObject = Host.NewObject(2);
+            var handler = Reverse.NewCellsHandler(hostObject);
+            Assert.True(handler.StartRow(1));
+            Assert.False(handler.StartRow(2));
+            Assert.Throws<PyInterruptContextException>(() => handler.StartCell(0));
+            ((IDisposable) handler).Dispose();
+            Assert.Equal(0, Host.RefCount(hostObject));
+        }
+
+        [Fact]
+        public void VbaModuleAsksTheHostAndReleasesItsObject()
+        {
+            var hostObject = Host.NewObject("Macros");
+            var module = Reverse.NewVbaModule(hostObject);
+            Assert.Equal("Module_Macros", module.Name);
+            Assert.Throws<PyInterruptContextException>(() => module.SourceCode);
+            ((IDisposable) module).Dispose();
+            Assert.Equal(0, Host.RefCount(hostObject));
+        }
+
+        [Fact]
+        public void TextureEncoderAsksTheHostAndReleasesItsObject()
+        {
+            var hostObject = Host.NewObject("JPG");
+            var encoder = Reverse.NewTextureEncoder(hostObject);
+            Assert.Equal(".jpg", encoder.FileExtension);
+            Assert.Throws<PyInterruptContextException>(() => encoder.Encode(new TextureData(), Stream.Null));
+            ((IDisposable) encoder).Dispose();
             Assert.Equal(0, Host.RefCount(hostObject));
         }
 
