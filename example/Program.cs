@@ -29,6 +29,7 @@ namespace Example
             Reverse014.Run();
             Reverse007.Run();
             Reverse008.Run();
+            Reverse002.Run();
         }
     }
 }

@@ -239,7 +239,6 @@ namespace Aspose.Cells.Pivot
     public partial class PivotFieldCollection : global::Aspose.Cells.CollectionBase<global::Aspose.Cells.Pivot.PivotField>
     {
         public int Type { get; protected set; }
-        public new object this[int arg0] { get => default; }
         public int Add(global::Aspose.Cells.Pivot.PivotField arg0) => default;
         public int AddByBaseIndex(int arg0) => default;
         public object Get(string arg0) => default;
@@ -383,7 +382,6 @@ namespace Aspose.Cells.Pivot
 
     public partial class PivotItemCollection : global::Aspose.Cells.CollectionBase<global::Aspose.Cells.Pivot.PivotItem>
     {
-        public new object this[int arg0] { get => default; }
         public void ChangeitemsOrder(int arg0, int arg1) { }
         public object Get(string arg0) => default;
         public void HideAllDetail(bool arg0) { }

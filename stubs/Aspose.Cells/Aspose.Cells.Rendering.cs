@@ -170,7 +170,7 @@ namespace Aspose.Cells.Rendering
 
     public partial class RenderingFont
     {
-        public RenderingFont(string name, float arg1) { this.Name = name; }
+        public RenderingFont(string arg0, float arg1) { }
         protected RenderingFont() { }
         public bool Bold { get; set; }
         public global::System.Drawing.Color Color { get; set; }

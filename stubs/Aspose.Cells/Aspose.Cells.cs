@@ -2199,7 +2199,6 @@ namespace Aspose.Cells
     {
         public MultipleFilterCollection() { }
         public bool MatchBlank { get; set; }
-        public new object this[int arg0] { get => default; }
         public void Add(global::Aspose.Cells.DateTimeGroupingType arg0, int arg1, int arg2, int arg3) { }
         public void Add(global::Aspose.Cells.DateTimeGroupingType arg0, int arg1, int arg2, int arg3, int arg4, int arg5, int arg6) { }
     }

@@ -2,7 +2,7 @@
 
 namespace Aspose.Gis.Geometries
 {
-    public partial class CircularString : global::Aspose.Gis.Geometries.Curve
+    public partial class CircularString : global::Aspose.Gis.Geometries.Geometry
     {
         public CircularString() { }
         public CircularString(global::Aspose.Gis.Geometries.ICircularString arg0) { }
@@ -15,24 +15,23 @@ namespace Aspose.Gis.Geometries
         public bool Equals(global::Aspose.Gis.Geometries.ICircularString arg0) => default;
     }
 
-    public partial class CompoundCurve : global::Aspose.Gis.Geometries.Curve
+    public partial class CompoundCurve : global::Aspose.Gis.Geometries.Geometry
     {
         public CompoundCurve() { }
         public CompoundCurve(global::Aspose.Gis.Geometries.ICompoundCurve arg0) { }
         public CompoundCurve(global::System.Collections.Generic.IEnumerable<global::Aspose.Gis.Geometries.ICurve> arg0) { }
-        public new object this[int arg0] { get => default; }
         public void AddCurve(global::Aspose.Gis.Geometries.ICurve arg0) { }
         public bool Equals(global::Aspose.Gis.Geometries.ICompoundCurve arg0) => default;
     }
 
-    public partial class Curve : global::Aspose.Gis.Geometries.Geometry
+    public partial class Curve : global::Aspose.Gis.Geometries.Surface
     {
         public global::Aspose.Gis.Geometries.IPoint EndPoint { get; protected set; }
         public bool IsClosed { get; protected set; }
         public global::Aspose.Gis.Geometries.IPoint StartPoint { get; protected set; }
     }
 
-    public partial class CurvePolygon : global::Aspose.Gis.Geometries.Surface
+    public partial class CurvePolygon : global::Aspose.Gis.Geometries.Geometry
     {
         public CurvePolygon() { }
         public CurvePolygon(global::Aspose.Gis.Geometries.ICurve exteriorRing) { this.ExteriorRing = exteriorRing; }
@@ -48,7 +47,7 @@ namespace Aspose.Gis.Geometries
     {
     }
 
-    public partial class Geometry : global::System.Collections.Generic.List<global::Aspose.Gis.Geometries.IGeometry>
+    public partial class Geometry : global::Aspose.Gis.Geometries.Curve
     {
         public int CoordinateDimension { get; protected set; }
         public global::Aspose.Gis.Geometries.Dimension Dimension { get; protected set; }
@@ -59,8 +58,7 @@ namespace Aspose.Gis.Geometries
         public bool IsEmpty { get; protected set; }
         public bool IsSimple { get; protected set; }
         public bool IsValid { get; protected set; }
-        private static global::Aspose.Gis.Geometries.Geometry __Null;
-        public static global::Aspose.Gis.Geometries.Geometry Null { get => __Null ??= new global::Aspose.Gis.Geometries.Geometry(); }
+        public static global::Aspose.Gis.Geometries.Geometry Null { get; }
         public global::Aspose.Gis.SpatialReferencing.SpatialReferenceSystem SpatialReferenceSystem { get; set; }
         public byte[] AsBinary() => default;
         public byte[] AsBinary(global::Aspose.Gis.Geometries.WkbVariant arg0) => default;
@@ -100,9 +98,6 @@ namespace Aspose.Gis.Geometries
         public bool SpatiallyContains(global::Aspose.Gis.Geometries.IGeometry arg0) => default;
         public bool SpatiallyEquals(global::Aspose.Gis.Geometries.IGeometry arg0) => default;
         public object SymDifference(global::Aspose.Gis.Geometries.IGeometry arg0) => default;
-        public global::Aspose.Gis.Geometries.GeometryCollection ToEditable() => default;
-        public global::Aspose.Gis.Geometries.IGeometry ToLinearGeometry() => default;
-        public global::Aspose.Gis.Geometries.IGeometry ToLinearGeometry(double var001) => default;
         public string ToSvg(global::Aspose.Gis.Extent arg0) => default;
         public bool Touches(global::Aspose.Gis.Geometries.IGeometry arg0) => default;
         public object Union(global::Aspose.Gis.Geometries.IGeometry arg0) => default;
@@ -115,7 +110,7 @@ namespace Aspose.Gis.Geometries
     {
         public GeometryCollection() { }
         public bool Equals(global::Aspose.Gis.Geometries.IGeometryCollection arg0) => default;
-        public global::Aspose.Gis.Geometries.IPoint GetPointOnSurface() => default;
+        public new global::Aspose.Gis.Geometries.GeometryCollection ToEditable() => default;
     }
 
     public enum GeometryDimension
@@ -280,7 +275,7 @@ namespace Aspose.Gis.Geometries
         object ToLinearGeometry(double arg0);
     }
 
-    public partial class LineString : global::Aspose.Gis.Geometries.Curve
+    public partial class LineString : global::Aspose.Gis.Geometries.Geometry
     {
         public LineString() { }
         public LineString(global::Aspose.Gis.Geometries.ILineString arg0) { }
@@ -305,7 +300,6 @@ namespace Aspose.Gis.Geometries
     public partial class MultiCurve : global::Aspose.Gis.Geometries.Geometry
     {
         public MultiCurve() { }
-        public bool IsClosed { get; protected set; }
         public new global::Aspose.Gis.Geometries.MultiCurve ToEditable() => default;
     }
 
@@ -343,7 +337,7 @@ namespace Aspose.Gis.Geometries
         public bool Equals(global::Aspose.Gis.Geometries.IPoint arg0) => default;
     }
 
-    public partial class Polygon : global::Aspose.Gis.Geometries.Surface
+    public partial class Polygon : global::Aspose.Gis.Geometries.Geometry
     {
         public Polygon() { }
         public Polygon(global::Aspose.Gis.Geometries.ILinearRing var001) { this.ExteriorRing = var001; }
@@ -357,10 +351,12 @@ namespace Aspose.Gis.Geometries
         public new global::Aspose.Gis.Geometries.IPolygon ToEditable() => default;
     }
 
-    public partial class Surface : global::Aspose.Gis.Geometries.Geometry
+    public partial class Surface : global::System.Collections.Generic.List<global::Aspose.Gis.Geometries.IGeometry>
     {
-        public object GetPointOnSurface() => default;
-        public new global::Aspose.Gis.Geometries.ISurface ToEditable() => default;
+        public global::Aspose.Gis.Geometries.IPoint GetPointOnSurface() => default;
+        public global::Aspose.Gis.Geometries.ISurface ToEditable() => default;
+        public global::Aspose.Gis.Geometries.IGeometry ToLinearGeometry() => default;
+        public global::Aspose.Gis.Geometries.IGeometry ToLinearGeometry(double var001) => default;
     }
 
     public enum WkbVariant

@@ -479,7 +479,6 @@ namespace Aspose.Gis
     {
         public global::Aspose.Gis.Driver Driver { get; protected set; }
         public int GeometryType { get; protected set; }
-        public new object this[int arg0] { get => default; }
         public void Add(global::Aspose.Gis.Feature arg0, global::Aspose.Gis.IFeatureStyle arg1) { }
         public object AsInMemory() => default;
         public object ConstructFeature() => default;

@@ -36,7 +36,7 @@ namespace Aspose.Svg.Dom
     public partial class DOMException : global::System.Exception
     {
         public DOMException(string name) { this.Name = name; }
-        public DOMException(string arg0, string arg1) { }
+        public DOMException(string name, string arg1) { this.Name = name; }
         protected DOMException() { }
         public static ushort ABORT_ERR { get; }
         public ushort Code { get; protected set; }

@@ -14,10 +14,10 @@ namespace Aspose.Svg.Drawing
     {
         public Color() { }
         public Color(byte arg0, byte arg1, byte arg2) { }
-        public Color(float arg0, float arg1, float arg2) { }
+        public Color(float red, float green, float blue) { this.Red = red; this.Green = green; this.Blue = blue; }
         public Color(int arg0, int arg1, int arg2) { }
         public Color(byte arg0, byte arg1, byte arg2, byte arg3) { }
-        public Color(float arg0, float arg1, float arg2, float arg3) { }
+        public Color(float red, float green, float blue, float alpha) { this.Red = red; this.Green = green; this.Blue = blue; this.Alpha = alpha; }
         public Color(int arg0, int arg1, int arg2, int arg3) { }
         public float Alpha { get; protected set; }
         public float Blue { get; protected set; }
@@ -49,7 +49,7 @@ namespace Aspose.Svg.Drawing
         public static global::Aspose.Svg.Drawing.Color FromRgba(byte arg0, byte arg1, byte arg2, byte arg3) => default;
         public static global::Aspose.Svg.Drawing.Color FromRgba(float arg0, float arg1, float arg2, float arg3) => default;
         public static global::Aspose.Svg.Drawing.Color FromRgba(int arg0, int arg1, int arg2, int arg3) => default;
-        public static nint FromString(string arg0) => default;
+        public static global::Aspose.Svg.Drawing.Color FromString(string arg0) => default;
         public static global::Aspose.Svg.Drawing.Color FromUint(uint arg0) => default;
         public object GetComplementary() => default;
         public float GetHue() => default;

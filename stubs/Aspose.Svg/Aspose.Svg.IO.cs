@@ -6,7 +6,7 @@ namespace Aspose.Svg.IO
     {
         public FileCreateStreamProvider() { }
         public FileCreateStreamProvider(string arg0) { }
-        public FileCreateStreamProvider(string arg0, string arg1) { }
+        public FileCreateStreamProvider(string name, string arg1) { this.Name = name; }
         public string Directory { get; set; }
         public string Name { get; set; }
         public object GetStream(string arg0, string arg1) => default;

@@ -113,8 +113,8 @@ namespace Aspose.Tasks.Visualization
 
     public partial class GanttChartColumn : global::Aspose.Tasks.Visualization.ViewColumn
     {
-        public GanttChartColumn(int width, global::Aspose.Tasks.Field field) { this.Width = width; this.Field = field; }
-        public GanttChartColumn(string name, int width, global::Aspose.Tasks.Field field) { this.Name = name; this.Width = width; this.Field = field; }
+        public GanttChartColumn(int arg0, global::Aspose.Tasks.Field field) { this.Field = field; }
+        public GanttChartColumn(string arg0, int arg1, global::Aspose.Tasks.Field field) { this.Field = field; }
         protected GanttChartColumn() { }
         public string GetColumnText(global::Aspose.Tasks.Task arg0) => default;
     }
@@ -318,7 +318,7 @@ namespace Aspose.Tasks.Visualization
 
     public partial class ResourceViewColumn : global::Aspose.Tasks.Visualization.ViewColumn
     {
-        public ResourceViewColumn(int width, global::Aspose.Tasks.Field field) { this.Width = width; this.Field = field; }
+        public ResourceViewColumn(int arg0, global::Aspose.Tasks.Field field) { this.Field = field; }
         protected ResourceViewColumn() { }
         public string GetColumnText(global::Aspose.Tasks.Resource arg0) => default;
     }

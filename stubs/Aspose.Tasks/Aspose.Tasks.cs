@@ -937,12 +937,12 @@ namespace Aspose.Tasks
         public Project() { }
         public Project(global::Aspose.Tasks.Connectivity.DbSettings arg0) { }
         public Project(global::System.IO.Stream arg0) { }
-        public Project(string name) { this.Name = name; }
+        public Project(string arg0) { }
         public Project(global::System.IO.Stream arg0, global::Aspose.Tasks.LoadOptions arg1) { }
         public Project(global::System.IO.Stream arg0, global::Aspose.Tasks.PrimaveraReadOptions arg1) { }
-        public Project(global::System.IO.Stream arg0, string name) { this.Name = name; }
-        public Project(string name, global::Aspose.Tasks.LoadOptions arg1) { this.Name = name; }
-        public Project(string name, global::Aspose.Tasks.PrimaveraReadOptions arg1) { this.Name = name; }
+        public Project(global::System.IO.Stream arg0, string arg1) { }
+        public Project(string arg0, global::Aspose.Tasks.LoadOptions arg1) { }
+        public Project(string arg0, global::Aspose.Tasks.PrimaveraReadOptions arg1) { }
         public Project(string name, string arg1) { this.Name = name; }
         public global::Aspose.Tasks.NullableBool ActualsInSync { get; set; }
         public global::Aspose.Tasks.NullableBool AdminProject { get; set; }

@@ -184,12 +184,10 @@ namespace Aspose.ThreeD.Entities
     public partial interface IIndexedVertexElement
     {
         global::System.Collections.Generic.IList<int> Indices { get; }
-        object GetType() => default;
     }
 
     public partial interface IMeshConvertible
     {
-        object GetType() => default;
         global::Aspose.ThreeD.Entities.Mesh ToMesh();
     }
 
@@ -197,7 +195,6 @@ namespace Aspose.ThreeD.Entities
     {
         global::Aspose.ThreeD.Utilities.Vector3 Direction { get; set; }
         global::Aspose.ThreeD.Node Target { get; set; }
-        object GetType() => default;
     }
 
     public partial class Light

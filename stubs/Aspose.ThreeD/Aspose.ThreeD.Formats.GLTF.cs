@@ -31,8 +31,8 @@ namespace Aspose.ThreeD.Formats.GLTF
 
         public partial class EnumType
         {
-            public EnumType(string name, global::System.Collections.Generic.List<global::Aspose.ThreeD.Formats.GLTF.StructuralMetadata.EnumValue> arg1) { this.Name = name; }
-            public EnumType(string name, global::System.Collections.IEnumerable arg1) { this.Name = name; }
+            public EnumType(string arg0, global::System.Collections.Generic.List<global::Aspose.ThreeD.Formats.GLTF.StructuralMetadata.EnumValue> arg1) { }
+            public EnumType(string arg0, global::System.Collections.IEnumerable arg1) { }
             protected EnumType() { }
             public string Name { get; protected set; }
             public object Values { get; protected set; }
@@ -41,7 +41,7 @@ namespace Aspose.ThreeD.Formats.GLTF
 
         public partial class EnumValue
         {
-            public EnumValue(string name, int arg1) { this.Name = name; }
+            public EnumValue(string arg0, int arg1) { }
             protected EnumValue() { }
             public string Name { get; protected set; }
             public int Value { get; protected set; }
@@ -49,7 +49,7 @@ namespace Aspose.ThreeD.Formats.GLTF
 
         public partial class Property
         {
-            public Property(string name, global::System.Type arg1) { this.Name = name; }
+            public Property(string arg0, global::System.Type arg1) { }
             public Property(string arg0, string arg1, string arg2, global::Aspose.ThreeD.Formats.GLTF.StructuralMetadata.EnumType enumType, bool arg4, int? count) { this.EnumType = enumType; this.Count = count; }
             public Property(string arg0, string arg1, string arg2, global::System.Type arg3, bool arg4, int? count) { this.Count = count; }
             protected Property() { }
@@ -64,7 +64,7 @@ namespace Aspose.ThreeD.Formats.GLTF
 
         public partial class PropertyTable
         {
-            public PropertyTable(string name, global::Aspose.ThreeD.Formats.GLTF.StructuralMetadata.ClassType metaClass) { this.Name = name; this.MetaClass = metaClass; }
+            public PropertyTable(string arg0, global::Aspose.ThreeD.Formats.GLTF.StructuralMetadata.ClassType metaClass) { this.MetaClass = metaClass; }
             protected PropertyTable() { }
             public global::Aspose.ThreeD.Formats.GLTF.StructuralMetadata.ClassType MetaClass { get; protected set; }
             public string Name { get; protected set; }

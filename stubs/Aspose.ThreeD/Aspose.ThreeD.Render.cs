@@ -129,7 +129,6 @@ namespace Aspose.ThreeD.Render
         void Draw(int parg_0, int parg_1);
         void DrawIndex();
         void DrawIndex(int parg_0, int parg_1);
-        object GetType() => default;
         void PushConstants(global::Aspose.ThreeD.Render.ShaderStage parg_0, byte[] parg_1);
         void PushConstants(global::Aspose.ThreeD.Render.ShaderStage parg_0, byte[] parg_1, int parg_2);
     }
@@ -197,7 +196,6 @@ namespace Aspose.ThreeD.Render
     {
         global::Aspose.ThreeD.Render.ITextureDecoder[] GetDecoders();
         global::Aspose.ThreeD.Render.ITextureEncoder[] GetEncoders();
-        object GetType() => default;
     }
 
     public partial interface ITextureCubemap
@@ -216,7 +214,6 @@ namespace Aspose.ThreeD.Render
     {
         string FileExtension { get; }
         void Encode(global::Aspose.ThreeD.Render.TextureData parg_0, global::System.IO.Stream parg_1);
-        object GetType() => default;
     }
 
     public partial interface ITextureUnit
@@ -459,7 +456,7 @@ namespace Aspose.ThreeD.Render
     public partial class ShaderVariable
     {
         public ShaderVariable(string name) { this.Name = name; }
-        public ShaderVariable(string name, global::Aspose.ThreeD.Render.ShaderStage arg1) { this.Name = name; }
+        public ShaderVariable(string arg0, global::Aspose.ThreeD.Render.ShaderStage arg1) { }
         protected ShaderVariable() { }
         public string Name { get; protected set; }
     }

@@ -101,7 +101,7 @@ namespace Aspose.ThreeD.Utilities
         public FVector3(global::Aspose.ThreeD.Utilities.FVector4 arg0) { }
         public FVector3(global::Aspose.ThreeD.Utilities.Vector3 arg0) { }
         public FVector3(global::Aspose.ThreeD.Utilities.Vector4 arg0) { }
-        public FVector3(global::Aspose.ThreeD.Utilities.FVector2 arg0, float x) { this.X = x; }
+        public FVector3(global::Aspose.ThreeD.Utilities.FVector2 arg0, float arg1) { }
         public FVector3(float x, float y, float z) { this.X = x; this.Y = y; this.Z = z; }
         public static global::Aspose.ThreeD.Utilities.FVector3 One { get; }
         public static global::Aspose.ThreeD.Utilities.FVector3 UnitX { get; }
@@ -123,8 +123,8 @@ namespace Aspose.ThreeD.Utilities
     {
         public FVector4(global::Aspose.ThreeD.Utilities.Vector3 arg0) { }
         public FVector4(global::Aspose.ThreeD.Utilities.Vector4 arg0) { }
-        public FVector4(global::Aspose.ThreeD.Utilities.FVector3 arg0, float x) { this.X = x; }
-        public FVector4(global::Aspose.ThreeD.Utilities.Vector3 arg0, float x) { this.X = x; }
+        public FVector4(global::Aspose.ThreeD.Utilities.FVector3 arg0, float arg1) { }
+        public FVector4(global::Aspose.ThreeD.Utilities.Vector3 arg0, float arg1) { }
         public FVector4(float x, float y, float z) { this.X = x; this.Y = y; this.Z = z; }
         public FVector4(float x, float y, float z, float arg3) { this.X = x; this.Y = y; this.Z = z; }
         public float W { get; set; }
@@ -329,7 +329,7 @@ namespace Aspose.ThreeD.Utilities
 
     public partial struct Vector2
     {
-        public Vector2(double x) { this.X = x; }
+        public Vector2(double arg0) { }
         public Vector2(global::Aspose.ThreeD.Utilities.FVector2 arg0) { }
         public Vector2(global::Aspose.ThreeD.Utilities.Vector3 arg0) { }
         public Vector2(double x, double y) { this.X = x; this.Y = y; }
@@ -348,7 +348,7 @@ namespace Aspose.ThreeD.Utilities
 
     public partial struct Vector3
     {
-        public Vector3(double x) { this.X = x; }
+        public Vector3(double arg0) { }
         public Vector3(global::Aspose.ThreeD.Utilities.FVector3 arg0) { }
         public Vector3(global::Aspose.ThreeD.Utilities.Vector4 arg0) { }
         public Vector3(double x, double y, double z) { this.X = x; this.Y = y; this.Z = z; }
@@ -380,7 +380,7 @@ namespace Aspose.ThreeD.Utilities
     {
         public Vector4(global::Aspose.ThreeD.Utilities.FVector4 arg0) { }
         public Vector4(global::Aspose.ThreeD.Utilities.Vector3 arg0) { }
-        public Vector4(global::Aspose.ThreeD.Utilities.Vector3 arg0, double x) { this.X = x; }
+        public Vector4(global::Aspose.ThreeD.Utilities.Vector3 arg0, double arg1) { }
         public Vector4(double x, double y, double z) { this.X = x; this.Y = y; this.Z = z; }
         public Vector4(double x, double y, double z, double arg3) { this.X = x; this.Y = y; this.Z = z; }
         public double Length { get; }

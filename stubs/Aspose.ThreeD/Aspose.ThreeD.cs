@@ -227,7 +227,6 @@ namespace Aspose.ThreeD
     public partial interface INamedObject
     {
         string Name { get; }
-        object GetType() => default;
     }
 
     public partial class ImageRenderOptions

@@ -24,7 +24,6 @@ namespace Aspose.Words.BuildingBlocks
 
     public partial class BuildingBlockCollection : global::System.Collections.Generic.List<object>
     {
-        public new object ToArray() => default;
     }
 
     public enum BuildingBlockGallery

@@ -391,7 +391,6 @@ namespace Aspose.Words.Drawing.Charts
 
     public partial class ChartSeriesGroupCollection : global::System.Collections.Generic.List<global::Aspose.Words.Drawing.Charts.ChartSeriesType>
     {
-        public new object this[int arg0] { get => default; }
         public new object Add(global::Aspose.Words.Drawing.Charts.ChartSeriesType arg0) => default;
     }
 

@@ -21,7 +21,6 @@ namespace Aspose.Words.Lists
     public partial class ListCollection : global::System.Collections.Generic.List<global::Aspose.Words.Lists.ListTemplate>
     {
         public global::Aspose.Words.Document Document { get; protected set; }
-        public new object this[int arg0] { get => default; }
         public new object Add(global::Aspose.Words.Lists.ListTemplate listTemplate) => default;
         public object Add(global::Aspose.Words.Style arg0) => default;
         public object AddCopy(global::Aspose.Words.Lists.List arg0) => default;

@@ -49,7 +49,6 @@ namespace Aspose.Words.Markup
 
     public partial class CustomXmlPropertyCollection : global::System.Collections.Generic.List<global::Aspose.Words.Markup.CustomXmlProperty>
     {
-        public new object this[int arg0] { get => default; }
         public bool Contains(string arg0) => default;
         public object GetByName(string arg0) => default;
         public int IndexOfKey(string arg0) => default;
@@ -142,7 +141,6 @@ namespace Aspose.Words.Markup
     public partial class SdtListItemCollection : global::System.Collections.Generic.List<global::Aspose.Words.Markup.SdtListItem>
     {
         public global::Aspose.Words.Markup.SdtListItem SelectedValue { get; set; }
-        public new object this[int arg0] { get => default; }
     }
 
     public enum SdtType

@@ -23,7 +23,6 @@ namespace Aspose.Words.Tables
 
     public partial class CellCollection : global::System.Collections.Generic.List<object>
     {
-        public new object ToArray() => default;
     }
 
     public partial class CellFormat
@@ -87,7 +86,6 @@ namespace Aspose.Words.Tables
 
     public partial class RowCollection : global::System.Collections.Generic.List<object>
     {
-        public new object ToArray() => default;
     }
 
     public partial class RowFormat
@@ -154,7 +152,6 @@ namespace Aspose.Words.Tables
 
     public partial class TableCollection : global::System.Collections.Generic.List<object>
     {
-        public new object ToArray() => default;
     }
 
     public enum TableStyleOptions

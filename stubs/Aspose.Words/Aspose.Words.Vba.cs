@@ -18,7 +18,6 @@ namespace Aspose.Words.Vba
 
     public partial class VbaModuleCollection : global::System.Collections.Generic.List<global::Aspose.Words.Vba.VbaModule>
     {
-        public new object this[int arg0] { get => default; }
         public object GetByName(string arg0) => default;
         public new void Remove(global::Aspose.Words.Vba.VbaModule arg0) { }
     }

@@ -738,7 +738,6 @@ namespace Aspose.Words
         public object GetByHeaderFooterType(global::Aspose.Words.HeaderFooterType arg0) => default;
         public void LinkToPrevious(bool arg0) { }
         public void LinkToPrevious(global::Aspose.Words.HeaderFooterType arg0, bool arg1) { }
-        public new object ToArray() => default;
     }
 
     public enum HeaderFooterType
@@ -1070,9 +1069,7 @@ namespace Aspose.Words
 
     public partial class NodeCollection : global::System.Collections.Generic.List<global::Aspose.Words.Node>
     {
-        public new object this[int arg0] { get => default; }
         public new void Remove(global::Aspose.Words.Node arg0) { }
-        public new object ToArray() => default;
     }
 
     public partial class NodeImporter
@@ -1085,7 +1082,6 @@ namespace Aspose.Words
 
     public partial class NodeList : global::System.Collections.Generic.List<object>
     {
-        public new object ToArray() => default;
     }
 
     public enum NodeType
@@ -1336,7 +1332,6 @@ namespace Aspose.Words
 
     public partial class ParagraphCollection : global::System.Collections.Generic.List<object>
     {
-        public new object ToArray() => default;
     }
 
     public partial class ParagraphFormat
@@ -1498,7 +1493,6 @@ namespace Aspose.Words
 
     public partial class RunCollection : global::System.Collections.Generic.List<object>
     {
-        public new object ToArray() => default;
     }
 
     public enum SaveFormat
@@ -1559,7 +1553,6 @@ namespace Aspose.Words
 
     public partial class SectionCollection : global::System.Collections.Generic.List<object>
     {
-        public new object ToArray() => default;
     }
 
     public enum SectionLayoutMode
@@ -1701,7 +1694,6 @@ namespace Aspose.Words
 
     public partial class TabStopCollection : global::System.Collections.Generic.List<global::Aspose.Words.TabStop>
     {
-        public new object this[int arg0] { get => default; }
         public void Add(double arg0, global::Aspose.Words.TabAlignment arg1, global::Aspose.Words.TabLeader arg2) { }
         public object After(double arg0) => default;
         public object Before(double arg0) => default;
