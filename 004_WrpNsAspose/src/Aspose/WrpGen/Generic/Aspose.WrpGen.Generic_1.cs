@@ -19,14 +19,6 @@ namespace Aspose.WrpGen.Generic
         }
         
     }
-    public static class WrpQr_PrinterS_5675A67B
-    {
-        public static Int32 btp_IsAssignable(IntPtr iarg_0)
-        {
-            return (((((GenericMarshaler.ToNotNullInstance((iarg_0)) is System.Drawing.Printing.PrinterSettings))) ? (1) : (0)));
-        }
-        
-    }
     public static class WrpQr_PrintPag_ACD9EA02
     {
         public static Int32 btp_IsAssignable(IntPtr iarg_0)

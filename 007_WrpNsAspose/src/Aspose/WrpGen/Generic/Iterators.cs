@@ -183,33 +183,6 @@ namespace Aspose.WrpGen.Generic
     }
 
 
-    public static class SiApiEnumerable_CF33F510
-    {
-        public unsafe static int GetEnumerator(nint arg, PyObjectOutArg* value)
-        {
-            try
-            {
-                // The elements are SByte values; each is boxed when it is marshalled out by the
-                // matching enumerator.
-                var __self = (System.Collections.Generic.IEnumerable<System.SByte>)GCHandle.FromIntPtr(arg).Target;
-                GenericMarshaler.FromImplInstance((__self).GetEnumerator(), value);
-                return 0;
-            }
-            catch (PyInterruptContextException e)
-            {
-                // to be caught on C++ end
-                return -1;
-            }
-            catch (System.Exception e)
-            {
-                ExchangeHost.ReportException(e);
-                return -1;
-            }
-            finally
-            {
-            }
-        }
-    }
 
     public static class SiApiEnumerable_D065E58A
     {
@@ -348,33 +321,6 @@ namespace Aspose.WrpGen.Generic
 
     }
 
-    public static class SiApiEnumerable_DAF680C1
-    {
-        public unsafe static int GetEnumerator(nint arg, PyObjectOutArg* value)
-        {
-            try
-            {
-                // The elements are Int32 arrays, so each item handed out is the array reference
-                // itself and changes to it are visible to the collection.
-                var __self = (System.Collections.Generic.IEnumerable<System.Int32[]>)GCHandle.FromIntPtr(arg).Target;
-                GenericMarshaler.FromImplInstance((__self).GetEnumerator(), value);
-                return 0;
-            }
-            catch (PyInterruptContextException e)
-            {
-                // to be caught on C++ end
-                return -1;
-            }
-            catch (System.Exception e)
-            {
-                ExchangeHost.ReportException(e);
-                return -1;
-            }
-            finally
-            {
-            }
-        }
-    }
 
     public static class SiApiEnumerable_DD9A8D00
     {
@@ -403,60 +349,7 @@ namespace Aspose.WrpGen.Generic
         }
     }
 
-    public static class SiApiEnumerable_E7C32114
-    {
-        public unsafe static int GetEnumerator(nint arg, PyObjectOutArg* value)
-        {
-            try
-            {
-                // The elements are Int64 values, boxed when they are marshalled.
-                var __self = (System.Collections.Generic.IEnumerable<System.Int64>)GCHandle.FromIntPtr(arg).Target;
-                GenericMarshaler.FromImplInstance((__self).GetEnumerator(), value);
-                return 0;
-            }
-            catch (PyInterruptContextException e)
-            {
-                // to be caught on C++ end
-                return -1;
-            }
-            catch (System.Exception e)
-            {
-                ExchangeHost.ReportException(e);
-                return -1;
-            }
-            finally
-            {
-            }
-        }
-    }
 
-    public static class SiApiEnumerable_F25B175D
-    {
-        public unsafe static int GetEnumerator(nint arg, PyObjectOutArg* value)
-        {
-            try
-            {
-                // The elements are Single arrays, handed out by reference like the Int32 array
-                // sequence above.
-                var __self = (System.Collections.Generic.IEnumerable<System.Single[]>)GCHandle.FromIntPtr(arg).Target;
-                GenericMarshaler.FromImplInstance((__self).GetEnumerator(), value);
-                return 0;
-            }
-            catch (PyInterruptContextException e)
-            {
-                // to be caught on C++ end
-                return -1;
-            }
-            catch (System.Exception e)
-            {
-                ExchangeHost.ReportException(e);
-                return -1;
-            }
-            finally
-            {
-            }
-        }
-    }
 
     public static class SiApiEnumerable_F421E052
     {

@@ -344,32 +344,6 @@ namespace Aspose.WrpGen.Generic
 }
 namespace Aspose.WrpGen.Generic
 {
-    /// <summary>
-    /// Bridges IEnumerable&lt;uint&gt;. Value-type element types must match exactly, so an int
-    /// sequence fails the cast.
-    /// </summary>
-    public static class SiApiEnumerable_A987E49E
-    {
-        public static unsafe int GetEnumerator(nint arg, Aspose.WrpGen.Interop.VariantArg* value)
-        {
-            try
-            {
-                var inst = ((System.Collections.Generic.IEnumerable<uint>)System.Runtime.InteropServices.GCHandle.FromIntPtr(arg).Target).GetEnumerator ();
-                var rval = Aspose.WrpGen.Interop.GenericMarshaler.FromTwinOrgnInstance(inst);
-                *value = rval;
-                return 0;
-            }
-            catch (Aspose.WrpGen.Interop.PyInterruptContextException)
-            {
-                return -1;
-            }
-            catch (System.Exception ex)
-            {
-                Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex);
-                return -1;
-            }
-        }
-    }
 }
 namespace Aspose.WrpGen.Generic
 {
@@ -550,32 +524,6 @@ namespace Aspose.WrpGen.Generic
 }
 namespace Aspose.WrpGen.Generic
 {
-    /// <summary>
-    /// Bridges IEnumerable&lt;long&gt;. The element type must match exactly, as with the other
-    /// value types.
-    /// </summary>
-    public static class SiApiEnumerable_BF619653
-    {
-        public static unsafe int GetEnumerator(nint arg, Aspose.WrpGen.Interop.VariantArg* value)
-        {
-            try
-            {
-                var inst = ((System.Collections.Generic.IEnumerable<long>)System.Runtime.InteropServices.GCHandle.FromIntPtr(arg).Target).GetEnumerator ();
-                var rval = Aspose.WrpGen.Interop.GenericMarshaler.FromTwinOrgnInstance(inst);
-                *value = rval;
-                return 0;
-            }
-            catch (Aspose.WrpGen.Interop.PyInterruptContextException)
-            {
-                return -1;
-            }
-            catch (System.Exception ex)
-            {
-                Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex);
-                return -1;
-            }
-        }
-    }
 }
 namespace Aspose.WrpGen.Generic
 {
@@ -780,32 +728,6 @@ namespace Aspose.WrpGen.Generic
 }
 namespace Aspose.WrpGen.Generic
 {
-    /// <summary>
-    /// Bridges IEnumerable&lt;int[]&gt;. Each element is an array reference, and any element may be
-    /// null.
-    /// </summary>
-    public static class SiApiEnumerable_E2EB6BB6
-    {
-        public static unsafe int GetEnumerator(nint arg, Aspose.WrpGen.Interop.VariantArg* value)
-        {
-            try
-            {
-                var inst = ((System.Collections.Generic.IEnumerable<int[]>)System.Runtime.InteropServices.GCHandle.FromIntPtr(arg).Target).GetEnumerator ();
-                var rval = Aspose.WrpGen.Interop.GenericMarshaler.FromTwinOrgnInstance(inst);
-                *value = rval;
-                return 0;
-            }
-            catch (Aspose.WrpGen.Interop.PyInterruptContextException)
-            {
-                return -1;
-            }
-            catch (System.Exception ex)
-            {
-                Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex);
-                return -1;
-            }
-        }
-    }
 }
 namespace Aspose.WrpGen.Generic
 {
@@ -982,61 +904,9 @@ namespace Aspose.WrpGen.Generic
 }
 namespace Aspose.WrpGen.Generic
 {
-    /// <summary>
-    /// Bridges IEnumerable&lt;sbyte&gt;. A byte sequence does not match this type, so it fails the
-    /// cast and returns -1.
-    /// </summary>
-    public static class SiApiEnumerable_F74F45EF
-    {
-        public static unsafe int GetEnumerator(nint arg, Aspose.WrpGen.Interop.VariantArg* value)
-        {
-            try
-            {
-                var inst = ((System.Collections.Generic.IEnumerable<sbyte>)System.Runtime.InteropServices.GCHandle.FromIntPtr(arg).Target).GetEnumerator ();
-                var rval = Aspose.WrpGen.Interop.GenericMarshaler.FromTwinOrgnInstance(inst);
-                *value = rval;
-                return 0;
-            }
-            catch (Aspose.WrpGen.Interop.PyInterruptContextException)
-            {
-                return -1;
-            }
-            catch (System.Exception ex)
-            {
-                Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex);
-                return -1;
-            }
-        }
-    }
 }
 namespace Aspose.WrpGen.Generic
 {
-    /// <summary>
-    /// Bridges IEnumerable&lt;short&gt;. The element type must match exactly, as with the other
-    /// value types.
-    /// </summary>
-    public static class SiApiEnumerable_FAEE3A42
-    {
-        public static unsafe int GetEnumerator(nint arg, Aspose.WrpGen.Interop.VariantArg* value)
-        {
-            try
-            {
-                var inst = ((System.Collections.Generic.IEnumerable<short>)System.Runtime.InteropServices.GCHandle.FromIntPtr(arg).Target).GetEnumerator ();
-                var rval = Aspose.WrpGen.Interop.GenericMarshaler.FromTwinOrgnInstance(inst);
-                *value = rval;
-                return 0;
-            }
-            catch (Aspose.WrpGen.Interop.PyInterruptContextException)
-            {
-                return -1;
-            }
-            catch (System.Exception ex)
-            {
-                Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex);
-                return -1;
-            }
-        }
-    }
 }
 namespace Aspose.WrpGen.Generic
 {

@@ -84,8 +84,4 @@ namespace Aspose.WrpGen.Generic
         internal static global::Aspose.PSD.FileFormats.Psd.Layers.LayerResource[] ToProtoArray(VariantArg* arg, PyExceptionOrigin origin) => ProtoArrayMarshaler.ToProtoArray<global::Aspose.PSD.FileFormats.Psd.Layers.LayerResource>(arg, origin);
     }
 
-    public static unsafe partial class SiApiArray_FAEE3A42
-    {
-        internal static short[] ToProtoArray(VariantArg* arg, PyExceptionOrigin origin) => ProtoArrayMarshaler.ToProtoArray<short>(arg, origin);
-    }
 }

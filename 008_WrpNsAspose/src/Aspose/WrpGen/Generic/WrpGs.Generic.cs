@@ -370,28 +370,6 @@ namespace Aspose.WrpGen.Generic
         }
     }
 
-    public static class SiApiEnumerable_9191706B
-    {
-        public unsafe static int GetEnumerator(IntPtr arg, VariantArg* value)
-        {
-            try
-            {
-                var __self = (System.Collections.Generic.IEnumerable<System.Drawing.PointF>)(GCHandle.FromIntPtr(arg)).Target;
-                var ___tmp = __self.GetEnumerator();
-                *value = GenericMarshaler.FromTwinOrgnInstance(___tmp);
-                return 0;
-            }
-            catch (PyInterruptContextException)
-            {
-                return -1;
-            }
-            catch (Exception ex)
-            {
-                ExchangeHost.ReportException(ex);
-                return -1;
-            }
-        }
-    }
 
     public static class SiApiEnumerable_95839BC7
     {
@@ -440,28 +418,6 @@ namespace Aspose.WrpGen.Generic
     }
 
 
-    public static class SiApiEnumerable_A987E49E
-    {
-        public unsafe static int GetEnumerator(IntPtr arg, VariantArg* value)
-        {
-            try
-            {
-                var __self = (System.Collections.Generic.IEnumerable<uint>)(GCHandle.FromIntPtr(arg)).Target;
-                var ___tmp = __self.GetEnumerator();
-                *value = GenericMarshaler.FromTwinOrgnInstance(___tmp);
-                return 0;
-            }
-            catch (PyInterruptContextException)
-            {
-                return -1;
-            }
-            catch (Exception ex)
-            {
-                ExchangeHost.ReportException(ex);
-                return -1;
-            }
-        }
-    }
 
     public static class SiApiEnumerable_AAEC77C9
     {
@@ -533,28 +489,6 @@ namespace Aspose.WrpGen.Generic
     }
 
 
-    public static class SiApiEnumerable_BF619653
-    {
-        public unsafe static int GetEnumerator(IntPtr arg, VariantArg* value)
-        {
-            try
-            {
-                var __self = (System.Collections.Generic.IEnumerable<long>)(GCHandle.FromIntPtr(arg)).Target;
-                var ___tmp = __self.GetEnumerator();
-                *value = GenericMarshaler.FromTwinOrgnInstance(___tmp);
-                return 0;
-            }
-            catch (PyInterruptContextException)
-            {
-                return -1;
-            }
-            catch (Exception ex)
-            {
-                ExchangeHost.ReportException(ex);
-                return -1;
-            }
-        }
-    }
 
     public static class SiApiEnumerable_CD889AE3
     {
@@ -726,28 +660,6 @@ namespace Aspose.WrpGen.Generic
         }
     }
 
-    public static class SiApiEnumerable_F74F45EF
-    {
-        public unsafe static int GetEnumerator(IntPtr arg, VariantArg* value)
-        {
-            try
-            {
-                var __self = (System.Collections.Generic.IEnumerable<sbyte>)(GCHandle.FromIntPtr(arg)).Target;
-                var ___tmp = __self.GetEnumerator();
-                *value = GenericMarshaler.FromTwinOrgnInstance(___tmp);
-                return 0;
-            }
-            catch (PyInterruptContextException)
-            {
-                return -1;
-            }
-            catch (Exception ex)
-            {
-                ExchangeHost.ReportException(ex);
-                return -1;
-            }
-        }
-    }
 
     public static class SiApiEnumerable_F95319A5
     {
@@ -795,28 +707,6 @@ namespace Aspose.WrpGen.Generic
         }
     }
 
-    public static class SiApiEnumerable_FAEE3A42
-    {
-        public unsafe static int GetEnumerator(IntPtr arg, VariantArg* value)
-        {
-            try
-            {
-                var __self = (System.Collections.Generic.IEnumerable<short>)(GCHandle.FromIntPtr(arg)).Target;
-                var ___tmp = __self.GetEnumerator();
-                *value = GenericMarshaler.FromTwinOrgnInstance(___tmp);
-                return 0;
-            }
-            catch (PyInterruptContextException)
-            {
-                return -1;
-            }
-            catch (Exception ex)
-            {
-                ExchangeHost.ReportException(ex);
-                return -1;
-            }
-        }
-    }
 
     public static class SiApiEnumerable_FCC53E8C
     {

@@ -132,31 +132,6 @@ namespace Aspose.WrpGen.Generic
 }
 namespace Aspose.WrpGen.Generic
 {
-    /// <summary>
-    /// Enumerator entry point for IEnumerable&lt;double&gt;. As with int, a target with another
-    /// numeric element type fails the cast and returns -1.
-    /// </summary>
-    public static class SiApiEnumerable_23DE84C0
-    {
-        public static unsafe int GetEnumerator(System.IntPtr arg, VariantArg* value)
-        {
-            try 
-            {
-                var objEnt = ((System.Collections.Generic.IEnumerable<System.Double>) System.Runtime.InteropServices.GCHandle.FromIntPtr( arg ).Target).GetEnumerator();
-                *value = GenericMarshaler.FromTwinOrgnInstance(objEnt); 
-                return 0;
-            }
-            catch (PyInterruptContextException)
-            {
-                return -1;            
-            }
-            catch (System.Exception e)
-            { 
-                ExchangeHost.ReportException(e);
-                return -1;
-            }
-        }
-    }
 }
 namespace Aspose.WrpGen.Generic
 {
@@ -188,31 +163,6 @@ namespace Aspose.WrpGen.Generic
 }
 namespace Aspose.WrpGen.Generic
 {
-    /// <summary>
-    /// Enumerator entry point for IEnumerable&lt;float[]&gt;. Each element the host receives is a
-    /// whole float array, not a single number.
-    /// </summary>
-    public static class SiApiEnumerable_2A2B9FCC
-    {
-        public static unsafe int GetEnumerator(System.IntPtr arg, VariantArg* value)
-        {
-            try 
-            {
-                var objEnt = ((System.Collections.Generic.IEnumerable<System.Single[]>) System.Runtime.InteropServices.GCHandle.FromIntPtr( arg ).Target).GetEnumerator();
-                *value = GenericMarshaler.FromTwinOrgnInstance(objEnt); 
-                return 0;
-            }
-            catch (PyInterruptContextException)
-            {
-                return -1;            
-            }
-            catch (System.Exception e)
-            { 
-                ExchangeHost.ReportException(e);
-                return -1;
-            }
-        }
-    }
 }
 namespace Aspose.WrpGen.Generic
 {
@@ -414,31 +364,6 @@ namespace Aspose.WrpGen.Generic
 }
 namespace Aspose.WrpGen.Generic
 {
-    /// <summary>
-    /// Enumerator entry point for IEnumerable&lt;ushort&gt;. A target typed with int or another
-    /// numeric element type fails the cast and returns -1.
-    /// </summary>
-    public static class SiApiEnumerable_4FC011C9
-    {
-        public static unsafe int GetEnumerator(System.IntPtr arg, VariantArg* value)
-        {
-            try 
-            {
-                var objEnt = ((System.Collections.Generic.IEnumerable<System.UInt16>) System.Runtime.InteropServices.GCHandle.FromIntPtr( arg ).Target).GetEnumerator();
-                *value = GenericMarshaler.FromTwinOrgnInstance(objEnt); 
-                return 0;
-            }
-            catch (PyInterruptContextException)
-            {
-                return -1;            
-            }
-            catch (System.Exception e)
-            { 
-                ExchangeHost.ReportException(e);
-                return -1;
-            }
-        }
-    }
 }
 namespace Aspose.WrpGen.Generic
 {

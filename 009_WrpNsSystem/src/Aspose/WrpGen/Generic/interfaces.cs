@@ -310,33 +310,6 @@ namespace Aspose.WrpGen.Generic
         private unsafe delegate int GetItemDelegate(IntPtr listId, int index, IntPtr* value);
     }
 
-    internal static class PyApiList_9191706B
-    {
-        private const int mTypePyApiOffset = 6;
-
-        private const int GetItemOffset = 0;
-
-        internal static unsafe int GetItem(IntPtr listId, int index, out global::System.Drawing.PointF value)
-        {
-            VariantArg value_0 = default(VariantArg);
-            int result = GetItemField.Value(listId, index, &value_0);
-            if (result == 0)
-            {
-                value = GenericMarshaler.ToStcInstance<global::System.Drawing.PointF>(&value_0);
-                return result;
-            }
-            value = default(global::System.Drawing.PointF);
-            return result;
-        }
-
-        private static global::System.Lazy<GetItemDelegate> GetItemField
-            = new global::System.Lazy<GetItemDelegate>(
-                () => ExchangeHost.GetPyGenericCallback<GetItemDelegate>(6, 0),
-                true);
-
-        [global::System.Runtime.InteropServices.UnmanagedFunctionPointer(global::System.Runtime.InteropServices.CallingConvention.StdCall)]
-        private unsafe delegate int GetItemDelegate(IntPtr listId, int index, VariantArg* value);
-    }
 
     internal static class PyApiList_A036EB44
     {

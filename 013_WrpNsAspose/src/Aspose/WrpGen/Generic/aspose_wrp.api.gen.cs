@@ -53,26 +53,6 @@ namespace Aspose.WrpGen.Generic
             return 0;
         }
     }
-    public static partial class SiApiEnumerable_4FC011C9
-    {
-        public static unsafe int GetEnumerator(nint arg, VariantArg* value)
-        {
-            try
-            {
-                // The element type is ushort, a value type. IEnumerable of ushort is not variant
-                // with IEnumerable of object, so a handle to a ushort sequence cannot be served by
-                // the object overload; it needs this dedicated entry point.
-                var rarg_0 = ((global::System.Collections.Generic.IEnumerable<ushort>)GCHandle.FromIntPtr(arg).Target);
-                *value = GenericMarshaler.FromTwinOrgnInstance(rarg_0.GetEnumerator());
-            }
-            catch (PyInterruptContextException)
-            {
-                return -1;
-            }
-            catch(Exception ex) { ExchangeHost.ReportException(ex); return -1;}
-            return 0;
-        }
-    }
     public static partial class SiApiEnumerable_6011DAA4
     {
         public static unsafe int GetEnumerator(nint arg, VariantArg* value)
@@ -124,25 +104,6 @@ namespace Aspose.WrpGen.Generic
             try
             {
                 var rarg_0 = ((global::System.Collections.Generic.IEnumerable<Aspose.ThreeD.Utilities.Vector4>)GCHandle.FromIntPtr(arg).Target);
-                *value = GenericMarshaler.FromTwinOrgnInstance(rarg_0.GetEnumerator());
-            }
-            catch (PyInterruptContextException)
-            {
-                return -1;
-            }
-            catch(Exception ex) { ExchangeHost.ReportException(ex); return -1;}
-            return 0;
-        }
-    }
-    public static partial class SiApiEnumerable_728689B6
-    {
-        public static unsafe int GetEnumerator(nint arg, VariantArg* value)
-        {
-            try
-            {
-                // Each element is a whole byte array, not a single byte, so the enumerator yields
-                // one array per step.
-                var rarg_0 = ((global::System.Collections.Generic.IEnumerable<byte[]>)GCHandle.FromIntPtr(arg).Target);
                 *value = GenericMarshaler.FromTwinOrgnInstance(rarg_0.GetEnumerator());
             }
             catch (PyInterruptContextException)
@@ -265,26 +226,6 @@ namespace Aspose.WrpGen.Generic
             return GenericMarshaler.ToDualGensNotNullInstance(iarg_0) is global::System.Collections.Generic.IEnumerable<Aspose.ThreeD.Utilities.Vector3> ? 1 : 0;
         }
     }
-    public static partial class SiApiEnumerable_AB001DF4
-    {
-        public static unsafe int GetEnumerator(nint arg, VariantArg* value)
-        {
-            try
-            {
-                // Generic variance lets any sequence of reference-type elements pass this cast,
-                // since IEnumerable of T is covariant. Sequences of value types, such as the
-                // ushort one, still fail the cast here.
-                var rarg_0 = ((global::System.Collections.Generic.IEnumerable<object>)GCHandle.FromIntPtr(arg).Target);
-                *value = GenericMarshaler.FromTwinOrgnInstance(rarg_0.GetEnumerator());
-            }
-            catch (PyInterruptContextException)
-            {
-                return -1;
-            }
-            catch(Exception ex) { ExchangeHost.ReportException(ex); return -1;}
-            return 0;
-        }
-    }
     public static partial class SiApiEnumerable_AF20E5E5
     {
         public static unsafe int GetEnumerator(nint arg, VariantArg* value)
@@ -309,23 +250,6 @@ namespace Aspose.WrpGen.Generic
             try
             {
                 var rarg_0 = ((global::System.Collections.Generic.IEnumerable<Aspose.ThreeD.Formats.GLTF.StructuralMetadata.PropertyTable>)GCHandle.FromIntPtr(arg).Target);
-                *value = GenericMarshaler.FromTwinOrgnInstance(rarg_0.GetEnumerator());
-            }
-            catch (PyInterruptContextException)
-            {
-                return -1;
-            }
-            catch(Exception ex) { ExchangeHost.ReportException(ex); return -1;}
-            return 0;
-        }
-    }
-    public static partial class SiApiEnumerable_B3A70401
-    {
-        public static unsafe int GetEnumerator(nint arg, VariantArg* value)
-        {
-            try
-            {
-                var rarg_0 = ((global::System.Collections.Generic.IEnumerable<string>)GCHandle.FromIntPtr(arg).Target);
                 *value = GenericMarshaler.FromTwinOrgnInstance(rarg_0.GetEnumerator());
             }
             catch (PyInterruptContextException)
@@ -462,24 +386,6 @@ namespace Aspose.WrpGen.Generic
             try
             {
                 var rarg_0 = ((global::System.Collections.Generic.IEnumerable<Aspose.ThreeD.Property>)GCHandle.FromIntPtr(arg).Target);
-                *value = GenericMarshaler.FromTwinOrgnInstance(rarg_0.GetEnumerator());
-            }
-            catch (PyInterruptContextException)
-            {
-                return -1;
-            }
-            catch(Exception ex) { ExchangeHost.ReportException(ex); return -1;}
-            return 0;
-        }
-    }
-    public static partial class SiApiEnumerable_E2EB6BB6
-    {
-        public static unsafe int GetEnumerator(nint arg, VariantArg* value)
-        {
-            try
-            {
-                // As with the byte array variant, each element yielded is a whole int array.
-                var rarg_0 = ((global::System.Collections.Generic.IEnumerable<int[]>)GCHandle.FromIntPtr(arg).Target);
                 *value = GenericMarshaler.FromTwinOrgnInstance(rarg_0.GetEnumerator());
             }
             catch (PyInterruptContextException)

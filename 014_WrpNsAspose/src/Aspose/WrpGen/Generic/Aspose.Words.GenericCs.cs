@@ -832,29 +832,6 @@ namespace Aspose.WrpGen.Generic
     }
 
 
-    public static class SiApiEnumerable_23DE84C0
-    {
-        public static unsafe int GetEnumerator(IntPtr arg, VariantArg* value)
-        {
-            try
-            {
-                var source = (IEnumerable<double>)GCHandle.FromIntPtr(arg).Target;
-                var enumerator = source.GetEnumerator();
-
-                *value = GenericMarshaler.FromTwinOrgnInstance(enumerator);
-                return 0;
-            }
-            catch (global::Aspose.WrpGen.Interop.PyInterruptContextException exn)
-            {
-                return -1;
-            }
-            catch (Exception exn)
-            {
-                ExchangeHost.ReportException(exn);
-                return -1;
-            }
-        }
-    }
 
     public static class SiApiEnumerable_249BB844
     {

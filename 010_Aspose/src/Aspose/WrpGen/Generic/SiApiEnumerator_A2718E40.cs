@@ -5,9 +5,6 @@ namespace Aspose.WrpGen.Generic
     using System;
     using System.Collections.Generic;
     using System.Runtime.InteropServices;
-    using Aspose.PSD;
-    using Aspose.PSD.FileFormats.Psd.Layers;
-    using Aspose.PSD.FileFormats.Psd.Layers.LayerResources;
     using Aspose.PyGC.WrpValueTypes;
     
     /// <summary>

@@ -12,6 +12,9 @@ namespace Aspose.WrpGen.Generic
     /// </summary>
     public static class SiApiArray_9F8DCB2C
     {
+        /// <summary>The array an argument holds: a .NET array as it stands, a host list or sequence copied (see ProtoArrayMarshaler).</summary>
+        internal static unsafe System.DateTime[] ToProtoArray(Aspose.WrpGen.Interop.VariantArg* arg, Aspose.WrpGen.Interop.PyExceptionOrigin origin) => ProtoArrayMarshaler.ToProtoArray<System.DateTime>(arg, origin);
+
         #region Sequence API methods.
 
         /// <summary>

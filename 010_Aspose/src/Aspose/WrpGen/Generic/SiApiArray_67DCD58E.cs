@@ -18,6 +18,9 @@ namespace Aspose.WrpGen.Generic
     /// </summary>
     public static class SiApiArray_67DCD58E
     {
+        /// <summary>The array an argument holds: a .NET array as it stands, a host list or sequence copied (see ProtoArrayMarshaler).</summary>
+        internal static unsafe System.DateTime[] ToProtoArray(Aspose.WrpGen.Interop.VariantArg* arg, Aspose.WrpGen.Interop.PyExceptionOrigin origin) => ProtoArrayMarshaler.ToProtoArray<System.DateTime>(arg, origin);
+
         public static Int32 SqLength(IntPtr listPtr)
         {
             try

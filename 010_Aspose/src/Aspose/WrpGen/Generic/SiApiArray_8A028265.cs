@@ -3,7 +3,6 @@ using System.Collections.Generic;
 
 
 using System.Runtime.InteropServices;
-using Aspose.Slides;
 using System.Linq;
 using Aspose.PyGC.WrpValueTypes;
 using Aspose.WrpGen.Interop;

@@ -10,6 +10,9 @@ namespace Aspose.WrpGen.Generic
     /// </summary>
     public static unsafe class SiApiArray_B1BE59AE
     {
+        /// <summary>The array an argument holds: a .NET array as it stands, a host list or sequence copied (see ProtoArrayMarshaler).</summary>
+        internal static unsafe System.Drawing.Imaging.ColorMap[] ToProtoArray(Aspose.WrpGen.Interop.VariantArg* arg, Aspose.WrpGen.Interop.PyExceptionOrigin origin) => ProtoArrayMarshaler.ToProtoArray<System.Drawing.Imaging.ColorMap>(arg, origin);
+
         /// <summary>
         /// Returns the length, or -1 on error.
         /// </summary>

@@ -1,4 +1,3 @@
-using Aspose.Cells;
 using Aspose.WrpGen.Interop;
 using System;
 using System.Collections.Generic;
