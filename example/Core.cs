@@ -27,6 +27,8 @@ namespace Example
             Console.WriteLine($"hash: {ObjectHost.GetHashOfObj(obj)}; equals itself: {ObjectHost.IsEqualsOfObj(obj, &arg)}; equals its cast: {ObjectHost.IsEqualsOfObj(cast, &arg)}");
             Host.Release(cast);
             Host.Release(obj);
+            var none = Host.ObjArg(0);
+            Console.WriteLine($"CastAs of None: {WrpCs_Object_E80999FE.btp_CastAs(&none, &cast)} (0: no object); reported: {Host.LastError?.Type ?? "nothing"}");
 
             var name = Host.StrArg("System.IO.FileMode");
             var type = WrpCs_Type_1DFEF1EF.call_002_GetType(&name);

@@ -106,7 +106,18 @@ namespace Tests
             Assert.Equal(1, WrpCs_Object_E80999FE.btp_CastTo(&none, &cast));
             Assert.Equal(0, cast);
             Assert.Equal(0, ObjectHost.GetHashOfObj(0));
-            Assert.Equal("ArgumentNullException", Host.LastError?.Type);
+            Assert.Equal("NullReferenceException", Host.LastError?.Type);
+        }
+
+        [Fact]
+        public void NoneFailsCastAsAndTypeCheckWithNothingReported()
+        {
+            var none = Host.ObjArg(0);
+            nint cast = 1;
+            Assert.Equal(0, WrpCs_Object_E80999FE.btp_CastAs(&none, &cast));
+            var isAssignable = (delegate* unmanaged<VariantArg*, int>) typeof(WrpQr_Color_18668428).GetMethod("btp_IsAssignable").MethodHandle.GetFunctionPointer();
+            Assert.Equal(0, isAssignable(&none));
+            Assert.Null(Host.LastError);
         }
 
         [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvStdcall) })]

@@ -44,8 +44,8 @@ namespace Aspose.WrpGen.Interop
 
         public static object ToObjInstanceRef(void* handle) => ToObjInstance((nint) handle);
 
-        public static object ToNotNullInstance(nint handle) =>
-            ToObjInstance(handle) ?? throw new ArgumentNullException(nameof(handle), "A null handle where an object is wanted");
+        /// <summary>The object behind a handle; None (0) gives null, which the callers test for.</summary>
+        public static object ToNotNullInstance(nint handle) => ToObjInstance(handle);
 
         public static T ToNotNullInstance<T>(nint handle) => (T) ToNotNullInstance(handle);
 
@@ -54,7 +54,8 @@ namespace Aspose.WrpGen.Interop
         /// <summary>
         /// The struct value behind the handle of a struct wrapper.
         /// </summary>
-        public static object ToStcInstance(nint handle) => ((ISiApiStruct) ToNotNullInstance(handle)).Target;
+        public static object ToStcInstance(nint handle) =>
+            ((ISiApiStruct) (ToObjInstance(handle) ?? throw new ArgumentNullException(nameof(handle), "A null handle where an object is wanted"))).Target;
 
         /// <summary>The struct value of type T behind the handle of a struct wrapper.</summary>
         public static T ToStcInstance<T>(nint handle) => (T) ToStcInstance(handle);
@@ -96,8 +97,8 @@ namespace Aspose.WrpGen.Interop
             _ => throw new InvalidCastException($"An argument of kind {kind} is not a .NET object"),
         };
 
-        internal static object ToDualGensNotNullInstance(int kind, nint value) =>
-            ToDualGensInstance(kind, value) ?? throw new ArgumentNullException(nameof(value), "A null argument where an object is wanted");
+        /// <summary>The object an argument holds; None gives null, which the callers test for.</summary>
+        internal static object ToDualGensNotNullInstance(int kind, nint value) => ToDualGensInstance(kind, value);
 
         /// <summary>
         /// The object an argument holds: a struct wrapper gives its struct value, null gives null.
@@ -125,8 +126,7 @@ namespace Aspose.WrpGen.Interop
 
         public static T ToVarInstance<T>(VariantArg* arg) => (T) ToDualGensInstance(arg);
 
-        public static object ToDualGensNotNullInstance(VariantArg* arg) =>
-            ToDualGensInstance(arg) ?? throw new ArgumentNullException(nameof(arg), "A null argument where an object is wanted");
+        public static object ToDualGensNotNullInstance(VariantArg* arg) => ToDualGensInstance(arg);
 
         public static object ToVarNotNullInstance(VariantArg* frame) => ToDualGensNotNullInstance(frame);
 
