@@ -49,11 +49,12 @@ namespace WrpNs_System.WrpNs_Drawing
             // quietly, and other exceptions are reported to the host.
             try
             {
-                // _this is a local copy of the value read from arg_self.
+                // _this is read from arg_self, and written back to it after the call.
                 System.Drawing.Point _this = global::Aspose.WrpGen.Interop.DrawingMarshaler.ToPoint(arg_self);
-                // Offset adds dx and dy to the copy. For example, (1, 2) offset by (3, -4) gives
+                // Offset adds dx and dy to the point. For example, (1, 2) offset by (3, -4) gives
                 // (4, -2).
                 _this.Offset(arg_0, arg_1);
+                global::Aspose.WrpGen.Interop.DrawingMarshaler.FromPoint(_this, arg_self);
             }
             catch (global::Aspose.WrpGen.Interop.PyInterruptContextException)
             {
@@ -95,11 +96,12 @@ namespace WrpNs_System.WrpNs_Drawing
             // overload.
             try
             {
-                // _this is again a local copy of the host value.
+                // _this is again read from the host value and written back after the call.
                 System.Drawing.Point _this = global::Aspose.WrpGen.Interop.DrawingMarshaler.ToPoint(arg_self);
                 // The X and Y of the argument are added component-wise. For example, (1, 1) offset
                 // by Point(2, 3) gives (3, 4).
                 _this.Offset(global::Aspose.WrpGen.Interop.DrawingMarshaler.ToPoint(arg_0));
+                global::Aspose.WrpGen.Interop.DrawingMarshaler.FromPoint(_this, arg_self);
             }
             catch (global::Aspose.WrpGen.Interop.PyInterruptContextException)
             {

@@ -75,7 +75,8 @@ namespace WrpNs_System.WrpNs_Drawing {
 		{
 			try {
 				var _self = DrawingMarshaler.ToRectangleF(arg_self);
-				_self.Inflate(arg_0, arg_1);return;
+				_self.Inflate(arg_0, arg_1);
+				DrawingMarshaler.FromRectangleF(_self, arg_self);return;
 			} catch (PyInterruptContextException __exc) {
 				return;
 			} catch (Exception __exc) {
@@ -90,7 +91,8 @@ namespace WrpNs_System.WrpNs_Drawing {
 		{
 			try {
 				var _self = DrawingMarshaler.ToRectangleF(arg_self); 
-                _self.Inflate(DrawingMarshaler.ToSizeF(arg_0));return;
+                _self.Inflate(DrawingMarshaler.ToSizeF(arg_0));
+                DrawingMarshaler.FromRectangleF(_self, arg_self);return;
 			} catch (PyInterruptContextException __exc) {
 				return;
 			} catch (Exception __exc) {
@@ -130,7 +132,8 @@ namespace WrpNs_System.WrpNs_Drawing {
 		{
 			try {
 				var _self = DrawingMarshaler.ToRectangleF(arg_self); 
-                _self.Intersect(DrawingMarshaler.ToRectangleF(arg_0));return;
+                _self.Intersect(DrawingMarshaler.ToRectangleF(arg_0));
+                DrawingMarshaler.FromRectangleF(_self, arg_self);return;
 			} catch (PyInterruptContextException __exc) {
 				return;
 			} catch (Exception __exc) {
@@ -164,7 +167,8 @@ namespace WrpNs_System.WrpNs_Drawing {
 		{
 			try {
 				var _self = DrawingMarshaler.ToRectangleF(arg_self); 
-                _self.Offset(DrawingMarshaler.ToPointF(arg_0));return;
+                _self.Offset(DrawingMarshaler.ToPointF(arg_0));
+                DrawingMarshaler.FromRectangleF(_self, arg_self);return;
 			} catch (PyInterruptContextException __exc) {
 				return;
 			} catch (Exception __exc) {
@@ -179,7 +183,8 @@ namespace WrpNs_System.WrpNs_Drawing {
 		{
 			try {
 				var _self = DrawingMarshaler.ToRectangleF(arg_self);
-				_self.Offset(arg_0, arg_1);return;
+				_self.Offset(arg_0, arg_1);
+				DrawingMarshaler.FromRectangleF(_self, arg_self);return;
 			} catch (PyInterruptContextException __exc) {
 				return;
 			} catch (Exception __exc) {

@@ -69,7 +69,8 @@ namespace WrpNs_System.WrpNs_Drawing {
 		{
 			try {
 				var _self = DrawingMarshaler.ToRectangle(arg_self);
-				_self.Inflate(arg_0, arg_1);return;
+				_self.Inflate(arg_0, arg_1);
+				DrawingMarshaler.FromRectangle(_self, arg_self);return;
 			} catch (PyInterruptContextException __exc) {
 				return;
 			} catch (Exception __exc) {
@@ -84,7 +85,8 @@ namespace WrpNs_System.WrpNs_Drawing {
 		{
 			try {
 				var _self = DrawingMarshaler.ToRectangle(arg_self); 
-                _self.Inflate(DrawingMarshaler.ToSize(arg_0));return;
+                _self.Inflate(DrawingMarshaler.ToSize(arg_0));
+                DrawingMarshaler.FromRectangle(_self, arg_self);return;
 			} catch (PyInterruptContextException __exc) {
 				return;
 			} catch (Exception __exc) {
@@ -120,7 +122,8 @@ namespace WrpNs_System.WrpNs_Drawing {
 		{
 			try {
 				var _self = DrawingMarshaler.ToRectangle(arg_self); 
-                _self.Intersect(DrawingMarshaler.ToRectangle(arg_0));return;
+                _self.Intersect(DrawingMarshaler.ToRectangle(arg_0));
+                DrawingMarshaler.FromRectangle(_self, arg_self);return;
 			} catch (PyInterruptContextException __exc) {
 				return;
 			} catch (Exception __exc) {
@@ -153,7 +156,8 @@ namespace WrpNs_System.WrpNs_Drawing {
 		{
 			try {
 				var _self = DrawingMarshaler.ToRectangle(arg_self); 
-                _self.Offset(DrawingMarshaler.ToPoint(arg_0));return;
+                _self.Offset(DrawingMarshaler.ToPoint(arg_0));
+                DrawingMarshaler.FromRectangle(_self, arg_self);return;
 			} catch (PyInterruptContextException __exc) {
 				return;
 			} catch (Exception __exc) {
@@ -168,7 +172,8 @@ namespace WrpNs_System.WrpNs_Drawing {
 		{
 			try {
 				var _self = DrawingMarshaler.ToRectangle(arg_self);
-				_self.Offset(arg_0, arg_1);return;
+				_self.Offset(arg_0, arg_1);
+				DrawingMarshaler.FromRectangle(_self, arg_self);return;
 			} catch (PyInterruptContextException __exc) {
 				return;
 			} catch (Exception __exc) {
