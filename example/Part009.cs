@@ -46,6 +46,11 @@ namespace Example
             WrpCs_Region_90ED2467.call_000_GetBounds(region, g, &bounds);
             Console.WriteLine($"region bounds: {bounds.X},{bounds.Y} {bounds.Width}x{bounds.Height}");
 
+            var pt = new ShlPointObject { X = 7, Y = -3 };
+            Console.Write($"point ({pt.X},{pt.Y}) after Offset(10,10): ");
+            WrpCs_Point_DC6A195F.call_000_Offset(&pt, 10, 10);
+            Console.WriteLine($"({pt.X},{pt.Y})");
+
             void* asImage, asPen;
             int toImage = WrpCs_Image_E71BF8B3.btp_CastAs(bmp, &asImage);
             int toPen = WrpCs_Pen_337548DB.btp_CastAs(bmp, &asPen);

@@ -80,6 +80,14 @@ namespace Tests
         }
 
         [Fact]
+        public void OffsetChangesHostPoint()
+        {
+            var pt = new ShlPointObject { X = 7, Y = -3 };
+            WrpCs_Point_DC6A195F.call_000_Offset(&pt, 10, 10);
+            Assert.Equal((17, 7), (pt.X, pt.Y));
+        }
+
+        [Fact]
         public void BitmapCastsToImageAndNotToPen()
         {
             var bmp = WrpCs_Bitmap_DB30973A.ctor_004_Bitmap(2, 2);
