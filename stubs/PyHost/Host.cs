@@ -3,9 +3,11 @@
 // exception. The example and the tests use it to call the entry points as the host does.
 using System;
 using System.Collections.Generic;
+using System.Drawing;
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
 using System.Text;
+using Aspose.PyGC.WrpValueTypes;
 using Aspose.WrpGen.Interop;
 
 namespace PyHost
@@ -45,6 +47,7 @@ namespace PyHost
             sObjApi[(int) PyObjApiCallbackKinds.InternFromString] = (nint) (delegate* unmanaged[Stdcall]<nint, nint>) &InternFromString;
             for (var row = 0; row < 8; row++)
                 sStaticRows[row] = (nint*) NativeMemory.AllocZeroed(32, (nuint) sizeof(nint));
+            sStaticRows[(int) PyCallbackCategories.TpFuncs][0] = (nint) (delegate* unmanaged[Stdcall]<int, int, void**, nint>) &GetTpExtraBindOf;
             for (var row = 0; row < 64; row++)
                 sGenericRows[row] = (nint*) NativeMemory.AllocZeroed(32, (nuint) sizeof(nint));
             delegate* unmanaged<nint, nint, nint, nint, nint, nint, void**, void***, void***, void**, int> start = &HostStart.Init;
@@ -210,5 +213,25 @@ namespace PyHost
 
         [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvStdcall) })]
         static nint InternFromString(nint utf8) => NewObject(Marshal.PtrToStringUTF8(utf8));
+
+        /// <summary>
+        /// The converters of the drawing value types, indexed by their type ids (Color 0, RectangleF 1,
+        /// Size 2, Rectangle 3, SizeF 4, PointF 5, Point 6): each hands a value back as a struct
+        /// wrapper, as drawing values cross elsewhere.
+        /// </summary>
+        static readonly nint[] sConverters =
+        {
+            GenericMarshaler.FromObjInstance((Func<Color, object>) (v => new SiApiStruct<Color>(v))),
+            GenericMarshaler.FromObjInstance((Func<RectangleF, object>) (v => new SiApiStruct<RectangleF>(v))),
+            GenericMarshaler.FromObjInstance((Func<Size, object>) (v => new SiApiStruct<Size>(v))),
+            GenericMarshaler.FromObjInstance((Func<Rectangle, object>) (v => new SiApiStruct<Rectangle>(v))),
+            GenericMarshaler.FromObjInstance((Func<SizeF, object>) (v => new SiApiStruct<SizeF>(v))),
+            GenericMarshaler.FromObjInstance((Func<PointF, object>) (v => new SiApiStruct<PointF>(v))),
+            GenericMarshaler.FromObjInstance((Func<Point, object>) (v => new SiApiStruct<Point>(v))),
+        };
+
+        [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvStdcall) })]
+        static nint GetTpExtraBindOf(int typeId, int funcId, void** tmpObj) =>
+            (uint) typeId < sConverters.Length && funcId is 0 or 1 ? sConverters[typeId] : 0;
     }
 }
