@@ -25,7 +25,7 @@ namespace Aspose.WrpGen.Generic
 			// every call; if both are null the origin-specific exception is thrown.
 			return GenericMarshaler.FromNotNullInstance((m_getTpExtraBind.Value ?? (Func<System.Drawing.SizeF, object>) ExchangeHost.GetTpExtraBindOfCallback(METH_GROUP_ID, EXTRA_IDX_IS_ASSIGNABLE) ?? throw PyExceptionFactory.FromOrigin(origin)).Invoke(arg));
 		}
-		private const int METH_GROUP_ID = 2;
+		private const int METH_GROUP_ID = 4;
 		private const int EXTRA_IDX_IS_ASSIGNABLE = 0;
 		private const int EXTRA_IDX_GET_BIND = 1;
 		/// <summary>
