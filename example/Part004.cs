@@ -6,6 +6,7 @@ using PyHost;
 using WrpNs_Aspose.WrpNs_Cells;
 using WrpNs_Aspose.WrpNs_Cells.WrpNs_Saving;
 using WrpNs_Aspose.WrpNs_Cells.WrpNs_WebExtensions;
+using Color009 = WrpNs_System.WrpNs_Drawing.WrpCs_Color_18668428;
 
 namespace Example
 {
@@ -58,6 +59,15 @@ namespace Example
             arg = Host.ObjArg(options);
             var optionsAsWorkbook = WrpCs_Workbook_8DC3CB5F.btp_CastTo(&arg, &cast);
             Console.WriteLine($"cast workbook to Workbook: {asWorkbook}; save options to Workbook: {optionsAsWorkbook}");
+
+            // A colour made by part 009, set on a font and read back through part 009.
+            var font = GenericMarshaler.FromObjInstance(new Aspose.Cells.Font());
+            delegate* unmanaged<int, nint> fromArgb = &Color009.call_000_FromArgb;
+            var colour = Host.StcArg(fromArgb(unchecked((int) 0xFF336699)));
+            WrpCs_Font_8ED31EB6.set_Color(font, &colour);
+            var back = WrpCs_Font_8ED31EB6.get_Color(font);
+            delegate* unmanaged<nint, byte> a = &Color009.get_A, r = &Color009.get_R, g = &Color009.get_G, b = &Color009.get_B;
+            Console.WriteLine($"Font.Color read back: A {a(back)}, R {r(back)}, G {g(back)}, B {b(back)}");
 
             Host.ClearError();
             var none = WrpCs_SqlScrip_D1E98EB9.get_TableName(0);

@@ -5,6 +5,8 @@ using PyHost;
 using WrpNs_Aspose.WrpNs_Words;
 using WrpNs_Aspose.WrpNs_Words.WrpNs_Bibliography;
 using WrpNs_Aspose.WrpNs_Words.WrpNs_Replacing;
+using WrpNs_Aspose.WrpNs_Words.WrpNs_Saving;
+using Size009 = WrpNs_System.WrpNs_Drawing.WrpCs_Size_20104D6C;
 
 namespace Example
 {
@@ -48,6 +50,13 @@ namespace Example
             arg = Host.ObjArg(document);
             var documentAsOptions = WrpCs_FindRepl_0DDC6292.btp_CastTo(&arg, &cast);
             Console.WriteLine($"cast FindReplaceOptions to FindReplaceOptions: {asOptions}; Document to FindReplaceOptions: {documentAsOptions}");
+
+            // A size made by part 009, set on image save options and read back through part 009.
+            var imageOptions = WrpCs_ImageSav_23ED7B62.ctor_000_ImageSaveOptions(0);
+            var size = Host.StcArg(Size009.ctor_001_Size(640, 480));
+            WrpCs_ImageSav_23ED7B62.set_ImageSize(imageOptions, &size);
+            var sizeBack = WrpCs_ImageSav_23ED7B62.get_ImageSize(imageOptions);
+            Console.WriteLine($"ImageSaveOptions.ImageSize read back: Width {Size009.get_Width(sizeBack)}, Height {Size009.get_Height(sizeBack)}");
 
             Host.ClearError();
             var none = WrpCs_FindRepl_0DDC6292.get_MatchCase(0);
