@@ -5,6 +5,7 @@ using PyHost;
 using WrpNs_Aspose.WrpNs_Cells;
 using WrpNs_Aspose.WrpNs_Cells.WrpNs_Saving;
 using WrpNs_Aspose.WrpNs_Cells.WrpNs_WebExtensions;
+using Color009 = WrpNs_System.WrpNs_Drawing.WrpCs_Color_18668428;
 using Xunit;
 
 namespace Tests
@@ -60,6 +61,17 @@ namespace Tests
             var options = WrpCs_SqlScrip_D1E98EB9.ctor_000_SqlScriptSaveOptions();
             WrpCs_SqlScrip_D1E98EB9.set_StartId(options, 7);
             Assert.Equal(7, WrpCs_SqlScrip_D1E98EB9.get_StartId(options));
+        }
+
+        [Fact]
+        public void ColourSetIsReadBack()
+        {
+            var font = GenericMarshaler.FromObjInstance(new Aspose.Cells.Font());
+            delegate* unmanaged<int, nint> fromArgb = &Color009.call_000_FromArgb;
+            delegate* unmanaged<nint, int> toArgb = &Color009.call_000_ToArgb;
+            var colour = Host.StcArg(fromArgb(unchecked((int) 0xFF336699)));
+            WrpCs_Font_8ED31EB6.set_Color(font, &colour);
+            Assert.Equal(unchecked((int) 0xFF336699), toArgb(WrpCs_Font_8ED31EB6.get_Color(font)));
         }
 
         [Fact]
