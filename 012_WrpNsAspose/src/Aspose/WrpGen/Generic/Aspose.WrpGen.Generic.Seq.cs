@@ -62,50 +62,6 @@ namespace Aspose.WrpGen.Generic
 
 namespace Aspose.WrpGen.Generic
 {
-	internal static class PyApiSeq_B3A70401
-	{
-		private const int mTypePyApiOffset = 30;
-	    private const int GetItemOffset = 0;
-	
-		[UnmanagedFunctionPointer(CallingConvention.StdCall)]
-		private unsafe delegate int GetItemDelegate(IntPtr listId, int index, void** item, PyStringArg* oarg_0);
-	
-# region Static fields
-		static Lazy<GetItemDelegate> GetItemField
-			= new Lazy<GetItemDelegate >(() => ExchangeHost.GetPyGenericCallback<GetItemDelegate>(
-				mTypePyApiOffset, GetItemOffset), true);
-#endregion
-
-		internal static unsafe int GetItem(IntPtr listId, int index,
-									out System.String value)
-		{
-			void* item = null;
-			try
-			{	
-				PyStringArg oarg_0 = default(PyStringArg);
-				int retCode = GetItemField.Value(listId, index, &item, &oarg_0);
-				if (retCode != 0)
-				{
-					value = null;
-					return retCode;
-				}
-				// The string is copied out of the struct before finally drops the item reference
-				// that may back its storage.
-				value = (System.String)GenericMarshaler.ToString(&oarg_0);
-				return retCode;
-			}
-			finally 
-			{
-				if (item != null)
-					ExchangeHost.PyXdecRef(new IntPtr(item));
-			}
-		}
-	
-	}
-}
-
-namespace Aspose.WrpGen.Generic
-{
 	/// <summary>
 	/// Read-only Resource sequence; it offers lookup by value but no mutation, unlike the list
 	/// wrapper with the same suffix.
@@ -497,53 +453,6 @@ namespace Aspose.WrpGen.Generic
 					return retCode;
 				}
 				value = (Aspose.Tasks.Visualization.TextStyle)GenericMarshaler.ToObjInstance(oarg_0);
-				return retCode;
-			}
-			finally 
-			{
-				if (item != null)
-					ExchangeHost.PyXdecRef(new IntPtr(item));
-			}
-		}
-	
-	}
-}
-
-namespace Aspose.WrpGen.Generic
-{
-	/// <summary>
-	/// Int32 sequence; a failed read yields zero, the same as a stored zero, so callers must check
-	/// the return code.
-	/// </summary>
-	internal static class PyApiSeq_1C150A13
-	{
-		private const int mTypePyApiOffset = 29;
-	    private const int GetItemOffset = 0;
-	
-		[UnmanagedFunctionPointer(CallingConvention.StdCall)]
-		private unsafe delegate int GetItemDelegate(IntPtr listId, int index, void** item, int* oarg_0);
-	
-# region Static fields
-		static Lazy<GetItemDelegate> GetItemField
-			= new Lazy<GetItemDelegate >(() => ExchangeHost.GetPyGenericCallback<GetItemDelegate>(
-				mTypePyApiOffset, GetItemOffset), true);
-#endregion
-
-		internal static unsafe int GetItem(IntPtr listId, int index,
-									out System.Int32 value)
-		{
-			void* item = null;
-			try
-			{	
-				int oarg_0 = default(int);
-				int retCode = GetItemField.Value(listId, index, &item, &oarg_0);
-				if (retCode != 0)
-				{
-					value = default(System.Int32);
-					return retCode;
-				}
-				// The value is copied as-is from the host int with no conversion.
-				value = (System.Int32)oarg_0;
 				return retCode;
 			}
 			finally 
