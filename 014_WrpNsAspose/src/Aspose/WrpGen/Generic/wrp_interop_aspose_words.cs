@@ -202,32 +202,6 @@ namespace Aspose.WrpGen.Generic {
 
         private static Lazy<GetItemDelegate> GetItemField = new Lazy<GetItemDelegate>(() => ((GetItemDelegate)ExchangeHost.GetPyGenericCallback<GetItemDelegate>(mTypePyApiOffset, GetItemOffset)));
     }
-    internal static class PyApiList_3AC634AC {
-
-        private const int mTypePyApiOffset = 13;
-        private const int GetItemOffset = 0;
-
-        /// <summary>
-        /// A C# bool is one byte, so the host must write exactly one byte through this pointer. A
-        /// wider write would overrun resultOut.
-        /// </summary>
-        internal static unsafe int GetItem(IntPtr listId, int index, out bool value) {
-
-            bool resultOut = false;
-            var res = GetItemField.Value(listId, index, &resultOut);
-            if (res == 0) {
-                value = resultOut;
-                return res;
-            }
-            value = false;
-            return res;
-        }
-
-        [UnmanagedFunctionPointer(CallingConvention.StdCall)]
-        private unsafe delegate int GetItemDelegate(IntPtr listId, int index, bool* argOut_0);
-
-        private static Lazy<GetItemDelegate> GetItemField = new Lazy<GetItemDelegate>(() => ((GetItemDelegate)ExchangeHost.GetPyGenericCallback<GetItemDelegate>(mTypePyApiOffset, GetItemOffset)));
-    }
     internal static class PyApiList_9F8DCB2C {
 
         private const int mTypePyApiOffset = 14;
@@ -400,39 +374,6 @@ namespace Aspose.WrpGen.Generic {
 
         [UnmanagedFunctionPointer(CallingConvention.StdCall)]
         private unsafe delegate int GetItemDelegate(IntPtr listId, int index, void** item, void** argOut_0);
-
-        private static Lazy<GetItemDelegate> GetItemField = new Lazy<GetItemDelegate>(() => ((GetItemDelegate)ExchangeHost.GetPyGenericCallback<GetItemDelegate>(mTypePyApiOffset, GetItemOffset)));
-    }
-    internal static class PyApiSeq_3AC634AC {
-
-        private const int mTypePyApiOffset = 34;
-        private const int GetItemOffset = 0;
-
-        /// <summary>
-        /// One-byte bool out parameter, as in the list reader. The item reference is released on
-        /// every path.
-        /// </summary>
-        internal static unsafe int GetItem(IntPtr listId, int index, out bool value) {
-
-            void* item = null;
-            try {
-                bool resultOut = false;
-                var res = GetItemField.Value(listId, index, &item, &resultOut);
-                if (res == 0) {
-                    value = resultOut;
-                    return res;
-                }
-                value = false;
-                return res;
-            } finally {
-                if (item != (void*)0) {
-                    ExchangeHost.PyXdecRef(new IntPtr(item));
-                }
-            }
-        }
-
-        [UnmanagedFunctionPointer(CallingConvention.StdCall)]
-        private unsafe delegate int GetItemDelegate(IntPtr listId, int index, void** item, bool* argOut_0);
 
         private static Lazy<GetItemDelegate> GetItemField = new Lazy<GetItemDelegate>(() => ((GetItemDelegate)ExchangeHost.GetPyGenericCallback<GetItemDelegate>(mTypePyApiOffset, GetItemOffset)));
     }
