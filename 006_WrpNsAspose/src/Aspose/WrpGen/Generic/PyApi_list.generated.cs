@@ -268,37 +268,6 @@ namespace Aspose.WrpGen.Generic {
         [UnmanagedFunctionPointer(CallingConvention.StdCall)]
         private unsafe delegate int GetItemDelegate(nint listId, int index, void** argOut_0);
     }
-    internal static class PyApiList_1BA766B5 {
-        /// <summary>
-        /// System.Double
-        /// Method type with id: [27]
-        /// </summary>
-        private const int mTypePyApiOffset = 27;
-        private static readonly Lazy<GetItemDelegate> GetItemField = new Lazy<GetItemDelegate>(() => ExchangeHost.GetPyGenericCallback<GetItemDelegate>(mTypePyApiOffset, GetItemOffset));
-        /// <summary>
-        /// Method type with id: [0]
-        /// </summary>
-        private const int GetItemOffset = 0;
-        /// <summary>
-        /// Primitive items are written straight into a typed slot, so no marshaler or handle is
-        /// involved.
-        /// </summary>
-        internal static unsafe int GetItem(nint listId, int index, out double value) {
-            // This starts at 0.0. On failure value is also 0.0, so callers must check the result
-            // rather than the value.
-            double pythonRetV = default(double);
-            var result = GetItemField.Value(listId, index, &pythonRetV);
-            if (result == 0) {
-                value = pythonRetV;
-                return result;
-            }
-
-            value = default(double);
-            return result;
-        }
-        [UnmanagedFunctionPointer(CallingConvention.StdCall)]
-        private unsafe delegate int GetItemDelegate(nint listId, int index, double* argOut_0);
-    }
     internal static class PyApiList_4D0B07CE {
         /// <summary>
         /// Aspose.Gis.Common.Formats.MapInfo.GraphicalObjects.Polygon
@@ -355,35 +324,6 @@ namespace Aspose.WrpGen.Generic {
         }
         [UnmanagedFunctionPointer(CallingConvention.StdCall)]
         private unsafe delegate int GetItemDelegate(nint listId, int index, VariantArg* argOut_0);
-    }
-    internal static class PyApiList_A4A29720 {
-        /// <summary>
-        /// System.Int32
-        /// Method type with id: [29]
-        /// </summary>
-        private const int mTypePyApiOffset = 29;
-        private static readonly Lazy<GetItemDelegate> GetItemField = new Lazy<GetItemDelegate>(() => ExchangeHost.GetPyGenericCallback<GetItemDelegate>(mTypePyApiOffset, GetItemOffset));
-        /// <summary>
-        /// Method type with id: [0]
-        /// </summary>
-        private const int GetItemOffset = 0;
-        /// <summary>
-        /// Same as the double list: the int is written directly into the slot, and a failure yields
-        /// 0.
-        /// </summary>
-        internal static unsafe int GetItem(nint listId, int index, out int value) {
-            int pythonRetV = default(int);
-            var result = GetItemField.Value(listId, index, &pythonRetV);
-            if (result == 0) {
-                value = pythonRetV;
-                return result;
-            }
-
-            value = default(int);
-            return result;
-        }
-        [UnmanagedFunctionPointer(CallingConvention.StdCall)]
-        private unsafe delegate int GetItemDelegate(nint listId, int index, int* argOut_0);
     }
     internal static class PyApiList_9DFEBCC6 {
         /// <summary>

@@ -7,51 +7,6 @@ namespace Aspose.WrpGen.Generic
     using MarshalCali = Aspose.WrpGen.Interop.GenericMarshaler;
     using MarshalVari = Aspose.WrpGen.Interop.VariantMarshaler;
 
-    static class PyApiList_CBE911FC
-    {
-        /// <summary>
-        /// Each helper class picks its callback table by this type offset; the value must match the
-        /// host's registration for this element type or calls go to the wrong function.
-        /// </summary>
-        const int mTypePyApiOffset = 33;
-        /// <summary>
-        /// Slot within the type's callback table; every GetItem here uses slot 0.
-        /// </summary>
-        const int GetItemOffset = 0;
-        [UnmanagedFunctionPointer(CallingConvention.StdCall)]
-        private unsafe delegate int GetItemDelegate(
-            IntPtr listId,
-            int index,
-            PyStringArg* argOut_0
-            );
-        /// <summary>
-        /// Resolved lazily on first use, so the host must already have registered its callbacks
-        /// before any GetItem runs; Lazy makes the first resolution thread-safe.
-        /// </summary>
-        private static Lazy<GetItemDelegate> GetItemField = new Lazy<GetItemDelegate>(() => ExchangeHost.GetPyGenericCallback<GetItemDelegate>(mTypePyApiOffset, GetItemOffset));
-        /// <summary>
-        /// Reads the item at index from a host list. A zero status means success and value holds
-        /// the item; any other status is returned unchanged with value set to null.
-        /// </summary>
-        internal static unsafe int GetItem(IntPtr listId, int index, out string value)
-        {
-            var localArgOut_0 = default(PyStringArg);
-            var status = GetItemField.Value(listId, index, &localArgOut_0);
-
-            // Output is converted only on success, because on failure the host may have left the
-            // argument unwritten.
-            if (status == 0)
-            {
-                value = MarshalCali.ToString(&localArgOut_0);
-                return status;
-            }
-            // The out parameter must still be assigned on failure; null signals that no item was
-            // read.
-            value = null;
-            return status;
-        }
-    }
-
     static class PyApiList_C6417A95
     {
         const int mTypePyApiOffset = 15;
@@ -141,67 +96,6 @@ namespace Aspose.WrpGen.Generic
         }
     }
 
-    static class PyApiList_F372CE9B
-    {
-        const int mTypePyApiOffset = 31;
-        const int GetItemOffset = 0;
-        [UnmanagedFunctionPointer(CallingConvention.StdCall)]
-        private unsafe delegate int GetItemDelegate(
-            IntPtr listId,
-            int index,
-            VariantArg* argOut_0
-            );
-        private static Lazy<GetItemDelegate> GetItemField = new Lazy<GetItemDelegate>(() => ExchangeHost.GetPyGenericCallback<GetItemDelegate>(mTypePyApiOffset, GetItemOffset));
-        /// <summary>
-        /// Reads an element of any type; origin is used only in the success path, for conversion.
-        /// </summary>
-        internal static unsafe int GetItem(IntPtr listId, int index, PyExceptionOrigin origin, out object value)
-        {
-            var localArgOut_0 = default(VariantArg);
-            var status = GetItemField.Value(listId, index, &localArgOut_0);
-
-            if (status == 0)
-            {
-                // The item's runtime type is not fixed, so the variant is converted generically
-                // and origin tags any error raised during conversion.
-                value = MarshalVari.ToVariant(&localArgOut_0, origin);
-                return status;
-            }
-            value = null;
-            return status;
-        }
-    }
-
-    static class PyApiList_FCB07591
-    {
-        const int mTypePyApiOffset = 32;
-        const int GetItemOffset = 0;
-        [UnmanagedFunctionPointer(CallingConvention.StdCall)]
-        private unsafe delegate int GetItemDelegate(
-            IntPtr listId,
-            int index,
-            float* argOut_0
-            );
-        private static Lazy<GetItemDelegate> GetItemField = new Lazy<GetItemDelegate>(() => ExchangeHost.GetPyGenericCallback<GetItemDelegate>(mTypePyApiOffset, GetItemOffset));
-        /// <summary>
-        /// Value-type variant: on failure value is 0f, so callers must check the status rather than
-        /// the value to tell a missing item from a stored zero.
-        /// </summary>
-        internal static unsafe int GetItem(IntPtr listId, int index, out float value)
-        {
-            var localArgOut_0 = default(float);
-            var status = GetItemField.Value(listId, index, &localArgOut_0);
-
-            if (status == 0)
-            {
-                value = localArgOut_0;
-                return status;
-            }
-            value = 0f;
-            return status;
-        }
-    }
-
     static class PyApiSeq_049D6E78
     {
         const int mTypePyApiOffset = 36;
@@ -254,50 +148,6 @@ namespace Aspose.WrpGen.Generic
                     // The sequence item is a temporary reference obtained only to read one value;
                     // dropping it here keeps each GetItem call balanced, so repeated reads do not
                     // leave extra references held on the Python side.
-                    ExchangeHost.PyXdecRef(new IntPtr(localItem));
-                }
-            }
-        }
-    }
-
-    static class PyApiSeq_1BA766B5
-    {
-        const int mTypePyApiOffset = 50;
-        const int GetItemOffset = 0;
-        [UnmanagedFunctionPointer(CallingConvention.StdCall)]
-        private unsafe delegate int GetItemDelegate(
-            IntPtr listId,
-            int index,
-            void** item,
-            double* argOut_0
-            );
-        private static Lazy<GetItemDelegate> GetItemField = new Lazy<GetItemDelegate>(() => ExchangeHost.GetPyGenericCallback<GetItemDelegate>(mTypePyApiOffset, GetItemOffset));
-        /// <summary>
-        /// On failure value is 0d, which cannot be told apart from a stored 0.0 without checking
-        /// the status.
-        /// </summary>
-        internal static unsafe int GetItem(IntPtr listId, int index, out double value)
-        {
-            void* localItem = null;
-            try
-            {
-                var localArgOut_0 = default(double);
-                // The extra localItem argument receives the item reference the finally block
-                // releases.
-                var status = GetItemField.Value(listId, index, &localItem, &localArgOut_0);
-        
-                if (status == 0)
-                {
-                    value = localArgOut_0;
-                    return status;
-                }
-                value = 0d;
-                return status;
-            }
-            finally
-            {
-                if ((nint)localItem != 0)
-                {
                     ExchangeHost.PyXdecRef(new IntPtr(localItem));
                 }
             }
@@ -654,47 +504,6 @@ namespace Aspose.WrpGen.Generic
                     return status;
                 }
                 value = null;
-                return status;
-            }
-            finally
-            {
-                if ((nint)localItem != 0)
-                {
-                    ExchangeHost.PyXdecRef(new IntPtr(localItem));
-                }
-            }
-        }
-    }
-
-    static class PyApiSeq_A4A29720
-    {
-        const int mTypePyApiOffset = 51;
-        const int GetItemOffset = 0;
-        [UnmanagedFunctionPointer(CallingConvention.StdCall)]
-        private unsafe delegate int GetItemDelegate(
-            IntPtr listId,
-            int index,
-            void** item,
-            int* argOut_0
-            );
-        private static Lazy<GetItemDelegate> GetItemField = new Lazy<GetItemDelegate>(() => ExchangeHost.GetPyGenericCallback<GetItemDelegate>(mTypePyApiOffset, GetItemOffset));
-        /// <summary>
-        /// On failure value is 0, the same as a stored zero, so the status decides success.
-        /// </summary>
-        internal static unsafe int GetItem(IntPtr listId, int index, out int value)
-        {
-            void* localItem = null;
-            try
-            {
-                var localArgOut_0 = default(int);
-                var status = GetItemField.Value(listId, index, &localItem, &localArgOut_0);
-        
-                if (status == 0)
-                {
-                    value = localArgOut_0;
-                    return status;
-                }
-                value = 0;
                 return status;
             }
             finally
