@@ -96,40 +96,6 @@ internal static class PyApiList_A4999B9F
 }
 
 /// <summary>
-/// Same pattern, but the item is a plain float. It is copied straight from the native slot with no
-/// marshaler involved.
-/// </summary>
-internal static class PyApiList_A4A4219C
-{
-    private const int mTypePyApiOffset = 104;
-    private const int GetItemOffset = 0;
-
-    /// <summary>
-    /// On a non-zero status value is 0, which cannot be told apart from a stored 0. Callers must
-    /// check the returned status.
-    /// </summary>
-    internal static unsafe int GetItem(pyobj listId, int index, out float value)
-    {
-        float a0=0f;
-        var ret_  = GetItemField.Value(listId, index, &a0);
-        if (ret_ == 0)
-        {
-            value = a0;
-            return ret_;
-        }
-        value = 0;
-        return ret_;
-    }
-    
-    [UnmanagedFunctionPointer(CallingConvention.StdCall)]
-    private unsafe delegate int GetItemDelegate(pyobj listId, int index, float* oarg_0);
-
-    private static Lazy<GetItemDelegate> GetItemField = new Lazy<GetItemDelegate>(
-        () => ExchangeHost.GetPyGenericCallback<GetItemDelegate>(mTypePyApiOffset, GetItemOffset),
-        true);
-}
-
-/// <summary>
 /// Same pattern, reading a ConditionalFormattingIcon.
 /// </summary>
 internal static class PyApiList_A5365A0A
@@ -246,44 +212,6 @@ internal static class PyApiList_A9A010F4
 }
 
 /// <summary>
-/// Reads a general value held in a variant slot. It is the only adapter here that takes an origin
-/// and passes it to the conversion.
-/// </summary>
-internal static class PyApiList_AB001DF4
-{
-    private const int mTypePyApiOffset = 102;
-    private const int GetItemOffset = 0;
-
-    /// <summary>
-    /// Origin is passed through to the variant conversion only on success. A non-zero status
-    /// ignores it and returns null.
-    /// </summary>
-    internal static unsafe int GetItem(pyobj listId, int index, global::Aspose.WrpGen.Interop.PyExceptionOrigin origin, out System.Object value)
-    {
-        // The variant lives on the stack and is read by address after the call, so conversion must
-        // finish before this method returns.
-        Variant_t a0=default(Variant_t);
-        var ret_  = GetItemField.Value(listId, index, &a0);
-        if (ret_ == 0)
-        {
-            // Conversion happens only after a zero status. On failure the slot is never read,
-            // whatever the callback left in it.
-            value = VariantMarshaler.ToVariant(&a0, origin);
-            return ret_;
-        }
-        value = null;
-        return ret_;
-    }
-    
-    [UnmanagedFunctionPointer(CallingConvention.StdCall)]
-    private unsafe delegate int GetItemDelegate(pyobj listId, int index, Variant_t* oarg_0);
-
-    private static Lazy<GetItemDelegate> GetItemField = new Lazy<GetItemDelegate>(
-        () => ExchangeHost.GetPyGenericCallback<GetItemDelegate>(mTypePyApiOffset, GetItemOffset),
-        true);
-}
-
-/// <summary>
 /// Same pattern, reading a ListObject.
 /// </summary>
 internal static class PyApiList_AB4A7621
@@ -393,43 +321,6 @@ internal static class PyApiList_B17164AC
     
     [UnmanagedFunctionPointer(CallingConvention.StdCall)]
     private unsafe delegate int GetItemDelegate(pyobj listId, int index, pyobj* oarg_0);
-
-    private static Lazy<GetItemDelegate> GetItemField = new Lazy<GetItemDelegate>(
-        () => ExchangeHost.GetPyGenericCallback<GetItemDelegate>(mTypePyApiOffset, GetItemOffset),
-        true);
-}
-
-/// <summary>
-/// Reads a text item through a string slot filled by the native side and converted after a zero
-/// status.
-/// </summary>
-internal static class PyApiList_B3A70401
-{
-    private const int mTypePyApiOffset = 105;
-    private const int GetItemOffset = 0;
-
-    /// <summary>
-    /// Both a failed status and a null string conversion can yield null, so the status is the only
-    /// reliable failure signal.
-    /// </summary>
-    internal static unsafe int GetItem(pyobj listId, int index, out System.String value)
-    {
-        PyStringArg a0=default(PyStringArg);
-        var ret_  = GetItemField.Value(listId, index, &a0);
-        if (ret_ == 0)
-        {
-            // The converter reads the slot by address while the local still exists. Moving this
-            // call after the method returns is impossible, and deferring it would read a dead
-            // slot.
-            value = GenericMarshaler.ToString(&a0);
-            return ret_;
-        }
-        value = null;
-        return ret_;
-    }
-    
-    [UnmanagedFunctionPointer(CallingConvention.StdCall)]
-    private unsafe delegate int GetItemDelegate(pyobj listId, int index, PyStringArg* oarg_0);
 
     private static Lazy<GetItemDelegate> GetItemField = new Lazy<GetItemDelegate>(
         () => ExchangeHost.GetPyGenericCallback<GetItemDelegate>(mTypePyApiOffset, GetItemOffset),

@@ -365,45 +365,6 @@ namespace Aspose.WrpGen.Generic
         }
     }
     /// <summary>
-    /// Reader for lists whose items can be of any type, converted through VariantMarshaler.
-    /// </summary>
-    static class PyApiSeq_F372CE9B
-    {
-        const int mTypePyApiOffset = (int)InteropTypeIds.ST_Variant;
-        
-        const int GetItemOffset = 0;
-        static System.Lazy<GetItemDelegate> GetItemField = new System.Lazy<GetItemDelegate>( () => { return ExchangeHost.GetPyGenericCallback<GetItemDelegate>(mTypePyApiOffset, GetItemOffset); }, true );
-        
-        [System.Runtime.InteropServices.UnmanagedFunctionPointer(System.Runtime.InteropServices.CallingConvention.StdCall)]
-        unsafe delegate int GetItemDelegate(IntPtr listId, int index, void** item, VariantArg* argOut_0);
-        
-        /// <summary>
-        /// Unlike the typed readers, the item arrives as a VariantArg and is converted with
-        /// VariantMarshaler. The origin argument is passed through to that conversion.
-        /// </summary>
-        internal static unsafe int GetItem(IntPtr listId, int index, PyExceptionOrigin origin, out object value)
-        {
-            void* temp0_var=null;
-            try
-            {
-                // The variant is a local on the stack, so &item stays valid without pinning. It
-                // only needs to live until ToVariant returns.
-                VariantArg item = default;
-                int returnValue = GetItemField.Value( listId, index, &temp0_var, &item );
-                if( returnValue == 0 )
-                    value = VariantMarshaler.ToVariant( &item, origin );
-                else
-                    value = null;
-                return returnValue;
-            }
-            finally
-            {
-                if( temp0_var != null )
-                    ExchangeHost.PyXdecRef( new IntPtr(temp0_var) );
-            }
-        }
-    }
-    /// <summary>
     /// The same pattern, used for CustomPiovtFieldGroupItem items. The type name is spelled as the
     /// library declares it.
     /// </summary>
@@ -537,43 +498,6 @@ namespace Aspose.WrpGen.Generic
                     value = (Aspose.Cells.Properties.ContentTypeProperty)GenericMarshaler.ToObjInstanceRef(item);
                 else
                     value = null;
-                return returnValue;
-            }
-            finally
-            {
-                if( temp0_var != null )
-                    ExchangeHost.PyXdecRef( new IntPtr(temp0_var) );
-            }
-        }
-    }
-    /// <summary>
-    /// Reader for float lists. The element is copied out directly.
-    /// </summary>
-    static class PyApiSeq_FCB07591
-    {
-        const int mTypePyApiOffset = (int)InteropTypeIds.ST_BuiltInFloat;
-        
-        const int GetItemOffset = 0;
-        static System.Lazy<GetItemDelegate> GetItemField = new System.Lazy<GetItemDelegate>( () => { return ExchangeHost.GetPyGenericCallback<GetItemDelegate>(mTypePyApiOffset, GetItemOffset); }, true );
-        
-        [System.Runtime.InteropServices.UnmanagedFunctionPointer(System.Runtime.InteropServices.CallingConvention.StdCall)]
-        unsafe delegate int GetItemDelegate(IntPtr listId, int index, void** item, float* argOut_0);
-        
-        /// <summary>
-        /// Reader for a list of floats. The value is written straight into a local float with no
-        /// object conversion. On a nonzero status the result is 0.0f.
-        /// </summary>
-        internal static unsafe int GetItem(IntPtr listId, int index, out float value)
-        {
-            void* temp0_var=null;
-            try
-            {
-                float item = default;
-                int returnValue = GetItemField.Value( listId, index, &temp0_var, &item );
-                if( returnValue == 0 )
-                    value = item;
-                else
-                    value = default;
                 return returnValue;
             }
             finally

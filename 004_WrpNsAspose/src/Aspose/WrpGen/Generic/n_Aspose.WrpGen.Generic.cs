@@ -220,34 +220,6 @@ namespace Aspose.WrpGen.Generic
 
     // Interop interface class for element(s) of type <System.Double>.
     #region <System.Double> - interop 
-
-    internal static class PyApiList_23DE84C0
-    {
-        [UnmanagedFunctionPointer(CallingConvention.StdCall)]
-        private unsafe delegate int GetItemDelegate([In] System.IntPtr listId, [In] System.Int32 index, [Out] System.Double* oarg_0);
-        
-        private const int mTypePyApiOffset = 99;
-        private const int GetItemOffset = 0;
-        
-        internal static unsafe System.Int32 GetItem(System.IntPtr listId, System.Int32 index, [Out] out System.Double value)
-        {            
-            System.Double cOut_0 = default(System.Double);
-            var rt = GetItemField.Value(listId, index, &cOut_0);
-                  
-            if (rt == 0)
-            {
-                value = cOut_0;
-                return rt;
-            }
-            value = default(System.Double);
-            return rt;
-        }    
-
-        private static Lazy<GetItemDelegate> GetItemField = new Lazy<GetItemDelegate>(() =>
-        {
-            return ExchangeHost.GetPyGenericCallback<GetItemDelegate>(mTypePyApiOffset, GetItemOffset);
-        }, true);
-    }
     #endregion
 
     // Interop interface class for element(s) of type <System.Double>.
@@ -499,34 +471,6 @@ namespace Aspose.WrpGen.Generic
 
     // Interop interface class for element(s) of type <System.Boolean>.
     #region <System.Boolean> - interop 
-
-    internal static class PyApiList_422E2CC8
-    {
-        [UnmanagedFunctionPointer(CallingConvention.StdCall)]
-        private unsafe delegate int GetItemDelegate([In] System.IntPtr listId, [In] System.Int32 index, [Out] System.Int32* oarg_0);
-        
-        private const int mTypePyApiOffset = 98;
-        private const int GetItemOffset = 0;
-        
-        internal static unsafe System.Int32 GetItem(System.IntPtr listId, System.Int32 index, [Out] out System.Boolean value)
-        {            
-            System.Int32 cOut_0 = default(System.Int32);
-            var rt = GetItemField.Value(listId, index, &cOut_0);
-                  
-            if (rt == 0)
-            {
-                value = System.Convert.ToBoolean(cOut_0);
-                return rt;
-            }
-            value = default(System.Boolean);
-            return rt;
-        }    
-
-        private static Lazy<GetItemDelegate> GetItemField = new Lazy<GetItemDelegate>(() =>
-        {
-            return ExchangeHost.GetPyGenericCallback<GetItemDelegate>(mTypePyApiOffset, GetItemOffset);
-        }, true);
-    }
     #endregion
 
     // Interop interface class for element(s) of type <System.Boolean>.
