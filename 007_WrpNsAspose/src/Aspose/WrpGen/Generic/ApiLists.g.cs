@@ -2,41 +2,6 @@ using System;
 
 namespace Aspose.WrpGen.Generic
 {
-    internal static class PyApiSeq_110A8374
-    {
-        const int mTypePyApiOffset = 117;
-
-        const int GetItemOffset = 0;
-
-        [System.Runtime.InteropServices.UnmanagedFunctionPointer(System.Runtime.InteropServices.CallingConvention.StdCall)]
-        private unsafe delegate int GetItemDelegate(nint listId, int index, void** item, uint* argOut_0);
-
-        static System.Lazy<GetItemDelegate> GetItemField = new System.Lazy<GetItemDelegate>(() => global::Aspose.WrpGen.Interop.ExchangeHost.GetPyGenericCallback<GetItemDelegate>(mTypePyApiOffset, GetItemOffset), isThreadSafe: true);
-
-        internal static unsafe int GetItem(nint listId, int index, out uint value)
-        {
-            void* item2 = null;
-            try
-            {
-                uint item;
-                var result = GetItemField.Value(listId, index, &item2, &item);
-                if (result == 0)
-                {
-                    value = item;
-                }
-                else
-                {
-                    value = 0;
-                }
-                return result;
-            }
-            finally
-            {
-                if (item2 != null) global::Aspose.WrpGen.Interop.ExchangeHost.PyXdecRef(new System.IntPtr(item2));
-            }
-        }
-    }
-
     internal static class PyApiSeq_0230D20F
     {
         const int mTypePyApiOffset = 68;
@@ -173,41 +138,6 @@ namespace Aspose.WrpGen.Generic
                 var result = GetItemField.Value(listId, index, &item2, &item);
                 if (result == 0) value = (global::Aspose.Imaging.Matrix)global::Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstanceRef(item);
                 else value = default;
-                return result;
-            }
-            finally
-            {
-                if (item2 != null) global::Aspose.WrpGen.Interop.ExchangeHost.PyXdecRef(new System.IntPtr(item2));
-            }
-        }
-    }
-
-    internal static class PyApiSeq_1BA766B5
-    {
-        const int mTypePyApiOffset = 106;
-
-        const int GetItemOffset = 0;
-
-        [System.Runtime.InteropServices.UnmanagedFunctionPointer(System.Runtime.InteropServices.CallingConvention.StdCall)]
-        private unsafe delegate int GetItemDelegate(nint listId, int index, void** item, double* argOut_0);
-
-        static System.Lazy<GetItemDelegate> GetItemField = new System.Lazy<GetItemDelegate>(() => global::Aspose.WrpGen.Interop.ExchangeHost.GetPyGenericCallback<GetItemDelegate>(mTypePyApiOffset, GetItemOffset), isThreadSafe: true);
-
-        internal static unsafe int GetItem(nint listId, int index, out double value)
-        {
-            void* item2 = null;
-            try
-            {
-                double item;
-                var result = GetItemField.Value(listId, index, &item2, &item);
-                if (result == 0)
-                {
-                    value = item;
-                }
-                else
-                {
-                    value = 0d;
-                }
                 return result;
             }
             finally
@@ -572,27 +502,6 @@ namespace Aspose.WrpGen.Generic
         }
     }
 
-    internal static class PyApiList_F372CE9B
-    {
-        const int mTypePyApiOffset = 52;
-
-        const int GetItemOffset = 0;
-
-        [System.Runtime.InteropServices.UnmanagedFunctionPointer(System.Runtime.InteropServices.CallingConvention.StdCall)]
-        private unsafe delegate int GetItemDelegate(nint listId, int index, global::Aspose.WrpGen.Interop.VariantArg* argOut_0);
-
-        static System.Lazy<GetItemDelegate> GetItemField = new System.Lazy<GetItemDelegate>(() => global::Aspose.WrpGen.Interop.ExchangeHost.GetPyGenericCallback<GetItemDelegate>(mTypePyApiOffset, GetItemOffset), isThreadSafe: true);
-
-        internal static unsafe int GetItem(nint listId, int index, global::Aspose.WrpGen.Interop.PyExceptionOrigin origin, out object value)
-        {
-            global::Aspose.WrpGen.Interop.VariantArg item;
-            var result = GetItemField.Value(listId, index, &item);
-            if (result == 0) value = (object)global::Aspose.WrpGen.Interop.VariantMarshaler.ToVariant(&item, origin);
-            else value = default;
-            return result;
-        }
-    }
-
     internal static class PyApiList_580FADAD
     {
         const int mTypePyApiOffset = 58;
@@ -731,48 +640,6 @@ namespace Aspose.WrpGen.Generic
         }
     }
 
-    internal static class PyApiList_DAF680C1
-    {
-        const int mTypePyApiOffset = 50;
-
-        const int GetItemOffset = 0;
-
-        [System.Runtime.InteropServices.UnmanagedFunctionPointer(System.Runtime.InteropServices.CallingConvention.StdCall)]
-        private unsafe delegate int GetItemDelegate(nint listId, int index, global::Aspose.WrpGen.Interop.VariantArg* argOut_0);
-
-        static System.Lazy<GetItemDelegate> GetItemField = new System.Lazy<GetItemDelegate>(() => global::Aspose.WrpGen.Interop.ExchangeHost.GetPyGenericCallback<GetItemDelegate>(mTypePyApiOffset, GetItemOffset), isThreadSafe: true);
-
-        internal static unsafe int GetItem(nint listId, int index, global::Aspose.WrpGen.Interop.PyExceptionOrigin origin, out int[] value)
-        {
-            global::Aspose.WrpGen.Interop.VariantArg item;
-            var result = GetItemField.Value(listId, index, &item);
-            if (result == 0) value = SiApiArray_A4A29720.ToProtoArray(&item, origin);
-            else value = default;
-            return result;
-        }
-    }
-
-    internal static class PyApiList_CBE911FC
-    {
-        const int mTypePyApiOffset = 56;
-
-        const int GetItemOffset = 0;
-
-        [System.Runtime.InteropServices.UnmanagedFunctionPointer(System.Runtime.InteropServices.CallingConvention.StdCall)]
-        private unsafe delegate int GetItemDelegate(nint listId, int index, global::Aspose.WrpGen.Interop.PyStringArg* argOut_0);
-
-        static System.Lazy<GetItemDelegate> GetItemField = new System.Lazy<GetItemDelegate>(() => global::Aspose.WrpGen.Interop.ExchangeHost.GetPyGenericCallback<GetItemDelegate>(mTypePyApiOffset, GetItemOffset), isThreadSafe: true);
-
-        internal static unsafe int GetItem(nint listId, int index, out string value)
-        {
-            global::Aspose.WrpGen.Interop.PyStringArg item;
-            var result = GetItemField.Value(listId, index, &item);
-            if (result == 0) value = (string)global::Aspose.WrpGen.Interop.GenericMarshaler.ToString(&item);
-            else value = default;
-            return result;
-        }
-    }
-
     internal static class PyApiList_028C0CDB
     {
         const int mTypePyApiOffset = 26;
@@ -790,33 +657,6 @@ namespace Aspose.WrpGen.Generic
             var result = GetItemField.Value(listId, index, &item);
             if (result == 0) value = (global::Aspose.Imaging.FileFormats.Emf.EmfPlus.Objects.EmfPlusRectangle)global::Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstanceRef(item);
             else value = default;
-            return result;
-        }
-    }
-
-    internal static class PyApiList_CF33F510
-    {
-        const int mTypePyApiOffset = 53;
-
-        const int GetItemOffset = 0;
-
-        [System.Runtime.InteropServices.UnmanagedFunctionPointer(System.Runtime.InteropServices.CallingConvention.StdCall)]
-        private unsafe delegate int GetItemDelegate(nint listId, int index, sbyte* argOut_0);
-
-        static System.Lazy<GetItemDelegate> GetItemField = new System.Lazy<GetItemDelegate>(() => global::Aspose.WrpGen.Interop.ExchangeHost.GetPyGenericCallback<GetItemDelegate>(mTypePyApiOffset, GetItemOffset), isThreadSafe: true);
-
-        internal static unsafe int GetItem(nint listId, int index, out sbyte value)
-        {
-            sbyte item;
-            var result = GetItemField.Value(listId, index, &item);
-            if (result == 0)
-            {
-                value = item;
-            }
-            else
-            {
-                value = 0;
-            }
             return result;
         }
     }
@@ -869,27 +709,6 @@ namespace Aspose.WrpGen.Generic
         }
     }
 
-    internal static class PyApiList_F25B175D
-    {
-        const int mTypePyApiOffset = 55;
-
-        const int GetItemOffset = 0;
-
-        [System.Runtime.InteropServices.UnmanagedFunctionPointer(System.Runtime.InteropServices.CallingConvention.StdCall)]
-        private unsafe delegate int GetItemDelegate(nint listId, int index, global::Aspose.WrpGen.Interop.VariantArg* argOut_0);
-
-        static System.Lazy<GetItemDelegate> GetItemField = new System.Lazy<GetItemDelegate>(() => global::Aspose.WrpGen.Interop.ExchangeHost.GetPyGenericCallback<GetItemDelegate>(mTypePyApiOffset, GetItemOffset), isThreadSafe: true);
-
-        internal static unsafe int GetItem(nint listId, int index, global::Aspose.WrpGen.Interop.PyExceptionOrigin origin, out float[] value)
-        {
-            global::Aspose.WrpGen.Interop.VariantArg item;
-            var result = GetItemField.Value(listId, index, &item);
-            if (result == 0) value = SiApiArray_FCB07591.ToProtoArray(&item, origin);
-            else value = default;
-            return result;
-        }
-    }
-
     internal static class PyApiList_79D891F2
     {
         const int mTypePyApiOffset = 18;
@@ -917,33 +736,6 @@ namespace Aspose.WrpGen.Generic
         }
     }
 
-    internal static class PyApiList_E7C32114
-    {
-        const int mTypePyApiOffset = 51;
-
-        const int GetItemOffset = 0;
-
-        [System.Runtime.InteropServices.UnmanagedFunctionPointer(System.Runtime.InteropServices.CallingConvention.StdCall)]
-        private unsafe delegate int GetItemDelegate(nint listId, int index, long* argOut_0);
-
-        static System.Lazy<GetItemDelegate> GetItemField = new System.Lazy<GetItemDelegate>(() => global::Aspose.WrpGen.Interop.ExchangeHost.GetPyGenericCallback<GetItemDelegate>(mTypePyApiOffset, GetItemOffset), isThreadSafe: true);
-
-        internal static unsafe int GetItem(nint listId, int index, out long value)
-        {
-            long item;
-            var result = GetItemField.Value(listId, index, &item);
-            if (result == 0)
-            {
-                value = item;
-            }
-            else
-            {
-                value = 0;
-            }
-            return result;
-        }
-    }
-
     internal static class PyApiList_9130F626
     {
         const int mTypePyApiOffset = 12;
@@ -961,33 +753,6 @@ namespace Aspose.WrpGen.Generic
             var result = GetItemField.Value(listId, index, &item);
             if (result == 0) value = (global::Aspose.Imaging.FileFormats.Emf.Emf.Clipping.EmfClip)global::Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstanceRef(item);
             else value = default;
-            return result;
-        }
-    }
-
-    internal static class PyApiList_FCB07591
-    {
-        const int mTypePyApiOffset = 54;
-
-        const int GetItemOffset = 0;
-
-        [System.Runtime.InteropServices.UnmanagedFunctionPointer(System.Runtime.InteropServices.CallingConvention.StdCall)]
-        private unsafe delegate int GetItemDelegate(nint listId, int index, float* argOut_0);
-
-        static System.Lazy<GetItemDelegate> GetItemField = new System.Lazy<GetItemDelegate>(() => global::Aspose.WrpGen.Interop.ExchangeHost.GetPyGenericCallback<GetItemDelegate>(mTypePyApiOffset, GetItemOffset), isThreadSafe: true);
-
-        internal static unsafe int GetItem(nint listId, int index, out float value)
-        {
-            float item;
-            var result = GetItemField.Value(listId, index, &item);
-            if (result == 0)
-            {
-                value = item;
-            }
-            else
-            {
-                value = 0;
-            }
             return result;
         }
     }

@@ -1,0 +1,31 @@
+using System;
+
+namespace Aspose.WrpGen.Generic
+{
+    internal static class PyApiList_CF33F510
+    {
+        const int mTypePyApiOffset = 53;
+
+        const int GetItemOffset = 0;
+
+        [System.Runtime.InteropServices.UnmanagedFunctionPointer(System.Runtime.InteropServices.CallingConvention.StdCall)]
+        private unsafe delegate int GetItemDelegate(nint listId, int index, sbyte* argOut_0);
+
+        static System.Lazy<GetItemDelegate> GetItemField = new System.Lazy<GetItemDelegate>(() => global::Aspose.WrpGen.Interop.ExchangeHost.GetPyGenericCallback<GetItemDelegate>(mTypePyApiOffset, GetItemOffset), isThreadSafe: true);
+
+        internal static unsafe int GetItem(nint listId, int index, out sbyte value)
+        {
+            sbyte item;
+            var result = GetItemField.Value(listId, index, &item);
+            if (result == 0)
+            {
+                value = item;
+            }
+            else
+            {
+                value = 0;
+            }
+            return result;
+        }
+    }
+}

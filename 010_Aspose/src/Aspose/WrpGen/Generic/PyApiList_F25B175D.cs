@@ -1,0 +1,25 @@
+using System;
+
+namespace Aspose.WrpGen.Generic
+{
+    internal static class PyApiList_F25B175D
+    {
+        const int mTypePyApiOffset = 55;
+
+        const int GetItemOffset = 0;
+
+        [System.Runtime.InteropServices.UnmanagedFunctionPointer(System.Runtime.InteropServices.CallingConvention.StdCall)]
+        private unsafe delegate int GetItemDelegate(nint listId, int index, global::Aspose.WrpGen.Interop.VariantArg* argOut_0);
+
+        static System.Lazy<GetItemDelegate> GetItemField = new System.Lazy<GetItemDelegate>(() => global::Aspose.WrpGen.Interop.ExchangeHost.GetPyGenericCallback<GetItemDelegate>(mTypePyApiOffset, GetItemOffset), isThreadSafe: true);
+
+        internal static unsafe int GetItem(nint listId, int index, global::Aspose.WrpGen.Interop.PyExceptionOrigin origin, out float[] value)
+        {
+            global::Aspose.WrpGen.Interop.VariantArg item;
+            var result = GetItemField.Value(listId, index, &item);
+            if (result == 0) value = SiApiArray_FCB07591.ToProtoArray(&item, origin);
+            else value = default;
+            return result;
+        }
+    }
+}
