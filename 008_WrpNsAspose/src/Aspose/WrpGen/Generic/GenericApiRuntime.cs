@@ -427,53 +427,6 @@ namespace Aspose.WrpGen.Generic
         }
     }
 
-    internal static class PyApiSeq_A2718E40
-    {
-        /// <summary>
-        /// This is the table slot for short sequences. The native side writes exactly 16 bits
-        /// through argOut_0.
-        /// </summary>
-        private const int mTypePyApiOffset = 90;
-
-        [UnmanagedFunctionPointer(CallingConvention.StdCall)]
-        private unsafe delegate int GetItemDelegate(nint listId, int index, void** item, short* argOut_0);
-
-        private const int GetItemOffset = 0;
-
-        private static System.Lazy<GetItemDelegate> GetItemField = new System.Lazy<GetItemDelegate>(() =>
-        {
-            return ExchangeHost.GetPyGenericCallback<GetItemDelegate>(mTypePyApiOffset, GetItemOffset);
-        });
-
-        internal static unsafe int GetItem(nint listId, int index, out short value)
-        {
-            void* itemPtr = null;
-
-            try
-            {
-                short local_0 = 0;
-                int result = GetItemField.Value(listId, index, &itemPtr, &local_0);
-                if (result == 0)
-                {
-                    value = (short)local_0;
-                }
-                else
-                {
-                    value = default;
-                }
-
-                return result;
-            }
-            finally
-            {
-                if (itemPtr != null)
-                {
-                    ExchangeHost.PyXdecRef(new IntPtr(itemPtr));
-                }
-            }
-        }
-    }
-
     internal static class PyApiSeq_A34CCD0B
     {
         /// <summary>
@@ -502,53 +455,6 @@ namespace Aspose.WrpGen.Generic
                 if (result == 0)
                 {
                     value = (Aspose.PSD.FileFormats.Psd.Layers.LayerResources.TypeToolStyleInfo)GenericMarshaler.ToObjInstanceRef(local_0);
-                }
-                else
-                {
-                    value = default;
-                }
-
-                return result;
-            }
-            finally
-            {
-                if (itemPtr != null)
-                {
-                    ExchangeHost.PyXdecRef(new IntPtr(itemPtr));
-                }
-            }
-        }
-    }
-
-    internal static class PyApiSeq_A4A29720
-    {
-        /// <summary>
-        /// This is the table slot for int sequences. It is a separate slot from TiffSampleFormats,
-        /// even though both write a 32-bit int.
-        /// </summary>
-        private const int mTypePyApiOffset = 91;
-
-        [UnmanagedFunctionPointer(CallingConvention.StdCall)]
-        private unsafe delegate int GetItemDelegate(nint listId, int index, void** item, int* argOut_0);
-
-        private const int GetItemOffset = 0;
-
-        private static System.Lazy<GetItemDelegate> GetItemField = new System.Lazy<GetItemDelegate>(() =>
-        {
-            return ExchangeHost.GetPyGenericCallback<GetItemDelegate>(mTypePyApiOffset, GetItemOffset);
-        });
-
-        internal static unsafe int GetItem(nint listId, int index, out int value)
-        {
-            void* itemPtr = null;
-
-            try
-            {
-                int local_0 = 0;
-                int result = GetItemField.Value(listId, index, &itemPtr, &local_0);
-                if (result == 0)
-                {
-                    value = (int)local_0;
                 }
                 else
                 {
@@ -756,55 +662,6 @@ namespace Aspose.WrpGen.Generic
         }
     }
 
-    internal static class PyApiSeq_CBE911FC
-    {
-        /// <summary>
-        /// This is the table slot for string sequences. The text comes back in a PyStringArg that
-        /// GenericMarshaler.ToString turns into a managed string.
-        /// </summary>
-        private const int mTypePyApiOffset = 97;
-
-        [UnmanagedFunctionPointer(CallingConvention.StdCall)]
-        private unsafe delegate int GetItemDelegate(nint listId, int index, void** item, Aspose.WrpGen.Interop.PyStringArg* argOut_0);
-
-        private const int GetItemOffset = 0;
-
-        private static System.Lazy<GetItemDelegate> GetItemField = new System.Lazy<GetItemDelegate>(() =>
-        {
-            return ExchangeHost.GetPyGenericCallback<GetItemDelegate>(mTypePyApiOffset, GetItemOffset);
-        });
-
-        internal static unsafe int GetItem(nint listId, int index, out String value)
-        {
-            void* itemPtr = null;
-
-            try
-            {
-                PyStringArg local_0 = default;
-                int result = GetItemField.Value(listId, index, &itemPtr, &local_0);
-                if (result == 0)
-                {
-                    // The PyStringArg is read only on success. On failure, value stays null rather
-                    // than becoming an empty string.
-                    value = GenericMarshaler.ToString(&local_0);
-                }
-                else
-                {
-                    value = default;
-                }
-
-                return result;
-            }
-            finally
-            {
-                if (itemPtr != null)
-                {
-                    ExchangeHost.PyXdecRef(new IntPtr(itemPtr));
-                }
-            }
-        }
-    }
-
     internal static class PyApiSeq_CEAC6EB6
     {
         /// <summary>
@@ -851,53 +708,6 @@ namespace Aspose.WrpGen.Generic
         }
     }
 
-    internal static class PyApiSeq_CF33F510
-    {
-        /// <summary>
-        /// This is the table slot for sbyte sequences. The native side writes exactly one signed
-        /// byte.
-        /// </summary>
-        private const int mTypePyApiOffset = 94;
-
-        [UnmanagedFunctionPointer(CallingConvention.StdCall)]
-        private unsafe delegate int GetItemDelegate(nint listId, int index, void** item, sbyte* argOut_0);
-
-        private const int GetItemOffset = 0;
-
-        private static System.Lazy<GetItemDelegate> GetItemField = new System.Lazy<GetItemDelegate>(() =>
-        {
-            return ExchangeHost.GetPyGenericCallback<GetItemDelegate>(mTypePyApiOffset, GetItemOffset);
-        });
-
-        internal static unsafe int GetItem(nint listId, int index, out sbyte value)
-        {
-            void* itemPtr = null;
-
-            try
-            {
-                sbyte local_0 = 0;
-                int result = GetItemField.Value(listId, index, &itemPtr, &local_0);
-                if (result == 0)
-                {
-                    value = (sbyte)local_0;
-                }
-                else
-                {
-                    value = default;
-                }
-
-                return result;
-            }
-            finally
-            {
-                if (itemPtr != null)
-                {
-                    ExchangeHost.PyXdecRef(new IntPtr(itemPtr));
-                }
-            }
-        }
-    }
-
     internal static class PyApiSeq_DF816D51
     {
         /// <summary>
@@ -926,52 +736,6 @@ namespace Aspose.WrpGen.Generic
                 if (result == 0)
                 {
                     value = (Aspose.PSD.FileFormats.Psd.Layers.LayerResources.LinkDataSource)GenericMarshaler.ToObjInstanceRef(local_0);
-                }
-                else
-                {
-                    value = default;
-                }
-
-                return result;
-            }
-            finally
-            {
-                if (itemPtr != null)
-                {
-                    ExchangeHost.PyXdecRef(new IntPtr(itemPtr));
-                }
-            }
-        }
-    }
-
-    internal static class PyApiSeq_E7C32114
-    {
-        /// <summary>
-        /// This is the table slot for long sequences. The native side writes a full 64-bit value.
-        /// </summary>
-        private const int mTypePyApiOffset = 92;
-
-        [UnmanagedFunctionPointer(CallingConvention.StdCall)]
-        private unsafe delegate int GetItemDelegate(nint listId, int index, void** item, long* argOut_0);
-
-        private const int GetItemOffset = 0;
-
-        private static System.Lazy<GetItemDelegate> GetItemField = new System.Lazy<GetItemDelegate>(() =>
-        {
-            return ExchangeHost.GetPyGenericCallback<GetItemDelegate>(mTypePyApiOffset, GetItemOffset);
-        });
-
-        internal static unsafe int GetItem(nint listId, int index, out long value)
-        {
-            void* itemPtr = null;
-
-            try
-            {
-                long local_0 = 0L;
-                int result = GetItemField.Value(listId, index, &itemPtr, &local_0);
-                if (result == 0)
-                {
-                    value = (long)local_0;
                 }
                 else
                 {

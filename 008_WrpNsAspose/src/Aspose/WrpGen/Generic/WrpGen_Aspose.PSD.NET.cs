@@ -49,31 +49,6 @@ namespace Aspose.WrpGen.Generic {
 			return Aspose.WrpGen.Interop.ExchangeHost.GetPyGenericCallback<GetItemDelegate>(mTypePyApiOffset, GetItemOffset);
 		}, true);
 	}
-	internal static class PyApiList_F74F45EF {
-		private const int mTypePyApiOffset = 45;
-		private const int GetItemOffset = 0;
-		/// <summary>
-		/// Same contract as the other list readers, but the element is a plain signed byte that the
-		/// callback writes directly into oarg_0, so no conversion step is needed.
-		/// </summary>
-		internal unsafe static int GetItem(System.IntPtr listId, int index, out System.SByte value) {
-			System.SByte oarg_0 = default(System.SByte);
-			// The address of a local is passed; the callback must write exactly one SByte there,
-			// since a wider write would overrun the stack slot.
-			int returnAspId = GetItemField.Value(listId, index, &oarg_0);
-			if (returnAspId == 0) {
-				value = oarg_0;
-				return returnAspId;
-			}
-			value = default(System.SByte);
-			return returnAspId;
-		}
-		[System.Runtime.InteropServices.UnmanagedFunctionPointer(System.Runtime.InteropServices.CallingConvention.StdCall)]
-		private unsafe delegate int GetItemDelegate(System.IntPtr listId, int index, System.SByte* oarg_0);
-		private static System.Lazy<GetItemDelegate> GetItemField = new System.Lazy<GetItemDelegate>(delegate {
-			return Aspose.WrpGen.Interop.ExchangeHost.GetPyGenericCallback<GetItemDelegate>(mTypePyApiOffset, GetItemOffset);
-		}, true);
-	}
 	internal static class PyApiList_F99DA6D9 {
 		private const int mTypePyApiOffset = 16;
 		private const int GetItemOffset = 0;
@@ -89,29 +64,6 @@ namespace Aspose.WrpGen.Generic {
 		}
 		[System.Runtime.InteropServices.UnmanagedFunctionPointer(System.Runtime.InteropServices.CallingConvention.StdCall)]
 		private unsafe delegate int GetItemDelegate(System.IntPtr listId, int index, System.IntPtr* oarg_0);
-		private static System.Lazy<GetItemDelegate> GetItemField = new System.Lazy<GetItemDelegate>(delegate {
-			return Aspose.WrpGen.Interop.ExchangeHost.GetPyGenericCallback<GetItemDelegate>(mTypePyApiOffset, GetItemOffset);
-		}, true);
-	}
-	internal static class PyApiList_FAEE3A42 {
-		private const int mTypePyApiOffset = 41;
-		private const int GetItemOffset = 0;
-		/// <summary>
-		/// The element is a 16-bit integer written in place; the pointer type in the delegate below
-		/// fixes that width.
-		/// </summary>
-		internal unsafe static int GetItem(System.IntPtr listId, int index, out System.Int16 value) {
-			System.Int16 oarg_0 = default(System.Int16);
-			int returnAspId = GetItemField.Value(listId, index, &oarg_0);
-			if (returnAspId == 0) {
-				value = oarg_0;
-				return returnAspId;
-			}
-			value = default(System.Int16);
-			return returnAspId;
-		}
-		[System.Runtime.InteropServices.UnmanagedFunctionPointer(System.Runtime.InteropServices.CallingConvention.StdCall)]
-		private unsafe delegate int GetItemDelegate(System.IntPtr listId, int index, System.Int16* oarg_0);
 		private static System.Lazy<GetItemDelegate> GetItemField = new System.Lazy<GetItemDelegate>(delegate {
 			return Aspose.WrpGen.Interop.ExchangeHost.GetPyGenericCallback<GetItemDelegate>(mTypePyApiOffset, GetItemOffset);
 		}, true);
@@ -321,37 +273,6 @@ namespace Aspose.WrpGen.Generic {
 			return Aspose.WrpGen.Interop.ExchangeHost.GetPyGenericCallback<GetItemDelegate>(mTypePyApiOffset, GetItemOffset);
 		}, true);
 	}
-	internal static class PyApiSeq_1C150A13 {
-		private const int mTypePyApiOffset = 93;
-		private const int GetItemOffset = 0;
-		/// <summary>
-		/// A plain int element is copied straight out of the callback slot.
-		/// </summary>
-		internal unsafe static int GetItem(System.IntPtr listId, int index, out int value) {
-			void* item = default(void*);
-			try {
-				int oarg_0 = default(int);
-				int returnAspId = GetItemField.Value(listId, index, &item, &oarg_0);
-				if (returnAspId == 0) {
-					value = oarg_0;
-				}
-				else {
-					value = default(int);
-				}
-				return returnAspId;
-			}
-			finally {
-				if (item != default(void*)) {
-					Aspose.WrpGen.Interop.ExchangeHost.PyXdecRef(new System.IntPtr(item));
-				}
-			}
-		}
-		[System.Runtime.InteropServices.UnmanagedFunctionPointer(System.Runtime.InteropServices.CallingConvention.StdCall)]
-		private unsafe delegate int GetItemDelegate(System.IntPtr listId, int index, void** item, int* oarg_0);
-		private static System.Lazy<GetItemDelegate> GetItemField = new System.Lazy<GetItemDelegate>(delegate {
-			return Aspose.WrpGen.Interop.ExchangeHost.GetPyGenericCallback<GetItemDelegate>(mTypePyApiOffset, GetItemOffset);
-		}, true);
-	}
 	internal static class PyApiSeq_1D88E9CF {
 		private const int mTypePyApiOffset = 54;
 		private const int GetItemOffset = 0;
@@ -411,38 +332,6 @@ namespace Aspose.WrpGen.Generic {
 			return Aspose.WrpGen.Interop.ExchangeHost.GetPyGenericCallback<GetItemDelegate>(mTypePyApiOffset, GetItemOffset);
 		}, true);
 	}
-	internal static class PyApiSeq_23DE84C0 {
-		private const int mTypePyApiOffset = 91;
-		private const int GetItemOffset = 0;
-		/// <summary>
-		/// A double is written in place; its 8-byte width must match the pointer type in the
-		/// delegate.
-		/// </summary>
-		internal unsafe static int GetItem(System.IntPtr listId, int index, out System.Double value) {
-			void* item = default(void*);
-			try {
-				System.Double oarg_0 = default(System.Double);
-				int returnAspId = GetItemField.Value(listId, index, &item, &oarg_0);
-				if (returnAspId == 0) {
-					value = oarg_0;
-				}
-				else {
-					value = default(System.Double);
-				}
-				return returnAspId;
-			}
-			finally {
-				if (item != default(void*)) {
-					Aspose.WrpGen.Interop.ExchangeHost.PyXdecRef(new System.IntPtr(item));
-				}
-			}
-		}
-		[System.Runtime.InteropServices.UnmanagedFunctionPointer(System.Runtime.InteropServices.CallingConvention.StdCall)]
-		private unsafe delegate int GetItemDelegate(System.IntPtr listId, int index, void** item, System.Double* oarg_0);
-		private static System.Lazy<GetItemDelegate> GetItemField = new System.Lazy<GetItemDelegate>(delegate {
-			return Aspose.WrpGen.Interop.ExchangeHost.GetPyGenericCallback<GetItemDelegate>(mTypePyApiOffset, GetItemOffset);
-		}, true);
-	}
 	internal static class PyApiSeq_2418E4B8 {
 		private const int mTypePyApiOffset = 74;
 		private const int GetItemOffset = 0;
@@ -467,41 +356,6 @@ namespace Aspose.WrpGen.Generic {
 		}
 		[System.Runtime.InteropServices.UnmanagedFunctionPointer(System.Runtime.InteropServices.CallingConvention.StdCall)]
 		private unsafe delegate int GetItemDelegate(System.IntPtr listId, int index, void** item, System.IntPtr* oarg_0);
-		private static System.Lazy<GetItemDelegate> GetItemField = new System.Lazy<GetItemDelegate>(delegate {
-			return Aspose.WrpGen.Interop.ExchangeHost.GetPyGenericCallback<GetItemDelegate>(mTypePyApiOffset, GetItemOffset);
-		}, true);
-	}
-	internal static class PyApiSeq_2A2B9FCC {
-		private const int mTypePyApiOffset = 98;
-		private const int GetItemOffset = 0;
-		/// <summary>
-		/// Array elements need origin, which the conversion uses when it reports Python exceptions;
-		/// this is the only reader here that takes an extra argument.
-		/// </summary>
-		internal unsafe static int GetItem(System.IntPtr listId, int index, Aspose.WrpGen.Interop.PyExceptionOrigin origin, out System.Single[] value) {
-			void* item = default(void*);
-			try {
-				Aspose.WrpGen.Interop.VariantArg oarg_0 = default(Aspose.WrpGen.Interop.VariantArg);
-				int returnAspId = GetItemField.Value(listId, index, &item, &oarg_0);
-				if (returnAspId == 0) {
-					// The float array is built from the VariantArg before item is released in the
-					// finally block.
-					value = global::Aspose.WrpGen.Generic.SiApiArray_A4A4219C.ToProtoArray(&oarg_0, origin);
-				}
-				else {
-					// On failure value is null, since null is the default for an array.
-					value = default(System.Single[]);
-				}
-				return returnAspId;
-			}
-			finally {
-				if (item != default(void*)) {
-					Aspose.WrpGen.Interop.ExchangeHost.PyXdecRef(new System.IntPtr(item));
-				}
-			}
-		}
-		[System.Runtime.InteropServices.UnmanagedFunctionPointer(System.Runtime.InteropServices.CallingConvention.StdCall)]
-		private unsafe delegate int GetItemDelegate(System.IntPtr listId, int index, void** item, global::Aspose.WrpGen.Interop.VariantArg* oarg_0);
 		private static System.Lazy<GetItemDelegate> GetItemField = new System.Lazy<GetItemDelegate>(delegate {
 			return Aspose.WrpGen.Interop.ExchangeHost.GetPyGenericCallback<GetItemDelegate>(mTypePyApiOffset, GetItemOffset);
 		}, true);
