@@ -1,7 +1,5 @@
 using System;
 using System.IO;
-using System.Runtime.CompilerServices;
-using System.Runtime.InteropServices;
 using Aspose.WrpGen.Generic;
 using Aspose.WrpGen.Interop;
 using PyHost;
@@ -109,16 +107,13 @@ namespace Tests
             Assert.Equal("ArgumentNullException", Host.LastError?.Type);
         }
 
-        [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvStdcall) })]
-        static int LengthFails(nint list) => -1;
-
         [Fact]
         public void InterruptFromTheHostIsNotReportedAgain()
         {
-            Host.SetStaticCallback(PyCallbackCategories.Ucol, 0, (nint) (delegate* unmanaged[Stdcall]<nint, int>) &LengthFails);
-            var list = new VariantArg { Kind = VariantKind.PyList, Value = Host.NewObject(new object[0]) };
-            Assert.Equal(0, WrpCs_Type_1DFEF1EF.call_000_GetTypeArray(&list));
-            Assert.Null(Host.LastError);
+            Host.ClearError();
+            var notAList = new VariantArg { Kind = VariantKind.PyList, Value = Host.NewObject(new object[0]) };
+            Assert.Equal(0, WrpCs_Type_1DFEF1EF.call_000_GetTypeArray(&notAList));
+            Assert.Equal(("TypeError", "expected a list"), Host.LastError);
         }
     }
 }

@@ -4,6 +4,7 @@ using Aspose.WrpGen.Generic;
 using Aspose.WrpGen.Interop;
 using PyHost;
 using WrpNs_Aspose.WrpNs_Tasks;
+using WrpNs_Aspose.WrpNs_Tasks.WrpNs_Saving;
 using WrpNs_Aspose.WrpNs_Tasks.WrpNs_Visualization;
 using Xunit;
 
@@ -108,6 +109,20 @@ namespace Tests
             void* cast = null;
             Assert.Equal(0, WrpCs_TextStyl_5673EE98.btp_CastTo(&arg, &cast));
             Assert.True(cast == null);
+        }
+
+        [Fact]
+        public void HostSequenceOfObjectsIsSetAndReadBack()
+        {
+            var name = Host.StrArg("Tasks");
+            var first = WrpCs_PageLege_0BEDF7D9.ctor_000_PageLegendItem(1, &name);
+            var second = WrpCs_PageLege_0BEDF7D9.ctor_000_PageLegendItem(2, &name);
+            Host.Free(name);
+            var options = WrpCs_SvgOptio_E0CD8282.ctor_000_SvgOptions();
+            var items = Host.SeqArg(first, second);
+            WrpCs_SaveOpti_8B42D8AD.set_LegendItems(options, &items);
+            var read = (object[]) Host.Target(WrpCs_SaveOpti_8B42D8AD.get_LegendItems(options));
+            Assert.Equal(new[] { Host.Target(first), Host.Target(second) }, read);
         }
 
         [Fact]

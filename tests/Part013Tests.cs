@@ -117,6 +117,28 @@ namespace Tests
         }
 
         [Fact]
+        public void HostListOfStringsIsSetAndReadBack()
+        {
+            var options = WrpCs_ImageRen_18BCD49A.ctor_000_ImageRenderOptions();
+            var paths = Host.ListArg("textures", "models");
+            WrpCs_ImageRen_18BCD49A.set_AssetDirectories(options, &paths);
+            Assert.Equal(new[] { "textures", "models" }, (List<string>) Host.Target(WrpCs_ImageRen_18BCD49A.get_AssetDirectories(options)));
+        }
+
+        [Fact]
+        public void WrongItemInAHostListIsReportedAndThePropertyKept()
+        {
+            var options = WrpCs_ImageRen_18BCD49A.ctor_000_ImageRenderOptions();
+            var paths = Host.ListArg("textures");
+            WrpCs_ImageRen_18BCD49A.set_AssetDirectories(options, &paths);
+            Host.ClearError();
+            var wrong = Host.ListArg("models", options);
+            WrpCs_ImageRen_18BCD49A.set_AssetDirectories(options, &wrong);
+            Assert.Equal(nameof(InvalidCastException), Host.LastError?.Type);
+            Assert.Equal(new[] { "textures" }, (List<string>) Host.Target(WrpCs_ImageRen_18BCD49A.get_AssetDirectories(options)));
+        }
+
+        [Fact]
         public void NullHandleIsReported()
         {
             Host.ClearError();

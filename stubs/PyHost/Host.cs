@@ -2,6 +2,7 @@
 // objects it makes (strings, bytes) with their reference counts, and keeps the last reported
 // exception. The example and the tests use it to call the entry points as the host does.
 using System;
+using System.Collections;
 using System.Collections.Generic;
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
@@ -18,7 +19,8 @@ namespace PyHost
         static bool sStarted;
         static readonly nint* sObjApi = (nint*) NativeMemory.AllocZeroed(8, (nuint) sizeof(nint));
         static readonly nint** sStaticRows = (nint**) NativeMemory.AllocZeroed(8, (nuint) sizeof(nint*));
-        static readonly nint** sGenericRows = (nint**) NativeMemory.AllocZeroed(64, (nuint) sizeof(nint*));
+        // A row for each row the built helpers name (the highest is 211).
+        static readonly nint** sGenericRows = (nint**) NativeMemory.AllocZeroed(212, (nuint) sizeof(nint*));
         static readonly nint* sReglTpFx = (nint*) NativeMemory.AllocZeroed(8192, (nuint) sizeof(nint));
 
         /// <summary>
@@ -45,8 +47,9 @@ namespace PyHost
             sObjApi[(int) PyObjApiCallbackKinds.InternFromString] = (nint) (delegate* unmanaged[Stdcall]<nint, nint>) &InternFromString;
             for (var row = 0; row < 8; row++)
                 sStaticRows[row] = (nint*) NativeMemory.AllocZeroed(32, (nuint) sizeof(nint));
-            for (var row = 0; row < 64; row++)
+            for (var row = 0; row < 212; row++)
                 sGenericRows[row] = (nint*) NativeMemory.AllocZeroed(32, (nuint) sizeof(nint));
+            SetListCallbacks();
             delegate* unmanaged<nint, nint, nint, nint, nint, nint, void**, void***, void***, void**, int> start = &HostStart.Init;
             var result = start(
                 (nint) (delegate* unmanaged[Stdcall]<nint, nint, void>) &Report,
@@ -156,6 +159,110 @@ namespace PyHost
         /// Gives a handle back, as the host does when its object dies.
         /// </summary>
         public static void Release(nint handle) => ExchangeHost.FreeInstance(handle);
+
+        /// <summary>
+        /// A host list as the host passes it: a host object holding the items, strings, numbers or
+        /// handles of the program (nint).
+        /// </summary>
+        public static VariantArg ListArg(params object[] items) => new() { Kind = VariantKind.PyList, Value = NewObject(new List<object>(items)) };
+
+        /// <summary>
+        /// A host sequence (a tuple) as the host passes it, holding the items as a host list does.
+        /// </summary>
+        public static VariantArg SeqArg(params object[] items) => new() { Kind = VariantKind.PySequence, Value = NewObject(items) };
+
+        // Host lists (List<object>) and sequences (object[]): the Ucol row, and the generic rows
+        // of the item readers the example's calls take. A failed call sets the host's error
+        // (LastError) and returns -1.
+        static readonly PyStringArg* sItemText = (PyStringArg*) NativeMemory.AllocZeroed((nuint) sizeof(PyStringArg));
+
+        static void SetListCallbacks()
+        {
+            var ucol = sStaticRows[(int) PyCallbackCategories.Ucol];
+            ucol[0] = (nint) (delegate* unmanaged[Stdcall]<nint, int>) &ListLength;
+            ucol[1] = (nint) (delegate* unmanaged[Stdcall]<nint, int>) &SequenceLength;
+            ucol[2] = (nint) (delegate* unmanaged[Stdcall]<nint, int>) &SequenceLength;
+            ucol[4] = (nint) (delegate* unmanaged[Stdcall]<nint, int>) &ClearList;
+            ucol[5] = (nint) (delegate* unmanaged[Stdcall]<nint, int, int>) &RemoveAt;
+            // 010's PyApiList_F372CE9B: an item of a list as a variant.
+            sGenericRows[96][0] = (nint) (delegate* unmanaged[Stdcall]<nint, int, VariantArg*, int>) &ListItem;
+            // 012's PyApiSeq_0BEDF7D9: an item of a sequence as a handle.
+            sGenericRows[26][0] = (nint) (delegate* unmanaged[Stdcall]<nint, int, void**, void**, int>) &SequenceItemHandle;
+        }
+
+        static int Fail(string type, string message)
+        {
+            LastError = (type, message);
+            return -1;
+        }
+
+        [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvStdcall) })]
+        static int ListLength(nint list) => Value(list) is List<object> items ? items.Count : Fail("TypeError", "expected a list");
+
+        [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvStdcall) })]
+        static int SequenceLength(nint sequence) => Value(sequence) is IList items ? items.Count : Fail("TypeError", "expected a sequence");
+
+        [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvStdcall) })]
+        static int ClearList(nint list)
+        {
+            if (Value(list) is not List<object> items)
+                return Fail("TypeError", "expected a list");
+            items.Clear();
+            return 0;
+        }
+
+        [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvStdcall) })]
+        static int RemoveAt(nint list, int index)
+        {
+            if (Value(list) is not List<object> items)
+                return Fail("TypeError", "expected a list");
+            if ((uint) index >= (uint) items.Count)
+                return Fail("IndexError", "list index out of range");
+            items.RemoveAt(index);
+            return 0;
+        }
+
+        /// <summary>
+        /// A string item goes as its text, which the host keeps until the next string item is
+        /// read; a handle goes as the object; other items are no variant.
+        /// </summary>
+        [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvStdcall) })]
+        static int ListItem(nint list, int index, VariantArg* item)
+        {
+            if (Value(list) is not List<object> items)
+                return Fail("TypeError", "expected a list");
+            if ((uint) index >= (uint) items.Count)
+                return Fail("IndexError", "list index out of range");
+            switch (items[index])
+            {
+                case string text:
+                    Free(*sItemText);
+                    *sItemText = StrArg(text);
+                    *item = new VariantArg { Kind = VariantKind.PyUnicode, Value = (nint) sItemText };
+                    return 0;
+                case nint handle:
+                    *item = ObjArg(handle);
+                    return 0;
+                default:
+                    return Fail("TypeError", $"a {items[index]?.GetType().Name} item is no object");
+            }
+        }
+
+        /// <summary>
+        /// The items are no host objects, so no reference to one is handed out (*item stays null).
+        /// </summary>
+        [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvStdcall) })]
+        static int SequenceItemHandle(nint sequence, int index, void** item, void** handle)
+        {
+            if (Value(sequence) is not IList items)
+                return Fail("TypeError", "expected a sequence");
+            if ((uint) index >= (uint) items.Count)
+                return Fail("IndexError", "tuple index out of range");
+            if (items[index] is not nint value)
+                return Fail("TypeError", $"a {items[index]?.GetType().Name} item is no object");
+            *handle = (void*) value;
+            return 0;
+        }
 
         [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvStdcall) })]
         static void Report(nint type, nint message) => LastError = (Str(type), Str(message));
