@@ -3,6 +3,7 @@ using Aspose.WrpGen.Generic;
 using Aspose.WrpGen.Interop;
 using PyHost;
 using WrpNs_Aspose.WrpNs_Tasks;
+using WrpNs_Aspose.WrpNs_Tasks.WrpNs_Saving;
 using WrpNs_Aspose.WrpNs_Tasks.WrpNs_Visualization;
 
 namespace Example
@@ -52,6 +53,22 @@ namespace Example
             var styleAsStyle = WrpCs_TextStyl_5673EE98.btp_CastTo(&styleArg, &cast);
             var projectAsStyle = WrpCs_TextStyl_5673EE98.btp_CastTo(&projectArg, &cast);
             Console.WriteLine($"cast text style to TextStyle: {styleAsStyle}; project to TextStyle: {projectAsStyle}");
+
+            // A host sequence of two legend items the program made, handed to an array-valued setter and read back.
+            var title = Host.StrArg("Tasks");
+            var firstItem = WrpCs_PageLege_0BEDF7D9.ctor_000_PageLegendItem(1, &title);
+            var secondItem = WrpCs_PageLege_0BEDF7D9.ctor_000_PageLegendItem(2, &title);
+            Host.Free(title);
+            var options = WrpCs_SvgOptio_E0CD8282.ctor_000_SvgOptions();
+            var legend = Host.SeqArg(firstItem, secondItem);
+            WrpCs_SaveOpti_8B42D8AD.set_LegendItems(options, &legend);
+            var legendItems = WrpCs_SaveOpti_8B42D8AD.get_LegendItems(options);
+            void* firstRead;
+            void* secondRead;
+            SiApiArray_0BEDF7D9.SqGetItem(legendItems, 0, &firstRead);
+            SiApiArray_0BEDF7D9.SqGetItem(legendItems, 1, &secondRead);
+            var sameItems = Host.Target((nint) firstRead) == Host.Target(firstItem) && Host.Target((nint) secondRead) == Host.Target(secondItem);
+            Console.WriteLine($"LegendItems from a host sequence, read back: {SiApiArray_0BEDF7D9.SqLength(legendItems)} items, the two made, in order: {sameItems}");
 
             Host.ClearError();
             var none = WrpCs_TextStyl_5673EE98.get_ItemType(0);

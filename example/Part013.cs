@@ -55,6 +55,19 @@ namespace Example
             var meshAsSphere = WrpCs_Sphere_0E00D2CD.btp_CastTo(&meshArg, &cast);
             Console.WriteLine($"cast sphere to Sphere: {sphereAsSphere}; mesh to Sphere: {meshAsSphere}");
 
+            // A host list of two strings handed to a list-valued setter, read back; then a host list
+            // holding an object where strings are wanted: reported, and the property keeps its value.
+            var options = WrpCs_ImageRen_18BCD49A.ctor_000_ImageRenderOptions();
+            var paths = Host.ListArg("textures", "models");
+            WrpCs_ImageRen_18BCD49A.set_AssetDirectories(options, &paths);
+            var directories = (List<string>) Host.Target(WrpCs_ImageRen_18BCD49A.get_AssetDirectories(options));
+            Console.WriteLine($"AssetDirectories from a host list, read back: [{string.Join(", ", directories)}]");
+            Host.ClearError();
+            var wrong = Host.ListArg("maps", options);
+            WrpCs_ImageRen_18BCD49A.set_AssetDirectories(options, &wrong);
+            directories = (List<string>) Host.Target(WrpCs_ImageRen_18BCD49A.get_AssetDirectories(options));
+            Console.WriteLine($"a host list holding an object: reported {Host.LastError?.Type}: {Host.LastError?.Message}; AssetDirectories still [{string.Join(", ", directories)}]");
+
             Host.ClearError();
             var none = WrpCs_Sphere_0E00D2CD.get_Radius(0);
             Console.WriteLine($"radius of a null sphere handle: {none}, reported {Host.LastError?.Type}: {Host.LastError?.Message}");
