@@ -1,6 +1,6 @@
 // Stand-in of the native Python host: it provides the callbacks the start takes, keeps the host
-// objects it makes (strings, bytes) with their reference counts, and keeps the last reported
-// exception. The example and the tests use it to call the entry points as the host does.
+// objects it makes (strings, bytes, lists, sequences) with their reference counts, and keeps the
+// last reported exception. The example and the tests use it to call the entry points as the host does.
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -178,6 +178,7 @@ namespace PyHost
 
         static void SetListCallbacks()
         {
+            // PyApiUcol's slots: list, sequence and object length, (no host iterators,) clear, remove at.
             var ucol = sStaticRows[(int) PyCallbackCategories.Ucol];
             ucol[0] = (nint) (delegate* unmanaged[Stdcall]<nint, int>) &ListLength;
             ucol[1] = (nint) (delegate* unmanaged[Stdcall]<nint, int>) &SequenceLength;
