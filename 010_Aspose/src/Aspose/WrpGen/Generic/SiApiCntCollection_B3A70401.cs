@@ -255,5 +255,61 @@ namespace Aspose.WrpGen.Generic
             }
         }
 
+        public static unsafe int btp_CastTo(Aspose.WrpGen.Interop.VariantArg* iarg_0, nint* oarg_1) {
+            try {
+                var inst = Aspose.WrpGen.Interop.GenericMarshaler.ToDualGensInstance(iarg_0);
+                // A null input is a successful cast: it is passed back as a null instance with
+                // result 1.
+                if (inst is null) {
+                    *oarg_1 = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(inst);
+                    return 1;
+                }
+                var dualInst = inst as System.Collections.Generic.ICollection<System.String>;
+                if (!(dualInst is null)) {
+                    *oarg_1 = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(dualInst);
+                    return 1;
+                }
+                // 0 means the value is not null and does not implement ICollection<string>.
+                return 0;
+            } catch (Aspose.WrpGen.Interop.PyInterruptContextException) {
+                return -1;
+            } catch (System.Exception ex) {
+                Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex);
+                return -1;
+            }
+        }
+        public static unsafe int btp_CastAs(Aspose.WrpGen.Interop.VariantArg* iarg_0, nint* oarg_1) {
+            try {
+                // Unlike btp_CastTo, null is not accepted here; it goes through the not-null
+                // conversion.
+                var dualInst = Aspose.WrpGen.Interop.GenericMarshaler.ToDualGensNotNullInstance(iarg_0) as System.Collections.Generic.ICollection<System.String>;
+                if (!(dualInst is null)) {
+                    *oarg_1 = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(dualInst);
+                    return 1;
+                }
+                return 0;
+            } catch (Aspose.WrpGen.Interop.PyInterruptContextException) {
+                return -1;
+            } catch (System.Exception ex) {
+                Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex);
+                return -1;
+            }
+        }
+        public static unsafe int btp_IsAssignable(Aspose.WrpGen.Interop.VariantArg* iarg_0) {
+            // There is no try/catch, so an exception from the conversion propagates to the caller.
+            return Aspose.WrpGen.Interop.GenericMarshaler.ToDualGensNotNullInstance(iarg_0) is System.Collections.Generic.ICollection<System.String> ? 1 : 0;
+        }
+        public static unsafe int btp_TypeOf(nint* oarg_0) {
+            try {
+                *oarg_0 = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(typeof(System.Collections.Generic.ICollection<System.String>));
+                return 1;
+            } catch (Aspose.WrpGen.Interop.PyInterruptContextException) {
+                // This method reports failure as 0, not -1.
+                return 0;
+            } catch (System.Exception ex) {
+                Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex);
+                return 0;
+            }
+        }
     }
 }
