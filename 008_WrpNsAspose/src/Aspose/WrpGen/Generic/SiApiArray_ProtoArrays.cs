@@ -14,11 +14,6 @@ namespace Aspose.WrpGen.Generic
         internal static global::Aspose.PSD.RectangleF[] ToProtoArray(VariantArg* arg, PyExceptionOrigin origin) => ProtoArrayMarshaler.ToProtoArray<global::Aspose.PSD.RectangleF>(arg, origin);
     }
 
-    internal static unsafe class SiApiArray_23DE84C0
-    {
-        internal static double[] ToProtoArray(VariantArg* arg, PyExceptionOrigin origin) => ProtoArrayMarshaler.ToProtoArray<double>(arg, origin);
-    }
-
     internal static unsafe class SiApiArray_32831742
     {
         internal static global::Aspose.PSD.Color[] ToProtoArray(VariantArg* arg, PyExceptionOrigin origin) => ProtoArrayMarshaler.ToProtoArray<global::Aspose.PSD.Color>(arg, origin);
@@ -44,24 +39,9 @@ namespace Aspose.WrpGen.Generic
         internal static global::Aspose.PSD.FileFormats.Psd.Layers.LayerResources.PattResourceData[] ToProtoArray(VariantArg* arg, PyExceptionOrigin origin) => ProtoArrayMarshaler.ToProtoArray<global::Aspose.PSD.FileFormats.Psd.Layers.LayerResources.PattResourceData>(arg, origin);
     }
 
-    internal static unsafe class SiApiArray_A987E49E
-    {
-        internal static uint[] ToProtoArray(VariantArg* arg, PyExceptionOrigin origin) => ProtoArrayMarshaler.ToProtoArray<uint>(arg, origin);
-    }
-
     internal static unsafe class SiApiArray_AAEC77C9
     {
         internal static global::Aspose.PSD.ImageOptions.VectorRasterizationOptions[] ToProtoArray(VariantArg* arg, PyExceptionOrigin origin) => ProtoArrayMarshaler.ToProtoArray<global::Aspose.PSD.ImageOptions.VectorRasterizationOptions>(arg, origin);
-    }
-
-    internal static unsafe class SiApiArray_B3A70401
-    {
-        internal static string[] ToProtoArray(VariantArg* arg, PyExceptionOrigin origin) => ProtoArrayMarshaler.ToProtoArray<string>(arg, origin);
-    }
-
-    internal static unsafe class SiApiArray_BF619653
-    {
-        internal static long[] ToProtoArray(VariantArg* arg, PyExceptionOrigin origin) => ProtoArrayMarshaler.ToProtoArray<long>(arg, origin);
     }
 
     internal static unsafe class SiApiArray_C9594860
