@@ -10,6 +10,9 @@ namespace Aspose.WrpGen.Generic
 {
     public static unsafe class SiApiArray_8D7E2A03
     {
+        /// <summary>The array an argument holds: a .NET array as it stands, a host list or sequence copied (see ProtoArrayMarshaler).</summary>
+        internal static System.Drawing.Imaging.ColorMap[] ToProtoArray(VariantArg* arg, PyExceptionOrigin origin) => ProtoArrayMarshaler.ToProtoArray<System.Drawing.Imaging.ColorMap>(arg, origin);
+
         /// <summary>
         /// Descending comparer, which inverts the default ColorMap ordering.
         /// </summary>
