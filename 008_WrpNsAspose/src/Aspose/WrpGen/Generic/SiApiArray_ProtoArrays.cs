@@ -54,11 +54,6 @@ namespace Aspose.WrpGen.Generic
         internal static global::Aspose.PSD.FileFormats.Psd.Layers.LayerResources.OSTypeStructure[] ToProtoArray(VariantArg* arg, PyExceptionOrigin origin) => ProtoArrayMarshaler.ToProtoArray<global::Aspose.PSD.FileFormats.Psd.Layers.LayerResources.OSTypeStructure>(arg, origin);
     }
 
-    internal static unsafe class SiApiArray_F74F45EF
-    {
-        internal static sbyte[] ToProtoArray(VariantArg* arg, PyExceptionOrigin origin) => ProtoArrayMarshaler.ToProtoArray<sbyte>(arg, origin);
-    }
-
     public static unsafe partial class SiApiArray_F99DA6D9
     {
         internal static global::Aspose.PSD.FileFormats.Psd.Layers.LayerResource[] ToProtoArray(VariantArg* arg, PyExceptionOrigin origin) => ProtoArrayMarshaler.ToProtoArray<global::Aspose.PSD.FileFormats.Psd.Layers.LayerResource>(arg, origin);
