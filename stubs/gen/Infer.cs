@@ -763,17 +763,29 @@ namespace StandInGen
         /// <summary>Every class has what its interfaces declare: the library's copied in, the framework's implemented explicitly.</summary>
         void ImplementInterfaces()
         {
+            // A class X implements the interface IX of its namespace, as in the library.
+            foreach (var d in Defs.Values.Where(x => x.Kind == TK.Class).ToList())
+                if (Defs.TryGetValue(d.Key.Insert(d.Key.LastIndexOf('.') + 1, "I"), out var own) && own.Kind == TK.Interface) AddIface(d, TRef.Lib(own.Key, d.Self.Args));
             var order = Defs.Values.Where(x => x.Kind == TK.Class || x.Kind == TK.Struct).OrderBy(x => Ancestors(x).Count()).ThenBy(x => x.Key, StringComparer.Ordinal);
             foreach (var d in order)
             {
                 var provided = new Dictionary<string, MemberDef>();
                 foreach (var a in Ancestors(d).Reverse().Append(d)) foreach (var m in a.Members) if (m.ExplicitOf == null) provided[Sig(m)] = m;
                 var baseIfaces = new HashSet<string>(Ancestors(d).SelectMany(a => AllIfaces(a)).Select(i => i.Code));
+                var fw = (Root(d).Base is TRef rb && !rb.IsLib ? FwMembers(rb) : FwMembers(TRef.Named("global::System.Object"))).ToList();
                 foreach (var i in AllIfaces(d).Where(i => !baseIfaces.Contains(i.Code)).ToList())
                 {
                     var I = Defs[i.LibPath];
-                    foreach (var m in I.Members)
+                    var args = Enumerable.Range(0, I.Arity == i.Args.Length ? I.Arity : 0).ToDictionary(k => TypeDef.TypeParamName(k, I.Arity), k => i.Args[k]);
+                    foreach (var m in I.Members.Select(x => Copy(x, null, t => t.Shape == 'T' ? args.GetValueOrDefault(t.Name) : null)))
                     {
+                        // A member the framework base has, or one of its name in another kind (or the class's own name), is
+                        // implemented explicitly unless the base's public member fits.
+                        var hit = provided.ContainsKey(Sig(m)) ? default : fw.FirstOrDefault(x => x.Sig == Sig(m));
+                        if (hit.M != null && hit.M.DeclaredAccessibility == Accessibility.Public && !hit.M.IsStatic && (hit.Type?.Code ?? "void") == (m.Type?.Code ?? "void")
+                            && (!m.Set || hit.M is IPropertySymbol { SetMethod.DeclaredAccessibility: Accessibility.Public })) continue;
+                        if (hit.M != null || m.Name == d.Name || provided.Values.Any(x => x.Name == m.Name && (x.Kind == MK.Method) != (m.Kind == MK.Method))
+                            || fw.Any(x => x.M.Name == m.Name && (x.M is IMethodSymbol) != (m.Kind == MK.Method))) { d.Members.Add(Copy(m, i)); continue; }
                         if (provided.TryGetValue(Sig(m), out var have))
                         {
                             if ((have.Type?.Code ?? "void") == (m.Type?.Code ?? "void") && !have.Static && (!m.Set || have.Set))
@@ -836,10 +848,10 @@ namespace StandInGen
             }
         }
 
-        static MemberDef Copy(MemberDef m, TRef explicitOf) => new MemberDef
+        static MemberDef Copy(MemberDef m, TRef explicitOf, Func<TRef, TRef> f = null) => new MemberDef
         {
-            Kind = m.Kind, Name = m.Name, Type = m.Type, Get = m.Get, Set = m.Set, TypeParams = m.TypeParams, ExplicitOf = explicitOf,
-            Params = m.Params.Select(p => new ParamDef { Type = p.Type, Ref = p.Ref, Name = p.Name }).ToList(),
+            Kind = m.Kind, Name = m.Name, Type = f == null ? m.Type : m.Type?.Subst(f), Get = m.Get, Set = m.Set, TypeParams = m.TypeParams, ExplicitOf = explicitOf,
+            Params = m.Params.Select(p => new ParamDef { Type = f == null ? p.Type : p.Type.Subst(f), Ref = p.Ref, Name = p.Name }).ToList(),
         };
     }
 }
