@@ -135,7 +135,7 @@ namespace StandInGen
             if (iface && m.Default) { Line(ind, head + " { get => default; " + (m.Set ? "set { } " : "") + "}"); return; }
             if (iface) { Line(ind, head + " { " + (m.Get ? "get; " : "") + (m.Set ? "set; " : "") + "}"); return; }
             if (m.Const) { Line(ind, "public const " + m.Type.Code + " " + MemberName(m) + " = default;"); return; }
-            if (m.ExplicitOf != null) { Line(ind, head + " { " + (m.Get ? "get => default; " : "") + (m.Set ? "set { } " : "") + "}"); return; }
+            if (m.ExplicitOf != null) { Line(ind, head + " { " + (m.Get ? "get => " + (m.Forward ? Id(m.Name) : "default") + "; " : "") + (m.Set ? "set { } " : "") + "}"); return; }
             var hiddenSet = m.Static || d.Kind == TK.Struct ? "" : "protected set; ";
             var init = NewCollection(m.Type);
             if (m.Override) { Line(ind, head + " { " + (m.Get ? "get; " : "") + (m.Set ? "set; " : "") + "}"); return; }
@@ -153,7 +153,7 @@ namespace StandInGen
             NameParams(m.Params);
             var head = Mods(m, iface) + m.Type.Code + " " + (m.ExplicitOf != null ? m.ExplicitOf.Code + "." : "") + "this[" + Params(m) + "]";
             if (iface) { Line(ind, head + " { get; " + (m.Set ? "set; " : "") + "}"); return; }
-            Line(ind, head + " { get => default; " + (m.Set ? "set { } " : "") + "}");
+            Line(ind, head + " { get => " + (m.Forward ? "this[" + string.Join(", ", m.Params.Select(p => Id(p.Name))) + "]" : "default") + "; " + (m.Set ? "set { } " : "") + "}");
         }
 
         void Method(MemberDef m, int ind, bool iface)

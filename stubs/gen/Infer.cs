@@ -784,6 +784,7 @@ namespace StandInGen
                         var hit = provided.ContainsKey(Sig(m)) ? default : fw.FirstOrDefault(x => x.Sig == Sig(m));
                         if (hit.M != null && hit.M.DeclaredAccessibility == Accessibility.Public && !hit.M.IsStatic && (hit.Type?.Code ?? "void") == (m.Type?.Code ?? "void")
                             && (!m.Set || hit.M is IPropertySymbol { SetMethod.DeclaredAccessibility: Accessibility.Public })) continue;
+                        if (hit.M is IPropertySymbol { GetMethod: not null, IsStatic: false } && hit.Type != null && m.Kind != MK.Method && Converts(hit.Type, m.Type)) { d.Members.Add(Copy(m, i, null, true)); continue; }
                         if (hit.M != null || m.Name == d.Name || provided.Values.Any(x => x.Name == m.Name && (x.Kind == MK.Method) != (m.Kind == MK.Method))
                             || fw.Any(x => x.M.Name == m.Name && (x.M is IMethodSymbol) != (m.Kind == MK.Method))) { d.Members.Add(Copy(m, i)); continue; }
                         if (provided.TryGetValue(Sig(m), out var have))
@@ -791,7 +792,7 @@ namespace StandInGen
                             if ((have.Type?.Code ?? "void") == (m.Type?.Code ?? "void") && !have.Static && (!m.Set || have.Set))
                                 continue;
                             if (have.Kind == MK.Property && d.Members.Contains(have) && have.Type?.Code == m.Type?.Code && !have.Static) { have.Set = true; continue; }
-                            d.Members.Add(Copy(m, i));
+                            d.Members.Add(Copy(m, i, null, have.Kind != MK.Method && have.Get && Converts(have.Type, m.Type)));
                             continue;
                         }
                         var c = Copy(m, null);
@@ -848,9 +849,9 @@ namespace StandInGen
             }
         }
 
-        static MemberDef Copy(MemberDef m, TRef explicitOf, Func<TRef, TRef> f = null) => new MemberDef
+        static MemberDef Copy(MemberDef m, TRef explicitOf, Func<TRef, TRef> f = null, bool forward = false) => new MemberDef
         {
-            Kind = m.Kind, Name = m.Name, Type = f == null ? m.Type : m.Type?.Subst(f), Get = m.Get, Set = m.Set, TypeParams = m.TypeParams, ExplicitOf = explicitOf,
+            Kind = m.Kind, Name = m.Name, Type = f == null ? m.Type : m.Type?.Subst(f), Get = m.Get, Set = m.Set, TypeParams = m.TypeParams, ExplicitOf = explicitOf, Forward = forward,
             Params = m.Params.Select(p => new ParamDef { Type = f == null ? p.Type : p.Type.Subst(f), Ref = p.Ref, Name = p.Name }).ToList(),
         };
     }

@@ -159,6 +159,7 @@ namespace StandInGen
         public int TypeParams; public bool Get = true, Set; public bool New, Virtual, Override, Const;
         public bool Default;   // an interface member the glue calls but its reverse wrappers do not implement: written with a default body
         public TRef ExplicitOf;  // explicit interface implementation
+        public bool Forward;     // an explicit property or indexer whose getter reads the class's own member of that name
         public string Sig => (ExplicitOf?.Code ?? "") + Kind + " " + Name + "`" + TypeParams + "(" + string.Join(",", Params.Select(p => p.Ref + " " + p.Type.Code)) + ")";
     }
 
