@@ -18,11 +18,12 @@ namespace Aspose.Slides.Animation
         public global::Aspose.Slides.Animation.TextAnimationCollection TextAnimationCollection { get => __TextAnimationCollection ??= new global::Aspose.Slides.Animation.TextAnimationCollection(); protected set => __TextAnimationCollection = value; }
     }
 
-    public partial class Behavior
+    public partial class Behavior : global::Aspose.Slides.Animation.IBehavior
     {
         public global::Aspose.Slides.NullableBool Accumulate { get; set; }
         public global::Aspose.Slides.Animation.BehaviorAdditiveType Additive { get; set; }
         public global::Aspose.Slides.Animation.BehaviorPropertyCollection Properties { get; protected set; }
+        global::Aspose.Slides.Animation.IBehaviorPropertyCollection global::Aspose.Slides.Animation.IBehavior.Properties { get => Properties; }
         public global::Aspose.Slides.Animation.ITiming Timing { get; set; }
     }
 
@@ -43,25 +44,34 @@ namespace Aspose.Slides.Animation
         Sum = 5,
     }
 
-    public partial class BehaviorCollection : global::System.Collections.Generic.List<global::Aspose.Slides.Animation.IBehavior>
+    public partial class BehaviorCollection : global::System.Collections.Generic.List<global::Aspose.Slides.Animation.IBehavior>, global::Aspose.Slides.Animation.IBehaviorCollection
     {
+        public object AsIEnumerable { get; protected set; }
         public bool IsReadOnly { get; protected set; }
     }
 
-    public partial class BehaviorFactory
+    public partial class BehaviorFactory : global::Aspose.Slides.Animation.IBehaviorFactory
     {
         public BehaviorFactory() { }
         public global::Aspose.Slides.Animation.ColorEffect CreateColorEffect() => default;
+        global::Aspose.Slides.Animation.IColorEffect global::Aspose.Slides.Animation.IBehaviorFactory.CreateColorEffect() => default;
         public global::Aspose.Slides.Animation.CommandEffect CreateCommandEffect() => default;
+        global::Aspose.Slides.Animation.ICommandEffect global::Aspose.Slides.Animation.IBehaviorFactory.CreateCommandEffect() => default;
         public global::Aspose.Slides.Animation.FilterEffect CreateFilterEffect() => default;
+        global::Aspose.Slides.Animation.IFilterEffect global::Aspose.Slides.Animation.IBehaviorFactory.CreateFilterEffect() => default;
         public global::Aspose.Slides.Animation.MotionEffect CreateMotionEffect() => default;
+        global::Aspose.Slides.Animation.IMotionEffect global::Aspose.Slides.Animation.IBehaviorFactory.CreateMotionEffect() => default;
         public global::Aspose.Slides.Animation.PropertyEffect CreatePropertyEffect() => default;
+        global::Aspose.Slides.Animation.IPropertyEffect global::Aspose.Slides.Animation.IBehaviorFactory.CreatePropertyEffect() => default;
         public global::Aspose.Slides.Animation.RotationEffect CreateRotationEffect() => default;
+        global::Aspose.Slides.Animation.IRotationEffect global::Aspose.Slides.Animation.IBehaviorFactory.CreateRotationEffect() => default;
         public global::Aspose.Slides.Animation.ScaleEffect CreateScaleEffect() => default;
+        global::Aspose.Slides.Animation.IScaleEffect global::Aspose.Slides.Animation.IBehaviorFactory.CreateScaleEffect() => default;
         public global::Aspose.Slides.Animation.SetEffect CreateSetEffect() => default;
+        global::Aspose.Slides.Animation.ISetEffect global::Aspose.Slides.Animation.IBehaviorFactory.CreateSetEffect() => default;
     }
 
-    public partial class BehaviorProperty
+    public partial class BehaviorProperty : global::Aspose.Slides.Animation.IBehaviorProperty
     {
         public static global::Aspose.Slides.Animation.BehaviorProperty ExtrusionAutoRotationCenter { get; }
         public static global::Aspose.Slides.Animation.BehaviorProperty ExtrusionBackDepth { get; }
@@ -189,8 +199,9 @@ namespace Aspose.Slides.Animation
         public static global::Aspose.Slides.Animation.BehaviorProperty GetOrCreateByValue(string arg0) => default;
     }
 
-    public partial class BehaviorPropertyCollection
+    public partial class BehaviorPropertyCollection : global::Aspose.Slides.Animation.IBehaviorPropertyCollection
     {
+        public object AsIEnumerable { get; protected set; }
         public void Add(string arg0) { }
         public int IndexOf(string arg0) => default;
     }
@@ -203,17 +214,22 @@ namespace Aspose.Slides.Animation
     {
     }
 
-    public partial class ColorEffect
+    public partial class ColorEffect : global::Aspose.Slides.Animation.IColorEffect
     {
         public ColorEffect() { }
+        public global::Aspose.Slides.NullableBool Accumulate { get; set; }
+        public global::Aspose.Slides.Animation.BehaviorAdditiveType Additive { get; set; }
+        public global::Aspose.Slides.Animation.IBehavior AsIBehavior { get; protected set; }
         public global::Aspose.Slides.Animation.IColorOffset By { get; set; }
         public global::Aspose.Slides.Animation.ColorSpace ColorSpace { get; set; }
         public global::Aspose.Slides.Animation.ColorDirection Direction { get; set; }
         public global::Aspose.Slides.IColorFormat From { get; set; }
+        public global::Aspose.Slides.Animation.IBehaviorPropertyCollection Properties { get; protected set; }
+        public global::Aspose.Slides.Animation.ITiming Timing { get; set; }
         public global::Aspose.Slides.IColorFormat To { get; set; }
     }
 
-    public partial class ColorOffset
+    public partial class ColorOffset : global::Aspose.Slides.Animation.IColorOffset
     {
         public ColorOffset() { }
         public float Value0 { get; set; }
@@ -225,11 +241,16 @@ namespace Aspose.Slides.Animation
     {
     }
 
-    public partial class CommandEffect
+    public partial class CommandEffect : global::Aspose.Slides.Animation.ICommandEffect
     {
         public CommandEffect() { }
+        public global::Aspose.Slides.NullableBool Accumulate { get; set; }
+        public global::Aspose.Slides.Animation.BehaviorAdditiveType Additive { get; set; }
+        public global::Aspose.Slides.Animation.IBehavior AsIBehavior { get; protected set; }
         public string CommandString { get; set; }
+        public global::Aspose.Slides.Animation.IBehaviorPropertyCollection Properties { get; protected set; }
         public global::Aspose.Slides.IShape ShapeTarget { get; set; }
+        public global::Aspose.Slides.Animation.ITiming Timing { get; set; }
         public global::Aspose.Slides.Animation.CommandEffectType Type { get; set; }
     }
 
@@ -237,7 +258,7 @@ namespace Aspose.Slides.Animation
     {
     }
 
-    public partial class Effect
+    public partial class Effect : global::Aspose.Slides.Animation.IEffect
     {
         public global::Aspose.Slides.IColorFormat AfterAnimationColor { get; set; }
         public global::Aspose.Slides.Animation.AfterAnimationType AfterAnimationType { get; set; }
@@ -247,11 +268,14 @@ namespace Aspose.Slides.Animation
         public global::Aspose.Slides.Animation.EffectPresetClassType PresetClassType { get; set; }
         private global::Aspose.Slides.Animation.Sequence __Sequence;
         public global::Aspose.Slides.Animation.Sequence Sequence { get => __Sequence ??= new global::Aspose.Slides.Animation.Sequence(); protected set => __Sequence = value; }
+        global::Aspose.Slides.Animation.ISequence global::Aspose.Slides.Animation.IEffect.Sequence { get => Sequence; }
         public global::Aspose.Slides.IAudio Sound { get; set; }
         public bool StopPreviousSound { get; set; }
         public global::Aspose.Slides.Animation.EffectSubtype Subtype { get; set; }
         public object TargetShape { get; protected set; }
+        global::Aspose.Slides.IShape global::Aspose.Slides.Animation.IEffect.TargetShape { get => default; }
         public global::Aspose.Slides.Animation.TextAnimation TextAnimation { get; protected set; }
+        global::Aspose.Slides.Animation.ITextAnimation global::Aspose.Slides.Animation.IEffect.TextAnimation { get => TextAnimation; }
         public global::Aspose.Slides.Animation.ITiming Timing { get; set; }
         public global::Aspose.Slides.Animation.EffectType Type { get; set; }
     }
@@ -288,11 +312,16 @@ namespace Aspose.Slides.Animation
     {
     }
 
-    public partial class FilterEffect
+    public partial class FilterEffect : global::Aspose.Slides.Animation.IFilterEffect
     {
         public FilterEffect() { }
+        public global::Aspose.Slides.NullableBool Accumulate { get; set; }
+        public global::Aspose.Slides.Animation.BehaviorAdditiveType Additive { get; set; }
+        public global::Aspose.Slides.Animation.IBehavior AsIBehavior { get; protected set; }
+        public global::Aspose.Slides.Animation.IBehaviorPropertyCollection Properties { get; protected set; }
         public global::Aspose.Slides.Animation.FilterEffectRevealType Reveal { get; set; }
         public global::Aspose.Slides.Animation.FilterEffectSubtype Subtype { get; set; }
+        public global::Aspose.Slides.Animation.ITiming Timing { get; set; }
         public global::Aspose.Slides.Animation.FilterEffectType Type { get; set; }
     }
 
@@ -612,7 +641,7 @@ namespace Aspose.Slides.Animation
     {
     }
 
-    public partial class MotionCmdPath
+    public partial class MotionCmdPath : global::Aspose.Slides.Animation.IMotionCmdPath
     {
         public global::Aspose.Slides.Animation.MotionCommandPathType CommandType { get; set; }
         public bool IsRelative { get; set; }
@@ -629,16 +658,21 @@ namespace Aspose.Slides.Animation
         MoveTo = 4,
     }
 
-    public partial class MotionEffect
+    public partial class MotionEffect : global::Aspose.Slides.Animation.IMotionEffect
     {
         public MotionEffect() { }
+        public global::Aspose.Slides.NullableBool Accumulate { get; set; }
+        public global::Aspose.Slides.Animation.BehaviorAdditiveType Additive { get; set; }
         public float Angle { get; set; }
+        public global::Aspose.Slides.Animation.IBehavior AsIBehavior { get; protected set; }
         public global::System.Drawing.PointF By { get; set; }
         public global::System.Drawing.PointF From { get; set; }
         public global::Aspose.Slides.Animation.MotionOriginType Origin { get; set; }
         public global::Aspose.Slides.Animation.IMotionPath Path { get; set; }
         public global::Aspose.Slides.Animation.MotionPathEditMode PathEditMode { get; set; }
+        public global::Aspose.Slides.Animation.IBehaviorPropertyCollection Properties { get; protected set; }
         public global::System.Drawing.PointF RotationCenter { get; set; }
+        public global::Aspose.Slides.Animation.ITiming Timing { get; set; }
         public global::System.Drawing.PointF To { get; set; }
     }
 
@@ -649,9 +683,10 @@ namespace Aspose.Slides.Animation
         Parent = 2,
     }
 
-    public partial class MotionPath : global::System.Collections.Generic.List<object>
+    public partial class MotionPath : global::System.Collections.Generic.List<object>, global::Aspose.Slides.Animation.IMotionPath
     {
         public MotionPath() { }
+        public object AsIEnumerable { get; protected set; }
         public object Add(global::Aspose.Slides.Animation.MotionCommandPathType arg0, global::System.Drawing.PointF[] arg1, global::Aspose.Slides.Animation.MotionPathPointsType arg2, bool arg3) => default;
         public void Insert(int arg0, global::Aspose.Slides.Animation.MotionCommandPathType arg1, global::System.Drawing.PointF[] arg2, global::Aspose.Slides.Animation.MotionPathPointsType arg3, bool arg4) { }
         public void Remove(global::Aspose.Slides.Animation.IMotionCmdPath arg0) { }
@@ -677,7 +712,7 @@ namespace Aspose.Slides.Animation
         Straight = 8,
     }
 
-    public partial class Point
+    public partial class Point : global::Aspose.Slides.Animation.IPoint
     {
         public Point() { }
         public Point(float arg0, object arg1, string arg2) { }
@@ -686,9 +721,10 @@ namespace Aspose.Slides.Animation
         public object Value { get; set; }
     }
 
-    public partial class PointCollection : global::System.Collections.Generic.List<object>
+    public partial class PointCollection : global::System.Collections.Generic.List<object>, global::Aspose.Slides.Animation.IPointCollection
     {
         public PointCollection() { }
+        public object AsIEnumerable { get; protected set; }
     }
 
     public enum PropertyCalcModeType
@@ -699,13 +735,18 @@ namespace Aspose.Slides.Animation
         NotDefined = 3,
     }
 
-    public partial class PropertyEffect
+    public partial class PropertyEffect : global::Aspose.Slides.Animation.IPropertyEffect
     {
         public PropertyEffect() { }
+        public global::Aspose.Slides.NullableBool Accumulate { get; set; }
+        public global::Aspose.Slides.Animation.BehaviorAdditiveType Additive { get; set; }
+        public global::Aspose.Slides.Animation.IBehavior AsIBehavior { get; protected set; }
         public string By { get; set; }
         public global::Aspose.Slides.Animation.PropertyCalcModeType CalcMode { get; set; }
         public string From { get; set; }
         public global::Aspose.Slides.Animation.IPointCollection Points { get; set; }
+        public global::Aspose.Slides.Animation.IBehaviorPropertyCollection Properties { get; protected set; }
+        public global::Aspose.Slides.Animation.ITiming Timing { get; set; }
         public string To { get; set; }
         public global::Aspose.Slides.Animation.PropertyValueType ValueType { get; set; }
     }
@@ -718,26 +759,38 @@ namespace Aspose.Slides.Animation
         String = 3,
     }
 
-    public partial class RotationEffect
+    public partial class RotationEffect : global::Aspose.Slides.Animation.IRotationEffect
     {
         public RotationEffect() { }
+        public global::Aspose.Slides.NullableBool Accumulate { get; set; }
+        public global::Aspose.Slides.Animation.BehaviorAdditiveType Additive { get; set; }
+        public global::Aspose.Slides.Animation.IBehavior AsIBehavior { get; protected set; }
         public float By { get; set; }
         public float From { get; set; }
+        public global::Aspose.Slides.Animation.IBehaviorPropertyCollection Properties { get; protected set; }
+        public global::Aspose.Slides.Animation.ITiming Timing { get; set; }
         public float To { get; set; }
     }
 
-    public partial class ScaleEffect
+    public partial class ScaleEffect : global::Aspose.Slides.Animation.IScaleEffect
     {
         public ScaleEffect() { }
+        public global::Aspose.Slides.NullableBool Accumulate { get; set; }
+        public global::Aspose.Slides.Animation.BehaviorAdditiveType Additive { get; set; }
+        public global::Aspose.Slides.Animation.IBehavior AsIBehavior { get; protected set; }
         public global::System.Drawing.PointF By { get; set; }
         public global::System.Drawing.PointF From { get; set; }
+        public global::Aspose.Slides.Animation.IBehaviorPropertyCollection Properties { get; protected set; }
+        public global::Aspose.Slides.Animation.ITiming Timing { get; set; }
         public global::System.Drawing.PointF To { get; set; }
         public global::Aspose.Slides.NullableBool ZoomContent { get; set; }
     }
 
-    public partial class Sequence : global::System.Collections.Generic.List<object>
+    public partial class Sequence : global::System.Collections.Generic.List<object>, global::Aspose.Slides.Animation.ISequence
     {
+        public object AsIEnumerable { get; protected set; }
         public global::Aspose.Slides.IShape TriggerShape { get; set; }
+        global::Aspose.Slides.Animation.IEffect global::Aspose.Slides.Animation.ISequence.this[int arg0] { get => default; }
         public object AddEffect(global::Aspose.Slides.Charts.IChart arg0, global::Aspose.Slides.Animation.EffectChartMajorGroupingType arg1, int arg2, global::Aspose.Slides.Animation.EffectType arg3, global::Aspose.Slides.Animation.EffectSubtype arg4, global::Aspose.Slides.Animation.EffectTriggerType arg5) => default;
         public object AddEffect(global::Aspose.Slides.Charts.IChart arg0, global::Aspose.Slides.Animation.EffectChartMinorGroupingType arg1, int arg2, int arg3, global::Aspose.Slides.Animation.EffectType arg4, global::Aspose.Slides.Animation.EffectSubtype arg5, global::Aspose.Slides.Animation.EffectTriggerType arg6) => default;
         public object AddEffect(global::Aspose.Slides.IParagraph arg0, global::Aspose.Slides.Animation.EffectType arg1, global::Aspose.Slides.Animation.EffectSubtype arg2, global::Aspose.Slides.Animation.EffectTriggerType arg3) => default;
@@ -749,33 +802,42 @@ namespace Aspose.Slides.Animation
         public void RemoveByShape(global::Aspose.Slides.IShape arg0) { }
     }
 
-    public partial class SequenceCollection : global::System.Collections.Generic.List<global::Aspose.Slides.IShape>
+    public partial class SequenceCollection : global::System.Collections.Generic.List<global::Aspose.Slides.IShape>, global::Aspose.Slides.Animation.ISequenceCollection
     {
+        public object AsIEnumerable { get; protected set; }
+        object global::Aspose.Slides.Animation.ISequenceCollection.this[int arg0] { get => this[arg0]; }
         public new object Add(global::Aspose.Slides.IShape arg0) => default;
         public void Remove(global::Aspose.Slides.Animation.ISequence arg0) { }
     }
 
-    public partial class SetEffect
+    public partial class SetEffect : global::Aspose.Slides.Animation.ISetEffect
     {
         public SetEffect() { }
+        public global::Aspose.Slides.NullableBool Accumulate { get; set; }
+        public global::Aspose.Slides.Animation.BehaviorAdditiveType Additive { get; set; }
+        public global::Aspose.Slides.Animation.IBehavior AsIBehavior { get; protected set; }
+        public global::Aspose.Slides.Animation.IBehaviorPropertyCollection Properties { get; protected set; }
+        public global::Aspose.Slides.Animation.ITiming Timing { get; set; }
         public object To { get; set; }
     }
 
-    public partial class TextAnimation
+    public partial class TextAnimation : global::Aspose.Slides.Animation.ITextAnimation
     {
         public TextAnimation() { }
         public global::Aspose.Slides.Animation.BuildType BuildType { get; set; }
         public global::Aspose.Slides.Animation.IEffect EffectAnimateBackgroundShape { get; set; }
         public object AddEffect(global::Aspose.Slides.Animation.EffectType arg0, global::Aspose.Slides.Animation.EffectSubtype arg1, global::Aspose.Slides.Animation.EffectTriggerType arg2) => default;
+        global::Aspose.Slides.Animation.IEffect global::Aspose.Slides.Animation.ITextAnimation.AddEffect(global::Aspose.Slides.Animation.EffectType eventType, global::Aspose.Slides.Animation.EffectSubtype effectSubtype, global::Aspose.Slides.Animation.EffectTriggerType triggerType) => default;
     }
 
-    public partial class TextAnimationCollection : global::System.Collections.Generic.List<object>
+    public partial class TextAnimationCollection : global::System.Collections.Generic.List<object>, global::Aspose.Slides.Animation.ITextAnimationCollection
     {
         public TextAnimationCollection() { }
+        global::Aspose.Slides.Animation.ITextAnimation global::Aspose.Slides.Animation.ITextAnimationCollection.this[int arg0] { get => default; }
         public object Add() => default;
     }
 
-    public partial class Timing
+    public partial class Timing : global::Aspose.Slides.Animation.ITiming
     {
         public Timing() { }
         public float Accelerate { get; set; }

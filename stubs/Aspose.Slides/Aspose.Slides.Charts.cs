@@ -8,33 +8,47 @@ namespace Aspose.Slides.Charts
         public AxesCompositionNotCombinableException(string arg0) { }
     }
 
-    public partial class AxesManager
+    public partial class AxesManager : global::Aspose.Slides.Charts.IAxesManager
     {
         public object HorizontalAxis { get; protected set; }
+        global::Aspose.Slides.Charts.IAxis global::Aspose.Slides.Charts.IAxesManager.HorizontalAxis { get => default; }
         public object SecondaryHorizontalAxis { get; protected set; }
+        global::Aspose.Slides.Charts.IAxis global::Aspose.Slides.Charts.IAxesManager.SecondaryHorizontalAxis { get => default; }
         public object SecondaryVerticalAxis { get; protected set; }
+        global::Aspose.Slides.Charts.IAxis global::Aspose.Slides.Charts.IAxesManager.SecondaryVerticalAxis { get => default; }
         public object SeriesAxis { get; protected set; }
+        global::Aspose.Slides.Charts.IAxis global::Aspose.Slides.Charts.IAxesManager.SeriesAxis { get => default; }
         public object VerticalAxis { get; protected set; }
+        global::Aspose.Slides.Charts.IAxis global::Aspose.Slides.Charts.IAxesManager.VerticalAxis { get => default; }
     }
 
-    public partial class Axis
+    public partial class Axis : global::Aspose.Slides.Charts.IAxis
     {
         public double ActualMajorUnit { get; protected set; }
         public int ActualMajorUnitScale { get; protected set; }
+        global::Aspose.Slides.Charts.TimeUnitType global::Aspose.Slides.Charts.IAxis.ActualMajorUnitScale { get => default; }
         public double ActualMaxValue { get; protected set; }
         public double ActualMinValue { get; protected set; }
         public double ActualMinorUnit { get; protected set; }
         public int ActualMinorUnitScale { get; protected set; }
+        global::Aspose.Slides.Charts.TimeUnitType global::Aspose.Slides.Charts.IAxis.ActualMinorUnitScale { get => default; }
         public global::Aspose.Slides.Charts.AxisAggregationType AggregationType { get; set; }
+        public global::Aspose.Slides.Charts.IChartComponent AsIChartComponent { get; protected set; }
+        public global::Aspose.Slides.Charts.IFormattedTextContainer AsIFormattedTextContainer { get; protected set; }
+        public global::Aspose.Slides.IPresentationComponent AsIPresentationComponent { get; protected set; }
+        public global::Aspose.Slides.ISlideComponent AsISlideComponent { get; protected set; }
         public bool AxisBetweenCategories { get; set; }
         public global::Aspose.Slides.Charts.TimeUnitType BaseUnitScale { get; set; }
         public double BinWidth { get; set; }
         public global::Aspose.Slides.Charts.CategoryAxisType CategoryAxisType { get; set; }
         public global::Aspose.Slides.Charts.Chart Chart { get; protected set; }
+        global::Aspose.Slides.Charts.IChart global::Aspose.Slides.Charts.IChartComponent.Chart { get => Chart; }
+        global::Aspose.Slides.Charts.IChart global::Aspose.Slides.Charts.IFormattedTextContainer.Chart { get => Chart; }
         public float CrossAt { get; set; }
         public global::Aspose.Slides.Charts.CrossesType CrossType { get; set; }
         public global::Aspose.Slides.Charts.DisplayUnitType DisplayUnit { get; set; }
         public global::Aspose.Slides.Charts.Format Format { get; protected set; }
+        global::Aspose.Slides.Charts.IAxisFormat global::Aspose.Slides.Charts.IAxis.Format { get => default; }
         public bool HasTitle { get; set; }
         public bool IsAutomaticMajorUnit { get; set; }
         public bool IsAutomaticMaxValue { get; set; }
@@ -53,12 +67,14 @@ namespace Aspose.Slides.Charts
         public ushort LabelOffset { get; set; }
         public double LogBase { get; set; }
         public object MajorGridLinesFormat { get; protected set; }
+        global::Aspose.Slides.Charts.IChartLinesFormat global::Aspose.Slides.Charts.IAxis.MajorGridLinesFormat { get => default; }
         public global::Aspose.Slides.Charts.TickMarkType MajorTickMark { get; set; }
         public double MajorUnit { get; set; }
         public global::Aspose.Slides.Charts.TimeUnitType MajorUnitScale { get; set; }
         public double MaxValue { get; set; }
         public double MinValue { get; set; }
         public object MinorGridLinesFormat { get; protected set; }
+        global::Aspose.Slides.Charts.IChartLinesFormat global::Aspose.Slides.Charts.IAxis.MinorGridLinesFormat { get => default; }
         public global::Aspose.Slides.Charts.TickMarkType MinorTickMark { get; set; }
         public double MinorUnit { get; set; }
         public global::Aspose.Slides.Charts.TimeUnitType MinorUnitScale { get; set; }
@@ -66,14 +82,18 @@ namespace Aspose.Slides.Charts
         public uint NumberOfBins { get; set; }
         public double OverflowBin { get; set; }
         public global::Aspose.Slides.Charts.AxisPositionType Position { get; set; }
+        public global::Aspose.Slides.IPresentation Presentation { get; protected set; }
         public bool ShowMajorGridLines { get; protected set; }
         public bool ShowMinorGridLines { get; protected set; }
+        public global::Aspose.Slides.IBaseSlide Slide { get; protected set; }
         public object TextFormat { get; protected set; }
+        global::Aspose.Slides.Charts.IChartTextFormat global::Aspose.Slides.Charts.IFormattedTextContainer.TextFormat { get => default; }
         public global::Aspose.Slides.Charts.TickLabelPositionType TickLabelPosition { get; set; }
         public float TickLabelRotationAngle { get; set; }
         public uint TickLabelSpacing { get; set; }
         public uint TickMarksSpacing { get; set; }
         public object Title { get; protected set; }
+        global::Aspose.Slides.Charts.IChartTitle global::Aspose.Slides.Charts.IAxis.Title { get => default; }
         public double UnderflowBin { get; set; }
         public void SetCategoryAxisTypeAutomatically() { }
     }
@@ -82,18 +102,21 @@ namespace Aspose.Slides.Charts
     {
     }
 
-    public partial class AxisFormat
+    public partial class AxisFormat : global::Aspose.Slides.Charts.IAxisFormat
     {
         public global::Aspose.Slides.Animation.Effect Effect { get; protected set; }
+        global::Aspose.Slides.IEffectFormat global::Aspose.Slides.Charts.IAxisFormat.Effect { get => default; }
         public object Fill { get; protected set; }
+        global::Aspose.Slides.IFillFormat global::Aspose.Slides.Charts.IAxisFormat.Fill { get => default; }
         public object Line { get; protected set; }
+        global::Aspose.Slides.ILineFormat global::Aspose.Slides.Charts.IAxisFormat.Line { get => default; }
     }
 
     public enum AxisPositionType
     {
     }
 
-    public partial class BaseChartValue
+    public partial class BaseChartValue : global::Aspose.Slides.Charts.IBaseChartValue
     {
         public object Data { get; set; }
         public global::Aspose.Slides.Charts.DataSourceType DataSourceType { get; set; }
@@ -113,75 +136,147 @@ namespace Aspose.Slides.Charts
     {
     }
 
-    public partial class Chart
+    public partial class Chart : global::Aspose.Slides.Charts.IChart
     {
+        public string AlternativeText { get; set; }
+        public string AlternativeTextTitle { get; set; }
+        public global::Aspose.Slides.Charts.IChartComponent AsIChartComponent { get; protected set; }
         public object AsIFormattedTextContainer { get; protected set; }
+        global::Aspose.Slides.Charts.IFormattedTextContainer global::Aspose.Slides.Charts.IChart.AsIFormattedTextContainer { get => default; }
+        public global::Aspose.Slides.IGraphicalObject AsIGraphicalObject { get; protected set; }
+        public global::Aspose.Slides.IHyperlinkContainer AsIHyperlinkContainer { get; protected set; }
+        public global::Aspose.Slides.Theme.IOverrideThemeable AsIOverrideThemeable { get; protected set; }
+        public global::Aspose.Slides.IPresentationComponent AsIPresentationComponent { get; protected set; }
+        public global::Aspose.Slides.IShape AsIShape { get; protected set; }
+        public global::Aspose.Slides.ISlideComponent AsISlideComponent { get; protected set; }
         public object AsIThemeable { get; protected set; }
+        global::Aspose.Slides.Theme.IThemeable global::Aspose.Slides.Theme.IOverrideThemeable.AsIThemeable { get => default; }
         public object Axes { get; protected set; }
+        global::Aspose.Slides.Charts.IAxesManager global::Aspose.Slides.Charts.IChart.Axes { get => default; }
         public object BackWall { get; protected set; }
+        global::Aspose.Slides.Charts.IChartWall global::Aspose.Slides.Charts.IChart.BackWall { get => default; }
+        public global::Aspose.Slides.BlackWhiteMode BlackWhiteMode { get; set; }
+        global::Aspose.Slides.Charts.IChart global::Aspose.Slides.Charts.IChartComponent.Chart { get => default; }
+        global::Aspose.Slides.Charts.IChart global::Aspose.Slides.Charts.IFormattedTextContainer.Chart { get => default; }
         public global::Aspose.Slides.Charts.IChartData ChartData { get; protected set; }
         public object ChartDataTable { get; protected set; }
+        global::Aspose.Slides.Charts.IDataTable global::Aspose.Slides.Charts.IChart.ChartDataTable { get => default; }
         public global::Aspose.Slides.Charts.IChartTitle ChartTitle { get; protected set; }
+        public int ConnectionSiteCount { get; protected set; }
+        public global::Aspose.Slides.ICustomData CustomData { get; protected set; }
         public global::Aspose.Slides.Charts.DisplayBlanksAsType DisplayBlanksAs { get; set; }
+        public global::Aspose.Slides.IEffectFormat EffectFormat { get; protected set; }
+        public global::Aspose.Slides.IFillFormat FillFormat { get; protected set; }
         public object Floor { get; protected set; }
+        global::Aspose.Slides.Charts.IChartWall global::Aspose.Slides.Charts.IChart.Floor { get => default; }
+        public global::Aspose.Slides.IShapeFrame Frame { get; set; }
+        public global::Aspose.Slides.IGraphicalObjectLock GraphicalObjectLock { get; protected set; }
         public bool HasDataTable { get; set; }
         public bool HasLegend { get; set; }
         public bool HasRoundedCorners { get; set; }
         public bool HasTitle { get; set; }
+        public float Height { get; set; }
+        public bool Hidden { get; set; }
+        public global::Aspose.Slides.IHyperlink HyperlinkClick { get; set; }
+        public global::Aspose.Slides.IHyperlinkManager HyperlinkManager { get; protected set; }
+        public global::Aspose.Slides.IHyperlink HyperlinkMouseOver { get; set; }
+        public bool IsDecorative { get; set; }
+        public bool IsGrouped { get; protected set; }
+        public bool IsTextHolder { get; protected set; }
         public global::Aspose.Slides.Charts.Legend Legend { get; protected set; }
+        global::Aspose.Slides.Charts.ILegend global::Aspose.Slides.Charts.IChart.Legend { get => Legend; }
+        public global::Aspose.Slides.ILineFormat LineFormat { get; protected set; }
+        public string Name { get; set; }
+        public uint OfficeInteropShapeId { get; protected set; }
+        public global::Aspose.Slides.IGroupShape ParentGroup { get; protected set; }
+        public global::Aspose.Slides.IPlaceholder Placeholder { get; protected set; }
         public object PlotArea { get; protected set; }
+        global::Aspose.Slides.Charts.IChartPlotArea global::Aspose.Slides.Charts.IChart.PlotArea { get => default; }
         public bool PlotVisibleCellsOnly { get; set; }
+        public global::Aspose.Slides.IPresentation Presentation { get; protected set; }
+        public global::Aspose.Slides.IShapeFrame RawFrame { get; set; }
+        public float Rotation { get; set; }
         public global::Aspose.Slides.Charts.Rotation3D Rotation3D { get; protected set; }
+        global::Aspose.Slides.Charts.IRotation3D global::Aspose.Slides.Charts.IChart.Rotation3D { get => Rotation3D; }
+        public global::Aspose.Slides.IBaseShapeLock ShapeLock { get; protected set; }
+        global::Aspose.Slides.IGraphicalObjectLock global::Aspose.Slides.IGraphicalObject.ShapeLock { get => default; }
         public bool ShowDataLabelsOverMaximum { get; set; }
         public object SideWall { get; protected set; }
+        global::Aspose.Slides.Charts.IChartWall global::Aspose.Slides.Charts.IChart.SideWall { get => default; }
+        public global::Aspose.Slides.IBaseSlide Slide { get; protected set; }
         public global::Aspose.Slides.Charts.StyleType Style { get; set; }
         public object TextFormat { get; protected set; }
+        global::Aspose.Slides.Charts.IChartTextFormat global::Aspose.Slides.Charts.IFormattedTextContainer.TextFormat { get => default; }
         public object ThemeManager { get; protected set; }
+        global::Aspose.Slides.Theme.IOverrideThemeManager global::Aspose.Slides.Theme.IOverrideThemeable.ThemeManager { get => default; }
+        public global::Aspose.Slides.IThreeDFormat ThreeDFormat { get; protected set; }
         public global::Aspose.Slides.Charts.ChartType Type { get; set; }
+        public uint UniqueId { get; protected set; }
         public object UserShapes { get; protected set; }
+        global::Aspose.Slides.IGroupShape global::Aspose.Slides.Charts.IChart.UserShapes { get => default; }
+        public float Width { get; set; }
+        public float X { get; set; }
+        public float Y { get; set; }
+        public int ZOrderPosition { get; protected set; }
+        public global::Aspose.Slides.IPlaceholder AddPlaceholder(global::Aspose.Slides.IPlaceholder parg_0) => default;
         public object CreateThemeEffective() => default;
+        global::Aspose.Slides.Theme.IThemeEffectiveData global::Aspose.Slides.Theme.IThemeable.CreateThemeEffective() => default;
+        public global::Aspose.Slides.IShape GetBasePlaceholder() => default;
+        public global::Aspose.Slides.IImage GetImage() => default;
+        public global::Aspose.Slides.IImage GetImage(global::Aspose.Slides.ShapeThumbnailBounds parg_0, float parg_1, float parg_2) => default;
+        public global::System.Drawing.Bitmap GetThumbnail() => default;
+        public global::System.Drawing.Bitmap GetThumbnail(global::Aspose.Slides.ShapeThumbnailBounds parg_0, float parg_1, float parg_2) => default;
+        public void RemovePlaceholder() { }
         public void ValidateChartLayout() { }
+        public void WriteAsSvg(global::System.IO.Stream parg_0) { }
+        public void WriteAsSvg(global::System.IO.Stream parg_0, global::Aspose.Slides.Export.ISVGOptions parg_1) { }
     }
 
-    public partial class ChartCategory
+    public partial class ChartCategory : global::Aspose.Slides.Charts.IChartCategory
     {
         public global::Aspose.Slides.Charts.IChartDataCell AsCell { get; set; }
         public object AsLiteral { get; set; }
         public object GroupingLevels { get; protected set; }
+        global::Aspose.Slides.Charts.IChartCategoryLevelsManager global::Aspose.Slides.Charts.IChartCategory.GroupingLevels { get => default; }
         public bool UseCell { get; protected set; }
         public object Value { get; set; }
         public void Remove() { }
     }
 
-    public partial class ChartCategoryCollection : global::System.Collections.Generic.List<global::Aspose.Slides.Charts.IChartDataCell>
+    public partial class ChartCategoryCollection : global::System.Collections.Generic.List<global::Aspose.Slides.Charts.IChartDataCell>, global::Aspose.Slides.Charts.IChartCategoryCollection
     {
         public int GroupingLevelCount { get; protected set; }
         public bool UseCells { get; set; }
+        object global::Aspose.Slides.Charts.IChartCategoryCollection.this[int arg0] { get => this[arg0]; }
         public new object Add(global::Aspose.Slides.Charts.IChartDataCell arg0) => default;
         public object Add(object arg0) => default;
         public int IndexOf(global::Aspose.Slides.Charts.IChartCategory arg0) => default;
         public void Remove(global::Aspose.Slides.Charts.IChartCategory arg0) { }
     }
 
-    public partial class ChartCategoryLevelsManager
+    public partial class ChartCategoryLevelsManager : global::Aspose.Slides.Charts.IChartCategoryLevelsManager
     {
         public object this[int arg0] { get => default; }
+        global::Aspose.Slides.Charts.IChartDataCell global::Aspose.Slides.Charts.IChartCategoryLevelsManager.this[int parg_0] { get => default; }
         public void DeleteGroupingItem(int arg0) { }
         public void SetGroupingItem(int arg0, object arg1) { }
     }
 
-    public partial class ChartCellCollection : global::System.Collections.Generic.List<global::Aspose.Slides.Charts.IChartDataCell>
+    public partial class ChartCellCollection : global::System.Collections.Generic.List<global::Aspose.Slides.Charts.IChartDataCell>, global::Aspose.Slides.Charts.IChartCellCollection
     {
+        public object AsIEnumerable { get; protected set; }
+        object global::Aspose.Slides.Charts.IChartCellCollection.this[int arg0] { get => this[arg0]; }
         public void Add(object arg0) { }
         public string GetCellsAddress() => default;
         public string GetConcatenatedValuesFromCells() => default;
     }
 
-    public partial class ChartData
+    public partial class ChartData : global::Aspose.Slides.Charts.IChartData
     {
         public global::Aspose.Slides.Charts.IChartCategoryCollection Categories { get; protected set; }
         public global::Aspose.Slides.Charts.IChartDataWorkbook ChartDataWorkbook { get; protected set; }
         public global::Aspose.Slides.Charts.DataSourceType DataSourceType { get; protected set; }
+        global::Aspose.Slides.Charts.ChartDataSourceType global::Aspose.Slides.Charts.IChartData.DataSourceType { get => default; }
         public int EmbeddedWorkbookType { get; protected set; }
         public string ExternalWorkbookPath { get; protected set; }
         public global::Aspose.Slides.Charts.IChartCategoryCollection SecondaryCategories { get; protected set; }
@@ -197,9 +292,10 @@ namespace Aspose.Slides.Charts
         public void WriteWorkbookStream(global::System.IO.Stream arg0) { }
     }
 
-    public partial class ChartDataCell
+    public partial class ChartDataCell : global::Aspose.Slides.Charts.IChartDataCell
     {
         public global::Aspose.Slides.Charts.ChartDataWorksheet ChartDataWorksheet { get; protected set; }
+        global::Aspose.Slides.Charts.IChartDataWorksheet global::Aspose.Slides.Charts.IChartDataCell.ChartDataWorksheet { get => ChartDataWorksheet; }
         public int Column { get; protected set; }
         public string CustomNumberFormat { get; set; }
         public string Formula { get; set; }
@@ -211,35 +307,49 @@ namespace Aspose.Slides.Charts
         public void Calculate(bool arg0) { }
     }
 
-    public partial class ChartDataPoint
+    public partial class ChartDataPoint : global::Aspose.Slides.Charts.IChartDataPoint
     {
         public float ActualHeight { get; protected set; }
         public float ActualWidth { get; protected set; }
         public float ActualX { get; protected set; }
         public float ActualY { get; protected set; }
+        public global::Aspose.Slides.Charts.IActualLayout AsIActualLayout { get; protected set; }
         public object BubbleSize { get; protected set; }
+        global::Aspose.Slides.Charts.IDoubleChartValue global::Aspose.Slides.Charts.IChartDataPoint.BubbleSize { get => default; }
         public object ColorValue { get; protected set; }
+        global::Aspose.Slides.Charts.IDoubleChartValue global::Aspose.Slides.Charts.IChartDataPoint.ColorValue { get => default; }
         public object DataPointLevels { get; protected set; }
+        global::Aspose.Slides.Charts.IChartDataPointLevelsManager global::Aspose.Slides.Charts.IChartDataPoint.DataPointLevels { get => default; }
         public global::Aspose.Slides.Charts.ErrorBarsCustomValues ErrorBarsCustomValues { get; protected set; }
+        global::Aspose.Slides.Charts.IErrorBarsCustomValues global::Aspose.Slides.Charts.IChartDataPoint.ErrorBarsCustomValues { get => ErrorBarsCustomValues; }
         public int Explosion { get; set; }
         public global::Aspose.Slides.Charts.IFormat Format { get; set; }
         public uint Index { get; protected set; }
         public bool InvertIfNegative { get; set; }
         public bool IsBubble3D { get; set; }
         public object Label { get; protected set; }
+        global::Aspose.Slides.Charts.IDataLabel global::Aspose.Slides.Charts.IChartDataPoint.Label { get => default; }
         public global::Aspose.Slides.Charts.Marker Marker { get; protected set; }
+        global::Aspose.Slides.Charts.IMarker global::Aspose.Slides.Charts.IChartDataPoint.Marker { get => Marker; }
         public object RelatedLegendEntry { get; protected set; }
+        global::Aspose.Slides.Charts.ILegendEntryProperties global::Aspose.Slides.Charts.IChartDataPoint.RelatedLegendEntry { get => default; }
         public bool SetAsTotal { get; set; }
         public object SizeValue { get; protected set; }
+        global::Aspose.Slides.Charts.IDoubleChartValue global::Aspose.Slides.Charts.IChartDataPoint.SizeValue { get => default; }
         public object Value { get; protected set; }
+        global::Aspose.Slides.Charts.IDoubleChartValue global::Aspose.Slides.Charts.IChartDataPoint.Value { get => default; }
         public object XValue { get; protected set; }
+        global::Aspose.Slides.Charts.IStringOrDoubleChartValue global::Aspose.Slides.Charts.IChartDataPoint.XValue { get => default; }
         public object YValue { get; protected set; }
+        global::Aspose.Slides.Charts.IDoubleChartValue global::Aspose.Slides.Charts.IChartDataPoint.YValue { get => default; }
         public global::System.Drawing.Color GetAutomaticDataPointColor() => default;
         public void Remove() { }
     }
 
-    public partial class ChartDataPointCollection : global::System.Collections.Generic.List<object>
+    public partial class ChartDataPointCollection : global::System.Collections.Generic.List<object>, global::Aspose.Slides.Charts.IChartDataPointCollection
     {
+        public object AsICollection { get; protected set; }
+        public object AsIEnumerable { get; protected set; }
         public global::Aspose.Slides.Charts.DataSourceType DataSourceTypeForBubbleSizes { get; set; }
         public global::Aspose.Slides.Charts.DataSourceTypeForErrorBarsCustomValues DataSourceTypeForErrorBarsCustomValues { get; protected set; }
         public global::Aspose.Slides.Charts.DataSourceType DataSourceTypeForValues { get; set; }
@@ -290,23 +400,27 @@ namespace Aspose.Slides.Charts
         public void Remove(global::Aspose.Slides.Charts.IChartDataPoint arg0) { }
     }
 
-    public partial class ChartDataPointLevel
+    public partial class ChartDataPointLevel : global::Aspose.Slides.Charts.IChartDataPointLevel
     {
         public global::Aspose.Slides.Charts.Format Format { get; protected set; }
+        global::Aspose.Slides.Charts.IFormat global::Aspose.Slides.Charts.IChartDataPointLevel.Format { get => Format; }
         public object Label { get; protected set; }
+        global::Aspose.Slides.Charts.IDataLabel global::Aspose.Slides.Charts.IChartDataPointLevel.Label { get => default; }
     }
 
-    public partial class ChartDataPointLevelsManager : global::System.Collections.Generic.List<object>
+    public partial class ChartDataPointLevelsManager : global::System.Collections.Generic.List<object>, global::Aspose.Slides.Charts.IChartDataPointLevelsManager
     {
+        global::Aspose.Slides.Charts.IChartDataPointLevel global::Aspose.Slides.Charts.IChartDataPointLevelsManager.this[int parg_0] { get => default; }
     }
 
     public enum ChartDataSourceType
     {
     }
 
-    public partial class ChartDataWorkbook
+    public partial class ChartDataWorkbook : global::Aspose.Slides.Charts.IChartDataWorkbook
     {
         public object Worksheets { get; protected set; }
+        global::Aspose.Slides.Charts.IChartDataWorksheetCollection global::Aspose.Slides.Charts.IChartDataWorkbook.Worksheets { get => default; }
         public void CalculateFormulas() { }
         public void Clear(int arg0) { }
         public global::Aspose.Slides.Cell GetCell(int arg0, int arg1, int arg2) => default;
@@ -314,70 +428,129 @@ namespace Aspose.Slides.Charts
         public global::Aspose.Slides.Cell GetCell(int arg0, string arg1) => default;
         public global::Aspose.Slides.Cell GetCell(int arg0, string arg1, object arg2) => default;
         public global::Aspose.Slides.Cell GetCell(string arg0, int arg1, int arg2) => default;
+        global::Aspose.Slides.Charts.IChartDataCell global::Aspose.Slides.Charts.IChartDataWorkbook.GetCell(int parg_0, int parg_1, int parg_2) => default;
+        global::Aspose.Slides.Charts.IChartDataCell global::Aspose.Slides.Charts.IChartDataWorkbook.GetCell(int parg_0, int parg_1, int parg_2, object parg_3) => default;
+        global::Aspose.Slides.Charts.IChartDataCell global::Aspose.Slides.Charts.IChartDataWorkbook.GetCell(int parg_0, string parg_1) => default;
+        global::Aspose.Slides.Charts.IChartDataCell global::Aspose.Slides.Charts.IChartDataWorkbook.GetCell(int parg_0, string parg_1, object parg_2) => default;
+        global::Aspose.Slides.Charts.IChartDataCell global::Aspose.Slides.Charts.IChartDataWorkbook.GetCell(string parg_0, int parg_1, int parg_2) => default;
         public global::Aspose.Slides.CellCollection GetCellCollection(string arg0, bool arg1) => default;
+        global::Aspose.Slides.Charts.IChartCellCollection global::Aspose.Slides.Charts.IChartDataWorkbook.GetCellCollection(string parg_0, bool parg_1) => default;
     }
 
-    public partial class ChartDataWorksheet
+    public partial class ChartDataWorksheet : global::Aspose.Slides.Charts.IChartDataWorksheet
     {
         public int Index { get; protected set; }
         public string Name { get; protected set; }
     }
 
-    public partial class ChartDataWorksheetCollection : global::System.Collections.Generic.List<object>
+    public partial class ChartDataWorksheetCollection : global::System.Collections.Generic.List<object>, global::Aspose.Slides.Charts.IChartDataWorksheetCollection
     {
+        public object AsICollection { get; protected set; }
+        public object AsIEnumerable { get; protected set; }
     }
 
-    public partial class ChartLinesFormat
+    public partial class ChartLinesFormat : global::Aspose.Slides.Charts.IChartLinesFormat
     {
         public global::Aspose.Slides.Animation.Effect Effect { get; protected set; }
+        global::Aspose.Slides.IEffectFormat global::Aspose.Slides.Charts.IChartLinesFormat.Effect { get => default; }
         public object Line { get; protected set; }
+        global::Aspose.Slides.ILineFormat global::Aspose.Slides.Charts.IChartLinesFormat.Line { get => default; }
     }
 
-    public partial class ChartPlotArea
+    public partial class ChartPlotArea : global::Aspose.Slides.Charts.IChartPlotArea
     {
         public float ActualHeight { get; protected set; }
         public float ActualWidth { get; protected set; }
         public float ActualX { get; protected set; }
         public float ActualY { get; protected set; }
+        public global::Aspose.Slides.Charts.IActualLayout AsIActualLayout { get; protected set; }
+        public global::Aspose.Slides.Charts.IChartComponent AsIChartComponent { get; protected set; }
+        public global::Aspose.Slides.Charts.ILayoutable AsILayoutable { get; protected set; }
+        public global::Aspose.Slides.IPresentationComponent AsIPresentationComponent { get; protected set; }
+        public global::Aspose.Slides.ISlideComponent AsISlideComponent { get; protected set; }
         public float Bottom { get; protected set; }
         public global::Aspose.Slides.Charts.Chart Chart { get; protected set; }
+        global::Aspose.Slides.Charts.IChart global::Aspose.Slides.Charts.IChartPlotArea.Chart { get => Chart; }
         public global::Aspose.Slides.Charts.Format Format { get; protected set; }
+        global::Aspose.Slides.Charts.IFormat global::Aspose.Slides.Charts.IChartPlotArea.Format { get => Format; }
         public float Height { get; set; }
         public bool IsLocationAutocalculated { get; protected set; }
         public global::Aspose.Slides.Charts.LayoutTargetType LayoutTargetType { get; set; }
+        public global::Aspose.Slides.IPresentation Presentation { get; protected set; }
         public float Right { get; protected set; }
+        public global::Aspose.Slides.IBaseSlide Slide { get; protected set; }
         public float Width { get; set; }
         public float X { get; set; }
         public float Y { get; set; }
     }
 
-    public partial class ChartPortionFormat
+    public partial class ChartPortionFormat : global::Aspose.Slides.Charts.IChartPortionFormat
     {
+        public string AlternativeLanguageId { get; set; }
+        public global::Aspose.Slides.IBasePortionFormat AsIBasePortionFormat { get; protected set; }
+        public global::Aspose.Slides.IFontData ComplexScriptFont { get; set; }
+        public global::Aspose.Slides.IFontData EastAsianFont { get; set; }
+        public global::Aspose.Slides.IEffectFormat EffectFormat { get; protected set; }
+        public float Escapement { get; set; }
+        public global::Aspose.Slides.IFillFormat FillFormat { get; protected set; }
+        public global::Aspose.Slides.NullableBool FontBold { get; set; }
+        public float FontHeight { get; set; }
+        public global::Aspose.Slides.NullableBool FontItalic { get; set; }
+        public global::Aspose.Slides.TextUnderlineType FontUnderline { get; set; }
+        public global::Aspose.Slides.IColorFormat HighlightColor { get; protected set; }
+        public global::Aspose.Slides.NullableBool IsHardUnderlineFill { get; set; }
+        public global::Aspose.Slides.NullableBool IsHardUnderlineLine { get; set; }
+        public float KerningMinimalSize { get; set; }
+        public global::Aspose.Slides.NullableBool Kumimoji { get; set; }
+        public string LanguageId { get; set; }
+        public global::Aspose.Slides.IFontData LatinFont { get; set; }
+        public global::Aspose.Slides.ILineFormat LineFormat { get; protected set; }
+        public global::Aspose.Slides.NullableBool NormaliseHeight { get; set; }
+        public global::Aspose.Slides.NullableBool ProofDisabled { get; set; }
+        public float Spacing { get; set; }
+        public global::Aspose.Slides.TextStrikethroughType StrikethroughType { get; set; }
+        public global::Aspose.Slides.IFontData SymbolFont { get; set; }
+        public global::Aspose.Slides.TextCapType TextCapType { get; set; }
+        public global::Aspose.Slides.IFillFormat UnderlineFillFormat { get; protected set; }
+        public global::Aspose.Slides.ILineFormat UnderlineLineFormat { get; protected set; }
     }
 
-    public partial class ChartSeries
+    public partial class ChartSeries : global::Aspose.Slides.Charts.IChartSeries
     {
+        public global::Aspose.Slides.Charts.IChartComponent AsIChartComponent { get; protected set; }
+        public global::Aspose.Slides.IPresentationComponent AsIPresentationComponent { get; protected set; }
+        public global::Aspose.Slides.ISlideComponent AsISlideComponent { get; protected set; }
         public global::Aspose.Slides.Charts.ChartShapeType Bar3DShape { get; set; }
         public int BubbleSizeRepresentation { get; protected set; }
+        global::Aspose.Slides.Charts.BubbleSizeRepresentationType global::Aspose.Slides.Charts.IChartSeries.BubbleSizeRepresentation { get => default; }
         public int BubbleSizeScale { get; protected set; }
         public global::Aspose.Slides.Charts.Chart Chart { get; protected set; }
+        global::Aspose.Slides.Charts.IChart global::Aspose.Slides.Charts.IChartComponent.Chart { get => Chart; }
         public object DataPoints { get; protected set; }
+        global::Aspose.Slides.Charts.IChartDataPointCollection global::Aspose.Slides.Charts.IChartSeries.DataPoints { get => default; }
         public byte DoughnutHoleSize { get; protected set; }
         public object ErrorBarsXFormat { get; protected set; }
+        global::Aspose.Slides.Charts.IErrorBarsFormat global::Aspose.Slides.Charts.IChartSeries.ErrorBarsXFormat { get => default; }
         public object ErrorBarsYFormat { get; protected set; }
+        global::Aspose.Slides.Charts.IErrorBarsFormat global::Aspose.Slides.Charts.IChartSeries.ErrorBarsYFormat { get => default; }
         public int Explosion { get; set; }
         public ushort FirstSliceAngle { get; protected set; }
         public global::Aspose.Slides.Charts.Format Format { get; protected set; }
+        global::Aspose.Slides.Charts.IFormat global::Aspose.Slides.Charts.IChartSeries.Format { get => Format; }
         public int GapDepth { get; protected set; }
         public int GapWidth { get; protected set; }
         public bool HasSeriesLines { get; protected set; }
         public bool HasUpDownBars { get; protected set; }
         public bool InvertIfNegative { get; set; }
         public object InvertedSolidFillColor { get; protected set; }
+        global::Aspose.Slides.IColorFormat global::Aspose.Slides.Charts.IChartSeries.InvertedSolidFillColor { get => default; }
         public bool IsColorVaried { get; protected set; }
         public object Labels { get; protected set; }
+        global::Aspose.Slides.Charts.IDataLabelCollection global::Aspose.Slides.Charts.IChartSeries.Labels { get => default; }
         public global::Aspose.Slides.Charts.Marker Marker { get; protected set; }
+        global::Aspose.Slides.Charts.IMarker global::Aspose.Slides.Charts.IChartSeries.Marker { get => Marker; }
         public object Name { get; protected set; }
+        global::Aspose.Slides.Charts.IStringChartValue global::Aspose.Slides.Charts.IChartSeries.Name { get => default; }
         public string NumberFormatOfBubbleSizes { get; set; }
         public string NumberFormatOfValues { get; set; }
         public string NumberFormatOfXValues { get; set; }
@@ -386,26 +559,34 @@ namespace Aspose.Slides.Charts
         public sbyte Overlap { get; protected set; }
         public global::Aspose.Slides.Charts.ParentLabelLayoutType ParentLabelLayout { get; set; }
         public object ParentSeriesGroup { get; protected set; }
+        global::Aspose.Slides.Charts.IChartSeriesGroup global::Aspose.Slides.Charts.IChartSeries.ParentSeriesGroup { get => default; }
         public int PieSplitBy { get; protected set; }
+        global::Aspose.Slides.Charts.PieSplitType global::Aspose.Slides.Charts.IChartSeries.PieSplitBy { get => default; }
         public object PieSplitCustomPoints { get; protected set; }
+        global::Aspose.Slides.Charts.IPieSplitCustomPointCollection global::Aspose.Slides.Charts.IChartSeries.PieSplitCustomPoints { get => default; }
         public double PieSplitPosition { get; protected set; }
         public bool PlotOnSecondAxis { get; set; }
+        public global::Aspose.Slides.IPresentation Presentation { get; protected set; }
         public global::Aspose.Slides.Charts.QuartileMethodType QuartileMethod { get; set; }
         public object RelatedLegendEntry { get; protected set; }
+        global::Aspose.Slides.Charts.ILegendEntryProperties global::Aspose.Slides.Charts.IChartSeries.RelatedLegendEntry { get => default; }
         public ushort SecondPieSize { get; protected set; }
         public bool ShowConnectorLines { get; set; }
         public bool ShowInnerPoints { get; set; }
         public bool ShowMeanLine { get; set; }
         public bool ShowMeanMarkers { get; set; }
         public bool ShowOutlierPoints { get; set; }
+        public global::Aspose.Slides.IBaseSlide Slide { get; protected set; }
         public bool Smooth { get; set; }
         public object TrendLines { get; protected set; }
+        global::Aspose.Slides.Charts.ITrendlineCollection global::Aspose.Slides.Charts.IChartSeries.TrendLines { get => default; }
         public global::Aspose.Slides.Charts.ChartType Type { get; set; }
         public global::System.Drawing.Color GetAutomaticSeriesColor() => default;
     }
 
-    public partial class ChartSeriesCollection : global::System.Collections.Generic.List<global::Aspose.Slides.Charts.ChartType>
+    public partial class ChartSeriesCollection : global::System.Collections.Generic.List<global::Aspose.Slides.Charts.ChartType>, global::Aspose.Slides.Charts.IChartSeriesCollection
     {
+        object global::Aspose.Slides.Charts.IChartSeriesCollection.this[int arg0] { get => this[arg0]; }
         public new object Add(global::Aspose.Slides.Charts.ChartType arg0) => default;
         public object Add(global::Aspose.Slides.Charts.IChartCellCollection arg0, global::Aspose.Slides.Charts.ChartType arg1) => default;
         public object Add(global::Aspose.Slides.Charts.IChartDataCell arg0, global::Aspose.Slides.Charts.ChartType arg1) => default;
@@ -415,61 +596,89 @@ namespace Aspose.Slides.Charts
         public void Remove(global::Aspose.Slides.Charts.IChartSeries arg0) { }
     }
 
-    public partial class ChartSeriesGroup
+    public partial class ChartSeriesGroup : global::Aspose.Slides.Charts.IChartSeriesGroup
     {
+        public global::Aspose.Slides.Charts.IChartComponent AsIChartComponent { get; protected set; }
+        public global::Aspose.Slides.IPresentationComponent AsIPresentationComponent { get; protected set; }
+        public global::Aspose.Slides.ISlideComponent AsISlideComponent { get; protected set; }
         public global::Aspose.Slides.Charts.BubbleSizeRepresentationType BubbleSizeRepresentation { get; set; }
         public int BubbleSizeScale { get; set; }
         public global::Aspose.Slides.Charts.Chart Chart { get; protected set; }
+        global::Aspose.Slides.Charts.IChart global::Aspose.Slides.Charts.IChartComponent.Chart { get => Chart; }
         public byte DoughnutHoleSize { get; set; }
         public ushort FirstSliceAngle { get; set; }
         public ushort GapDepth { get; set; }
         public ushort GapWidth { get; set; }
         public bool HasSeriesLines { get; set; }
         public object HiLowLinesFormat { get; protected set; }
+        global::Aspose.Slides.Charts.IChartLinesFormat global::Aspose.Slides.Charts.IChartSeriesGroup.HiLowLinesFormat { get => default; }
         public bool IsColorVaried { get; set; }
         public sbyte Overlap { get; set; }
         public global::Aspose.Slides.Charts.PieSplitType PieSplitBy { get; set; }
         public object PieSplitCustomPoints { get; protected set; }
+        global::Aspose.Slides.Charts.IPieSplitCustomPointCollection global::Aspose.Slides.Charts.IChartSeriesGroup.PieSplitCustomPoints { get => default; }
         public double PieSplitPosition { get; set; }
         public bool PlotOnSecondAxis { get; protected set; }
+        public global::Aspose.Slides.IPresentation Presentation { get; protected set; }
         public ushort SecondPieSize { get; set; }
         public object Series { get; protected set; }
+        global::Aspose.Slides.Charts.IChartSeriesReadonlyCollection global::Aspose.Slides.Charts.IChartSeriesGroup.Series { get => default; }
+        public global::Aspose.Slides.IBaseSlide Slide { get; protected set; }
         public int Type { get; protected set; }
+        global::Aspose.Slides.Charts.CombinableSeriesTypesGroup global::Aspose.Slides.Charts.IChartSeriesGroup.Type { get => default; }
         public object UpDownBars { get; protected set; }
+        global::Aspose.Slides.Charts.IUpDownBarsManager global::Aspose.Slides.Charts.IChartSeriesGroup.UpDownBars { get => default; }
         public object this[int arg0] { get => default; }
+        global::Aspose.Slides.Charts.IChartSeries global::Aspose.Slides.Charts.IChartSeriesGroup.this[int parg_0] { get => default; }
     }
 
     public enum ChartShapeType
     {
     }
 
-    public partial class ChartTextFormat
+    public partial class ChartTextFormat : global::Aspose.Slides.Charts.IChartTextFormat
     {
         public global::Aspose.Slides.ParagraphFormat ParagraphFormat { get; protected set; }
+        global::Aspose.Slides.Charts.IChartParagraphFormat global::Aspose.Slides.Charts.IChartTextFormat.ParagraphFormat { get => default; }
         public global::Aspose.Slides.PortionFormat PortionFormat { get; protected set; }
+        global::Aspose.Slides.Charts.IChartPortionFormat global::Aspose.Slides.Charts.IChartTextFormat.PortionFormat { get => default; }
         public object TextBlockFormat { get; protected set; }
+        global::Aspose.Slides.Charts.IChartTextBlockFormat global::Aspose.Slides.Charts.IChartTextFormat.TextBlockFormat { get => default; }
         public void CopyFrom(global::Aspose.Slides.ITextFrame arg0) { }
         public void CopyTo(global::Aspose.Slides.ITextFrame arg0) { }
     }
 
-    public partial class ChartTitle
+    public partial class ChartTitle : global::Aspose.Slides.Charts.IChartTitle
     {
         public float ActualHeight { get; protected set; }
         public float ActualWidth { get; protected set; }
         public float ActualX { get; protected set; }
         public float ActualY { get; protected set; }
+        public global::Aspose.Slides.Charts.IChartComponent AsIChartComponent { get; protected set; }
+        public global::Aspose.Slides.Charts.IFormattedTextContainer AsIFormattedTextContainer { get; protected set; }
+        public global::Aspose.Slides.Charts.ILayoutable AsILayoutable { get; protected set; }
+        public global::Aspose.Slides.Charts.IOverridableText AsIOverridableText { get; protected set; }
+        public global::Aspose.Slides.IPresentationComponent AsIPresentationComponent { get; protected set; }
+        public global::Aspose.Slides.ISlideComponent AsISlideComponent { get; protected set; }
         public float Bottom { get; protected set; }
         public global::Aspose.Slides.Charts.Chart Chart { get; protected set; }
+        global::Aspose.Slides.Charts.IChart global::Aspose.Slides.Charts.IChartTitle.Chart { get => Chart; }
         public global::Aspose.Slides.Charts.Format Format { get; protected set; }
+        global::Aspose.Slides.Charts.IFormat global::Aspose.Slides.Charts.IChartTitle.Format { get => Format; }
         public float Height { get; set; }
         public bool Overlay { get; set; }
+        public global::Aspose.Slides.IPresentation Presentation { get; protected set; }
         public float Right { get; protected set; }
+        public global::Aspose.Slides.IBaseSlide Slide { get; protected set; }
         public object TextFormat { get; protected set; }
+        global::Aspose.Slides.Charts.IChartTextFormat global::Aspose.Slides.Charts.IChartTitle.TextFormat { get => default; }
         public object TextFrameForOverriding { get; protected set; }
+        global::Aspose.Slides.ITextFrame global::Aspose.Slides.Charts.IChartTitle.TextFrameForOverriding { get => default; }
         public float Width { get; set; }
         public float X { get; set; }
         public float Y { get; set; }
         public object AddTextFrameForOverriding(string arg0) => default;
+        global::Aspose.Slides.ITextFrame global::Aspose.Slides.Charts.IChartTitle.AddTextFrameForOverriding(string parg_0) => default;
     }
 
     public enum ChartType
@@ -501,9 +710,10 @@ namespace Aspose.Slides.Charts
         public static bool IsSeriesUsesYValueCoordinate(global::Aspose.Slides.Charts.ChartType arg0) => default;
     }
 
-    public partial class ChartWall
+    public partial class ChartWall : global::Aspose.Slides.Charts.IChartWall
     {
         public global::Aspose.Slides.Charts.Format Format { get; protected set; }
+        global::Aspose.Slides.Charts.IFormat global::Aspose.Slides.Charts.IChartWall.Format { get => Format; }
         public global::Aspose.Slides.Charts.PictureType PictureType { get; set; }
         public int Thickness { get; set; }
     }
@@ -577,7 +787,7 @@ namespace Aspose.Slides.Charts
     {
     }
 
-    public partial class DataLabel
+    public partial class DataLabel : global::Aspose.Slides.Charts.IDataLabel
     {
         public DataLabel(global::Aspose.Slides.Charts.IChartDataPoint arg0) { }
         protected DataLabel() { }
@@ -585,25 +795,42 @@ namespace Aspose.Slides.Charts
         public float ActualWidth { get; protected set; }
         public float ActualX { get; protected set; }
         public float ActualY { get; protected set; }
+        public global::Aspose.Slides.Charts.IActualLayout AsIActualLayout { get; protected set; }
+        public global::Aspose.Slides.Charts.IChartComponent AsIChartComponent { get; protected set; }
+        public global::Aspose.Slides.Charts.IFormattedTextContainer AsIFormattedTextContainer { get; protected set; }
+        public global::Aspose.Slides.Charts.ILayoutable AsILayoutable { get; protected set; }
+        public global::Aspose.Slides.Charts.IOverridableText AsIOverridableText { get; protected set; }
+        public global::Aspose.Slides.IPresentationComponent AsIPresentationComponent { get; protected set; }
+        public global::Aspose.Slides.ISlideComponent AsISlideComponent { get; protected set; }
         public float Bottom { get; protected set; }
         public global::Aspose.Slides.Charts.Chart Chart { get; protected set; }
+        global::Aspose.Slides.Charts.IChart global::Aspose.Slides.Charts.IDataLabel.Chart { get => Chart; }
         public global::Aspose.Slides.Charts.DataLabelFormat DataLabelFormat { get; protected set; }
+        global::Aspose.Slides.Charts.IDataLabelFormat global::Aspose.Slides.Charts.IDataLabel.DataLabelFormat { get => DataLabelFormat; }
         public float Height { get; set; }
         public bool IsVisible { get; protected set; }
+        public global::Aspose.Slides.IPresentation Presentation { get; protected set; }
         public float Right { get; protected set; }
+        public global::Aspose.Slides.IBaseSlide Slide { get; protected set; }
         public object TextFormat { get; protected set; }
+        global::Aspose.Slides.Charts.IChartTextFormat global::Aspose.Slides.Charts.IDataLabel.TextFormat { get => default; }
         public object TextFrameForOverriding { get; protected set; }
+        global::Aspose.Slides.ITextFrame global::Aspose.Slides.Charts.IDataLabel.TextFrameForOverriding { get => default; }
         public global::Aspose.Slides.Charts.IChartDataCell ValueFromCell { get; set; }
+        global::Aspose.Slides.Charts.IChartDataCell global::Aspose.Slides.Charts.IDataLabel.ValueFromCell { get => default; set { } }
         public float Width { get; set; }
         public float X { get; set; }
         public float Y { get; set; }
         public object AddTextFrameForOverriding(string arg0) => default;
+        global::Aspose.Slides.ITextFrame global::Aspose.Slides.Charts.IDataLabel.AddTextFrameForOverriding(string parg_0) => default;
         public string GetActualLabelText() => default;
         public void Hide() { }
     }
 
-    public partial class DataLabelCollection : global::System.Collections.Generic.List<object>
+    public partial class DataLabelCollection : global::System.Collections.Generic.List<object>, global::Aspose.Slides.Charts.IDataLabelCollection
     {
+        public object AsIChartComponent { get; protected set; }
+        public object AsIEnumerable { get; protected set; }
         public global::Aspose.Slides.Charts.Chart Chart { get; protected set; }
         public int CountOfVisibleDataLabels { get; protected set; }
         public object DefaultDataLabelFormat { get; protected set; }
@@ -614,13 +841,21 @@ namespace Aspose.Slides.Charts
         public int IndexOf(global::Aspose.Slides.Charts.IDataLabel arg0) => default;
     }
 
-    public partial class DataLabelFormat
+    public partial class DataLabelFormat : global::Aspose.Slides.Charts.IDataLabelFormat
     {
+        public global::Aspose.Slides.Charts.IChartComponent AsIChartComponent { get; protected set; }
+        public global::Aspose.Slides.Charts.IFormattedTextContainer AsIFormattedTextContainer { get; protected set; }
+        public global::Aspose.Slides.IPresentationComponent AsIPresentationComponent { get; protected set; }
+        public global::Aspose.Slides.ISlideComponent AsISlideComponent { get; protected set; }
         public global::Aspose.Slides.Charts.Chart Chart { get; protected set; }
+        global::Aspose.Slides.Charts.IChart global::Aspose.Slides.Charts.IChartComponent.Chart { get => Chart; }
+        global::Aspose.Slides.Charts.IChart global::Aspose.Slides.Charts.IFormattedTextContainer.Chart { get => Chart; }
         public global::Aspose.Slides.Charts.Format Format { get; protected set; }
+        global::Aspose.Slides.Charts.IFormat global::Aspose.Slides.Charts.IDataLabelFormat.Format { get => Format; }
         public bool IsNumberFormatLinkedToSource { get; set; }
         public string NumberFormat { get; set; }
         public global::Aspose.Slides.Charts.LegendDataLabelPosition Position { get; set; }
+        public global::Aspose.Slides.IPresentation Presentation { get; protected set; }
         public string Separator { get; set; }
         public bool ShowBubbleSize { get; set; }
         public bool ShowCategoryName { get; set; }
@@ -631,14 +866,16 @@ namespace Aspose.Slides.Charts
         public bool ShowPercentage { get; set; }
         public bool ShowSeriesName { get; set; }
         public bool ShowValue { get; set; }
+        public global::Aspose.Slides.IBaseSlide Slide { get; protected set; }
         public object TextFormat { get; protected set; }
+        global::Aspose.Slides.Charts.IChartTextFormat global::Aspose.Slides.Charts.IFormattedTextContainer.TextFormat { get => default; }
     }
 
     public enum DataSourceType
     {
     }
 
-    public partial class DataSourceTypeForErrorBarsCustomValues
+    public partial class DataSourceTypeForErrorBarsCustomValues : global::Aspose.Slides.Charts.IDataSourceTypeForErrorBarsCustomValues
     {
         public DataSourceTypeForErrorBarsCustomValues() { }
         public global::Aspose.Slides.Charts.DataSourceType DataSourceTypeForXMinusValues { get; set; }
@@ -647,14 +884,20 @@ namespace Aspose.Slides.Charts
         public global::Aspose.Slides.Charts.DataSourceType DataSourceTypeForYPlusValues { get; set; }
     }
 
-    public partial class DataTable
+    public partial class DataTable : global::Aspose.Slides.Charts.IDataTable
     {
+        public global::Aspose.Slides.Charts.IChartComponent AsIChartComponent { get; protected set; }
+        public global::Aspose.Slides.Charts.IFormattedTextContainer AsIFormattedTextContainer { get; protected set; }
+        public global::Aspose.Slides.IPresentationComponent AsIPresentationComponent { get; protected set; }
+        public global::Aspose.Slides.ISlideComponent AsISlideComponent { get; protected set; }
         public global::Aspose.Slides.Charts.IChart Chart { get; protected set; }
         public global::Aspose.Slides.Charts.IFormat Format { get; protected set; }
         public bool HasBorderHorizontal { get; set; }
         public bool HasBorderOutline { get; set; }
         public bool HasBorderVertical { get; set; }
+        public global::Aspose.Slides.IPresentation Presentation { get; protected set; }
         public bool ShowLegendKey { get; set; }
+        public global::Aspose.Slides.IBaseSlide Slide { get; protected set; }
         public global::Aspose.Slides.Charts.IChartTextFormat TextFormat { get; protected set; }
     }
 
@@ -677,9 +920,11 @@ namespace Aspose.Slides.Charts
         Trillions = 10,
     }
 
-    public partial class DoubleChartValue : global::Aspose.Slides.Charts.BaseChartValue
+    public partial class DoubleChartValue : global::Aspose.Slides.Charts.BaseChartValue, global::Aspose.Slides.Charts.IDoubleChartValue
     {
         public global::Aspose.Slides.Charts.IChartDataCell AsCell { get; set; }
+        public global::Aspose.Slides.Charts.IBaseChartValue AsIBaseChartValue { get; protected set; }
+        public global::Aspose.Slides.Charts.ISingleCellChartValue AsISingleCellChartValue { get; protected set; }
         public double AsLiteralDouble { get; set; }
         public double ToDouble() => default;
     }
@@ -700,31 +945,45 @@ namespace Aspose.Slides.Charts
         StandardError = 4,
     }
 
-    public partial class ErrorBarsCustomValues
+    public partial class ErrorBarsCustomValues : global::Aspose.Slides.Charts.IErrorBarsCustomValues
     {
         public object XMinus { get; protected set; }
+        global::Aspose.Slides.Charts.IDoubleChartValue global::Aspose.Slides.Charts.IErrorBarsCustomValues.XMinus { get => default; }
         public object XPlus { get; protected set; }
+        global::Aspose.Slides.Charts.IDoubleChartValue global::Aspose.Slides.Charts.IErrorBarsCustomValues.XPlus { get => default; }
         public object YMinus { get; protected set; }
+        global::Aspose.Slides.Charts.IDoubleChartValue global::Aspose.Slides.Charts.IErrorBarsCustomValues.YMinus { get => default; }
         public object YPlus { get; protected set; }
+        global::Aspose.Slides.Charts.IDoubleChartValue global::Aspose.Slides.Charts.IErrorBarsCustomValues.YPlus { get => default; }
     }
 
-    public partial class ErrorBarsFormat
+    public partial class ErrorBarsFormat : global::Aspose.Slides.Charts.IErrorBarsFormat
     {
+        public global::Aspose.Slides.Charts.IChartComponent AsIChartComponent { get; protected set; }
+        public global::Aspose.Slides.IPresentationComponent AsIPresentationComponent { get; protected set; }
+        public global::Aspose.Slides.ISlideComponent AsISlideComponent { get; protected set; }
         public global::Aspose.Slides.Charts.Chart Chart { get; protected set; }
+        global::Aspose.Slides.Charts.IChart global::Aspose.Slides.Charts.IErrorBarsFormat.Chart { get => Chart; }
         public global::Aspose.Slides.Charts.IFormat Format { get; set; }
         public bool HasEndCap { get; set; }
         public bool IsVisible { get; set; }
+        public global::Aspose.Slides.IPresentation Presentation { get; protected set; }
+        public global::Aspose.Slides.IBaseSlide Slide { get; protected set; }
         public global::Aspose.Slides.Charts.ErrorBarType Type { get; set; }
         public float Value { get; set; }
         public global::Aspose.Slides.Charts.ErrorBarValueType ValueType { get; set; }
     }
 
-    public partial class Format
+    public partial class Format : global::Aspose.Slides.Charts.IFormat
     {
         public global::Aspose.Slides.Animation.Effect Effect { get; protected set; }
+        global::Aspose.Slides.IEffectFormat global::Aspose.Slides.Charts.IFormat.Effect { get => default; }
         public object Effect3D { get; protected set; }
+        global::Aspose.Slides.IThreeDFormat global::Aspose.Slides.Charts.IFormat.Effect3D { get => default; }
         public object Fill { get; protected set; }
+        global::Aspose.Slides.IFillFormat global::Aspose.Slides.Charts.IFormat.Fill { get => default; }
         public object Line { get; protected set; }
+        global::Aspose.Slides.ILineFormat global::Aspose.Slides.Charts.IFormat.Line { get => default; }
     }
 
     public partial interface IActualLayout
@@ -1608,21 +1867,32 @@ namespace Aspose.Slides.Charts
         Outer = 1,
     }
 
-    public partial class Legend
+    public partial class Legend : global::Aspose.Slides.Charts.ILegend
     {
         public float ActualHeight { get; protected set; }
         public float ActualWidth { get; protected set; }
         public float ActualX { get; protected set; }
         public float ActualY { get; protected set; }
+        public global::Aspose.Slides.Charts.IChartComponent AsIChartComponent { get; protected set; }
+        public global::Aspose.Slides.Charts.IFormattedTextContainer AsIFormattedTextContainer { get; protected set; }
+        public global::Aspose.Slides.Charts.ILayoutable AsILayoutable { get; protected set; }
+        public global::Aspose.Slides.IPresentationComponent AsIPresentationComponent { get; protected set; }
+        public global::Aspose.Slides.ISlideComponent AsISlideComponent { get; protected set; }
         public float Bottom { get; protected set; }
         public global::Aspose.Slides.Charts.Chart Chart { get; protected set; }
+        global::Aspose.Slides.Charts.IChart global::Aspose.Slides.Charts.ILegend.Chart { get => Chart; }
         public object Entries { get; protected set; }
+        global::Aspose.Slides.Charts.ILegendEntryCollection global::Aspose.Slides.Charts.ILegend.Entries { get => default; }
         public global::Aspose.Slides.Charts.Format Format { get; protected set; }
+        global::Aspose.Slides.Charts.IFormat global::Aspose.Slides.Charts.ILegend.Format { get => Format; }
         public float Height { get; set; }
         public bool Overlay { get; set; }
         public global::Aspose.Slides.Charts.LegendPositionType Position { get; set; }
+        public global::Aspose.Slides.IPresentation Presentation { get; protected set; }
         public float Right { get; protected set; }
+        public global::Aspose.Slides.IBaseSlide Slide { get; protected set; }
         public object TextFormat { get; protected set; }
+        global::Aspose.Slides.Charts.IChartTextFormat global::Aspose.Slides.Charts.ILegend.TextFormat { get => default; }
         public float Width { get; set; }
         public float X { get; set; }
         public float Y { get; set; }
@@ -1642,15 +1912,24 @@ namespace Aspose.Slides.Charts
         Top = 9,
     }
 
-    public partial class LegendEntryCollection : global::System.Collections.Generic.List<object>
+    public partial class LegendEntryCollection : global::System.Collections.Generic.List<object>, global::Aspose.Slides.Charts.ILegendEntryCollection
     {
+        global::Aspose.Slides.Charts.ILegendEntryProperties global::Aspose.Slides.Charts.ILegendEntryCollection.this[int parg_0] { get => default; }
     }
 
-    public partial class LegendEntryProperties
+    public partial class LegendEntryProperties : global::Aspose.Slides.Charts.ILegendEntryProperties
     {
+        public global::Aspose.Slides.Charts.IChartComponent AsIChartComponent { get; protected set; }
+        public global::Aspose.Slides.Charts.IFormattedTextContainer AsIFormattedTextContainer { get; protected set; }
+        public global::Aspose.Slides.IPresentationComponent AsIPresentationComponent { get; protected set; }
+        public global::Aspose.Slides.ISlideComponent AsISlideComponent { get; protected set; }
         public global::Aspose.Slides.Charts.Chart Chart { get; protected set; }
+        global::Aspose.Slides.Charts.IChart global::Aspose.Slides.Charts.ILegendEntryProperties.Chart { get => Chart; }
         public bool Hide { get; set; }
+        public global::Aspose.Slides.IPresentation Presentation { get; protected set; }
+        public global::Aspose.Slides.IBaseSlide Slide { get; protected set; }
         public object TextFormat { get; protected set; }
+        global::Aspose.Slides.Charts.IChartTextFormat global::Aspose.Slides.Charts.ILegendEntryProperties.TextFormat { get => default; }
     }
 
     public enum LegendPositionType
@@ -1662,9 +1941,10 @@ namespace Aspose.Slides.Charts
         TopRight = 4,
     }
 
-    public partial class Marker
+    public partial class Marker : global::Aspose.Slides.Charts.IMarker
     {
         public global::Aspose.Slides.Charts.Format Format { get; protected set; }
+        global::Aspose.Slides.Charts.IFormat global::Aspose.Slides.Charts.IMarker.Format { get => Format; }
         public int Size { get; set; }
         public global::Aspose.Slides.Charts.MarkerStyleType Symbol { get; set; }
     }
@@ -1700,10 +1980,12 @@ namespace Aspose.Slides.Charts
         Stretch = 3,
     }
 
-    public partial class PieSplitCustomPointCollection : global::System.Collections.Generic.List<int>
+    public partial class PieSplitCustomPointCollection : global::System.Collections.Generic.List<int>, global::Aspose.Slides.Charts.IPieSplitCustomPointCollection
     {
+        public object AsIEnumerable { get; protected set; }
         public bool IsSynchronized { get; protected set; }
         public object SyncRoot { get; protected set; }
+        object global::Aspose.Slides.Charts.IPieSplitCustomPointCollection.this[int arg0] { get => this[arg0]; }
     }
 
     public enum PieSplitType
@@ -1721,7 +2003,7 @@ namespace Aspose.Slides.Charts
         Inclusive = 1,
     }
 
-    public partial class Rotation3D
+    public partial class Rotation3D : global::Aspose.Slides.Charts.IRotation3D
     {
         public ushort DepthPercents { get; set; }
         public ushort HeightPercents { get; set; }
@@ -1731,17 +2013,21 @@ namespace Aspose.Slides.Charts
         public ushort RotationY { get; set; }
     }
 
-    public partial class StringChartValue : global::Aspose.Slides.Charts.BaseChartValue
+    public partial class StringChartValue : global::Aspose.Slides.Charts.BaseChartValue, global::Aspose.Slides.Charts.IStringChartValue
     {
         public global::Aspose.Slides.Charts.IChartCellCollection AsCells { get; set; }
+        public global::Aspose.Slides.Charts.IBaseChartValue AsIBaseChartValue { get; protected set; }
+        public global::Aspose.Slides.Charts.IMultipleCellChartValue AsIMultipleCellChartValue { get; protected set; }
         public string AsLiteralString { get; set; }
         public string GetCellsAddressInWorkbook() => default;
         public void SetFromOneCell(global::Aspose.Slides.Charts.IChartDataCell arg0) { }
     }
 
-    public partial class StringOrDoubleChartValue : global::Aspose.Slides.Charts.BaseChartValue
+    public partial class StringOrDoubleChartValue : global::Aspose.Slides.Charts.BaseChartValue, global::Aspose.Slides.Charts.IStringOrDoubleChartValue
     {
         public global::Aspose.Slides.Charts.IChartDataCell AsCell { get; set; }
+        public global::Aspose.Slides.Charts.IBaseChartValue AsIBaseChartValue { get; protected set; }
+        public global::Aspose.Slides.Charts.ISingleCellChartValue AsISingleCellChartValue { get; protected set; }
         public double AsLiteralDouble { get; set; }
         public string AsLiteralString { get; set; }
         public double ToDouble() => default;
@@ -1823,10 +2109,16 @@ namespace Aspose.Slides.Charts
         Years = 3,
     }
 
-    public partial class Trendline
+    public partial class Trendline : global::Aspose.Slides.Charts.ITrendline
     {
+        public global::Aspose.Slides.Charts.IChartComponent AsIChartComponent { get; protected set; }
+        public global::Aspose.Slides.Charts.IFormattedTextContainer AsIFormattedTextContainer { get; protected set; }
+        public global::Aspose.Slides.Charts.IOverridableText AsIOverridableText { get; protected set; }
+        public global::Aspose.Slides.IPresentationComponent AsIPresentationComponent { get; protected set; }
+        public global::Aspose.Slides.ISlideComponent AsISlideComponent { get; protected set; }
         public double Backward { get; set; }
         public global::Aspose.Slides.Charts.Chart Chart { get; protected set; }
+        global::Aspose.Slides.Charts.IChart global::Aspose.Slides.Charts.ITrendline.Chart { get => Chart; }
         public bool DisplayEquation { get; set; }
         public bool DisplayRSquaredValue { get; set; }
         public global::Aspose.Slides.Charts.IFormat Format { get; set; }
@@ -1834,16 +2126,24 @@ namespace Aspose.Slides.Charts
         public double Intercept { get; set; }
         public byte Order { get; set; }
         public byte Period { get; set; }
+        public global::Aspose.Slides.IPresentation Presentation { get; protected set; }
         public object RelatedLegendEntry { get; protected set; }
+        global::Aspose.Slides.Charts.ILegendEntryProperties global::Aspose.Slides.Charts.ITrendline.RelatedLegendEntry { get => default; }
+        public global::Aspose.Slides.IBaseSlide Slide { get; protected set; }
         public object TextFormat { get; protected set; }
+        global::Aspose.Slides.Charts.IChartTextFormat global::Aspose.Slides.Charts.ITrendline.TextFormat { get => default; }
         public object TextFrameForOverriding { get; protected set; }
+        global::Aspose.Slides.ITextFrame global::Aspose.Slides.Charts.ITrendline.TextFrameForOverriding { get => default; }
         public string TrendlineName { get; set; }
         public global::Aspose.Slides.Charts.TrendlineType TrendlineType { get; set; }
         public object AddTextFrameForOverriding(string arg0) => default;
+        global::Aspose.Slides.ITextFrame global::Aspose.Slides.Charts.ITrendline.AddTextFrameForOverriding(string parg_0) => default;
     }
 
-    public partial class TrendlineCollection : global::System.Collections.Generic.List<global::Aspose.Slides.Charts.TrendlineType>
+    public partial class TrendlineCollection : global::System.Collections.Generic.List<global::Aspose.Slides.Charts.TrendlineType>, global::Aspose.Slides.Charts.ITrendlineCollection
     {
+        public object AsIEnumerable { get; protected set; }
+        object global::Aspose.Slides.Charts.ITrendlineCollection.this[int arg0] { get => this[arg0]; }
         public new object Add(global::Aspose.Slides.Charts.TrendlineType arg0) => default;
         public void Remove(global::Aspose.Slides.Charts.ITrendline arg0) { }
     }
@@ -1858,12 +2158,14 @@ namespace Aspose.Slides.Charts
         Power = 5,
     }
 
-    public partial class UpDownBarsManager
+    public partial class UpDownBarsManager : global::Aspose.Slides.Charts.IUpDownBarsManager
     {
         public object DownBarsFormat { get; protected set; }
+        global::Aspose.Slides.Charts.IFormat global::Aspose.Slides.Charts.IUpDownBarsManager.DownBarsFormat { get => default; }
         public int GapWidth { get; set; }
         public bool HasUpDownBars { get; set; }
         public object UpBarsFormat { get; protected set; }
+        global::Aspose.Slides.Charts.IFormat global::Aspose.Slides.Charts.IUpDownBarsManager.UpBarsFormat { get => default; }
     }
 
     public enum WorkbookType

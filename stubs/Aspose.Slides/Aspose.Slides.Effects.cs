@@ -2,174 +2,251 @@
 
 namespace Aspose.Slides.Effects
 {
-    public partial class AlphaBiLevel
+    public partial class AlphaBiLevel : global::Aspose.Slides.Effects.IAlphaBiLevel
     {
+        public global::Aspose.Slides.IAccessiblePVIObject<global::Aspose.Slides.Effects.IAlphaBiLevelEffectiveData> AsIAccessiblePVIObject { get; protected set; }
+        public global::Aspose.Slides.Effects.IImageTransformOperation AsIImageTransformOperation { get; protected set; }
         public float Threshold { get; set; }
         public object GetEffective() => default;
+        global::Aspose.Slides.Effects.IAlphaBiLevelEffectiveData global::Aspose.Slides.Effects.IAlphaBiLevel.GetEffective() => default;
     }
 
-    public partial class AlphaBiLevelEffectiveData
+    public partial class AlphaBiLevelEffectiveData : global::Aspose.Slides.Effects.IAlphaBiLevelEffectiveData
     {
+        public global::Aspose.Slides.Effects.IEffectEffectiveData AsIEffectEffectiveData { get; protected set; }
         public float Threshold { get; protected set; }
     }
 
-    public partial class AlphaCeiling
+    public partial class AlphaCeiling : global::Aspose.Slides.Effects.IAlphaCeiling
     {
+        public global::Aspose.Slides.IAccessiblePVIObject<global::Aspose.Slides.Effects.IAlphaCeilingEffectiveData> AsIAccessiblePVIObject { get; protected set; }
+        public global::Aspose.Slides.Effects.IImageTransformOperation AsIImageTransformOperation { get; protected set; }
         public object GetEffective() => default;
+        global::Aspose.Slides.Effects.IAlphaCeilingEffectiveData global::Aspose.Slides.Effects.IAlphaCeiling.GetEffective() => default;
     }
 
-    public partial class AlphaFloor
+    public partial class AlphaFloor : global::Aspose.Slides.Effects.IAlphaFloor
     {
+        public global::Aspose.Slides.IAccessiblePVIObject<global::Aspose.Slides.Effects.IAlphaFloorEffectiveData> AsIAccessiblePVIObject { get; protected set; }
+        public global::Aspose.Slides.Effects.IImageTransformOperation AsIImageTransformOperation { get; protected set; }
         public object GetEffective() => default;
+        global::Aspose.Slides.Effects.IAlphaFloorEffectiveData global::Aspose.Slides.Effects.IAlphaFloor.GetEffective() => default;
     }
 
-    public partial class AlphaInverse
+    public partial class AlphaInverse : global::Aspose.Slides.Effects.IAlphaInverse
     {
+        public global::Aspose.Slides.IAccessiblePVIObject<global::Aspose.Slides.Effects.IAlphaInverseEffectiveData> AsIAccessiblePVIObject { get; protected set; }
+        public global::Aspose.Slides.Effects.IImageTransformOperation AsIImageTransformOperation { get; protected set; }
         public object GetEffective() => default;
+        global::Aspose.Slides.Effects.IAlphaInverseEffectiveData global::Aspose.Slides.Effects.IAlphaInverse.GetEffective() => default;
     }
 
-    public partial class AlphaModulate
+    public partial class AlphaModulate : global::Aspose.Slides.Effects.IAlphaModulate
     {
+        public global::Aspose.Slides.IAccessiblePVIObject<global::Aspose.Slides.Effects.IAlphaModulateEffectiveData> AsIAccessiblePVIObject { get; protected set; }
+        public global::Aspose.Slides.Effects.IImageTransformOperation AsIImageTransformOperation { get; protected set; }
         public object GetEffective() => default;
+        global::Aspose.Slides.Effects.IAlphaModulateEffectiveData global::Aspose.Slides.Effects.IAlphaModulate.GetEffective() => default;
     }
 
-    public partial class AlphaModulateFixed
+    public partial class AlphaModulateFixed : global::Aspose.Slides.Effects.IAlphaModulateFixed
     {
         public float Amount { get; set; }
+        public global::Aspose.Slides.IAccessiblePVIObject<global::Aspose.Slides.Effects.IAlphaModulateFixedEffectiveData> AsIAccessiblePVIObject { get; protected set; }
+        public global::Aspose.Slides.Effects.IImageTransformOperation AsIImageTransformOperation { get; protected set; }
         public object GetEffective() => default;
+        global::Aspose.Slides.Effects.IAlphaModulateFixedEffectiveData global::Aspose.Slides.Effects.IAlphaModulateFixed.GetEffective() => default;
     }
 
-    public partial class AlphaModulateFixedEffectiveData
+    public partial class AlphaModulateFixedEffectiveData : global::Aspose.Slides.Effects.IAlphaModulateFixedEffectiveData
     {
         public float Amount { get; protected set; }
+        public global::Aspose.Slides.Effects.IEffectEffectiveData AsIEffectEffectiveData { get; protected set; }
     }
 
-    public partial class AlphaReplace
+    public partial class AlphaReplace : global::Aspose.Slides.Effects.IAlphaReplace
     {
+        public global::Aspose.Slides.Effects.IImageTransformOperation AsIImageTransformOperation { get; protected set; }
         public object GetEffective() => default;
+        global::Aspose.Slides.Effects.IAlphaReplaceEffectiveData global::Aspose.Slides.Effects.IAlphaReplace.GetEffective() => default;
+        global::Aspose.Slides.Effects.IAlphaReplaceEffectiveData global::Aspose.Slides.IAccessiblePVIObject<global::Aspose.Slides.Effects.IAlphaReplaceEffectiveData>.GetEffective() => default;
     }
 
-    public partial class AlphaReplaceEffectiveData
+    public partial class AlphaReplaceEffectiveData : global::Aspose.Slides.Effects.IAlphaReplaceEffectiveData
     {
         public float Alpha { get; protected set; }
+        public global::Aspose.Slides.Effects.IEffectEffectiveData AsIEffectEffectiveData { get; protected set; }
     }
 
-    public partial class BiLevel
+    public partial class BiLevel : global::Aspose.Slides.Effects.IBiLevel
     {
+        public global::Aspose.Slides.Effects.IImageTransformOperation AsIImageTransformOperation { get; protected set; }
         public object GetEffective() => default;
+        global::Aspose.Slides.Effects.IBiLevelEffectiveData global::Aspose.Slides.Effects.IBiLevel.GetEffective() => default;
+        global::Aspose.Slides.Effects.IBiLevelEffectiveData global::Aspose.Slides.IAccessiblePVIObject<global::Aspose.Slides.Effects.IBiLevelEffectiveData>.GetEffective() => default;
     }
 
-    public partial class BiLevelEffectiveData
+    public partial class BiLevelEffectiveData : global::Aspose.Slides.Effects.IBiLevelEffectiveData
     {
+        public global::Aspose.Slides.Effects.IEffectEffectiveData AsIEffectEffectiveData { get; protected set; }
         public float Threshold { get; protected set; }
     }
 
-    public partial class Blur
+    public partial class Blur : global::Aspose.Slides.Effects.IBlur
     {
+        public global::Aspose.Slides.Effects.IImageTransformOperation AsIImageTransformOperation { get; protected set; }
         public bool Grow { get; set; }
         public double Radius { get; set; }
         public object GetEffective() => default;
+        global::Aspose.Slides.Effects.IBlurEffectiveData global::Aspose.Slides.Effects.IBlur.GetEffective() => default;
+        global::Aspose.Slides.Effects.IBlurEffectiveData global::Aspose.Slides.IAccessiblePVIObject<global::Aspose.Slides.Effects.IBlurEffectiveData>.GetEffective() => default;
     }
 
-    public partial class BlurEffectiveData
+    public partial class BlurEffectiveData : global::Aspose.Slides.Effects.IBlurEffectiveData
     {
+        public global::Aspose.Slides.Effects.IEffectEffectiveData AsIEffectEffectiveData { get; protected set; }
         public bool Grow { get; protected set; }
         public double Radius { get; protected set; }
     }
 
-    public partial class BrightnessContrast
+    public partial class BrightnessContrast : global::Aspose.Slides.Effects.IBrightnessContrast
     {
         public object GetEffective() => default;
+        global::Aspose.Slides.Effects.IBrightnessContrastEffectiveData global::Aspose.Slides.Effects.IBrightnessContrast.GetEffective() => default;
+        global::Aspose.Slides.Effects.IBrightnessContrastEffectiveData global::Aspose.Slides.IAccessiblePVIObject<global::Aspose.Slides.Effects.IBrightnessContrastEffectiveData>.GetEffective() => default;
     }
 
-    public partial class ColorChange
+    public partial class ColorChange : global::Aspose.Slides.Effects.IColorChange
     {
+        public global::Aspose.Slides.Effects.IImageTransformOperation AsIImageTransformOperation { get; protected set; }
         public object FromColor { get; protected set; }
+        global::Aspose.Slides.IColorFormat global::Aspose.Slides.Effects.IColorChange.FromColor { get => default; }
         public object ToColor { get; protected set; }
+        global::Aspose.Slides.IColorFormat global::Aspose.Slides.Effects.IColorChange.ToColor { get => default; }
         public object GetEffective() => default;
+        global::Aspose.Slides.Effects.IColorChangeEffectiveData global::Aspose.Slides.Effects.IColorChange.GetEffective() => default;
+        global::Aspose.Slides.Effects.IColorChangeEffectiveData global::Aspose.Slides.IAccessiblePVIObject<global::Aspose.Slides.Effects.IColorChangeEffectiveData>.GetEffective() => default;
     }
 
-    public partial class ColorChangeEffectiveData
+    public partial class ColorChangeEffectiveData : global::Aspose.Slides.Effects.IColorChangeEffectiveData
     {
+        public global::Aspose.Slides.Effects.IEffectEffectiveData AsIEffectEffectiveData { get; protected set; }
         public global::System.Drawing.Color FromColor { get; protected set; }
         public global::System.Drawing.Color ToColor { get; protected set; }
         public bool UseAlpha { get; protected set; }
     }
 
-    public partial class ColorReplace
+    public partial class ColorReplace : global::Aspose.Slides.Effects.IColorReplace
     {
+        public global::Aspose.Slides.IAccessiblePVIObject<global::Aspose.Slides.Effects.IColorReplaceEffectiveData> AsIAccessiblePVIObject { get; protected set; }
+        public global::Aspose.Slides.Effects.IImageTransformOperation AsIImageTransformOperation { get; protected set; }
         public object Color { get; protected set; }
+        global::Aspose.Slides.IColorFormat global::Aspose.Slides.Effects.IColorReplace.Color { get => default; }
         public object GetEffective() => default;
+        global::Aspose.Slides.Effects.IColorReplaceEffectiveData global::Aspose.Slides.Effects.IColorReplace.GetEffective() => default;
     }
 
-    public partial class ColorReplaceEffectiveData
+    public partial class ColorReplaceEffectiveData : global::Aspose.Slides.Effects.IColorReplaceEffectiveData
     {
+        public global::Aspose.Slides.Effects.IEffectEffectiveData AsIEffectEffectiveData { get; protected set; }
         public global::System.Drawing.Color Color { get; protected set; }
     }
 
-    public partial class Duotone
+    public partial class Duotone : global::Aspose.Slides.Effects.IDuotone
     {
+        public global::Aspose.Slides.IAccessiblePVIObject<global::Aspose.Slides.Effects.IDuotoneEffectiveData> AsIAccessiblePVIObject { get; protected set; }
+        public global::Aspose.Slides.Effects.IImageTransformOperation AsIImageTransformOperation { get; protected set; }
         public object Color1 { get; protected set; }
+        global::Aspose.Slides.IColorFormat global::Aspose.Slides.Effects.IDuotone.Color1 { get => default; }
         public object Color2 { get; protected set; }
+        global::Aspose.Slides.IColorFormat global::Aspose.Slides.Effects.IDuotone.Color2 { get => default; }
         public object GetEffective() => default;
+        global::Aspose.Slides.Effects.IDuotoneEffectiveData global::Aspose.Slides.Effects.IDuotone.GetEffective() => default;
     }
 
-    public partial class DuotoneEffectiveData
+    public partial class DuotoneEffectiveData : global::Aspose.Slides.Effects.IDuotoneEffectiveData
     {
+        public global::Aspose.Slides.Effects.IEffectEffectiveData AsIEffectEffectiveData { get; protected set; }
         public global::System.Drawing.Color Color1 { get; protected set; }
         public global::System.Drawing.Color Color2 { get; protected set; }
     }
 
-    public partial class EffectFactory
+    public partial class EffectFactory : global::Aspose.Slides.Effects.IEffectFactory
     {
         public EffectFactory() { }
         public global::Aspose.Slides.Effects.ImageTransformOperationFactory ImageTransformOperationFactory { get; protected set; }
+        global::Aspose.Slides.Effects.IImageTransformOperationFactory global::Aspose.Slides.Effects.IEffectFactory.ImageTransformOperationFactory { get => ImageTransformOperationFactory; }
         public global::Aspose.Slides.Effects.Glow CreateGlow() => default;
+        global::Aspose.Slides.Effects.IGlow global::Aspose.Slides.Effects.IEffectFactory.CreateGlow() => default;
         public global::Aspose.Slides.Effects.InnerShadow CreateInnerShadow() => default;
+        global::Aspose.Slides.Effects.IInnerShadow global::Aspose.Slides.Effects.IEffectFactory.CreateInnerShadow() => default;
         public global::Aspose.Slides.Effects.OuterShadow CreateOuterShadow() => default;
+        global::Aspose.Slides.Effects.IOuterShadow global::Aspose.Slides.Effects.IEffectFactory.CreateOuterShadow() => default;
         public global::Aspose.Slides.Effects.PresetShadow CreatePresetShadow() => default;
+        global::Aspose.Slides.Effects.IPresetShadow global::Aspose.Slides.Effects.IEffectFactory.CreatePresetShadow() => default;
         public global::Aspose.Slides.Effects.Reflection CreateReflection() => default;
+        global::Aspose.Slides.Effects.IReflection global::Aspose.Slides.Effects.IEffectFactory.CreateReflection() => default;
         public global::Aspose.Slides.Effects.SoftEdge CreateSoftEdge() => default;
+        global::Aspose.Slides.Effects.ISoftEdge global::Aspose.Slides.Effects.IEffectFactory.CreateSoftEdge() => default;
     }
 
-    public partial class FillOverlay
+    public partial class FillOverlay : global::Aspose.Slides.Effects.IFillOverlay
     {
+        public global::Aspose.Slides.IAccessiblePVIObject<global::Aspose.Slides.Effects.IFillOverlayEffectiveData> AsIAccessiblePVIObject { get; protected set; }
+        public global::Aspose.Slides.Effects.IImageTransformOperation AsIImageTransformOperation { get; protected set; }
         public global::Aspose.Slides.FillBlendMode Blend { get; set; }
         public global::Aspose.Slides.FillFormat FillFormat { get; protected set; }
+        global::Aspose.Slides.IFillFormat global::Aspose.Slides.Effects.IFillOverlay.FillFormat { get => FillFormat; }
         public object GetEffective() => default;
+        global::Aspose.Slides.Effects.IFillOverlayEffectiveData global::Aspose.Slides.Effects.IFillOverlay.GetEffective() => default;
     }
 
-    public partial class FillOverlayEffectiveData
+    public partial class FillOverlayEffectiveData : global::Aspose.Slides.Effects.IFillOverlayEffectiveData
     {
+        public global::Aspose.Slides.Effects.IEffectEffectiveData AsIEffectEffectiveData { get; protected set; }
         public int Blend { get; protected set; }
+        global::Aspose.Slides.FillBlendMode global::Aspose.Slides.Effects.IFillOverlayEffectiveData.Blend { get => default; }
         public global::Aspose.Slides.FillFormat FillFormat { get; protected set; }
+        global::Aspose.Slides.IFillFormatEffectiveData global::Aspose.Slides.Effects.IFillOverlayEffectiveData.FillFormat { get => default; }
     }
 
-    public partial class Glow
+    public partial class Glow : global::Aspose.Slides.Effects.IGlow
     {
+        public global::Aspose.Slides.IAccessiblePVIObject<global::Aspose.Slides.Effects.IGlowEffectiveData> AsIAccessiblePVIObject { get; protected set; }
+        public global::Aspose.Slides.Effects.IImageTransformOperation AsIImageTransformOperation { get; protected set; }
         public object Color { get; protected set; }
+        global::Aspose.Slides.IColorFormat global::Aspose.Slides.Effects.IGlow.Color { get => default; }
         public double Radius { get; set; }
         public object GetEffective() => default;
+        global::Aspose.Slides.Effects.IGlowEffectiveData global::Aspose.Slides.Effects.IGlow.GetEffective() => default;
     }
 
-    public partial class GlowEffectiveData
+    public partial class GlowEffectiveData : global::Aspose.Slides.Effects.IGlowEffectiveData
     {
+        public global::Aspose.Slides.Effects.IEffectEffectiveData AsIEffectEffectiveData { get; protected set; }
         public global::System.Drawing.Color Color { get; protected set; }
         public double Radius { get; protected set; }
     }
 
-    public partial class GrayScale
+    public partial class GrayScale : global::Aspose.Slides.Effects.IGrayScale
     {
+        public global::Aspose.Slides.IAccessiblePVIObject<global::Aspose.Slides.Effects.IGrayScaleEffectiveData> AsIAccessiblePVIObject { get; protected set; }
+        public global::Aspose.Slides.Effects.IImageTransformOperation AsIImageTransformOperation { get; protected set; }
         public object GetEffective() => default;
+        global::Aspose.Slides.Effects.IGrayScaleEffectiveData global::Aspose.Slides.Effects.IGrayScale.GetEffective() => default;
     }
 
-    public partial class HSL
+    public partial class HSL : global::Aspose.Slides.Effects.IHSL
     {
+        public global::Aspose.Slides.IAccessiblePVIObject<global::Aspose.Slides.Effects.IHSLEffectiveData> AsIAccessiblePVIObject { get; protected set; }
+        public global::Aspose.Slides.Effects.IImageTransformOperation AsIImageTransformOperation { get; protected set; }
         public object GetEffective() => default;
+        global::Aspose.Slides.Effects.IHSLEffectiveData global::Aspose.Slides.Effects.IHSL.GetEffective() => default;
     }
 
-    public partial class HSLEffectiveData
+    public partial class HSLEffectiveData : global::Aspose.Slides.Effects.IHSLEffectiveData
     {
+        public global::Aspose.Slides.Effects.IEffectEffectiveData AsIEffectEffectiveData { get; protected set; }
         public float Hue { get; protected set; }
         public float Luminance { get; protected set; }
         public float Saturation { get; protected set; }
@@ -698,80 +775,126 @@ namespace Aspose.Slides.Effects
     {
     }
 
-    public partial class ImageTransformOCollectionEffectiveData
+    public partial class ImageTransformOCollectionEffectiveData : global::Aspose.Slides.Effects.IImageTransformOCollectionEffectiveData
     {
         public ImageTransformOCollectionEffectiveData() { }
         public object this[int arg0] { get => default; }
     }
 
-    public partial class ImageTransformOperation
+    public partial class ImageTransformOperation : global::Aspose.Slides.Effects.IImageTransformOperation
     {
     }
 
-    public partial class ImageTransformOperationCollection : global::System.Collections.Generic.List<object>
+    public partial class ImageTransformOperationCollection : global::System.Collections.Generic.List<object>, global::Aspose.Slides.Effects.IImageTransformOperationCollection
     {
+        public object AsIEnumerable { get; protected set; }
         public global::Aspose.Slides.Effects.ImageTransformAlphaBiLevelEffect AddAlphaBiLevelEffect(float arg0) => default;
+        object global::Aspose.Slides.Effects.IImageTransformOperationCollection.AddAlphaBiLevelEffect(float arg0) => default;
         public global::Aspose.Slides.Effects.ImageTransformAlphaCeilingEffect AddAlphaCeilingEffect() => default;
+        object global::Aspose.Slides.Effects.IImageTransformOperationCollection.AddAlphaCeilingEffect() => default;
         public global::Aspose.Slides.Effects.ImageTransformAlphaFloorEffect AddAlphaFloorEffect() => default;
+        object global::Aspose.Slides.Effects.IImageTransformOperationCollection.AddAlphaFloorEffect() => default;
         public global::Aspose.Slides.Effects.ImageTransformAlphaInverseEffect AddAlphaInverseEffect() => default;
+        object global::Aspose.Slides.Effects.IImageTransformOperationCollection.AddAlphaInverseEffect() => default;
         public global::Aspose.Slides.Effects.ImageTransformAlphaModulateEffect AddAlphaModulateEffect() => default;
+        object global::Aspose.Slides.Effects.IImageTransformOperationCollection.AddAlphaModulateEffect() => default;
         public global::Aspose.Slides.Effects.ImageTransformAlphaModulateFixedEffect AddAlphaModulateFixedEffect(float arg0) => default;
+        object global::Aspose.Slides.Effects.IImageTransformOperationCollection.AddAlphaModulateFixedEffect(float arg0) => default;
         public global::Aspose.Slides.Effects.ImageTransformAlphaReplaceEffect AddAlphaReplaceEffect(float arg0) => default;
+        object global::Aspose.Slides.Effects.IImageTransformOperationCollection.AddAlphaReplaceEffect(float arg0) => default;
         public global::Aspose.Slides.Effects.ImageTransformBiLevelEffect AddBiLevelEffect(float arg0) => default;
+        object global::Aspose.Slides.Effects.IImageTransformOperationCollection.AddBiLevelEffect(float arg0) => default;
         public global::Aspose.Slides.Effects.ImageTransformBlurEffect AddBlurEffect(double arg0, bool arg1) => default;
+        object global::Aspose.Slides.Effects.IImageTransformOperationCollection.AddBlurEffect(double arg0, bool arg1) => default;
         public global::Aspose.Slides.Effects.ImageTransformBrightnessContrastEffect AddBrightnessContrastEffect(float arg0, float arg1) => default;
+        object global::Aspose.Slides.Effects.IImageTransformOperationCollection.AddBrightnessContrastEffect(float arg0, float arg1) => default;
         public global::Aspose.Slides.Effects.ImageTransformColorChangeEffect AddColorChangeEffect() => default;
+        object global::Aspose.Slides.Effects.IImageTransformOperationCollection.AddColorChangeEffect() => default;
         public global::Aspose.Slides.Effects.ImageTransformColorReplaceEffect AddColorReplaceEffect() => default;
+        object global::Aspose.Slides.Effects.IImageTransformOperationCollection.AddColorReplaceEffect() => default;
         public global::Aspose.Slides.Effects.ImageTransformDuotoneEffect AddDuotoneEffect() => default;
+        object global::Aspose.Slides.Effects.IImageTransformOperationCollection.AddDuotoneEffect() => default;
         public global::Aspose.Slides.Effects.ImageTransformFillOverlayEffect AddFillOverlayEffect() => default;
+        object global::Aspose.Slides.Effects.IImageTransformOperationCollection.AddFillOverlayEffect() => default;
         public global::Aspose.Slides.Effects.ImageTransformGrayScaleEffect AddGrayScaleEffect() => default;
+        object global::Aspose.Slides.Effects.IImageTransformOperationCollection.AddGrayScaleEffect() => default;
         public global::Aspose.Slides.Effects.ImageTransformHSLEffect AddHSLEffect(float arg0, float arg1, float arg2) => default;
+        object global::Aspose.Slides.Effects.IImageTransformOperationCollection.AddHSLEffect(float arg0, float arg1, float arg2) => default;
         public global::Aspose.Slides.Effects.ImageTransformLuminanceEffect AddLuminanceEffect(float arg0, float arg1) => default;
+        object global::Aspose.Slides.Effects.IImageTransformOperationCollection.AddLuminanceEffect(float arg0, float arg1) => default;
         public global::Aspose.Slides.Effects.ImageTransformTintEffect AddTintEffect(float arg0, float arg1) => default;
+        object global::Aspose.Slides.Effects.IImageTransformOperationCollection.AddTintEffect(float arg0, float arg1) => default;
     }
 
-    public partial class ImageTransformOperationFactory
+    public partial class ImageTransformOperationFactory : global::Aspose.Slides.Effects.IImageTransformOperationFactory
     {
         public ImageTransformOperationFactory() { }
         public object CreateAlphCeiling() => default;
+        global::Aspose.Slides.Effects.IAlphaCeiling global::Aspose.Slides.Effects.IImageTransformOperationFactory.CreateAlphCeiling() => default;
         public global::Aspose.Slides.Effects.AlphaBiLevel CreateAlphaBiLevel(float arg0) => default;
+        global::Aspose.Slides.Effects.IAlphaBiLevel global::Aspose.Slides.Effects.IImageTransformOperationFactory.CreateAlphaBiLevel(float parg_0) => default;
         public global::Aspose.Slides.Effects.AlphaFloor CreateAlphaFloor() => default;
+        global::Aspose.Slides.Effects.IAlphaFloor global::Aspose.Slides.Effects.IImageTransformOperationFactory.CreateAlphaFloor() => default;
         public global::Aspose.Slides.Effects.AlphaInverse CreateAlphaInverse() => default;
+        global::Aspose.Slides.Effects.IAlphaInverse global::Aspose.Slides.Effects.IImageTransformOperationFactory.CreateAlphaInverse() => default;
         public global::Aspose.Slides.Effects.AlphaModulate CreateAlphaModulate() => default;
+        global::Aspose.Slides.Effects.IAlphaModulate global::Aspose.Slides.Effects.IImageTransformOperationFactory.CreateAlphaModulate() => default;
         public global::Aspose.Slides.Effects.AlphaModulateFixed CreateAlphaModulateFixed(float arg0) => default;
+        global::Aspose.Slides.Effects.IAlphaModulateFixed global::Aspose.Slides.Effects.IImageTransformOperationFactory.CreateAlphaModulateFixed(float parg_0) => default;
         public global::Aspose.Slides.Effects.AlphaReplace CreateAlphaReplace(float arg0) => default;
+        global::Aspose.Slides.Effects.IAlphaReplace global::Aspose.Slides.Effects.IImageTransformOperationFactory.CreateAlphaReplace(float parg_0) => default;
         public global::Aspose.Slides.Effects.BiLevel CreateBiLevel(float arg0) => default;
+        global::Aspose.Slides.Effects.IBiLevel global::Aspose.Slides.Effects.IImageTransformOperationFactory.CreateBiLevel(float parg_0) => default;
         public global::Aspose.Slides.Effects.Blur CreateBlur(double arg0, bool arg1) => default;
+        global::Aspose.Slides.Effects.IBlur global::Aspose.Slides.Effects.IImageTransformOperationFactory.CreateBlur(double parg_0, bool parg_1) => default;
         public global::Aspose.Slides.Effects.ColorChange CreateColorChange() => default;
+        global::Aspose.Slides.Effects.IColorChange global::Aspose.Slides.Effects.IImageTransformOperationFactory.CreateColorChange() => default;
         public global::Aspose.Slides.Effects.ColorReplace CreateColorReplace() => default;
+        global::Aspose.Slides.Effects.IColorReplace global::Aspose.Slides.Effects.IImageTransformOperationFactory.CreateColorReplace() => default;
         public global::Aspose.Slides.Effects.Duotone CreateDuotone() => default;
+        global::Aspose.Slides.Effects.IDuotone global::Aspose.Slides.Effects.IImageTransformOperationFactory.CreateDuotone() => default;
         public global::Aspose.Slides.Effects.FillOverlay CreateFillOverlay() => default;
+        global::Aspose.Slides.Effects.IFillOverlay global::Aspose.Slides.Effects.IImageTransformOperationFactory.CreateFillOverlay() => default;
         public global::Aspose.Slides.Effects.GrayScale CreateGrayScale() => default;
+        global::Aspose.Slides.Effects.IGrayScale global::Aspose.Slides.Effects.IImageTransformOperationFactory.CreateGrayScale() => default;
         public global::Aspose.Slides.Effects.HSL CreateHSL(float arg0, float arg1, float arg2) => default;
+        global::Aspose.Slides.Effects.IHSL global::Aspose.Slides.Effects.IImageTransformOperationFactory.CreateHSL(float parg_0, float parg_1, float parg_2) => default;
         public global::Aspose.Slides.Effects.Luminance CreateLuminance(float arg0, float arg1) => default;
+        global::Aspose.Slides.Effects.ILuminance global::Aspose.Slides.Effects.IImageTransformOperationFactory.CreateLuminance(float parg_0, float parg_1) => default;
         public global::Aspose.Slides.Effects.Tint CreateTint(float arg0, float arg1) => default;
+        global::Aspose.Slides.Effects.ITint global::Aspose.Slides.Effects.IImageTransformOperationFactory.CreateTint(float parg_0, float parg_1) => default;
     }
 
     public partial class ImageTransformTintEffect
     {
     }
 
-    public partial class InnerShadow
+    public partial class InnerShadow : global::Aspose.Slides.Effects.IInnerShadow
     {
+        public global::Aspose.Slides.IAccessiblePVIObject<global::Aspose.Slides.Effects.IInnerShadowEffectiveData> AsIAccessiblePVIObject { get; protected set; }
+        public global::Aspose.Slides.Effects.IImageTransformOperation AsIImageTransformOperation { get; protected set; }
         public double BlurRadius { get; set; }
         public float Direction { get; set; }
         public double Distance { get; set; }
         public object ShadowColor { get; protected set; }
+        global::Aspose.Slides.IColorFormat global::Aspose.Slides.Effects.IInnerShadow.ShadowColor { get => default; }
         public object GetEffective() => default;
+        global::Aspose.Slides.Effects.IInnerShadowEffectiveData global::Aspose.Slides.Effects.IInnerShadow.GetEffective() => default;
     }
 
-    public partial class Luminance
+    public partial class Luminance : global::Aspose.Slides.Effects.ILuminance
     {
+        public global::Aspose.Slides.IAccessiblePVIObject<global::Aspose.Slides.Effects.ILuminanceEffectiveData> AsIAccessiblePVIObject { get; protected set; }
+        public global::Aspose.Slides.Effects.IImageTransformOperation AsIImageTransformOperation { get; protected set; }
         public object GetEffective() => default;
+        global::Aspose.Slides.Effects.ILuminanceEffectiveData global::Aspose.Slides.Effects.ILuminance.GetEffective() => default;
+        global::Aspose.Slides.Effects.ILuminanceEffectiveData global::Aspose.Slides.IAccessiblePVIObject<global::Aspose.Slides.Effects.ILuminanceEffectiveData>.GetEffective() => default;
     }
 
-    public partial class OuterShadow
+    public partial class OuterShadow : global::Aspose.Slides.Effects.IOuterShadow
     {
+        public global::Aspose.Slides.IAccessiblePVIObject<global::Aspose.Slides.Effects.IOuterShadowEffectiveData> AsIAccessiblePVIObject { get; protected set; }
+        public global::Aspose.Slides.Effects.IImageTransformOperation AsIImageTransformOperation { get; protected set; }
         public double BlurRadius { get; set; }
         public float Direction { get; set; }
         public double Distance { get; set; }
@@ -780,17 +903,22 @@ namespace Aspose.Slides.Effects
         public double ScaleHorizontal { get; set; }
         public double ScaleVertical { get; set; }
         public object ShadowColor { get; protected set; }
+        global::Aspose.Slides.IColorFormat global::Aspose.Slides.Effects.IOuterShadow.ShadowColor { get => default; }
         public double SkewHorizontal { get; set; }
         public double SkewVertical { get; set; }
         public object GetEffective() => default;
+        global::Aspose.Slides.Effects.IOuterShadowEffectiveData global::Aspose.Slides.Effects.IOuterShadow.GetEffective() => default;
+        global::Aspose.Slides.Effects.IOuterShadowEffectiveData global::Aspose.Slides.IAccessiblePVIObject<global::Aspose.Slides.Effects.IOuterShadowEffectiveData>.GetEffective() => default;
     }
 
-    public partial class OuterShadowEffectiveData
+    public partial class OuterShadowEffectiveData : global::Aspose.Slides.Effects.IOuterShadowEffectiveData
     {
+        public global::Aspose.Slides.Effects.IEffectEffectiveData AsIEffectEffectiveData { get; protected set; }
         public double BlurRadius { get; protected set; }
         public float Direction { get; protected set; }
         public double Distance { get; protected set; }
         public sbyte RectangleAlign { get; protected set; }
+        global::Aspose.Slides.RectangleAlignment global::Aspose.Slides.Effects.IOuterShadowEffectiveData.RectangleAlign { get => default; }
         public bool RotateShadowWithShape { get; protected set; }
         public double ScaleHorizontal { get; protected set; }
         public double ScaleVertical { get; protected set; }
@@ -799,25 +927,34 @@ namespace Aspose.Slides.Effects
         public double SkewVertical { get; protected set; }
     }
 
-    public partial class PresetShadow
+    public partial class PresetShadow : global::Aspose.Slides.Effects.IPresetShadow
     {
+        public global::Aspose.Slides.IAccessiblePVIObject<global::Aspose.Slides.Effects.IPresetShadowEffectiveData> AsIAccessiblePVIObject { get; protected set; }
+        public global::Aspose.Slides.Effects.IImageTransformOperation AsIImageTransformOperation { get; protected set; }
         public float Direction { get; set; }
         public double Distance { get; set; }
         public global::Aspose.Slides.PresetShadowType Preset { get; set; }
         public object ShadowColor { get; protected set; }
+        global::Aspose.Slides.IColorFormat global::Aspose.Slides.Effects.IPresetShadow.ShadowColor { get => default; }
         public object GetEffective() => default;
+        global::Aspose.Slides.Effects.IPresetShadowEffectiveData global::Aspose.Slides.Effects.IPresetShadow.GetEffective() => default;
+        global::Aspose.Slides.Effects.IPresetShadowEffectiveData global::Aspose.Slides.IAccessiblePVIObject<global::Aspose.Slides.Effects.IPresetShadowEffectiveData>.GetEffective() => default;
     }
 
-    public partial class PresetShadowEffectiveData
+    public partial class PresetShadowEffectiveData : global::Aspose.Slides.Effects.IPresetShadowEffectiveData
     {
+        public global::Aspose.Slides.Effects.IEffectEffectiveData AsIEffectEffectiveData { get; protected set; }
         public float Direction { get; protected set; }
         public double Distance { get; protected set; }
         public int Preset { get; protected set; }
+        global::Aspose.Slides.PresetShadowType global::Aspose.Slides.Effects.IPresetShadowEffectiveData.Preset { get => default; }
         public global::System.Drawing.Color ShadowColor { get; protected set; }
     }
 
-    public partial class Reflection
+    public partial class Reflection : global::Aspose.Slides.Effects.IReflection
     {
+        public global::Aspose.Slides.IAccessiblePVIObject<global::Aspose.Slides.Effects.IReflectionEffectiveData> AsIAccessiblePVIObject { get; protected set; }
+        public global::Aspose.Slides.Effects.IImageTransformOperation AsIImageTransformOperation { get; protected set; }
         public double BlurRadius { get; set; }
         public float Direction { get; set; }
         public double Distance { get; set; }
@@ -833,10 +970,13 @@ namespace Aspose.Slides.Effects
         public float StartPosAlpha { get; set; }
         public float StartReflectionOpacity { get; set; }
         public object GetEffective() => default;
+        global::Aspose.Slides.Effects.IReflectionEffectiveData global::Aspose.Slides.Effects.IReflection.GetEffective() => default;
+        global::Aspose.Slides.Effects.IReflectionEffectiveData global::Aspose.Slides.IAccessiblePVIObject<global::Aspose.Slides.Effects.IReflectionEffectiveData>.GetEffective() => default;
     }
 
-    public partial class ReflectionEffectiveData
+    public partial class ReflectionEffectiveData : global::Aspose.Slides.Effects.IReflectionEffectiveData
     {
+        public global::Aspose.Slides.Effects.IEffectEffectiveData AsIEffectEffectiveData { get; protected set; }
         public double BlurRadius { get; protected set; }
         public float Direction { get; protected set; }
         public double Distance { get; protected set; }
@@ -844,6 +984,7 @@ namespace Aspose.Slides.Effects
         public float EndReflectionOpacity { get; protected set; }
         public float FadeDirection { get; protected set; }
         public sbyte RectangleAlign { get; protected set; }
+        global::Aspose.Slides.RectangleAlignment global::Aspose.Slides.Effects.IReflectionEffectiveData.RectangleAlign { get => default; }
         public bool RotateShadowWithShape { get; protected set; }
         public double ScaleHorizontal { get; protected set; }
         public double ScaleVertical { get; protected set; }
@@ -853,25 +994,33 @@ namespace Aspose.Slides.Effects
         public float StartReflectionOpacity { get; protected set; }
     }
 
-    public partial class SoftEdge
+    public partial class SoftEdge : global::Aspose.Slides.Effects.ISoftEdge
     {
+        public global::Aspose.Slides.IAccessiblePVIObject<global::Aspose.Slides.Effects.ISoftEdgeEffectiveData> AsIAccessiblePVIObject { get; protected set; }
+        public global::Aspose.Slides.Effects.IImageTransformOperation AsIImageTransformOperation { get; protected set; }
         public double Radius { get; set; }
         public object GetEffective() => default;
+        global::Aspose.Slides.Effects.ISoftEdgeEffectiveData global::Aspose.Slides.Effects.ISoftEdge.GetEffective() => default;
     }
 
-    public partial class SoftEdgeEffectiveData
+    public partial class SoftEdgeEffectiveData : global::Aspose.Slides.Effects.ISoftEdgeEffectiveData
     {
+        public global::Aspose.Slides.Effects.IEffectEffectiveData AsIEffectEffectiveData { get; protected set; }
         public double Radius { get; protected set; }
     }
 
-    public partial class Tint
+    public partial class Tint : global::Aspose.Slides.Effects.ITint
     {
+        public global::Aspose.Slides.IAccessiblePVIObject<global::Aspose.Slides.Effects.ITintEffectiveData> AsIAccessiblePVIObject { get; protected set; }
+        public global::Aspose.Slides.Effects.IImageTransformOperation AsIImageTransformOperation { get; protected set; }
         public object GetEffective() => default;
+        global::Aspose.Slides.Effects.ITintEffectiveData global::Aspose.Slides.Effects.ITint.GetEffective() => default;
     }
 
-    public partial class TintEffectiveData
+    public partial class TintEffectiveData : global::Aspose.Slides.Effects.ITintEffectiveData
     {
         public float Amount { get; protected set; }
+        public global::Aspose.Slides.Effects.IEffectEffectiveData AsIEffectEffectiveData { get; protected set; }
         public float Hue { get; protected set; }
     }
 }

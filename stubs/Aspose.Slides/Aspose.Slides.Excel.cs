@@ -2,7 +2,7 @@
 
 namespace Aspose.Slides.Excel
 {
-    public partial class ExcelDataCell
+    public partial class ExcelDataCell : global::Aspose.Slides.Excel.IExcelDataCell
     {
         public int Column { get; protected set; }
         public string Name { get; protected set; }
@@ -10,7 +10,7 @@ namespace Aspose.Slides.Excel
         public object Value { get; protected set; }
     }
 
-    public partial class ExcelDataWorkbook
+    public partial class ExcelDataWorkbook : global::Aspose.Slides.Excel.IExcelDataWorkbook
     {
         public ExcelDataWorkbook(global::System.IO.Stream arg0) { }
         public ExcelDataWorkbook(string arg0) { }
@@ -19,9 +19,15 @@ namespace Aspose.Slides.Excel
         public global::Aspose.Slides.Cell GetCell(int arg0, string arg1) => default;
         public global::Aspose.Slides.Cell GetCell(string arg0, int arg1, int arg2) => default;
         public global::Aspose.Slides.Cell GetCell(string arg0, string arg1) => default;
+        global::Aspose.Slides.Excel.IExcelDataCell global::Aspose.Slides.Excel.IExcelDataWorkbook.GetCell(int parg_0, int parg_1, int parg_2) => default;
+        global::Aspose.Slides.Excel.IExcelDataCell global::Aspose.Slides.Excel.IExcelDataWorkbook.GetCell(int parg_0, string parg_1) => default;
+        global::Aspose.Slides.Excel.IExcelDataCell global::Aspose.Slides.Excel.IExcelDataWorkbook.GetCell(string parg_0, int parg_1, int parg_2) => default;
+        global::Aspose.Slides.Excel.IExcelDataCell global::Aspose.Slides.Excel.IExcelDataWorkbook.GetCell(string parg_0, string parg_1) => default;
         public global::System.Collections.ObjectModel.ReadOnlyCollection<global::Aspose.Slides.Excel.IExcelDataCell> GetCells(string arg0, bool arg1) => default;
         public object GetChartsFromWorksheet(string arg0) => default;
+        global::System.Collections.Generic.IList<global::Aspose.Slides.PositionedString> global::Aspose.Slides.Excel.IExcelDataWorkbook.GetChartsFromWorksheet(string parg_0) => default;
         public object GetWorksheetNames() => default;
+        global::System.Collections.Generic.IList<string> global::Aspose.Slides.Excel.IExcelDataWorkbook.GetWorksheetNames() => default;
     }
 
     public partial interface IExcelDataCell

@@ -34,7 +34,7 @@ namespace Aspose.Slides.Export.Web
         public string GetResourcePath(object arg0) => default;
     }
 
-    public partial class OutputFile
+    public partial class OutputFile : global::Aspose.Slides.Export.Web.IOutputFile
     {
         public void Write(global::System.IO.Stream arg0) { }
     }

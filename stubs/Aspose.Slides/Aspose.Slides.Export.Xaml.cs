@@ -14,10 +14,16 @@ namespace Aspose.Slides.Export.Xaml
         void Save(string parg_0, byte[] parg_1);
     }
 
-    public partial class XamlOptions
+    public partial class XamlOptions : global::Aspose.Slides.Export.Xaml.IXamlOptions
     {
         public XamlOptions() { }
+        public global::Aspose.Slides.Export.ISaveOptions AsISaveOptions { get; protected set; }
+        public string DefaultRegularFont { get; set; }
         public bool ExportHiddenSlides { get; set; }
+        public global::Aspose.Slides.GradientStyle GradientStyle { get; set; }
         public global::Aspose.Slides.Export.Xaml.IXamlOutputSaver OutputSaver { get; set; }
+        public global::Aspose.Slides.IProgressCallback ProgressCallback { get; set; }
+        public bool SkipJavaScriptLinks { get; set; }
+        public global::Aspose.Slides.Warnings.IWarningCallback WarningCallback { get; set; }
     }
 }

@@ -44,16 +44,30 @@ namespace Aspose.Slides.Export
         OnlyUsed = 1,
     }
 
-    public partial class EmbeddedEotFontsHtmlController
+    public partial class EmbeddedEotFontsHtmlController : global::Aspose.Slides.Export.IEmbeddedEotFontsHtmlController
     {
         public EmbeddedEotFontsHtmlController() { }
-        public EmbeddedEotFontsHtmlController(global::Aspose.Slides.Export.IHtmlFormattingController arg0) { }
+        public EmbeddedEotFontsHtmlController(global::Aspose.Slides.Export.IHtmlFormattingController asIHtmlFormattingController) { this.AsIHtmlFormattingController = asIHtmlFormattingController; }
+        public global::Aspose.Slides.Export.IHtmlFormattingController AsIHtmlFormattingController { get; protected set; }
+        public void WriteDocumentEnd(global::Aspose.Slides.Export.IHtmlGenerator parg_0, global::Aspose.Slides.IPresentation parg_1) { }
+        public void WriteDocumentStart(global::Aspose.Slides.Export.IHtmlGenerator parg_0, global::Aspose.Slides.IPresentation parg_1) { }
+        public void WriteShapeEnd(global::Aspose.Slides.Export.IHtmlGenerator parg_0, global::Aspose.Slides.IShape parg_1) { }
+        public void WriteShapeStart(global::Aspose.Slides.Export.IHtmlGenerator parg_0, global::Aspose.Slides.IShape parg_1) { }
+        public void WriteSlideEnd(global::Aspose.Slides.Export.IHtmlGenerator parg_0, global::Aspose.Slides.ISlide parg_1) { }
+        public void WriteSlideStart(global::Aspose.Slides.Export.IHtmlGenerator parg_0, global::Aspose.Slides.ISlide parg_1) { }
     }
 
-    public partial class EmbeddedWoffFontsHtmlController
+    public partial class EmbeddedWoffFontsHtmlController : global::Aspose.Slides.Export.IEmbeddedWoffFontsHtmlController
     {
         public EmbeddedWoffFontsHtmlController() { }
-        public EmbeddedWoffFontsHtmlController(global::Aspose.Slides.Export.IHtmlFormattingController arg0) { }
+        public EmbeddedWoffFontsHtmlController(global::Aspose.Slides.Export.IHtmlFormattingController asIHtmlFormattingController) { this.AsIHtmlFormattingController = asIHtmlFormattingController; }
+        public global::Aspose.Slides.Export.IHtmlFormattingController AsIHtmlFormattingController { get; protected set; }
+        public void WriteDocumentEnd(global::Aspose.Slides.Export.IHtmlGenerator parg_0, global::Aspose.Slides.IPresentation parg_1) { }
+        public void WriteDocumentStart(global::Aspose.Slides.Export.IHtmlGenerator parg_0, global::Aspose.Slides.IPresentation parg_1) { }
+        public void WriteShapeEnd(global::Aspose.Slides.Export.IHtmlGenerator parg_0, global::Aspose.Slides.IShape parg_1) { }
+        public void WriteShapeStart(global::Aspose.Slides.Export.IHtmlGenerator parg_0, global::Aspose.Slides.IShape parg_1) { }
+        public void WriteSlideEnd(global::Aspose.Slides.Export.IHtmlGenerator parg_0, global::Aspose.Slides.ISlide parg_1) { }
+        public void WriteSlideStart(global::Aspose.Slides.Export.IHtmlGenerator parg_0, global::Aspose.Slides.ISlide parg_1) { }
     }
 
     public partial class EnumerableFrameArgs
@@ -72,13 +86,19 @@ namespace Aspose.Slides.Export
         public object GetFrame() => default;
     }
 
-    public partial class GifOptions
+    public partial class GifOptions : global::Aspose.Slides.Export.IGifOptions
     {
         public GifOptions() { }
+        public global::Aspose.Slides.Export.ISaveOptions AsISaveOptions { get; protected set; }
         public int DefaultDelay { get; set; }
+        public string DefaultRegularFont { get; set; }
         public bool ExportHiddenSlides { get; set; }
         public global::System.Drawing.Size FrameSize { get; set; }
+        public global::Aspose.Slides.GradientStyle GradientStyle { get; set; }
+        public global::Aspose.Slides.IProgressCallback ProgressCallback { get; set; }
+        public bool SkipJavaScriptLinks { get; set; }
         public int TransitionFps { get; set; }
+        public global::Aspose.Slides.Warnings.IWarningCallback WarningCallback { get; set; }
     }
 
     public enum HandleRepeatedSpaces
@@ -98,32 +118,39 @@ namespace Aspose.Slides.Export
     {
     }
 
-    public partial class Html5Options
+    public partial class Html5Options : global::Aspose.Slides.Export.IHtml5Options
     {
         public Html5Options() { }
         public bool AnimateShapes { get; set; }
         public bool AnimateTransitions { get; set; }
+        public global::Aspose.Slides.Export.ISaveOptions AsISaveOptions { get; protected set; }
+        public string DefaultRegularFont { get; set; }
         public bool DisableFontLigatures { get; set; }
         public bool EmbedImages { get; set; }
+        public global::Aspose.Slides.GradientStyle GradientStyle { get; set; }
         public global::Aspose.Slides.Export.INotesCommentsLayoutingOptions NotesCommentsLayouting { get; set; }
         public string OutputPath { get; set; }
         public global::Aspose.Slides.Export.PicturesCompression PicturesCompression { get; set; }
+        public global::Aspose.Slides.IProgressCallback ProgressCallback { get; set; }
+        public bool SkipJavaScriptLinks { get; set; }
         public global::Aspose.Slides.Export.ISlidesLayoutOptions SlidesLayoutOptions { get; set; }
+        public global::Aspose.Slides.Warnings.IWarningCallback WarningCallback { get; set; }
     }
 
-    public partial class HtmlFormatter
+    public partial class HtmlFormatter : global::Aspose.Slides.Export.IHtmlFormatter
     {
         public static global::Aspose.Slides.Export.HtmlFormatter CreateCustomFormatter(global::Aspose.Slides.Export.IHtmlFormattingController arg0) => default;
         public static global::Aspose.Slides.Export.HtmlFormatter CreateDocumentFormatter(string arg0, bool arg1) => default;
         public static global::Aspose.Slides.Export.HtmlFormatter CreateSlideShowFormatter(string arg0, bool arg1) => default;
     }
 
-    public partial class HtmlGenerator
+    public partial class HtmlGenerator : global::Aspose.Slides.Export.IHtmlGenerator
     {
         public int NextSlideIndex { get; protected set; }
         public int PreviousSlideIndex { get; protected set; }
         public global::System.Drawing.SizeF SlideImageSize { get; protected set; }
         public int SlideImageSizeUnit { get; protected set; }
+        global::Aspose.Slides.Export.SvgCoordinateUnit global::Aspose.Slides.Export.IHtmlGenerator.SlideImageSizeUnit { get => default; }
         public string SlideImageSizeUnitCode { get; protected set; }
         public int SlideIndex { get; protected set; }
         public void AddAttributeValue(char[] arg0) { }
@@ -137,20 +164,28 @@ namespace Aspose.Slides.Export
         public void AddText(string arg0) { }
     }
 
-    public partial class HtmlOptions
+    public partial class HtmlOptions : global::Aspose.Slides.Export.IHtmlOptions
     {
         public HtmlOptions() { }
         public HtmlOptions(global::Aspose.Slides.Export.ILinkEmbedController arg0) { }
+        public global::Aspose.Slides.Export.ISaveOptions AsISaveOptions { get; protected set; }
+        public string DefaultRegularFont { get; set; }
         public bool DeletePicturesCroppedAreas { get; set; }
         public bool DisableFontLigatures { get; set; }
+        public global::Aspose.Slides.GradientStyle GradientStyle { get; set; }
         public global::Aspose.Slides.Export.IHtmlFormatter HtmlFormatter { get; set; }
         public global::Aspose.Slides.Export.InkOptions InkOptions { get; protected set; }
+        global::Aspose.Slides.Export.IInkOptions global::Aspose.Slides.Export.IHtmlOptions.InkOptions { get => InkOptions; }
         public byte JpegQuality { get; set; }
+        public object NotesCommentsLayouting { get; protected set; }
         public global::Aspose.Slides.Export.PicturesCompression PicturesCompression { get; set; }
+        public global::Aspose.Slides.IProgressCallback ProgressCallback { get; set; }
         public bool ShowHiddenSlides { get; set; }
+        public bool SkipJavaScriptLinks { get; set; }
         public global::Aspose.Slides.Export.ISlideImageFormat SlideImageFormat { get; set; }
         public global::Aspose.Slides.Export.ISlidesLayoutOptions SlidesLayoutOptions { get; set; }
         public bool SvgResponsiveLayout { get; set; }
+        public global::Aspose.Slides.Warnings.IWarningCallback WarningCallback { get; set; }
     }
 
     public partial interface IEmbeddedEotFontsHtmlController : global::Aspose.Slides.Export.IHtmlFormattingController
@@ -481,7 +516,7 @@ namespace Aspose.Slides.Export
         Format8bppIndexed = 4,
     }
 
-    public partial class InkOptions
+    public partial class InkOptions : global::Aspose.Slides.Export.IInkOptions
     {
         public bool HideInk { get; set; }
         public bool InterpretMaskOpAsOpacity { get; set; }
@@ -518,7 +553,7 @@ namespace Aspose.Slides.Export
     {
     }
 
-    public partial class NotesCommentsLayoutingOptions
+    public partial class NotesCommentsLayoutingOptions : global::Aspose.Slides.Export.INotesCommentsLayoutingOptions
     {
         public NotesCommentsLayoutingOptions() { }
         public global::System.Drawing.Color CommentsAreaColor { get; set; }
@@ -556,29 +591,36 @@ namespace Aspose.Slides.Export
         PdfUa = 3,
     }
 
-    public partial class PdfOptions
+    public partial class PdfOptions : global::Aspose.Slides.Export.IPdfOptions
     {
         public PdfOptions() { }
         public global::Aspose.Slides.Export.PdfAccessPermissions AccessPermissions { get; set; }
         public string[] AdditionalCommonFontFamilies { get; set; }
         public bool ApplyImageTransparent { get; set; }
+        public global::Aspose.Slides.Export.ISaveOptions AsISaveOptions { get; protected set; }
         public bool BestImagesCompressionRatio { get; set; }
         public global::Aspose.Slides.Export.PdfCompliance Compliance { get; set; }
+        public string DefaultRegularFont { get; set; }
         public bool DrawSlidesFrame { get; set; }
         public bool EmbedFullFonts { get; set; }
         public bool EmbedTrueTypeFontsForASCII { get; set; }
+        public global::Aspose.Slides.GradientStyle GradientStyle { get; set; }
         public global::System.Drawing.Color ImageTransparentColor { get; set; }
         public bool IncludeOleData { get; set; }
         public global::Aspose.Slides.Export.InkOptions InkOptions { get; protected set; }
+        global::Aspose.Slides.Export.IInkOptions global::Aspose.Slides.Export.IPdfOptions.InkOptions { get => InkOptions; }
         public byte JpegQuality { get; set; }
         public object NotesCommentsLayouting { get; protected set; }
         public string Password { get; set; }
+        public global::Aspose.Slides.IProgressCallback ProgressCallback { get; set; }
         public bool RasterizeUnsupportedFontStyles { get; set; }
         public bool SaveMetafilesAsPng { get; set; }
         public bool ShowHiddenSlides { get; set; }
+        public bool SkipJavaScriptLinks { get; set; }
         public global::Aspose.Slides.Export.ISlidesLayoutOptions SlidesLayoutOptions { get; set; }
         public float SufficientResolution { get; set; }
         public global::Aspose.Slides.Export.PdfTextCompression TextCompression { get; set; }
+        public global::Aspose.Slides.Warnings.IWarningCallback WarningCallback { get; set; }
     }
 
     public enum PdfTextCompression
@@ -597,18 +639,30 @@ namespace Aspose.Slides.Export
         Dpi96 = 5,
     }
 
-    public partial class PptOptions
+    public partial class PptOptions : global::Aspose.Slides.Export.IPptOptions
     {
         public PptOptions() { }
+        public global::Aspose.Slides.Export.ISaveOptions AsISaveOptions { get; protected set; }
+        public string DefaultRegularFont { get; set; }
+        public global::Aspose.Slides.GradientStyle GradientStyle { get; set; }
+        public global::Aspose.Slides.IProgressCallback ProgressCallback { get; set; }
         public global::System.Guid RootDirectoryClsid { get; set; }
+        public bool SkipJavaScriptLinks { get; set; }
+        public global::Aspose.Slides.Warnings.IWarningCallback WarningCallback { get; set; }
     }
 
-    public partial class PptxOptions
+    public partial class PptxOptions : global::Aspose.Slides.Export.IPptxOptions
     {
         public PptxOptions() { }
+        public global::Aspose.Slides.Export.ISaveOptions AsISaveOptions { get; protected set; }
         public global::Aspose.Slides.Export.CompressionLevel CompressionLevel { get; set; }
         public global::Aspose.Slides.Export.Conformance Conformance { get; set; }
+        public string DefaultRegularFont { get; set; }
+        public global::Aspose.Slides.GradientStyle GradientStyle { get; set; }
+        public global::Aspose.Slides.IProgressCallback ProgressCallback { get; set; }
         public bool RefreshThumbnail { get; set; }
+        public bool SkipJavaScriptLinks { get; set; }
+        public global::Aspose.Slides.Warnings.IWarningCallback WarningCallback { get; set; }
         public global::Aspose.Slides.Export.Zip64Mode Zip64Mode { get; set; }
     }
 
@@ -643,42 +697,63 @@ namespace Aspose.Slides.Export
         public int FrameIndex { get; protected set; }
     }
 
-    public partial class RenderingOptions
+    public partial class RenderingOptions : global::Aspose.Slides.Export.IRenderingOptions
     {
         public RenderingOptions() { }
+        public global::Aspose.Slides.Export.ISaveOptions AsISaveOptions { get; protected set; }
+        public string DefaultRegularFont { get; set; }
         public bool DisableFontLigatures { get; set; }
+        public global::Aspose.Slides.GradientStyle GradientStyle { get; set; }
         public global::Aspose.Slides.Export.InkOptions InkOptions { get; protected set; }
+        global::Aspose.Slides.Export.IInkOptions global::Aspose.Slides.Export.IRenderingOptions.InkOptions { get => InkOptions; }
         public object NotesCommentsLayouting { get; protected set; }
+        public global::Aspose.Slides.IProgressCallback ProgressCallback { get; set; }
+        public bool SkipJavaScriptLinks { get; set; }
         public global::Aspose.Slides.Export.ISlidesLayoutOptions SlidesLayoutOptions { get; set; }
+        public global::Aspose.Slides.Warnings.IWarningCallback WarningCallback { get; set; }
     }
 
-    public partial class ResponsiveHtmlController
+    public partial class ResponsiveHtmlController : global::Aspose.Slides.Export.IResponsiveHtmlController
     {
         public ResponsiveHtmlController() { }
-        public ResponsiveHtmlController(global::Aspose.Slides.Export.IHtmlFormattingController arg0) { }
+        public ResponsiveHtmlController(global::Aspose.Slides.Export.IHtmlFormattingController asIHtmlFormattingController) { this.AsIHtmlFormattingController = asIHtmlFormattingController; }
+        public global::Aspose.Slides.Export.IHtmlFormattingController AsIHtmlFormattingController { get; protected set; }
+        public void WriteDocumentEnd(global::Aspose.Slides.Export.IHtmlGenerator parg_0, global::Aspose.Slides.IPresentation parg_1) { }
+        public void WriteDocumentStart(global::Aspose.Slides.Export.IHtmlGenerator parg_0, global::Aspose.Slides.IPresentation parg_1) { }
+        public void WriteShapeEnd(global::Aspose.Slides.Export.IHtmlGenerator parg_0, global::Aspose.Slides.IShape parg_1) { }
+        public void WriteShapeStart(global::Aspose.Slides.Export.IHtmlGenerator parg_0, global::Aspose.Slides.IShape parg_1) { }
+        public void WriteSlideEnd(global::Aspose.Slides.Export.IHtmlGenerator parg_0, global::Aspose.Slides.ISlide parg_1) { }
+        public void WriteSlideStart(global::Aspose.Slides.Export.IHtmlGenerator parg_0, global::Aspose.Slides.ISlide parg_1) { }
     }
 
-    public partial class SVGOptions
+    public partial class SVGOptions : global::Aspose.Slides.Export.ISVGOptions
     {
         public SVGOptions() { }
         public SVGOptions(global::Aspose.Slides.Export.ILinkEmbedController arg0) { }
+        public global::Aspose.Slides.Export.ISaveOptions AsISaveOptions { get; protected set; }
         public static global::Aspose.Slides.Export.SVGOptions Default { get; }
+        public string DefaultRegularFont { get; set; }
         public bool DeletePicturesCroppedAreas { get; set; }
         public bool Disable3DText { get; set; }
         public bool DisableFontLigatures { get; set; }
         public bool DisableGradientSplit { get; set; }
         public bool DisableLineEndCropping { get; set; }
         public global::Aspose.Slides.Export.SvgExternalFontsHandling ExternalFontsHandling { get; set; }
+        public global::Aspose.Slides.GradientStyle GradientStyle { get; set; }
         public global::Aspose.Slides.Export.InkOptions InkOptions { get; protected set; }
+        global::Aspose.Slides.Export.IInkOptions global::Aspose.Slides.Export.ISVGOptions.InkOptions { get => InkOptions; }
         public int JpegQuality { get; set; }
         public int MetafileRasterizationDpi { get; set; }
         public global::Aspose.Slides.Export.PicturesCompression PicturesCompression { get; set; }
+        public global::Aspose.Slides.IProgressCallback ProgressCallback { get; set; }
         public global::Aspose.Slides.Export.ISvgShapeFormattingController ShapeFormattingController { get; set; }
         public static global::Aspose.Slides.Export.SVGOptions Simple { get; }
+        public bool SkipJavaScriptLinks { get; set; }
         public bool UseFrameRotation { get; set; }
         public bool UseFrameSize { get; set; }
         public bool VectorizeText { get; set; }
         public static global::Aspose.Slides.Export.SVGOptions WYSIWYG { get; }
+        public global::Aspose.Slides.Warnings.IWarningCallback WarningCallback { get; set; }
     }
 
     public enum SaveFormat
@@ -704,7 +779,7 @@ namespace Aspose.Slides.Export
         Xps = 18,
     }
 
-    public partial class SaveOptions
+    public partial class SaveOptions : global::Aspose.Slides.Export.ISaveOptions
     {
         public string DefaultRegularFont { get; set; }
         public global::Aspose.Slides.GradientStyle GradientStyle { get; set; }
@@ -713,13 +788,14 @@ namespace Aspose.Slides.Export
         public global::Aspose.Slides.Warnings.IWarningCallback WarningCallback { get; set; }
     }
 
-    public partial class SaveOptionsFactory
+    public partial class SaveOptionsFactory : global::Aspose.Slides.Export.ISaveOptionsFactory
     {
         public SaveOptionsFactory() { }
         public global::Aspose.Slides.Export.PptxOptions CreatePptxOptions() => default;
+        global::Aspose.Slides.Export.IPptxOptions global::Aspose.Slides.Export.ISaveOptionsFactory.CreatePptxOptions() => default;
     }
 
-    public partial class SlideImageFormat
+    public partial class SlideImageFormat : global::Aspose.Slides.Export.ISlideImageFormat
     {
         public SlideImageFormat() { }
         public static global::Aspose.Slides.Export.SlideImageFormat Bitmap(float arg0, global::Aspose.Slides.ImageFormat arg1) => default;
@@ -774,26 +850,31 @@ namespace Aspose.Slides.Export
         Vectorize = 2,
     }
 
-    public partial class SvgShape
+    public partial class SvgShape : global::Aspose.Slides.Export.ISvgShape
     {
         public string Id { get; set; }
         public void SetEventHandler(global::Aspose.Slides.Export.SvgEvent arg0, string arg1) { }
     }
 
-    public partial class SvgTSpan
+    public partial class SvgTSpan : global::Aspose.Slides.Export.ISvgTSpan
     {
         public string Id { get; set; }
     }
 
-    public partial class SwfOptions
+    public partial class SwfOptions : global::Aspose.Slides.Export.ISwfOptions
     {
         public SwfOptions() { }
+        public global::Aspose.Slides.Export.ISaveOptions AsISaveOptions { get; protected set; }
         public bool Compressed { get; set; }
+        public string DefaultRegularFont { get; set; }
         public bool EnableContextMenu { get; set; }
+        public global::Aspose.Slides.GradientStyle GradientStyle { get; set; }
         public int JpegQuality { get; set; }
         public byte[] LogoImageBytes { get; set; }
         public string LogoLink { get; set; }
         public object NotesCommentsLayouting { get; protected set; }
+        global::Aspose.Slides.Export.INotesCommentsLayoutingOptions global::Aspose.Slides.Export.ISwfOptions.NotesCommentsLayouting { get => default; }
+        public global::Aspose.Slides.IProgressCallback ProgressCallback { get; set; }
         public bool ShowBottomPane { get; set; }
         public bool ShowFullScreen { get; set; }
         public bool ShowHiddenSlides { get; set; }
@@ -802,16 +883,18 @@ namespace Aspose.Slides.Export
         public bool ShowPageStepper { get; set; }
         public bool ShowSearch { get; set; }
         public bool ShowTopPane { get; set; }
+        public bool SkipJavaScriptLinks { get; set; }
         public global::Aspose.Slides.Export.ISlidesLayoutOptions SlidesLayoutOptions { get; set; }
         public bool StartOpenLeftPane { get; set; }
         public bool ViewerIncluded { get; set; }
+        public global::Aspose.Slides.Warnings.IWarningCallback WarningCallback { get; set; }
     }
 
     public enum TextInheritanceLimit
     {
     }
 
-    public partial class TextToHtmlConversionOptions
+    public partial class TextToHtmlConversionOptions : global::Aspose.Slides.Export.ITextToHtmlConversionOptions
     {
         public TextToHtmlConversionOptions() { }
         public bool AddClipboardFragmentHeader { get; set; }
@@ -824,38 +907,65 @@ namespace Aspose.Slides.Export
     {
     }
 
-    public partial class TiffOptions
+    public partial class TiffOptions : global::Aspose.Slides.Export.ITiffOptions
     {
         public TiffOptions() { }
+        public global::Aspose.Slides.Export.ISaveOptions AsISaveOptions { get; protected set; }
         public global::Aspose.Slides.Export.BlackWhiteConversionMode BwConversionMode { get; set; }
         public global::Aspose.Slides.Export.TiffCompressionTypes CompressionType { get; set; }
+        public string DefaultRegularFont { get; set; }
         public uint DpiX { get; set; }
         public uint DpiY { get; set; }
+        public global::Aspose.Slides.GradientStyle GradientStyle { get; set; }
         public global::System.Drawing.Size ImageSize { get; set; }
         public global::Aspose.Slides.Export.InkOptions InkOptions { get; protected set; }
+        global::Aspose.Slides.Export.IInkOptions global::Aspose.Slides.Export.ITiffOptions.InkOptions { get => InkOptions; }
         public global::Aspose.Slides.Export.ImagePixelFormat PixelFormat { get; set; }
+        public global::Aspose.Slides.IProgressCallback ProgressCallback { get; set; }
         public bool ShowHiddenSlides { get; set; }
+        public bool SkipJavaScriptLinks { get; set; }
         public global::Aspose.Slides.Export.ISlidesLayoutOptions SlidesLayoutOptions { get; set; }
+        public global::Aspose.Slides.Warnings.IWarningCallback WarningCallback { get; set; }
     }
 
-    public partial class VideoPlayerHtmlController
+    public partial class VideoPlayerHtmlController : global::Aspose.Slides.Export.IVideoPlayerHtmlController
     {
         public VideoPlayerHtmlController(string arg0, string arg1, string arg2) { }
         protected VideoPlayerHtmlController() { }
+        public global::Aspose.Slides.Export.IHtmlFormattingController AsIHtmlFormattingController { get; protected set; }
+        public global::Aspose.Slides.Export.ILinkEmbedController AsILinkEmbedController { get; protected set; }
+        public global::Aspose.Slides.Export.ISvgShapeFormattingController AsISvgShapeFormattingController { get; protected set; }
+        public void FormatShape(global::Aspose.Slides.Export.ISvgShape parg_0, global::Aspose.Slides.IShape parg_1) { }
+        public global::Aspose.Slides.Export.LinkEmbedDecision GetObjectStoringLocation(int parg_0, byte[] parg_1, string parg_2, string parg_3, string parg_4) => default;
+        public string GetUrl(int parg_0, int parg_1) => default;
+        public void SaveExternal(int parg_0, byte[] parg_1) { }
+        public void WriteDocumentEnd(global::Aspose.Slides.Export.IHtmlGenerator parg_0, global::Aspose.Slides.IPresentation parg_1) { }
+        public void WriteDocumentStart(global::Aspose.Slides.Export.IHtmlGenerator parg_0, global::Aspose.Slides.IPresentation parg_1) { }
+        public void WriteShapeEnd(global::Aspose.Slides.Export.IHtmlGenerator parg_0, global::Aspose.Slides.IShape parg_1) { }
+        public void WriteShapeStart(global::Aspose.Slides.Export.IHtmlGenerator parg_0, global::Aspose.Slides.IShape parg_1) { }
+        public void WriteSlideEnd(global::Aspose.Slides.Export.IHtmlGenerator parg_0, global::Aspose.Slides.ISlide parg_1) { }
+        public void WriteSlideStart(global::Aspose.Slides.Export.IHtmlGenerator parg_0, global::Aspose.Slides.ISlide parg_1) { }
     }
 
-    public partial class VideoPlayerHtmlControllerFactory
+    public partial class VideoPlayerHtmlControllerFactory : global::Aspose.Slides.Export.IVideoPlayerHtmlControllerFactory
     {
         public VideoPlayerHtmlControllerFactory() { }
         public global::Aspose.Slides.Export.VideoPlayerHtmlController CreateVideoPlayerHtmlController(string arg0, string arg1, string arg2) => default;
+        global::Aspose.Slides.Export.IVideoPlayerHtmlController global::Aspose.Slides.Export.IVideoPlayerHtmlControllerFactory.CreateVideoPlayerHtmlController(string parg_0, string parg_1, string parg_2) => default;
     }
 
-    public partial class XpsOptions
+    public partial class XpsOptions : global::Aspose.Slides.Export.IXpsOptions
     {
         public XpsOptions() { }
+        public global::Aspose.Slides.Export.ISaveOptions AsISaveOptions { get; protected set; }
+        public string DefaultRegularFont { get; set; }
         public bool DrawSlidesFrame { get; set; }
+        public global::Aspose.Slides.GradientStyle GradientStyle { get; set; }
+        public global::Aspose.Slides.IProgressCallback ProgressCallback { get; set; }
         public bool SaveMetafilesAsPng { get; set; }
         public bool ShowHiddenSlides { get; set; }
+        public bool SkipJavaScriptLinks { get; set; }
+        public global::Aspose.Slides.Warnings.IWarningCallback WarningCallback { get; set; }
     }
 
     public enum Zip64Mode

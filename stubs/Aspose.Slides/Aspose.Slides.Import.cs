@@ -13,17 +13,20 @@ namespace Aspose.Slides.Import
         public static global::Aspose.Slides.Import.ExcelWorkbookImporter AddTableFromWorkbook(global::Aspose.Slides.IShapeCollection arg0, float arg1, float arg2, string arg3, string arg4, string arg5) => default;
     }
 
-    public partial class ExternalResourceResolver
+    public partial class ExternalResourceResolver : global::Aspose.Slides.Import.IExternalResourceResolver
     {
         public ExternalResourceResolver() { }
         public object GetEntity(string arg0) => default;
+        global::System.IO.Stream global::Aspose.Slides.Import.IExternalResourceResolver.GetEntity(string parg_0) => default;
         public string ResolveUri(string arg0, string arg1) => default;
     }
 
-    public partial class HtmlExternalResolver
+    public partial class HtmlExternalResolver : global::Aspose.Slides.Import.IHtmlExternalResolver
     {
         public HtmlExternalResolver() { }
+        public global::Aspose.Slides.Import.IExternalResourceResolver AsIExternalResourceResolver { get; protected set; }
         public object GetEntity(string arg0) => default;
+        global::System.IO.Stream global::Aspose.Slides.Import.IExternalResourceResolver.GetEntity(string parg_0) => default;
         public string ResolveUri(string arg0, string arg1) => default;
     }
 

@@ -29,21 +29,119 @@ namespace Aspose.Slides.Ink
         global::System.Drawing.PointF[] Points { get; }
     }
 
-    public partial class Ink
+    public partial class Ink : global::Aspose.Slides.Ink.IInk
     {
+        public string AlternativeText { get; set; }
+        public string AlternativeTextTitle { get; set; }
+        public global::Aspose.Slides.IGraphicalObject AsIGraphicalObject { get; protected set; }
+        public global::Aspose.Slides.IHyperlinkContainer AsIHyperlinkContainer { get; protected set; }
+        public global::Aspose.Slides.IPresentationComponent AsIPresentationComponent { get; protected set; }
+        public global::Aspose.Slides.IShape AsIShape { get; protected set; }
+        public global::Aspose.Slides.ISlideComponent AsISlideComponent { get; protected set; }
+        public global::Aspose.Slides.BlackWhiteMode BlackWhiteMode { get; set; }
+        public int ConnectionSiteCount { get; protected set; }
+        public global::Aspose.Slides.ICustomData CustomData { get; protected set; }
+        public global::Aspose.Slides.IEffectFormat EffectFormat { get; protected set; }
+        public global::Aspose.Slides.IFillFormat FillFormat { get; protected set; }
+        public global::Aspose.Slides.IShapeFrame Frame { get; set; }
+        public global::Aspose.Slides.IGraphicalObjectLock GraphicalObjectLock { get; protected set; }
+        public float Height { get; set; }
+        public bool Hidden { get; set; }
+        public global::Aspose.Slides.IHyperlink HyperlinkClick { get; set; }
+        public global::Aspose.Slides.IHyperlinkManager HyperlinkManager { get; protected set; }
+        public global::Aspose.Slides.IHyperlink HyperlinkMouseOver { get; set; }
+        public bool IsDecorative { get; set; }
+        public bool IsGrouped { get; protected set; }
+        public bool IsTextHolder { get; protected set; }
+        public global::Aspose.Slides.ILineFormat LineFormat { get; protected set; }
+        public string Name { get; set; }
+        public uint OfficeInteropShapeId { get; protected set; }
+        public global::Aspose.Slides.IGroupShape ParentGroup { get; protected set; }
+        public global::Aspose.Slides.IPlaceholder Placeholder { get; protected set; }
+        public global::Aspose.Slides.IPresentation Presentation { get; protected set; }
+        public global::Aspose.Slides.IShapeFrame RawFrame { get; set; }
+        public float Rotation { get; set; }
+        public global::Aspose.Slides.IBaseShapeLock ShapeLock { get; protected set; }
+        global::Aspose.Slides.IGraphicalObjectLock global::Aspose.Slides.IGraphicalObject.ShapeLock { get => default; }
+        public global::Aspose.Slides.IBaseSlide Slide { get; protected set; }
+        public global::Aspose.Slides.IThreeDFormat ThreeDFormat { get; protected set; }
         public object Traces { get; protected set; }
+        global::Aspose.Slides.Ink.IInkTrace[] global::Aspose.Slides.Ink.IInk.Traces { get => default; }
+        public uint UniqueId { get; protected set; }
+        public float Width { get; set; }
+        public float X { get; set; }
+        public float Y { get; set; }
+        public int ZOrderPosition { get; protected set; }
+        public global::Aspose.Slides.IPlaceholder AddPlaceholder(global::Aspose.Slides.IPlaceholder parg_0) => default;
+        public global::Aspose.Slides.IShape GetBasePlaceholder() => default;
+        public global::Aspose.Slides.IImage GetImage() => default;
+        public global::Aspose.Slides.IImage GetImage(global::Aspose.Slides.ShapeThumbnailBounds parg_0, float parg_1, float parg_2) => default;
+        public global::System.Drawing.Bitmap GetThumbnail() => default;
+        public global::System.Drawing.Bitmap GetThumbnail(global::Aspose.Slides.ShapeThumbnailBounds parg_0, float parg_1, float parg_2) => default;
         public static void RegisterInkEffectImage(global::Aspose.Slides.Ink.InkEffectType arg0, global::Aspose.Slides.IImage arg1) { }
+        public void RemovePlaceholder() { }
         public static void UnregisterInkEffectImage(global::Aspose.Slides.Ink.InkEffectType arg0) { }
+        public void WriteAsSvg(global::System.IO.Stream parg_0) { }
+        public void WriteAsSvg(global::System.IO.Stream parg_0, global::Aspose.Slides.Export.ISVGOptions parg_1) { }
     }
 
-    public partial class InkActions
+    public partial class InkActions : global::Aspose.Slides.Ink.IInkActions
     {
+        public string AlternativeText { get; set; }
+        public string AlternativeTextTitle { get; set; }
+        public global::Aspose.Slides.IGraphicalObject AsIGraphicalObject { get; protected set; }
+        public global::Aspose.Slides.IHyperlinkContainer AsIHyperlinkContainer { get; protected set; }
+        public global::Aspose.Slides.IPresentationComponent AsIPresentationComponent { get; protected set; }
+        public global::Aspose.Slides.IShape AsIShape { get; protected set; }
+        public global::Aspose.Slides.ISlideComponent AsISlideComponent { get; protected set; }
+        public global::Aspose.Slides.BlackWhiteMode BlackWhiteMode { get; set; }
+        public int ConnectionSiteCount { get; protected set; }
+        public global::Aspose.Slides.ICustomData CustomData { get; protected set; }
+        public global::Aspose.Slides.IEffectFormat EffectFormat { get; protected set; }
+        public global::Aspose.Slides.IFillFormat FillFormat { get; protected set; }
+        public global::Aspose.Slides.IShapeFrame Frame { get; set; }
+        public global::Aspose.Slides.IGraphicalObjectLock GraphicalObjectLock { get; protected set; }
+        public float Height { get; set; }
+        public bool Hidden { get; set; }
+        public global::Aspose.Slides.IHyperlink HyperlinkClick { get; set; }
+        public global::Aspose.Slides.IHyperlinkManager HyperlinkManager { get; protected set; }
+        public global::Aspose.Slides.IHyperlink HyperlinkMouseOver { get; set; }
+        public bool IsDecorative { get; set; }
+        public bool IsGrouped { get; protected set; }
+        public bool IsTextHolder { get; protected set; }
+        public global::Aspose.Slides.ILineFormat LineFormat { get; protected set; }
+        public string Name { get; set; }
+        public uint OfficeInteropShapeId { get; protected set; }
+        public global::Aspose.Slides.IGroupShape ParentGroup { get; protected set; }
+        public global::Aspose.Slides.IPlaceholder Placeholder { get; protected set; }
+        public global::Aspose.Slides.IPresentation Presentation { get; protected set; }
+        public global::Aspose.Slides.IShapeFrame RawFrame { get; set; }
+        public float Rotation { get; set; }
+        public global::Aspose.Slides.IGraphicalObjectLock ShapeLock { get; protected set; }
+        global::Aspose.Slides.IBaseShapeLock global::Aspose.Slides.IShape.ShapeLock { get => ShapeLock; }
+        public global::Aspose.Slides.IBaseSlide Slide { get; protected set; }
+        public global::Aspose.Slides.IThreeDFormat ThreeDFormat { get; protected set; }
+        public uint UniqueId { get; protected set; }
+        public float Width { get; set; }
+        public float X { get; set; }
+        public float Y { get; set; }
+        public int ZOrderPosition { get; protected set; }
+        public global::Aspose.Slides.IPlaceholder AddPlaceholder(global::Aspose.Slides.IPlaceholder parg_0) => default;
+        public global::Aspose.Slides.IShape GetBasePlaceholder() => default;
+        public global::Aspose.Slides.IImage GetImage() => default;
+        public global::Aspose.Slides.IImage GetImage(global::Aspose.Slides.ShapeThumbnailBounds parg_0, float parg_1, float parg_2) => default;
+        public global::System.Drawing.Bitmap GetThumbnail() => default;
+        public global::System.Drawing.Bitmap GetThumbnail(global::Aspose.Slides.ShapeThumbnailBounds parg_0, float parg_1, float parg_2) => default;
+        public void RemovePlaceholder() { }
+        public void WriteAsSvg(global::System.IO.Stream parg_0) { }
+        public void WriteAsSvg(global::System.IO.Stream parg_0, global::Aspose.Slides.Export.ISVGOptions parg_1) { }
     }
 
-    public partial class InkBrush
+    public partial class InkBrush : global::Aspose.Slides.Ink.IInkBrush
     {
         public global::System.Drawing.Color Color { get; set; }
         public int InkEffect { get; protected set; }
+        global::Aspose.Slides.Ink.InkEffectType global::Aspose.Slides.Ink.IInkBrush.InkEffect { get => default; }
         public global::System.Drawing.SizeF Size { get; set; }
     }
 
@@ -51,9 +149,11 @@ namespace Aspose.Slides.Ink
     {
     }
 
-    public partial class InkTrace
+    public partial class InkTrace : global::Aspose.Slides.Ink.IInkTrace
     {
         public object Brush { get; protected set; }
+        global::Aspose.Slides.Ink.IInkBrush global::Aspose.Slides.Ink.IInkTrace.Brush { get => default; }
         public object Points { get; protected set; }
+        global::System.Drawing.PointF[] global::Aspose.Slides.Ink.IInkTrace.Points { get => default; }
     }
 }

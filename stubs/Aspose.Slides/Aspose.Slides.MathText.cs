@@ -607,66 +607,218 @@ namespace Aspose.Slides.MathText
         global::Aspose.Slides.MathText.IMathematicalText CreateMathematicalText(string parg_0, global::Aspose.Slides.IPortionFormat parg_1);
     }
 
-    public partial class MathAccent
+    public partial class MathAccent : global::Aspose.Slides.MathText.IMathAccent
     {
-        public MathAccent(global::Aspose.Slides.MathText.IMathElement arg0) { }
-        public MathAccent(global::Aspose.Slides.MathText.IMathElement arg0, char arg1) { }
+        public MathAccent(global::Aspose.Slides.MathText.IMathElement asIMathElement) { this.AsIMathElement = asIMathElement; }
+        public MathAccent(global::Aspose.Slides.MathText.IMathElement asIMathElement, char arg1) { this.AsIMathElement = asIMathElement; }
         protected MathAccent() { }
+        public global::Aspose.Slides.MathText.IMathElement AsIMathElement { get; protected set; }
         public object Base { get; protected set; }
+        global::Aspose.Slides.MathText.IMathElement global::Aspose.Slides.MathText.IMathAccent.Base { get => default; }
         public char Character { get; set; }
+        public global::Aspose.Slides.MathText.IMathAccent Accent(char parg_0) => default;
+        public global::Aspose.Slides.MathText.IMathFunction AsArgumentOfFunction(global::Aspose.Slides.MathText.IMathElement parg_0) => default;
+        public global::Aspose.Slides.MathText.IMathFunction AsArgumentOfFunction(global::Aspose.Slides.MathText.MathFunctionsOfOneArgument parg_0) => default;
+        public global::Aspose.Slides.MathText.IMathFunction AsArgumentOfFunction(global::Aspose.Slides.MathText.MathFunctionsOfTwoArguments parg_0, global::Aspose.Slides.MathText.IMathElement parg_1) => default;
+        public global::Aspose.Slides.MathText.IMathFunction AsArgumentOfFunction(global::Aspose.Slides.MathText.MathFunctionsOfTwoArguments parg_0, string parg_1) => default;
+        public global::Aspose.Slides.MathText.IMathFunction AsArgumentOfFunction(string parg_0) => default;
+        public global::Aspose.Slides.MathText.IMathFraction Divide(global::Aspose.Slides.MathText.IMathElement parg_0) => default;
+        public global::Aspose.Slides.MathText.IMathFraction Divide(global::Aspose.Slides.MathText.IMathElement parg_0, global::Aspose.Slides.MathText.MathFractionTypes parg_1) => default;
+        public global::Aspose.Slides.MathText.IMathFraction Divide(string parg_0) => default;
+        public global::Aspose.Slides.MathText.IMathFraction Divide(string parg_0, global::Aspose.Slides.MathText.MathFractionTypes parg_1) => default;
+        public global::Aspose.Slides.MathText.IMathDelimiter Enclose() => default;
+        public global::Aspose.Slides.MathText.IMathDelimiter Enclose(char parg_0, char parg_1) => default;
+        public global::Aspose.Slides.MathText.IMathFunction Function(global::Aspose.Slides.MathText.IMathElement parg_0) => default;
+        public global::Aspose.Slides.MathText.IMathFunction Function(string parg_0) => default;
         public object GetChildren() => default;
+        global::Aspose.Slides.MathText.IMathElement[] global::Aspose.Slides.MathText.IMathElement.GetChildren() => default;
+        public global::Aspose.Slides.MathText.IMathGroupingCharacter Group() => default;
+        public global::Aspose.Slides.MathText.IMathGroupingCharacter Group(char parg_0, global::Aspose.Slides.MathText.MathTopBotPositions parg_1, global::Aspose.Slides.MathText.MathTopBotPositions parg_2) => default;
+        public global::Aspose.Slides.MathText.IMathNaryOperator Integral(global::Aspose.Slides.MathText.MathIntegralTypes parg_0) => default;
+        public global::Aspose.Slides.MathText.IMathNaryOperator Integral(global::Aspose.Slides.MathText.MathIntegralTypes parg_0, global::Aspose.Slides.MathText.IMathElement parg_1, global::Aspose.Slides.MathText.IMathElement parg_2) => default;
+        public global::Aspose.Slides.MathText.IMathNaryOperator Integral(global::Aspose.Slides.MathText.MathIntegralTypes parg_0, global::Aspose.Slides.MathText.IMathElement parg_1, global::Aspose.Slides.MathText.IMathElement parg_2, global::Aspose.Slides.MathText.MathLimitLocations parg_3) => default;
+        public global::Aspose.Slides.MathText.IMathNaryOperator Integral(global::Aspose.Slides.MathText.MathIntegralTypes parg_0, string parg_1, string parg_2) => default;
+        public global::Aspose.Slides.MathText.IMathNaryOperator Integral(global::Aspose.Slides.MathText.MathIntegralTypes parg_0, string parg_1, string parg_2, global::Aspose.Slides.MathText.MathLimitLocations parg_3) => default;
+        public global::Aspose.Slides.MathText.IMathBlock Join(global::Aspose.Slides.MathText.IMathElement parg_0) => default;
+        public global::Aspose.Slides.MathText.IMathBlock Join(string parg_0) => default;
+        public global::Aspose.Slides.MathText.IMathNaryOperator Nary(global::Aspose.Slides.MathText.MathNaryOperatorTypes parg_0, global::Aspose.Slides.MathText.IMathElement parg_1, global::Aspose.Slides.MathText.IMathElement parg_2) => default;
+        public global::Aspose.Slides.MathText.IMathNaryOperator Nary(global::Aspose.Slides.MathText.MathNaryOperatorTypes parg_0, string parg_1, string parg_2) => default;
+        public global::Aspose.Slides.MathText.IMathBar Overbar() => default;
+        public global::Aspose.Slides.MathText.IMathRadical Radical(global::Aspose.Slides.MathText.IMathElement parg_0) => default;
+        public global::Aspose.Slides.MathText.IMathRadical Radical(string parg_0) => default;
+        public global::Aspose.Slides.MathText.IMathLimit SetLowerLimit(global::Aspose.Slides.MathText.IMathElement parg_0) => default;
+        public global::Aspose.Slides.MathText.IMathLimit SetLowerLimit(string parg_0) => default;
+        public global::Aspose.Slides.MathText.IMathLeftSubSuperscriptElement SetSubSuperscriptOnTheLeft(global::Aspose.Slides.MathText.IMathElement parg_0, global::Aspose.Slides.MathText.IMathElement parg_1) => default;
+        public global::Aspose.Slides.MathText.IMathLeftSubSuperscriptElement SetSubSuperscriptOnTheLeft(string parg_0, string parg_1) => default;
+        public global::Aspose.Slides.MathText.IMathRightSubSuperscriptElement SetSubSuperscriptOnTheRight(global::Aspose.Slides.MathText.IMathElement parg_0, global::Aspose.Slides.MathText.IMathElement parg_1) => default;
+        public global::Aspose.Slides.MathText.IMathRightSubSuperscriptElement SetSubSuperscriptOnTheRight(string parg_0, string parg_1) => default;
+        public global::Aspose.Slides.MathText.IMathSubscriptElement SetSubscript(global::Aspose.Slides.MathText.IMathElement parg_0) => default;
+        public global::Aspose.Slides.MathText.IMathSubscriptElement SetSubscript(string parg_0) => default;
+        public global::Aspose.Slides.MathText.IMathSuperscriptElement SetSuperscript(global::Aspose.Slides.MathText.IMathElement parg_0) => default;
+        public global::Aspose.Slides.MathText.IMathSuperscriptElement SetSuperscript(string parg_0) => default;
+        public global::Aspose.Slides.MathText.IMathLimit SetUpperLimit(global::Aspose.Slides.MathText.IMathElement parg_0) => default;
+        public global::Aspose.Slides.MathText.IMathLimit SetUpperLimit(string parg_0) => default;
+        public global::Aspose.Slides.MathText.IMathBorderBox ToBorderBox() => default;
+        public global::Aspose.Slides.MathText.IMathBorderBox ToBorderBox(bool parg_0, bool parg_1, bool parg_2, bool parg_3, bool parg_4, bool parg_5, bool parg_6, bool parg_7) => default;
+        public global::Aspose.Slides.MathText.IMathBox ToBox() => default;
+        public global::Aspose.Slides.MathText.IMathArray ToMathArray() => default;
+        public global::Aspose.Slides.MathText.IMathBar Underbar() => default;
     }
 
-    public partial class MathAccentFactory
+    public partial class MathAccentFactory : global::Aspose.Slides.MathText.IMathAccentFactory
     {
         public MathAccentFactory() { }
         public global::Aspose.Slides.MathText.MathAccent CreateMathAccent(global::Aspose.Slides.MathText.IMathElement arg0) => default;
         public global::Aspose.Slides.MathText.MathAccent CreateMathAccent(global::Aspose.Slides.MathText.IMathElement arg0, char arg1) => default;
+        global::Aspose.Slides.MathText.IMathAccent global::Aspose.Slides.MathText.IMathAccentFactory.CreateMathAccent(global::Aspose.Slides.MathText.IMathElement parg_0) => default;
+        global::Aspose.Slides.MathText.IMathAccent global::Aspose.Slides.MathText.IMathAccentFactory.CreateMathAccent(global::Aspose.Slides.MathText.IMathElement parg_0, char parg_1) => default;
     }
 
-    public partial class MathArray
+    public partial class MathArray : global::Aspose.Slides.MathText.IMathArray
     {
-        public MathArray(global::Aspose.Slides.MathText.IMathElement arg0) { }
+        public MathArray(global::Aspose.Slides.MathText.IMathElement asIMathElement) { this.AsIMathElement = asIMathElement; }
         public MathArray(global::System.Collections.Generic.IEnumerable<global::Aspose.Slides.MathText.IMathElement> arg0) { }
         protected MathArray() { }
         public object Arguments { get; protected set; }
+        global::Aspose.Slides.MathText.IMathElementCollection global::Aspose.Slides.MathText.IMathArray.Arguments { get => default; }
+        public global::Aspose.Slides.MathText.IMathElement AsIMathElement { get; protected set; }
         public global::Aspose.Slides.MathText.MathVerticalAlignment BaseJustification { get; set; }
         public bool MaximumDistribution { get; set; }
         public bool ObjectDistribution { get; set; }
         public uint RowSpacing { get; set; }
         public global::Aspose.Slides.MathText.MathRowSpacingRule RowSpacingRule { get; set; }
+        public global::Aspose.Slides.MathText.IMathAccent Accent(char parg_0) => default;
+        public global::Aspose.Slides.MathText.IMathFunction AsArgumentOfFunction(global::Aspose.Slides.MathText.IMathElement parg_0) => default;
+        public global::Aspose.Slides.MathText.IMathFunction AsArgumentOfFunction(global::Aspose.Slides.MathText.MathFunctionsOfOneArgument parg_0) => default;
+        public global::Aspose.Slides.MathText.IMathFunction AsArgumentOfFunction(global::Aspose.Slides.MathText.MathFunctionsOfTwoArguments parg_0, global::Aspose.Slides.MathText.IMathElement parg_1) => default;
+        public global::Aspose.Slides.MathText.IMathFunction AsArgumentOfFunction(global::Aspose.Slides.MathText.MathFunctionsOfTwoArguments parg_0, string parg_1) => default;
+        public global::Aspose.Slides.MathText.IMathFunction AsArgumentOfFunction(string parg_0) => default;
+        public global::Aspose.Slides.MathText.IMathFraction Divide(global::Aspose.Slides.MathText.IMathElement parg_0) => default;
+        public global::Aspose.Slides.MathText.IMathFraction Divide(global::Aspose.Slides.MathText.IMathElement parg_0, global::Aspose.Slides.MathText.MathFractionTypes parg_1) => default;
+        public global::Aspose.Slides.MathText.IMathFraction Divide(string parg_0) => default;
+        public global::Aspose.Slides.MathText.IMathFraction Divide(string parg_0, global::Aspose.Slides.MathText.MathFractionTypes parg_1) => default;
+        public global::Aspose.Slides.MathText.IMathDelimiter Enclose() => default;
+        public global::Aspose.Slides.MathText.IMathDelimiter Enclose(char parg_0, char parg_1) => default;
+        public global::Aspose.Slides.MathText.IMathFunction Function(global::Aspose.Slides.MathText.IMathElement parg_0) => default;
+        public global::Aspose.Slides.MathText.IMathFunction Function(string parg_0) => default;
         public object GetChildren() => default;
+        global::Aspose.Slides.MathText.IMathElement[] global::Aspose.Slides.MathText.IMathElement.GetChildren() => default;
+        public global::Aspose.Slides.MathText.IMathGroupingCharacter Group() => default;
+        public global::Aspose.Slides.MathText.IMathGroupingCharacter Group(char parg_0, global::Aspose.Slides.MathText.MathTopBotPositions parg_1, global::Aspose.Slides.MathText.MathTopBotPositions parg_2) => default;
+        public global::Aspose.Slides.MathText.IMathNaryOperator Integral(global::Aspose.Slides.MathText.MathIntegralTypes parg_0) => default;
+        public global::Aspose.Slides.MathText.IMathNaryOperator Integral(global::Aspose.Slides.MathText.MathIntegralTypes parg_0, global::Aspose.Slides.MathText.IMathElement parg_1, global::Aspose.Slides.MathText.IMathElement parg_2) => default;
+        public global::Aspose.Slides.MathText.IMathNaryOperator Integral(global::Aspose.Slides.MathText.MathIntegralTypes parg_0, global::Aspose.Slides.MathText.IMathElement parg_1, global::Aspose.Slides.MathText.IMathElement parg_2, global::Aspose.Slides.MathText.MathLimitLocations parg_3) => default;
+        public global::Aspose.Slides.MathText.IMathNaryOperator Integral(global::Aspose.Slides.MathText.MathIntegralTypes parg_0, string parg_1, string parg_2) => default;
+        public global::Aspose.Slides.MathText.IMathNaryOperator Integral(global::Aspose.Slides.MathText.MathIntegralTypes parg_0, string parg_1, string parg_2, global::Aspose.Slides.MathText.MathLimitLocations parg_3) => default;
+        public global::Aspose.Slides.MathText.IMathBlock Join(global::Aspose.Slides.MathText.IMathElement parg_0) => default;
+        public global::Aspose.Slides.MathText.IMathBlock Join(string parg_0) => default;
+        public global::Aspose.Slides.MathText.IMathNaryOperator Nary(global::Aspose.Slides.MathText.MathNaryOperatorTypes parg_0, global::Aspose.Slides.MathText.IMathElement parg_1, global::Aspose.Slides.MathText.IMathElement parg_2) => default;
+        public global::Aspose.Slides.MathText.IMathNaryOperator Nary(global::Aspose.Slides.MathText.MathNaryOperatorTypes parg_0, string parg_1, string parg_2) => default;
+        public global::Aspose.Slides.MathText.IMathBar Overbar() => default;
+        public global::Aspose.Slides.MathText.IMathRadical Radical(global::Aspose.Slides.MathText.IMathElement parg_0) => default;
+        public global::Aspose.Slides.MathText.IMathRadical Radical(string parg_0) => default;
+        public global::Aspose.Slides.MathText.IMathLimit SetLowerLimit(global::Aspose.Slides.MathText.IMathElement parg_0) => default;
+        public global::Aspose.Slides.MathText.IMathLimit SetLowerLimit(string parg_0) => default;
+        public global::Aspose.Slides.MathText.IMathLeftSubSuperscriptElement SetSubSuperscriptOnTheLeft(global::Aspose.Slides.MathText.IMathElement parg_0, global::Aspose.Slides.MathText.IMathElement parg_1) => default;
+        public global::Aspose.Slides.MathText.IMathLeftSubSuperscriptElement SetSubSuperscriptOnTheLeft(string parg_0, string parg_1) => default;
+        public global::Aspose.Slides.MathText.IMathRightSubSuperscriptElement SetSubSuperscriptOnTheRight(global::Aspose.Slides.MathText.IMathElement parg_0, global::Aspose.Slides.MathText.IMathElement parg_1) => default;
+        public global::Aspose.Slides.MathText.IMathRightSubSuperscriptElement SetSubSuperscriptOnTheRight(string parg_0, string parg_1) => default;
+        public global::Aspose.Slides.MathText.IMathSubscriptElement SetSubscript(global::Aspose.Slides.MathText.IMathElement parg_0) => default;
+        public global::Aspose.Slides.MathText.IMathSubscriptElement SetSubscript(string parg_0) => default;
+        public global::Aspose.Slides.MathText.IMathSuperscriptElement SetSuperscript(global::Aspose.Slides.MathText.IMathElement parg_0) => default;
+        public global::Aspose.Slides.MathText.IMathSuperscriptElement SetSuperscript(string parg_0) => default;
+        public global::Aspose.Slides.MathText.IMathLimit SetUpperLimit(global::Aspose.Slides.MathText.IMathElement parg_0) => default;
+        public global::Aspose.Slides.MathText.IMathLimit SetUpperLimit(string parg_0) => default;
+        public global::Aspose.Slides.MathText.IMathBorderBox ToBorderBox() => default;
+        public global::Aspose.Slides.MathText.IMathBorderBox ToBorderBox(bool parg_0, bool parg_1, bool parg_2, bool parg_3, bool parg_4, bool parg_5, bool parg_6, bool parg_7) => default;
+        public global::Aspose.Slides.MathText.IMathBox ToBox() => default;
+        public global::Aspose.Slides.MathText.IMathArray ToMathArray() => default;
+        public global::Aspose.Slides.MathText.IMathBar Underbar() => default;
     }
 
-    public partial class MathArrayFactory
+    public partial class MathArrayFactory : global::Aspose.Slides.MathText.IMathArrayFactory
     {
         public MathArrayFactory() { }
         public global::Aspose.Slides.MathText.MathArray CreateMathArray(global::Aspose.Slides.MathText.IMathElement arg0) => default;
         public global::Aspose.Slides.MathText.MathArray CreateMathArray(global::Aspose.Slides.MathText.IMathElementCollection arg0) => default;
+        global::Aspose.Slides.MathText.IMathArray global::Aspose.Slides.MathText.IMathArrayFactory.CreateMathArray(global::Aspose.Slides.MathText.IMathElement parg_0) => default;
+        global::Aspose.Slides.MathText.IMathArray global::Aspose.Slides.MathText.IMathArrayFactory.CreateMathArray(global::Aspose.Slides.MathText.IMathElementCollection parg_0) => default;
     }
 
-    public partial class MathBar
+    public partial class MathBar : global::Aspose.Slides.MathText.IMathBar
     {
-        public MathBar(global::Aspose.Slides.MathText.IMathElement arg0) { }
-        public MathBar(global::Aspose.Slides.MathText.IMathElement arg0, global::Aspose.Slides.MathText.MathTopBotPositions position) { this.Position = position; }
+        public MathBar(global::Aspose.Slides.MathText.IMathElement asIMathElement) { this.AsIMathElement = asIMathElement; }
+        public MathBar(global::Aspose.Slides.MathText.IMathElement asIMathElement, global::Aspose.Slides.MathText.MathTopBotPositions position) { this.AsIMathElement = asIMathElement; this.Position = position; }
         protected MathBar() { }
+        public global::Aspose.Slides.MathText.IMathElement AsIMathElement { get; protected set; }
         public object Base { get; protected set; }
+        global::Aspose.Slides.MathText.IMathElement global::Aspose.Slides.MathText.IMathBar.Base { get => default; }
         public global::Aspose.Slides.MathText.MathTopBotPositions Position { get; set; }
+        public global::Aspose.Slides.MathText.IMathAccent Accent(char parg_0) => default;
+        public global::Aspose.Slides.MathText.IMathFunction AsArgumentOfFunction(global::Aspose.Slides.MathText.IMathElement parg_0) => default;
+        public global::Aspose.Slides.MathText.IMathFunction AsArgumentOfFunction(global::Aspose.Slides.MathText.MathFunctionsOfOneArgument parg_0) => default;
+        public global::Aspose.Slides.MathText.IMathFunction AsArgumentOfFunction(global::Aspose.Slides.MathText.MathFunctionsOfTwoArguments parg_0, global::Aspose.Slides.MathText.IMathElement parg_1) => default;
+        public global::Aspose.Slides.MathText.IMathFunction AsArgumentOfFunction(global::Aspose.Slides.MathText.MathFunctionsOfTwoArguments parg_0, string parg_1) => default;
+        public global::Aspose.Slides.MathText.IMathFunction AsArgumentOfFunction(string parg_0) => default;
+        public global::Aspose.Slides.MathText.IMathFraction Divide(global::Aspose.Slides.MathText.IMathElement parg_0) => default;
+        public global::Aspose.Slides.MathText.IMathFraction Divide(global::Aspose.Slides.MathText.IMathElement parg_0, global::Aspose.Slides.MathText.MathFractionTypes parg_1) => default;
+        public global::Aspose.Slides.MathText.IMathFraction Divide(string parg_0) => default;
+        public global::Aspose.Slides.MathText.IMathFraction Divide(string parg_0, global::Aspose.Slides.MathText.MathFractionTypes parg_1) => default;
+        public global::Aspose.Slides.MathText.IMathDelimiter Enclose() => default;
+        public global::Aspose.Slides.MathText.IMathDelimiter Enclose(char parg_0, char parg_1) => default;
+        public global::Aspose.Slides.MathText.IMathFunction Function(global::Aspose.Slides.MathText.IMathElement parg_0) => default;
+        public global::Aspose.Slides.MathText.IMathFunction Function(string parg_0) => default;
         public object GetChildren() => default;
+        global::Aspose.Slides.MathText.IMathElement[] global::Aspose.Slides.MathText.IMathElement.GetChildren() => default;
+        public global::Aspose.Slides.MathText.IMathGroupingCharacter Group() => default;
+        public global::Aspose.Slides.MathText.IMathGroupingCharacter Group(char parg_0, global::Aspose.Slides.MathText.MathTopBotPositions parg_1, global::Aspose.Slides.MathText.MathTopBotPositions parg_2) => default;
+        public global::Aspose.Slides.MathText.IMathNaryOperator Integral(global::Aspose.Slides.MathText.MathIntegralTypes parg_0) => default;
+        public global::Aspose.Slides.MathText.IMathNaryOperator Integral(global::Aspose.Slides.MathText.MathIntegralTypes parg_0, global::Aspose.Slides.MathText.IMathElement parg_1, global::Aspose.Slides.MathText.IMathElement parg_2) => default;
+        public global::Aspose.Slides.MathText.IMathNaryOperator Integral(global::Aspose.Slides.MathText.MathIntegralTypes parg_0, global::Aspose.Slides.MathText.IMathElement parg_1, global::Aspose.Slides.MathText.IMathElement parg_2, global::Aspose.Slides.MathText.MathLimitLocations parg_3) => default;
+        public global::Aspose.Slides.MathText.IMathNaryOperator Integral(global::Aspose.Slides.MathText.MathIntegralTypes parg_0, string parg_1, string parg_2) => default;
+        public global::Aspose.Slides.MathText.IMathNaryOperator Integral(global::Aspose.Slides.MathText.MathIntegralTypes parg_0, string parg_1, string parg_2, global::Aspose.Slides.MathText.MathLimitLocations parg_3) => default;
+        public global::Aspose.Slides.MathText.IMathBlock Join(global::Aspose.Slides.MathText.IMathElement parg_0) => default;
+        public global::Aspose.Slides.MathText.IMathBlock Join(string parg_0) => default;
+        public global::Aspose.Slides.MathText.IMathNaryOperator Nary(global::Aspose.Slides.MathText.MathNaryOperatorTypes parg_0, global::Aspose.Slides.MathText.IMathElement parg_1, global::Aspose.Slides.MathText.IMathElement parg_2) => default;
+        public global::Aspose.Slides.MathText.IMathNaryOperator Nary(global::Aspose.Slides.MathText.MathNaryOperatorTypes parg_0, string parg_1, string parg_2) => default;
+        public global::Aspose.Slides.MathText.IMathBar Overbar() => default;
+        public global::Aspose.Slides.MathText.IMathRadical Radical(global::Aspose.Slides.MathText.IMathElement parg_0) => default;
+        public global::Aspose.Slides.MathText.IMathRadical Radical(string parg_0) => default;
+        public global::Aspose.Slides.MathText.IMathLimit SetLowerLimit(global::Aspose.Slides.MathText.IMathElement parg_0) => default;
+        public global::Aspose.Slides.MathText.IMathLimit SetLowerLimit(string parg_0) => default;
+        public global::Aspose.Slides.MathText.IMathLeftSubSuperscriptElement SetSubSuperscriptOnTheLeft(global::Aspose.Slides.MathText.IMathElement parg_0, global::Aspose.Slides.MathText.IMathElement parg_1) => default;
+        public global::Aspose.Slides.MathText.IMathLeftSubSuperscriptElement SetSubSuperscriptOnTheLeft(string parg_0, string parg_1) => default;
+        public global::Aspose.Slides.MathText.IMathRightSubSuperscriptElement SetSubSuperscriptOnTheRight(global::Aspose.Slides.MathText.IMathElement parg_0, global::Aspose.Slides.MathText.IMathElement parg_1) => default;
+        public global::Aspose.Slides.MathText.IMathRightSubSuperscriptElement SetSubSuperscriptOnTheRight(string parg_0, string parg_1) => default;
+        public global::Aspose.Slides.MathText.IMathSubscriptElement SetSubscript(global::Aspose.Slides.MathText.IMathElement parg_0) => default;
+        public global::Aspose.Slides.MathText.IMathSubscriptElement SetSubscript(string parg_0) => default;
+        public global::Aspose.Slides.MathText.IMathSuperscriptElement SetSuperscript(global::Aspose.Slides.MathText.IMathElement parg_0) => default;
+        public global::Aspose.Slides.MathText.IMathSuperscriptElement SetSuperscript(string parg_0) => default;
+        public global::Aspose.Slides.MathText.IMathLimit SetUpperLimit(global::Aspose.Slides.MathText.IMathElement parg_0) => default;
+        public global::Aspose.Slides.MathText.IMathLimit SetUpperLimit(string parg_0) => default;
+        public global::Aspose.Slides.MathText.IMathBorderBox ToBorderBox() => default;
+        public global::Aspose.Slides.MathText.IMathBorderBox ToBorderBox(bool parg_0, bool parg_1, bool parg_2, bool parg_3, bool parg_4, bool parg_5, bool parg_6, bool parg_7) => default;
+        public global::Aspose.Slides.MathText.IMathBox ToBox() => default;
+        public global::Aspose.Slides.MathText.IMathArray ToMathArray() => default;
+        public global::Aspose.Slides.MathText.IMathBar Underbar() => default;
     }
 
-    public partial class MathBarFactory
+    public partial class MathBarFactory : global::Aspose.Slides.MathText.IMathBarFactory
     {
         public MathBarFactory() { }
         public global::Aspose.Slides.MathText.MathBar CreateMathBar(global::Aspose.Slides.MathText.IMathElement arg0) => default;
         public global::Aspose.Slides.MathText.MathBar CreateMathBar(global::Aspose.Slides.MathText.IMathElement arg0, global::Aspose.Slides.MathText.MathTopBotPositions arg1) => default;
+        global::Aspose.Slides.MathText.IMathBar global::Aspose.Slides.MathText.IMathBarFactory.CreateMathBar(global::Aspose.Slides.MathText.IMathElement parg_0) => default;
+        global::Aspose.Slides.MathText.IMathBar global::Aspose.Slides.MathText.IMathBarFactory.CreateMathBar(global::Aspose.Slides.MathText.IMathElement parg_0, global::Aspose.Slides.MathText.MathTopBotPositions parg_1) => default;
     }
 
-    public partial class MathBlock : global::Aspose.Slides.MathText.MathElementBase
+    public partial class MathBlock : global::Aspose.Slides.MathText.MathElementBase, global::Aspose.Slides.MathText.IMathBlock
     {
         public MathBlock() { }
         public MathBlock(global::Aspose.Slides.MathText.IMathElement arg0) { }
         public MathBlock(global::System.Collections.Generic.IEnumerable<global::Aspose.Slides.MathText.IMathElement> arg0) { }
+        public object AsIMathElement { get; protected set; }
+        public object AsIMathElementCollection { get; protected set; }
         public bool IsReadOnly { get; protected set; }
         public object Delimit(char arg0) => default;
         public object GetChildren() => default;
@@ -674,20 +826,25 @@ namespace Aspose.Slides.MathText
         public void WriteAsMathMl(global::System.IO.Stream arg0) { }
     }
 
-    public partial class MathBlockFactory
+    public partial class MathBlockFactory : global::Aspose.Slides.MathText.IMathBlockFactory
     {
         public MathBlockFactory() { }
         public global::Aspose.Slides.MathText.MathBlock CreateMathBlock() => default;
         public global::Aspose.Slides.MathText.MathBlock CreateMathBlock(global::Aspose.Slides.MathText.IMathElement arg0) => default;
         public global::Aspose.Slides.MathText.MathBlock CreateMathBlock(global::Aspose.Slides.MathText.IMathElementCollection arg0) => default;
+        global::Aspose.Slides.MathText.IMathBlock global::Aspose.Slides.MathText.IMathBlockFactory.CreateMathBlock() => default;
+        global::Aspose.Slides.MathText.IMathBlock global::Aspose.Slides.MathText.IMathBlockFactory.CreateMathBlock(global::Aspose.Slides.MathText.IMathElement parg_0) => default;
+        global::Aspose.Slides.MathText.IMathBlock global::Aspose.Slides.MathText.IMathBlockFactory.CreateMathBlock(global::Aspose.Slides.MathText.IMathElementCollection parg_0) => default;
     }
 
-    public partial class MathBorderBox
+    public partial class MathBorderBox : global::Aspose.Slides.MathText.IMathBorderBox
     {
-        public MathBorderBox(global::Aspose.Slides.MathText.IMathElement arg0) { }
-        public MathBorderBox(global::Aspose.Slides.MathText.IMathElement arg0, bool arg1, bool arg2, bool arg3, bool arg4, bool arg5, bool arg6, bool arg7, bool arg8) { }
+        public MathBorderBox(global::Aspose.Slides.MathText.IMathElement asIMathElement) { this.AsIMathElement = asIMathElement; }
+        public MathBorderBox(global::Aspose.Slides.MathText.IMathElement asIMathElement, bool arg1, bool arg2, bool arg3, bool arg4, bool arg5, bool arg6, bool arg7, bool arg8) { this.AsIMathElement = asIMathElement; }
         protected MathBorderBox() { }
+        public global::Aspose.Slides.MathText.IMathElement AsIMathElement { get; protected set; }
         public object Base { get; protected set; }
+        global::Aspose.Slides.MathText.IMathElement global::Aspose.Slides.MathText.IMathBorderBox.Base { get => default; }
         public bool HideBottom { get; set; }
         public bool HideLeft { get; set; }
         public bool HideRight { get; set; }
@@ -696,54 +853,202 @@ namespace Aspose.Slides.MathText
         public bool StrikethroughHorizontal { get; set; }
         public bool StrikethroughTopLeftToBottomRight { get; set; }
         public bool StrikethroughVertical { get; set; }
+        public global::Aspose.Slides.MathText.IMathAccent Accent(char parg_0) => default;
+        public global::Aspose.Slides.MathText.IMathFunction AsArgumentOfFunction(global::Aspose.Slides.MathText.IMathElement parg_0) => default;
+        public global::Aspose.Slides.MathText.IMathFunction AsArgumentOfFunction(global::Aspose.Slides.MathText.MathFunctionsOfOneArgument parg_0) => default;
+        public global::Aspose.Slides.MathText.IMathFunction AsArgumentOfFunction(global::Aspose.Slides.MathText.MathFunctionsOfTwoArguments parg_0, global::Aspose.Slides.MathText.IMathElement parg_1) => default;
+        public global::Aspose.Slides.MathText.IMathFunction AsArgumentOfFunction(global::Aspose.Slides.MathText.MathFunctionsOfTwoArguments parg_0, string parg_1) => default;
+        public global::Aspose.Slides.MathText.IMathFunction AsArgumentOfFunction(string parg_0) => default;
+        public global::Aspose.Slides.MathText.IMathFraction Divide(global::Aspose.Slides.MathText.IMathElement parg_0) => default;
+        public global::Aspose.Slides.MathText.IMathFraction Divide(global::Aspose.Slides.MathText.IMathElement parg_0, global::Aspose.Slides.MathText.MathFractionTypes parg_1) => default;
+        public global::Aspose.Slides.MathText.IMathFraction Divide(string parg_0) => default;
+        public global::Aspose.Slides.MathText.IMathFraction Divide(string parg_0, global::Aspose.Slides.MathText.MathFractionTypes parg_1) => default;
+        public global::Aspose.Slides.MathText.IMathDelimiter Enclose() => default;
+        public global::Aspose.Slides.MathText.IMathDelimiter Enclose(char parg_0, char parg_1) => default;
+        public global::Aspose.Slides.MathText.IMathFunction Function(global::Aspose.Slides.MathText.IMathElement parg_0) => default;
+        public global::Aspose.Slides.MathText.IMathFunction Function(string parg_0) => default;
         public object GetChildren() => default;
+        global::Aspose.Slides.MathText.IMathElement[] global::Aspose.Slides.MathText.IMathBorderBox.GetChildren() => default;
+        public global::Aspose.Slides.MathText.IMathGroupingCharacter Group() => default;
+        public global::Aspose.Slides.MathText.IMathGroupingCharacter Group(char parg_0, global::Aspose.Slides.MathText.MathTopBotPositions parg_1, global::Aspose.Slides.MathText.MathTopBotPositions parg_2) => default;
+        public global::Aspose.Slides.MathText.IMathNaryOperator Integral(global::Aspose.Slides.MathText.MathIntegralTypes parg_0) => default;
+        public global::Aspose.Slides.MathText.IMathNaryOperator Integral(global::Aspose.Slides.MathText.MathIntegralTypes parg_0, global::Aspose.Slides.MathText.IMathElement parg_1, global::Aspose.Slides.MathText.IMathElement parg_2) => default;
+        public global::Aspose.Slides.MathText.IMathNaryOperator Integral(global::Aspose.Slides.MathText.MathIntegralTypes parg_0, global::Aspose.Slides.MathText.IMathElement parg_1, global::Aspose.Slides.MathText.IMathElement parg_2, global::Aspose.Slides.MathText.MathLimitLocations parg_3) => default;
+        public global::Aspose.Slides.MathText.IMathNaryOperator Integral(global::Aspose.Slides.MathText.MathIntegralTypes parg_0, string parg_1, string parg_2) => default;
+        public global::Aspose.Slides.MathText.IMathNaryOperator Integral(global::Aspose.Slides.MathText.MathIntegralTypes parg_0, string parg_1, string parg_2, global::Aspose.Slides.MathText.MathLimitLocations parg_3) => default;
+        public global::Aspose.Slides.MathText.IMathBlock Join(global::Aspose.Slides.MathText.IMathElement parg_0) => default;
+        public global::Aspose.Slides.MathText.IMathBlock Join(string parg_0) => default;
+        public global::Aspose.Slides.MathText.IMathNaryOperator Nary(global::Aspose.Slides.MathText.MathNaryOperatorTypes parg_0, global::Aspose.Slides.MathText.IMathElement parg_1, global::Aspose.Slides.MathText.IMathElement parg_2) => default;
+        public global::Aspose.Slides.MathText.IMathNaryOperator Nary(global::Aspose.Slides.MathText.MathNaryOperatorTypes parg_0, string parg_1, string parg_2) => default;
+        public global::Aspose.Slides.MathText.IMathBar Overbar() => default;
+        public global::Aspose.Slides.MathText.IMathRadical Radical(global::Aspose.Slides.MathText.IMathElement parg_0) => default;
+        public global::Aspose.Slides.MathText.IMathRadical Radical(string parg_0) => default;
+        public global::Aspose.Slides.MathText.IMathLimit SetLowerLimit(global::Aspose.Slides.MathText.IMathElement parg_0) => default;
+        public global::Aspose.Slides.MathText.IMathLimit SetLowerLimit(string parg_0) => default;
+        public global::Aspose.Slides.MathText.IMathLeftSubSuperscriptElement SetSubSuperscriptOnTheLeft(global::Aspose.Slides.MathText.IMathElement parg_0, global::Aspose.Slides.MathText.IMathElement parg_1) => default;
+        public global::Aspose.Slides.MathText.IMathLeftSubSuperscriptElement SetSubSuperscriptOnTheLeft(string parg_0, string parg_1) => default;
+        public global::Aspose.Slides.MathText.IMathRightSubSuperscriptElement SetSubSuperscriptOnTheRight(global::Aspose.Slides.MathText.IMathElement parg_0, global::Aspose.Slides.MathText.IMathElement parg_1) => default;
+        public global::Aspose.Slides.MathText.IMathRightSubSuperscriptElement SetSubSuperscriptOnTheRight(string parg_0, string parg_1) => default;
+        public global::Aspose.Slides.MathText.IMathSubscriptElement SetSubscript(global::Aspose.Slides.MathText.IMathElement parg_0) => default;
+        public global::Aspose.Slides.MathText.IMathSubscriptElement SetSubscript(string parg_0) => default;
+        public global::Aspose.Slides.MathText.IMathSuperscriptElement SetSuperscript(global::Aspose.Slides.MathText.IMathElement parg_0) => default;
+        public global::Aspose.Slides.MathText.IMathSuperscriptElement SetSuperscript(string parg_0) => default;
+        public global::Aspose.Slides.MathText.IMathLimit SetUpperLimit(global::Aspose.Slides.MathText.IMathElement parg_0) => default;
+        public global::Aspose.Slides.MathText.IMathLimit SetUpperLimit(string parg_0) => default;
+        public global::Aspose.Slides.MathText.IMathBorderBox ToBorderBox() => default;
+        public global::Aspose.Slides.MathText.IMathBorderBox ToBorderBox(bool parg_0, bool parg_1, bool parg_2, bool parg_3, bool parg_4, bool parg_5, bool parg_6, bool parg_7) => default;
+        public global::Aspose.Slides.MathText.IMathBox ToBox() => default;
+        public global::Aspose.Slides.MathText.IMathArray ToMathArray() => default;
+        public global::Aspose.Slides.MathText.IMathBar Underbar() => default;
     }
 
-    public partial class MathBorderBoxFactory
+    public partial class MathBorderBoxFactory : global::Aspose.Slides.MathText.IMathBorderBoxFactory
     {
         public MathBorderBoxFactory() { }
         public global::Aspose.Slides.MathText.MathBorderBox CreateMathBorderBox(global::Aspose.Slides.MathText.IMathElement arg0) => default;
         public global::Aspose.Slides.MathText.MathBorderBox CreateMathBorderBox(global::Aspose.Slides.MathText.IMathElement arg0, bool arg1, bool arg2, bool arg3, bool arg4, bool arg5, bool arg6, bool arg7, bool arg8) => default;
+        global::Aspose.Slides.MathText.IMathBorderBox global::Aspose.Slides.MathText.IMathBorderBoxFactory.CreateMathBorderBox(global::Aspose.Slides.MathText.IMathElement parg_0) => default;
+        global::Aspose.Slides.MathText.IMathBorderBox global::Aspose.Slides.MathText.IMathBorderBoxFactory.CreateMathBorderBox(global::Aspose.Slides.MathText.IMathElement parg_0, bool parg_1, bool parg_2, bool parg_3, bool parg_4, bool parg_5, bool parg_6, bool parg_7, bool parg_8) => default;
     }
 
-    public partial class MathBox
+    public partial class MathBox : global::Aspose.Slides.MathText.IMathBox
     {
-        public MathBox(global::Aspose.Slides.MathText.IMathElement arg0) { }
+        public MathBox(global::Aspose.Slides.MathText.IMathElement asIMathElement) { this.AsIMathElement = asIMathElement; }
         protected MathBox() { }
         public bool AlignmentPoint { get; set; }
+        public global::Aspose.Slides.MathText.IMathElement AsIMathElement { get; protected set; }
         public object Base { get; protected set; }
+        global::Aspose.Slides.MathText.IMathElement global::Aspose.Slides.MathText.IMathBox.Base { get => default; }
         public bool Differential { get; set; }
         public byte ExplicitBreak { get; set; }
         public bool NoBreak { get; set; }
         public bool OperatorEmulator { get; set; }
+        public global::Aspose.Slides.MathText.IMathAccent Accent(char parg_0) => default;
+        public global::Aspose.Slides.MathText.IMathFunction AsArgumentOfFunction(global::Aspose.Slides.MathText.IMathElement parg_0) => default;
+        public global::Aspose.Slides.MathText.IMathFunction AsArgumentOfFunction(global::Aspose.Slides.MathText.MathFunctionsOfOneArgument parg_0) => default;
+        public global::Aspose.Slides.MathText.IMathFunction AsArgumentOfFunction(global::Aspose.Slides.MathText.MathFunctionsOfTwoArguments parg_0, global::Aspose.Slides.MathText.IMathElement parg_1) => default;
+        public global::Aspose.Slides.MathText.IMathFunction AsArgumentOfFunction(global::Aspose.Slides.MathText.MathFunctionsOfTwoArguments parg_0, string parg_1) => default;
+        public global::Aspose.Slides.MathText.IMathFunction AsArgumentOfFunction(string parg_0) => default;
+        public global::Aspose.Slides.MathText.IMathFraction Divide(global::Aspose.Slides.MathText.IMathElement parg_0) => default;
+        public global::Aspose.Slides.MathText.IMathFraction Divide(global::Aspose.Slides.MathText.IMathElement parg_0, global::Aspose.Slides.MathText.MathFractionTypes parg_1) => default;
+        public global::Aspose.Slides.MathText.IMathFraction Divide(string parg_0) => default;
+        public global::Aspose.Slides.MathText.IMathFraction Divide(string parg_0, global::Aspose.Slides.MathText.MathFractionTypes parg_1) => default;
+        public global::Aspose.Slides.MathText.IMathDelimiter Enclose() => default;
+        public global::Aspose.Slides.MathText.IMathDelimiter Enclose(char parg_0, char parg_1) => default;
+        public global::Aspose.Slides.MathText.IMathFunction Function(global::Aspose.Slides.MathText.IMathElement parg_0) => default;
+        public global::Aspose.Slides.MathText.IMathFunction Function(string parg_0) => default;
         public object GetChildren() => default;
+        global::Aspose.Slides.MathText.IMathElement[] global::Aspose.Slides.MathText.IMathElement.GetChildren() => default;
+        public global::Aspose.Slides.MathText.IMathGroupingCharacter Group() => default;
+        public global::Aspose.Slides.MathText.IMathGroupingCharacter Group(char parg_0, global::Aspose.Slides.MathText.MathTopBotPositions parg_1, global::Aspose.Slides.MathText.MathTopBotPositions parg_2) => default;
+        public global::Aspose.Slides.MathText.IMathNaryOperator Integral(global::Aspose.Slides.MathText.MathIntegralTypes parg_0) => default;
+        public global::Aspose.Slides.MathText.IMathNaryOperator Integral(global::Aspose.Slides.MathText.MathIntegralTypes parg_0, global::Aspose.Slides.MathText.IMathElement parg_1, global::Aspose.Slides.MathText.IMathElement parg_2) => default;
+        public global::Aspose.Slides.MathText.IMathNaryOperator Integral(global::Aspose.Slides.MathText.MathIntegralTypes parg_0, global::Aspose.Slides.MathText.IMathElement parg_1, global::Aspose.Slides.MathText.IMathElement parg_2, global::Aspose.Slides.MathText.MathLimitLocations parg_3) => default;
+        public global::Aspose.Slides.MathText.IMathNaryOperator Integral(global::Aspose.Slides.MathText.MathIntegralTypes parg_0, string parg_1, string parg_2) => default;
+        public global::Aspose.Slides.MathText.IMathNaryOperator Integral(global::Aspose.Slides.MathText.MathIntegralTypes parg_0, string parg_1, string parg_2, global::Aspose.Slides.MathText.MathLimitLocations parg_3) => default;
+        public global::Aspose.Slides.MathText.IMathBlock Join(global::Aspose.Slides.MathText.IMathElement parg_0) => default;
+        public global::Aspose.Slides.MathText.IMathBlock Join(string parg_0) => default;
+        public global::Aspose.Slides.MathText.IMathNaryOperator Nary(global::Aspose.Slides.MathText.MathNaryOperatorTypes parg_0, global::Aspose.Slides.MathText.IMathElement parg_1, global::Aspose.Slides.MathText.IMathElement parg_2) => default;
+        public global::Aspose.Slides.MathText.IMathNaryOperator Nary(global::Aspose.Slides.MathText.MathNaryOperatorTypes parg_0, string parg_1, string parg_2) => default;
+        public global::Aspose.Slides.MathText.IMathBar Overbar() => default;
+        public global::Aspose.Slides.MathText.IMathRadical Radical(global::Aspose.Slides.MathText.IMathElement parg_0) => default;
+        public global::Aspose.Slides.MathText.IMathRadical Radical(string parg_0) => default;
+        public global::Aspose.Slides.MathText.IMathLimit SetLowerLimit(global::Aspose.Slides.MathText.IMathElement parg_0) => default;
+        public global::Aspose.Slides.MathText.IMathLimit SetLowerLimit(string parg_0) => default;
+        public global::Aspose.Slides.MathText.IMathLeftSubSuperscriptElement SetSubSuperscriptOnTheLeft(global::Aspose.Slides.MathText.IMathElement parg_0, global::Aspose.Slides.MathText.IMathElement parg_1) => default;
+        public global::Aspose.Slides.MathText.IMathLeftSubSuperscriptElement SetSubSuperscriptOnTheLeft(string parg_0, string parg_1) => default;
+        public global::Aspose.Slides.MathText.IMathRightSubSuperscriptElement SetSubSuperscriptOnTheRight(global::Aspose.Slides.MathText.IMathElement parg_0, global::Aspose.Slides.MathText.IMathElement parg_1) => default;
+        public global::Aspose.Slides.MathText.IMathRightSubSuperscriptElement SetSubSuperscriptOnTheRight(string parg_0, string parg_1) => default;
+        public global::Aspose.Slides.MathText.IMathSubscriptElement SetSubscript(global::Aspose.Slides.MathText.IMathElement parg_0) => default;
+        public global::Aspose.Slides.MathText.IMathSubscriptElement SetSubscript(string parg_0) => default;
+        public global::Aspose.Slides.MathText.IMathSuperscriptElement SetSuperscript(global::Aspose.Slides.MathText.IMathElement parg_0) => default;
+        public global::Aspose.Slides.MathText.IMathSuperscriptElement SetSuperscript(string parg_0) => default;
+        public global::Aspose.Slides.MathText.IMathLimit SetUpperLimit(global::Aspose.Slides.MathText.IMathElement parg_0) => default;
+        public global::Aspose.Slides.MathText.IMathLimit SetUpperLimit(string parg_0) => default;
+        public global::Aspose.Slides.MathText.IMathBorderBox ToBorderBox() => default;
+        public global::Aspose.Slides.MathText.IMathBorderBox ToBorderBox(bool parg_0, bool parg_1, bool parg_2, bool parg_3, bool parg_4, bool parg_5, bool parg_6, bool parg_7) => default;
+        public global::Aspose.Slides.MathText.IMathBox ToBox() => default;
+        public global::Aspose.Slides.MathText.IMathArray ToMathArray() => default;
+        public global::Aspose.Slides.MathText.IMathBar Underbar() => default;
     }
 
-    public partial class MathBoxFactory
+    public partial class MathBoxFactory : global::Aspose.Slides.MathText.IMathBoxFactory
     {
         public MathBoxFactory() { }
         public global::Aspose.Slides.MathText.MathBox CreateMathBox(global::Aspose.Slides.MathText.IMathElement arg0) => default;
+        global::Aspose.Slides.MathText.IMathBox global::Aspose.Slides.MathText.IMathBoxFactory.CreateMathBox(global::Aspose.Slides.MathText.IMathElement parg_0) => default;
     }
 
-    public partial class MathDelimiter : global::Aspose.Slides.MathText.MathElementBase
+    public partial class MathDelimiter : global::Aspose.Slides.MathText.MathElementBase, global::Aspose.Slides.MathText.IMathDelimiter
     {
-        public MathDelimiter(global::Aspose.Slides.MathText.IMathElement arg0) { }
+        public MathDelimiter(global::Aspose.Slides.MathText.IMathElement asIMathElement) { this.AsIMathElement = asIMathElement; }
         protected MathDelimiter() { }
         public object Arguments { get; protected set; }
+        global::Aspose.Slides.MathText.IMathElementCollection global::Aspose.Slides.MathText.IMathDelimiter.Arguments { get => default; }
+        public global::Aspose.Slides.MathText.IMathElement AsIMathElement { get; protected set; }
         public char BeginningCharacter { get; set; }
         public global::Aspose.Slides.MathText.MathDelimiterShape DelimiterShape { get; set; }
         public char EndingCharacter { get; set; }
         public bool GrowToMatchOperandHeight { get; set; }
         public char SeparatorCharacter { get; set; }
+        global::Aspose.Slides.MathText.IMathAccent global::Aspose.Slides.MathText.IMathElement.Accent(char parg_0) => default;
+        global::Aspose.Slides.MathText.IMathFunction global::Aspose.Slides.MathText.IMathElement.AsArgumentOfFunction(global::Aspose.Slides.MathText.IMathElement parg_0) => default;
+        global::Aspose.Slides.MathText.IMathFunction global::Aspose.Slides.MathText.IMathElement.AsArgumentOfFunction(global::Aspose.Slides.MathText.MathFunctionsOfOneArgument parg_0) => default;
+        global::Aspose.Slides.MathText.IMathFunction global::Aspose.Slides.MathText.IMathElement.AsArgumentOfFunction(global::Aspose.Slides.MathText.MathFunctionsOfTwoArguments parg_0, global::Aspose.Slides.MathText.IMathElement parg_1) => default;
+        global::Aspose.Slides.MathText.IMathFunction global::Aspose.Slides.MathText.IMathElement.AsArgumentOfFunction(global::Aspose.Slides.MathText.MathFunctionsOfTwoArguments parg_0, string parg_1) => default;
+        global::Aspose.Slides.MathText.IMathFunction global::Aspose.Slides.MathText.IMathElement.AsArgumentOfFunction(string parg_0) => default;
         public object Delimit(char arg0) => default;
+        global::Aspose.Slides.MathText.IMathDelimiter global::Aspose.Slides.MathText.IMathDelimiter.Delimit(char parg_0) => default;
+        global::Aspose.Slides.MathText.IMathFraction global::Aspose.Slides.MathText.IMathElement.Divide(global::Aspose.Slides.MathText.IMathElement parg_0) => default;
+        global::Aspose.Slides.MathText.IMathFraction global::Aspose.Slides.MathText.IMathElement.Divide(global::Aspose.Slides.MathText.IMathElement parg_0, global::Aspose.Slides.MathText.MathFractionTypes parg_1) => default;
+        global::Aspose.Slides.MathText.IMathFraction global::Aspose.Slides.MathText.IMathElement.Divide(string parg_0) => default;
+        global::Aspose.Slides.MathText.IMathFraction global::Aspose.Slides.MathText.IMathElement.Divide(string parg_0, global::Aspose.Slides.MathText.MathFractionTypes parg_1) => default;
+        global::Aspose.Slides.MathText.IMathDelimiter global::Aspose.Slides.MathText.IMathElement.Enclose() => default;
+        global::Aspose.Slides.MathText.IMathDelimiter global::Aspose.Slides.MathText.IMathElement.Enclose(char parg_0, char parg_1) => default;
+        global::Aspose.Slides.MathText.IMathFunction global::Aspose.Slides.MathText.IMathElement.Function(global::Aspose.Slides.MathText.IMathElement parg_0) => default;
+        global::Aspose.Slides.MathText.IMathFunction global::Aspose.Slides.MathText.IMathElement.Function(string parg_0) => default;
         public object GetChildren() => default;
+        global::Aspose.Slides.MathText.IMathElement[] global::Aspose.Slides.MathText.IMathElement.GetChildren() => default;
+        global::Aspose.Slides.MathText.IMathGroupingCharacter global::Aspose.Slides.MathText.IMathElement.Group() => default;
+        global::Aspose.Slides.MathText.IMathGroupingCharacter global::Aspose.Slides.MathText.IMathElement.Group(char parg_0, global::Aspose.Slides.MathText.MathTopBotPositions parg_1, global::Aspose.Slides.MathText.MathTopBotPositions parg_2) => default;
+        global::Aspose.Slides.MathText.IMathNaryOperator global::Aspose.Slides.MathText.IMathElement.Integral(global::Aspose.Slides.MathText.MathIntegralTypes parg_0) => default;
+        global::Aspose.Slides.MathText.IMathNaryOperator global::Aspose.Slides.MathText.IMathElement.Integral(global::Aspose.Slides.MathText.MathIntegralTypes parg_0, global::Aspose.Slides.MathText.IMathElement parg_1, global::Aspose.Slides.MathText.IMathElement parg_2) => default;
+        global::Aspose.Slides.MathText.IMathNaryOperator global::Aspose.Slides.MathText.IMathElement.Integral(global::Aspose.Slides.MathText.MathIntegralTypes parg_0, global::Aspose.Slides.MathText.IMathElement parg_1, global::Aspose.Slides.MathText.IMathElement parg_2, global::Aspose.Slides.MathText.MathLimitLocations parg_3) => default;
+        global::Aspose.Slides.MathText.IMathNaryOperator global::Aspose.Slides.MathText.IMathElement.Integral(global::Aspose.Slides.MathText.MathIntegralTypes parg_0, string parg_1, string parg_2) => default;
+        global::Aspose.Slides.MathText.IMathNaryOperator global::Aspose.Slides.MathText.IMathElement.Integral(global::Aspose.Slides.MathText.MathIntegralTypes parg_0, string parg_1, string parg_2, global::Aspose.Slides.MathText.MathLimitLocations parg_3) => default;
+        global::Aspose.Slides.MathText.IMathBlock global::Aspose.Slides.MathText.IMathElement.Join(global::Aspose.Slides.MathText.IMathElement parg_0) => default;
+        global::Aspose.Slides.MathText.IMathBlock global::Aspose.Slides.MathText.IMathElement.Join(string parg_0) => default;
+        global::Aspose.Slides.MathText.IMathNaryOperator global::Aspose.Slides.MathText.IMathElement.Nary(global::Aspose.Slides.MathText.MathNaryOperatorTypes parg_0, global::Aspose.Slides.MathText.IMathElement parg_1, global::Aspose.Slides.MathText.IMathElement parg_2) => default;
+        global::Aspose.Slides.MathText.IMathNaryOperator global::Aspose.Slides.MathText.IMathElement.Nary(global::Aspose.Slides.MathText.MathNaryOperatorTypes parg_0, string parg_1, string parg_2) => default;
+        global::Aspose.Slides.MathText.IMathBar global::Aspose.Slides.MathText.IMathElement.Overbar() => default;
+        global::Aspose.Slides.MathText.IMathRadical global::Aspose.Slides.MathText.IMathElement.Radical(global::Aspose.Slides.MathText.IMathElement parg_0) => default;
+        global::Aspose.Slides.MathText.IMathRadical global::Aspose.Slides.MathText.IMathElement.Radical(string parg_0) => default;
+        global::Aspose.Slides.MathText.IMathLimit global::Aspose.Slides.MathText.IMathElement.SetLowerLimit(global::Aspose.Slides.MathText.IMathElement parg_0) => default;
+        global::Aspose.Slides.MathText.IMathLimit global::Aspose.Slides.MathText.IMathElement.SetLowerLimit(string parg_0) => default;
+        global::Aspose.Slides.MathText.IMathLeftSubSuperscriptElement global::Aspose.Slides.MathText.IMathElement.SetSubSuperscriptOnTheLeft(global::Aspose.Slides.MathText.IMathElement parg_0, global::Aspose.Slides.MathText.IMathElement parg_1) => default;
+        global::Aspose.Slides.MathText.IMathLeftSubSuperscriptElement global::Aspose.Slides.MathText.IMathElement.SetSubSuperscriptOnTheLeft(string parg_0, string parg_1) => default;
+        global::Aspose.Slides.MathText.IMathRightSubSuperscriptElement global::Aspose.Slides.MathText.IMathElement.SetSubSuperscriptOnTheRight(global::Aspose.Slides.MathText.IMathElement parg_0, global::Aspose.Slides.MathText.IMathElement parg_1) => default;
+        global::Aspose.Slides.MathText.IMathRightSubSuperscriptElement global::Aspose.Slides.MathText.IMathElement.SetSubSuperscriptOnTheRight(string parg_0, string parg_1) => default;
+        global::Aspose.Slides.MathText.IMathSubscriptElement global::Aspose.Slides.MathText.IMathElement.SetSubscript(global::Aspose.Slides.MathText.IMathElement parg_0) => default;
+        global::Aspose.Slides.MathText.IMathSubscriptElement global::Aspose.Slides.MathText.IMathElement.SetSubscript(string parg_0) => default;
+        global::Aspose.Slides.MathText.IMathSuperscriptElement global::Aspose.Slides.MathText.IMathElement.SetSuperscript(global::Aspose.Slides.MathText.IMathElement parg_0) => default;
+        global::Aspose.Slides.MathText.IMathSuperscriptElement global::Aspose.Slides.MathText.IMathElement.SetSuperscript(string parg_0) => default;
+        global::Aspose.Slides.MathText.IMathLimit global::Aspose.Slides.MathText.IMathElement.SetUpperLimit(global::Aspose.Slides.MathText.IMathElement parg_0) => default;
+        global::Aspose.Slides.MathText.IMathLimit global::Aspose.Slides.MathText.IMathElement.SetUpperLimit(string parg_0) => default;
+        global::Aspose.Slides.MathText.IMathBorderBox global::Aspose.Slides.MathText.IMathElement.ToBorderBox() => default;
+        global::Aspose.Slides.MathText.IMathBorderBox global::Aspose.Slides.MathText.IMathElement.ToBorderBox(bool parg_0, bool parg_1, bool parg_2, bool parg_3, bool parg_4, bool parg_5, bool parg_6, bool parg_7) => default;
+        global::Aspose.Slides.MathText.IMathBox global::Aspose.Slides.MathText.IMathElement.ToBox() => default;
+        global::Aspose.Slides.MathText.IMathArray global::Aspose.Slides.MathText.IMathElement.ToMathArray() => default;
+        global::Aspose.Slides.MathText.IMathBar global::Aspose.Slides.MathText.IMathElement.Underbar() => default;
     }
 
-    public partial class MathDelimiterFactory
+    public partial class MathDelimiterFactory : global::Aspose.Slides.MathText.IMathDelimiterFactory
     {
         public MathDelimiterFactory() { }
         public global::Aspose.Slides.MathText.MathDelimiter CreateMathDelimiter(global::Aspose.Slides.MathText.IMathElement arg0) => default;
         public global::Aspose.Slides.MathText.MathDelimiter CreateMathDelimiter(global::Aspose.Slides.MathText.IMathElementCollection arg0) => default;
+        global::Aspose.Slides.MathText.IMathDelimiter global::Aspose.Slides.MathText.IMathDelimiterFactory.CreateMathDelimiter(global::Aspose.Slides.MathText.IMathElement parg_0) => default;
+        global::Aspose.Slides.MathText.IMathDelimiter global::Aspose.Slides.MathText.IMathDelimiterFactory.CreateMathDelimiter(global::Aspose.Slides.MathText.IMathElementCollection parg_0) => default;
     }
 
     public enum MathDelimiterShape
@@ -802,22 +1107,73 @@ namespace Aspose.Slides.MathText
         public object Underbar() => default;
     }
 
-    public partial class MathFraction
+    public partial class MathFraction : global::Aspose.Slides.MathText.IMathFraction
     {
         public MathFraction(global::Aspose.Slides.MathText.IMathElement arg0, global::Aspose.Slides.MathText.IMathElement arg1) { }
         public MathFraction(global::Aspose.Slides.MathText.IMathElement arg0, global::Aspose.Slides.MathText.IMathElement arg1, global::Aspose.Slides.MathText.MathFractionTypes fractionType) { this.FractionType = fractionType; }
         protected MathFraction() { }
+        public global::Aspose.Slides.MathText.IMathElement AsIMathElement { get; protected set; }
         public object Denominator { get; protected set; }
+        global::Aspose.Slides.MathText.IMathElement global::Aspose.Slides.MathText.IMathFraction.Denominator { get => default; }
         public global::Aspose.Slides.MathText.MathFractionTypes FractionType { get; set; }
         public object Numerator { get; protected set; }
+        global::Aspose.Slides.MathText.IMathElement global::Aspose.Slides.MathText.IMathFraction.Numerator { get => default; }
+        public global::Aspose.Slides.MathText.IMathAccent Accent(char parg_0) => default;
+        public global::Aspose.Slides.MathText.IMathFunction AsArgumentOfFunction(global::Aspose.Slides.MathText.IMathElement parg_0) => default;
+        public global::Aspose.Slides.MathText.IMathFunction AsArgumentOfFunction(global::Aspose.Slides.MathText.MathFunctionsOfOneArgument parg_0) => default;
+        public global::Aspose.Slides.MathText.IMathFunction AsArgumentOfFunction(global::Aspose.Slides.MathText.MathFunctionsOfTwoArguments parg_0, global::Aspose.Slides.MathText.IMathElement parg_1) => default;
+        public global::Aspose.Slides.MathText.IMathFunction AsArgumentOfFunction(global::Aspose.Slides.MathText.MathFunctionsOfTwoArguments parg_0, string parg_1) => default;
+        public global::Aspose.Slides.MathText.IMathFunction AsArgumentOfFunction(string parg_0) => default;
+        public global::Aspose.Slides.MathText.IMathFraction Divide(global::Aspose.Slides.MathText.IMathElement parg_0) => default;
+        public global::Aspose.Slides.MathText.IMathFraction Divide(global::Aspose.Slides.MathText.IMathElement parg_0, global::Aspose.Slides.MathText.MathFractionTypes parg_1) => default;
+        public global::Aspose.Slides.MathText.IMathFraction Divide(string parg_0) => default;
+        public global::Aspose.Slides.MathText.IMathFraction Divide(string parg_0, global::Aspose.Slides.MathText.MathFractionTypes parg_1) => default;
+        public global::Aspose.Slides.MathText.IMathDelimiter Enclose() => default;
+        public global::Aspose.Slides.MathText.IMathDelimiter Enclose(char parg_0, char parg_1) => default;
+        public global::Aspose.Slides.MathText.IMathFunction Function(global::Aspose.Slides.MathText.IMathElement parg_0) => default;
+        public global::Aspose.Slides.MathText.IMathFunction Function(string parg_0) => default;
         public object GetChildren() => default;
+        global::Aspose.Slides.MathText.IMathElement[] global::Aspose.Slides.MathText.IMathElement.GetChildren() => default;
+        public global::Aspose.Slides.MathText.IMathGroupingCharacter Group() => default;
+        public global::Aspose.Slides.MathText.IMathGroupingCharacter Group(char parg_0, global::Aspose.Slides.MathText.MathTopBotPositions parg_1, global::Aspose.Slides.MathText.MathTopBotPositions parg_2) => default;
+        public global::Aspose.Slides.MathText.IMathNaryOperator Integral(global::Aspose.Slides.MathText.MathIntegralTypes parg_0) => default;
+        public global::Aspose.Slides.MathText.IMathNaryOperator Integral(global::Aspose.Slides.MathText.MathIntegralTypes parg_0, global::Aspose.Slides.MathText.IMathElement parg_1, global::Aspose.Slides.MathText.IMathElement parg_2) => default;
+        public global::Aspose.Slides.MathText.IMathNaryOperator Integral(global::Aspose.Slides.MathText.MathIntegralTypes parg_0, global::Aspose.Slides.MathText.IMathElement parg_1, global::Aspose.Slides.MathText.IMathElement parg_2, global::Aspose.Slides.MathText.MathLimitLocations parg_3) => default;
+        public global::Aspose.Slides.MathText.IMathNaryOperator Integral(global::Aspose.Slides.MathText.MathIntegralTypes parg_0, string parg_1, string parg_2) => default;
+        public global::Aspose.Slides.MathText.IMathNaryOperator Integral(global::Aspose.Slides.MathText.MathIntegralTypes parg_0, string parg_1, string parg_2, global::Aspose.Slides.MathText.MathLimitLocations parg_3) => default;
+        public global::Aspose.Slides.MathText.IMathBlock Join(global::Aspose.Slides.MathText.IMathElement parg_0) => default;
+        public global::Aspose.Slides.MathText.IMathBlock Join(string parg_0) => default;
+        public global::Aspose.Slides.MathText.IMathNaryOperator Nary(global::Aspose.Slides.MathText.MathNaryOperatorTypes parg_0, global::Aspose.Slides.MathText.IMathElement parg_1, global::Aspose.Slides.MathText.IMathElement parg_2) => default;
+        public global::Aspose.Slides.MathText.IMathNaryOperator Nary(global::Aspose.Slides.MathText.MathNaryOperatorTypes parg_0, string parg_1, string parg_2) => default;
+        public global::Aspose.Slides.MathText.IMathBar Overbar() => default;
+        public global::Aspose.Slides.MathText.IMathRadical Radical(global::Aspose.Slides.MathText.IMathElement parg_0) => default;
+        public global::Aspose.Slides.MathText.IMathRadical Radical(string parg_0) => default;
+        public global::Aspose.Slides.MathText.IMathLimit SetLowerLimit(global::Aspose.Slides.MathText.IMathElement parg_0) => default;
+        public global::Aspose.Slides.MathText.IMathLimit SetLowerLimit(string parg_0) => default;
+        public global::Aspose.Slides.MathText.IMathLeftSubSuperscriptElement SetSubSuperscriptOnTheLeft(global::Aspose.Slides.MathText.IMathElement parg_0, global::Aspose.Slides.MathText.IMathElement parg_1) => default;
+        public global::Aspose.Slides.MathText.IMathLeftSubSuperscriptElement SetSubSuperscriptOnTheLeft(string parg_0, string parg_1) => default;
+        public global::Aspose.Slides.MathText.IMathRightSubSuperscriptElement SetSubSuperscriptOnTheRight(global::Aspose.Slides.MathText.IMathElement parg_0, global::Aspose.Slides.MathText.IMathElement parg_1) => default;
+        public global::Aspose.Slides.MathText.IMathRightSubSuperscriptElement SetSubSuperscriptOnTheRight(string parg_0, string parg_1) => default;
+        public global::Aspose.Slides.MathText.IMathSubscriptElement SetSubscript(global::Aspose.Slides.MathText.IMathElement parg_0) => default;
+        public global::Aspose.Slides.MathText.IMathSubscriptElement SetSubscript(string parg_0) => default;
+        public global::Aspose.Slides.MathText.IMathSuperscriptElement SetSuperscript(global::Aspose.Slides.MathText.IMathElement parg_0) => default;
+        public global::Aspose.Slides.MathText.IMathSuperscriptElement SetSuperscript(string parg_0) => default;
+        public global::Aspose.Slides.MathText.IMathLimit SetUpperLimit(global::Aspose.Slides.MathText.IMathElement parg_0) => default;
+        public global::Aspose.Slides.MathText.IMathLimit SetUpperLimit(string parg_0) => default;
+        public global::Aspose.Slides.MathText.IMathBorderBox ToBorderBox() => default;
+        public global::Aspose.Slides.MathText.IMathBorderBox ToBorderBox(bool parg_0, bool parg_1, bool parg_2, bool parg_3, bool parg_4, bool parg_5, bool parg_6, bool parg_7) => default;
+        public global::Aspose.Slides.MathText.IMathBox ToBox() => default;
+        public global::Aspose.Slides.MathText.IMathArray ToMathArray() => default;
+        public global::Aspose.Slides.MathText.IMathBar Underbar() => default;
     }
 
-    public partial class MathFractionFactory
+    public partial class MathFractionFactory : global::Aspose.Slides.MathText.IMathFractionFactory
     {
         public MathFractionFactory() { }
         public global::Aspose.Slides.MathText.MathFraction CreateMathFraction(global::Aspose.Slides.MathText.IMathElement arg0, global::Aspose.Slides.MathText.IMathElement arg1) => default;
         public global::Aspose.Slides.MathText.MathFraction CreateMathFraction(global::Aspose.Slides.MathText.IMathElement arg0, global::Aspose.Slides.MathText.IMathElement arg1, global::Aspose.Slides.MathText.MathFractionTypes arg2) => default;
+        global::Aspose.Slides.MathText.IMathFraction global::Aspose.Slides.MathText.IMathFractionFactory.CreateMathFraction(global::Aspose.Slides.MathText.IMathElement parg_0, global::Aspose.Slides.MathText.IMathElement parg_1) => default;
+        global::Aspose.Slides.MathText.IMathFraction global::Aspose.Slides.MathText.IMathFractionFactory.CreateMathFraction(global::Aspose.Slides.MathText.IMathElement parg_0, global::Aspose.Slides.MathText.IMathElement parg_1, global::Aspose.Slides.MathText.MathFractionTypes parg_2) => default;
     }
 
     public enum MathFractionTypes
@@ -828,21 +1184,71 @@ namespace Aspose.Slides.MathText
         Skewed = 3,
     }
 
-    public partial class MathFunction
+    public partial class MathFunction : global::Aspose.Slides.MathText.IMathFunction
     {
         public MathFunction(global::Aspose.Slides.MathText.IMathElement arg0, global::Aspose.Slides.MathText.IMathElement arg1) { }
-        public MathFunction(string arg0, global::Aspose.Slides.MathText.IMathElement @base) { this.Base = @base; }
+        public MathFunction(string arg0, global::Aspose.Slides.MathText.IMathElement arg1) { }
         protected MathFunction() { }
+        public global::Aspose.Slides.MathText.IMathElement AsIMathElement { get; protected set; }
         public global::Aspose.Slides.MathText.IMathElement Base { get; protected set; }
         public object Name { get; protected set; }
+        global::Aspose.Slides.MathText.IMathElement global::Aspose.Slides.MathText.IMathFunction.Name { get => default; }
+        public global::Aspose.Slides.MathText.IMathAccent Accent(char parg_0) => default;
+        public global::Aspose.Slides.MathText.IMathFunction AsArgumentOfFunction(global::Aspose.Slides.MathText.IMathElement parg_0) => default;
+        public global::Aspose.Slides.MathText.IMathFunction AsArgumentOfFunction(global::Aspose.Slides.MathText.MathFunctionsOfOneArgument parg_0) => default;
+        public global::Aspose.Slides.MathText.IMathFunction AsArgumentOfFunction(global::Aspose.Slides.MathText.MathFunctionsOfTwoArguments parg_0, global::Aspose.Slides.MathText.IMathElement parg_1) => default;
+        public global::Aspose.Slides.MathText.IMathFunction AsArgumentOfFunction(global::Aspose.Slides.MathText.MathFunctionsOfTwoArguments parg_0, string parg_1) => default;
+        public global::Aspose.Slides.MathText.IMathFunction AsArgumentOfFunction(string parg_0) => default;
+        public global::Aspose.Slides.MathText.IMathFraction Divide(global::Aspose.Slides.MathText.IMathElement parg_0) => default;
+        public global::Aspose.Slides.MathText.IMathFraction Divide(global::Aspose.Slides.MathText.IMathElement parg_0, global::Aspose.Slides.MathText.MathFractionTypes parg_1) => default;
+        public global::Aspose.Slides.MathText.IMathFraction Divide(string parg_0) => default;
+        public global::Aspose.Slides.MathText.IMathFraction Divide(string parg_0, global::Aspose.Slides.MathText.MathFractionTypes parg_1) => default;
+        public global::Aspose.Slides.MathText.IMathDelimiter Enclose() => default;
+        public global::Aspose.Slides.MathText.IMathDelimiter Enclose(char parg_0, char parg_1) => default;
+        public global::Aspose.Slides.MathText.IMathFunction Function(global::Aspose.Slides.MathText.IMathElement parg_0) => default;
+        public global::Aspose.Slides.MathText.IMathFunction Function(string parg_0) => default;
         public object GetChildren() => default;
+        global::Aspose.Slides.MathText.IMathElement[] global::Aspose.Slides.MathText.IMathElement.GetChildren() => default;
+        public global::Aspose.Slides.MathText.IMathGroupingCharacter Group() => default;
+        public global::Aspose.Slides.MathText.IMathGroupingCharacter Group(char parg_0, global::Aspose.Slides.MathText.MathTopBotPositions parg_1, global::Aspose.Slides.MathText.MathTopBotPositions parg_2) => default;
+        public global::Aspose.Slides.MathText.IMathNaryOperator Integral(global::Aspose.Slides.MathText.MathIntegralTypes parg_0) => default;
+        public global::Aspose.Slides.MathText.IMathNaryOperator Integral(global::Aspose.Slides.MathText.MathIntegralTypes parg_0, global::Aspose.Slides.MathText.IMathElement parg_1, global::Aspose.Slides.MathText.IMathElement parg_2) => default;
+        public global::Aspose.Slides.MathText.IMathNaryOperator Integral(global::Aspose.Slides.MathText.MathIntegralTypes parg_0, global::Aspose.Slides.MathText.IMathElement parg_1, global::Aspose.Slides.MathText.IMathElement parg_2, global::Aspose.Slides.MathText.MathLimitLocations parg_3) => default;
+        public global::Aspose.Slides.MathText.IMathNaryOperator Integral(global::Aspose.Slides.MathText.MathIntegralTypes parg_0, string parg_1, string parg_2) => default;
+        public global::Aspose.Slides.MathText.IMathNaryOperator Integral(global::Aspose.Slides.MathText.MathIntegralTypes parg_0, string parg_1, string parg_2, global::Aspose.Slides.MathText.MathLimitLocations parg_3) => default;
+        public global::Aspose.Slides.MathText.IMathBlock Join(global::Aspose.Slides.MathText.IMathElement parg_0) => default;
+        public global::Aspose.Slides.MathText.IMathBlock Join(string parg_0) => default;
+        public global::Aspose.Slides.MathText.IMathNaryOperator Nary(global::Aspose.Slides.MathText.MathNaryOperatorTypes parg_0, global::Aspose.Slides.MathText.IMathElement parg_1, global::Aspose.Slides.MathText.IMathElement parg_2) => default;
+        public global::Aspose.Slides.MathText.IMathNaryOperator Nary(global::Aspose.Slides.MathText.MathNaryOperatorTypes parg_0, string parg_1, string parg_2) => default;
+        public global::Aspose.Slides.MathText.IMathBar Overbar() => default;
+        public global::Aspose.Slides.MathText.IMathRadical Radical(global::Aspose.Slides.MathText.IMathElement parg_0) => default;
+        public global::Aspose.Slides.MathText.IMathRadical Radical(string parg_0) => default;
+        public global::Aspose.Slides.MathText.IMathLimit SetLowerLimit(global::Aspose.Slides.MathText.IMathElement parg_0) => default;
+        public global::Aspose.Slides.MathText.IMathLimit SetLowerLimit(string parg_0) => default;
+        public global::Aspose.Slides.MathText.IMathLeftSubSuperscriptElement SetSubSuperscriptOnTheLeft(global::Aspose.Slides.MathText.IMathElement parg_0, global::Aspose.Slides.MathText.IMathElement parg_1) => default;
+        public global::Aspose.Slides.MathText.IMathLeftSubSuperscriptElement SetSubSuperscriptOnTheLeft(string parg_0, string parg_1) => default;
+        public global::Aspose.Slides.MathText.IMathRightSubSuperscriptElement SetSubSuperscriptOnTheRight(global::Aspose.Slides.MathText.IMathElement parg_0, global::Aspose.Slides.MathText.IMathElement parg_1) => default;
+        public global::Aspose.Slides.MathText.IMathRightSubSuperscriptElement SetSubSuperscriptOnTheRight(string parg_0, string parg_1) => default;
+        public global::Aspose.Slides.MathText.IMathSubscriptElement SetSubscript(global::Aspose.Slides.MathText.IMathElement parg_0) => default;
+        public global::Aspose.Slides.MathText.IMathSubscriptElement SetSubscript(string parg_0) => default;
+        public global::Aspose.Slides.MathText.IMathSuperscriptElement SetSuperscript(global::Aspose.Slides.MathText.IMathElement parg_0) => default;
+        public global::Aspose.Slides.MathText.IMathSuperscriptElement SetSuperscript(string parg_0) => default;
+        public global::Aspose.Slides.MathText.IMathLimit SetUpperLimit(global::Aspose.Slides.MathText.IMathElement parg_0) => default;
+        public global::Aspose.Slides.MathText.IMathLimit SetUpperLimit(string parg_0) => default;
+        public global::Aspose.Slides.MathText.IMathBorderBox ToBorderBox() => default;
+        public global::Aspose.Slides.MathText.IMathBorderBox ToBorderBox(bool parg_0, bool parg_1, bool parg_2, bool parg_3, bool parg_4, bool parg_5, bool parg_6, bool parg_7) => default;
+        public global::Aspose.Slides.MathText.IMathBox ToBox() => default;
+        public global::Aspose.Slides.MathText.IMathArray ToMathArray() => default;
+        public global::Aspose.Slides.MathText.IMathBar Underbar() => default;
     }
 
-    public partial class MathFunctionFactory
+    public partial class MathFunctionFactory : global::Aspose.Slides.MathText.IMathFunctionFactory
     {
         public MathFunctionFactory() { }
         public global::Aspose.Slides.MathText.MathFunction CreateMathFunction(global::Aspose.Slides.MathText.IMathElement arg0, global::Aspose.Slides.MathText.IMathElement arg1) => default;
         public global::Aspose.Slides.MathText.MathFunction CreateMathFunction(string arg0, global::Aspose.Slides.MathText.IMathElement arg1) => default;
+        global::Aspose.Slides.MathText.IMathFunction global::Aspose.Slides.MathText.IMathFunctionFactory.CreateMathFunction(global::Aspose.Slides.MathText.IMathElement parg_0, global::Aspose.Slides.MathText.IMathElement parg_1) => default;
+        global::Aspose.Slides.MathText.IMathFunction global::Aspose.Slides.MathText.IMathFunctionFactory.CreateMathFunction(string parg_0, global::Aspose.Slides.MathText.IMathElement parg_1) => default;
     }
 
     public enum MathFunctionsOfOneArgument
@@ -883,23 +1289,72 @@ namespace Aspose.Slides.MathText
         Min = 3,
     }
 
-    public partial class MathGroupingCharacter
+    public partial class MathGroupingCharacter : global::Aspose.Slides.MathText.IMathGroupingCharacter
     {
-        public MathGroupingCharacter(global::Aspose.Slides.MathText.IMathElement @base) { this.Base = @base; }
-        public MathGroupingCharacter(global::Aspose.Slides.MathText.IMathElement @base, char arg1, global::Aspose.Slides.MathText.MathTopBotPositions arg2, global::Aspose.Slides.MathText.MathTopBotPositions arg3) { this.Base = @base; }
+        public MathGroupingCharacter(global::Aspose.Slides.MathText.IMathElement arg0) { }
+        public MathGroupingCharacter(global::Aspose.Slides.MathText.IMathElement arg0, char arg1, global::Aspose.Slides.MathText.MathTopBotPositions arg2, global::Aspose.Slides.MathText.MathTopBotPositions arg3) { }
         protected MathGroupingCharacter() { }
+        public global::Aspose.Slides.MathText.IMathElement AsIMathElement { get; protected set; }
         public global::Aspose.Slides.MathText.IMathElement Base { get; protected set; }
         public char Character { get; set; }
         public global::Aspose.Slides.MathText.MathTopBotPositions Position { get; set; }
         public global::Aspose.Slides.MathText.MathTopBotPositions VerticalJustification { get; set; }
+        public global::Aspose.Slides.MathText.IMathAccent Accent(char parg_0) => default;
+        public global::Aspose.Slides.MathText.IMathFunction AsArgumentOfFunction(global::Aspose.Slides.MathText.IMathElement parg_0) => default;
+        public global::Aspose.Slides.MathText.IMathFunction AsArgumentOfFunction(global::Aspose.Slides.MathText.MathFunctionsOfOneArgument parg_0) => default;
+        public global::Aspose.Slides.MathText.IMathFunction AsArgumentOfFunction(global::Aspose.Slides.MathText.MathFunctionsOfTwoArguments parg_0, global::Aspose.Slides.MathText.IMathElement parg_1) => default;
+        public global::Aspose.Slides.MathText.IMathFunction AsArgumentOfFunction(global::Aspose.Slides.MathText.MathFunctionsOfTwoArguments parg_0, string parg_1) => default;
+        public global::Aspose.Slides.MathText.IMathFunction AsArgumentOfFunction(string parg_0) => default;
+        public global::Aspose.Slides.MathText.IMathFraction Divide(global::Aspose.Slides.MathText.IMathElement parg_0) => default;
+        public global::Aspose.Slides.MathText.IMathFraction Divide(global::Aspose.Slides.MathText.IMathElement parg_0, global::Aspose.Slides.MathText.MathFractionTypes parg_1) => default;
+        public global::Aspose.Slides.MathText.IMathFraction Divide(string parg_0) => default;
+        public global::Aspose.Slides.MathText.IMathFraction Divide(string parg_0, global::Aspose.Slides.MathText.MathFractionTypes parg_1) => default;
+        public global::Aspose.Slides.MathText.IMathDelimiter Enclose() => default;
+        public global::Aspose.Slides.MathText.IMathDelimiter Enclose(char parg_0, char parg_1) => default;
+        public global::Aspose.Slides.MathText.IMathFunction Function(global::Aspose.Slides.MathText.IMathElement parg_0) => default;
+        public global::Aspose.Slides.MathText.IMathFunction Function(string parg_0) => default;
         public object GetChildren() => default;
+        global::Aspose.Slides.MathText.IMathElement[] global::Aspose.Slides.MathText.IMathElement.GetChildren() => default;
+        public global::Aspose.Slides.MathText.IMathGroupingCharacter Group() => default;
+        public global::Aspose.Slides.MathText.IMathGroupingCharacter Group(char parg_0, global::Aspose.Slides.MathText.MathTopBotPositions parg_1, global::Aspose.Slides.MathText.MathTopBotPositions parg_2) => default;
+        public global::Aspose.Slides.MathText.IMathNaryOperator Integral(global::Aspose.Slides.MathText.MathIntegralTypes parg_0) => default;
+        public global::Aspose.Slides.MathText.IMathNaryOperator Integral(global::Aspose.Slides.MathText.MathIntegralTypes parg_0, global::Aspose.Slides.MathText.IMathElement parg_1, global::Aspose.Slides.MathText.IMathElement parg_2) => default;
+        public global::Aspose.Slides.MathText.IMathNaryOperator Integral(global::Aspose.Slides.MathText.MathIntegralTypes parg_0, global::Aspose.Slides.MathText.IMathElement parg_1, global::Aspose.Slides.MathText.IMathElement parg_2, global::Aspose.Slides.MathText.MathLimitLocations parg_3) => default;
+        public global::Aspose.Slides.MathText.IMathNaryOperator Integral(global::Aspose.Slides.MathText.MathIntegralTypes parg_0, string parg_1, string parg_2) => default;
+        public global::Aspose.Slides.MathText.IMathNaryOperator Integral(global::Aspose.Slides.MathText.MathIntegralTypes parg_0, string parg_1, string parg_2, global::Aspose.Slides.MathText.MathLimitLocations parg_3) => default;
+        public global::Aspose.Slides.MathText.IMathBlock Join(global::Aspose.Slides.MathText.IMathElement parg_0) => default;
+        public global::Aspose.Slides.MathText.IMathBlock Join(string parg_0) => default;
+        public global::Aspose.Slides.MathText.IMathNaryOperator Nary(global::Aspose.Slides.MathText.MathNaryOperatorTypes parg_0, global::Aspose.Slides.MathText.IMathElement parg_1, global::Aspose.Slides.MathText.IMathElement parg_2) => default;
+        public global::Aspose.Slides.MathText.IMathNaryOperator Nary(global::Aspose.Slides.MathText.MathNaryOperatorTypes parg_0, string parg_1, string parg_2) => default;
+        public global::Aspose.Slides.MathText.IMathBar Overbar() => default;
+        public global::Aspose.Slides.MathText.IMathRadical Radical(global::Aspose.Slides.MathText.IMathElement parg_0) => default;
+        public global::Aspose.Slides.MathText.IMathRadical Radical(string parg_0) => default;
+        public global::Aspose.Slides.MathText.IMathLimit SetLowerLimit(global::Aspose.Slides.MathText.IMathElement parg_0) => default;
+        public global::Aspose.Slides.MathText.IMathLimit SetLowerLimit(string parg_0) => default;
+        public global::Aspose.Slides.MathText.IMathLeftSubSuperscriptElement SetSubSuperscriptOnTheLeft(global::Aspose.Slides.MathText.IMathElement parg_0, global::Aspose.Slides.MathText.IMathElement parg_1) => default;
+        public global::Aspose.Slides.MathText.IMathLeftSubSuperscriptElement SetSubSuperscriptOnTheLeft(string parg_0, string parg_1) => default;
+        public global::Aspose.Slides.MathText.IMathRightSubSuperscriptElement SetSubSuperscriptOnTheRight(global::Aspose.Slides.MathText.IMathElement parg_0, global::Aspose.Slides.MathText.IMathElement parg_1) => default;
+        public global::Aspose.Slides.MathText.IMathRightSubSuperscriptElement SetSubSuperscriptOnTheRight(string parg_0, string parg_1) => default;
+        public global::Aspose.Slides.MathText.IMathSubscriptElement SetSubscript(global::Aspose.Slides.MathText.IMathElement parg_0) => default;
+        public global::Aspose.Slides.MathText.IMathSubscriptElement SetSubscript(string parg_0) => default;
+        public global::Aspose.Slides.MathText.IMathSuperscriptElement SetSuperscript(global::Aspose.Slides.MathText.IMathElement parg_0) => default;
+        public global::Aspose.Slides.MathText.IMathSuperscriptElement SetSuperscript(string parg_0) => default;
+        public global::Aspose.Slides.MathText.IMathLimit SetUpperLimit(global::Aspose.Slides.MathText.IMathElement parg_0) => default;
+        public global::Aspose.Slides.MathText.IMathLimit SetUpperLimit(string parg_0) => default;
+        public global::Aspose.Slides.MathText.IMathBorderBox ToBorderBox() => default;
+        public global::Aspose.Slides.MathText.IMathBorderBox ToBorderBox(bool parg_0, bool parg_1, bool parg_2, bool parg_3, bool parg_4, bool parg_5, bool parg_6, bool parg_7) => default;
+        public global::Aspose.Slides.MathText.IMathBox ToBox() => default;
+        public global::Aspose.Slides.MathText.IMathArray ToMathArray() => default;
+        public global::Aspose.Slides.MathText.IMathBar Underbar() => default;
     }
 
-    public partial class MathGroupingCharacterFactory
+    public partial class MathGroupingCharacterFactory : global::Aspose.Slides.MathText.IMathGroupingCharacterFactory
     {
         public MathGroupingCharacterFactory() { }
         public global::Aspose.Slides.MathText.MathGroupingCharacter CreateMathGroupingCharacter(global::Aspose.Slides.MathText.IMathElement arg0) => default;
         public global::Aspose.Slides.MathText.MathGroupingCharacter CreateMathGroupingCharacter(global::Aspose.Slides.MathText.IMathElement arg0, char arg1, global::Aspose.Slides.MathText.MathTopBotPositions arg2, global::Aspose.Slides.MathText.MathTopBotPositions arg3) => default;
+        global::Aspose.Slides.MathText.IMathGroupingCharacter global::Aspose.Slides.MathText.IMathGroupingCharacterFactory.CreateMathGroupingCharacter(global::Aspose.Slides.MathText.IMathElement parg_0) => default;
+        global::Aspose.Slides.MathText.IMathGroupingCharacter global::Aspose.Slides.MathText.IMathGroupingCharacterFactory.CreateMathGroupingCharacter(global::Aspose.Slides.MathText.IMathElement parg_0, char parg_1, global::Aspose.Slides.MathText.MathTopBotPositions parg_2, global::Aspose.Slides.MathText.MathTopBotPositions parg_3) => default;
     }
 
     public enum MathHorizontalAlignment
@@ -928,31 +1383,85 @@ namespace Aspose.Slides.MathText
         RightJustified = 3,
     }
 
-    public partial class MathLeftSubSuperscriptElement
+    public partial class MathLeftSubSuperscriptElement : global::Aspose.Slides.MathText.IMathLeftSubSuperscriptElement
     {
         public MathLeftSubSuperscriptElement(global::Aspose.Slides.MathText.IMathElement arg0, global::Aspose.Slides.MathText.IMathElement arg1, global::Aspose.Slides.MathText.IMathElement arg2) { }
         protected MathLeftSubSuperscriptElement() { }
+        public global::Aspose.Slides.MathText.IMathElement AsIMathElement { get; protected set; }
+        public global::Aspose.Slides.MathText.IMathElement Base { get; protected set; }
         public global::Aspose.Slides.MathText.IMathElement Subscript { get; protected set; }
         public global::Aspose.Slides.MathText.IMathElement Superscript { get; protected set; }
+        public global::Aspose.Slides.MathText.IMathAccent Accent(char diacritic) => default;
+        public global::Aspose.Slides.MathText.IMathFunction AsArgumentOfFunction(global::Aspose.Slides.MathText.IMathElement functionArgument) => default;
+        public global::Aspose.Slides.MathText.IMathFunction AsArgumentOfFunction(global::Aspose.Slides.MathText.MathFunctionsOfOneArgument mathFunction) => default;
+        public global::Aspose.Slides.MathText.IMathFunction AsArgumentOfFunction(global::Aspose.Slides.MathText.MathFunctionsOfTwoArguments mathFunction, global::Aspose.Slides.MathText.IMathElement functionArgument) => default;
+        public global::Aspose.Slides.MathText.IMathFunction AsArgumentOfFunction(global::Aspose.Slides.MathText.MathFunctionsOfTwoArguments mathFunction, string functionArgument) => default;
+        public global::Aspose.Slides.MathText.IMathFunction AsArgumentOfFunction(string functionArgument) => default;
+        public global::Aspose.Slides.MathText.IMathFraction Divide(global::Aspose.Slides.MathText.IMathElement denominator) => default;
+        public global::Aspose.Slides.MathText.IMathFraction Divide(global::Aspose.Slides.MathText.IMathElement denominator, global::Aspose.Slides.MathText.MathFractionTypes fractionType) => default;
+        public global::Aspose.Slides.MathText.IMathFraction Divide(string denominator) => default;
+        public global::Aspose.Slides.MathText.IMathFraction Divide(string denominator, global::Aspose.Slides.MathText.MathFractionTypes fractionType) => default;
+        public global::Aspose.Slides.MathText.IMathDelimiter Enclose() => default;
+        public global::Aspose.Slides.MathText.IMathDelimiter Enclose(char begin, char end) => default;
+        public global::Aspose.Slides.MathText.IMathFunction Function(global::Aspose.Slides.MathText.IMathElement functionArgument) => default;
+        public global::Aspose.Slides.MathText.IMathFunction Function(string functionArgument) => default;
         public object GetChildren() => default;
+        global::Aspose.Slides.MathText.IMathElement[] global::Aspose.Slides.MathText.IMathLeftSubSuperscriptElement.GetChildren() => default;
+        public global::Aspose.Slides.MathText.IMathGroupingCharacter Group() => default;
+        public global::Aspose.Slides.MathText.IMathGroupingCharacter Group(char diacritic, global::Aspose.Slides.MathText.MathTopBotPositions position, global::Aspose.Slides.MathText.MathTopBotPositions verticalAlignment) => default;
+        public global::Aspose.Slides.MathText.IMathNaryOperator Integral(global::Aspose.Slides.MathText.MathIntegralTypes integralType) => default;
+        public global::Aspose.Slides.MathText.IMathNaryOperator Integral(global::Aspose.Slides.MathText.MathIntegralTypes integralType, global::Aspose.Slides.MathText.IMathElement subscriptValue, global::Aspose.Slides.MathText.IMathElement superscriptValue) => default;
+        public global::Aspose.Slides.MathText.IMathNaryOperator Integral(global::Aspose.Slides.MathText.MathIntegralTypes integralType, global::Aspose.Slides.MathText.IMathElement subscriptValue, global::Aspose.Slides.MathText.IMathElement superscriptValue, global::Aspose.Slides.MathText.MathLimitLocations limitLocation) => default;
+        public global::Aspose.Slides.MathText.IMathNaryOperator Integral(global::Aspose.Slides.MathText.MathIntegralTypes integralType, string subscriptText, string superscriptText) => default;
+        public global::Aspose.Slides.MathText.IMathNaryOperator Integral(global::Aspose.Slides.MathText.MathIntegralTypes integralType, string subscriptText, string superscriptText, global::Aspose.Slides.MathText.MathLimitLocations limitLocation) => default;
+        public global::Aspose.Slides.MathText.IMathBlock Join(global::Aspose.Slides.MathText.IMathElement value) => default;
+        public global::Aspose.Slides.MathText.IMathBlock Join(string text) => default;
+        public global::Aspose.Slides.MathText.IMathNaryOperator Nary(global::Aspose.Slides.MathText.MathNaryOperatorTypes mathOperator, global::Aspose.Slides.MathText.IMathElement subscriptValue, global::Aspose.Slides.MathText.IMathElement superscriptValue) => default;
+        public global::Aspose.Slides.MathText.IMathNaryOperator Nary(global::Aspose.Slides.MathText.MathNaryOperatorTypes mathOperator, string subscriptText, string superscriptText) => default;
+        public global::Aspose.Slides.MathText.IMathBar Overbar() => default;
+        public global::Aspose.Slides.MathText.IMathRadical Radical(global::Aspose.Slides.MathText.IMathElement degree) => default;
+        public global::Aspose.Slides.MathText.IMathRadical Radical(string degree) => default;
+        public global::Aspose.Slides.MathText.IMathLimit SetLowerLimit(global::Aspose.Slides.MathText.IMathElement lowerLimitValue) => default;
+        public global::Aspose.Slides.MathText.IMathLimit SetLowerLimit(string lowerLimitText) => default;
+        public global::Aspose.Slides.MathText.IMathLeftSubSuperscriptElement SetSubSuperscriptOnTheLeft(global::Aspose.Slides.MathText.IMathElement subscriptValue, global::Aspose.Slides.MathText.IMathElement superscriptValue) => default;
+        public global::Aspose.Slides.MathText.IMathLeftSubSuperscriptElement SetSubSuperscriptOnTheLeft(string subscriptText, string supersciptText) => default;
+        public global::Aspose.Slides.MathText.IMathRightSubSuperscriptElement SetSubSuperscriptOnTheRight(global::Aspose.Slides.MathText.IMathElement subscriptValue, global::Aspose.Slides.MathText.IMathElement superscriptValue) => default;
+        public global::Aspose.Slides.MathText.IMathRightSubSuperscriptElement SetSubSuperscriptOnTheRight(string subscriptText, string supersciptText) => default;
+        public global::Aspose.Slides.MathText.IMathSubscriptElement SetSubscript(global::Aspose.Slides.MathText.IMathElement subscriptValue) => default;
+        public global::Aspose.Slides.MathText.IMathSubscriptElement SetSubscript(string subscriptText) => default;
+        public global::Aspose.Slides.MathText.IMathSuperscriptElement SetSuperscript(global::Aspose.Slides.MathText.IMathElement superscriptValue) => default;
+        public global::Aspose.Slides.MathText.IMathSuperscriptElement SetSuperscript(string superscriptText) => default;
+        public global::Aspose.Slides.MathText.IMathLimit SetUpperLimit(global::Aspose.Slides.MathText.IMathElement upperLimitValue) => default;
+        public global::Aspose.Slides.MathText.IMathLimit SetUpperLimit(string upperLimitText) => default;
+        public global::Aspose.Slides.MathText.IMathBorderBox ToBorderBox() => default;
+        public global::Aspose.Slides.MathText.IMathBorderBox ToBorderBox(bool hideTop, bool hideBottom, bool hideLeft, bool hideRight, bool hideHorizontalLine, bool hideVerticalLine, bool hideTopLeftToBottomRightDiagonalLine, bool hideBottomLeftToTopRightDiagonalLine) => default;
+        public global::Aspose.Slides.MathText.IMathBox ToBox() => default;
+        public global::Aspose.Slides.MathText.IMathArray ToMathArray() => default;
+        public global::Aspose.Slides.MathText.IMathBar Underbar() => default;
     }
 
-    public partial class MathLimit
+    public partial class MathLimit : global::Aspose.Slides.MathText.IMathLimit
     {
         public MathLimit(global::Aspose.Slides.MathText.IMathElement arg0, global::Aspose.Slides.MathText.IMathElement arg1) { }
         public MathLimit(global::Aspose.Slides.MathText.IMathElement arg0, global::Aspose.Slides.MathText.IMathElement arg1, bool arg2) { }
         protected MathLimit() { }
+        public object AsIMathElement { get; protected set; }
         public global::Aspose.Slides.MathText.IMathElement Base { get; protected set; }
+        object global::Aspose.Slides.MathText.IMathLimit.Base { get => Base; }
         public global::Aspose.Slides.MathText.IMathElement Limit { get; protected set; }
+        object global::Aspose.Slides.MathText.IMathLimit.Limit { get => Limit; }
         public bool UpperLimit { get; set; }
         public object GetChildren() => default;
+        object global::Aspose.Slides.MathText.IMathLimit.GetType() => default;
     }
 
-    public partial class MathLimitFactory
+    public partial class MathLimitFactory : global::Aspose.Slides.MathText.IMathLimitFactory
     {
         public MathLimitFactory() { }
         public global::Aspose.Slides.MathText.MathLimit CreateMathLimit(global::Aspose.Slides.MathText.IMathElement arg0, global::Aspose.Slides.MathText.IMathElement arg1) => default;
         public global::Aspose.Slides.MathText.MathLimit CreateMathLimit(global::Aspose.Slides.MathText.IMathElement arg0, global::Aspose.Slides.MathText.IMathElement arg1, bool arg2) => default;
+        global::Aspose.Slides.MathText.IMathLimit global::Aspose.Slides.MathText.IMathLimitFactory.CreateMathLimit(global::Aspose.Slides.MathText.IMathElement parg_0, global::Aspose.Slides.MathText.IMathElement parg_1) => default;
+        global::Aspose.Slides.MathText.IMathLimit global::Aspose.Slides.MathText.IMathLimitFactory.CreateMathLimit(global::Aspose.Slides.MathText.IMathElement parg_0, global::Aspose.Slides.MathText.IMathElement parg_1, bool parg_2) => default;
     }
 
     public enum MathLimitLocations
@@ -962,10 +1471,11 @@ namespace Aspose.Slides.MathText
         UnderOver = 2,
     }
 
-    public partial class MathMatrix
+    public partial class MathMatrix : global::Aspose.Slides.MathText.IMathMatrix
     {
         public MathMatrix(int arg0, int arg1) { }
         protected MathMatrix() { }
+        public global::Aspose.Slides.MathText.IMathElement AsIMathElement { get; protected set; }
         public global::Aspose.Slides.MathText.MathVerticalAlignment BaseJustification { get; set; }
         public int ColumnCount { get; protected set; }
         public uint ColumnGap { get; set; }
@@ -975,74 +1485,181 @@ namespace Aspose.Slides.MathText
         public int RowCount { get; protected set; }
         public uint RowGap { get; set; }
         public global::Aspose.Slides.MathText.MathSpacingRules RowGapRule { get; set; }
+        public global::Aspose.Slides.MathText.IMathElement this[int parg_0, int parg_1] { get => default; set { } }
+        public global::Aspose.Slides.MathText.IMathAccent Accent(char parg_0) => default;
+        public global::Aspose.Slides.MathText.IMathFunction AsArgumentOfFunction(global::Aspose.Slides.MathText.IMathElement parg_0) => default;
+        public global::Aspose.Slides.MathText.IMathFunction AsArgumentOfFunction(global::Aspose.Slides.MathText.MathFunctionsOfOneArgument parg_0) => default;
+        public global::Aspose.Slides.MathText.IMathFunction AsArgumentOfFunction(global::Aspose.Slides.MathText.MathFunctionsOfTwoArguments parg_0, global::Aspose.Slides.MathText.IMathElement parg_1) => default;
+        public global::Aspose.Slides.MathText.IMathFunction AsArgumentOfFunction(global::Aspose.Slides.MathText.MathFunctionsOfTwoArguments parg_0, string parg_1) => default;
+        public global::Aspose.Slides.MathText.IMathFunction AsArgumentOfFunction(string parg_0) => default;
         public void DeleteColumn(int arg0) { }
         public void DeleteRow(int arg0) { }
+        public global::Aspose.Slides.MathText.IMathFraction Divide(global::Aspose.Slides.MathText.IMathElement parg_0) => default;
+        public global::Aspose.Slides.MathText.IMathFraction Divide(global::Aspose.Slides.MathText.IMathElement parg_0, global::Aspose.Slides.MathText.MathFractionTypes parg_1) => default;
+        public global::Aspose.Slides.MathText.IMathFraction Divide(string parg_0) => default;
+        public global::Aspose.Slides.MathText.IMathFraction Divide(string parg_0, global::Aspose.Slides.MathText.MathFractionTypes parg_1) => default;
+        public global::Aspose.Slides.MathText.IMathDelimiter Enclose() => default;
+        public global::Aspose.Slides.MathText.IMathDelimiter Enclose(char parg_0, char parg_1) => default;
+        public global::Aspose.Slides.MathText.IMathFunction Function(global::Aspose.Slides.MathText.IMathElement parg_0) => default;
+        public global::Aspose.Slides.MathText.IMathFunction Function(string parg_0) => default;
         public object GetChildren() => default;
+        global::Aspose.Slides.MathText.IMathElement[] global::Aspose.Slides.MathText.IMathElement.GetChildren() => default;
         public int GetColumnAlignment(int arg0) => default;
+        global::Aspose.Slides.MathText.MathHorizontalAlignment global::Aspose.Slides.MathText.IMathMatrix.GetColumnAlignment(int parg_0) => default;
+        public global::Aspose.Slides.MathText.IMathGroupingCharacter Group() => default;
+        public global::Aspose.Slides.MathText.IMathGroupingCharacter Group(char parg_0, global::Aspose.Slides.MathText.MathTopBotPositions parg_1, global::Aspose.Slides.MathText.MathTopBotPositions parg_2) => default;
         public void InsertColumnAfter(int arg0) { }
         public void InsertColumnBefore(int arg0) { }
         public void InsertRowAfter(int arg0) { }
         public void InsertRowBefore(int arg0) { }
+        public global::Aspose.Slides.MathText.IMathNaryOperator Integral(global::Aspose.Slides.MathText.MathIntegralTypes parg_0) => default;
+        public global::Aspose.Slides.MathText.IMathNaryOperator Integral(global::Aspose.Slides.MathText.MathIntegralTypes parg_0, global::Aspose.Slides.MathText.IMathElement parg_1, global::Aspose.Slides.MathText.IMathElement parg_2) => default;
+        public global::Aspose.Slides.MathText.IMathNaryOperator Integral(global::Aspose.Slides.MathText.MathIntegralTypes parg_0, global::Aspose.Slides.MathText.IMathElement parg_1, global::Aspose.Slides.MathText.IMathElement parg_2, global::Aspose.Slides.MathText.MathLimitLocations parg_3) => default;
+        public global::Aspose.Slides.MathText.IMathNaryOperator Integral(global::Aspose.Slides.MathText.MathIntegralTypes parg_0, string parg_1, string parg_2) => default;
+        public global::Aspose.Slides.MathText.IMathNaryOperator Integral(global::Aspose.Slides.MathText.MathIntegralTypes parg_0, string parg_1, string parg_2, global::Aspose.Slides.MathText.MathLimitLocations parg_3) => default;
+        public global::Aspose.Slides.MathText.IMathBlock Join(global::Aspose.Slides.MathText.IMathElement parg_0) => default;
+        public global::Aspose.Slides.MathText.IMathBlock Join(string parg_0) => default;
+        public global::Aspose.Slides.MathText.IMathNaryOperator Nary(global::Aspose.Slides.MathText.MathNaryOperatorTypes parg_0, global::Aspose.Slides.MathText.IMathElement parg_1, global::Aspose.Slides.MathText.IMathElement parg_2) => default;
+        public global::Aspose.Slides.MathText.IMathNaryOperator Nary(global::Aspose.Slides.MathText.MathNaryOperatorTypes parg_0, string parg_1, string parg_2) => default;
+        public global::Aspose.Slides.MathText.IMathBar Overbar() => default;
+        public global::Aspose.Slides.MathText.IMathRadical Radical(global::Aspose.Slides.MathText.IMathElement parg_0) => default;
+        public global::Aspose.Slides.MathText.IMathRadical Radical(string parg_0) => default;
         public void SetColumnAlignment(int arg0, global::Aspose.Slides.MathText.MathHorizontalAlignment arg1) { }
         public void SetColumnsAlignment(int arg0, uint arg1, global::Aspose.Slides.MathText.MathHorizontalAlignment arg2) { }
+        public global::Aspose.Slides.MathText.IMathLimit SetLowerLimit(global::Aspose.Slides.MathText.IMathElement parg_0) => default;
+        public global::Aspose.Slides.MathText.IMathLimit SetLowerLimit(string parg_0) => default;
+        public global::Aspose.Slides.MathText.IMathLeftSubSuperscriptElement SetSubSuperscriptOnTheLeft(global::Aspose.Slides.MathText.IMathElement parg_0, global::Aspose.Slides.MathText.IMathElement parg_1) => default;
+        public global::Aspose.Slides.MathText.IMathLeftSubSuperscriptElement SetSubSuperscriptOnTheLeft(string parg_0, string parg_1) => default;
+        public global::Aspose.Slides.MathText.IMathRightSubSuperscriptElement SetSubSuperscriptOnTheRight(global::Aspose.Slides.MathText.IMathElement parg_0, global::Aspose.Slides.MathText.IMathElement parg_1) => default;
+        public global::Aspose.Slides.MathText.IMathRightSubSuperscriptElement SetSubSuperscriptOnTheRight(string parg_0, string parg_1) => default;
+        public global::Aspose.Slides.MathText.IMathSubscriptElement SetSubscript(global::Aspose.Slides.MathText.IMathElement parg_0) => default;
+        public global::Aspose.Slides.MathText.IMathSubscriptElement SetSubscript(string parg_0) => default;
+        public global::Aspose.Slides.MathText.IMathSuperscriptElement SetSuperscript(global::Aspose.Slides.MathText.IMathElement parg_0) => default;
+        public global::Aspose.Slides.MathText.IMathSuperscriptElement SetSuperscript(string parg_0) => default;
+        public global::Aspose.Slides.MathText.IMathLimit SetUpperLimit(global::Aspose.Slides.MathText.IMathElement parg_0) => default;
+        public global::Aspose.Slides.MathText.IMathLimit SetUpperLimit(string parg_0) => default;
+        public global::Aspose.Slides.MathText.IMathBorderBox ToBorderBox() => default;
+        public global::Aspose.Slides.MathText.IMathBorderBox ToBorderBox(bool parg_0, bool parg_1, bool parg_2, bool parg_3, bool parg_4, bool parg_5, bool parg_6, bool parg_7) => default;
+        public global::Aspose.Slides.MathText.IMathBox ToBox() => default;
+        public global::Aspose.Slides.MathText.IMathArray ToMathArray() => default;
+        public global::Aspose.Slides.MathText.IMathBar Underbar() => default;
     }
 
-    public partial class MathMatrixFactory
+    public partial class MathMatrixFactory : global::Aspose.Slides.MathText.IMathMatrixFactory
     {
         public MathMatrixFactory() { }
         public global::Aspose.Slides.MathText.MathMatrix CreateMathMatrix(int arg0, int arg1) => default;
+        global::Aspose.Slides.MathText.IMathMatrix global::Aspose.Slides.MathText.IMathMatrixFactory.CreateMathMatrix(int parg_0, int parg_1) => default;
     }
 
-    public partial class MathNaryOperator
+    public partial class MathNaryOperator : global::Aspose.Slides.MathText.IMathNaryOperator
     {
-        public MathNaryOperator(char arg0, global::Aspose.Slides.MathText.IMathElement arg1) { }
+        public MathNaryOperator(char arg0, global::Aspose.Slides.MathText.IMathElement asIMathElement) { this.AsIMathElement = asIMathElement; }
         public MathNaryOperator(char arg0, global::Aspose.Slides.MathText.IMathElement arg1, global::Aspose.Slides.MathText.IMathElement arg2) { }
         public MathNaryOperator(char arg0, global::Aspose.Slides.MathText.IMathElement arg1, global::Aspose.Slides.MathText.IMathElement arg2, global::Aspose.Slides.MathText.IMathElement arg3) { }
         protected MathNaryOperator() { }
+        public global::Aspose.Slides.MathText.IMathElement AsIMathElement { get; protected set; }
+        public global::Aspose.Slides.MathText.IMathNaryOperatorProperties AsIMathNaryOperatorProperties { get; protected set; }
         public object Base { get; protected set; }
+        global::Aspose.Slides.MathText.IMathElement global::Aspose.Slides.MathText.IMathNaryOperator.Base { get => default; }
         public bool GrowToMatchOperandHeight { get; set; }
         public bool HideSubscript { get; set; }
         public bool HideSuperscript { get; set; }
         public global::Aspose.Slides.MathText.MathLimitLocations LimitLocation { get; set; }
         public char Operator { get; set; }
         public object Subscript { get; protected set; }
+        global::Aspose.Slides.MathText.IMathElement global::Aspose.Slides.MathText.IMathNaryOperator.Subscript { get => default; }
         public object Superscript { get; protected set; }
+        global::Aspose.Slides.MathText.IMathElement global::Aspose.Slides.MathText.IMathNaryOperator.Superscript { get => default; }
+        public global::Aspose.Slides.MathText.IMathAccent Accent(char parg_0) => default;
+        public global::Aspose.Slides.MathText.IMathFunction AsArgumentOfFunction(global::Aspose.Slides.MathText.IMathElement parg_0) => default;
+        public global::Aspose.Slides.MathText.IMathFunction AsArgumentOfFunction(global::Aspose.Slides.MathText.MathFunctionsOfOneArgument parg_0) => default;
+        public global::Aspose.Slides.MathText.IMathFunction AsArgumentOfFunction(global::Aspose.Slides.MathText.MathFunctionsOfTwoArguments parg_0, global::Aspose.Slides.MathText.IMathElement parg_1) => default;
+        public global::Aspose.Slides.MathText.IMathFunction AsArgumentOfFunction(global::Aspose.Slides.MathText.MathFunctionsOfTwoArguments parg_0, string parg_1) => default;
+        public global::Aspose.Slides.MathText.IMathFunction AsArgumentOfFunction(string parg_0) => default;
+        public global::Aspose.Slides.MathText.IMathFraction Divide(global::Aspose.Slides.MathText.IMathElement parg_0) => default;
+        public global::Aspose.Slides.MathText.IMathFraction Divide(global::Aspose.Slides.MathText.IMathElement parg_0, global::Aspose.Slides.MathText.MathFractionTypes parg_1) => default;
+        public global::Aspose.Slides.MathText.IMathFraction Divide(string parg_0) => default;
+        public global::Aspose.Slides.MathText.IMathFraction Divide(string parg_0, global::Aspose.Slides.MathText.MathFractionTypes parg_1) => default;
+        public global::Aspose.Slides.MathText.IMathDelimiter Enclose() => default;
+        public global::Aspose.Slides.MathText.IMathDelimiter Enclose(char parg_0, char parg_1) => default;
+        public global::Aspose.Slides.MathText.IMathFunction Function(global::Aspose.Slides.MathText.IMathElement parg_0) => default;
+        public global::Aspose.Slides.MathText.IMathFunction Function(string parg_0) => default;
         public object GetChildren() => default;
+        global::Aspose.Slides.MathText.IMathElement[] global::Aspose.Slides.MathText.IMathNaryOperator.GetChildren() => default;
+        public global::Aspose.Slides.MathText.IMathGroupingCharacter Group() => default;
+        public global::Aspose.Slides.MathText.IMathGroupingCharacter Group(char parg_0, global::Aspose.Slides.MathText.MathTopBotPositions parg_1, global::Aspose.Slides.MathText.MathTopBotPositions parg_2) => default;
+        public global::Aspose.Slides.MathText.IMathNaryOperator Integral(global::Aspose.Slides.MathText.MathIntegralTypes parg_0) => default;
+        public global::Aspose.Slides.MathText.IMathNaryOperator Integral(global::Aspose.Slides.MathText.MathIntegralTypes parg_0, global::Aspose.Slides.MathText.IMathElement parg_1, global::Aspose.Slides.MathText.IMathElement parg_2) => default;
+        public global::Aspose.Slides.MathText.IMathNaryOperator Integral(global::Aspose.Slides.MathText.MathIntegralTypes parg_0, global::Aspose.Slides.MathText.IMathElement parg_1, global::Aspose.Slides.MathText.IMathElement parg_2, global::Aspose.Slides.MathText.MathLimitLocations parg_3) => default;
+        public global::Aspose.Slides.MathText.IMathNaryOperator Integral(global::Aspose.Slides.MathText.MathIntegralTypes parg_0, string parg_1, string parg_2) => default;
+        public global::Aspose.Slides.MathText.IMathNaryOperator Integral(global::Aspose.Slides.MathText.MathIntegralTypes parg_0, string parg_1, string parg_2, global::Aspose.Slides.MathText.MathLimitLocations parg_3) => default;
+        public global::Aspose.Slides.MathText.IMathBlock Join(global::Aspose.Slides.MathText.IMathElement parg_0) => default;
+        public global::Aspose.Slides.MathText.IMathBlock Join(string parg_0) => default;
+        public global::Aspose.Slides.MathText.IMathNaryOperator Nary(global::Aspose.Slides.MathText.MathNaryOperatorTypes parg_0, global::Aspose.Slides.MathText.IMathElement parg_1, global::Aspose.Slides.MathText.IMathElement parg_2) => default;
+        public global::Aspose.Slides.MathText.IMathNaryOperator Nary(global::Aspose.Slides.MathText.MathNaryOperatorTypes parg_0, string parg_1, string parg_2) => default;
+        public global::Aspose.Slides.MathText.IMathBar Overbar() => default;
+        public global::Aspose.Slides.MathText.IMathRadical Radical(global::Aspose.Slides.MathText.IMathElement parg_0) => default;
+        public global::Aspose.Slides.MathText.IMathRadical Radical(string parg_0) => default;
+        public global::Aspose.Slides.MathText.IMathLimit SetLowerLimit(global::Aspose.Slides.MathText.IMathElement parg_0) => default;
+        public global::Aspose.Slides.MathText.IMathLimit SetLowerLimit(string parg_0) => default;
+        public global::Aspose.Slides.MathText.IMathLeftSubSuperscriptElement SetSubSuperscriptOnTheLeft(global::Aspose.Slides.MathText.IMathElement parg_0, global::Aspose.Slides.MathText.IMathElement parg_1) => default;
+        public global::Aspose.Slides.MathText.IMathLeftSubSuperscriptElement SetSubSuperscriptOnTheLeft(string parg_0, string parg_1) => default;
+        public global::Aspose.Slides.MathText.IMathRightSubSuperscriptElement SetSubSuperscriptOnTheRight(global::Aspose.Slides.MathText.IMathElement parg_0, global::Aspose.Slides.MathText.IMathElement parg_1) => default;
+        public global::Aspose.Slides.MathText.IMathRightSubSuperscriptElement SetSubSuperscriptOnTheRight(string parg_0, string parg_1) => default;
+        public global::Aspose.Slides.MathText.IMathSubscriptElement SetSubscript(global::Aspose.Slides.MathText.IMathElement parg_0) => default;
+        public global::Aspose.Slides.MathText.IMathSubscriptElement SetSubscript(string parg_0) => default;
+        public global::Aspose.Slides.MathText.IMathSuperscriptElement SetSuperscript(global::Aspose.Slides.MathText.IMathElement parg_0) => default;
+        public global::Aspose.Slides.MathText.IMathSuperscriptElement SetSuperscript(string parg_0) => default;
+        public global::Aspose.Slides.MathText.IMathLimit SetUpperLimit(global::Aspose.Slides.MathText.IMathElement parg_0) => default;
+        public global::Aspose.Slides.MathText.IMathLimit SetUpperLimit(string parg_0) => default;
+        public global::Aspose.Slides.MathText.IMathBorderBox ToBorderBox() => default;
+        public global::Aspose.Slides.MathText.IMathBorderBox ToBorderBox(bool parg_0, bool parg_1, bool parg_2, bool parg_3, bool parg_4, bool parg_5, bool parg_6, bool parg_7) => default;
+        public global::Aspose.Slides.MathText.IMathBox ToBox() => default;
+        public global::Aspose.Slides.MathText.IMathArray ToMathArray() => default;
+        public global::Aspose.Slides.MathText.IMathBar Underbar() => default;
     }
 
-    public partial class MathNaryOperatorFactory
+    public partial class MathNaryOperatorFactory : global::Aspose.Slides.MathText.IMathNaryOperatorFactory
     {
         public MathNaryOperatorFactory() { }
         public global::Aspose.Slides.MathText.MathNaryOperator CreateMathNaryOperator(char arg0, global::Aspose.Slides.MathText.IMathElement arg1) => default;
         public global::Aspose.Slides.MathText.MathNaryOperator CreateMathNaryOperator(char arg0, global::Aspose.Slides.MathText.IMathElement arg1, global::Aspose.Slides.MathText.IMathElement arg2) => default;
         public global::Aspose.Slides.MathText.MathNaryOperator CreateMathNaryOperator(char arg0, global::Aspose.Slides.MathText.IMathElement arg1, global::Aspose.Slides.MathText.IMathElement arg2, global::Aspose.Slides.MathText.IMathElement arg3) => default;
+        global::Aspose.Slides.MathText.IMathNaryOperator global::Aspose.Slides.MathText.IMathNaryOperatorFactory.CreateMathNaryOperator(char parg_0, global::Aspose.Slides.MathText.IMathElement parg_1) => default;
+        global::Aspose.Slides.MathText.IMathNaryOperator global::Aspose.Slides.MathText.IMathNaryOperatorFactory.CreateMathNaryOperator(char parg_0, global::Aspose.Slides.MathText.IMathElement parg_1, global::Aspose.Slides.MathText.IMathElement parg_2) => default;
+        global::Aspose.Slides.MathText.IMathNaryOperator global::Aspose.Slides.MathText.IMathNaryOperatorFactory.CreateMathNaryOperator(char parg_0, global::Aspose.Slides.MathText.IMathElement parg_1, global::Aspose.Slides.MathText.IMathElement parg_2, global::Aspose.Slides.MathText.IMathElement parg_3) => default;
     }
 
     public enum MathNaryOperatorTypes
     {
     }
 
-    public partial class MathParagraph : global::System.Collections.Generic.List<global::Aspose.Slides.MathText.IMathBlock>
+    public partial class MathParagraph : global::System.Collections.Generic.List<global::Aspose.Slides.MathText.IMathBlock>, global::Aspose.Slides.MathText.IMathParagraph
     {
         public MathParagraph() { }
         public MathParagraph(global::Aspose.Slides.MathText.IMathBlock arg0) { }
+        public object AsIMathBlockCollection { get; protected set; }
         public global::Aspose.Slides.MathText.MathJustification Justification { get; set; }
         public string ToLatex() => default;
         public void WriteAsMathMl(global::System.IO.Stream arg0) { }
     }
 
-    public partial class MathParagraphFactory
+    public partial class MathParagraphFactory : global::Aspose.Slides.MathText.IMathParagraphFactory
     {
         public MathParagraphFactory() { }
         public global::Aspose.Slides.MathText.MathParagraph CreateMathParagraph() => default;
         public global::Aspose.Slides.MathText.MathParagraph CreateMathParagraph(global::Aspose.Slides.MathText.IMathBlock arg0) => default;
+        global::Aspose.Slides.MathText.IMathParagraph global::Aspose.Slides.MathText.IMathParagraphFactory.CreateMathParagraph() => default;
+        global::Aspose.Slides.MathText.IMathParagraph global::Aspose.Slides.MathText.IMathParagraphFactory.CreateMathParagraph(global::Aspose.Slides.MathText.IMathBlock parg_0) => default;
     }
 
-    public partial class MathPhantom
+    public partial class MathPhantom : global::Aspose.Slides.MathText.IMathPhantom
     {
         public MathPhantom(global::Aspose.Slides.MathText.IMathElement arg0) { }
         protected MathPhantom() { }
         public global::Aspose.Slides.MathText.IMathBlock Base { get; protected set; }
+        global::Aspose.Slides.MathText.IMathPortion global::Aspose.Slides.MathText.IMathPhantom.Base { get => default; }
         public bool Show { get; set; }
         public bool Transp { get; set; }
         public bool ZeroAsc { get; set; }
@@ -1051,42 +1668,144 @@ namespace Aspose.Slides.MathText
         public global::Aspose.Slides.MathText.IMathElementCollection GetChildren() => default;
     }
 
-    public partial class MathPortion
+    public partial class MathPortion : global::Aspose.Slides.MathText.IMathPortion
     {
         public MathPortion() { }
         public global::Aspose.Slides.MathText.IMathParagraphCollection MathParagraph { get; protected set; }
+        global::Aspose.Slides.MathText.IMathParagraph global::Aspose.Slides.MathText.IMathPortion.MathParagraph { get => default; }
     }
 
-    public partial class MathRadical
+    public partial class MathRadical : global::Aspose.Slides.MathText.IMathRadical
     {
         public MathRadical(global::Aspose.Slides.MathText.IMathElement arg0, global::Aspose.Slides.MathText.IMathElement arg1) { }
         protected MathRadical() { }
+        public global::Aspose.Slides.MathText.IMathElement AsIMathElement { get; protected set; }
         public object Base { get; protected set; }
+        global::Aspose.Slides.MathText.IMathElement global::Aspose.Slides.MathText.IMathRadical.Base { get => default; }
         public object Degree { get; protected set; }
+        global::Aspose.Slides.MathText.IMathElement global::Aspose.Slides.MathText.IMathRadical.Degree { get => default; }
         public bool HideDegree { get; set; }
+        public global::Aspose.Slides.MathText.IMathAccent Accent(char parg_0) => default;
+        public global::Aspose.Slides.MathText.IMathFunction AsArgumentOfFunction(global::Aspose.Slides.MathText.IMathElement parg_0) => default;
+        public global::Aspose.Slides.MathText.IMathFunction AsArgumentOfFunction(global::Aspose.Slides.MathText.MathFunctionsOfOneArgument parg_0) => default;
+        public global::Aspose.Slides.MathText.IMathFunction AsArgumentOfFunction(global::Aspose.Slides.MathText.MathFunctionsOfTwoArguments parg_0, global::Aspose.Slides.MathText.IMathElement parg_1) => default;
+        public global::Aspose.Slides.MathText.IMathFunction AsArgumentOfFunction(global::Aspose.Slides.MathText.MathFunctionsOfTwoArguments parg_0, string parg_1) => default;
+        public global::Aspose.Slides.MathText.IMathFunction AsArgumentOfFunction(string parg_0) => default;
+        public global::Aspose.Slides.MathText.IMathFraction Divide(global::Aspose.Slides.MathText.IMathElement parg_0) => default;
+        public global::Aspose.Slides.MathText.IMathFraction Divide(global::Aspose.Slides.MathText.IMathElement parg_0, global::Aspose.Slides.MathText.MathFractionTypes parg_1) => default;
+        public global::Aspose.Slides.MathText.IMathFraction Divide(string parg_0) => default;
+        public global::Aspose.Slides.MathText.IMathFraction Divide(string parg_0, global::Aspose.Slides.MathText.MathFractionTypes parg_1) => default;
+        public global::Aspose.Slides.MathText.IMathDelimiter Enclose() => default;
+        public global::Aspose.Slides.MathText.IMathDelimiter Enclose(char parg_0, char parg_1) => default;
+        public global::Aspose.Slides.MathText.IMathFunction Function(global::Aspose.Slides.MathText.IMathElement parg_0) => default;
+        public global::Aspose.Slides.MathText.IMathFunction Function(string parg_0) => default;
         public object GetChildren() => default;
+        global::Aspose.Slides.MathText.IMathElement[] global::Aspose.Slides.MathText.IMathRadical.GetChildren() => default;
+        public global::Aspose.Slides.MathText.IMathGroupingCharacter Group() => default;
+        public global::Aspose.Slides.MathText.IMathGroupingCharacter Group(char parg_0, global::Aspose.Slides.MathText.MathTopBotPositions parg_1, global::Aspose.Slides.MathText.MathTopBotPositions parg_2) => default;
+        public global::Aspose.Slides.MathText.IMathNaryOperator Integral(global::Aspose.Slides.MathText.MathIntegralTypes parg_0) => default;
+        public global::Aspose.Slides.MathText.IMathNaryOperator Integral(global::Aspose.Slides.MathText.MathIntegralTypes parg_0, global::Aspose.Slides.MathText.IMathElement parg_1, global::Aspose.Slides.MathText.IMathElement parg_2) => default;
+        public global::Aspose.Slides.MathText.IMathNaryOperator Integral(global::Aspose.Slides.MathText.MathIntegralTypes parg_0, global::Aspose.Slides.MathText.IMathElement parg_1, global::Aspose.Slides.MathText.IMathElement parg_2, global::Aspose.Slides.MathText.MathLimitLocations parg_3) => default;
+        public global::Aspose.Slides.MathText.IMathNaryOperator Integral(global::Aspose.Slides.MathText.MathIntegralTypes parg_0, string parg_1, string parg_2) => default;
+        public global::Aspose.Slides.MathText.IMathNaryOperator Integral(global::Aspose.Slides.MathText.MathIntegralTypes parg_0, string parg_1, string parg_2, global::Aspose.Slides.MathText.MathLimitLocations parg_3) => default;
+        public global::Aspose.Slides.MathText.IMathBlock Join(global::Aspose.Slides.MathText.IMathElement parg_0) => default;
+        public global::Aspose.Slides.MathText.IMathBlock Join(string parg_0) => default;
+        public global::Aspose.Slides.MathText.IMathNaryOperator Nary(global::Aspose.Slides.MathText.MathNaryOperatorTypes parg_0, global::Aspose.Slides.MathText.IMathElement parg_1, global::Aspose.Slides.MathText.IMathElement parg_2) => default;
+        public global::Aspose.Slides.MathText.IMathNaryOperator Nary(global::Aspose.Slides.MathText.MathNaryOperatorTypes parg_0, string parg_1, string parg_2) => default;
+        public global::Aspose.Slides.MathText.IMathBar Overbar() => default;
+        public global::Aspose.Slides.MathText.IMathRadical Radical(global::Aspose.Slides.MathText.IMathElement parg_0) => default;
+        public global::Aspose.Slides.MathText.IMathRadical Radical(string parg_0) => default;
+        public global::Aspose.Slides.MathText.IMathLimit SetLowerLimit(global::Aspose.Slides.MathText.IMathElement parg_0) => default;
+        public global::Aspose.Slides.MathText.IMathLimit SetLowerLimit(string parg_0) => default;
+        public global::Aspose.Slides.MathText.IMathLeftSubSuperscriptElement SetSubSuperscriptOnTheLeft(global::Aspose.Slides.MathText.IMathElement parg_0, global::Aspose.Slides.MathText.IMathElement parg_1) => default;
+        public global::Aspose.Slides.MathText.IMathLeftSubSuperscriptElement SetSubSuperscriptOnTheLeft(string parg_0, string parg_1) => default;
+        public global::Aspose.Slides.MathText.IMathRightSubSuperscriptElement SetSubSuperscriptOnTheRight(global::Aspose.Slides.MathText.IMathElement parg_0, global::Aspose.Slides.MathText.IMathElement parg_1) => default;
+        public global::Aspose.Slides.MathText.IMathRightSubSuperscriptElement SetSubSuperscriptOnTheRight(string parg_0, string parg_1) => default;
+        public global::Aspose.Slides.MathText.IMathSubscriptElement SetSubscript(global::Aspose.Slides.MathText.IMathElement parg_0) => default;
+        public global::Aspose.Slides.MathText.IMathSubscriptElement SetSubscript(string parg_0) => default;
+        public global::Aspose.Slides.MathText.IMathSuperscriptElement SetSuperscript(global::Aspose.Slides.MathText.IMathElement parg_0) => default;
+        public global::Aspose.Slides.MathText.IMathSuperscriptElement SetSuperscript(string parg_0) => default;
+        public global::Aspose.Slides.MathText.IMathLimit SetUpperLimit(global::Aspose.Slides.MathText.IMathElement parg_0) => default;
+        public global::Aspose.Slides.MathText.IMathLimit SetUpperLimit(string parg_0) => default;
+        public global::Aspose.Slides.MathText.IMathBorderBox ToBorderBox() => default;
+        public global::Aspose.Slides.MathText.IMathBorderBox ToBorderBox(bool parg_0, bool parg_1, bool parg_2, bool parg_3, bool parg_4, bool parg_5, bool parg_6, bool parg_7) => default;
+        public global::Aspose.Slides.MathText.IMathBox ToBox() => default;
+        public global::Aspose.Slides.MathText.IMathArray ToMathArray() => default;
+        public global::Aspose.Slides.MathText.IMathBar Underbar() => default;
     }
 
-    public partial class MathRadicalFactory
+    public partial class MathRadicalFactory : global::Aspose.Slides.MathText.IMathRadicalFactory
     {
         public MathRadicalFactory() { }
         public global::Aspose.Slides.MathText.MathRadical CreateMathRadical(global::Aspose.Slides.MathText.IMathElement arg0, global::Aspose.Slides.MathText.IMathElement arg1) => default;
+        global::Aspose.Slides.MathText.IMathRadical global::Aspose.Slides.MathText.IMathRadicalFactory.CreateMathRadical(global::Aspose.Slides.MathText.IMathElement parg_0, global::Aspose.Slides.MathText.IMathElement parg_1) => default;
     }
 
-    public partial class MathRightSubSuperscriptElement
+    public partial class MathRightSubSuperscriptElement : global::Aspose.Slides.MathText.IMathRightSubSuperscriptElement
     {
         public MathRightSubSuperscriptElement(global::Aspose.Slides.MathText.IMathElement arg0, global::Aspose.Slides.MathText.IMathElement arg1, global::Aspose.Slides.MathText.IMathElement arg2) { }
         protected MathRightSubSuperscriptElement() { }
         public bool AlignScripts { get; set; }
+        public global::Aspose.Slides.MathText.IMathElement AsIMathElement { get; protected set; }
+        public global::Aspose.Slides.MathText.IMathElement Base { get; protected set; }
         public object Subscript { get; protected set; }
+        global::Aspose.Slides.MathText.IMathElement global::Aspose.Slides.MathText.IMathRightSubSuperscriptElement.Subscript { get => default; }
         public object Superscript { get; protected set; }
+        global::Aspose.Slides.MathText.IMathElement global::Aspose.Slides.MathText.IMathRightSubSuperscriptElement.Superscript { get => default; }
+        public global::Aspose.Slides.MathText.IMathAccent Accent(char parg_0) => default;
+        public global::Aspose.Slides.MathText.IMathFunction AsArgumentOfFunction(global::Aspose.Slides.MathText.IMathElement parg_0) => default;
+        public global::Aspose.Slides.MathText.IMathFunction AsArgumentOfFunction(global::Aspose.Slides.MathText.MathFunctionsOfOneArgument parg_0) => default;
+        public global::Aspose.Slides.MathText.IMathFunction AsArgumentOfFunction(global::Aspose.Slides.MathText.MathFunctionsOfTwoArguments parg_0, global::Aspose.Slides.MathText.IMathElement parg_1) => default;
+        public global::Aspose.Slides.MathText.IMathFunction AsArgumentOfFunction(global::Aspose.Slides.MathText.MathFunctionsOfTwoArguments parg_0, string parg_1) => default;
+        public global::Aspose.Slides.MathText.IMathFunction AsArgumentOfFunction(string parg_0) => default;
+        public global::Aspose.Slides.MathText.IMathFraction Divide(global::Aspose.Slides.MathText.IMathElement parg_0) => default;
+        public global::Aspose.Slides.MathText.IMathFraction Divide(global::Aspose.Slides.MathText.IMathElement parg_0, global::Aspose.Slides.MathText.MathFractionTypes parg_1) => default;
+        public global::Aspose.Slides.MathText.IMathFraction Divide(string parg_0) => default;
+        public global::Aspose.Slides.MathText.IMathFraction Divide(string parg_0, global::Aspose.Slides.MathText.MathFractionTypes parg_1) => default;
+        public global::Aspose.Slides.MathText.IMathDelimiter Enclose() => default;
+        public global::Aspose.Slides.MathText.IMathDelimiter Enclose(char parg_0, char parg_1) => default;
+        public global::Aspose.Slides.MathText.IMathFunction Function(global::Aspose.Slides.MathText.IMathElement parg_0) => default;
+        public global::Aspose.Slides.MathText.IMathFunction Function(string parg_0) => default;
         public global::System.Collections.IEnumerable GetChildren() => default;
+        global::Aspose.Slides.MathText.IMathElement[] global::Aspose.Slides.MathText.IMathElement.GetChildren() => default;
+        public global::Aspose.Slides.MathText.IMathGroupingCharacter Group() => default;
+        public global::Aspose.Slides.MathText.IMathGroupingCharacter Group(char parg_0, global::Aspose.Slides.MathText.MathTopBotPositions parg_1, global::Aspose.Slides.MathText.MathTopBotPositions parg_2) => default;
+        public global::Aspose.Slides.MathText.IMathNaryOperator Integral(global::Aspose.Slides.MathText.MathIntegralTypes parg_0) => default;
+        public global::Aspose.Slides.MathText.IMathNaryOperator Integral(global::Aspose.Slides.MathText.MathIntegralTypes parg_0, global::Aspose.Slides.MathText.IMathElement parg_1, global::Aspose.Slides.MathText.IMathElement parg_2) => default;
+        public global::Aspose.Slides.MathText.IMathNaryOperator Integral(global::Aspose.Slides.MathText.MathIntegralTypes parg_0, global::Aspose.Slides.MathText.IMathElement parg_1, global::Aspose.Slides.MathText.IMathElement parg_2, global::Aspose.Slides.MathText.MathLimitLocations parg_3) => default;
+        public global::Aspose.Slides.MathText.IMathNaryOperator Integral(global::Aspose.Slides.MathText.MathIntegralTypes parg_0, string parg_1, string parg_2) => default;
+        public global::Aspose.Slides.MathText.IMathNaryOperator Integral(global::Aspose.Slides.MathText.MathIntegralTypes parg_0, string parg_1, string parg_2, global::Aspose.Slides.MathText.MathLimitLocations parg_3) => default;
+        public global::Aspose.Slides.MathText.IMathBlock Join(global::Aspose.Slides.MathText.IMathElement parg_0) => default;
+        public global::Aspose.Slides.MathText.IMathBlock Join(string parg_0) => default;
+        public global::Aspose.Slides.MathText.IMathNaryOperator Nary(global::Aspose.Slides.MathText.MathNaryOperatorTypes parg_0, global::Aspose.Slides.MathText.IMathElement parg_1, global::Aspose.Slides.MathText.IMathElement parg_2) => default;
+        public global::Aspose.Slides.MathText.IMathNaryOperator Nary(global::Aspose.Slides.MathText.MathNaryOperatorTypes parg_0, string parg_1, string parg_2) => default;
+        public global::Aspose.Slides.MathText.IMathBar Overbar() => default;
+        public global::Aspose.Slides.MathText.IMathRadical Radical(global::Aspose.Slides.MathText.IMathElement parg_0) => default;
+        public global::Aspose.Slides.MathText.IMathRadical Radical(string parg_0) => default;
+        public global::Aspose.Slides.MathText.IMathLimit SetLowerLimit(global::Aspose.Slides.MathText.IMathElement parg_0) => default;
+        public global::Aspose.Slides.MathText.IMathLimit SetLowerLimit(string parg_0) => default;
+        public global::Aspose.Slides.MathText.IMathLeftSubSuperscriptElement SetSubSuperscriptOnTheLeft(global::Aspose.Slides.MathText.IMathElement parg_0, global::Aspose.Slides.MathText.IMathElement parg_1) => default;
+        public global::Aspose.Slides.MathText.IMathLeftSubSuperscriptElement SetSubSuperscriptOnTheLeft(string parg_0, string parg_1) => default;
+        public global::Aspose.Slides.MathText.IMathRightSubSuperscriptElement SetSubSuperscriptOnTheRight(global::Aspose.Slides.MathText.IMathElement parg_0, global::Aspose.Slides.MathText.IMathElement parg_1) => default;
+        public global::Aspose.Slides.MathText.IMathRightSubSuperscriptElement SetSubSuperscriptOnTheRight(string parg_0, string parg_1) => default;
+        public global::Aspose.Slides.MathText.IMathSubscriptElement SetSubscript(global::Aspose.Slides.MathText.IMathElement parg_0) => default;
+        public global::Aspose.Slides.MathText.IMathSubscriptElement SetSubscript(string parg_0) => default;
+        public global::Aspose.Slides.MathText.IMathSuperscriptElement SetSuperscript(global::Aspose.Slides.MathText.IMathElement parg_0) => default;
+        public global::Aspose.Slides.MathText.IMathSuperscriptElement SetSuperscript(string parg_0) => default;
+        public global::Aspose.Slides.MathText.IMathLimit SetUpperLimit(global::Aspose.Slides.MathText.IMathElement parg_0) => default;
+        public global::Aspose.Slides.MathText.IMathLimit SetUpperLimit(string parg_0) => default;
+        public global::Aspose.Slides.MathText.IMathBorderBox ToBorderBox() => default;
+        public global::Aspose.Slides.MathText.IMathBorderBox ToBorderBox(bool parg_0, bool parg_1, bool parg_2, bool parg_3, bool parg_4, bool parg_5, bool parg_6, bool parg_7) => default;
+        public global::Aspose.Slides.MathText.IMathBox ToBox() => default;
+        public global::Aspose.Slides.MathText.IMathArray ToMathArray() => default;
+        public global::Aspose.Slides.MathText.IMathBar Underbar() => default;
     }
 
-    public partial class MathRightSubSuperscriptElementFactory
+    public partial class MathRightSubSuperscriptElementFactory : global::Aspose.Slides.MathText.IMathRightSubSuperscriptElementFactory
     {
         public MathRightSubSuperscriptElementFactory() { }
         public global::Aspose.Slides.MathText.MathRightSubSuperscriptElement CreateMathRightSubSuperscriptElement(global::Aspose.Slides.MathText.IMathElement arg0, global::Aspose.Slides.MathText.IMathElement arg1, global::Aspose.Slides.MathText.IMathElement arg2) => default;
+        global::Aspose.Slides.MathText.IMathRightSubSuperscriptElement global::Aspose.Slides.MathText.IMathRightSubSuperscriptElementFactory.CreateMathRightSubSuperscriptElement(global::Aspose.Slides.MathText.IMathElement parg_0, global::Aspose.Slides.MathText.IMathElement parg_1, global::Aspose.Slides.MathText.IMathElement parg_2) => default;
     }
 
     public enum MathRowSpacingRule
@@ -1107,32 +1826,132 @@ namespace Aspose.Slides.MathText
         SingleSpacingGap = 4,
     }
 
-    public partial class MathSubscriptElement
+    public partial class MathSubscriptElement : global::Aspose.Slides.MathText.IMathSubscriptElement
     {
         public MathSubscriptElement(global::Aspose.Slides.MathText.IMathElement arg0, global::Aspose.Slides.MathText.IMathElement arg1) { }
         protected MathSubscriptElement() { }
+        public global::Aspose.Slides.MathText.IMathElement AsIMathElement { get; protected set; }
+        public global::Aspose.Slides.MathText.IMathElement Base { get; protected set; }
         public object Subscript { get; protected set; }
+        global::Aspose.Slides.MathText.IMathElement global::Aspose.Slides.MathText.IMathSubscriptElement.Subscript { get => default; }
+        public global::Aspose.Slides.MathText.IMathAccent Accent(char parg_0) => default;
+        public global::Aspose.Slides.MathText.IMathFunction AsArgumentOfFunction(global::Aspose.Slides.MathText.IMathElement parg_0) => default;
+        public global::Aspose.Slides.MathText.IMathFunction AsArgumentOfFunction(global::Aspose.Slides.MathText.MathFunctionsOfOneArgument parg_0) => default;
+        public global::Aspose.Slides.MathText.IMathFunction AsArgumentOfFunction(global::Aspose.Slides.MathText.MathFunctionsOfTwoArguments parg_0, global::Aspose.Slides.MathText.IMathElement parg_1) => default;
+        public global::Aspose.Slides.MathText.IMathFunction AsArgumentOfFunction(global::Aspose.Slides.MathText.MathFunctionsOfTwoArguments parg_0, string parg_1) => default;
+        public global::Aspose.Slides.MathText.IMathFunction AsArgumentOfFunction(string parg_0) => default;
+        public global::Aspose.Slides.MathText.IMathFraction Divide(global::Aspose.Slides.MathText.IMathElement parg_0) => default;
+        public global::Aspose.Slides.MathText.IMathFraction Divide(global::Aspose.Slides.MathText.IMathElement parg_0, global::Aspose.Slides.MathText.MathFractionTypes parg_1) => default;
+        public global::Aspose.Slides.MathText.IMathFraction Divide(string parg_0) => default;
+        public global::Aspose.Slides.MathText.IMathFraction Divide(string parg_0, global::Aspose.Slides.MathText.MathFractionTypes parg_1) => default;
+        public global::Aspose.Slides.MathText.IMathDelimiter Enclose() => default;
+        public global::Aspose.Slides.MathText.IMathDelimiter Enclose(char parg_0, char parg_1) => default;
+        public global::Aspose.Slides.MathText.IMathFunction Function(global::Aspose.Slides.MathText.IMathElement parg_0) => default;
+        public global::Aspose.Slides.MathText.IMathFunction Function(string parg_0) => default;
         public global::System.Collections.IEnumerable GetChildren() => default;
+        global::Aspose.Slides.MathText.IMathElement[] global::Aspose.Slides.MathText.IMathElement.GetChildren() => default;
+        public global::Aspose.Slides.MathText.IMathGroupingCharacter Group() => default;
+        public global::Aspose.Slides.MathText.IMathGroupingCharacter Group(char parg_0, global::Aspose.Slides.MathText.MathTopBotPositions parg_1, global::Aspose.Slides.MathText.MathTopBotPositions parg_2) => default;
+        public global::Aspose.Slides.MathText.IMathNaryOperator Integral(global::Aspose.Slides.MathText.MathIntegralTypes parg_0) => default;
+        public global::Aspose.Slides.MathText.IMathNaryOperator Integral(global::Aspose.Slides.MathText.MathIntegralTypes parg_0, global::Aspose.Slides.MathText.IMathElement parg_1, global::Aspose.Slides.MathText.IMathElement parg_2) => default;
+        public global::Aspose.Slides.MathText.IMathNaryOperator Integral(global::Aspose.Slides.MathText.MathIntegralTypes parg_0, global::Aspose.Slides.MathText.IMathElement parg_1, global::Aspose.Slides.MathText.IMathElement parg_2, global::Aspose.Slides.MathText.MathLimitLocations parg_3) => default;
+        public global::Aspose.Slides.MathText.IMathNaryOperator Integral(global::Aspose.Slides.MathText.MathIntegralTypes parg_0, string parg_1, string parg_2) => default;
+        public global::Aspose.Slides.MathText.IMathNaryOperator Integral(global::Aspose.Slides.MathText.MathIntegralTypes parg_0, string parg_1, string parg_2, global::Aspose.Slides.MathText.MathLimitLocations parg_3) => default;
+        public global::Aspose.Slides.MathText.IMathBlock Join(global::Aspose.Slides.MathText.IMathElement parg_0) => default;
+        public global::Aspose.Slides.MathText.IMathBlock Join(string parg_0) => default;
+        public global::Aspose.Slides.MathText.IMathNaryOperator Nary(global::Aspose.Slides.MathText.MathNaryOperatorTypes parg_0, global::Aspose.Slides.MathText.IMathElement parg_1, global::Aspose.Slides.MathText.IMathElement parg_2) => default;
+        public global::Aspose.Slides.MathText.IMathNaryOperator Nary(global::Aspose.Slides.MathText.MathNaryOperatorTypes parg_0, string parg_1, string parg_2) => default;
+        public global::Aspose.Slides.MathText.IMathBar Overbar() => default;
+        public global::Aspose.Slides.MathText.IMathRadical Radical(global::Aspose.Slides.MathText.IMathElement parg_0) => default;
+        public global::Aspose.Slides.MathText.IMathRadical Radical(string parg_0) => default;
+        public global::Aspose.Slides.MathText.IMathLimit SetLowerLimit(global::Aspose.Slides.MathText.IMathElement parg_0) => default;
+        public global::Aspose.Slides.MathText.IMathLimit SetLowerLimit(string parg_0) => default;
+        public global::Aspose.Slides.MathText.IMathLeftSubSuperscriptElement SetSubSuperscriptOnTheLeft(global::Aspose.Slides.MathText.IMathElement parg_0, global::Aspose.Slides.MathText.IMathElement parg_1) => default;
+        public global::Aspose.Slides.MathText.IMathLeftSubSuperscriptElement SetSubSuperscriptOnTheLeft(string parg_0, string parg_1) => default;
+        public global::Aspose.Slides.MathText.IMathRightSubSuperscriptElement SetSubSuperscriptOnTheRight(global::Aspose.Slides.MathText.IMathElement parg_0, global::Aspose.Slides.MathText.IMathElement parg_1) => default;
+        public global::Aspose.Slides.MathText.IMathRightSubSuperscriptElement SetSubSuperscriptOnTheRight(string parg_0, string parg_1) => default;
+        public global::Aspose.Slides.MathText.IMathSubscriptElement SetSubscript(global::Aspose.Slides.MathText.IMathElement parg_0) => default;
+        public global::Aspose.Slides.MathText.IMathSubscriptElement SetSubscript(string parg_0) => default;
+        public global::Aspose.Slides.MathText.IMathSuperscriptElement SetSuperscript(global::Aspose.Slides.MathText.IMathElement parg_0) => default;
+        public global::Aspose.Slides.MathText.IMathSuperscriptElement SetSuperscript(string parg_0) => default;
+        public global::Aspose.Slides.MathText.IMathLimit SetUpperLimit(global::Aspose.Slides.MathText.IMathElement parg_0) => default;
+        public global::Aspose.Slides.MathText.IMathLimit SetUpperLimit(string parg_0) => default;
+        public global::Aspose.Slides.MathText.IMathBorderBox ToBorderBox() => default;
+        public global::Aspose.Slides.MathText.IMathBorderBox ToBorderBox(bool parg_0, bool parg_1, bool parg_2, bool parg_3, bool parg_4, bool parg_5, bool parg_6, bool parg_7) => default;
+        public global::Aspose.Slides.MathText.IMathBox ToBox() => default;
+        public global::Aspose.Slides.MathText.IMathArray ToMathArray() => default;
+        public global::Aspose.Slides.MathText.IMathBar Underbar() => default;
     }
 
-    public partial class MathSubscriptElementFactory
+    public partial class MathSubscriptElementFactory : global::Aspose.Slides.MathText.IMathSubscriptElementFactory
     {
         public MathSubscriptElementFactory() { }
         public global::Aspose.Slides.MathText.MathSubscriptElement CreateMathSubscriptElement(global::Aspose.Slides.MathText.IMathElement arg0, global::Aspose.Slides.MathText.IMathElement arg1) => default;
+        global::Aspose.Slides.MathText.IMathSubscriptElement global::Aspose.Slides.MathText.IMathSubscriptElementFactory.CreateMathSubscriptElement(global::Aspose.Slides.MathText.IMathElement parg_0, global::Aspose.Slides.MathText.IMathElement parg_1) => default;
     }
 
-    public partial class MathSuperscriptElement
+    public partial class MathSuperscriptElement : global::Aspose.Slides.MathText.IMathSuperscriptElement
     {
         public MathSuperscriptElement(global::Aspose.Slides.MathText.IMathElement arg0, global::Aspose.Slides.MathText.IMathElement arg1) { }
         protected MathSuperscriptElement() { }
+        public global::Aspose.Slides.MathText.IMathElement AsIMathElement { get; protected set; }
+        public global::Aspose.Slides.MathText.IMathElement Base { get; protected set; }
         public object Superscript { get; protected set; }
+        global::Aspose.Slides.MathText.IMathElement global::Aspose.Slides.MathText.IMathSuperscriptElement.Superscript { get => default; }
+        public global::Aspose.Slides.MathText.IMathAccent Accent(char parg_0) => default;
+        public global::Aspose.Slides.MathText.IMathFunction AsArgumentOfFunction(global::Aspose.Slides.MathText.IMathElement parg_0) => default;
+        public global::Aspose.Slides.MathText.IMathFunction AsArgumentOfFunction(global::Aspose.Slides.MathText.MathFunctionsOfOneArgument parg_0) => default;
+        public global::Aspose.Slides.MathText.IMathFunction AsArgumentOfFunction(global::Aspose.Slides.MathText.MathFunctionsOfTwoArguments parg_0, global::Aspose.Slides.MathText.IMathElement parg_1) => default;
+        public global::Aspose.Slides.MathText.IMathFunction AsArgumentOfFunction(global::Aspose.Slides.MathText.MathFunctionsOfTwoArguments parg_0, string parg_1) => default;
+        public global::Aspose.Slides.MathText.IMathFunction AsArgumentOfFunction(string parg_0) => default;
+        public global::Aspose.Slides.MathText.IMathFraction Divide(global::Aspose.Slides.MathText.IMathElement parg_0) => default;
+        public global::Aspose.Slides.MathText.IMathFraction Divide(global::Aspose.Slides.MathText.IMathElement parg_0, global::Aspose.Slides.MathText.MathFractionTypes parg_1) => default;
+        public global::Aspose.Slides.MathText.IMathFraction Divide(string parg_0) => default;
+        public global::Aspose.Slides.MathText.IMathFraction Divide(string parg_0, global::Aspose.Slides.MathText.MathFractionTypes parg_1) => default;
+        public global::Aspose.Slides.MathText.IMathDelimiter Enclose() => default;
+        public global::Aspose.Slides.MathText.IMathDelimiter Enclose(char parg_0, char parg_1) => default;
+        public global::Aspose.Slides.MathText.IMathFunction Function(global::Aspose.Slides.MathText.IMathElement parg_0) => default;
+        public global::Aspose.Slides.MathText.IMathFunction Function(string parg_0) => default;
         public object GetChildren() => default;
+        global::Aspose.Slides.MathText.IMathElement[] global::Aspose.Slides.MathText.IMathElement.GetChildren() => default;
+        public global::Aspose.Slides.MathText.IMathGroupingCharacter Group() => default;
+        public global::Aspose.Slides.MathText.IMathGroupingCharacter Group(char parg_0, global::Aspose.Slides.MathText.MathTopBotPositions parg_1, global::Aspose.Slides.MathText.MathTopBotPositions parg_2) => default;
+        public global::Aspose.Slides.MathText.IMathNaryOperator Integral(global::Aspose.Slides.MathText.MathIntegralTypes parg_0) => default;
+        public global::Aspose.Slides.MathText.IMathNaryOperator Integral(global::Aspose.Slides.MathText.MathIntegralTypes parg_0, global::Aspose.Slides.MathText.IMathElement parg_1, global::Aspose.Slides.MathText.IMathElement parg_2) => default;
+        public global::Aspose.Slides.MathText.IMathNaryOperator Integral(global::Aspose.Slides.MathText.MathIntegralTypes parg_0, global::Aspose.Slides.MathText.IMathElement parg_1, global::Aspose.Slides.MathText.IMathElement parg_2, global::Aspose.Slides.MathText.MathLimitLocations parg_3) => default;
+        public global::Aspose.Slides.MathText.IMathNaryOperator Integral(global::Aspose.Slides.MathText.MathIntegralTypes parg_0, string parg_1, string parg_2) => default;
+        public global::Aspose.Slides.MathText.IMathNaryOperator Integral(global::Aspose.Slides.MathText.MathIntegralTypes parg_0, string parg_1, string parg_2, global::Aspose.Slides.MathText.MathLimitLocations parg_3) => default;
+        public global::Aspose.Slides.MathText.IMathBlock Join(global::Aspose.Slides.MathText.IMathElement parg_0) => default;
+        public global::Aspose.Slides.MathText.IMathBlock Join(string parg_0) => default;
+        public global::Aspose.Slides.MathText.IMathNaryOperator Nary(global::Aspose.Slides.MathText.MathNaryOperatorTypes parg_0, global::Aspose.Slides.MathText.IMathElement parg_1, global::Aspose.Slides.MathText.IMathElement parg_2) => default;
+        public global::Aspose.Slides.MathText.IMathNaryOperator Nary(global::Aspose.Slides.MathText.MathNaryOperatorTypes parg_0, string parg_1, string parg_2) => default;
+        public global::Aspose.Slides.MathText.IMathBar Overbar() => default;
+        public global::Aspose.Slides.MathText.IMathRadical Radical(global::Aspose.Slides.MathText.IMathElement parg_0) => default;
+        public global::Aspose.Slides.MathText.IMathRadical Radical(string parg_0) => default;
+        public global::Aspose.Slides.MathText.IMathLimit SetLowerLimit(global::Aspose.Slides.MathText.IMathElement parg_0) => default;
+        public global::Aspose.Slides.MathText.IMathLimit SetLowerLimit(string parg_0) => default;
+        public global::Aspose.Slides.MathText.IMathLeftSubSuperscriptElement SetSubSuperscriptOnTheLeft(global::Aspose.Slides.MathText.IMathElement parg_0, global::Aspose.Slides.MathText.IMathElement parg_1) => default;
+        public global::Aspose.Slides.MathText.IMathLeftSubSuperscriptElement SetSubSuperscriptOnTheLeft(string parg_0, string parg_1) => default;
+        public global::Aspose.Slides.MathText.IMathRightSubSuperscriptElement SetSubSuperscriptOnTheRight(global::Aspose.Slides.MathText.IMathElement parg_0, global::Aspose.Slides.MathText.IMathElement parg_1) => default;
+        public global::Aspose.Slides.MathText.IMathRightSubSuperscriptElement SetSubSuperscriptOnTheRight(string parg_0, string parg_1) => default;
+        public global::Aspose.Slides.MathText.IMathSubscriptElement SetSubscript(global::Aspose.Slides.MathText.IMathElement parg_0) => default;
+        public global::Aspose.Slides.MathText.IMathSubscriptElement SetSubscript(string parg_0) => default;
+        public global::Aspose.Slides.MathText.IMathSuperscriptElement SetSuperscript(global::Aspose.Slides.MathText.IMathElement parg_0) => default;
+        public global::Aspose.Slides.MathText.IMathSuperscriptElement SetSuperscript(string parg_0) => default;
+        public global::Aspose.Slides.MathText.IMathLimit SetUpperLimit(global::Aspose.Slides.MathText.IMathElement parg_0) => default;
+        public global::Aspose.Slides.MathText.IMathLimit SetUpperLimit(string parg_0) => default;
+        public global::Aspose.Slides.MathText.IMathBorderBox ToBorderBox() => default;
+        public global::Aspose.Slides.MathText.IMathBorderBox ToBorderBox(bool parg_0, bool parg_1, bool parg_2, bool parg_3, bool parg_4, bool parg_5, bool parg_6, bool parg_7) => default;
+        public global::Aspose.Slides.MathText.IMathBox ToBox() => default;
+        public global::Aspose.Slides.MathText.IMathArray ToMathArray() => default;
+        public global::Aspose.Slides.MathText.IMathBar Underbar() => default;
     }
 
-    public partial class MathSuperscriptElementFactory
+    public partial class MathSuperscriptElementFactory : global::Aspose.Slides.MathText.IMathSuperscriptElementFactory
     {
         public MathSuperscriptElementFactory() { }
         public global::Aspose.Slides.MathText.MathSuperscriptElement CreateMathSuperscriptElement(global::Aspose.Slides.MathText.IMathElement arg0, global::Aspose.Slides.MathText.IMathElement arg1) => default;
+        global::Aspose.Slides.MathText.IMathSuperscriptElement global::Aspose.Slides.MathText.IMathSuperscriptElementFactory.CreateMathSuperscriptElement(global::Aspose.Slides.MathText.IMathElement parg_0, global::Aspose.Slides.MathText.IMathElement parg_1) => default;
     }
 
     public enum MathTopBotPositions
@@ -1150,22 +1969,74 @@ namespace Aspose.Slides.MathText
         Top = 3,
     }
 
-    public partial class MathematicalText
+    public partial class MathematicalText : global::Aspose.Slides.MathText.IMathematicalText
     {
         public MathematicalText() { }
         public MathematicalText(char arg0) { }
         public MathematicalText(string value) { this.Value = value; }
         public MathematicalText(string arg0, global::Aspose.Slides.IPortionFormat arg1) { }
+        public global::Aspose.Slides.MathText.IMathElement AsIMathElement { get; protected set; }
         public global::Aspose.Slides.Charts.Format Format { get; protected set; }
+        global::Aspose.Slides.IPortionFormat global::Aspose.Slides.MathText.IMathematicalText.Format { get => default; }
         public string Value { get; set; }
+        public global::Aspose.Slides.MathText.IMathAccent Accent(char parg_0) => default;
+        public global::Aspose.Slides.MathText.IMathFunction AsArgumentOfFunction(global::Aspose.Slides.MathText.IMathElement parg_0) => default;
+        public global::Aspose.Slides.MathText.IMathFunction AsArgumentOfFunction(global::Aspose.Slides.MathText.MathFunctionsOfOneArgument parg_0) => default;
+        public global::Aspose.Slides.MathText.IMathFunction AsArgumentOfFunction(global::Aspose.Slides.MathText.MathFunctionsOfTwoArguments parg_0, global::Aspose.Slides.MathText.IMathElement parg_1) => default;
+        public global::Aspose.Slides.MathText.IMathFunction AsArgumentOfFunction(global::Aspose.Slides.MathText.MathFunctionsOfTwoArguments parg_0, string parg_1) => default;
+        public global::Aspose.Slides.MathText.IMathFunction AsArgumentOfFunction(string parg_0) => default;
+        public global::Aspose.Slides.MathText.IMathFraction Divide(global::Aspose.Slides.MathText.IMathElement parg_0) => default;
+        public global::Aspose.Slides.MathText.IMathFraction Divide(global::Aspose.Slides.MathText.IMathElement parg_0, global::Aspose.Slides.MathText.MathFractionTypes parg_1) => default;
+        public global::Aspose.Slides.MathText.IMathFraction Divide(string parg_0) => default;
+        public global::Aspose.Slides.MathText.IMathFraction Divide(string parg_0, global::Aspose.Slides.MathText.MathFractionTypes parg_1) => default;
+        public global::Aspose.Slides.MathText.IMathDelimiter Enclose() => default;
+        public global::Aspose.Slides.MathText.IMathDelimiter Enclose(char parg_0, char parg_1) => default;
+        public global::Aspose.Slides.MathText.IMathFunction Function(global::Aspose.Slides.MathText.IMathElement parg_0) => default;
+        public global::Aspose.Slides.MathText.IMathFunction Function(string parg_0) => default;
+        public global::Aspose.Slides.MathText.IMathElement[] GetChildren() => default;
+        public global::Aspose.Slides.MathText.IMathGroupingCharacter Group() => default;
+        public global::Aspose.Slides.MathText.IMathGroupingCharacter Group(char parg_0, global::Aspose.Slides.MathText.MathTopBotPositions parg_1, global::Aspose.Slides.MathText.MathTopBotPositions parg_2) => default;
+        public global::Aspose.Slides.MathText.IMathNaryOperator Integral(global::Aspose.Slides.MathText.MathIntegralTypes parg_0) => default;
+        public global::Aspose.Slides.MathText.IMathNaryOperator Integral(global::Aspose.Slides.MathText.MathIntegralTypes parg_0, global::Aspose.Slides.MathText.IMathElement parg_1, global::Aspose.Slides.MathText.IMathElement parg_2) => default;
+        public global::Aspose.Slides.MathText.IMathNaryOperator Integral(global::Aspose.Slides.MathText.MathIntegralTypes parg_0, global::Aspose.Slides.MathText.IMathElement parg_1, global::Aspose.Slides.MathText.IMathElement parg_2, global::Aspose.Slides.MathText.MathLimitLocations parg_3) => default;
+        public global::Aspose.Slides.MathText.IMathNaryOperator Integral(global::Aspose.Slides.MathText.MathIntegralTypes parg_0, string parg_1, string parg_2) => default;
+        public global::Aspose.Slides.MathText.IMathNaryOperator Integral(global::Aspose.Slides.MathText.MathIntegralTypes parg_0, string parg_1, string parg_2, global::Aspose.Slides.MathText.MathLimitLocations parg_3) => default;
+        public global::Aspose.Slides.MathText.IMathBlock Join(global::Aspose.Slides.MathText.IMathElement parg_0) => default;
+        public global::Aspose.Slides.MathText.IMathBlock Join(string parg_0) => default;
+        public global::Aspose.Slides.MathText.IMathNaryOperator Nary(global::Aspose.Slides.MathText.MathNaryOperatorTypes parg_0, global::Aspose.Slides.MathText.IMathElement parg_1, global::Aspose.Slides.MathText.IMathElement parg_2) => default;
+        public global::Aspose.Slides.MathText.IMathNaryOperator Nary(global::Aspose.Slides.MathText.MathNaryOperatorTypes parg_0, string parg_1, string parg_2) => default;
+        public global::Aspose.Slides.MathText.IMathBar Overbar() => default;
+        public global::Aspose.Slides.MathText.IMathRadical Radical(global::Aspose.Slides.MathText.IMathElement parg_0) => default;
+        public global::Aspose.Slides.MathText.IMathRadical Radical(string parg_0) => default;
+        public global::Aspose.Slides.MathText.IMathLimit SetLowerLimit(global::Aspose.Slides.MathText.IMathElement parg_0) => default;
+        public global::Aspose.Slides.MathText.IMathLimit SetLowerLimit(string parg_0) => default;
+        public global::Aspose.Slides.MathText.IMathLeftSubSuperscriptElement SetSubSuperscriptOnTheLeft(global::Aspose.Slides.MathText.IMathElement parg_0, global::Aspose.Slides.MathText.IMathElement parg_1) => default;
+        public global::Aspose.Slides.MathText.IMathLeftSubSuperscriptElement SetSubSuperscriptOnTheLeft(string parg_0, string parg_1) => default;
+        public global::Aspose.Slides.MathText.IMathRightSubSuperscriptElement SetSubSuperscriptOnTheRight(global::Aspose.Slides.MathText.IMathElement parg_0, global::Aspose.Slides.MathText.IMathElement parg_1) => default;
+        public global::Aspose.Slides.MathText.IMathRightSubSuperscriptElement SetSubSuperscriptOnTheRight(string parg_0, string parg_1) => default;
+        public global::Aspose.Slides.MathText.IMathSubscriptElement SetSubscript(global::Aspose.Slides.MathText.IMathElement parg_0) => default;
+        public global::Aspose.Slides.MathText.IMathSubscriptElement SetSubscript(string parg_0) => default;
+        public global::Aspose.Slides.MathText.IMathSuperscriptElement SetSuperscript(global::Aspose.Slides.MathText.IMathElement parg_0) => default;
+        public global::Aspose.Slides.MathText.IMathSuperscriptElement SetSuperscript(string parg_0) => default;
+        public global::Aspose.Slides.MathText.IMathLimit SetUpperLimit(global::Aspose.Slides.MathText.IMathElement parg_0) => default;
+        public global::Aspose.Slides.MathText.IMathLimit SetUpperLimit(string parg_0) => default;
+        public global::Aspose.Slides.MathText.IMathBorderBox ToBorderBox() => default;
+        public global::Aspose.Slides.MathText.IMathBorderBox ToBorderBox(bool parg_0, bool parg_1, bool parg_2, bool parg_3, bool parg_4, bool parg_5, bool parg_6, bool parg_7) => default;
+        public global::Aspose.Slides.MathText.IMathBox ToBox() => default;
+        public global::Aspose.Slides.MathText.IMathArray ToMathArray() => default;
+        public global::Aspose.Slides.MathText.IMathBar Underbar() => default;
     }
 
-    public partial class MathematicalTextFactory
+    public partial class MathematicalTextFactory : global::Aspose.Slides.MathText.IMathematicalTextFactory
     {
         public MathematicalTextFactory() { }
         public global::Aspose.Slides.MathText.MathematicalText CreateMathematicalText() => default;
         public global::Aspose.Slides.MathText.MathematicalText CreateMathematicalText(char arg0) => default;
         public global::Aspose.Slides.MathText.MathematicalText CreateMathematicalText(string arg0) => default;
         public global::Aspose.Slides.MathText.MathematicalText CreateMathematicalText(string arg0, global::Aspose.Slides.IPortionFormat arg1) => default;
+        global::Aspose.Slides.MathText.IMathematicalText global::Aspose.Slides.MathText.IMathematicalTextFactory.CreateMathematicalText() => default;
+        global::Aspose.Slides.MathText.IMathematicalText global::Aspose.Slides.MathText.IMathematicalTextFactory.CreateMathematicalText(char parg_0) => default;
+        global::Aspose.Slides.MathText.IMathematicalText global::Aspose.Slides.MathText.IMathematicalTextFactory.CreateMathematicalText(string parg_0) => default;
+        global::Aspose.Slides.MathText.IMathematicalText global::Aspose.Slides.MathText.IMathematicalTextFactory.CreateMathematicalText(string parg_0, global::Aspose.Slides.IPortionFormat parg_1) => default;
     }
 }

@@ -2,28 +2,33 @@
 
 namespace Aspose.Slides.SlideShow
 {
-    public partial class CornerDirectionTransition
+    public partial class CornerDirectionTransition : global::Aspose.Slides.SlideShow.ICornerDirectionTransition
     {
+        public global::Aspose.Slides.SlideShow.ITransitionValueBase AsITransitionValueBase { get; protected set; }
         public global::Aspose.Slides.SlideShow.TransitionCornerDirectionType Direction { get; set; }
     }
 
-    public partial class EightDirectionTransition
+    public partial class EightDirectionTransition : global::Aspose.Slides.SlideShow.IEightDirectionTransition
     {
+        public global::Aspose.Slides.SlideShow.ITransitionValueBase AsITransitionValueBase { get; protected set; }
         public global::Aspose.Slides.SlideShow.TransitionEightDirectionType Direction { get; set; }
     }
 
-    public partial class EmptyTransition
+    public partial class EmptyTransition : global::Aspose.Slides.SlideShow.IEmptyTransition
     {
+        public global::Aspose.Slides.SlideShow.ITransitionValueBase AsITransitionValueBase { get; protected set; }
     }
 
-    public partial class FlyThroughTransition
+    public partial class FlyThroughTransition : global::Aspose.Slides.SlideShow.IFlyThroughTransition
     {
+        public global::Aspose.Slides.SlideShow.ITransitionValueBase AsITransitionValueBase { get; protected set; }
         public global::Aspose.Slides.SlideShow.TransitionInOutDirectionType Direction { get; set; }
         public bool HasBounce { get; set; }
     }
 
-    public partial class GlitterTransition
+    public partial class GlitterTransition : global::Aspose.Slides.SlideShow.IGlitterTransition
     {
+        public global::Aspose.Slides.SlideShow.ITransitionValueBase AsITransitionValueBase { get; protected set; }
         public global::Aspose.Slides.SlideShow.TransitionSideDirectionType Direction { get; set; }
         public global::Aspose.Slides.SlideShow.TransitionPattern Pattern { get; set; }
     }
@@ -132,50 +137,59 @@ namespace Aspose.Slides.SlideShow
         uint Spokes { get; set; }
     }
 
-    public partial class InOutTransition
+    public partial class InOutTransition : global::Aspose.Slides.SlideShow.IInOutTransition
     {
+        public global::Aspose.Slides.SlideShow.ITransitionValueBase AsITransitionValueBase { get; protected set; }
         public global::Aspose.Slides.SlideShow.TransitionInOutDirectionType Direction { get; set; }
     }
 
-    public partial class LeftRightDirectionTransition
+    public partial class LeftRightDirectionTransition : global::Aspose.Slides.SlideShow.ILeftRightDirectionTransition
     {
+        public global::Aspose.Slides.SlideShow.ITransitionValueBase AsITransitionValueBase { get; protected set; }
         public global::Aspose.Slides.SlideShow.TransitionLeftRightDirectionType Direction { get; set; }
     }
 
-    public partial class MorphTransition
+    public partial class MorphTransition : global::Aspose.Slides.SlideShow.IMorphTransition
     {
+        public global::Aspose.Slides.SlideShow.ITransitionValueBase AsITransitionValueBase { get; protected set; }
         public global::Aspose.Slides.SlideShow.TransitionMorphType MorphType { get; set; }
     }
 
-    public partial class OptionalBlackTransition
+    public partial class OptionalBlackTransition : global::Aspose.Slides.SlideShow.IOptionalBlackTransition
     {
+        public global::Aspose.Slides.SlideShow.ITransitionValueBase AsITransitionValueBase { get; protected set; }
         public bool FromBlack { get; set; }
     }
 
-    public partial class OrientationTransition
+    public partial class OrientationTransition : global::Aspose.Slides.SlideShow.IOrientationTransition
     {
+        public global::Aspose.Slides.SlideShow.ITransitionValueBase AsITransitionValueBase { get; protected set; }
         public global::Aspose.Slides.Orientation Direction { get; set; }
     }
 
-    public partial class RevealTransition
+    public partial class RevealTransition : global::Aspose.Slides.SlideShow.IRevealTransition
     {
+        public global::Aspose.Slides.SlideShow.ITransitionValueBase AsITransitionValueBase { get; protected set; }
         public global::Aspose.Slides.SlideShow.TransitionLeftRightDirectionType Direction { get; set; }
         public bool ThroughBlack { get; set; }
     }
 
-    public partial class RippleTransition
+    public partial class RippleTransition : global::Aspose.Slides.SlideShow.IRippleTransition
     {
+        public global::Aspose.Slides.SlideShow.ITransitionValueBase AsITransitionValueBase { get; protected set; }
         public global::Aspose.Slides.SlideShow.TransitionCornerAndCenterDirectionType Direction { get; set; }
     }
 
-    public partial class ShredTransition
+    public partial class ShredTransition : global::Aspose.Slides.SlideShow.IShredTransition
     {
+        public global::Aspose.Slides.SlideShow.ITransitionValueBase AsITransitionValueBase { get; protected set; }
         public global::Aspose.Slides.SlideShow.TransitionInOutDirectionType Direction { get; set; }
         public global::Aspose.Slides.SlideShow.TransitionShredPattern Pattern { get; set; }
     }
 
-    public partial class SideDirectionTransition
+    public partial class SideDirectionTransition : global::Aspose.Slides.SlideShow.ISideDirectionTransition
     {
+        public global::Aspose.Slides.SlideShow.ITransitionValueBase AsITransitionValueBase { get; protected set; }
         public global::Aspose.Slides.SlideShow.TransitionSideDirectionType Direction { get; set; }
     }
 
@@ -195,8 +209,9 @@ namespace Aspose.Slides.SlideShow
         public object Value { get; protected set; }
     }
 
-    public partial class SplitTransition
+    public partial class SplitTransition : global::Aspose.Slides.SlideShow.ISplitTransition
     {
+        public global::Aspose.Slides.SlideShow.ITransitionValueBase AsITransitionValueBase { get; protected set; }
         public global::Aspose.Slides.SlideShow.TransitionInOutDirectionType Direction { get; set; }
         public global::Aspose.Slides.Orientation Orientation { get; set; }
     }
@@ -306,12 +321,13 @@ namespace Aspose.Slides.SlideShow
         Zoom = 56,
     }
 
-    public partial class TransitionValueBase
+    public partial class TransitionValueBase : global::Aspose.Slides.SlideShow.ITransitionValueBase
     {
     }
 
-    public partial class WheelTransition
+    public partial class WheelTransition : global::Aspose.Slides.SlideShow.IWheelTransition
     {
+        public global::Aspose.Slides.SlideShow.ITransitionValueBase AsITransitionValueBase { get; protected set; }
         public uint Spokes { get; set; }
     }
 }

@@ -103,14 +103,64 @@ namespace Aspose.Slides.SmartArt
     {
     }
 
-    public partial class SmartArt
+    public partial class SmartArt : global::Aspose.Slides.SmartArt.ISmartArt
     {
         public object AllNodes { get; protected set; }
+        global::Aspose.Slides.SmartArt.ISmartArtNodeCollection global::Aspose.Slides.SmartArt.ISmartArt.AllNodes { get => default; }
+        public string AlternativeText { get; set; }
+        public string AlternativeTextTitle { get; set; }
+        public global::Aspose.Slides.IGraphicalObject AsIGraphicalObject { get; protected set; }
+        public global::Aspose.Slides.IHyperlinkContainer AsIHyperlinkContainer { get; protected set; }
+        public global::Aspose.Slides.IPresentationComponent AsIPresentationComponent { get; protected set; }
+        public global::Aspose.Slides.IShape AsIShape { get; protected set; }
+        public global::Aspose.Slides.ISlideComponent AsISlideComponent { get; protected set; }
+        public global::Aspose.Slides.BlackWhiteMode BlackWhiteMode { get; set; }
         public global::Aspose.Slides.SmartArt.SmartArtColorType ColorStyle { get; set; }
+        public int ConnectionSiteCount { get; protected set; }
+        public global::Aspose.Slides.ICustomData CustomData { get; protected set; }
+        public global::Aspose.Slides.IEffectFormat EffectFormat { get; protected set; }
+        public global::Aspose.Slides.IFillFormat FillFormat { get; protected set; }
+        public global::Aspose.Slides.IShapeFrame Frame { get; set; }
+        public global::Aspose.Slides.IGraphicalObjectLock GraphicalObjectLock { get; protected set; }
+        public float Height { get; set; }
+        public bool Hidden { get; set; }
+        public global::Aspose.Slides.IHyperlink HyperlinkClick { get; set; }
+        public global::Aspose.Slides.IHyperlinkManager HyperlinkManager { get; protected set; }
+        public global::Aspose.Slides.IHyperlink HyperlinkMouseOver { get; set; }
+        public bool IsDecorative { get; set; }
+        public bool IsGrouped { get; protected set; }
         public bool IsReversed { get; set; }
+        public bool IsTextHolder { get; protected set; }
         public global::Aspose.Slides.SmartArt.SmartArtLayoutType Layout { get; set; }
+        public global::Aspose.Slides.ILineFormat LineFormat { get; protected set; }
+        public string Name { get; set; }
         public object Nodes { get; protected set; }
+        global::Aspose.Slides.SmartArt.ISmartArtNodeCollection global::Aspose.Slides.SmartArt.ISmartArt.Nodes { get => default; }
+        public uint OfficeInteropShapeId { get; protected set; }
+        public global::Aspose.Slides.IGroupShape ParentGroup { get; protected set; }
+        public global::Aspose.Slides.IPlaceholder Placeholder { get; protected set; }
+        public global::Aspose.Slides.IPresentation Presentation { get; protected set; }
         public global::Aspose.Slides.SmartArt.SmartArtQuickStyleType QuickStyle { get; set; }
+        public global::Aspose.Slides.IShapeFrame RawFrame { get; set; }
+        public float Rotation { get; set; }
+        public global::Aspose.Slides.IBaseShapeLock ShapeLock { get; protected set; }
+        global::Aspose.Slides.IGraphicalObjectLock global::Aspose.Slides.IGraphicalObject.ShapeLock { get => default; }
+        public global::Aspose.Slides.IBaseSlide Slide { get; protected set; }
+        public global::Aspose.Slides.IThreeDFormat ThreeDFormat { get; protected set; }
+        public uint UniqueId { get; protected set; }
+        public float Width { get; set; }
+        public float X { get; set; }
+        public float Y { get; set; }
+        public int ZOrderPosition { get; protected set; }
+        public global::Aspose.Slides.IPlaceholder AddPlaceholder(global::Aspose.Slides.IPlaceholder parg_0) => default;
+        public global::Aspose.Slides.IShape GetBasePlaceholder() => default;
+        public global::Aspose.Slides.IImage GetImage() => default;
+        public global::Aspose.Slides.IImage GetImage(global::Aspose.Slides.ShapeThumbnailBounds parg_0, float parg_1, float parg_2) => default;
+        public global::System.Drawing.Bitmap GetThumbnail() => default;
+        public global::System.Drawing.Bitmap GetThumbnail(global::Aspose.Slides.ShapeThumbnailBounds parg_0, float parg_1, float parg_2) => default;
+        public void RemovePlaceholder() { }
+        public void WriteAsSvg(global::System.IO.Stream parg_0) { }
+        public void WriteAsSvg(global::System.IO.Stream parg_0, global::Aspose.Slides.Export.ISVGOptions parg_1) { }
     }
 
     public enum SmartArtColorType
@@ -295,21 +345,25 @@ namespace Aspose.Slides.SmartArt
         VerticalProcess = 135,
     }
 
-    public partial class SmartArtNode
+    public partial class SmartArtNode : global::Aspose.Slides.SmartArt.ISmartArtNode
     {
         public object BulletFillFormat { get; protected set; }
+        global::Aspose.Slides.IFillFormat global::Aspose.Slides.SmartArt.ISmartArtNode.BulletFillFormat { get => default; }
         public object ChildNodes { get; protected set; }
+        global::Aspose.Slides.SmartArt.ISmartArtNodeCollection global::Aspose.Slides.SmartArt.ISmartArtNode.ChildNodes { get => default; }
         public bool IsAssistant { get; set; }
         public bool IsHidden { get; protected set; }
         public int Level { get; protected set; }
         public global::Aspose.Slides.SmartArt.OrganizationChartLayoutType OrganizationChartLayout { get; set; }
         public int Position { get; set; }
         public object Shapes { get; protected set; }
+        global::Aspose.Slides.SmartArt.ISmartArtShapeCollection global::Aspose.Slides.SmartArt.ISmartArtNode.Shapes { get => default; }
         public global::Aspose.Slides.TextFrame TextFrame { get; protected set; }
+        global::Aspose.Slides.ITextFrame global::Aspose.Slides.SmartArt.ISmartArtNode.TextFrame { get => TextFrame; }
         public bool Remove() => default;
     }
 
-    public partial class SmartArtNodeCollection : global::System.Collections.Generic.List<object>
+    public partial class SmartArtNodeCollection : global::System.Collections.Generic.List<object>, global::Aspose.Slides.SmartArt.ISmartArtNodeCollection
     {
         public object AddNode() => default;
         public object AddNodeByPosition(int arg0) => default;
@@ -321,12 +375,18 @@ namespace Aspose.Slides.SmartArt
     {
     }
 
-    public partial class SmartArtShape : global::Aspose.Slides.GeometryShape
+    public partial class SmartArtShape : global::Aspose.Slides.GeometryShape, global::Aspose.Slides.SmartArt.ISmartArtShape
     {
+        global::Aspose.Slides.IAdjustValueCollection global::Aspose.Slides.SmartArt.ISmartArtShape.Adjustments { get => default; }
+        public global::Aspose.Slides.IGeometryShape AsIGeometryShape { get; protected set; }
+        global::Aspose.Slides.IShapeStyle global::Aspose.Slides.SmartArt.ISmartArtShape.ShapeStyle { get => ShapeStyle; }
         public global::Aspose.Slides.TextFrame TextFrame { get; protected set; }
+        global::Aspose.Slides.ITextFrame global::Aspose.Slides.SmartArt.ISmartArtShape.TextFrame { get => TextFrame; }
+        global::Aspose.Slides.IShapeElement[] global::Aspose.Slides.SmartArt.ISmartArtShape.CreateShapeElements() => default;
+        global::Aspose.Slides.IGeometryPath[] global::Aspose.Slides.SmartArt.ISmartArtShape.GetGeometryPaths() => default;
     }
 
-    public partial class SmartArtShapeCollection : global::System.Collections.Generic.List<object>
+    public partial class SmartArtShapeCollection : global::System.Collections.Generic.List<object>, global::Aspose.Slides.SmartArt.ISmartArtShapeCollection
     {
     }
 }

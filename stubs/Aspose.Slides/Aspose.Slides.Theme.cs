@@ -18,63 +18,93 @@ namespace Aspose.Slides.Theme
     {
     }
 
-    public partial class ColorScheme
+    public partial class ColorScheme : global::Aspose.Slides.Theme.IColorScheme
     {
         public object Accent1 { get; protected set; }
+        global::Aspose.Slides.IColorFormat global::Aspose.Slides.Theme.IColorScheme.Accent1 { get => default; }
         public object Accent2 { get; protected set; }
+        global::Aspose.Slides.IColorFormat global::Aspose.Slides.Theme.IColorScheme.Accent2 { get => default; }
         public object Accent3 { get; protected set; }
+        global::Aspose.Slides.IColorFormat global::Aspose.Slides.Theme.IColorScheme.Accent3 { get => default; }
         public object Accent4 { get; protected set; }
+        global::Aspose.Slides.IColorFormat global::Aspose.Slides.Theme.IColorScheme.Accent4 { get => default; }
         public object Accent5 { get; protected set; }
+        global::Aspose.Slides.IColorFormat global::Aspose.Slides.Theme.IColorScheme.Accent5 { get => default; }
         public object Accent6 { get; protected set; }
+        global::Aspose.Slides.IColorFormat global::Aspose.Slides.Theme.IColorScheme.Accent6 { get => default; }
+        public global::Aspose.Slides.IPresentationComponent AsIPresentationComponent { get; protected set; }
+        public global::Aspose.Slides.ISlideComponent AsISlideComponent { get; protected set; }
         public object Dark1 { get; protected set; }
+        global::Aspose.Slides.IColorFormat global::Aspose.Slides.Theme.IColorScheme.Dark1 { get => default; }
         public object Dark2 { get; protected set; }
+        global::Aspose.Slides.IColorFormat global::Aspose.Slides.Theme.IColorScheme.Dark2 { get => default; }
         public object FollowedHyperlink { get; protected set; }
+        global::Aspose.Slides.IColorFormat global::Aspose.Slides.Theme.IColorScheme.FollowedHyperlink { get => default; }
         public global::Aspose.Slides.Hyperlink Hyperlink { get; protected set; }
+        global::Aspose.Slides.IColorFormat global::Aspose.Slides.Theme.IColorScheme.Hyperlink { get => default; }
         public object Light1 { get; protected set; }
+        global::Aspose.Slides.IColorFormat global::Aspose.Slides.Theme.IColorScheme.Light1 { get => default; }
         public object Light2 { get; protected set; }
+        global::Aspose.Slides.IColorFormat global::Aspose.Slides.Theme.IColorScheme.Light2 { get => default; }
         public global::Aspose.Slides.Presentation Presentation { get; protected set; }
+        global::Aspose.Slides.IPresentation global::Aspose.Slides.IPresentationComponent.Presentation { get => Presentation; }
         public global::Aspose.Slides.Slide Slide { get; protected set; }
+        global::Aspose.Slides.IBaseSlide global::Aspose.Slides.ISlideComponent.Slide { get => Slide; }
+        public global::Aspose.Slides.IColorFormat this[global::Aspose.Slides.ColorSchemeIndex parg_0] { get => default; }
     }
 
-    public partial class EffectStyle
+    public partial class EffectStyle : global::Aspose.Slides.Theme.IEffectStyle
     {
         public global::Aspose.Slides.EffectFormat EffectFormat { get; protected set; }
+        global::Aspose.Slides.IEffectFormat global::Aspose.Slides.Theme.IEffectStyle.EffectFormat { get => EffectFormat; }
         public global::Aspose.Slides.ThreeDFormat ThreeDFormat { get; protected set; }
+        global::Aspose.Slides.IThreeDFormat global::Aspose.Slides.Theme.IEffectStyle.ThreeDFormat { get => ThreeDFormat; }
     }
 
-    public partial class EffectStyleCollection : global::System.Collections.Generic.List<object>
+    public partial class EffectStyleCollection : global::System.Collections.Generic.List<object>, global::Aspose.Slides.Theme.IEffectStyleCollection
     {
     }
 
-    public partial class ExtraColorScheme
+    public partial class ExtraColorScheme : global::Aspose.Slides.Theme.IExtraColorScheme
     {
         public global::Aspose.Slides.Theme.ColorScheme ColorScheme { get; protected set; }
+        global::Aspose.Slides.Theme.IColorScheme global::Aspose.Slides.Theme.IExtraColorScheme.ColorScheme { get => ColorScheme; }
         public string Name { get; protected set; }
     }
 
-    public partial class ExtraColorSchemeCollection : global::System.Collections.Generic.List<object>
+    public partial class ExtraColorSchemeCollection : global::System.Collections.Generic.List<object>, global::Aspose.Slides.Theme.IExtraColorSchemeCollection
     {
     }
 
-    public partial class FillFormatCollection : global::System.Collections.Generic.List<object>
+    public partial class FillFormatCollection : global::System.Collections.Generic.List<object>, global::Aspose.Slides.Theme.IFillFormatCollection
     {
     }
 
-    public partial class FontScheme
+    public partial class FontScheme : global::Aspose.Slides.Theme.IFontScheme
     {
         public object Major { get; protected set; }
+        global::Aspose.Slides.IFonts global::Aspose.Slides.Theme.IFontScheme.Major { get => default; }
         public object Minor { get; protected set; }
+        global::Aspose.Slides.IFonts global::Aspose.Slides.Theme.IFontScheme.Minor { get => default; }
         public string Name { get; set; }
     }
 
-    public partial class FormatScheme
+    public partial class FormatScheme : global::Aspose.Slides.Theme.IFormatScheme
     {
+        public global::Aspose.Slides.IPresentationComponent AsIPresentationComponent { get; protected set; }
+        public global::Aspose.Slides.ISlideComponent AsISlideComponent { get; protected set; }
         public object BackgroundFillStyles { get; protected set; }
+        global::Aspose.Slides.Theme.IFillFormatCollection global::Aspose.Slides.Theme.IFormatScheme.BackgroundFillStyles { get => default; }
         public object EffectStyles { get; protected set; }
+        global::Aspose.Slides.Theme.IEffectStyleCollection global::Aspose.Slides.Theme.IFormatScheme.EffectStyles { get => default; }
         public object FillStyles { get; protected set; }
+        global::Aspose.Slides.Theme.IFillFormatCollection global::Aspose.Slides.Theme.IFormatScheme.FillStyles { get => default; }
         public object LineStyles { get; protected set; }
+        global::Aspose.Slides.Theme.ILineFormatCollection global::Aspose.Slides.Theme.IFormatScheme.LineStyles { get => default; }
         public global::Aspose.Slides.Presentation Presentation { get; protected set; }
+        global::Aspose.Slides.IPresentation global::Aspose.Slides.IPresentationComponent.Presentation { get => Presentation; }
         public global::Aspose.Slides.Slide Slide { get; protected set; }
+        global::Aspose.Slides.IBaseSlide global::Aspose.Slides.ISlideComponent.Slide { get => Slide; }
     }
 
     public partial interface IColorScheme : global::Aspose.Slides.IPresentationComponent, global::Aspose.Slides.ISlideComponent
@@ -277,30 +307,35 @@ namespace Aspose.Slides.Theme
     {
     }
 
-    public partial class LineFormatCollection : global::System.Collections.Generic.List<object>
+    public partial class LineFormatCollection : global::System.Collections.Generic.List<object>, global::Aspose.Slides.Theme.ILineFormatCollection
     {
     }
 
-    public partial class MasterTheme : global::Aspose.Slides.Theme.Theme
+    public partial class MasterTheme : global::Aspose.Slides.Theme.Theme, global::Aspose.Slides.Theme.IMasterTheme
     {
+        public global::Aspose.Slides.Theme.ITheme AsITheme { get; protected set; }
         public object ExtraColorSchemes { get; protected set; }
+        global::Aspose.Slides.Theme.IExtraColorSchemeCollection global::Aspose.Slides.Theme.IMasterTheme.ExtraColorSchemes { get => default; }
         public string Name { get; set; }
     }
 
-    public partial class MasterThemeManager
+    public partial class MasterThemeManager : global::Aspose.Slides.Theme.IMasterThemeManager
     {
+        public global::Aspose.Slides.Theme.IThemeManager AsIThemeManager { get; protected set; }
         public bool IsOverrideThemeEnabled { get; set; }
         public global::Aspose.Slides.Theme.IMasterTheme OverrideTheme { get; set; }
         public void ApplyColorScheme(global::Aspose.Slides.Theme.IExtraColorScheme arg0) { }
         public object CreateThemeEffective() => default;
+        global::Aspose.Slides.Theme.IThemeEffectiveData global::Aspose.Slides.Theme.IThemeManager.CreateThemeEffective() => default;
     }
 
     public partial class NotesSlideThemeManager
     {
     }
 
-    public partial class OverrideTheme : global::Aspose.Slides.Theme.Theme
+    public partial class OverrideTheme : global::Aspose.Slides.Theme.Theme, global::Aspose.Slides.Theme.IOverrideTheme
     {
+        public global::Aspose.Slides.Theme.ITheme AsITheme { get; protected set; }
         public bool IsEmpty { get; protected set; }
         public void Clear() { }
         public void InitColorScheme() { }
@@ -318,12 +353,18 @@ namespace Aspose.Slides.Theme
     {
     }
 
-    public partial class Theme
+    public partial class Theme : global::Aspose.Slides.Theme.ITheme
     {
+        public global::Aspose.Slides.IPresentationComponent AsIPresentationComponent { get; protected set; }
         public global::Aspose.Slides.Theme.ColorScheme ColorScheme { get; protected set; }
+        global::Aspose.Slides.Theme.IColorScheme global::Aspose.Slides.Theme.ITheme.ColorScheme { get => ColorScheme; }
         public global::Aspose.Slides.Theme.FontScheme FontScheme { get; protected set; }
+        global::Aspose.Slides.Theme.IFontScheme global::Aspose.Slides.Theme.ITheme.FontScheme { get => FontScheme; }
         public global::Aspose.Slides.Theme.FormatScheme FormatScheme { get; protected set; }
+        global::Aspose.Slides.Theme.IFormatScheme global::Aspose.Slides.Theme.ITheme.FormatScheme { get => FormatScheme; }
         public global::Aspose.Slides.Presentation Presentation { get; protected set; }
+        global::Aspose.Slides.IPresentation global::Aspose.Slides.IPresentationComponent.Presentation { get => Presentation; }
         public object GetEffective() => default;
+        global::Aspose.Slides.Theme.IThemeEffectiveData global::Aspose.Slides.Theme.ITheme.GetEffective() => default;
     }
 }

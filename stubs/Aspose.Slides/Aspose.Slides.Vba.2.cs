@@ -69,53 +69,65 @@ namespace Aspose.Slides.Vba
         string Name { get; set; }
     }
 
-    public partial class VbaModule
+    public partial class VbaModule : global::Aspose.Slides.Vba.IVbaModule
     {
         public string Name { get; protected set; }
         public string SourceCode { get; set; }
     }
 
-    public partial class VbaModuleCollection : global::System.Collections.Generic.List<global::Aspose.Slides.Vba.IVbaModule>
+    public partial class VbaModuleCollection : global::System.Collections.Generic.List<global::Aspose.Slides.Vba.IVbaModule>, global::Aspose.Slides.Vba.IVbaModuleCollection
     {
+        public object AsICollection { get; protected set; }
+        public object AsIEnumerable { get; protected set; }
+        object global::Aspose.Slides.Vba.IVbaModuleCollection.this[int arg0] { get => this[arg0]; }
         public global::Aspose.Slides.Vba.IVbaModule AddEmptyModule(string arg0) => default;
+        object global::Aspose.Slides.Vba.IVbaModuleCollection.AddEmptyModule(string arg0) => default;
         public new void Remove(global::Aspose.Slides.Vba.IVbaModule arg0) { }
     }
 
-    public partial class VbaProject
+    public partial class VbaProject : global::Aspose.Slides.Vba.IVbaProject
     {
         public VbaProject() { }
         public VbaProject(byte[] arg0) { }
         public bool IsPasswordProtected { get; protected set; }
         private global::Aspose.Slides.Vba.VbaModuleCollection __Modules;
         public global::Aspose.Slides.Vba.VbaModuleCollection Modules { get => __Modules ??= new global::Aspose.Slides.Vba.VbaModuleCollection(); protected set => __Modules = value; }
+        global::Aspose.Slides.Vba.IVbaModuleCollection global::Aspose.Slides.Vba.IVbaProject.Modules { get => Modules; }
         public string Name { get; protected set; }
         public global::Aspose.Slides.Vba.IVbaReferenceCollection References { get; protected set; }
         public byte[] ToBinary() => default;
     }
 
-    public partial class VbaProjectFactory
+    public partial class VbaProjectFactory : global::Aspose.Slides.Vba.IVbaProjectFactory
     {
         public VbaProjectFactory() { }
         public static global::Aspose.Slides.Vba.VbaProjectFactory Instance { get; }
         public global::Aspose.Slides.Vba.VbaProject CreateVbaProject() => default;
+        global::Aspose.Slides.Vba.IVbaProject global::Aspose.Slides.Vba.IVbaProjectFactory.CreateVbaProject() => default;
         public object ReadVbaProject(byte[] arg0) => default;
+        global::Aspose.Slides.Vba.IVbaProject global::Aspose.Slides.Vba.IVbaProjectFactory.ReadVbaProject(byte[] v_e5ffe2b348c73296158e3703c40ccebc_argm) => default;
     }
 
-    public partial class VbaReferenceCollection : global::System.Collections.Generic.List<global::Aspose.Slides.Vba.IVbaReference>
+    public partial class VbaReferenceCollection : global::System.Collections.Generic.List<global::Aspose.Slides.Vba.IVbaReference>, global::Aspose.Slides.Vba.IVbaReferenceCollection
     {
+        public object AsICollection { get; protected set; }
+        public object AsIEnumerable { get; protected set; }
+        object global::Aspose.Slides.Vba.IVbaReferenceCollection.this[int arg0] { get => this[arg0]; }
     }
 
-    public partial class VbaReferenceFactory
+    public partial class VbaReferenceFactory : global::Aspose.Slides.Vba.IVbaReferenceFactory
     {
         public VbaReferenceFactory() { }
         public static global::Aspose.Slides.Vba.VbaReferenceFactory Instance { get; }
         public object CreateOleTypeLibReference(string arg0, string arg1) => default;
+        global::Aspose.Slides.Vba.IVbaReferenceOleTypeLib global::Aspose.Slides.Vba.IVbaReferenceFactory.CreateOleTypeLibReference(string v_5b43d8abc464c12babf61f5fff5acfd3_argm, string v_34994820da982f0ac20623fcc26b2570_argm) => default;
     }
 
-    public partial class VbaReferenceOleTypeLib
+    public partial class VbaReferenceOleTypeLib : global::Aspose.Slides.Vba.IVbaReferenceOleTypeLib
     {
         public VbaReferenceOleTypeLib(string name, string arg1) { this.Name = name; }
         protected VbaReferenceOleTypeLib() { }
+        public global::Aspose.Slides.Vba.IVbaReference AsIVbaReference { get; protected set; }
         public string Libid { get; set; }
         public string Name { get; set; }
     }

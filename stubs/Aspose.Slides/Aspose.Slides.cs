@@ -2,54 +2,126 @@
 
 namespace Aspose.Slides
 {
-    public partial class AdjustValue
+    public partial class AdjustValue : global::Aspose.Slides.IAdjustValue
     {
         public float AngleValue { get; set; }
         public string Name { get; protected set; }
         public long RawValue { get; set; }
         public int Type { get; protected set; }
+        global::Aspose.Slides.ShapeAdjustmentType global::Aspose.Slides.IAdjustValue.Type { get => default; }
     }
 
-    public partial class AdjustValueCollection : global::System.Collections.Generic.List<object>
+    public partial class AdjustValueCollection : global::System.Collections.Generic.List<object>, global::Aspose.Slides.IAdjustValueCollection
     {
+        private global::System.Collections.Generic.ICollection<global::Aspose.Slides.IAdjustValue> __AsICollection;
+        public global::System.Collections.Generic.ICollection<global::Aspose.Slides.IAdjustValue> AsICollection { get => __AsICollection ??= new global::System.Collections.Generic.List<global::Aspose.Slides.IAdjustValue>(); protected set => __AsICollection = value; }
+        private global::System.Collections.Generic.IEnumerable<global::Aspose.Slides.IAdjustValue> __AsIEnumerable;
+        public global::System.Collections.Generic.IEnumerable<global::Aspose.Slides.IAdjustValue> AsIEnumerable { get => __AsIEnumerable ??= new global::System.Collections.Generic.List<global::Aspose.Slides.IAdjustValue>(); protected set => __AsIEnumerable = value; }
+        global::Aspose.Slides.IAdjustValue global::Aspose.Slides.IAdjustValueCollection.this[int arg0] { get => default; }
     }
 
-    public partial class Audio
+    public partial class Audio : global::Aspose.Slides.IAudio
     {
         public byte[] BinaryData { get; protected set; }
         public string ContentType { get; set; }
         public object GetStream() => default;
+        global::System.IO.Stream global::Aspose.Slides.IAudio.GetStream() => default;
     }
 
-    public partial class AudioCollection : global::System.Collections.Generic.List<object>
+    public partial class AudioCollection : global::System.Collections.Generic.List<object>, global::Aspose.Slides.IAudioCollection
     {
+        global::Aspose.Slides.IAudio global::Aspose.Slides.IAudioCollection.this[int arg0] { get => default; }
         public object AddAudio(byte[] arg0) => default;
         public object AddAudio(global::Aspose.Slides.IAudio arg0) => default;
         public object AddAudio(global::System.IO.Stream arg0) => default;
         public object AddAudio(global::System.IO.Stream arg0, global::Aspose.Slides.LoadingStreamBehavior arg1) => default;
+        global::Aspose.Slides.IAudio global::Aspose.Slides.IAudioCollection.AddAudio(byte[] arg0) => default;
+        global::Aspose.Slides.IAudio global::Aspose.Slides.IAudioCollection.AddAudio(global::Aspose.Slides.IAudio arg0) => default;
+        global::Aspose.Slides.IAudio global::Aspose.Slides.IAudioCollection.AddAudio(global::System.IO.Stream stream) => default;
+        global::Aspose.Slides.IAudio global::Aspose.Slides.IAudioCollection.AddAudio(global::System.IO.Stream stream, global::Aspose.Slides.LoadingStreamBehavior streamBehavior) => default;
     }
 
-    public partial class AudioFrame
+    public partial class AudioFrame : global::Aspose.Slides.IAudioFrame
     {
+        public global::Aspose.Slides.IAdjustValueCollection Adjustments { get; protected set; }
+        public string AlternativeText { get; set; }
+        public string AlternativeTextTitle { get; set; }
+        public global::Aspose.Slides.IGeometryShape AsIGeometryShape { get; protected set; }
+        public global::Aspose.Slides.IHyperlinkContainer AsIHyperlinkContainer { get; protected set; }
+        public global::Aspose.Slides.IPictureFrame AsIPictureFrame { get; protected set; }
+        public global::Aspose.Slides.IPresentationComponent AsIPresentationComponent { get; protected set; }
+        public global::Aspose.Slides.IShape AsIShape { get; protected set; }
+        public global::Aspose.Slides.ISlideComponent AsISlideComponent { get; protected set; }
         public int AudioCdEndTrack { get; set; }
         public int AudioCdEndTrackTime { get; set; }
         public int AudioCdStartTrack { get; set; }
         public int AudioCdStartTrackTime { get; set; }
+        public global::Aspose.Slides.BlackWhiteMode BlackWhiteMode { get; set; }
         public object CaptionTracks { get; protected set; }
+        global::Aspose.Slides.ICaptionsCollection global::Aspose.Slides.IAudioFrame.CaptionTracks { get => default; }
+        public int ConnectionSiteCount { get; protected set; }
+        public global::Aspose.Slides.ICustomData CustomData { get; protected set; }
+        public global::Aspose.Slides.IEffectFormat EffectFormat { get; protected set; }
         public bool Embedded { get; protected set; }
         public global::Aspose.Slides.IAudio EmbeddedAudio { get; set; }
         public float FadeInDuration { get; set; }
         public float FadeOutDuration { get; set; }
+        public global::Aspose.Slides.IFillFormat FillFormat { get; protected set; }
+        public global::Aspose.Slides.IShapeFrame Frame { get; set; }
+        public float Height { get; set; }
+        public bool Hidden { get; set; }
         public bool HideAtShowing { get; set; }
+        public global::Aspose.Slides.IHyperlink HyperlinkClick { get; set; }
+        public global::Aspose.Slides.IHyperlinkManager HyperlinkManager { get; protected set; }
+        public global::Aspose.Slides.IHyperlink HyperlinkMouseOver { get; set; }
+        public bool IsDecorative { get; set; }
+        public bool IsGrouped { get; protected set; }
+        public bool IsTextHolder { get; protected set; }
+        public global::Aspose.Slides.ILineFormat LineFormat { get; protected set; }
         public string LinkPathLong { get; set; }
+        public string Name { get; set; }
+        public uint OfficeInteropShapeId { get; protected set; }
+        public global::Aspose.Slides.IGroupShape ParentGroup { get; protected set; }
+        public global::Aspose.Slides.IPictureFillFormat PictureFormat { get; protected set; }
+        public global::Aspose.Slides.IPictureFrameLock PictureFrameLock { get; protected set; }
+        public global::Aspose.Slides.IPlaceholder Placeholder { get; protected set; }
         public bool PlayAcrossSlides { get; set; }
         public bool PlayLoopMode { get; set; }
         public global::Aspose.Slides.AudioPlayModePreset PlayMode { get; set; }
+        public global::Aspose.Slides.IPresentation Presentation { get; protected set; }
+        public global::Aspose.Slides.IShapeFrame RawFrame { get; set; }
+        public float RelativeScaleHeight { get; set; }
+        public float RelativeScaleWidth { get; set; }
         public bool RewindAudio { get; set; }
+        public float Rotation { get; set; }
+        public global::Aspose.Slides.IBaseShapeLock ShapeLock { get; protected set; }
+        global::Aspose.Slides.IPictureFrameLock global::Aspose.Slides.IPictureFrame.ShapeLock { get => default; }
+        public global::Aspose.Slides.IShapeStyle ShapeStyle { get; protected set; }
+        public global::Aspose.Slides.ShapeType ShapeType { get; set; }
+        public global::Aspose.Slides.IBaseSlide Slide { get; protected set; }
+        public global::Aspose.Slides.IThreeDFormat ThreeDFormat { get; protected set; }
         public float TrimFromEnd { get; set; }
         public float TrimFromStart { get; set; }
+        public uint UniqueId { get; protected set; }
         public global::Aspose.Slides.AudioVolumeMode Volume { get; set; }
         public float VolumeValue { get; set; }
+        public float Width { get; set; }
+        public float X { get; set; }
+        public float Y { get; set; }
+        public int ZOrderPosition { get; protected set; }
+        public global::Aspose.Slides.IPlaceholder AddPlaceholder(global::Aspose.Slides.IPlaceholder parg_0) => default;
+        public global::Aspose.Slides.IShapeElement[] CreateShapeElements() => default;
+        public global::Aspose.Slides.IShape GetBasePlaceholder() => default;
+        public global::Aspose.Slides.IGeometryPath[] GetGeometryPaths() => default;
+        public global::Aspose.Slides.IImage GetImage() => default;
+        public global::Aspose.Slides.IImage GetImage(global::Aspose.Slides.ShapeThumbnailBounds parg_0, float parg_1, float parg_2) => default;
+        public global::System.Drawing.Bitmap GetThumbnail() => default;
+        public global::System.Drawing.Bitmap GetThumbnail(global::Aspose.Slides.ShapeThumbnailBounds parg_0, float parg_1, float parg_2) => default;
+        public void RemovePlaceholder() { }
+        public void SetGeometryPath(global::Aspose.Slides.IGeometryPath parg_0) { }
+        public void SetGeometryPaths(global::Aspose.Slides.IGeometryPath[] parg_0) { }
+        public void WriteAsSvg(global::System.IO.Stream parg_0) { }
+        public void WriteAsSvg(global::System.IO.Stream parg_0, global::Aspose.Slides.Export.ISVGOptions parg_1) { }
     }
 
     public enum AudioPlayModePreset
@@ -70,23 +142,82 @@ namespace Aspose.Slides
         Mute = 4,
     }
 
-    public partial class AutoShape
+    public partial class AutoShape : global::Aspose.Slides.IAutoShape
     {
+        public global::Aspose.Slides.IAdjustValueCollection Adjustments { get; protected set; }
+        public string AlternativeText { get; set; }
+        public string AlternativeTextTitle { get; set; }
+        public global::Aspose.Slides.IGeometryShape AsIGeometryShape { get; protected set; }
+        public global::Aspose.Slides.IHyperlinkContainer AsIHyperlinkContainer { get; protected set; }
+        public global::Aspose.Slides.IPresentationComponent AsIPresentationComponent { get; protected set; }
+        public global::Aspose.Slides.IShape AsIShape { get; protected set; }
+        public global::Aspose.Slides.ISlideComponent AsISlideComponent { get; protected set; }
         public global::Aspose.Slides.AutoShapeLock AutoShapeLock { get; protected set; }
+        global::Aspose.Slides.IAutoShapeLock global::Aspose.Slides.IAutoShape.AutoShapeLock { get => AutoShapeLock; }
+        public global::Aspose.Slides.BlackWhiteMode BlackWhiteMode { get; set; }
+        public int ConnectionSiteCount { get; protected set; }
+        public global::Aspose.Slides.ICustomData CustomData { get; protected set; }
+        public global::Aspose.Slides.IEffectFormat EffectFormat { get; protected set; }
+        public global::Aspose.Slides.IFillFormat FillFormat { get; protected set; }
+        public global::Aspose.Slides.IShapeFrame Frame { get; set; }
+        public float Height { get; set; }
+        public bool Hidden { get; set; }
+        public global::Aspose.Slides.IHyperlink HyperlinkClick { get; set; }
+        public global::Aspose.Slides.IHyperlinkManager HyperlinkManager { get; protected set; }
+        public global::Aspose.Slides.IHyperlink HyperlinkMouseOver { get; set; }
+        public bool IsDecorative { get; set; }
+        public bool IsGrouped { get; protected set; }
         public bool IsTextBox { get; protected set; }
+        public bool IsTextHolder { get; protected set; }
+        public global::Aspose.Slides.ILineFormat LineFormat { get; protected set; }
+        public string Name { get; set; }
+        public uint OfficeInteropShapeId { get; protected set; }
+        public global::Aspose.Slides.IGroupShape ParentGroup { get; protected set; }
+        public global::Aspose.Slides.IPlaceholder Placeholder { get; protected set; }
+        public global::Aspose.Slides.IPresentation Presentation { get; protected set; }
+        public global::Aspose.Slides.IShapeFrame RawFrame { get; set; }
+        public float Rotation { get; set; }
         public object ShapeLock { get; protected set; }
+        global::Aspose.Slides.IAutoShapeLock global::Aspose.Slides.IAutoShape.ShapeLock { get => default; }
+        global::Aspose.Slides.IBaseShapeLock global::Aspose.Slides.IShape.ShapeLock { get => default; }
+        public global::Aspose.Slides.IShapeStyle ShapeStyle { get; protected set; }
+        public global::Aspose.Slides.ShapeType ShapeType { get; set; }
+        public global::Aspose.Slides.IBaseSlide Slide { get; protected set; }
         public global::Aspose.Slides.TextFrame TextFrame { get; protected set; }
+        global::Aspose.Slides.ITextFrame global::Aspose.Slides.IAutoShape.TextFrame { get => TextFrame; }
+        public global::Aspose.Slides.IThreeDFormat ThreeDFormat { get; protected set; }
+        public uint UniqueId { get; protected set; }
         public bool UseBackgroundFill { get; set; }
+        public float Width { get; set; }
+        public float X { get; set; }
+        public float Y { get; set; }
+        public int ZOrderPosition { get; protected set; }
+        public global::Aspose.Slides.IPlaceholder AddPlaceholder(global::Aspose.Slides.IPlaceholder parg_0) => default;
         public object AddTextFrame(string arg0) => default;
+        global::Aspose.Slides.ITextFrame global::Aspose.Slides.IAutoShape.AddTextFrame(string parg_0) => default;
+        public global::Aspose.Slides.IShapeElement[] CreateShapeElements() => default;
+        public global::Aspose.Slides.IShape GetBasePlaceholder() => default;
+        public global::Aspose.Slides.IGeometryPath[] GetGeometryPaths() => default;
+        public global::Aspose.Slides.IImage GetImage() => default;
+        public global::Aspose.Slides.IImage GetImage(global::Aspose.Slides.ShapeThumbnailBounds parg_0, float parg_1, float parg_2) => default;
+        public global::System.Drawing.Bitmap GetThumbnail() => default;
+        public global::System.Drawing.Bitmap GetThumbnail(global::Aspose.Slides.ShapeThumbnailBounds parg_0, float parg_1, float parg_2) => default;
+        public void RemovePlaceholder() { }
+        public void SetGeometryPath(global::Aspose.Slides.IGeometryPath parg_0) { }
+        public void SetGeometryPaths(global::Aspose.Slides.IGeometryPath[] parg_0) { }
+        public void WriteAsSvg(global::System.IO.Stream parg_0) { }
+        public void WriteAsSvg(global::System.IO.Stream parg_0, global::Aspose.Slides.Export.ISVGOptions parg_1) { }
     }
 
-    public partial class AutoShapeLock
+    public partial class AutoShapeLock : global::Aspose.Slides.IAutoShapeLock
     {
         public bool AdjustHandlesLocked { get; set; }
         public bool ArrowheadsLocked { get; set; }
+        public global::Aspose.Slides.IBaseShapeLock AsIBaseShapeLock { get; protected set; }
         public bool AspectRatioLocked { get; set; }
         public bool EditPointsLocked { get; set; }
         public bool GroupingLocked { get; set; }
+        public bool NoLocks { get; protected set; }
         public bool PositionLocked { get; set; }
         public bool RotateLocked { get; set; }
         public bool SelectLocked { get; set; }
@@ -95,23 +226,28 @@ namespace Aspose.Slides
         public bool TextLocked { get; set; }
     }
 
-    public partial class Backdrop3DScene
+    public partial class Backdrop3DScene : global::Aspose.Slides.IBackdrop3DScene
     {
         public float[] AnchorPoint { get; set; }
         public float[] NormalVector { get; set; }
         public float[] UpVector { get; set; }
     }
 
-    public partial class Background
+    public partial class Background : global::Aspose.Slides.IBackground
     {
+        public global::Aspose.Slides.IFillParamSource AsIFillParamSource { get; protected set; }
+        public global::Aspose.Slides.IPresentationComponent AsIPresentationComponent { get; protected set; }
+        public global::Aspose.Slides.ISlideComponent AsISlideComponent { get; protected set; }
         public global::Aspose.Slides.IEffectFormat EffectFormat { get; protected set; }
         public global::Aspose.Slides.IFillFormat FillFormat { get; protected set; }
         public global::Aspose.Slides.IPresentation Presentation { get; protected set; }
         public global::Aspose.Slides.ISlide Slide { get; protected set; }
+        global::Aspose.Slides.IBaseSlide global::Aspose.Slides.ISlideComponent.Slide { get => default; }
         public global::Aspose.Slides.IColorFormat StyleColor { get; protected set; }
         public ushort StyleIndex { get; set; }
         public global::Aspose.Slides.BackgroundType Type { get; set; }
         public global::Aspose.Slides.IFillFormat GetEffective() => default;
+        global::Aspose.Slides.IBackgroundEffectiveData global::Aspose.Slides.IBackground.GetEffective() => default;
     }
 
     public enum BackgroundType : sbyte
@@ -125,23 +261,26 @@ namespace Aspose.Slides
         public void SetHeaderVisibility(bool arg0) { }
     }
 
-    public partial class BaseHeaderFooterManager
+    public partial class BaseHeaderFooterManager : global::Aspose.Slides.IBaseHeaderFooterManager
     {
     }
 
-    public partial class BasePortionFormat
+    public partial class BasePortionFormat : global::Aspose.Slides.IBasePortionFormat
     {
         public string AlternativeLanguageId { get; set; }
         public global::Aspose.Slides.IFontData ComplexScriptFont { get; set; }
         public global::Aspose.Slides.IFontData EastAsianFont { get; set; }
         public global::Aspose.Slides.EffectFormat EffectFormat { get; protected set; }
+        global::Aspose.Slides.IEffectFormat global::Aspose.Slides.IBasePortionFormat.EffectFormat { get => EffectFormat; }
         public float Escapement { get; set; }
         public global::Aspose.Slides.FillFormat FillFormat { get; protected set; }
+        global::Aspose.Slides.IFillFormat global::Aspose.Slides.IBasePortionFormat.FillFormat { get => FillFormat; }
         public global::Aspose.Slides.NullableBool FontBold { get; set; }
         public float FontHeight { get; set; }
         public global::Aspose.Slides.NullableBool FontItalic { get; set; }
         public global::Aspose.Slides.TextUnderlineType FontUnderline { get; set; }
         public object HighlightColor { get; protected set; }
+        global::Aspose.Slides.IColorFormat global::Aspose.Slides.IBasePortionFormat.HighlightColor { get => default; }
         public global::Aspose.Slides.NullableBool IsHardUnderlineFill { get; set; }
         public global::Aspose.Slides.NullableBool IsHardUnderlineLine { get; set; }
         public float KerningMinimalSize { get; set; }
@@ -149,6 +288,7 @@ namespace Aspose.Slides
         public string LanguageId { get; set; }
         public global::Aspose.Slides.IFontData LatinFont { get; set; }
         public global::Aspose.Slides.LineFormat LineFormat { get; protected set; }
+        global::Aspose.Slides.ILineFormat global::Aspose.Slides.IBasePortionFormat.LineFormat { get => LineFormat; }
         public global::Aspose.Slides.NullableBool NormaliseHeight { get; set; }
         public global::Aspose.Slides.NullableBool ProofDisabled { get; set; }
         public float Spacing { get; set; }
@@ -157,27 +297,36 @@ namespace Aspose.Slides
         public global::Aspose.Slides.IFontData SymbolFont { get; set; }
         public global::Aspose.Slides.TextCapType TextCapType { get; set; }
         public object UnderlineFillFormat { get; protected set; }
+        global::Aspose.Slides.IFillFormat global::Aspose.Slides.IBasePortionFormat.UnderlineFillFormat { get => default; }
         public object UnderlineLineFormat { get; protected set; }
+        global::Aspose.Slides.ILineFormat global::Aspose.Slides.IBasePortionFormat.UnderlineLineFormat { get => default; }
     }
 
-    public partial class BaseShapeLock
+    public partial class BaseShapeLock : global::Aspose.Slides.IBaseShapeLock
     {
         public bool NoLocks { get; protected set; }
     }
 
-    public partial class BaseSlide
+    public partial class BaseSlide : global::Aspose.Slides.IBaseSlide
     {
+        public global::Aspose.Slides.IPresentationComponent AsIPresentationComponent { get; protected set; }
+        public global::Aspose.Slides.ISlideComponent AsISlideComponent { get; protected set; }
+        public global::Aspose.Slides.Theme.IThemeable AsIThemeable { get; protected set; }
         public global::Aspose.Slides.IBackground Background { get; protected set; }
         public global::Aspose.Slides.IControlCollection Controls { get; protected set; }
         public global::Aspose.Slides.CustomData CustomData { get; protected set; }
+        global::Aspose.Slides.ICustomData global::Aspose.Slides.IBaseSlide.CustomData { get => CustomData; }
         public global::Aspose.Slides.HyperlinkQueryCollection HyperlinkQueries { get; protected set; }
+        global::Aspose.Slides.IHyperlinkQueries global::Aspose.Slides.IBaseSlide.HyperlinkQueries { get => default; }
         public string Name { get; set; }
         public global::Aspose.Slides.IPresentation Presentation { get; protected set; }
         public global::Aspose.Slides.IShapeCollection Shapes { get; protected set; }
         public bool ShowMasterShapes { get; set; }
+        public global::Aspose.Slides.IBaseSlide Slide { get; protected set; }
         public uint SlideId { get; protected set; }
         public global::Aspose.Slides.ISlideShowTransition SlideShowTransition { get; protected set; }
         public global::Aspose.Slides.ITimeline Timeline { get; protected set; }
+        global::Aspose.Slides.IAnimationTimeLine global::Aspose.Slides.IBaseSlide.Timeline { get => default; }
         public global::Aspose.Slides.Theme.IThemeEffectiveData CreateThemeEffective() => default;
         public bool Equals(global::Aspose.Slides.IBaseSlide arg0) => default;
         public global::Aspose.Slides.IShape FindShapeByAltText(string arg0) => default;
@@ -185,8 +334,9 @@ namespace Aspose.Slides
         public void JoinPortionsWithSameFormatting(global::Aspose.Slides.IShapeCollection arg0) { }
     }
 
-    public partial class BaseSlideHeaderFooterManager
+    public partial class BaseSlideHeaderFooterManager : global::Aspose.Slides.IBaseSlideHeaderFooterManager
     {
+        public global::Aspose.Slides.IBaseHeaderFooterManager AsIBaseHeaderFooterManager { get; protected set; }
         public bool IsDateTimeVisible { get; protected set; }
         public bool IsFooterVisible { get; protected set; }
         public bool IsSlideNumberVisible { get; protected set; }
@@ -230,7 +380,7 @@ namespace Aspose.Slides
         White = 11,
     }
 
-    public partial class BlobManagementOptions
+    public partial class BlobManagementOptions : global::Aspose.Slides.IBlobManagementOptions
     {
         public BlobManagementOptions() { }
         public bool IsTemporaryFilesAllowed { get; set; }
@@ -260,20 +410,23 @@ namespace Aspose.Slides
         public static global::System.DateTime ReleaseDate { get; }
     }
 
-    public partial class BulletFormat
+    public partial class BulletFormat : global::Aspose.Slides.IBulletFormat
     {
         public char Char { get; set; }
         public global::Aspose.Slides.IColorFormat Color { get; protected set; }
         public global::Aspose.Slides.IFontData Font { get; set; }
+        global::Aspose.Slides.IFontData global::Aspose.Slides.IBulletFormat.Font { get => default; set { } }
         public float Height { get; set; }
         public global::Aspose.Slides.NullableBool IsBulletHardColor { get; set; }
         public global::Aspose.Slides.NullableBool IsBulletHardFont { get; set; }
         public short NumberedBulletStartWith { get; set; }
         public global::Aspose.Slides.NumberedBulletStyle NumberedBulletStyle { get; set; }
         public global::Aspose.Slides.IPPImage Picture { get; protected set; }
+        global::Aspose.Slides.ISlidesPicture global::Aspose.Slides.IBulletFormat.Picture { get => default; }
         public global::Aspose.Slides.BulletType Type { get; set; }
         public void ApplyDefaultParagraphIndentsShifts() { }
         public global::Aspose.Slides.IBulletFormat GetEffective() => default;
+        global::Aspose.Slides.IBulletFormatEffectiveData global::Aspose.Slides.IBulletFormat.GetEffective() => default;
     }
 
     public enum BulletType : sbyte
@@ -285,12 +438,13 @@ namespace Aspose.Slides
         Symbol = 4,
     }
 
-    public partial class Camera
+    public partial class Camera : global::Aspose.Slides.ICamera
     {
         public global::Aspose.Slides.CameraPresetType CameraType { get; set; }
         public float FieldOfViewAngle { get; set; }
         public float Zoom { get; set; }
         public object GetRotation() => default;
+        float[] global::Aspose.Slides.ICamera.GetRotation() => default;
         public void SetRotation(float arg0, float arg1, float arg2) { }
     }
 
@@ -298,7 +452,7 @@ namespace Aspose.Slides
     {
     }
 
-    public partial class Captions
+    public partial class Captions : global::Aspose.Slides.ICaptions
     {
         public byte[] BinaryData { get; protected set; }
         public global::System.Guid CaptionId { get; protected set; }
@@ -306,17 +460,20 @@ namespace Aspose.Slides
         public string Label { get; set; }
     }
 
-    public partial class CaptionsCollection : global::System.Collections.Generic.List<object>
+    public partial class CaptionsCollection : global::System.Collections.Generic.List<object>, global::Aspose.Slides.ICaptionsCollection
     {
         public object Add(string arg0, global::System.IO.Stream arg1) => default;
         public object Add(string arg0, string arg1) => default;
         public void Remove(global::Aspose.Slides.ICaptions arg0) { }
     }
 
-    public partial class Cell
+    public partial class Cell : global::Aspose.Slides.ICell
     {
         public bool AnchorCenter { get; set; }
+        public global::Aspose.Slides.IPresentationComponent AsIPresentationComponent { get; protected set; }
+        public global::Aspose.Slides.ISlideComponent AsISlideComponent { get; protected set; }
         public global::Aspose.Slides.Charts.IFormat CellFormat { get; protected set; }
+        global::Aspose.Slides.ICellFormat global::Aspose.Slides.ICell.CellFormat { get => default; }
         public int ColSpan { get; protected set; }
         public global::Aspose.Slides.IColumn FirstColumn { get; protected set; }
         public int FirstColumnIndex { get; protected set; }
@@ -334,6 +491,7 @@ namespace Aspose.Slides
         public global::Aspose.Slides.IPresentation Presentation { get; protected set; }
         public int RowSpan { get; protected set; }
         public global::Aspose.Slides.ISlide Slide { get; protected set; }
+        global::Aspose.Slides.IBaseSlide global::Aspose.Slides.ICell.Slide { get => default; }
         public global::Aspose.Slides.ITable Table { get; protected set; }
         public global::Aspose.Slides.TextAnchorType TextAnchorType { get; set; }
         public global::Aspose.Slides.ITextFrame TextFrame { get; protected set; }
@@ -345,30 +503,41 @@ namespace Aspose.Slides
         public void SplitByWidth(double arg0) { }
     }
 
-    public partial class CellCollection : global::System.Collections.Generic.List<object>
+    public partial class CellCollection : global::System.Collections.Generic.List<object>, global::Aspose.Slides.ICellCollection
     {
+        public object AsISlideComponent { get; protected set; }
         public global::Aspose.Slides.Presentation Presentation { get; protected set; }
         public global::Aspose.Slides.Slide Slide { get; protected set; }
     }
 
-    public partial class CellFormat
+    public partial class CellFormat : global::Aspose.Slides.ICellFormat
     {
         public object BorderBottom { get; protected set; }
+        global::Aspose.Slides.ILineFormat global::Aspose.Slides.ICellFormat.BorderBottom { get => default; }
         public object BorderDiagonalDown { get; protected set; }
+        global::Aspose.Slides.ILineFormat global::Aspose.Slides.ICellFormat.BorderDiagonalDown { get => default; }
         public object BorderDiagonalUp { get; protected set; }
+        global::Aspose.Slides.ILineFormat global::Aspose.Slides.ICellFormat.BorderDiagonalUp { get => default; }
         public object BorderLeft { get; protected set; }
+        global::Aspose.Slides.ILineFormat global::Aspose.Slides.ICellFormat.BorderLeft { get => default; }
         public object BorderRight { get; protected set; }
+        global::Aspose.Slides.ILineFormat global::Aspose.Slides.ICellFormat.BorderRight { get => default; }
         public object BorderTop { get; protected set; }
+        global::Aspose.Slides.ILineFormat global::Aspose.Slides.ICellFormat.BorderTop { get => default; }
         public global::Aspose.Slides.FillFormat FillFormat { get; protected set; }
+        global::Aspose.Slides.IFillFormat global::Aspose.Slides.ICellFormat.FillFormat { get => FillFormat; }
         public float Transparency { get; set; }
         public object GetEffective() => default;
+        global::Aspose.Slides.ICellFormatEffectiveData global::Aspose.Slides.ICellFormat.GetEffective() => default;
     }
 
-    public partial class ColorFormat
+    public partial class ColorFormat : global::Aspose.Slides.IColorFormat
     {
+        public global::Aspose.Slides.IFillParamSource AsIFillParamSource { get; protected set; }
         public byte B { get; set; }
         public global::System.Drawing.Color Color { get; set; }
         public object ColorTransform { get; protected set; }
+        global::Aspose.Slides.IColorOperationCollection global::Aspose.Slides.IColorFormat.ColorTransform { get => default; }
         public global::Aspose.Slides.ColorType ColorType { get; set; }
         public float FloatB { get; set; }
         public float FloatG { get; set; }
@@ -385,23 +554,29 @@ namespace Aspose.Slides
         public string ToString(global::Aspose.Slides.ColorStringFormat arg0) => default;
     }
 
-    public partial class ColorOperation
+    public partial class ColorOperation : global::Aspose.Slides.IColorOperation
     {
         public ColorOperation(global::Aspose.Slides.ColorTransformOperation arg0) { }
         public ColorOperation(global::Aspose.Slides.ColorTransformOperation arg0, float arg1) { }
         protected ColorOperation() { }
         public int OperationType { get; protected set; }
+        global::Aspose.Slides.ColorTransformOperation global::Aspose.Slides.IColorOperation.OperationType { get => default; }
         public float Parameter { get; protected set; }
     }
 
-    public partial class ColorOperationCollection : global::System.Collections.Generic.List<global::Aspose.Slides.IColorOperation>
+    public partial class ColorOperationCollection : global::System.Collections.Generic.List<global::Aspose.Slides.IColorOperation>, global::Aspose.Slides.IColorOperationCollection
     {
         public object Add(global::Aspose.Slides.ColorTransformOperation arg0) => default;
         public object Add(global::Aspose.Slides.ColorTransformOperation arg0, float arg1) => default;
+        global::Aspose.Slides.IColorOperation global::Aspose.Slides.IColorOperationCollection.Add(global::Aspose.Slides.ColorTransformOperation arg0) => default;
+        global::Aspose.Slides.IColorOperation global::Aspose.Slides.IColorOperationCollection.Add(global::Aspose.Slides.ColorTransformOperation arg0, float arg1) => default;
         public object Clone() => default;
         public object CloneT() => default;
+        global::Aspose.Slides.IColorOperationCollection global::Aspose.Slides.IColorOperationCollection.CloneT() => default;
         public object Insert(int arg0, global::Aspose.Slides.ColorTransformOperation arg1) => default;
         public object Insert(int arg0, global::Aspose.Slides.ColorTransformOperation arg1, float arg2) => default;
+        global::Aspose.Slides.IColorOperation global::Aspose.Slides.IColorOperationCollection.Insert(int arg0, global::Aspose.Slides.ColorTransformOperation arg1) => default;
+        global::Aspose.Slides.IColorOperation global::Aspose.Slides.IColorOperationCollection.Insert(int arg0, global::Aspose.Slides.ColorTransformOperation arg1, float arg2) => default;
     }
 
     public enum ColorSchemeIndex : byte
@@ -455,8 +630,10 @@ namespace Aspose.Slides
         System = 6,
     }
 
-    public partial class Column
+    public partial class Column : global::Aspose.Slides.IColumn
     {
+        public global::Aspose.Slides.IBulkTextFormattable AsIBulkTextFormattable { get; protected set; }
+        public global::Aspose.Slides.ICellCollection AsICellCollection { get; protected set; }
         public global::Aspose.Slides.IColumnFormat ColumnFormat { get; protected set; }
         public double Width { get; set; }
         public void SetTextFormat(global::Aspose.Slides.IParagraphFormat arg0) { }
@@ -464,30 +641,37 @@ namespace Aspose.Slides
         public void SetTextFormat(global::Aspose.Slides.ITextFrameFormat arg0) { }
     }
 
-    public partial class ColumnCollection : global::System.Collections.Generic.List<object>
+    public partial class ColumnCollection : global::System.Collections.Generic.List<object>, global::Aspose.Slides.IColumnCollection
     {
+        public object AsICollection { get; protected set; }
+        public object AsIEnumerable { get; protected set; }
         public object AddClone(global::Aspose.Slides.IColumn arg0, bool arg1) => default;
+        global::Aspose.Slides.IColumn global::Aspose.Slides.IColumnCollection.AddClone(global::Aspose.Slides.IColumn arg0, bool arg1) => default;
         public object InsertClone(int arg0, global::Aspose.Slides.IColumn arg1, bool arg2) => default;
+        global::Aspose.Slides.IColumn global::Aspose.Slides.IColumnCollection.InsertClone(int arg0, global::Aspose.Slides.IColumn arg1, bool arg2) => default;
         public void RemoveAt(int arg0, bool arg1) { }
     }
 
-    public partial class ColumnFormat
+    public partial class ColumnFormat : global::Aspose.Slides.IColumnFormat
     {
         public object GetEffective() => default;
+        global::Aspose.Slides.IColumnFormatEffectiveData global::Aspose.Slides.IColumnFormat.GetEffective() => default;
     }
 
-    public partial class Comment
+    public partial class Comment : global::Aspose.Slides.IComment
     {
         public object Author { get; protected set; }
+        global::Aspose.Slides.ICommentAuthor global::Aspose.Slides.IComment.Author { get => default; }
         public global::System.DateTime CreatedTime { get; set; }
         public global::Aspose.Slides.IComment ParentComment { get; set; }
         public global::System.Drawing.PointF Position { get; set; }
         public global::Aspose.Slides.Slide Slide { get; protected set; }
+        global::Aspose.Slides.ISlide global::Aspose.Slides.IComment.Slide { get => Slide; }
         public string Text { get; set; }
         public void Remove() { }
     }
 
-    public partial class CommentAuthor
+    public partial class CommentAuthor : global::Aspose.Slides.ICommentAuthor
     {
         public global::Aspose.Slides.ICommentCollection Comments { get; protected set; }
         public string Initials { get; set; }
@@ -495,15 +679,18 @@ namespace Aspose.Slides
         public void Remove() { }
     }
 
-    public partial class CommentAuthorCollection : global::System.Collections.Generic.List<global::Aspose.Slides.ICommentAuthor>
+    public partial class CommentAuthorCollection : global::System.Collections.Generic.List<global::Aspose.Slides.ICommentAuthor>, global::Aspose.Slides.ICommentAuthorCollection
     {
         public global::Aspose.Slides.ICommentAuthor AddAuthor(string arg0, string arg1) => default;
         public global::Aspose.Slides.ICommentAuthor[] FindByName(string arg0) => default;
+        object global::Aspose.Slides.ICommentAuthorCollection.FindByName(string arg0) => default;
         public global::Aspose.Slides.ICommentAuthor[] FindByNameAndInitials(string arg0, string arg1) => default;
+        object global::Aspose.Slides.ICommentAuthorCollection.FindByNameAndInitials(string arg0, string arg1) => default;
         public new void Remove(global::Aspose.Slides.ICommentAuthor arg0) { }
+        object global::Aspose.Slides.ICommentAuthorCollection.ToArray() => default;
     }
 
-    public partial class CommentCollection : global::System.Collections.Generic.List<object>
+    public partial class CommentCollection : global::System.Collections.Generic.List<object>, global::Aspose.Slides.ICommentCollection
     {
         public object AddComment(string arg0, global::Aspose.Slides.ISlide arg1, global::System.Drawing.PointF arg2, global::System.DateTime arg3) => default;
         public object AddModernComment(string arg0, global::Aspose.Slides.ISlide arg1, global::Aspose.Slides.IShape arg2, global::System.Drawing.PointF arg3, global::System.DateTime arg4) => default;
@@ -512,33 +699,40 @@ namespace Aspose.Slides
         public object InsertModernComment(int arg0, string arg1, global::Aspose.Slides.ISlide arg2, global::Aspose.Slides.IShape arg3, global::System.Drawing.PointF arg4, global::System.DateTime arg5) => default;
         public void Remove(global::Aspose.Slides.IComment arg0) { }
         public object ToArray(int arg0, int arg1) => default;
+        object global::Aspose.Slides.ICommentCollection.ToArray() => default;
     }
 
-    public partial class CommonSlideViewProperties
+    public partial class CommonSlideViewProperties : global::Aspose.Slides.ICommonSlideViewProperties
     {
         public object DrawingGuides { get; protected set; }
+        global::Aspose.Slides.IDrawingGuidesCollection global::Aspose.Slides.ICommonSlideViewProperties.DrawingGuides { get => default; }
         public int Scale { get; set; }
         public bool VariableScale { get; set; }
     }
 
-    public partial class Connector : global::Aspose.Slides.GeometryShape
+    public partial class Connector : global::Aspose.Slides.GeometryShape, global::Aspose.Slides.IConnector
     {
+        public global::Aspose.Slides.IGeometryShape AsIGeometryShape { get; protected set; }
         public global::Aspose.Slides.ConnectorLock ConnectorLock { get; protected set; }
+        global::Aspose.Slides.IConnectorLock global::Aspose.Slides.IConnector.ConnectorLock { get => ConnectorLock; }
         public global::Aspose.Slides.IShape EndShapeConnectedTo { get; set; }
         public uint EndShapeConnectionSiteIndex { get; set; }
         public object ShapeLock { get; protected set; }
+        global::Aspose.Slides.IConnectorLock global::Aspose.Slides.IConnector.ShapeLock { get => default; }
         public global::Aspose.Slides.IShape StartShapeConnectedTo { get; set; }
         public uint StartShapeConnectionSiteIndex { get; set; }
         public void Reroute() { }
     }
 
-    public partial class ConnectorLock
+    public partial class ConnectorLock : global::Aspose.Slides.IConnectorLock
     {
         public bool AdjustHandlesLocked { get; set; }
         public bool ArrowheadsLocked { get; set; }
+        public global::Aspose.Slides.IBaseShapeLock AsIBaseShapeLock { get; protected set; }
         public bool AspectRatioLocked { get; set; }
         public bool EditPointsLocked { get; set; }
         public bool GroupingLocked { get; set; }
+        public bool NoLocks { get; protected set; }
         public bool PositionMove { get; set; }
         public bool RotateLocked { get; set; }
         public bool SelectLocked { get; set; }
@@ -546,25 +740,33 @@ namespace Aspose.Slides
         public bool SizeLocked { get; set; }
     }
 
-    public partial class Control
+    public partial class Control : global::Aspose.Slides.IControl
     {
         public byte[] ActiveXControlBinary { get; protected set; }
+        public global::Aspose.Slides.IPresentationComponent AsIPresentationComponent { get; protected set; }
+        public global::Aspose.Slides.ISlideComponent AsISlideComponent { get; protected set; }
         public global::System.Guid ClassId { get; set; }
         public global::Aspose.Slides.IShapeFrame Frame { get; set; }
         public string Name { get; set; }
         public int Persistence { get; protected set; }
+        global::Aspose.Slides.PersistenceType global::Aspose.Slides.IControl.Persistence { get => default; }
+        public global::Aspose.Slides.IPresentation Presentation { get; protected set; }
         public object Properties { get; protected set; }
+        global::Aspose.Slides.IControlPropertiesCollection global::Aspose.Slides.IControl.Properties { get => default; }
+        public global::Aspose.Slides.IBaseSlide Slide { get; protected set; }
         public object SubstitutePictureFormat { get; protected set; }
+        global::Aspose.Slides.IPictureFillFormat global::Aspose.Slides.IControl.SubstitutePictureFormat { get => default; }
     }
 
-    public partial class ControlCollection : global::System.Collections.Generic.List<object>
+    public partial class ControlCollection : global::System.Collections.Generic.List<object>, global::Aspose.Slides.IControlCollection
     {
         public object AddControl(global::Aspose.Slides.ControlType arg0, float arg1, float arg2, float arg3, float arg4) => default;
         public void Remove(global::Aspose.Slides.IControl arg0) { }
     }
 
-    public partial class ControlPropertiesCollection
+    public partial class ControlPropertiesCollection : global::Aspose.Slides.IControlPropertiesCollection
     {
+        public object AsIEnumerable { get; protected set; }
         public int Count { get; protected set; }
         public object NamesOfProperties { get; protected set; }
         public void Add(string arg0, string arg1) { }
@@ -576,30 +778,34 @@ namespace Aspose.Slides
     {
     }
 
-    public partial class CustomData
+    public partial class CustomData : global::Aspose.Slides.ICustomData
     {
         public object CustomXmlParts { get; protected set; }
+        global::Aspose.Slides.ICustomXmlPartCollection global::Aspose.Slides.ICustomData.CustomXmlParts { get => default; }
         public object Tags { get; protected set; }
+        global::Aspose.Slides.ITagCollection global::Aspose.Slides.ICustomData.Tags { get => default; }
     }
 
-    public partial class CustomXmlPart
+    public partial class CustomXmlPart : global::Aspose.Slides.ICustomXmlPart
     {
         public global::System.Guid ItemId { get; set; }
         public object NamespaceSchemas { get; protected set; }
+        string[] global::Aspose.Slides.ICustomXmlPart.NamespaceSchemas { get => default; }
         public string XmlAsString { get; set; }
         public byte[] XmlData { get; set; }
         public void Remove() { }
     }
 
-    public partial class CustomXmlPartCollection : global::System.Collections.Generic.List<byte[]>
+    public partial class CustomXmlPartCollection : global::System.Collections.Generic.List<byte[]>, global::Aspose.Slides.ICustomXmlPartCollection
     {
+        object global::Aspose.Slides.ICustomXmlPartCollection.this[int arg0] { get => this[arg0]; }
         public new object Add(byte[] arg0) => default;
         public object Add(global::System.IO.Stream arg0) => default;
         public object Add(string arg0) => default;
         public bool Remove(global::Aspose.Slides.ICustomXmlPart arg0) => default;
     }
 
-    public partial class DigitalSignature
+    public partial class DigitalSignature : global::Aspose.Slides.IDigitalSignature
     {
         public DigitalSignature(global::System.Security.Cryptography.X509Certificates.X509Certificate2 certificate) { this.Certificate = certificate; }
         public DigitalSignature(string arg0, string arg1) { }
@@ -610,11 +816,12 @@ namespace Aspose.Slides
         public global::System.DateTime SignTime { get; protected set; }
     }
 
-    public partial class DigitalSignatureCollection : global::System.Collections.Generic.List<global::Aspose.Slides.IDigitalSignature>
+    public partial class DigitalSignatureCollection : global::System.Collections.Generic.List<global::Aspose.Slides.IDigitalSignature>, global::Aspose.Slides.IDigitalSignatureCollection
     {
+        object global::Aspose.Slides.IDigitalSignatureCollection.this[int arg0] { get => this[arg0]; }
     }
 
-    public partial class DocumentProperties
+    public partial class DocumentProperties : global::Aspose.Slides.IDocumentProperties
     {
         public DocumentProperties() { }
         public string AppVersion { get; protected set; }
@@ -628,6 +835,7 @@ namespace Aspose.Slides
         public int CountOfCustomProperties { get; protected set; }
         public global::System.DateTime CreatedTime { get; set; }
         public object HeadingPairs { get; protected set; }
+        global::Aspose.Slides.IHeadingPair[] global::Aspose.Slides.IDocumentProperties.HeadingPairs { get => default; }
         public int HiddenSlides { get; protected set; }
         public string HyperlinkBase { get; set; }
         public bool HyperlinksChanged { get; set; }
@@ -649,8 +857,10 @@ namespace Aspose.Slides
         public string Subject { get; set; }
         public string Title { get; set; }
         public object TitlesOfParts { get; protected set; }
+        string[] global::Aspose.Slides.IDocumentProperties.TitlesOfParts { get => default; }
         public global::System.TimeSpan TotalEditingTime { get; set; }
         public int Words { get; protected set; }
+        public object this[string parg_0] { get => default; set { } }
         public void ClearBuiltInProperties() { }
         public void ClearCustomProperties() { }
         public object Clone() => default;
@@ -673,21 +883,22 @@ namespace Aspose.Slides
         public void SetCustomPropertyValue(string arg0, string arg1) { }
     }
 
-    public partial class DrawingGuide
+    public partial class DrawingGuide : global::Aspose.Slides.IDrawingGuide
     {
         public global::System.Drawing.Color Color { get; set; }
         public global::Aspose.Slides.Orientation Orientation { get; set; }
         public float Position { get; set; }
     }
 
-    public partial class DrawingGuidesCollection : global::System.Collections.Generic.List<object>
+    public partial class DrawingGuidesCollection : global::System.Collections.Generic.List<object>, global::Aspose.Slides.IDrawingGuidesCollection
     {
         public object Add(global::Aspose.Slides.Orientation arg0, float arg1) => default;
         public void CopyTo(global::Aspose.Slides.IDrawingGuide[] arg0, int arg1) { }
     }
 
-    public partial class EffectFormat
+    public partial class EffectFormat : global::Aspose.Slides.IEffectFormat
     {
+        public global::Aspose.Slides.IEffectParamSource AsIEffectParamSource { get; protected set; }
         public global::Aspose.Slides.Effects.IBlur BlurEffect { get; set; }
         public global::Aspose.Slides.Effects.IFillOverlay FillOverlayEffect { get; set; }
         public global::Aspose.Slides.Effects.IGlow GlowEffect { get; set; }
@@ -713,6 +924,7 @@ namespace Aspose.Slides
         public void EnableReflectionEffect() { }
         public void EnableSoftEdgeEffect() { }
         public object GetEffective() => default;
+        global::Aspose.Slides.IEffectFormatEffectiveData global::Aspose.Slides.IEffectFormat.GetEffective() => default;
         public void SetBlurEffect(double arg0, bool arg1) { }
     }
 
@@ -720,12 +932,16 @@ namespace Aspose.Slides
     {
     }
 
-    public partial class Field
+    public partial class Field : global::Aspose.Slides.IField
     {
+        public global::Aspose.Slides.IPresentationComponent AsIPresentationComponent { get; protected set; }
+        public global::Aspose.Slides.ISlideComponent AsISlideComponent { get; protected set; }
+        public global::Aspose.Slides.IPresentation Presentation { get; protected set; }
+        public global::Aspose.Slides.IBaseSlide Slide { get; protected set; }
         public global::Aspose.Slides.IFieldType Type { get; set; }
     }
 
-    public partial class FieldType
+    public partial class FieldType : global::Aspose.Slides.IFieldType
     {
         public FieldType(string internalString) { this.InternalString = internalString; }
         protected FieldType() { }
@@ -758,15 +974,21 @@ namespace Aspose.Slides
         Screen = 4,
     }
 
-    public partial class FillFormat
+    public partial class FillFormat : global::Aspose.Slides.IFillFormat
     {
+        public global::Aspose.Slides.IFillParamSource AsIFillParamSource { get; protected set; }
         public global::Aspose.Slides.FillType FillType { get; set; }
         public global::Aspose.Slides.GradientFormat GradientFormat { get; protected set; }
+        global::Aspose.Slides.IGradientFormat global::Aspose.Slides.IFillFormat.GradientFormat { get => GradientFormat; }
         public global::Aspose.Slides.PatternFormat PatternFormat { get; protected set; }
+        global::Aspose.Slides.IPatternFormat global::Aspose.Slides.IFillFormat.PatternFormat { get => PatternFormat; }
         public global::Aspose.Slides.PictureFillFormat PictureFillFormat { get; protected set; }
+        global::Aspose.Slides.IPictureFillFormat global::Aspose.Slides.IFillFormat.PictureFillFormat { get => PictureFillFormat; }
         public global::Aspose.Slides.NullableBool RotateWithShape { get; set; }
         public object SolidFillColor { get; protected set; }
+        global::Aspose.Slides.IColorFormat global::Aspose.Slides.IFillFormat.SolidFillColor { get => default; }
         public object GetEffective() => default;
+        global::Aspose.Slides.IFillFormatEffectiveData global::Aspose.Slides.IFillFormat.GetEffective() => default;
     }
 
     public enum FillType : sbyte
@@ -797,7 +1019,7 @@ namespace Aspose.Slides
         None = 2,
     }
 
-    public partial class FontData
+    public partial class FontData : global::Aspose.Slides.IFontData
     {
         public FontData(string fontName) { this.FontName = fontName; }
         protected FontData() { }
@@ -805,13 +1027,14 @@ namespace Aspose.Slides
         public string GetFontName(global::Aspose.Slides.Theme.IThemeEffectiveData arg0) => default;
     }
 
-    public partial class FontDataFactory
+    public partial class FontDataFactory : global::Aspose.Slides.IFontDataFactory
     {
         public FontDataFactory() { }
         public global::Aspose.Slides.FontData CreateFontData(string arg0) => default;
+        global::Aspose.Slides.IFontData global::Aspose.Slides.IFontDataFactory.CreateFontData(string parg_0) => default;
     }
 
-    public partial class FontFallBackRule : global::System.Collections.Generic.List<string>
+    public partial class FontFallBackRule : global::System.Collections.Generic.List<string>, global::Aspose.Slides.IFontFallBackRule
     {
         public FontFallBackRule(uint arg0, uint arg1, string arg2) { }
         public FontFallBackRule(uint arg0, uint arg1, string[] arg2) { }
@@ -822,15 +1045,17 @@ namespace Aspose.Slides
         public void AddFallBackFonts(string[] arg0) { }
         public new void Remove(string arg0) { }
         public object ToArray(int arg0, int arg1) => default;
+        string[] global::Aspose.Slides.IFontFallBackRule.ToArray(int parg_0, int parg_1) => default;
     }
 
-    public partial class FontFallBackRulesCollection : global::System.Collections.Generic.List<global::Aspose.Slides.IFontFallBackRule>
+    public partial class FontFallBackRulesCollection : global::System.Collections.Generic.List<global::Aspose.Slides.IFontFallBackRule>, global::Aspose.Slides.IFontFallBackRulesCollection
     {
         public FontFallBackRulesCollection() { }
+        object global::Aspose.Slides.IFontFallBackRulesCollection.this[int arg0] { get => this[arg0]; }
         public new void Remove(global::Aspose.Slides.IFontFallBackRule rule) { }
     }
 
-    public partial class FontSources
+    public partial class FontSources : global::Aspose.Slides.IFontSources
     {
         public FontSources() { }
         public string[] FontFolders { get; set; }
@@ -847,17 +1072,20 @@ namespace Aspose.Slides
         WhenInaccessible = 1,
     }
 
-    public partial class FontSubstRule
+    public partial class FontSubstRule : global::Aspose.Slides.IFontSubstRule
     {
         public FontSubstRule(global::Aspose.Slides.IFontData arg0, global::Aspose.Slides.IFontData arg1) { }
         public FontSubstRule(global::Aspose.Slides.IFontData arg0, global::Aspose.Slides.IFontData arg1, global::Aspose.Slides.FontSubstCondition arg2) { }
         protected FontSubstRule() { }
         public object DestFont { get; protected set; }
+        global::Aspose.Slides.IFontData global::Aspose.Slides.IFontSubstRule.DestFont { get => default; }
         public int ReplaceFontCondition { get; protected set; }
+        global::Aspose.Slides.FontSubstCondition global::Aspose.Slides.IFontSubstRule.ReplaceFontCondition { get => default; }
         public object SourceFont { get; protected set; }
+        global::Aspose.Slides.IFontData global::Aspose.Slides.IFontSubstRule.SourceFont { get => default; }
     }
 
-    public partial class FontSubstRuleCollection : global::System.Collections.Generic.List<global::Aspose.Slides.IFontSubstRule>
+    public partial class FontSubstRuleCollection : global::System.Collections.Generic.List<global::Aspose.Slides.IFontSubstRule>, global::Aspose.Slides.IFontSubstRuleCollection
     {
         public FontSubstRuleCollection() { }
         public new void Remove(global::Aspose.Slides.IFontSubstRule arg0) { }
@@ -871,18 +1099,19 @@ namespace Aspose.Slides
         public string SubstitutedFontName { get; protected set; }
     }
 
-    public partial class Fonts
+    public partial class Fonts : global::Aspose.Slides.IFonts
     {
         public global::Aspose.Slides.IFontData ComplexScriptFont { get; set; }
         public global::Aspose.Slides.IFontData EastAsianFont { get; set; }
         public global::Aspose.Slides.IFontData LatinFont { get; set; }
         public string GetScriptFont(string arg0) => default;
         public object GetScriptFontMap() => default;
+        global::System.Collections.Generic.IList<global::Aspose.Slides.StringStringPair> global::Aspose.Slides.IFonts.GetScriptFontMap() => default;
         public void RemoveScriptFont(string arg0) { }
         public void SetScriptFont(string arg0, string arg1) { }
     }
 
-    public partial class FontsLoader
+    public partial class FontsLoader : global::Aspose.Slides.IFontsLoader
     {
         public static void ClearCache() { }
         public static global::Aspose.Slides.FontsLoader GetFontFolders() => default;
@@ -890,39 +1119,48 @@ namespace Aspose.Slides
         public static void LoadExternalFonts(string[] arg0) { }
     }
 
-    public partial class FontsManager
+    public partial class FontsManager : global::Aspose.Slides.IFontsManager
     {
         public global::Aspose.Slides.IFontFallBackRulesCollection FontFallBackRulesCollection { get; set; }
         public global::Aspose.Slides.IFontSubstRuleCollection FontSubstRuleList { get; set; }
         public void AddEmbeddedFont(byte[] fontData, global::Aspose.Slides.Export.EmbedFontCharacters embedCharType) { }
         public void AddEmbeddedFont(global::Aspose.Slides.IFontData fontData, global::Aspose.Slides.Export.EmbedFontCharacters embedCharType) { }
         public object GetEmbeddedFonts() => default;
+        global::Aspose.Slides.IFontData[] global::Aspose.Slides.IFontsManager.GetEmbeddedFonts() => default;
         public byte[] GetFontBytes(global::Aspose.Slides.IFontData font, global::Aspose.Slides.FontStyleType styleType) => default;
         public byte[] GetFontBytes(global::Aspose.Slides.IFontData arg0, global::System.Drawing.FontStyle arg1) => default;
         public ushort GetFontEmbeddingLevel(byte[] rawBytes, string fontName) => default;
+        global::Aspose.Slides.EmbeddingLevel global::Aspose.Slides.IFontsManager.GetFontEmbeddingLevel(byte[] parg_0, string parg_1) => default;
         public global::Aspose.Slides.Fonts GetFonts() => default;
+        global::Aspose.Slides.IFontData[] global::Aspose.Slides.IFontsManager.GetFonts() => default;
         public object GetSubstitutions() => default;
         public object GetSubstitutions(int[] arg0) => default;
+        global::System.Collections.Generic.IEnumerable<global::Aspose.Slides.FontSubstitutionInfo> global::Aspose.Slides.IFontsManager.GetSubstitutions() => default;
+        global::System.Collections.Generic.IEnumerable<global::Aspose.Slides.FontSubstitutionInfo> global::Aspose.Slides.IFontsManager.GetSubstitutions(int[] parg_0) => default;
         public void RemoveEmbeddedFont(global::Aspose.Slides.IFontData fontData) { }
         public void ReplaceFont(global::Aspose.Slides.IFontData arg0, global::Aspose.Slides.IFontData arg1) { }
         public void ReplaceFont(global::Aspose.Slides.IFontSubstRule substRule) { }
         public void ReplaceFont(global::Aspose.Slides.IFontSubstRuleCollection substRuleCollection) { }
     }
 
-    public partial class FormatFactory
+    public partial class FormatFactory : global::Aspose.Slides.IFormatFactory
     {
         public FormatFactory() { }
         public static global::Aspose.Slides.FormatFactory Instance { get; }
         public global::Aspose.Slides.ParagraphFormat CreateParagraphFormat() => default;
+        global::Aspose.Slides.IParagraphFormat global::Aspose.Slides.IFormatFactory.CreateParagraphFormat() => default;
         public global::Aspose.Slides.PortionFormat CreatePortionFormat() => default;
+        global::Aspose.Slides.IPortionFormat global::Aspose.Slides.IFormatFactory.CreatePortionFormat() => default;
         public global::Aspose.Slides.TextFrameFormat CreateTextFrameFormat() => default;
+        global::Aspose.Slides.ITextFrameFormat global::Aspose.Slides.IFormatFactory.CreateTextFrameFormat() => default;
     }
 
-    public partial class GeometryPath
+    public partial class GeometryPath : global::Aspose.Slides.IGeometryPath
     {
         public GeometryPath() { }
         public global::Aspose.Slides.PathFillModeType FillMode { get; set; }
         public object PathData { get; protected set; }
+        global::Aspose.Slides.IPathSegment[] global::Aspose.Slides.IGeometryPath.PathData { get => default; }
         public bool Stroke { get; set; }
         public void ArcTo(float arg0, float arg1, float arg2, float arg3) { }
         public void CloseFigure() { }
@@ -943,19 +1181,69 @@ namespace Aspose.Slides
         public void RemoveAt(int arg0) { }
     }
 
-    public partial class GeometryShape
+    public partial class GeometryShape : global::Aspose.Slides.IGeometryShape
     {
         public object Adjustments { get; protected set; }
+        global::Aspose.Slides.IAdjustValueCollection global::Aspose.Slides.IGeometryShape.Adjustments { get => default; }
+        public string AlternativeText { get; set; }
+        public string AlternativeTextTitle { get; set; }
+        public global::Aspose.Slides.IHyperlinkContainer AsIHyperlinkContainer { get; protected set; }
+        public global::Aspose.Slides.IPresentationComponent AsIPresentationComponent { get; protected set; }
+        public global::Aspose.Slides.IShape AsIShape { get; protected set; }
+        public global::Aspose.Slides.ISlideComponent AsISlideComponent { get; protected set; }
+        public global::Aspose.Slides.BlackWhiteMode BlackWhiteMode { get; set; }
+        public int ConnectionSiteCount { get; protected set; }
+        public global::Aspose.Slides.ICustomData CustomData { get; protected set; }
+        public global::Aspose.Slides.IEffectFormat EffectFormat { get; protected set; }
+        public global::Aspose.Slides.IFillFormat FillFormat { get; protected set; }
+        public global::Aspose.Slides.IShapeFrame Frame { get; set; }
+        public float Height { get; set; }
+        public bool Hidden { get; set; }
+        public global::Aspose.Slides.IHyperlink HyperlinkClick { get; set; }
+        public global::Aspose.Slides.IHyperlinkManager HyperlinkManager { get; protected set; }
+        public global::Aspose.Slides.IHyperlink HyperlinkMouseOver { get; set; }
+        public bool IsDecorative { get; set; }
+        public bool IsGrouped { get; protected set; }
+        public bool IsTextHolder { get; protected set; }
+        public global::Aspose.Slides.ILineFormat LineFormat { get; protected set; }
+        public string Name { get; set; }
+        public uint OfficeInteropShapeId { get; protected set; }
+        public global::Aspose.Slides.IGroupShape ParentGroup { get; protected set; }
+        public global::Aspose.Slides.IPlaceholder Placeholder { get; protected set; }
+        public global::Aspose.Slides.IPresentation Presentation { get; protected set; }
+        public global::Aspose.Slides.IShapeFrame RawFrame { get; set; }
+        public float Rotation { get; set; }
+        public global::Aspose.Slides.IBaseShapeLock ShapeLock { get; protected set; }
         public global::Aspose.Slides.ShapeStyle ShapeStyle { get; protected set; }
+        global::Aspose.Slides.IShapeStyle global::Aspose.Slides.IGeometryShape.ShapeStyle { get => ShapeStyle; }
         public global::Aspose.Slides.ShapeType ShapeType { get; set; }
+        public global::Aspose.Slides.IBaseSlide Slide { get; protected set; }
+        public global::Aspose.Slides.IThreeDFormat ThreeDFormat { get; protected set; }
+        public uint UniqueId { get; protected set; }
+        public float Width { get; set; }
+        public float X { get; set; }
+        public float Y { get; set; }
+        public int ZOrderPosition { get; protected set; }
+        public global::Aspose.Slides.IPlaceholder AddPlaceholder(global::Aspose.Slides.IPlaceholder parg_0) => default;
         public object CreateShapeElements() => default;
+        global::Aspose.Slides.IShapeElement[] global::Aspose.Slides.IGeometryShape.CreateShapeElements() => default;
+        public global::Aspose.Slides.IShape GetBasePlaceholder() => default;
         public object GetGeometryPaths() => default;
+        global::Aspose.Slides.IGeometryPath[] global::Aspose.Slides.IGeometryShape.GetGeometryPaths() => default;
+        public global::Aspose.Slides.IImage GetImage() => default;
+        public global::Aspose.Slides.IImage GetImage(global::Aspose.Slides.ShapeThumbnailBounds parg_0, float parg_1, float parg_2) => default;
+        public global::System.Drawing.Bitmap GetThumbnail() => default;
+        public global::System.Drawing.Bitmap GetThumbnail(global::Aspose.Slides.ShapeThumbnailBounds parg_0, float parg_1, float parg_2) => default;
+        public void RemovePlaceholder() { }
         public void SetGeometryPath(global::Aspose.Slides.IGeometryPath arg0) { }
         public void SetGeometryPaths(global::Aspose.Slides.IGeometryPath[] arg0) { }
+        public void WriteAsSvg(global::System.IO.Stream parg_0) { }
+        public void WriteAsSvg(global::System.IO.Stream parg_0, global::Aspose.Slides.Export.ISVGOptions parg_1) { }
     }
 
-    public partial class GlobalLayoutSlideCollection
+    public partial class GlobalLayoutSlideCollection : global::Aspose.Slides.IGlobalLayoutSlideCollection
     {
+        public object AsILayoutSlideCollection { get; protected set; }
         public object Add(global::Aspose.Slides.IMasterSlide arg0, global::Aspose.Slides.SlideLayoutType arg1, string arg2) => default;
         public object AddClone(global::Aspose.Slides.ILayoutSlide arg0) => default;
         public object AddClone(global::Aspose.Slides.ILayoutSlide arg0, global::Aspose.Slides.IMasterSlide arg1) => default;
@@ -971,11 +1259,13 @@ namespace Aspose.Slides
         NotDefined = 5,
     }
 
-    public partial class GradientFormat
+    public partial class GradientFormat : global::Aspose.Slides.IGradientFormat
     {
+        public global::Aspose.Slides.IFillParamSource AsIFillParamSource { get; protected set; }
         public global::Aspose.Slides.GradientDirection GradientDirection { get; set; }
         public global::Aspose.Slides.GradientShape GradientShape { get; set; }
         public object GradientStops { get; protected set; }
+        global::Aspose.Slides.IGradientStopCollection global::Aspose.Slides.IGradientFormat.GradientStops { get => default; }
         public float LinearGradientAngle { get; set; }
         public global::Aspose.Slides.NullableBool LinearGradientScaled { get; set; }
         public global::Aspose.Slides.TileFlip TileFlip { get; set; }
@@ -990,13 +1280,14 @@ namespace Aspose.Slides
         Rectangle = 4,
     }
 
-    public partial class GradientStop
+    public partial class GradientStop : global::Aspose.Slides.IGradientStop
     {
         public object Color { get; protected set; }
+        global::Aspose.Slides.IColorFormat global::Aspose.Slides.IGradientStop.Color { get => default; }
         public float Position { get; set; }
     }
 
-    public partial class GradientStopCollection : global::System.Collections.Generic.List<object>
+    public partial class GradientStopCollection : global::System.Collections.Generic.List<object>, global::Aspose.Slides.IGradientStopCollection
     {
         public object Add(float arg0, global::Aspose.Slides.PresetColor arg1) => default;
         public object Add(float arg0, global::Aspose.Slides.SchemeColor arg1) => default;
@@ -1006,12 +1297,14 @@ namespace Aspose.Slides
         public void Insert(int arg0, float arg1, global::System.Drawing.Color arg2) { }
     }
 
-    public partial class GradientStopCollectionEffectiveData
+    public partial class GradientStopCollectionEffectiveData : global::Aspose.Slides.IGradientStopCollectionEffectiveData
     {
+        public object AsICollection { get; protected set; }
+        public object AsIEnumerable { get; protected set; }
         public object this[int arg0] { get => default; }
     }
 
-    public partial class GradientStopEffectiveData
+    public partial class GradientStopEffectiveData : global::Aspose.Slides.IGradientStopEffectiveData
     {
         public global::System.Drawing.Color Color { get; protected set; }
         public float Position { get; protected set; }
@@ -1021,33 +1314,88 @@ namespace Aspose.Slides
     {
     }
 
-    public partial class GraphicalObject
+    public partial class GraphicalObject : global::Aspose.Slides.IGraphicalObject
     {
+        public string AlternativeText { get; set; }
+        public string AlternativeTextTitle { get; set; }
+        public global::Aspose.Slides.IHyperlinkContainer AsIHyperlinkContainer { get; protected set; }
+        public global::Aspose.Slides.IPresentationComponent AsIPresentationComponent { get; protected set; }
+        public global::Aspose.Slides.IShape AsIShape { get; protected set; }
+        public global::Aspose.Slides.ISlideComponent AsISlideComponent { get; protected set; }
+        public global::Aspose.Slides.BlackWhiteMode BlackWhiteMode { get; set; }
+        public int ConnectionSiteCount { get; protected set; }
+        public global::Aspose.Slides.ICustomData CustomData { get; protected set; }
+        public global::Aspose.Slides.IEffectFormat EffectFormat { get; protected set; }
+        public global::Aspose.Slides.IFillFormat FillFormat { get; protected set; }
+        public global::Aspose.Slides.IShapeFrame Frame { get; set; }
         public global::Aspose.Slides.GraphicalObjectLock GraphicalObjectLock { get; protected set; }
+        global::Aspose.Slides.IGraphicalObjectLock global::Aspose.Slides.IGraphicalObject.GraphicalObjectLock { get => GraphicalObjectLock; }
+        public float Height { get; set; }
+        public bool Hidden { get; set; }
+        public global::Aspose.Slides.IHyperlink HyperlinkClick { get; set; }
+        public global::Aspose.Slides.IHyperlinkManager HyperlinkManager { get; protected set; }
+        public global::Aspose.Slides.IHyperlink HyperlinkMouseOver { get; set; }
+        public bool IsDecorative { get; set; }
+        public bool IsGrouped { get; protected set; }
+        public bool IsTextHolder { get; protected set; }
+        public global::Aspose.Slides.ILineFormat LineFormat { get; protected set; }
+        public string Name { get; set; }
+        public uint OfficeInteropShapeId { get; protected set; }
+        public global::Aspose.Slides.IGroupShape ParentGroup { get; protected set; }
+        public global::Aspose.Slides.IPlaceholder Placeholder { get; protected set; }
+        public global::Aspose.Slides.IPresentation Presentation { get; protected set; }
+        public global::Aspose.Slides.IShapeFrame RawFrame { get; set; }
+        public float Rotation { get; set; }
         public object ShapeLock { get; protected set; }
+        global::Aspose.Slides.IGraphicalObjectLock global::Aspose.Slides.IGraphicalObject.ShapeLock { get => default; }
+        global::Aspose.Slides.IBaseShapeLock global::Aspose.Slides.IShape.ShapeLock { get => default; }
+        public global::Aspose.Slides.IBaseSlide Slide { get; protected set; }
+        public global::Aspose.Slides.IThreeDFormat ThreeDFormat { get; protected set; }
+        public uint UniqueId { get; protected set; }
+        public float Width { get; set; }
+        public float X { get; set; }
+        public float Y { get; set; }
+        public int ZOrderPosition { get; protected set; }
+        public global::Aspose.Slides.IPlaceholder AddPlaceholder(global::Aspose.Slides.IPlaceholder parg_0) => default;
+        public global::Aspose.Slides.IShape GetBasePlaceholder() => default;
+        public global::Aspose.Slides.IImage GetImage() => default;
+        public global::Aspose.Slides.IImage GetImage(global::Aspose.Slides.ShapeThumbnailBounds parg_0, float parg_1, float parg_2) => default;
+        public global::System.Drawing.Bitmap GetThumbnail() => default;
+        public global::System.Drawing.Bitmap GetThumbnail(global::Aspose.Slides.ShapeThumbnailBounds parg_0, float parg_1, float parg_2) => default;
+        public void RemovePlaceholder() { }
+        public void WriteAsSvg(global::System.IO.Stream parg_0) { }
+        public void WriteAsSvg(global::System.IO.Stream parg_0, global::Aspose.Slides.Export.ISVGOptions parg_1) { }
     }
 
-    public partial class GraphicalObjectLock
+    public partial class GraphicalObjectLock : global::Aspose.Slides.IGraphicalObjectLock
     {
+        public global::Aspose.Slides.IBaseShapeLock AsIBaseShapeLock { get; protected set; }
         public bool AspectRatioLocked { get; set; }
         public bool DrilldownLocked { get; set; }
         public bool GroupingLocked { get; set; }
+        public bool NoLocks { get; protected set; }
         public bool PositionLocked { get; set; }
         public bool SelectLocked { get; set; }
         public bool SizeLocked { get; set; }
     }
 
-    public partial class GroupShape : global::Aspose.Slides.Shape
+    public partial class GroupShape : global::Aspose.Slides.Shape, global::Aspose.Slides.IGroupShape
     {
         public object AsIShape { get; protected set; }
+        global::Aspose.Slides.IShape global::Aspose.Slides.IGroupShape.AsIShape { get => default; }
         public global::Aspose.Slides.GroupShapeLock GroupShapeLock { get; protected set; }
+        global::Aspose.Slides.IGroupShapeLock global::Aspose.Slides.IGroupShape.GroupShapeLock { get => GroupShapeLock; }
+        global::Aspose.Slides.IGroupShapeLock global::Aspose.Slides.IGroupShape.ShapeLock { get => default; }
         public object Shapes { get; protected set; }
+        global::Aspose.Slides.IShapeCollection global::Aspose.Slides.IGroupShape.Shapes { get => default; }
     }
 
-    public partial class GroupShapeLock
+    public partial class GroupShapeLock : global::Aspose.Slides.IGroupShapeLock
     {
+        public global::Aspose.Slides.IBaseShapeLock AsIBaseShapeLock { get; protected set; }
         public bool AspectRatioLocked { get; set; }
         public bool GroupingLocked { get; set; }
+        public bool NoLocks { get; protected set; }
         public bool PositionLocked { get; set; }
         public bool RotationLocked { get; set; }
         public bool SelectLocked { get; set; }
@@ -1055,19 +1403,20 @@ namespace Aspose.Slides
         public bool UngroupingLocked { get; set; }
     }
 
-    public partial class HeadingPair
+    public partial class HeadingPair : global::Aspose.Slides.IHeadingPair
     {
         public int Count { get; protected set; }
         public string Name { get; protected set; }
     }
 
-    public partial class Hyperlink
+    public partial class Hyperlink : global::Aspose.Slides.IHyperlink
     {
         public Hyperlink(global::Aspose.Slides.ISlide slide) { this.TargetSlide = slide; }
         public Hyperlink(string url) { }
         public Hyperlink(global::Aspose.Slides.Hyperlink arg0, string arg1, string actionId, bool arg3, bool arg4, bool arg5) { }
         protected Hyperlink() { }
         public int ActionType { get; protected set; }
+        global::Aspose.Slides.HyperlinkActionType global::Aspose.Slides.IHyperlink.ActionType { get => default; }
         public global::Aspose.Slides.HyperlinkColorSource ColorSource { get; set; }
         public static global::Aspose.Slides.Hyperlink EndShow { get; }
         public string ExternalUrl { get; protected set; }
@@ -1115,7 +1464,7 @@ namespace Aspose.Slides
         Styles = 1,
     }
 
-    public partial class HyperlinkManager
+    public partial class HyperlinkManager : global::Aspose.Slides.IHyperlinkManager
     {
         public void RemoveHyperlinkClick() { }
         public void RemoveHyperlinkMouseOver() { }
@@ -1126,11 +1475,14 @@ namespace Aspose.Slides
         public global::Aspose.Slides.IHyperlink SetMacroHyperlinkClick(string arg0) => default;
     }
 
-    public partial class HyperlinkQueries
+    public partial class HyperlinkQueries : global::Aspose.Slides.IHyperlinkQueries
     {
         public global::System.Collections.Generic.IEnumerable<global::Aspose.Slides.IHyperlink> GetAnyHyperlinks() => default;
+        global::System.Collections.Generic.IList<global::Aspose.Slides.IHyperlinkContainer> global::Aspose.Slides.IHyperlinkQueries.GetAnyHyperlinks() => default;
         public global::System.Collections.Generic.IEnumerable<global::Aspose.Slides.IHyperlink> GetHyperlinkClicks() => default;
+        global::System.Collections.Generic.IList<global::Aspose.Slides.IHyperlinkContainer> global::Aspose.Slides.IHyperlinkQueries.GetHyperlinkClicks() => default;
         public global::System.Collections.Generic.IEnumerable<global::Aspose.Slides.IHyperlink> GetHyperlinkMouseOvers() => default;
+        global::System.Collections.Generic.IList<global::Aspose.Slides.IHyperlinkContainer> global::Aspose.Slides.IHyperlinkQueries.GetHyperlinkMouseOvers() => default;
         public void RemoveAllHyperlinks() { }
     }
 
@@ -3911,8 +4263,11 @@ namespace Aspose.Slides
         global::Aspose.Slides.IPPImage ZoomImage { get; set; }
     }
 
-    public partial class ImageCollection : global::System.Collections.Generic.List<object>
+    public partial class ImageCollection : global::System.Collections.Generic.List<object>, global::Aspose.Slides.IImageCollection
     {
+        public object AsICollection { get; protected set; }
+        public object AsIEnumerable { get; protected set; }
+        global::Aspose.Slides.IPPImage global::Aspose.Slides.IImageCollection.this[int arg0] { get => default; }
         public object AddImage(byte[] arg0) => default;
         public object AddImage(global::Aspose.Slides.IImage arg0) => default;
         public object AddImage(global::Aspose.Slides.IPPImage arg0) => default;
@@ -3920,14 +4275,21 @@ namespace Aspose.Slides
         public object AddImage(global::System.Drawing.Image arg0) => default;
         public object AddImage(global::System.IO.Stream arg0) => default;
         public object AddImage(global::System.IO.Stream arg0, global::Aspose.Slides.LoadingStreamBehavior arg1) => default;
+        global::Aspose.Slides.IPPImage global::Aspose.Slides.IImageCollection.AddImage(byte[] arg0) => default;
+        global::Aspose.Slides.IPPImage global::Aspose.Slides.IImageCollection.AddImage(global::Aspose.Slides.IImage arg0) => default;
+        global::Aspose.Slides.IPPImage global::Aspose.Slides.IImageCollection.AddImage(global::Aspose.Slides.IPPImage arg0) => default;
+        global::Aspose.Slides.IPPImage global::Aspose.Slides.IImageCollection.AddImage(global::Aspose.Slides.ISvgImage arg0) => default;
+        global::Aspose.Slides.IPPImage global::Aspose.Slides.IImageCollection.AddImage(global::System.IO.Stream arg0) => default;
+        global::Aspose.Slides.IPPImage global::Aspose.Slides.IImageCollection.AddImage(global::System.IO.Stream arg0, global::Aspose.Slides.LoadingStreamBehavior arg1) => default;
     }
 
     public enum ImageFormat
     {
     }
 
-    public partial class ImageWrapper
+    public partial class ImageWrapper : global::Aspose.Slides.IImageWrapper
     {
+        public object AsIDisposable { get; protected set; }
         public object Image { get; protected set; }
         public object ImageSource { get; protected set; }
         public global::System.Drawing.Size Size { get; protected set; }
@@ -3936,13 +4298,17 @@ namespace Aspose.Slides
         public void Save(string arg0, global::Aspose.Slides.PPImageFormat arg1) { }
     }
 
-    public partial class ImageWrapperFactory
+    public partial class ImageWrapperFactory : global::Aspose.Slides.IImageWrapperFactory
     {
         public ImageWrapperFactory() { }
         public global::Aspose.Slides.ImageWrapper CreateImageWrapper(global::Aspose.Slides.IImage arg0) => default;
         public global::Aspose.Slides.ImageWrapper CreateImageWrapper(global::System.Drawing.Image arg0) => default;
         public global::Aspose.Slides.ImageWrapper CreateImageWrapper(global::System.IO.Stream arg0) => default;
         public global::Aspose.Slides.ImageWrapper CreateImageWrapper(string arg0) => default;
+        global::Aspose.Slides.IImageWrapper global::Aspose.Slides.IImageWrapperFactory.CreateImageWrapper(global::Aspose.Slides.IImage parg_0) => default;
+        global::Aspose.Slides.IImageWrapper global::Aspose.Slides.IImageWrapperFactory.CreateImageWrapper(global::System.Drawing.Image parg_0) => default;
+        global::Aspose.Slides.IImageWrapper global::Aspose.Slides.IImageWrapperFactory.CreateImageWrapper(global::System.IO.Stream parg_0) => default;
+        global::Aspose.Slides.IImageWrapper global::Aspose.Slides.IImageWrapperFactory.CreateImageWrapper(string parg_0) => default;
     }
 
     public partial class Images
@@ -3954,18 +4320,19 @@ namespace Aspose.Slides
         public static global::Aspose.Slides.Images FromStream(global::System.IO.Stream arg0, bool arg1, bool arg2) => default;
     }
 
-    public partial class InterruptionToken
+    public partial class InterruptionToken : global::Aspose.Slides.IInterruptionToken
     {
         public bool IsInterruptionRequested { get; protected set; }
         public static global::Aspose.Slides.InterruptionToken None { get; }
         public void ThrowIfInterruptionRequested() { }
     }
 
-    public partial class InterruptionTokenSource
+    public partial class InterruptionTokenSource : global::Aspose.Slides.IInterruptionTokenSource
     {
         public InterruptionTokenSource() { }
         public bool IsInterruptionRequested { get; protected set; }
         public object Token { get; protected set; }
+        global::Aspose.Slides.IInterruptionToken global::Aspose.Slides.IInterruptionTokenSource.Token { get => default; }
         public void Interrupt() { }
     }
 
@@ -3975,57 +4342,136 @@ namespace Aspose.Slides
         public InvalidPasswordException(string arg0) { }
     }
 
-    public partial class LayoutPlaceholderManager
+    public partial class LayoutPlaceholderManager : global::Aspose.Slides.ILayoutPlaceholderManager
     {
         public object AddChartPlaceholder(float arg0, float arg1, float arg2, float arg3) => default;
+        global::Aspose.Slides.IAutoShape global::Aspose.Slides.ILayoutPlaceholderManager.AddChartPlaceholder(float parg_0, float parg_1, float parg_2, float parg_3) => default;
         public object AddContentPlaceholder(float arg0, float arg1, float arg2, float arg3) => default;
+        global::Aspose.Slides.IAutoShape global::Aspose.Slides.ILayoutPlaceholderManager.AddContentPlaceholder(float parg_0, float parg_1, float parg_2, float parg_3) => default;
         public object AddMediaPlaceholder(float arg0, float arg1, float arg2, float arg3) => default;
+        global::Aspose.Slides.IAutoShape global::Aspose.Slides.ILayoutPlaceholderManager.AddMediaPlaceholder(float parg_0, float parg_1, float parg_2, float parg_3) => default;
         public object AddOnlineImagePlaceholder(float arg0, float arg1, float arg2, float arg3) => default;
+        global::Aspose.Slides.IAutoShape global::Aspose.Slides.ILayoutPlaceholderManager.AddOnlineImagePlaceholder(float parg_0, float parg_1, float parg_2, float parg_3) => default;
         public object AddPicturePlaceholder(float arg0, float arg1, float arg2, float arg3) => default;
+        global::Aspose.Slides.IAutoShape global::Aspose.Slides.ILayoutPlaceholderManager.AddPicturePlaceholder(float parg_0, float parg_1, float parg_2, float parg_3) => default;
         public object AddSmartArtPlaceholder(float arg0, float arg1, float arg2, float arg3) => default;
+        global::Aspose.Slides.IAutoShape global::Aspose.Slides.ILayoutPlaceholderManager.AddSmartArtPlaceholder(float parg_0, float parg_1, float parg_2, float parg_3) => default;
         public object AddTablePlaceholder(float arg0, float arg1, float arg2, float arg3) => default;
+        global::Aspose.Slides.IAutoShape global::Aspose.Slides.ILayoutPlaceholderManager.AddTablePlaceholder(float parg_0, float parg_1, float parg_2, float parg_3) => default;
         public object AddTextPlaceholder(float arg0, float arg1, float arg2, float arg3) => default;
+        global::Aspose.Slides.IAutoShape global::Aspose.Slides.ILayoutPlaceholderManager.AddTextPlaceholder(float parg_0, float parg_1, float parg_2, float parg_3) => default;
         public object AddVerticalContentPlaceholder(float arg0, float arg1, float arg2, float arg3) => default;
+        global::Aspose.Slides.IAutoShape global::Aspose.Slides.ILayoutPlaceholderManager.AddVerticalContentPlaceholder(float parg_0, float parg_1, float parg_2, float parg_3) => default;
         public object AddVerticalTextPlaceholder(float arg0, float arg1, float arg2, float arg3) => default;
+        global::Aspose.Slides.IAutoShape global::Aspose.Slides.ILayoutPlaceholderManager.AddVerticalTextPlaceholder(float parg_0, float parg_1, float parg_2, float parg_3) => default;
     }
 
-    public partial class LayoutSlide : global::Aspose.Slides.BaseSlide
+    public partial class LayoutSlide : global::Aspose.Slides.BaseSlide, global::Aspose.Slides.ILayoutSlide
     {
+        public global::Aspose.Slides.IBaseSlide AsIBaseSlide { get; protected set; }
+        public global::Aspose.Slides.Theme.IOverrideThemeable AsIOverrideThemeable { get; protected set; }
         public object DrawingGuides { get; protected set; }
         public bool HasDependingSlides { get; protected set; }
         public object HeaderFooterManager { get; protected set; }
+        global::Aspose.Slides.ILayoutSlideHeaderFooterManager global::Aspose.Slides.ILayoutSlide.HeaderFooterManager { get => default; }
         public sbyte LayoutType { get; protected set; }
+        global::Aspose.Slides.SlideLayoutType global::Aspose.Slides.ILayoutSlide.LayoutType { get => default; }
         public global::Aspose.Slides.IMasterSlide MasterSlide { get; set; }
         public object PlaceholderManager { get; protected set; }
+        global::Aspose.Slides.ILayoutPlaceholderManager global::Aspose.Slides.ILayoutSlide.PlaceholderManager { get => default; }
         public object ThemeManager { get; protected set; }
+        global::Aspose.Slides.Theme.IOverrideThemeManager global::Aspose.Slides.Theme.IOverrideThemeable.ThemeManager { get => default; }
         public object GetDependingSlides() => default;
+        global::Aspose.Slides.ISlide[] global::Aspose.Slides.ILayoutSlide.GetDependingSlides() => default;
         public void Remove() { }
     }
 
-    public partial class LayoutSlideCollection : global::System.Collections.Generic.List<object>
+    public partial class LayoutSlideCollection : global::System.Collections.Generic.List<object>, global::Aspose.Slides.ILayoutSlideCollection
     {
+        public object AsICollection { get; protected set; }
+        public object AsIEnumerable { get; protected set; }
         public object GetByType(global::Aspose.Slides.SlideLayoutType arg0) => default;
         public void Remove(global::Aspose.Slides.ILayoutSlide arg0) { }
         public void RemoveUnused() { }
     }
 
-    public partial class LayoutSlideHeaderFooterManager
+    public partial class LayoutSlideHeaderFooterManager : global::Aspose.Slides.ILayoutSlideHeaderFooterManager
     {
+        public global::Aspose.Slides.IBaseHeaderFooterManager AsIBaseHeaderFooterManager { get; protected set; }
+        public global::Aspose.Slides.IBaseSlideHeaderFooterManager AsIBaseSlideHeaderFooterManager { get; protected set; }
+        public bool IsDateTimeVisible { get; protected set; }
+        public bool IsFooterVisible { get; protected set; }
+        public bool IsSlideNumberVisible { get; protected set; }
         public void SetDateTimeAndChildDateTimesText(string arg0) { }
         public void SetDateTimeAndChildDateTimesVisibility(bool arg0) { }
+        public void SetDateTimeText(string text) { }
+        public void SetDateTimeVisibility(bool isVisible) { }
         public void SetFooterAndChildFootersText(string arg0) { }
         public void SetFooterAndChildFootersVisibility(bool arg0) { }
+        public void SetFooterText(string text) { }
+        public void SetFooterVisibility(bool isVisible) { }
         public void SetSlideNumberAndChildSlideNumbersVisibility(bool arg0) { }
+        public void SetSlideNumberVisibility(bool isVisible) { }
     }
 
-    public partial class LegacyDiagram
+    public partial class LegacyDiagram : global::Aspose.Slides.ILegacyDiagram
     {
+        public string AlternativeText { get; set; }
+        public string AlternativeTextTitle { get; set; }
         public object AsIGraphicalObject { get; protected set; }
+        global::Aspose.Slides.IGraphicalObject global::Aspose.Slides.ILegacyDiagram.AsIGraphicalObject { get => default; }
+        public global::Aspose.Slides.IHyperlinkContainer AsIHyperlinkContainer { get; protected set; }
+        public global::Aspose.Slides.IPresentationComponent AsIPresentationComponent { get; protected set; }
+        public global::Aspose.Slides.IShape AsIShape { get; protected set; }
+        public global::Aspose.Slides.ISlideComponent AsISlideComponent { get; protected set; }
+        public global::Aspose.Slides.BlackWhiteMode BlackWhiteMode { get; set; }
+        public int ConnectionSiteCount { get; protected set; }
+        public global::Aspose.Slides.ICustomData CustomData { get; protected set; }
+        public global::Aspose.Slides.IEffectFormat EffectFormat { get; protected set; }
+        public global::Aspose.Slides.IFillFormat FillFormat { get; protected set; }
+        public global::Aspose.Slides.IShapeFrame Frame { get; set; }
+        public global::Aspose.Slides.IGraphicalObjectLock GraphicalObjectLock { get; protected set; }
+        public float Height { get; set; }
+        public bool Hidden { get; set; }
+        public global::Aspose.Slides.IHyperlink HyperlinkClick { get; set; }
+        public global::Aspose.Slides.IHyperlinkManager HyperlinkManager { get; protected set; }
+        public global::Aspose.Slides.IHyperlink HyperlinkMouseOver { get; set; }
+        public bool IsDecorative { get; set; }
+        public bool IsGrouped { get; protected set; }
+        public bool IsTextHolder { get; protected set; }
+        public global::Aspose.Slides.ILineFormat LineFormat { get; protected set; }
+        public string Name { get; set; }
+        public uint OfficeInteropShapeId { get; protected set; }
+        public global::Aspose.Slides.IGroupShape ParentGroup { get; protected set; }
+        public global::Aspose.Slides.IPlaceholder Placeholder { get; protected set; }
+        public global::Aspose.Slides.IPresentation Presentation { get; protected set; }
+        public global::Aspose.Slides.IShapeFrame RawFrame { get; set; }
+        public float Rotation { get; set; }
+        public global::Aspose.Slides.IGraphicalObjectLock ShapeLock { get; protected set; }
+        global::Aspose.Slides.IBaseShapeLock global::Aspose.Slides.IShape.ShapeLock { get => ShapeLock; }
+        public global::Aspose.Slides.IBaseSlide Slide { get; protected set; }
+        public global::Aspose.Slides.IThreeDFormat ThreeDFormat { get; protected set; }
+        public uint UniqueId { get; protected set; }
+        public float Width { get; set; }
+        public float X { get; set; }
+        public float Y { get; set; }
+        public int ZOrderPosition { get; protected set; }
+        public global::Aspose.Slides.IPlaceholder AddPlaceholder(global::Aspose.Slides.IPlaceholder parg_0) => default;
         public object ConvertToGroupShape() => default;
+        global::Aspose.Slides.IGroupShape global::Aspose.Slides.ILegacyDiagram.ConvertToGroupShape() => default;
         public object ConvertToSmartArt() => default;
+        global::Aspose.Slides.SmartArt.ISmartArt global::Aspose.Slides.ILegacyDiagram.ConvertToSmartArt() => default;
+        public global::Aspose.Slides.IShape GetBasePlaceholder() => default;
+        public global::Aspose.Slides.IImage GetImage() => default;
+        public global::Aspose.Slides.IImage GetImage(global::Aspose.Slides.ShapeThumbnailBounds parg_0, float parg_1, float parg_2) => default;
+        public global::System.Drawing.Bitmap GetThumbnail() => default;
+        public global::System.Drawing.Bitmap GetThumbnail(global::Aspose.Slides.ShapeThumbnailBounds parg_0, float parg_1, float parg_2) => default;
+        public void RemovePlaceholder() { }
+        public void WriteAsSvg(global::System.IO.Stream parg_0) { }
+        public void WriteAsSvg(global::System.IO.Stream parg_0, global::Aspose.Slides.Export.ISVGOptions parg_1) { }
     }
 
-    public partial class License
+    public partial class License : global::Aspose.Slides.ILicense
     {
         public License() { }
         public bool IsLicensed() => default;
@@ -4034,11 +4480,12 @@ namespace Aspose.Slides
         public void SetLicense(string arg0) { }
     }
 
-    public partial class LightRig
+    public partial class LightRig : global::Aspose.Slides.ILightRig
     {
         public global::Aspose.Slides.LightingDirection Direction { get; set; }
         public global::Aspose.Slides.LightRigPresetType LightType { get; set; }
         public object GetRotation() => default;
+        float[] global::Aspose.Slides.ILightRig.GetRotation() => default;
         public void SetRotation(float arg0, float arg1, float arg2) { }
     }
 
@@ -4146,8 +4593,9 @@ namespace Aspose.Slides
         SystemDot = 12,
     }
 
-    public partial class LineFillFormat
+    public partial class LineFillFormat : global::Aspose.Slides.ILineFillFormat
     {
+        public global::Aspose.Slides.IFillParamSource AsIFillParamSource { get; protected set; }
         public global::Aspose.Slides.FillType FillType { get; set; }
         public global::Aspose.Slides.IGradientFormat GradientFormat { get; protected set; }
         public global::Aspose.Slides.IPatternFormat PatternFormat { get; protected set; }
@@ -4155,9 +4603,10 @@ namespace Aspose.Slides
         public global::Aspose.Slides.IColorFormat SolidFillColor { get; protected set; }
     }
 
-    public partial class LineFormat
+    public partial class LineFormat : global::Aspose.Slides.ILineFormat
     {
         public global::Aspose.Slides.LineAlignment Alignment { get; set; }
+        public global::Aspose.Slides.ILineParamSource AsILineParamSource { get; protected set; }
         public global::Aspose.Slides.LineArrowheadLength BeginArrowheadLength { get; set; }
         public global::Aspose.Slides.LineArrowheadStyle BeginArrowheadStyle { get; set; }
         public global::Aspose.Slides.LineArrowheadWidth BeginArrowheadWidth { get; set; }
@@ -4172,10 +4621,12 @@ namespace Aspose.Slides
         public global::Aspose.Slides.LineJoinStyle JoinStyle { get; set; }
         public float MiterLimit { get; set; }
         public global::Aspose.Slides.ILineSketchFormat SketchFormat { get; protected set; }
+        global::Aspose.Slides.ISketchFormat global::Aspose.Slides.ILineFormat.SketchFormat { get => default; }
         public global::Aspose.Slides.LineStyle Style { get; set; }
         public double Width { get; set; }
         public bool Equals(global::Aspose.Slides.ILineFormat arg0) => default;
         public global::Aspose.Slides.ILineFormat GetEffective() => default;
+        global::Aspose.Slides.ILineFormatEffectiveData global::Aspose.Slides.ILineFormat.GetEffective() => default;
     }
 
     public enum LineJoinStyle : sbyte
@@ -4224,24 +4675,30 @@ namespace Aspose.Slides
         Unknown = 14,
     }
 
-    public partial class LoadOptions
+    public partial class LoadOptions : global::Aspose.Slides.ILoadOptions
     {
         public LoadOptions() { }
         public LoadOptions(global::Aspose.Slides.LoadFormat loadFormat) { this.LoadFormat = loadFormat; }
         public global::Aspose.Slides.IBlobManagementOptions BlobManagementOptions { get; set; }
+        global::Aspose.Slides.IBlobManagementOptions global::Aspose.Slides.ILoadOptions.BlobManagementOptions { get => default; set { } }
         public string DefaultAsianFont { get; set; }
         public string DefaultRegularFont { get; set; }
         public string DefaultSymbolFont { get; set; }
         public string DefaultTextLanguage { get; set; }
         public bool DeleteEmbeddedBinaryObjects { get; set; }
         public global::Aspose.Slides.IFontSources DocumentLevelFontSources { get; set; }
+        global::Aspose.Slides.IFontSources global::Aspose.Slides.ILoadOptions.DocumentLevelFontSources { get => default; set { } }
         public global::Aspose.Slides.IInterruptionToken InterruptionToken { get; set; }
+        global::Aspose.Slides.IInterruptionToken global::Aspose.Slides.ILoadOptions.InterruptionToken { get => default; set { } }
         public global::Aspose.Slides.LoadFormat LoadFormat { get; set; }
         public bool OnlyLoadDocumentProperties { get; set; }
         public string Password { get; set; }
         public global::Aspose.Slides.IResourceLoadingCallback ResourceLoadingCallback { get; set; }
+        global::Aspose.Slides.IResourceLoadingCallback global::Aspose.Slides.ILoadOptions.ResourceLoadingCallback { get => default; set { } }
         public global::Aspose.Slides.ISpreadsheetOptions SpreadsheetOptions { get; set; }
+        global::Aspose.Slides.ISpreadsheetOptions global::Aspose.Slides.ILoadOptions.SpreadsheetOptions { get => default; set { } }
         public global::Aspose.Slides.Warnings.IWarningCallback WarningCallback { get; set; }
+        global::Aspose.Slides.Warnings.IWarningCallback global::Aspose.Slides.ILoadOptions.WarningCallback { get => default; set { } }
     }
 
     public enum LoadingStreamBehavior
@@ -4250,19 +4707,41 @@ namespace Aspose.Slides
         ReadStreamAndRelease = 1,
     }
 
-    public partial class MasterHandoutSlide : global::Aspose.Slides.BaseSlide
+    public partial class MasterHandoutSlide : global::Aspose.Slides.BaseSlide, global::Aspose.Slides.IMasterHandoutSlide
     {
+        public global::Aspose.Slides.IBaseSlide AsIBaseSlide { get; protected set; }
+        public global::Aspose.Slides.Theme.IMasterThemeable AsIMasterThemeable { get; protected set; }
+        global::Aspose.Slides.ICustomData global::Aspose.Slides.IMasterHandoutSlide.CustomData { get => CustomData; }
         public object DrawingGuides { get; protected set; }
         public object HeaderFooterManager { get; protected set; }
+        global::Aspose.Slides.IMasterHandoutSlideHeaderFooterManager global::Aspose.Slides.IMasterHandoutSlide.HeaderFooterManager { get => default; }
+        global::Aspose.Slides.IHyperlinkQueries global::Aspose.Slides.IMasterHandoutSlide.HyperlinkQueries { get => default; }
         public object ThemeManager { get; protected set; }
+        global::Aspose.Slides.Theme.IMasterThemeManager global::Aspose.Slides.IMasterHandoutSlide.ThemeManager { get => default; }
+        global::Aspose.Slides.IAnimationTimeLine global::Aspose.Slides.IMasterHandoutSlide.Timeline { get => default; }
     }
 
-    public partial class MasterHandoutSlideHeaderFooterManager
+    public partial class MasterHandoutSlideHeaderFooterManager : global::Aspose.Slides.IMasterHandoutSlideHeaderFooterManager
     {
+        public global::Aspose.Slides.IBaseHandoutNotesSlideHeaderFooterManag AsIBaseHandoutNotesSlideHeaderFooterManag { get; protected set; }
+        public global::Aspose.Slides.IBaseHeaderFooterManager AsIBaseHeaderFooterManager { get; protected set; }
+        public global::Aspose.Slides.IBaseSlideHeaderFooterManager AsIBaseSlideHeaderFooterManager { get; protected set; }
+        public bool IsDateTimeVisible { get; protected set; }
+        public bool IsFooterVisible { get; protected set; }
+        public bool IsHeaderVisible { get; protected set; }
+        public bool IsSlideNumberVisible { get; protected set; }
+        public void SetDateTimeText(string parg_0) { }
+        public void SetDateTimeVisibility(bool parg_0) { }
+        public void SetFooterText(string parg_0) { }
+        public void SetFooterVisibility(bool parg_0) { }
+        public void SetHeaderText(string parg_0) { }
+        public void SetHeaderVisibility(bool parg_0) { }
+        public void SetSlideNumberVisibility(bool parg_0) { }
     }
 
-    public partial class MasterLayoutSlideCollection
+    public partial class MasterLayoutSlideCollection : global::Aspose.Slides.IMasterLayoutSlideCollection
     {
+        public object AsILayoutSlideCollection { get; protected set; }
         public object Add(global::Aspose.Slides.SlideLayoutType arg0, string arg1) => default;
         public object AddClone(global::Aspose.Slides.ILayoutSlide arg0) => default;
         public object Insert(int arg0, global::Aspose.Slides.SlideLayoutType arg1, string arg2) => default;
@@ -4271,41 +4750,70 @@ namespace Aspose.Slides
         public void Reorder(int arg0, global::Aspose.Slides.ILayoutSlide arg1) { }
     }
 
-    public partial class MasterNotesSlide : global::Aspose.Slides.BaseSlide
+    public partial class MasterNotesSlide : global::Aspose.Slides.BaseSlide, global::Aspose.Slides.IMasterNotesSlide
     {
+        public global::Aspose.Slides.IBaseSlide AsIBaseSlide { get; protected set; }
+        public global::Aspose.Slides.Theme.IMasterThemeable AsIMasterThemeable { get; protected set; }
         public object DrawingGuides { get; protected set; }
         public object HeaderFooterManager { get; protected set; }
+        global::Aspose.Slides.IMasterNotesSlideHeaderFooterManager global::Aspose.Slides.IMasterNotesSlide.HeaderFooterManager { get => default; }
         public object NotesStyle { get; protected set; }
+        global::Aspose.Slides.ITextStyle global::Aspose.Slides.IMasterNotesSlide.NotesStyle { get => default; }
         public object ThemeManager { get; protected set; }
+        global::Aspose.Slides.Theme.IMasterThemeManager global::Aspose.Slides.Theme.IMasterThemeable.ThemeManager { get => default; }
     }
 
-    public partial class MasterNotesSlideHeaderFooterManager
+    public partial class MasterNotesSlideHeaderFooterManager : global::Aspose.Slides.IMasterNotesSlideHeaderFooterManager
     {
+        public global::Aspose.Slides.IBaseHandoutNotesSlideHeaderFooterManag AsIBaseHandoutNotesSlideHeaderFooterManag { get; protected set; }
+        public global::Aspose.Slides.IBaseHeaderFooterManager AsIBaseHeaderFooterManager { get; protected set; }
+        public global::Aspose.Slides.IBaseSlideHeaderFooterManager AsIBaseSlideHeaderFooterManager { get; protected set; }
+        public bool IsDateTimeVisible { get; protected set; }
+        public bool IsFooterVisible { get; protected set; }
+        public bool IsHeaderVisible { get; protected set; }
+        public bool IsSlideNumberVisible { get; protected set; }
         public void SetDateTimeAndChildDateTimesText(string arg0) { }
         public void SetDateTimeAndChildDateTimesVisibility(bool arg0) { }
+        public void SetDateTimeText(string parg_0) { }
+        public void SetDateTimeVisibility(bool parg_0) { }
         public void SetFooterAndChildFootersText(string arg0) { }
         public void SetFooterAndChildFootersVisibility(bool arg0) { }
+        public void SetFooterText(string parg_0) { }
+        public void SetFooterVisibility(bool parg_0) { }
         public void SetHeaderAndChildHeadersText(string arg0) { }
         public void SetHeaderAndChildHeadersVisibility(bool arg0) { }
+        public void SetHeaderText(string parg_0) { }
+        public void SetHeaderVisibility(bool parg_0) { }
         public void SetSlideNumberAndChildSlideNumbersVisibility(bool arg0) { }
+        public void SetSlideNumberVisibility(bool parg_0) { }
     }
 
-    public partial class MasterSlide : global::Aspose.Slides.BaseSlide
+    public partial class MasterSlide : global::Aspose.Slides.BaseSlide, global::Aspose.Slides.IMasterSlide
     {
+        public global::Aspose.Slides.IBaseSlide AsIBaseSlide { get; protected set; }
+        public global::Aspose.Slides.Theme.IMasterThemeable AsIMasterThemeable { get; protected set; }
         public object BodyStyle { get; protected set; }
+        global::Aspose.Slides.ITextStyle global::Aspose.Slides.IMasterSlide.BodyStyle { get => default; }
         public object DrawingGuides { get; protected set; }
         public bool HasDependingSlides { get; protected set; }
         public object HeaderFooterManager { get; protected set; }
+        global::Aspose.Slides.IMasterSlideHeaderFooterManager global::Aspose.Slides.IMasterSlide.HeaderFooterManager { get => default; }
         public object LayoutSlides { get; protected set; }
+        global::Aspose.Slides.IMasterLayoutSlideCollection global::Aspose.Slides.IMasterSlide.LayoutSlides { get => default; }
         public object OtherStyle { get; protected set; }
+        global::Aspose.Slides.ITextStyle global::Aspose.Slides.IMasterSlide.OtherStyle { get => default; }
         public bool Preserve { get; set; }
         public object ThemeManager { get; protected set; }
+        global::Aspose.Slides.Theme.IMasterThemeManager global::Aspose.Slides.Theme.IMasterThemeable.ThemeManager { get => default; }
         public object TitleStyle { get; protected set; }
+        global::Aspose.Slides.ITextStyle global::Aspose.Slides.IMasterSlide.TitleStyle { get => default; }
         public object ApplyExternalThemeToDependingSlides(string arg0) => default;
+        global::Aspose.Slides.IMasterSlide global::Aspose.Slides.IMasterSlide.ApplyExternalThemeToDependingSlides(string parg_0) => default;
         public object GetDependingSlides() => default;
+        global::Aspose.Slides.ISlide[] global::Aspose.Slides.IMasterSlide.GetDependingSlides() => default;
     }
 
-    public partial class MasterSlideCollection : global::System.Collections.Generic.List<object>
+    public partial class MasterSlideCollection : global::System.Collections.Generic.List<object>, global::Aspose.Slides.IMasterSlideCollection
     {
         public object AddClone(global::Aspose.Slides.IMasterSlide arg0) => default;
         public object InsertClone(int arg0, global::Aspose.Slides.IMasterSlide arg1) => default;
@@ -4313,13 +4821,23 @@ namespace Aspose.Slides
         public void RemoveUnused(bool arg0) { }
     }
 
-    public partial class MasterSlideHeaderFooterManager
+    public partial class MasterSlideHeaderFooterManager : global::Aspose.Slides.IMasterSlideHeaderFooterManager
     {
+        public global::Aspose.Slides.IBaseHeaderFooterManager AsIBaseHeaderFooterManager { get; protected set; }
+        public global::Aspose.Slides.IBaseSlideHeaderFooterManager AsIBaseSlideHeaderFooterManager { get; protected set; }
+        public bool IsDateTimeVisible { get; protected set; }
+        public bool IsFooterVisible { get; protected set; }
+        public bool IsSlideNumberVisible { get; protected set; }
         public void SetDateTimeAndChildDateTimesText(string arg0) { }
         public void SetDateTimeAndChildDateTimesVisibility(bool arg0) { }
+        public void SetDateTimeText(string parg_0) { }
+        public void SetDateTimeVisibility(bool parg_0) { }
         public void SetFooterAndChildFootersText(string arg0) { }
         public void SetFooterAndChildFootersVisibility(bool arg0) { }
+        public void SetFooterText(string parg_0) { }
+        public void SetFooterVisibility(bool parg_0) { }
         public void SetSlideNumberAndChildSlideNumbersVisibility(bool arg0) { }
+        public void SetSlideNumberVisibility(bool parg_0) { }
     }
 
     public enum MaterialPresetType
@@ -4342,7 +4860,7 @@ namespace Aspose.Slides
         WarmMatte = 15,
     }
 
-    public partial class Metered
+    public partial class Metered : global::Aspose.Slides.IMetered
     {
         public Metered() { }
         public static decimal GetConsumptionCredit() => default;
@@ -4352,12 +4870,20 @@ namespace Aspose.Slides
         public void SetMeteredKey(string arg0, string arg1) { }
     }
 
-    public partial class ModernComment
+    public partial class ModernComment : global::Aspose.Slides.IModernComment
     {
+        public global::Aspose.Slides.IComment AsIComment { get; protected set; }
+        public global::Aspose.Slides.ICommentAuthor Author { get; protected set; }
+        public global::System.DateTime CreatedTime { get; set; }
+        public global::Aspose.Slides.IComment ParentComment { get; set; }
+        public global::System.Drawing.PointF Position { get; set; }
         public global::Aspose.Slides.IShape Shape { get; protected set; }
+        public global::Aspose.Slides.ISlide Slide { get; protected set; }
         public global::Aspose.Slides.ModernCommentStatus Status { get; set; }
+        public string Text { get; set; }
         public int TextSelectionLength { get; set; }
         public int TextSelectionStart { get; set; }
+        public void Remove() { }
     }
 
     public enum ModernCommentStatus : sbyte
@@ -4368,45 +4894,72 @@ namespace Aspose.Slides
         Resolved = 3,
     }
 
-    public partial class NormalViewProperties
+    public partial class NormalViewProperties : global::Aspose.Slides.INormalViewProperties
     {
         public global::Aspose.Slides.SplitterBarStateType HorizontalBarState { get; set; }
         public bool PreferSingleView { get; set; }
         public object RestoredLeft { get; protected set; }
+        global::Aspose.Slides.INormalViewRestoredProperties global::Aspose.Slides.INormalViewProperties.RestoredLeft { get => default; }
         public object RestoredTop { get; protected set; }
+        global::Aspose.Slides.INormalViewRestoredProperties global::Aspose.Slides.INormalViewProperties.RestoredTop { get => default; }
         public bool ShowOutlineIcons { get; set; }
         public bool SnapVerticalSplitter { get; set; }
         public global::Aspose.Slides.SplitterBarStateType VerticalBarState { get; set; }
     }
 
-    public partial class NormalViewRestoredProperties
+    public partial class NormalViewRestoredProperties : global::Aspose.Slides.INormalViewRestoredProperties
     {
         public bool AutoAdjust { get; set; }
         public float DimensionSize { get; set; }
     }
 
-    public partial class NotesSize
+    public partial class NotesSize : global::Aspose.Slides.INotesSize
     {
         public NotesSize() { }
         public global::System.Drawing.SizeF Size { get; set; }
     }
 
-    public partial class NotesSlide : global::Aspose.Slides.BaseSlide
+    public partial class NotesSlide : global::Aspose.Slides.BaseSlide, global::Aspose.Slides.INotesSlide
     {
+        public global::Aspose.Slides.IBaseSlide AsIBaseSlide { get; protected set; }
+        public global::Aspose.Slides.Theme.IOverrideThemeable AsIOverrideThemeable { get; protected set; }
+        global::Aspose.Slides.ICustomData global::Aspose.Slides.INotesSlide.CustomData { get => CustomData; }
         public object HeaderFooterManager { get; protected set; }
+        global::Aspose.Slides.INotesSlideHeaderFooterManager global::Aspose.Slides.INotesSlide.HeaderFooterManager { get => default; }
+        global::Aspose.Slides.IHyperlinkQueries global::Aspose.Slides.INotesSlide.HyperlinkQueries { get => default; }
         public object NotesTextFrame { get; protected set; }
+        global::Aspose.Slides.ITextFrame global::Aspose.Slides.INotesSlide.NotesTextFrame { get => default; }
         public object ParentSlide { get; protected set; }
+        global::Aspose.Slides.ISlide global::Aspose.Slides.INotesSlide.ParentSlide { get => default; }
         public object ThemeManager { get; protected set; }
+        global::Aspose.Slides.Theme.IOverrideThemeManager global::Aspose.Slides.INotesSlide.ThemeManager { get => default; }
+        global::Aspose.Slides.IAnimationTimeLine global::Aspose.Slides.INotesSlide.Timeline { get => default; }
     }
 
-    public partial class NotesSlideHeaderFooterManager
+    public partial class NotesSlideHeaderFooterManager : global::Aspose.Slides.INotesSlideHeaderFooterManager
     {
+        public global::Aspose.Slides.IBaseHandoutNotesSlideHeaderFooterManag AsIBaseHandoutNotesSlideHeaderFooterManag { get; protected set; }
+        public global::Aspose.Slides.IBaseHeaderFooterManager AsIBaseHeaderFooterManager { get; protected set; }
+        public global::Aspose.Slides.IBaseSlideHeaderFooterManager AsIBaseSlideHeaderFooterManager { get; protected set; }
+        public bool IsDateTimeVisible { get; protected set; }
+        public bool IsFooterVisible { get; protected set; }
+        public bool IsHeaderVisible { get; protected set; }
+        public bool IsSlideNumberVisible { get; protected set; }
+        public void SetDateTimeText(string text) { }
+        public void SetDateTimeVisibility(bool isVisible) { }
+        public void SetFooterText(string text) { }
+        public void SetFooterVisibility(bool isVisible) { }
+        public void SetHeaderText(string text) { }
+        public void SetHeaderVisibility(bool isVisible) { }
+        public void SetSlideNumberVisibility(bool isVisible) { }
     }
 
-    public partial class NotesSlideManager
+    public partial class NotesSlideManager : global::Aspose.Slides.INotesSlideManager
     {
         public global::Aspose.Slides.NotesSlide NotesSlide { get; protected set; }
+        global::Aspose.Slides.INotesSlide global::Aspose.Slides.INotesSlideManager.NotesSlide { get => NotesSlide; }
         public object AddNotesSlide() => default;
+        global::Aspose.Slides.INotesSlide global::Aspose.Slides.INotesSlideManager.AddNotesSlide() => default;
         public void RemoveNotesSlide() { }
     }
 
@@ -4487,23 +5040,73 @@ namespace Aspose.Slides
         public OdpReadException(string arg0) { }
     }
 
-    public partial class OleObjectFrame
+    public partial class OleObjectFrame : global::Aspose.Slides.IOleObjectFrame
     {
+        public string AlternativeText { get; set; }
+        public string AlternativeTextTitle { get; set; }
         public object AsIGraphicalObject { get; protected set; }
+        global::Aspose.Slides.IGraphicalObject global::Aspose.Slides.IOleObjectFrame.AsIGraphicalObject { get => default; }
+        public global::Aspose.Slides.IHyperlinkContainer AsIHyperlinkContainer { get; protected set; }
+        public global::Aspose.Slides.IPresentationComponent AsIPresentationComponent { get; protected set; }
+        public global::Aspose.Slides.IShape AsIShape { get; protected set; }
+        public global::Aspose.Slides.ISlideComponent AsISlideComponent { get; protected set; }
+        public global::Aspose.Slides.BlackWhiteMode BlackWhiteMode { get; set; }
+        public int ConnectionSiteCount { get; protected set; }
+        public global::Aspose.Slides.ICustomData CustomData { get; protected set; }
+        public global::Aspose.Slides.IEffectFormat EffectFormat { get; protected set; }
         public object EmbeddedData { get; protected set; }
+        global::Aspose.Slides.IOleEmbeddedDataInfo global::Aspose.Slides.IOleObjectFrame.EmbeddedData { get => default; }
         public string EmbeddedFileLabel { get; protected set; }
         public string EmbeddedFileName { get; protected set; }
+        public global::Aspose.Slides.IFillFormat FillFormat { get; protected set; }
+        public global::Aspose.Slides.IShapeFrame Frame { get; set; }
+        public global::Aspose.Slides.IGraphicalObjectLock GraphicalObjectLock { get; protected set; }
+        public float Height { get; set; }
+        public bool Hidden { get; set; }
+        public global::Aspose.Slides.IHyperlink HyperlinkClick { get; set; }
+        public global::Aspose.Slides.IHyperlinkManager HyperlinkManager { get; protected set; }
+        public global::Aspose.Slides.IHyperlink HyperlinkMouseOver { get; set; }
+        public bool IsDecorative { get; set; }
+        public bool IsGrouped { get; protected set; }
         public bool IsObjectIcon { get; set; }
         public bool IsObjectLink { get; protected set; }
+        public bool IsTextHolder { get; protected set; }
+        public global::Aspose.Slides.ILineFormat LineFormat { get; protected set; }
         public string LinkFileName { get; protected set; }
         public string LinkPathLong { get; set; }
         public string LinkPathRelative { get; protected set; }
+        public string Name { get; set; }
         public string ObjectName { get; set; }
         public string ObjectProgId { get; set; }
+        public uint OfficeInteropShapeId { get; protected set; }
+        public global::Aspose.Slides.IGroupShape ParentGroup { get; protected set; }
+        public global::Aspose.Slides.IPlaceholder Placeholder { get; protected set; }
+        public global::Aspose.Slides.IPresentation Presentation { get; protected set; }
+        public global::Aspose.Slides.IShapeFrame RawFrame { get; set; }
+        public float Rotation { get; set; }
+        public global::Aspose.Slides.IBaseShapeLock ShapeLock { get; protected set; }
+        global::Aspose.Slides.IGraphicalObjectLock global::Aspose.Slides.IGraphicalObject.ShapeLock { get => default; }
+        public global::Aspose.Slides.IBaseSlide Slide { get; protected set; }
         public object SubstitutePictureFormat { get; protected set; }
+        global::Aspose.Slides.IPictureFillFormat global::Aspose.Slides.IOleObjectFrame.SubstitutePictureFormat { get => default; }
         public string SubstitutePictureTitle { get; set; }
+        public global::Aspose.Slides.IThreeDFormat ThreeDFormat { get; protected set; }
+        public uint UniqueId { get; protected set; }
         public bool UpdateAutomatic { get; set; }
+        public float Width { get; set; }
+        public float X { get; set; }
+        public float Y { get; set; }
+        public int ZOrderPosition { get; protected set; }
+        public global::Aspose.Slides.IPlaceholder AddPlaceholder(global::Aspose.Slides.IPlaceholder parg_0) => default;
+        public global::Aspose.Slides.IShape GetBasePlaceholder() => default;
+        public global::Aspose.Slides.IImage GetImage() => default;
+        public global::Aspose.Slides.IImage GetImage(global::Aspose.Slides.ShapeThumbnailBounds parg_0, float parg_1, float parg_2) => default;
+        public global::System.Drawing.Bitmap GetThumbnail() => default;
+        public global::System.Drawing.Bitmap GetThumbnail(global::Aspose.Slides.ShapeThumbnailBounds parg_0, float parg_1, float parg_2) => default;
+        public void RemovePlaceholder() { }
         public void SetEmbeddedData(global::Aspose.Slides.IOleEmbeddedDataInfo arg0) { }
+        public void WriteAsSvg(global::System.IO.Stream parg_0) { }
+        public void WriteAsSvg(global::System.IO.Stream parg_0, global::Aspose.Slides.Export.ISVGOptions parg_1) { }
     }
 
     public enum Orientation : sbyte
@@ -4512,14 +5115,16 @@ namespace Aspose.Slides
         Vertical = 1,
     }
 
-    public partial class PPImage
+    public partial class PPImage : global::Aspose.Slides.IPPImage
     {
         public byte[] BinaryData { get; protected set; }
         public string ContentType { get; protected set; }
         public int Height { get; protected set; }
         public object Image { get; protected set; }
+        global::Aspose.Slides.IImage global::Aspose.Slides.IPPImage.Image { get => default; }
         public global::Aspose.Slides.ISvgImage SvgImage { get; set; }
         public object SystemImage { get; protected set; }
+        global::System.Drawing.Image global::Aspose.Slides.IPPImage.SystemImage { get => default; }
         public int Width { get; protected set; }
         public int X { get; protected set; }
         public int Y { get; protected set; }
@@ -4538,22 +5143,35 @@ namespace Aspose.Slides
         public object AsIPresentationComponent { get; protected set; }
     }
 
-    public partial class Paragraph
+    public partial class Paragraph : global::Aspose.Slides.IParagraph
     {
         public Paragraph() { }
         public Paragraph(global::Aspose.Slides.Paragraph arg0) { }
+        public global::Aspose.Slides.IPresentationComponent AsIPresentationComponent { get; protected set; }
+        public global::Aspose.Slides.ISlideComponent AsISlideComponent { get; protected set; }
         public global::Aspose.Slides.IPortionFormat EndParagraphPortionFormat { get; set; }
         public global::Aspose.Slides.ParagraphFormat ParagraphFormat { get; protected set; }
+        global::Aspose.Slides.IParagraphFormat global::Aspose.Slides.IParagraph.ParagraphFormat { get => ParagraphFormat; }
         public object Portions { get; protected set; }
+        global::Aspose.Slides.IPortionCollection global::Aspose.Slides.IParagraph.Portions { get => default; }
+        public global::Aspose.Slides.IPresentation Presentation { get; protected set; }
+        public global::Aspose.Slides.IBaseSlide Slide { get; protected set; }
         public string Text { get; set; }
+        public object __DeclId { get; protected set; }
         public int GetLinesCount() => default;
         public global::System.Drawing.RectangleF GetRect() => default;
         public void JoinPortionsWithSameFormatting() { }
     }
 
-    public partial class ParagraphCollection : global::System.Collections.Generic.List<global::Aspose.Slides.IParagraph>
+    public partial class ParagraphCollection : global::System.Collections.Generic.List<global::Aspose.Slides.IParagraph>, global::Aspose.Slides.IParagraphCollection
     {
+        public object AsIEnumerable { get; protected set; }
+        public object AsIPresentationComponent { get; protected set; }
+        public object AsISlideComponent { get; protected set; }
         public bool IsReadOnly { get; protected set; }
+        public global::Aspose.Slides.Presentation Presentation { get; protected set; }
+        public global::Aspose.Slides.Slide Slide { get; protected set; }
+        object global::Aspose.Slides.IParagraphCollection.this[int arg0] { get => this[arg0]; }
         public int Add(global::Aspose.Slides.IParagraphCollection arg0) => default;
         public void AddFromHtml(string arg0) { }
         public void AddFromHtml(string arg0, global::Aspose.Slides.Import.IExternalResourceResolver arg1, string arg2) { }
@@ -4561,18 +5179,23 @@ namespace Aspose.Slides
         public void Insert(int arg0, global::Aspose.Slides.IParagraphCollection arg1) { }
     }
 
-    public partial class ParagraphFactory
+    public partial class ParagraphFactory : global::Aspose.Slides.IParagraphFactory
     {
         public ParagraphFactory() { }
         public global::Aspose.Slides.Paragraph CreateParagraph() => default;
         public global::Aspose.Slides.Paragraph CreateParagraph(global::Aspose.Slides.IParagraph arg0) => default;
+        global::Aspose.Slides.IParagraph global::Aspose.Slides.IParagraphFactory.CreateParagraph() => default;
+        global::Aspose.Slides.IParagraph global::Aspose.Slides.IParagraphFactory.CreateParagraph(global::Aspose.Slides.IParagraph parg_0) => default;
     }
 
-    public partial class ParagraphFormat
+    public partial class ParagraphFormat : global::Aspose.Slides.IParagraphFormat
     {
         public ParagraphFormat() { }
         public global::Aspose.Slides.TextAlignment Alignment { get; set; }
+        public global::Aspose.Slides.IBulletFormat Bullet { get; protected set; }
+        public global::Aspose.Slides.IPortionFormat DefaultPortionFormat { get; protected set; }
         public float DefaultTabSize { get; set; }
+        public short Depth { get; set; }
         public global::Aspose.Slides.NullableBool EastAsianLineBreak { get; set; }
         public global::Aspose.Slides.FontAlignment FontAlignment { get; set; }
         public global::Aspose.Slides.NullableBool HangingPunctuation { get; set; }
@@ -4585,7 +5208,9 @@ namespace Aspose.Slides
         public float SpaceBefore { get; set; }
         public float SpaceWithin { get; set; }
         public object Tabs { get; protected set; }
+        global::Aspose.Slides.ITabCollection global::Aspose.Slides.IParagraphFormat.Tabs { get => default; }
         public object GetEffective() => default;
+        global::Aspose.Slides.IParagraphFormatEffectiveData global::Aspose.Slides.IParagraphFormat.GetEffective() => default;
     }
 
     public enum PathCommandType : byte
@@ -4596,21 +5221,29 @@ namespace Aspose.Slides
     {
     }
 
-    public partial class PathSegment
+    public partial class PathSegment : global::Aspose.Slides.IPathSegment
     {
         public byte PathCommand { get; protected set; }
+        global::Aspose.Slides.PathCommandType global::Aspose.Slides.IPathSegment.PathCommand { get => default; }
         public object SegmentData { get; protected set; }
+        float[] global::Aspose.Slides.IPathSegment.SegmentData { get => default; }
     }
 
-    public partial class PatternFormat
+    public partial class PatternFormat : global::Aspose.Slides.IPatternFormat
     {
         public object BackColor { get; protected set; }
+        global::Aspose.Slides.IColorFormat global::Aspose.Slides.IPatternFormat.BackColor { get => default; }
         public object ForeColor { get; protected set; }
+        global::Aspose.Slides.IColorFormat global::Aspose.Slides.IPatternFormat.ForeColor { get => default; }
         public global::Aspose.Slides.PatternStyle PatternStyle { get; set; }
         public object GetTile(global::System.Drawing.Color arg0) => default;
         public object GetTile(global::System.Drawing.Color arg0, global::System.Drawing.Color arg1) => default;
+        global::Aspose.Slides.IImage global::Aspose.Slides.IPatternFormat.GetTile(global::System.Drawing.Color parg_0) => default;
+        global::Aspose.Slides.IImage global::Aspose.Slides.IPatternFormat.GetTile(global::System.Drawing.Color parg_0, global::System.Drawing.Color parg_1) => default;
         public object GetTileImage(global::System.Drawing.Color arg0) => default;
         public object GetTileImage(global::System.Drawing.Color arg0, global::System.Drawing.Color arg1) => default;
+        global::System.Drawing.Bitmap global::Aspose.Slides.IPatternFormat.GetTileImage(global::System.Drawing.Color parg_0) => default;
+        global::System.Drawing.Bitmap global::Aspose.Slides.IPatternFormat.GetTileImage(global::System.Drawing.Color parg_0, global::System.Drawing.Color parg_1) => default;
     }
 
     public enum PatternStyle : sbyte
@@ -4635,14 +5268,16 @@ namespace Aspose.Slides
     {
     }
 
-    public partial class PictureFillFormat
+    public partial class PictureFillFormat : global::Aspose.Slides.IPictureFillFormat
     {
+        public global::Aspose.Slides.IFillParamSource AsIFillParamSource { get; protected set; }
         public float CropBottom { get; set; }
         public float CropLeft { get; set; }
         public float CropRight { get; set; }
         public float CropTop { get; set; }
         public int Dpi { get; set; }
         public global::Aspose.Slides.IPPImage Picture { get; protected set; }
+        global::Aspose.Slides.ISlidesPicture global::Aspose.Slides.IPictureFillFormat.Picture { get => default; }
         public global::Aspose.Slides.PictureFillMode PictureFillMode { get; set; }
         public float StretchOffsetBottom { get; set; }
         public float StretchOffsetLeft { get; set; }
@@ -4657,6 +5292,7 @@ namespace Aspose.Slides
         public bool CompressImage(bool arg0, float arg1) => default;
         public bool CompressImage(bool arg0, global::Aspose.Slides.Export.PicturesCompression arg1) => default;
         public global::Aspose.Slides.PictureCroppedAreaCollection DeletePictureCroppedAreas() => default;
+        global::Aspose.Slides.IPPImage global::Aspose.Slides.IPictureFillFormat.DeletePictureCroppedAreas() => default;
     }
 
     public enum PictureFillMode
@@ -4667,24 +5303,28 @@ namespace Aspose.Slides
     {
     }
 
-    public partial class PictureFrame : global::Aspose.Slides.GeometryShape
+    public partial class PictureFrame : global::Aspose.Slides.GeometryShape, global::Aspose.Slides.IPictureFrame
     {
+        public global::Aspose.Slides.IGeometryShape AsIGeometryShape { get; protected set; }
         public bool IsCameo { get; protected set; }
         public global::Aspose.Slides.PictureFormat PictureFormat { get; protected set; }
+        global::Aspose.Slides.IPictureFillFormat global::Aspose.Slides.IPictureFrame.PictureFormat { get => default; }
         public global::Aspose.Slides.IPictureFrameLock PictureFrameLock { get; protected set; }
         public float RelativeScaleHeight { get; set; }
         public float RelativeScaleWidth { get; set; }
         public global::Aspose.Slides.IPictureFrameLock ShapeLock { get; protected set; }
     }
 
-    public partial class PictureFrameLock
+    public partial class PictureFrameLock : global::Aspose.Slides.IPictureFrameLock
     {
         public bool AdjustHandlesLocked { get; set; }
         public bool ArrowheadsLocked { get; set; }
+        public global::Aspose.Slides.IBaseShapeLock AsIBaseShapeLock { get; protected set; }
         public bool AspectRatioLocked { get; set; }
         public bool CropLocked { get; set; }
         public bool EditPointsLocked { get; set; }
         public bool GroupingLocked { get; set; }
+        public bool NoLocks { get; protected set; }
         public bool PositionLocked { get; set; }
         public bool RotationLocked { get; set; }
         public bool SelectLocked { get; set; }
@@ -4692,12 +5332,15 @@ namespace Aspose.Slides
         public bool SizeLocked { get; set; }
     }
 
-    public partial class Placeholder
+    public partial class Placeholder : global::Aspose.Slides.IPlaceholder
     {
         public uint Index { get; protected set; }
         public sbyte Orientation { get; protected set; }
+        global::Aspose.Slides.Orientation global::Aspose.Slides.IPlaceholder.Orientation { get => default; }
         public sbyte Size { get; protected set; }
+        global::Aspose.Slides.PlaceholderSize global::Aspose.Slides.IPlaceholder.Size { get => default; }
         public sbyte Type { get; protected set; }
+        global::Aspose.Slides.PlaceholderType global::Aspose.Slides.IPlaceholder.Type { get => default; }
     }
 
     public enum PlaceholderSize : sbyte
@@ -4727,13 +5370,19 @@ namespace Aspose.Slides
         Title = 15,
     }
 
-    public partial class Portion
+    public partial class Portion : global::Aspose.Slides.IPortion
     {
         public Portion() { }
         public Portion(global::Aspose.Slides.Portion arg0) { }
         public Portion(string text) { this.Text = text; }
+        public global::Aspose.Slides.IPresentationComponent AsIPresentationComponent { get; protected set; }
+        public global::Aspose.Slides.ISlideComponent AsISlideComponent { get; protected set; }
         public global::Aspose.Slides.Field Field { get; protected set; }
+        global::Aspose.Slides.IField global::Aspose.Slides.IPortion.Field { get => Field; }
         public global::Aspose.Slides.PortionFormat PortionFormat { get; protected set; }
+        global::Aspose.Slides.IPortionFormat global::Aspose.Slides.IPortion.PortionFormat { get => PortionFormat; }
+        public global::Aspose.Slides.IPresentation Presentation { get; protected set; }
+        public global::Aspose.Slides.IBaseSlide Slide { get; protected set; }
         public string Text { get; set; }
         public void AddField(global::Aspose.Slides.IFieldType arg0) { }
         public void AddField(string arg0) { }
@@ -4742,28 +5391,64 @@ namespace Aspose.Slides
         public void RemoveField() { }
     }
 
-    public partial class PortionCollection : global::System.Collections.Generic.List<global::Aspose.Slides.IPortion>
+    public partial class PortionCollection : global::System.Collections.Generic.List<global::Aspose.Slides.IPortion>, global::Aspose.Slides.IPortionCollection
     {
+        public object AsIEnumerable { get; protected set; }
         public bool IsReadOnly { get; protected set; }
+        object global::Aspose.Slides.IPortionCollection.this[int arg0] { get => this[arg0]; }
     }
 
-    public partial class PortionFactory
+    public partial class PortionFactory : global::Aspose.Slides.IPortionFactory
     {
         public PortionFactory() { }
         public global::Aspose.Slides.Portion CreatePortion() => default;
         public global::Aspose.Slides.Portion CreatePortion(global::Aspose.Slides.IPortion arg0) => default;
         public global::Aspose.Slides.Portion CreatePortion(string arg0) => default;
+        global::Aspose.Slides.IPortion global::Aspose.Slides.IPortionFactory.CreatePortion() => default;
+        global::Aspose.Slides.IPortion global::Aspose.Slides.IPortionFactory.CreatePortion(global::Aspose.Slides.IPortion portion) => default;
+        global::Aspose.Slides.IPortion global::Aspose.Slides.IPortionFactory.CreatePortion(string text) => default;
     }
 
-    public partial class PortionFormat
+    public partial class PortionFormat : global::Aspose.Slides.IPortionFormat
     {
         public PortionFormat() { }
+        public string AlternativeLanguageId { get; set; }
+        public global::Aspose.Slides.IBasePortionFormat AsIBasePortionFormat { get; protected set; }
+        public global::Aspose.Slides.IHyperlinkContainer AsIHyperlinkContainer { get; protected set; }
         public string BookmarkId { get; set; }
+        public global::Aspose.Slides.IFontData ComplexScriptFont { get; set; }
+        public global::Aspose.Slides.IFontData EastAsianFont { get; set; }
+        public global::Aspose.Slides.IEffectFormat EffectFormat { get; protected set; }
+        public float Escapement { get; set; }
+        public global::Aspose.Slides.IFillFormat FillFormat { get; protected set; }
+        public global::Aspose.Slides.NullableBool FontBold { get; set; }
+        public float FontHeight { get; set; }
+        public global::Aspose.Slides.NullableBool FontItalic { get; set; }
+        public global::Aspose.Slides.TextUnderlineType FontUnderline { get; set; }
+        public global::Aspose.Slides.IColorFormat HighlightColor { get; protected set; }
         public global::Aspose.Slides.IHyperlink HyperlinkClick { get; set; }
         public global::Aspose.Slides.HyperlinkManager HyperlinkManager { get; protected set; }
+        global::Aspose.Slides.IHyperlinkManager global::Aspose.Slides.IHyperlinkContainer.HyperlinkManager { get => HyperlinkManager; }
         public global::Aspose.Slides.IHyperlink HyperlinkMouseOver { get; set; }
+        public global::Aspose.Slides.NullableBool IsHardUnderlineFill { get; set; }
+        public global::Aspose.Slides.NullableBool IsHardUnderlineLine { get; set; }
+        public float KerningMinimalSize { get; set; }
+        public global::Aspose.Slides.NullableBool Kumimoji { get; set; }
+        public string LanguageId { get; set; }
+        public global::Aspose.Slides.IFontData LatinFont { get; set; }
+        public global::Aspose.Slides.ILineFormat LineFormat { get; protected set; }
+        public global::Aspose.Slides.NullableBool NormaliseHeight { get; set; }
+        public global::Aspose.Slides.NullableBool ProofDisabled { get; set; }
         public bool SmartTagClean { get; set; }
+        public float Spacing { get; set; }
+        public bool SpellCheck { get; set; }
+        public global::Aspose.Slides.TextStrikethroughType StrikethroughType { get; set; }
+        public global::Aspose.Slides.IFontData SymbolFont { get; set; }
+        public global::Aspose.Slides.TextCapType TextCapType { get; set; }
+        public global::Aspose.Slides.IFillFormat UnderlineFillFormat { get; protected set; }
+        public global::Aspose.Slides.ILineFormat UnderlineLineFormat { get; protected set; }
         public object GetEffective() => default;
+        global::Aspose.Slides.IPortionFormatEffectiveData global::Aspose.Slides.IPortionFormat.GetEffective() => default;
     }
 
     public partial struct PositionedString
@@ -4832,7 +5517,7 @@ namespace Aspose.Slides
         public PptxUnsupportedFormatException(string arg0) { }
     }
 
-    public partial class Presentation
+    public partial class Presentation : global::Aspose.Slides.IPresentation
     {
         public Presentation() { }
         public Presentation(global::Aspose.Slides.LoadOptions arg0) { }
@@ -4841,6 +5526,8 @@ namespace Aspose.Slides
         public Presentation(global::System.IO.Stream arg0, global::Aspose.Slides.LoadOptions arg1) { }
         public Presentation(string arg0, global::Aspose.Slides.LoadOptions arg1) { }
         public object AllCustomXmlParts { get; protected set; }
+        public object AsIDisposable { get; protected set; }
+        public object AsIPresentationComponent { get; protected set; }
         public object Audios { get; protected set; }
         public object CommentAuthors { get; protected set; }
         public global::System.DateTime CurrentDateTime { get; set; }
@@ -4875,6 +5562,12 @@ namespace Aspose.Slides
         public global::Aspose.Slides.IImage[] GetImages(global::Aspose.Slides.Export.IRenderingOptions arg0, int[] arg1) => default;
         public global::Aspose.Slides.IImage[] GetImages(global::Aspose.Slides.Export.IRenderingOptions arg0, int[] arg1, float arg2, float arg3) => default;
         public global::Aspose.Slides.IImage[] GetImages(global::Aspose.Slides.Export.IRenderingOptions arg0, int[] arg1, global::System.Drawing.Size arg2) => default;
+        global::Aspose.Slides.Images global::Aspose.Slides.IPresentation.GetImages(global::Aspose.Slides.Export.IRenderingOptions arg0) => default;
+        global::Aspose.Slides.Images global::Aspose.Slides.IPresentation.GetImages(global::Aspose.Slides.Export.IRenderingOptions arg0, float arg1, float arg2) => default;
+        global::Aspose.Slides.Images global::Aspose.Slides.IPresentation.GetImages(global::Aspose.Slides.Export.IRenderingOptions arg0, global::System.Drawing.Size arg1) => default;
+        global::Aspose.Slides.Images global::Aspose.Slides.IPresentation.GetImages(global::Aspose.Slides.Export.IRenderingOptions arg0, int[] arg1) => default;
+        global::Aspose.Slides.Images global::Aspose.Slides.IPresentation.GetImages(global::Aspose.Slides.Export.IRenderingOptions arg0, int[] arg1, float arg2, float arg3) => default;
+        global::Aspose.Slides.Images global::Aspose.Slides.IPresentation.GetImages(global::Aspose.Slides.Export.IRenderingOptions arg0, int[] arg1, global::System.Drawing.Size arg2) => default;
         public object GetSlideById(uint arg0) => default;
         public object GetThumbnails(global::Aspose.Slides.Export.INotesCommentsLayoutingOptions arg0) => default;
         public object GetThumbnails(global::Aspose.Slides.Export.INotesCommentsLayoutingOptions arg0, float arg1, float arg2) => default;
@@ -4909,27 +5602,41 @@ namespace Aspose.Slides
         public void Save(string arg0, int[] arg1, global::Aspose.Slides.Export.SaveFormat arg2, global::Aspose.Slides.Export.ISaveOptions arg3) { }
     }
 
-    public partial class PresentationFactory
+    public partial class PresentationFactory : global::Aspose.Slides.IPresentationFactory
     {
         public PresentationFactory() { }
         public static global::Aspose.Slides.PresentationFactory Instance { get; }
         public global::Aspose.Slides.Presentation CreatePresentation() => default;
         public global::Aspose.Slides.Presentation CreatePresentation(global::Aspose.Slides.ILoadOptions arg0) => default;
+        global::Aspose.Slides.IPresentation global::Aspose.Slides.IPresentationFactory.CreatePresentation() => default;
+        global::Aspose.Slides.IPresentation global::Aspose.Slides.IPresentationFactory.CreatePresentation(global::Aspose.Slides.ILoadOptions parg_0) => default;
         public global::Aspose.Slides.PresentationInfo GetPresentationInfo(global::System.IO.Stream arg0) => default;
         public global::Aspose.Slides.PresentationInfo GetPresentationInfo(string arg0) => default;
+        global::Aspose.Slides.IPresentationInfo global::Aspose.Slides.IPresentationFactory.GetPresentationInfo(global::System.IO.Stream parg_0) => default;
+        global::Aspose.Slides.IPresentationInfo global::Aspose.Slides.IPresentationFactory.GetPresentationInfo(string parg_0) => default;
         public global::Aspose.Slides.PresentationText GetPresentationText(global::System.IO.Stream arg0, global::Aspose.Slides.TextExtractionArrangingMode arg1) => default;
         public global::Aspose.Slides.PresentationText GetPresentationText(global::System.IO.Stream arg0, global::Aspose.Slides.TextExtractionArrangingMode arg1, global::Aspose.Slides.ILoadOptions arg2) => default;
         public global::Aspose.Slides.PresentationText GetPresentationText(string arg0, global::Aspose.Slides.TextExtractionArrangingMode arg1) => default;
+        global::Aspose.Slides.IPresentationText global::Aspose.Slides.IPresentationFactory.GetPresentationText(global::System.IO.Stream parg_0, global::Aspose.Slides.TextExtractionArrangingMode parg_1) => default;
+        global::Aspose.Slides.IPresentationText global::Aspose.Slides.IPresentationFactory.GetPresentationText(global::System.IO.Stream parg_0, global::Aspose.Slides.TextExtractionArrangingMode parg_1, global::Aspose.Slides.ILoadOptions parg_2) => default;
+        global::Aspose.Slides.IPresentationText global::Aspose.Slides.IPresentationFactory.GetPresentationText(string parg_0, global::Aspose.Slides.TextExtractionArrangingMode parg_1) => default;
         public object ReadPresentation(byte[] arg0) => default;
         public object ReadPresentation(byte[] arg0, global::Aspose.Slides.ILoadOptions arg1) => default;
         public object ReadPresentation(global::System.IO.Stream arg0) => default;
         public object ReadPresentation(global::System.IO.Stream arg0, global::Aspose.Slides.ILoadOptions arg1) => default;
         public object ReadPresentation(string arg0) => default;
         public object ReadPresentation(string arg0, global::Aspose.Slides.ILoadOptions arg1) => default;
+        global::Aspose.Slides.IPresentation global::Aspose.Slides.IPresentationFactory.ReadPresentation(byte[] parg_0) => default;
+        global::Aspose.Slides.IPresentation global::Aspose.Slides.IPresentationFactory.ReadPresentation(byte[] parg_0, global::Aspose.Slides.ILoadOptions parg_1) => default;
+        global::Aspose.Slides.IPresentation global::Aspose.Slides.IPresentationFactory.ReadPresentation(global::System.IO.Stream parg_0) => default;
+        global::Aspose.Slides.IPresentation global::Aspose.Slides.IPresentationFactory.ReadPresentation(global::System.IO.Stream parg_0, global::Aspose.Slides.ILoadOptions parg_1) => default;
+        global::Aspose.Slides.IPresentation global::Aspose.Slides.IPresentationFactory.ReadPresentation(string parg_0) => default;
+        global::Aspose.Slides.IPresentation global::Aspose.Slides.IPresentationFactory.ReadPresentation(string parg_0, global::Aspose.Slides.ILoadOptions parg_1) => default;
     }
 
-    public partial class PresentationHeaderFooterManager
+    public partial class PresentationHeaderFooterManager : global::Aspose.Slides.IPresentationHeaderFooterManager
     {
+        public global::Aspose.Slides.IBaseHeaderFooterManager AsIBaseHeaderFooterManager { get; protected set; }
         public void SetAllDateTimesText(string arg0) { }
         public void SetAllDateTimesVisibility(bool arg0) { }
         public void SetAllFootersText(string arg0) { }
@@ -4940,15 +5647,18 @@ namespace Aspose.Slides
         public void SetVisibilityOnAllTitleSlides(bool arg0) { }
     }
 
-    public partial class PresentationInfo
+    public partial class PresentationInfo : global::Aspose.Slides.IPresentationInfo
     {
         public bool IsEncrypted { get; protected set; }
         public bool IsPasswordProtected { get; protected set; }
         public sbyte IsWriteProtected { get; protected set; }
+        global::Aspose.Slides.NullableBool global::Aspose.Slides.IPresentationInfo.IsWriteProtected { get => default; }
         public int LoadFormat { get; protected set; }
+        global::Aspose.Slides.LoadFormat global::Aspose.Slides.IPresentationInfo.LoadFormat { get => default; }
         public bool CheckPassword(string arg0) => default;
         public bool CheckWriteProtection(string arg0) => default;
         public object ReadDocumentProperties() => default;
+        global::Aspose.Slides.IDocumentProperties global::Aspose.Slides.IPresentationInfo.ReadDocumentProperties() => default;
         public void UpdateDocumentProperties(global::Aspose.Slides.IDocumentProperties arg0) { }
         public void WriteBindedPresentation(global::System.IO.Stream arg0) { }
         public void WriteBindedPresentation(string arg0) { }
@@ -4961,9 +5671,10 @@ namespace Aspose.Slides
         LoadAndRelease_Legacy_TemporaryDefault = 2,
     }
 
-    public partial class PresentationText
+    public partial class PresentationText : global::Aspose.Slides.IPresentationText
     {
         public object SlidesText { get; protected set; }
+        global::Aspose.Slides.ISlideText[] global::Aspose.Slides.IPresentationText.SlidesText { get => default; }
     }
 
     public partial class PresentedBySpeaker
@@ -5140,7 +5851,7 @@ namespace Aspose.Slides
         TopRightDropShadow = 19,
     }
 
-    public partial class ProtectionManager
+    public partial class ProtectionManager : global::Aspose.Slides.IProtectionManager
     {
         public bool EncryptDocumentProperties { get; set; }
         public string EncryptionPassword { get; protected set; }
@@ -5176,26 +5887,33 @@ namespace Aspose.Slides
         UserProvided = 2,
     }
 
-    public partial class Row
+    public partial class Row : global::Aspose.Slides.IRow
     {
+        public object AsIBulkTextFormattable { get; protected set; }
+        public object AsICellCollection { get; protected set; }
         public double Height { get; protected set; }
         public double MinimalHeight { get; set; }
         public global::Aspose.Slides.RowFormat RowFormat { get; protected set; }
+        global::Aspose.Slides.IRowFormat global::Aspose.Slides.IRow.RowFormat { get => RowFormat; }
         public void SetTextFormat(global::Aspose.Slides.IParagraphFormat arg0) { }
         public void SetTextFormat(global::Aspose.Slides.IPortionFormat arg0) { }
         public void SetTextFormat(global::Aspose.Slides.ITextFrameFormat arg0) { }
     }
 
-    public partial class RowCollection : global::System.Collections.Generic.List<object>
+    public partial class RowCollection : global::System.Collections.Generic.List<object>, global::Aspose.Slides.IRowCollection
     {
+        global::Aspose.Slides.IRow global::Aspose.Slides.IRowCollection.this[int arg0] { get => default; }
         public object AddClone(global::Aspose.Slides.IRow arg0, bool arg1) => default;
+        global::Aspose.Slides.IRow global::Aspose.Slides.IRowCollection.AddClone(global::Aspose.Slides.IRow arg0, bool arg1) => default;
         public object InsertClone(int arg0, global::Aspose.Slides.IRow arg1, bool arg2) => default;
+        global::Aspose.Slides.IRow global::Aspose.Slides.IRowCollection.InsertClone(int arg0, global::Aspose.Slides.IRow arg1, bool arg2) => default;
         public void RemoveAt(int arg0, bool arg1) { }
     }
 
-    public partial class RowFormat
+    public partial class RowFormat : global::Aspose.Slides.IRowFormat
     {
         public object GetEffective() => default;
+        global::Aspose.Slides.IRowFormatEffectiveData global::Aspose.Slides.IRowFormat.GetEffective() => default;
     }
 
     public enum SchemeColor
@@ -5220,15 +5938,16 @@ namespace Aspose.Slides
         Text2 = 17,
     }
 
-    public partial class Section
+    public partial class Section : global::Aspose.Slides.ISection
     {
         public string Name { get; set; }
         public global::System.Guid SectionId { get; protected set; }
         public global::Aspose.Slides.ISlide StartedFromSlide { get; protected set; }
         public global::Aspose.Slides.ISlide[] GetSlidesListOfSection() => default;
+        global::Aspose.Slides.ISectionSlideCollection global::Aspose.Slides.ISection.GetSlidesListOfSection() => default;
     }
 
-    public partial class SectionCollection : global::System.Collections.Generic.List<global::Aspose.Slides.ISection>
+    public partial class SectionCollection : global::System.Collections.Generic.List<global::Aspose.Slides.ISection>, global::Aspose.Slides.ISectionCollection
     {
         public global::Aspose.Slides.ISection AddEmptySection(string arg0, int arg1) => default;
         public global::Aspose.Slides.ISection AddSection(string arg0, global::Aspose.Slides.ISlide startFromSlide) => default;
@@ -5238,16 +5957,71 @@ namespace Aspose.Slides
         public void ReorderSectionWithSlides(global::Aspose.Slides.ISection section, int arg1) { }
     }
 
-    public partial class SectionSlideCollection : global::System.Collections.Generic.List<global::Aspose.Slides.ISlide>
+    public partial class SectionSlideCollection : global::System.Collections.Generic.List<global::Aspose.Slides.ISlide>, global::Aspose.Slides.ISectionSlideCollection
     {
     }
 
-    public partial class SectionZoomFrame
+    public partial class SectionZoomFrame : global::Aspose.Slides.ISectionZoomFrame
     {
+        public string AlternativeText { get; set; }
+        public string AlternativeTextTitle { get; set; }
+        public global::Aspose.Slides.IGraphicalObject AsIGraphicalObject { get; protected set; }
+        public global::Aspose.Slides.IHyperlinkContainer AsIHyperlinkContainer { get; protected set; }
+        public global::Aspose.Slides.IPresentationComponent AsIPresentationComponent { get; protected set; }
+        public global::Aspose.Slides.IShape AsIShape { get; protected set; }
+        public global::Aspose.Slides.ISlideComponent AsISlideComponent { get; protected set; }
+        public global::Aspose.Slides.IZoomObject AsIZoomObject { get; protected set; }
+        public global::Aspose.Slides.BlackWhiteMode BlackWhiteMode { get; set; }
+        public int ConnectionSiteCount { get; protected set; }
+        public global::Aspose.Slides.ICustomData CustomData { get; protected set; }
+        public global::Aspose.Slides.IEffectFormat EffectFormat { get; protected set; }
+        public global::Aspose.Slides.IFillFormat FillFormat { get; protected set; }
+        public global::Aspose.Slides.IShapeFrame Frame { get; set; }
+        public global::Aspose.Slides.IGraphicalObjectLock GraphicalObjectLock { get; protected set; }
+        public float Height { get; set; }
+        public bool Hidden { get; set; }
+        public global::Aspose.Slides.IHyperlink HyperlinkClick { get; set; }
+        public global::Aspose.Slides.IHyperlinkManager HyperlinkManager { get; protected set; }
+        public global::Aspose.Slides.IHyperlink HyperlinkMouseOver { get; set; }
+        public global::Aspose.Slides.IPPImage Image { get; set; }
+        public global::Aspose.Slides.ZoomImageType ImageType { get; set; }
+        public bool IsDecorative { get; set; }
+        public bool IsGrouped { get; protected set; }
+        public bool IsTextHolder { get; protected set; }
+        public global::Aspose.Slides.ILineFormat LineFormat { get; protected set; }
+        public string Name { get; set; }
+        public uint OfficeInteropShapeId { get; protected set; }
+        public global::Aspose.Slides.IGroupShape ParentGroup { get; protected set; }
+        public global::Aspose.Slides.IPlaceholder Placeholder { get; protected set; }
+        public global::Aspose.Slides.IPresentation Presentation { get; protected set; }
+        public global::Aspose.Slides.IShapeFrame RawFrame { get; set; }
+        public bool ReturnToParent { get; set; }
+        public float Rotation { get; set; }
+        public global::Aspose.Slides.IGraphicalObjectLock ShapeLock { get; protected set; }
+        global::Aspose.Slides.IBaseShapeLock global::Aspose.Slides.IShape.ShapeLock { get => ShapeLock; }
+        public bool ShowBackground { get; set; }
+        public global::Aspose.Slides.IBaseSlide Slide { get; protected set; }
         public global::Aspose.Slides.ISection TargetSection { get; set; }
+        public global::Aspose.Slides.IThreeDFormat ThreeDFormat { get; protected set; }
+        public float TransitionDuration { get; set; }
+        public uint UniqueId { get; protected set; }
+        public float Width { get; set; }
+        public float X { get; set; }
+        public float Y { get; set; }
+        public int ZOrderPosition { get; protected set; }
+        public global::Aspose.Slides.IPPImage ZoomImage { get; set; }
+        public global::Aspose.Slides.IPlaceholder AddPlaceholder(global::Aspose.Slides.IPlaceholder parg_0) => default;
+        public global::Aspose.Slides.IShape GetBasePlaceholder() => default;
+        public global::Aspose.Slides.IImage GetImage() => default;
+        public global::Aspose.Slides.IImage GetImage(global::Aspose.Slides.ShapeThumbnailBounds parg_0, float parg_1, float parg_2) => default;
+        public global::System.Drawing.Bitmap GetThumbnail() => default;
+        public global::System.Drawing.Bitmap GetThumbnail(global::Aspose.Slides.ShapeThumbnailBounds parg_0, float parg_1, float parg_2) => default;
+        public void RemovePlaceholder() { }
+        public void WriteAsSvg(global::System.IO.Stream parg_0) { }
+        public void WriteAsSvg(global::System.IO.Stream parg_0, global::Aspose.Slides.Export.ISVGOptions parg_1) { }
     }
 
-    public partial class SensitivityLabel
+    public partial class SensitivityLabel : global::Aspose.Slides.ISensitivityLabel
     {
         public global::Aspose.Slides.SensitivityLabelAssignmentType AssignmentMethodType { get; set; }
         public object ContentMarkTypes { get; protected set; }
@@ -5261,8 +6035,9 @@ namespace Aspose.Slides
     {
     }
 
-    public partial class SensitivityLabelCollection : global::System.Collections.Generic.List<global::Aspose.Slides.ISensitivityLabel>
+    public partial class SensitivityLabelCollection : global::System.Collections.Generic.List<global::Aspose.Slides.ISensitivityLabel>, global::Aspose.Slides.ISensitivityLabelCollection
     {
+        object global::Aspose.Slides.ISensitivityLabelCollection.this[int arg0] { get => this[arg0]; }
         public new int Add(global::Aspose.Slides.ISensitivityLabel arg0) => default;
         public object Add(string arg0, global::System.Guid arg1, bool arg2, global::Aspose.Slides.SensitivityLabelAssignmentType arg3) => default;
     }
@@ -5271,46 +6046,66 @@ namespace Aspose.Slides
     {
     }
 
-    public partial class Shape
+    public partial class Shape : global::Aspose.Slides.IShape
     {
         public string AlternativeText { get; set; }
         public string AlternativeTextTitle { get; set; }
+        public global::Aspose.Slides.IHyperlinkContainer AsIHyperlinkContainer { get; protected set; }
+        public global::Aspose.Slides.IPresentationComponent AsIPresentationComponent { get; protected set; }
+        public global::Aspose.Slides.ISlideComponent AsISlideComponent { get; protected set; }
         public global::Aspose.Slides.BlackWhiteMode BlackWhiteMode { get; set; }
         public int ConnectionSiteCount { get; protected set; }
         public global::Aspose.Slides.CustomData CustomData { get; protected set; }
+        global::Aspose.Slides.ICustomData global::Aspose.Slides.IShape.CustomData { get => CustomData; }
         public global::Aspose.Slides.EffectFormat EffectFormat { get; protected set; }
+        global::Aspose.Slides.IEffectFormat global::Aspose.Slides.IShape.EffectFormat { get => EffectFormat; }
         public global::Aspose.Slides.FillFormat FillFormat { get; protected set; }
+        global::Aspose.Slides.IFillFormat global::Aspose.Slides.IShape.FillFormat { get => FillFormat; }
         public global::Aspose.Slides.IShapeFrame Frame { get; set; }
         public float Height { get; set; }
         public bool Hidden { get; set; }
         public global::Aspose.Slides.IHyperlink HyperlinkClick { get; set; }
         public global::Aspose.Slides.HyperlinkManager HyperlinkManager { get; protected set; }
+        global::Aspose.Slides.IHyperlinkManager global::Aspose.Slides.IShape.HyperlinkManager { get => HyperlinkManager; }
         public global::Aspose.Slides.IHyperlink HyperlinkMouseOver { get; set; }
         public bool IsDecorative { get; set; }
         public bool IsGrouped { get; protected set; }
         public bool IsTextHolder { get; protected set; }
         public global::Aspose.Slides.LineFormat LineFormat { get; protected set; }
+        global::Aspose.Slides.ILineFormat global::Aspose.Slides.IShape.LineFormat { get => LineFormat; }
         public string Name { get; set; }
         public uint OfficeInteropShapeId { get; protected set; }
         public object ParentGroup { get; protected set; }
+        global::Aspose.Slides.IGroupShape global::Aspose.Slides.IShape.ParentGroup { get => default; }
         public global::Aspose.Slides.Placeholder Placeholder { get; protected set; }
+        global::Aspose.Slides.IPlaceholder global::Aspose.Slides.IShape.Placeholder { get => Placeholder; }
         public global::Aspose.Slides.Presentation Presentation { get; protected set; }
+        global::Aspose.Slides.IPresentation global::Aspose.Slides.IShape.Presentation { get => Presentation; }
         public global::Aspose.Slides.IShapeFrame RawFrame { get; set; }
         public float Rotation { get; set; }
         public object ShapeLock { get; protected set; }
+        global::Aspose.Slides.IBaseShapeLock global::Aspose.Slides.IShape.ShapeLock { get => default; }
         public global::Aspose.Slides.Slide Slide { get; protected set; }
+        global::Aspose.Slides.IBaseSlide global::Aspose.Slides.IShape.Slide { get => Slide; }
         public global::Aspose.Slides.ThreeDFormat ThreeDFormat { get; protected set; }
+        global::Aspose.Slides.IThreeDFormat global::Aspose.Slides.IShape.ThreeDFormat { get => ThreeDFormat; }
         public uint UniqueId { get; protected set; }
         public float Width { get; set; }
         public float X { get; set; }
         public float Y { get; set; }
         public int ZOrderPosition { get; protected set; }
         public object AddPlaceholder(global::Aspose.Slides.IPlaceholder arg0) => default;
+        global::Aspose.Slides.IPlaceholder global::Aspose.Slides.IShape.AddPlaceholder(global::Aspose.Slides.IPlaceholder parg_0) => default;
         public object GetBasePlaceholder() => default;
+        global::Aspose.Slides.IShape global::Aspose.Slides.IShape.GetBasePlaceholder() => default;
         public object GetImage() => default;
         public object GetImage(global::Aspose.Slides.ShapeThumbnailBounds arg0, float arg1, float arg2) => default;
+        global::Aspose.Slides.IImage global::Aspose.Slides.IShape.GetImage() => default;
+        global::Aspose.Slides.IImage global::Aspose.Slides.IShape.GetImage(global::Aspose.Slides.ShapeThumbnailBounds parg_0, float parg_1, float parg_2) => default;
         public object GetThumbnail() => default;
         public object GetThumbnail(global::Aspose.Slides.ShapeThumbnailBounds arg0, float arg1, float arg2) => default;
+        global::System.Drawing.Bitmap global::Aspose.Slides.IShape.GetThumbnail() => default;
+        global::System.Drawing.Bitmap global::Aspose.Slides.IShape.GetThumbnail(global::Aspose.Slides.ShapeThumbnailBounds parg_0, float parg_1, float parg_2) => default;
         public global::System.Drawing.RectangleF GetVisualBounds() => default;
         public void RemovePlaceholder() { }
         public void WriteAsSvg(global::System.IO.Stream arg0) { }
@@ -5321,7 +6116,7 @@ namespace Aspose.Slides
     {
     }
 
-    public partial class ShapeBevel
+    public partial class ShapeBevel : global::Aspose.Slides.IShapeBevel
     {
         public ShapeBevel(bool arg0) { }
         protected ShapeBevel() { }
@@ -5330,7 +6125,7 @@ namespace Aspose.Slides
         public double Width { get; set; }
     }
 
-    public partial class ShapeCollection : global::System.Collections.Generic.List<object>
+    public partial class ShapeCollection : global::System.Collections.Generic.List<object>, global::Aspose.Slides.IShapeCollection
     {
         public object ParentGroup { get; protected set; }
         public object AddAudioFrameCD(float arg0, float arg1, float arg2, float arg3) => default;
@@ -5390,9 +6185,10 @@ namespace Aspose.Slides
         public void Reorder(int arg0, global::Aspose.Slides.IShape arg1) { }
         public void Reorder(int arg0, global::Aspose.Slides.IShape[] arg1) { }
         public object ToArray(int arg0, int arg1) => default;
+        object global::Aspose.Slides.IShapeCollection.ToArray() => default;
     }
 
-    public partial class ShapeElement
+    public partial class ShapeElement : global::Aspose.Slides.IShapeElement
     {
         public byte FillSource { get; protected set; }
         public object GraphicsPath { get; protected set; }
@@ -5419,14 +6215,17 @@ namespace Aspose.Slides
         Shape = 2,
     }
 
-    public partial class ShapeFrame
+    public partial class ShapeFrame : global::Aspose.Slides.IShapeFrame
     {
         public ShapeFrame(float arg0, float arg1, float arg2, float arg3, global::Aspose.Slides.NullableBool arg4, global::Aspose.Slides.NullableBool arg5, float arg6) { }
         protected ShapeFrame() { }
+        public global::System.ICloneable AsICloneable { get; protected set; }
         public float CenterX { get; protected set; }
         public float CenterY { get; protected set; }
         public sbyte FlipH { get; protected set; }
+        global::Aspose.Slides.NullableBool global::Aspose.Slides.IShapeFrame.FlipH { get => default; }
         public sbyte FlipV { get; protected set; }
+        global::Aspose.Slides.NullableBool global::Aspose.Slides.IShapeFrame.FlipV { get => default; }
         public float Height { get; protected set; }
         public global::System.Drawing.RectangleF Rectangle { get; protected set; }
         public float Rotation { get; protected set; }
@@ -5435,10 +6234,11 @@ namespace Aspose.Slides
         public float Y { get; protected set; }
         public object Clone() => default;
         public object CloneT() => default;
+        global::Aspose.Slides.IShapeFrame global::Aspose.Slides.IShapeFrame.CloneT() => default;
         public bool Equals(global::Aspose.Slides.ShapeFrame arg0) => default;
     }
 
-    public partial class ShapeStyle
+    public partial class ShapeStyle : global::Aspose.Slides.IShapeStyle
     {
         public global::Aspose.Slides.IColorFormat EffectColor { get; protected set; }
         public uint EffectStyleIndex { get; set; }
@@ -5662,19 +6462,28 @@ namespace Aspose.Slides
         DistributeVertically = 7,
     }
 
-    public partial class SketchFormat
+    public partial class SketchFormat : global::Aspose.Slides.ISketchFormat
     {
         public global::Aspose.Slides.LineSketchType SketchType { get; set; }
     }
 
-    public partial class Slide : global::Aspose.Slides.BaseSlide
+    public partial class Slide : global::Aspose.Slides.BaseSlide, global::Aspose.Slides.ISlide
     {
+        public global::Aspose.Slides.IBaseSlide AsIBaseSlide { get; protected set; }
+        public global::Aspose.Slides.Theme.IOverrideThemeable AsIOverrideThemeable { get; protected set; }
+        global::Aspose.Slides.ICustomData global::Aspose.Slides.ISlide.CustomData { get => CustomData; }
         public object HeaderFooterManager { get; protected set; }
+        global::Aspose.Slides.ISlideHeaderFooterManager global::Aspose.Slides.ISlide.HeaderFooterManager { get => default; }
         public bool Hidden { get; set; }
+        global::Aspose.Slides.IHyperlinkQueries global::Aspose.Slides.ISlide.HyperlinkQueries { get => default; }
         public global::Aspose.Slides.ILayoutSlide LayoutSlide { get; set; }
         public global::Aspose.Slides.NotesSlideManager NotesSlideManager { get; protected set; }
+        global::Aspose.Slides.INotesSlideManager global::Aspose.Slides.ISlide.NotesSlideManager { get => NotesSlideManager; }
+        global::Aspose.Slides.IBaseSlide global::Aspose.Slides.ISlide.Slide { get => default; }
         public int SlideNumber { get; set; }
         public object ThemeManager { get; protected set; }
+        global::Aspose.Slides.Theme.IOverrideThemeManager global::Aspose.Slides.ISlide.ThemeManager { get => default; }
+        global::Aspose.Slides.IAnimationTimeLine global::Aspose.Slides.ISlide.Timeline { get => default; }
         public object GetImage() => default;
         public object GetImage(float arg0, float arg1) => default;
         public object GetImage(global::Aspose.Slides.Export.IRenderingOptions arg0) => default;
@@ -5682,7 +6491,15 @@ namespace Aspose.Slides
         public object GetImage(global::Aspose.Slides.Export.IRenderingOptions arg0, global::System.Drawing.Size arg1) => default;
         public object GetImage(global::Aspose.Slides.Export.ITiffOptions arg0) => default;
         public object GetImage(global::System.Drawing.Size arg0) => default;
+        global::Aspose.Slides.IImage global::Aspose.Slides.ISlide.GetImage() => default;
+        global::Aspose.Slides.IImage global::Aspose.Slides.ISlide.GetImage(float parg_0, float parg_1) => default;
+        global::Aspose.Slides.IImage global::Aspose.Slides.ISlide.GetImage(global::Aspose.Slides.Export.IRenderingOptions parg_0) => default;
+        global::Aspose.Slides.IImage global::Aspose.Slides.ISlide.GetImage(global::Aspose.Slides.Export.IRenderingOptions parg_0, float parg_1, float parg_2) => default;
+        global::Aspose.Slides.IImage global::Aspose.Slides.ISlide.GetImage(global::Aspose.Slides.Export.IRenderingOptions parg_0, global::System.Drawing.Size parg_1) => default;
+        global::Aspose.Slides.IImage global::Aspose.Slides.ISlide.GetImage(global::Aspose.Slides.Export.ITiffOptions parg_0) => default;
+        global::Aspose.Slides.IImage global::Aspose.Slides.ISlide.GetImage(global::System.Drawing.Size parg_0) => default;
         public object GetSlideComments(global::Aspose.Slides.ICommentAuthor arg0) => default;
+        global::Aspose.Slides.IComment[] global::Aspose.Slides.ISlide.GetSlideComments(global::Aspose.Slides.ICommentAuthor parg_0) => default;
         public object GetThumbnail() => default;
         public object GetThumbnail(float arg0, float arg1) => default;
         public object GetThumbnail(global::Aspose.Slides.Export.INotesCommentsLayoutingOptions arg0) => default;
@@ -5693,6 +6510,16 @@ namespace Aspose.Slides
         public object GetThumbnail(global::Aspose.Slides.Export.IRenderingOptions arg0, global::System.Drawing.Size arg1) => default;
         public object GetThumbnail(global::Aspose.Slides.Export.ITiffOptions arg0) => default;
         public object GetThumbnail(global::System.Drawing.Size arg0) => default;
+        global::System.Drawing.Bitmap global::Aspose.Slides.ISlide.GetThumbnail() => default;
+        global::System.Drawing.Bitmap global::Aspose.Slides.ISlide.GetThumbnail(float parg_0, float parg_1) => default;
+        global::System.Drawing.Bitmap global::Aspose.Slides.ISlide.GetThumbnail(global::Aspose.Slides.Export.INotesCommentsLayoutingOptions parg_0) => default;
+        global::System.Drawing.Bitmap global::Aspose.Slides.ISlide.GetThumbnail(global::Aspose.Slides.Export.INotesCommentsLayoutingOptions parg_0, float parg_1, float parg_2) => default;
+        global::System.Drawing.Bitmap global::Aspose.Slides.ISlide.GetThumbnail(global::Aspose.Slides.Export.INotesCommentsLayoutingOptions parg_0, global::System.Drawing.Size parg_1) => default;
+        global::System.Drawing.Bitmap global::Aspose.Slides.ISlide.GetThumbnail(global::Aspose.Slides.Export.IRenderingOptions parg_0) => default;
+        global::System.Drawing.Bitmap global::Aspose.Slides.ISlide.GetThumbnail(global::Aspose.Slides.Export.IRenderingOptions parg_0, float parg_1, float parg_2) => default;
+        global::System.Drawing.Bitmap global::Aspose.Slides.ISlide.GetThumbnail(global::Aspose.Slides.Export.IRenderingOptions parg_0, global::System.Drawing.Size parg_1) => default;
+        global::System.Drawing.Bitmap global::Aspose.Slides.ISlide.GetThumbnail(global::Aspose.Slides.Export.ITiffOptions parg_0) => default;
+        global::System.Drawing.Bitmap global::Aspose.Slides.ISlide.GetThumbnail(global::System.Drawing.Size parg_0) => default;
         public void Remove() { }
         public void RenderToGraphics(global::Aspose.Slides.Export.INotesCommentsLayoutingOptions arg0, global::System.Drawing.Graphics arg1) { }
         public void RenderToGraphics(global::Aspose.Slides.Export.INotesCommentsLayoutingOptions arg0, global::System.Drawing.Graphics arg1, float arg2) { }
@@ -5706,7 +6533,7 @@ namespace Aspose.Slides
         public void WriteAsSvg(global::System.IO.Stream arg0, global::Aspose.Slides.Export.ISVGOptions arg1) { }
     }
 
-    public partial class SlideCollection : global::System.Collections.Generic.List<object>
+    public partial class SlideCollection : global::System.Collections.Generic.List<object>, global::Aspose.Slides.ISlideCollection
     {
         public object AddClone(global::Aspose.Slides.ISlide arg0) => default;
         public object AddClone(global::Aspose.Slides.ISlide arg0, global::Aspose.Slides.ILayoutSlide arg1) => default;
@@ -5738,10 +6565,21 @@ namespace Aspose.Slides
         public void Reorder(int arg0, global::Aspose.Slides.ISlide arg1) { }
         public void Reorder(int arg0, global::Aspose.Slides.ISlide[] arg1) { }
         public object ToArray(int arg0, int arg1) => default;
+        object global::Aspose.Slides.ISlideCollection.ToArray() => default;
     }
 
-    public partial class SlideHeaderFooterManager
+    public partial class SlideHeaderFooterManager : global::Aspose.Slides.ISlideHeaderFooterManager
     {
+        public global::Aspose.Slides.IBaseHeaderFooterManager AsIBaseHeaderFooterManager { get; protected set; }
+        public global::Aspose.Slides.IBaseSlideHeaderFooterManager AsIBaseSlideHeaderFooterManager { get; protected set; }
+        public bool IsDateTimeVisible { get; protected set; }
+        public bool IsFooterVisible { get; protected set; }
+        public bool IsSlideNumberVisible { get; protected set; }
+        public void SetDateTimeText(string text) { }
+        public void SetDateTimeVisibility(bool isVisible) { }
+        public void SetFooterText(string text) { }
+        public void SetFooterVisibility(bool isVisible) { }
+        public void SetSlideNumberVisibility(bool isVisible) { }
     }
 
     public enum SlideLayoutType : sbyte
@@ -5806,7 +6644,7 @@ namespace Aspose.Slides
     {
     }
 
-    public partial class SlideSize
+    public partial class SlideSize : global::Aspose.Slides.ISlideSize
     {
         public global::Aspose.Slides.SlideOrientation Orientation { get; set; }
         public global::System.Drawing.SizeF Size { get; protected set; }
@@ -5864,13 +6702,14 @@ namespace Aspose.Slides
         Restored = 2,
     }
 
-    public partial class SpreadsheetOptions
+    public partial class SpreadsheetOptions : global::Aspose.Slides.ISpreadsheetOptions
     {
         public SpreadsheetOptions() { }
+        public global::System.Globalization.CultureInfo PreferredCulture { get; set; }
         public bool RecoverWorkbookFromChartCache { get; set; }
     }
 
-    public partial class StreamWrapper
+    public partial class StreamWrapper : global::Aspose.Slides.IStreamWrapper
     {
         public object AsIDisposable { get; protected set; }
         public bool CanRead { get; protected set; }
@@ -5888,13 +6727,17 @@ namespace Aspose.Slides
         public void WriteByte(byte arg0) { }
     }
 
-    public partial class StreamWrapperFactory
+    public partial class StreamWrapperFactory : global::Aspose.Slides.IStreamWrapperFactory
     {
         public StreamWrapperFactory() { }
         public object CreateFileStreamWrapper(string arg0, global::System.IO.FileMode arg1) => default;
         public object CreateFileStreamWrapper(string arg0, global::System.IO.FileMode arg1, global::System.IO.FileAccess arg2) => default;
+        global::Aspose.Slides.IStreamWrapper global::Aspose.Slides.IStreamWrapperFactory.CreateFileStreamWrapper(string path, global::System.IO.FileMode mode) => default;
+        global::Aspose.Slides.IStreamWrapper global::Aspose.Slides.IStreamWrapperFactory.CreateFileStreamWrapper(string path, global::System.IO.FileMode mode, global::System.IO.FileAccess access) => default;
         public object CreateMemoryStreamWrapper() => default;
         public object CreateMemoryStreamWrapper(byte[] arg0) => default;
+        global::Aspose.Slides.IStreamWrapper global::Aspose.Slides.IStreamWrapperFactory.CreateMemoryStreamWrapper() => default;
+        global::Aspose.Slides.IStreamWrapper global::Aspose.Slides.IStreamWrapperFactory.CreateMemoryStreamWrapper(byte[] bytes) => default;
     }
 
     public partial struct StringStringPair
@@ -5903,19 +6746,125 @@ namespace Aspose.Slides
         public string Value { get; set; }
     }
 
-    public partial class SummaryZoomFrame
+    public partial class SummaryZoomFrame : global::Aspose.Slides.ISummaryZoomFrame
     {
+        public string AlternativeText { get; set; }
+        public string AlternativeTextTitle { get; set; }
+        public global::Aspose.Slides.IGraphicalObject AsIGraphicalObject { get; protected set; }
+        public global::Aspose.Slides.IHyperlinkContainer AsIHyperlinkContainer { get; protected set; }
+        public global::Aspose.Slides.IPresentationComponent AsIPresentationComponent { get; protected set; }
+        public global::Aspose.Slides.IShape AsIShape { get; protected set; }
+        public global::Aspose.Slides.ISlideComponent AsISlideComponent { get; protected set; }
+        public global::Aspose.Slides.BlackWhiteMode BlackWhiteMode { get; set; }
+        public int ConnectionSiteCount { get; protected set; }
+        public global::Aspose.Slides.ICustomData CustomData { get; protected set; }
+        public global::Aspose.Slides.IEffectFormat EffectFormat { get; protected set; }
+        public global::Aspose.Slides.IFillFormat FillFormat { get; protected set; }
+        public global::Aspose.Slides.IShapeFrame Frame { get; set; }
+        public global::Aspose.Slides.IGraphicalObjectLock GraphicalObjectLock { get; protected set; }
+        public float Height { get; set; }
+        public bool Hidden { get; set; }
+        public global::Aspose.Slides.IHyperlink HyperlinkClick { get; set; }
+        public global::Aspose.Slides.IHyperlinkManager HyperlinkManager { get; protected set; }
+        public global::Aspose.Slides.IHyperlink HyperlinkMouseOver { get; set; }
+        public bool IsDecorative { get; set; }
+        public bool IsGrouped { get; protected set; }
+        public bool IsTextHolder { get; protected set; }
         public int Layout { get; protected set; }
+        global::Aspose.Slides.ZoomLayout global::Aspose.Slides.ISummaryZoomFrame.Layout { get => default; }
+        public global::Aspose.Slides.ILineFormat LineFormat { get; protected set; }
+        public string Name { get; set; }
+        public uint OfficeInteropShapeId { get; protected set; }
+        public global::Aspose.Slides.IGroupShape ParentGroup { get; protected set; }
+        public global::Aspose.Slides.IPlaceholder Placeholder { get; protected set; }
+        public global::Aspose.Slides.IPresentation Presentation { get; protected set; }
+        public global::Aspose.Slides.IShapeFrame RawFrame { get; set; }
+        public float Rotation { get; set; }
+        public global::Aspose.Slides.IBaseShapeLock ShapeLock { get; protected set; }
+        global::Aspose.Slides.IGraphicalObjectLock global::Aspose.Slides.IGraphicalObject.ShapeLock { get => default; }
+        public global::Aspose.Slides.IBaseSlide Slide { get; protected set; }
         public object SummaryZoomCollection { get; protected set; }
+        global::Aspose.Slides.ISummaryZoomSectionCollection global::Aspose.Slides.ISummaryZoomFrame.SummaryZoomCollection { get => default; }
+        public global::Aspose.Slides.IThreeDFormat ThreeDFormat { get; protected set; }
+        public uint UniqueId { get; protected set; }
+        public float Width { get; set; }
+        public float X { get; set; }
+        public float Y { get; set; }
+        public int ZOrderPosition { get; protected set; }
+        public global::Aspose.Slides.IPlaceholder AddPlaceholder(global::Aspose.Slides.IPlaceholder parg_0) => default;
+        public global::Aspose.Slides.IShape GetBasePlaceholder() => default;
+        public global::Aspose.Slides.IImage GetImage() => default;
+        public global::Aspose.Slides.IImage GetImage(global::Aspose.Slides.ShapeThumbnailBounds parg_0, float parg_1, float parg_2) => default;
+        public global::System.Drawing.Bitmap GetThumbnail() => default;
+        public global::System.Drawing.Bitmap GetThumbnail(global::Aspose.Slides.ShapeThumbnailBounds parg_0, float parg_1, float parg_2) => default;
+        public void RemovePlaceholder() { }
+        public void WriteAsSvg(global::System.IO.Stream parg_0) { }
+        public void WriteAsSvg(global::System.IO.Stream parg_0, global::Aspose.Slides.Export.ISVGOptions parg_1) { }
     }
 
-    public partial class SummaryZoomSection
+    public partial class SummaryZoomSection : global::Aspose.Slides.ISummaryZoomSection
     {
+        public string AlternativeText { get; set; }
+        public string AlternativeTextTitle { get; set; }
+        public global::Aspose.Slides.IGraphicalObject AsIGraphicalObject { get; protected set; }
+        public global::Aspose.Slides.IHyperlinkContainer AsIHyperlinkContainer { get; protected set; }
+        public global::Aspose.Slides.IPresentationComponent AsIPresentationComponent { get; protected set; }
+        public global::Aspose.Slides.ISectionZoomFrame AsISectionZoomFrame { get; protected set; }
+        public global::Aspose.Slides.IShape AsIShape { get; protected set; }
+        public global::Aspose.Slides.ISlideComponent AsISlideComponent { get; protected set; }
+        public global::Aspose.Slides.IZoomObject AsIZoomObject { get; protected set; }
+        public global::Aspose.Slides.BlackWhiteMode BlackWhiteMode { get; set; }
+        public int ConnectionSiteCount { get; protected set; }
+        public global::Aspose.Slides.ICustomData CustomData { get; protected set; }
         public string Description { get; set; }
+        public global::Aspose.Slides.IEffectFormat EffectFormat { get; protected set; }
+        public global::Aspose.Slides.IFillFormat FillFormat { get; protected set; }
+        public global::Aspose.Slides.IShapeFrame Frame { get; set; }
+        public global::Aspose.Slides.IGraphicalObjectLock GraphicalObjectLock { get; protected set; }
+        public float Height { get; set; }
+        public bool Hidden { get; set; }
+        public global::Aspose.Slides.IHyperlink HyperlinkClick { get; set; }
+        public global::Aspose.Slides.IHyperlinkManager HyperlinkManager { get; protected set; }
+        public global::Aspose.Slides.IHyperlink HyperlinkMouseOver { get; set; }
+        public global::Aspose.Slides.ZoomImageType ImageType { get; set; }
+        public bool IsDecorative { get; set; }
+        public bool IsGrouped { get; protected set; }
+        public bool IsTextHolder { get; protected set; }
+        public global::Aspose.Slides.ILineFormat LineFormat { get; protected set; }
+        public string Name { get; set; }
+        public uint OfficeInteropShapeId { get; protected set; }
+        public global::Aspose.Slides.IGroupShape ParentGroup { get; protected set; }
+        public global::Aspose.Slides.IPlaceholder Placeholder { get; protected set; }
+        public global::Aspose.Slides.IPresentation Presentation { get; protected set; }
+        public global::Aspose.Slides.IShapeFrame RawFrame { get; set; }
+        public bool ReturnToParent { get; set; }
+        public float Rotation { get; set; }
+        public global::Aspose.Slides.IGraphicalObjectLock ShapeLock { get; protected set; }
+        global::Aspose.Slides.IBaseShapeLock global::Aspose.Slides.IShape.ShapeLock { get => ShapeLock; }
+        public bool ShowBackground { get; set; }
+        public global::Aspose.Slides.IBaseSlide Slide { get; protected set; }
+        public global::Aspose.Slides.ISection TargetSection { get; set; }
+        public global::Aspose.Slides.IThreeDFormat ThreeDFormat { get; protected set; }
         public string Title { get; set; }
+        public float TransitionDuration { get; set; }
+        public uint UniqueId { get; protected set; }
+        public float Width { get; set; }
+        public float X { get; set; }
+        public float Y { get; set; }
+        public int ZOrderPosition { get; protected set; }
+        public global::Aspose.Slides.IPPImage ZoomImage { get; set; }
+        public global::Aspose.Slides.IPlaceholder AddPlaceholder(global::Aspose.Slides.IPlaceholder parg_0) => default;
+        public global::Aspose.Slides.IShape GetBasePlaceholder() => default;
+        public global::Aspose.Slides.IImage GetImage() => default;
+        public global::Aspose.Slides.IImage GetImage(global::Aspose.Slides.ShapeThumbnailBounds parg_0, float parg_1, float parg_2) => default;
+        public global::System.Drawing.Bitmap GetThumbnail() => default;
+        public global::System.Drawing.Bitmap GetThumbnail(global::Aspose.Slides.ShapeThumbnailBounds parg_0, float parg_1, float parg_2) => default;
+        public void RemovePlaceholder() { }
+        public void WriteAsSvg(global::System.IO.Stream parg_0) { }
+        public void WriteAsSvg(global::System.IO.Stream parg_0, global::Aspose.Slides.Export.ISVGOptions parg_1) { }
     }
 
-    public partial class SummaryZoomSectionCollection : global::System.Collections.Generic.List<object>
+    public partial class SummaryZoomSectionCollection : global::System.Collections.Generic.List<object>, global::Aspose.Slides.ISummaryZoomSectionCollection
     {
         public object AddSummaryZoomSection(global::Aspose.Slides.ISection arg0) => default;
         public object GetSummarySection(global::Aspose.Slides.ISection arg0) => default;
@@ -5923,7 +6872,7 @@ namespace Aspose.Slides
         public void RemoveSummaryZoomSection(global::Aspose.Slides.ISection arg0) { }
     }
 
-    public partial class SvgImage
+    public partial class SvgImage : global::Aspose.Slides.ISvgImage
     {
         public SvgImage(byte[] svgData) { this.SvgData = svgData; }
         public SvgImage(global::System.IO.Stream arg0) { }
@@ -5943,11 +6892,12 @@ namespace Aspose.Slides
     {
     }
 
-    public partial class Tab
+    public partial class Tab : global::Aspose.Slides.ITab
     {
         public Tab(double arg0, global::Aspose.Slides.TabAlignment alignment) { this.Alignment = alignment; }
         protected Tab() { }
         public global::Aspose.Slides.TabAlignment Alignment { get; set; }
+        public global::System.IComparable AsIComparable { get; protected set; }
         public double Position { get; set; }
         public int CompareTo(object arg0) => default;
     }
@@ -5956,42 +6906,59 @@ namespace Aspose.Slides
     {
     }
 
-    public partial class TabCollection : global::System.Collections.Generic.List<global::Aspose.Slides.ITab>
+    public partial class TabCollection : global::System.Collections.Generic.List<global::Aspose.Slides.ITab>, global::Aspose.Slides.ITabCollection
     {
+        object global::Aspose.Slides.ITabCollection.this[int arg0] { get => this[arg0]; }
         public global::Aspose.Slides.ITab Add(double arg0, global::Aspose.Slides.TabAlignment arg1) => default;
         public new int Add(global::Aspose.Slides.ITab arg0) => default;
+        object global::Aspose.Slides.ITabCollection.Add(double arg0, global::Aspose.Slides.TabAlignment arg1) => default;
     }
 
-    public partial class TabFactory
+    public partial class TabFactory : global::Aspose.Slides.ITabFactory
     {
         public TabFactory() { }
         public global::Aspose.Slides.ITab CreateTab(double arg0, global::Aspose.Slides.TabAlignment arg1) => default;
     }
 
-    public partial class Table : global::Aspose.Slides.Shape
+    public partial class Table : global::Aspose.Slides.Shape, global::Aspose.Slides.ITable
     {
+        public global::Aspose.Slides.IBulkTextFormattable AsIBulkTextFormattable { get; protected set; }
+        public global::Aspose.Slides.IGraphicalObject AsIGraphicalObject { get; protected set; }
+        public global::Aspose.Slides.IShape AsIShape { get; protected set; }
         public object Columns { get; protected set; }
+        global::Aspose.Slides.IColumnCollection global::Aspose.Slides.ITable.Columns { get => default; }
         public bool FirstCol { get; set; }
         public bool FirstRow { get; set; }
+        public global::Aspose.Slides.IGraphicalObjectLock GraphicalObjectLock { get; protected set; }
         public bool HorizontalBanding { get; set; }
+        global::Aspose.Slides.IHyperlinkManager global::Aspose.Slides.IHyperlinkContainer.HyperlinkManager { get => HyperlinkManager; }
         public bool LastCol { get; set; }
         public bool LastRow { get; set; }
+        global::Aspose.Slides.IPresentation global::Aspose.Slides.IPresentationComponent.Presentation { get => Presentation; }
         public bool RightToLeft { get; set; }
         public object Rows { get; protected set; }
+        global::Aspose.Slides.IRowCollection global::Aspose.Slides.ITable.Rows { get => default; }
+        global::Aspose.Slides.IGraphicalObjectLock global::Aspose.Slides.IGraphicalObject.ShapeLock { get => default; }
+        global::Aspose.Slides.IBaseSlide global::Aspose.Slides.ISlideComponent.Slide { get => Slide; }
         public global::Aspose.Slides.TableStylePreset StylePreset { get; set; }
         public global::Aspose.Slides.TableFormat TableFormat { get; protected set; }
+        global::Aspose.Slides.ITableFormat global::Aspose.Slides.ITable.TableFormat { get => TableFormat; }
         public bool VerticalBanding { get; set; }
+        public global::Aspose.Slides.ICell this[int parg_0, int parg_1] { get => default; }
         public object MergeCells(global::Aspose.Slides.ICell arg0, global::Aspose.Slides.ICell arg1, bool arg2) => default;
+        global::Aspose.Slides.ICell global::Aspose.Slides.ITable.MergeCells(global::Aspose.Slides.ICell parg_0, global::Aspose.Slides.ICell parg_1, bool parg_2) => default;
         public void SetTextFormat(global::Aspose.Slides.IParagraphFormat arg0) { }
         public void SetTextFormat(global::Aspose.Slides.IPortionFormat arg0) { }
         public void SetTextFormat(global::Aspose.Slides.ITextFrameFormat arg0) { }
     }
 
-    public partial class TableFormat
+    public partial class TableFormat : global::Aspose.Slides.ITableFormat
     {
         public global::Aspose.Slides.FillFormat FillFormat { get; protected set; }
+        global::Aspose.Slides.IFillFormat global::Aspose.Slides.ITableFormat.FillFormat { get => FillFormat; }
         public float Transparency { get; set; }
         public object GetEffective() => default;
+        global::Aspose.Slides.ITableFormatEffectiveData global::Aspose.Slides.ITableFormat.GetEffective() => default;
     }
 
     public enum TableStylePreset
@@ -6074,8 +7041,9 @@ namespace Aspose.Slides
         ThemedStyle2Accent6 = 75,
     }
 
-    public partial class TagCollection
+    public partial class TagCollection : global::Aspose.Slides.ITagCollection
     {
+        public object AsICollection { get; protected set; }
         public int Add(string arg0, string arg1) => default;
         public void Clear() { }
         public string GetNameByIndex(int arg0) => default;
@@ -6123,14 +7091,18 @@ namespace Aspose.Slides
     {
     }
 
-    public partial class TextFrame
+    public partial class TextFrame : global::Aspose.Slides.ITextFrame
     {
+        public global::Aspose.Slides.IPresentationComponent AsIPresentationComponent { get; protected set; }
+        public global::Aspose.Slides.ISlideComponent AsISlideComponent { get; protected set; }
         public global::Aspose.Slides.IHyperlinkQueries HyperlinkQueries { get; protected set; }
         public global::Aspose.Slides.IParagraphCollection Paragraphs { get; protected set; }
         public object ParentCell { get; protected set; }
+        global::Aspose.Slides.ICell global::Aspose.Slides.ITextFrame.ParentCell { get => default; }
         public global::Aspose.Slides.IShape ParentShape { get; protected set; }
         public global::Aspose.Slides.IPresentation Presentation { get; protected set; }
         public global::Aspose.Slides.Slide Slide { get; protected set; }
+        global::Aspose.Slides.IBaseSlide global::Aspose.Slides.ITextFrame.Slide { get => Slide; }
         public string Text { get; set; }
         public global::Aspose.Slides.ITextFrameFormat TextFrameFormat { get; protected set; }
         public void HighlightRegex(string arg0, global::System.Drawing.Color arg1) { }
@@ -6142,9 +7114,10 @@ namespace Aspose.Slides
         public void ReplaceRegex(string arg0, string arg1) { }
         public void ReplaceText(string arg0, string arg1, global::Aspose.Slides.ITextSearchOptions arg2, global::Aspose.Slides.IFindResultCallback arg3) { }
         public object SplitTextByColumns() => default;
+        string[] global::Aspose.Slides.ITextFrame.SplitTextByColumns() => default;
     }
 
-    public partial class TextFrameFormat
+    public partial class TextFrameFormat : global::Aspose.Slides.ITextFrameFormat
     {
         public TextFrameFormat() { }
         public global::Aspose.Slides.TextAnchorType AnchoringType { get; set; }
@@ -6158,21 +7131,24 @@ namespace Aspose.Slides
         public double MarginRight { get; set; }
         public double MarginTop { get; set; }
         public float RotationAngle { get; set; }
+        public global::Aspose.Slides.ITextStyle TextStyle { get; protected set; }
         public global::Aspose.Slides.TextVerticalType TextVerticalType { get; set; }
         public global::Aspose.Slides.ThreeDFormat ThreeDFormat { get; protected set; }
+        global::Aspose.Slides.IThreeDFormat global::Aspose.Slides.ITextFrameFormat.ThreeDFormat { get => ThreeDFormat; }
         public global::Aspose.Slides.TextShapeType Transform { get; set; }
         public global::Aspose.Slides.NullableBool WrapText { get; set; }
         public object GetEffective() => default;
+        global::Aspose.Slides.ITextFrameFormatEffectiveData global::Aspose.Slides.ITextFrameFormat.GetEffective() => default;
     }
 
-    public partial class TextHighlightingOptions
+    public partial class TextHighlightingOptions : global::Aspose.Slides.ITextHighlightingOptions
     {
         public TextHighlightingOptions() { }
         public bool CaseSensitive { get; set; }
         public bool WholeWordsOnly { get; set; }
     }
 
-    public partial class TextSearchOptions
+    public partial class TextSearchOptions : global::Aspose.Slides.ITextSearchOptions
     {
         public TextSearchOptions() { }
         public bool CaseSensitive { get; set; }
@@ -6235,12 +7211,15 @@ namespace Aspose.Slides
         Single = 3,
     }
 
-    public partial class TextStyle
+    public partial class TextStyle : global::Aspose.Slides.ITextStyle
     {
         public object DefaultParagraphFormat { get; protected set; }
+        global::Aspose.Slides.IParagraphFormat global::Aspose.Slides.ITextStyle.DefaultParagraphFormat { get => default; }
         public static byte MaxLevelCount { get; }
         public object GetEffective() => default;
+        global::Aspose.Slides.ITextStyleEffectiveData global::Aspose.Slides.ITextStyle.GetEffective() => default;
         public object GetLevel(int arg0) => default;
+        global::Aspose.Slides.IParagraphFormat global::Aspose.Slides.ITextStyle.GetLevel(int parg_0) => default;
     }
 
     public enum TextUnderlineType : sbyte
@@ -6286,19 +7265,27 @@ namespace Aspose.Slides
         WordArtVerticalRightToLeft = 7,
     }
 
-    public partial class ThreeDFormat
+    public partial class ThreeDFormat : global::Aspose.Slides.IThreeDFormat
     {
+        public global::Aspose.Slides.IThreeDParamSource AsIThreeDParamSource { get; protected set; }
         public object BevelBottom { get; protected set; }
+        global::Aspose.Slides.IShapeBevel global::Aspose.Slides.IThreeDFormat.BevelBottom { get => default; }
         public object BevelTop { get; protected set; }
+        global::Aspose.Slides.IShapeBevel global::Aspose.Slides.IThreeDFormat.BevelTop { get => default; }
         public global::Aspose.Slides.Camera Camera { get; protected set; }
+        global::Aspose.Slides.ICamera global::Aspose.Slides.IThreeDFormat.Camera { get => Camera; }
         public object ContourColor { get; protected set; }
+        global::Aspose.Slides.IColorFormat global::Aspose.Slides.IThreeDFormat.ContourColor { get => default; }
         public double ContourWidth { get; set; }
         public double Depth { get; set; }
         public object ExtrusionColor { get; protected set; }
+        global::Aspose.Slides.IColorFormat global::Aspose.Slides.IThreeDFormat.ExtrusionColor { get => default; }
         public double ExtrusionHeight { get; set; }
         public global::Aspose.Slides.LightRig LightRig { get; protected set; }
+        global::Aspose.Slides.ILightRig global::Aspose.Slides.IThreeDFormat.LightRig { get => LightRig; }
         public global::Aspose.Slides.MaterialPresetType Material { get; set; }
         public object GetEffective() => default;
+        global::Aspose.Slides.IThreeDFormatEffectiveData global::Aspose.Slides.IThreeDFormat.GetEffective() => default;
     }
 
     public enum TileFlip
@@ -6310,34 +7297,97 @@ namespace Aspose.Slides
         NotDefined = 4,
     }
 
-    public partial class Video
+    public partial class Video : global::Aspose.Slides.IVideo
     {
         public byte[] BinaryData { get; protected set; }
         public string ContentType { get; protected set; }
         public object GetStream() => default;
+        global::System.IO.Stream global::Aspose.Slides.IVideo.GetStream() => default;
     }
 
-    public partial class VideoCollection : global::System.Collections.Generic.List<object>
+    public partial class VideoCollection : global::System.Collections.Generic.List<object>, global::Aspose.Slides.IVideoCollection
     {
+        public object AsICollection { get; protected set; }
+        public object AsIEnumerable { get; protected set; }
         public object AddVideo(byte[] arg0) => default;
         public object AddVideo(global::Aspose.Slides.IVideo arg0) => default;
         public object AddVideo(global::System.IO.Stream arg0) => default;
         public object AddVideo(global::System.IO.Stream arg0, global::Aspose.Slides.LoadingStreamBehavior arg1) => default;
     }
 
-    public partial class VideoFrame
+    public partial class VideoFrame : global::Aspose.Slides.IVideoFrame
     {
+        public global::Aspose.Slides.IAdjustValueCollection Adjustments { get; protected set; }
+        public string AlternativeText { get; set; }
+        public string AlternativeTextTitle { get; set; }
+        public global::Aspose.Slides.IGeometryShape AsIGeometryShape { get; protected set; }
+        public global::Aspose.Slides.IHyperlinkContainer AsIHyperlinkContainer { get; protected set; }
+        public global::Aspose.Slides.IPictureFrame AsIPictureFrame { get; protected set; }
+        public global::Aspose.Slides.IPresentationComponent AsIPresentationComponent { get; protected set; }
+        public global::Aspose.Slides.IShape AsIShape { get; protected set; }
+        public global::Aspose.Slides.ISlideComponent AsISlideComponent { get; protected set; }
+        public global::Aspose.Slides.BlackWhiteMode BlackWhiteMode { get; set; }
         public object CaptionTracks { get; protected set; }
+        global::Aspose.Slides.ICaptionsCollection global::Aspose.Slides.IVideoFrame.CaptionTracks { get => default; }
+        public int ConnectionSiteCount { get; protected set; }
+        public global::Aspose.Slides.ICustomData CustomData { get; protected set; }
+        public global::Aspose.Slides.IEffectFormat EffectFormat { get; protected set; }
         public global::Aspose.Slides.IVideo EmbeddedVideo { get; set; }
+        public global::Aspose.Slides.IFillFormat FillFormat { get; protected set; }
+        public global::Aspose.Slides.IShapeFrame Frame { get; set; }
         public bool FullScreenMode { get; set; }
+        public float Height { get; set; }
+        public bool Hidden { get; set; }
         public bool HideAtShowing { get; set; }
+        public global::Aspose.Slides.IHyperlink HyperlinkClick { get; set; }
+        public global::Aspose.Slides.IHyperlinkManager HyperlinkManager { get; protected set; }
+        public global::Aspose.Slides.IHyperlink HyperlinkMouseOver { get; set; }
+        public bool IsDecorative { get; set; }
+        public bool IsGrouped { get; protected set; }
+        public bool IsTextHolder { get; protected set; }
+        public global::Aspose.Slides.ILineFormat LineFormat { get; protected set; }
         public string LinkPathLong { get; set; }
+        public string Name { get; set; }
+        public uint OfficeInteropShapeId { get; protected set; }
+        public global::Aspose.Slides.IGroupShape ParentGroup { get; protected set; }
+        public global::Aspose.Slides.IPictureFillFormat PictureFormat { get; protected set; }
+        public global::Aspose.Slides.IPictureFrameLock PictureFrameLock { get; protected set; }
+        public global::Aspose.Slides.IPlaceholder Placeholder { get; protected set; }
         public bool PlayLoopMode { get; set; }
         public global::Aspose.Slides.VideoPlayModePreset PlayMode { get; set; }
+        public global::Aspose.Slides.IPresentation Presentation { get; protected set; }
+        public global::Aspose.Slides.IShapeFrame RawFrame { get; set; }
+        public float RelativeScaleHeight { get; set; }
+        public float RelativeScaleWidth { get; set; }
         public bool RewindVideo { get; set; }
+        public float Rotation { get; set; }
+        public global::Aspose.Slides.IBaseShapeLock ShapeLock { get; protected set; }
+        global::Aspose.Slides.IPictureFrameLock global::Aspose.Slides.IPictureFrame.ShapeLock { get => default; }
+        public global::Aspose.Slides.IShapeStyle ShapeStyle { get; protected set; }
+        public global::Aspose.Slides.ShapeType ShapeType { get; set; }
+        public global::Aspose.Slides.IBaseSlide Slide { get; protected set; }
+        public global::Aspose.Slides.IThreeDFormat ThreeDFormat { get; protected set; }
         public float TrimFromEnd { get; set; }
         public float TrimFromStart { get; set; }
+        public uint UniqueId { get; protected set; }
         public global::Aspose.Slides.AudioVolumeMode Volume { get; set; }
+        public float Width { get; set; }
+        public float X { get; set; }
+        public float Y { get; set; }
+        public int ZOrderPosition { get; protected set; }
+        public global::Aspose.Slides.IPlaceholder AddPlaceholder(global::Aspose.Slides.IPlaceholder parg_0) => default;
+        public global::Aspose.Slides.IShapeElement[] CreateShapeElements() => default;
+        public global::Aspose.Slides.IShape GetBasePlaceholder() => default;
+        public global::Aspose.Slides.IGeometryPath[] GetGeometryPaths() => default;
+        public global::Aspose.Slides.IImage GetImage() => default;
+        public global::Aspose.Slides.IImage GetImage(global::Aspose.Slides.ShapeThumbnailBounds parg_0, float parg_1, float parg_2) => default;
+        public global::System.Drawing.Bitmap GetThumbnail() => default;
+        public global::System.Drawing.Bitmap GetThumbnail(global::Aspose.Slides.ShapeThumbnailBounds parg_0, float parg_1, float parg_2) => default;
+        public void RemovePlaceholder() { }
+        public void SetGeometryPath(global::Aspose.Slides.IGeometryPath parg_0) { }
+        public void SetGeometryPaths(global::Aspose.Slides.IGeometryPath[] parg_0) { }
+        public void WriteAsSvg(global::System.IO.Stream parg_0) { }
+        public void WriteAsSvg(global::System.IO.Stream parg_0, global::Aspose.Slides.Export.ISVGOptions parg_1) { }
     }
 
     public enum VideoPlayModePreset
@@ -6349,14 +7399,17 @@ namespace Aspose.Slides
         OnClick = 4,
     }
 
-    public partial class ViewProperties
+    public partial class ViewProperties : global::Aspose.Slides.IViewProperties
     {
         public float GridSpacing { get; set; }
         public global::Aspose.Slides.ViewType LastView { get; set; }
         public global::Aspose.Slides.NormalViewProperties NormalViewProperties { get; protected set; }
+        global::Aspose.Slides.INormalViewProperties global::Aspose.Slides.IViewProperties.NormalViewProperties { get => NormalViewProperties; }
         public object NotesViewProperties { get; protected set; }
+        global::Aspose.Slides.ICommonSlideViewProperties global::Aspose.Slides.IViewProperties.NotesViewProperties { get => default; }
         public global::Aspose.Slides.NullableBool ShowComments { get; set; }
         public object SlideViewProperties { get; protected set; }
+        global::Aspose.Slides.ICommonSlideViewProperties global::Aspose.Slides.IViewProperties.SlideViewProperties { get => default; }
     }
 
     public enum ViewType
@@ -6372,9 +7425,63 @@ namespace Aspose.Slides
         SlideView = 8,
     }
 
-    public partial class ZoomFrame
+    public partial class ZoomFrame : global::Aspose.Slides.IZoomFrame
     {
+        public string AlternativeText { get; set; }
+        public string AlternativeTextTitle { get; set; }
+        public global::Aspose.Slides.IGraphicalObject AsIGraphicalObject { get; protected set; }
+        public global::Aspose.Slides.IHyperlinkContainer AsIHyperlinkContainer { get; protected set; }
+        public global::Aspose.Slides.IPresentationComponent AsIPresentationComponent { get; protected set; }
+        public global::Aspose.Slides.IShape AsIShape { get; protected set; }
+        public global::Aspose.Slides.ISlideComponent AsISlideComponent { get; protected set; }
+        public global::Aspose.Slides.IZoomObject AsIZoomObject { get; protected set; }
+        public global::Aspose.Slides.BlackWhiteMode BlackWhiteMode { get; set; }
+        public int ConnectionSiteCount { get; protected set; }
+        public global::Aspose.Slides.ICustomData CustomData { get; protected set; }
+        public global::Aspose.Slides.IEffectFormat EffectFormat { get; protected set; }
+        public global::Aspose.Slides.IFillFormat FillFormat { get; protected set; }
+        public global::Aspose.Slides.IShapeFrame Frame { get; set; }
+        public global::Aspose.Slides.IGraphicalObjectLock GraphicalObjectLock { get; protected set; }
+        public float Height { get; set; }
+        public bool Hidden { get; set; }
+        public global::Aspose.Slides.IHyperlink HyperlinkClick { get; set; }
+        public global::Aspose.Slides.IHyperlinkManager HyperlinkManager { get; protected set; }
+        public global::Aspose.Slides.IHyperlink HyperlinkMouseOver { get; set; }
+        public global::Aspose.Slides.ZoomImageType ImageType { get; set; }
+        public bool IsDecorative { get; set; }
+        public bool IsGrouped { get; protected set; }
+        public bool IsTextHolder { get; protected set; }
+        public global::Aspose.Slides.ILineFormat LineFormat { get; protected set; }
+        public string Name { get; set; }
+        public uint OfficeInteropShapeId { get; protected set; }
+        public global::Aspose.Slides.IGroupShape ParentGroup { get; protected set; }
+        public global::Aspose.Slides.IPlaceholder Placeholder { get; protected set; }
+        public global::Aspose.Slides.IPresentation Presentation { get; protected set; }
+        public global::Aspose.Slides.IShapeFrame RawFrame { get; set; }
+        public bool ReturnToParent { get; set; }
+        public float Rotation { get; set; }
+        public global::Aspose.Slides.IGraphicalObjectLock ShapeLock { get; protected set; }
+        global::Aspose.Slides.IBaseShapeLock global::Aspose.Slides.IShape.ShapeLock { get => ShapeLock; }
+        public bool ShowBackground { get; set; }
+        public global::Aspose.Slides.IBaseSlide Slide { get; protected set; }
         public global::Aspose.Slides.ISlide TargetSlide { get; set; }
+        public global::Aspose.Slides.IThreeDFormat ThreeDFormat { get; protected set; }
+        public float TransitionDuration { get; set; }
+        public uint UniqueId { get; protected set; }
+        public float Width { get; set; }
+        public float X { get; set; }
+        public float Y { get; set; }
+        public int ZOrderPosition { get; protected set; }
+        public global::Aspose.Slides.IPPImage ZoomImage { get; set; }
+        public global::Aspose.Slides.IPlaceholder AddPlaceholder(global::Aspose.Slides.IPlaceholder parg_0) => default;
+        public global::Aspose.Slides.IShape GetBasePlaceholder() => default;
+        public global::Aspose.Slides.IImage GetImage() => default;
+        public global::Aspose.Slides.IImage GetImage(global::Aspose.Slides.ShapeThumbnailBounds parg_0, float parg_1, float parg_2) => default;
+        public global::System.Drawing.Bitmap GetThumbnail() => default;
+        public global::System.Drawing.Bitmap GetThumbnail(global::Aspose.Slides.ShapeThumbnailBounds parg_0, float parg_1, float parg_2) => default;
+        public void RemovePlaceholder() { }
+        public void WriteAsSvg(global::System.IO.Stream parg_0) { }
+        public void WriteAsSvg(global::System.IO.Stream parg_0, global::Aspose.Slides.Export.ISVGOptions parg_1) { }
     }
 
     public enum ZoomImageType
@@ -6389,13 +7496,61 @@ namespace Aspose.Slides
         GridLayout = 1,
     }
 
-    public partial class ZoomObject
+    public partial class ZoomObject : global::Aspose.Slides.IZoomObject
     {
+        public string AlternativeText { get; set; }
+        public string AlternativeTextTitle { get; set; }
+        public global::Aspose.Slides.IGraphicalObject AsIGraphicalObject { get; protected set; }
+        public global::Aspose.Slides.IHyperlinkContainer AsIHyperlinkContainer { get; protected set; }
+        public global::Aspose.Slides.IPresentationComponent AsIPresentationComponent { get; protected set; }
+        public global::Aspose.Slides.IShape AsIShape { get; protected set; }
+        public global::Aspose.Slides.ISlideComponent AsISlideComponent { get; protected set; }
+        public global::Aspose.Slides.BlackWhiteMode BlackWhiteMode { get; set; }
+        public int ConnectionSiteCount { get; protected set; }
+        public global::Aspose.Slides.ICustomData CustomData { get; protected set; }
+        public global::Aspose.Slides.IEffectFormat EffectFormat { get; protected set; }
+        public global::Aspose.Slides.IFillFormat FillFormat { get; protected set; }
+        public global::Aspose.Slides.IShapeFrame Frame { get; set; }
+        public global::Aspose.Slides.IGraphicalObjectLock GraphicalObjectLock { get; protected set; }
+        public float Height { get; set; }
+        public bool Hidden { get; set; }
+        public global::Aspose.Slides.IHyperlink HyperlinkClick { get; set; }
+        public global::Aspose.Slides.IHyperlinkManager HyperlinkManager { get; protected set; }
+        public global::Aspose.Slides.IHyperlink HyperlinkMouseOver { get; set; }
         public global::Aspose.Slides.IPPImage Image { get; set; }
         public global::Aspose.Slides.ZoomImageType ImageType { get; set; }
+        public bool IsDecorative { get; set; }
+        public bool IsGrouped { get; protected set; }
+        public bool IsTextHolder { get; protected set; }
+        public global::Aspose.Slides.ILineFormat LineFormat { get; protected set; }
+        public string Name { get; set; }
+        public uint OfficeInteropShapeId { get; protected set; }
+        public global::Aspose.Slides.IGroupShape ParentGroup { get; protected set; }
+        public global::Aspose.Slides.IPlaceholder Placeholder { get; protected set; }
+        public global::Aspose.Slides.IPresentation Presentation { get; protected set; }
+        public global::Aspose.Slides.IShapeFrame RawFrame { get; set; }
         public bool ReturnToParent { get; set; }
+        public float Rotation { get; set; }
+        public global::Aspose.Slides.IGraphicalObjectLock ShapeLock { get; protected set; }
+        global::Aspose.Slides.IBaseShapeLock global::Aspose.Slides.IShape.ShapeLock { get => ShapeLock; }
         public bool ShowBackground { get; set; }
+        public global::Aspose.Slides.IBaseSlide Slide { get; protected set; }
+        public global::Aspose.Slides.IThreeDFormat ThreeDFormat { get; protected set; }
         public float TransitionDuration { get; set; }
+        public uint UniqueId { get; protected set; }
+        public float Width { get; set; }
+        public float X { get; set; }
+        public float Y { get; set; }
+        public int ZOrderPosition { get; protected set; }
         public global::Aspose.Slides.IPPImage ZoomImage { get; set; }
+        public global::Aspose.Slides.IPlaceholder AddPlaceholder(global::Aspose.Slides.IPlaceholder parg_0) => default;
+        public global::Aspose.Slides.IShape GetBasePlaceholder() => default;
+        public global::Aspose.Slides.IImage GetImage() => default;
+        public global::Aspose.Slides.IImage GetImage(global::Aspose.Slides.ShapeThumbnailBounds parg_0, float parg_1, float parg_2) => default;
+        public global::System.Drawing.Bitmap GetThumbnail() => default;
+        public global::System.Drawing.Bitmap GetThumbnail(global::Aspose.Slides.ShapeThumbnailBounds parg_0, float parg_1, float parg_2) => default;
+        public void RemovePlaceholder() { }
+        public void WriteAsSvg(global::System.IO.Stream parg_0) { }
+        public void WriteAsSvg(global::System.IO.Stream parg_0, global::Aspose.Slides.Export.ISVGOptions parg_1) { }
     }
 }
