@@ -68,7 +68,7 @@ namespace Aspose.Svg.Dom.Css
         public static ushort CSS_VALUE_LIST { get; }
     }
 
-    public partial class CSSValueList : global::Aspose.Svg.Dom.Css.CSSValue
+    public partial class CSSValueList : global::Aspose.Svg.Dom.Css.CSSValue, global::Aspose.Svg.Dom.Css.ICSSValueList
     {
         public CSSValueList() { }
         public CSSValueList(global::Aspose.Svg.Dom.Css.CSSValue[] arg0) { }

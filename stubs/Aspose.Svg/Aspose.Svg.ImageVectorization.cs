@@ -26,7 +26,7 @@ namespace Aspose.Svg.ImageVectorization
         string Build(global::System.Collections.Generic.IEnumerable<global::System.Drawing.PointF> arg0);
     }
 
-    public partial class ImageTraceSimplifier
+    public partial class ImageTraceSimplifier : global::Aspose.Svg.ImageVectorization.IImageTraceSimplifier
     {
         public ImageTraceSimplifier() { }
         public ImageTraceSimplifier(float tolerance) { this.Tolerance = tolerance; }
@@ -34,7 +34,7 @@ namespace Aspose.Svg.ImageVectorization
         public object Simplify(global::System.Collections.Generic.IEnumerable<global::System.Drawing.PointF> pars0) => default;
     }
 
-    public partial class ImageTraceSmoother
+    public partial class ImageTraceSmoother : global::Aspose.Svg.ImageVectorization.IImageTraceSmoother
     {
         public ImageTraceSmoother() { }
         public ImageTraceSmoother(int extent) { this.Extent = extent; }

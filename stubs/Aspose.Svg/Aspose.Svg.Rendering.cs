@@ -19,8 +19,31 @@ namespace Aspose.Svg.Rendering
         public global::Aspose.Svg.Rendering.MediaType MediaType { get; set; }
     }
 
-    public partial class Device
+    public partial class Device : global::Aspose.Svg.Rendering.IDevice
     {
+        public global::Aspose.Svg.Rendering.GraphicContext GraphicContext { get; protected set; }
+        public object Options { get; protected set; }
+        public void AddRect(global::System.Drawing.RectangleF arg0) { }
+        public void BeginDocument(global::Aspose.Svg.Dom.Document arg0) { }
+        public bool BeginElement(global::Aspose.Svg.Dom.Element arg0, global::System.Drawing.RectangleF arg1) => default;
+        public void BeginPage(global::System.Drawing.SizeF arg0) { }
+        public void Clip(global::Aspose.Svg.Drawing.FillRule arg0) { }
+        public void ClosePath() { }
+        public void CubicBezierTo(global::System.Drawing.PointF arg0, global::System.Drawing.PointF arg1, global::System.Drawing.PointF arg2) { }
+        public void DrawImage(byte[] arg0, global::Aspose.Svg.Drawing.WebImageFormat arg1, global::System.Drawing.RectangleF arg2) { }
+        public void EndDocument() { }
+        public void EndElement(global::Aspose.Svg.Dom.Element arg0) { }
+        public void EndPage() { }
+        public void Fill(global::Aspose.Svg.Drawing.FillRule arg0) { }
+        public void FillText(string arg0, global::System.Drawing.PointF arg1) { }
+        public void Flush() { }
+        public void LineTo(global::System.Drawing.PointF arg0) { }
+        public void MoveTo(global::System.Drawing.PointF arg0) { }
+        public void RestoreGraphicContext() { }
+        public void SaveGraphicContext() { }
+        public void Stroke() { }
+        public void StrokeAndFill(global::Aspose.Svg.Drawing.FillRule arg0) { }
+        public void StrokeText(string arg0, global::System.Drawing.PointF arg1) { }
     }
 
     public partial class DeviceAdapter
