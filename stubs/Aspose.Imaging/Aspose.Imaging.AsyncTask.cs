@@ -2,8 +2,16 @@
 
 namespace Aspose.Imaging.AsyncTask
 {
-    public partial class AsyncTask
+    public partial class AsyncTask : global::Aspose.Imaging.AsyncTask.IAsyncTask
     {
+        public bool IsBusy { get; protected set; }
+        public bool IsCanceled { get; protected set; }
+        public bool IsFaulted { get; protected set; }
+        public object Result { get; protected set; }
+        public void Abort() { }
+        public void Cancel() { }
+        public void RunAsync() { }
+        public void WaitOnDone() { }
     }
 
     public partial class AsyncTaskProgress

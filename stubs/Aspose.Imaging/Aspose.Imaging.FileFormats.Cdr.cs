@@ -2,7 +2,7 @@
 
 namespace Aspose.Imaging.FileFormats.Cdr
 {
-    public partial class CdrImage : global::Aspose.Imaging.Image
+    public partial class CdrImage : global::Aspose.Imaging.Image, global::Aspose.Imaging.FileFormats.Cdr.ICdrImage
     {
         public CdrImage(global::System.IO.Stream arg0, global::Aspose.Imaging.LoadOptions arg1) { }
         protected CdrImage() { }

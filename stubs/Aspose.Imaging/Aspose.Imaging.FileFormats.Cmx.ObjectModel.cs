@@ -2,9 +2,10 @@
 
 namespace Aspose.Imaging.FileFormats.Cmx.ObjectModel
 {
-    public partial class CmxContainer
+    public partial class CmxContainer : global::Aspose.Imaging.FileFormats.Cmx.ObjectModel.ICmxContainer
     {
         public object Elements { get; protected set; }
+        global::System.Collections.Generic.IList<global::Aspose.Imaging.FileFormats.Cmx.ObjectModel.ICmxDocElement> global::Aspose.Imaging.FileFormats.Cmx.ObjectModel.ICmxContainer.Elements { get => default; }
     }
 
     public partial class CmxDocument

@@ -2,7 +2,7 @@
 
 namespace Aspose.Imaging.FileFormats.Cmx
 {
-    public partial class CmxImage : global::Aspose.Imaging.Image
+    public partial class CmxImage : global::Aspose.Imaging.Image, global::Aspose.Imaging.FileFormats.Cmx.ICmxImage
     {
         public CmxImage(global::Aspose.Imaging.StreamContainer arg0, global::Aspose.Imaging.LoadOptions arg1) { }
         protected CmxImage() { }

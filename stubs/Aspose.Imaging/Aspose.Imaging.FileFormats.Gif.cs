@@ -6,7 +6,7 @@ namespace Aspose.Imaging.FileFormats.Gif
     {
     }
 
-    public partial class GifBlock
+    public partial class GifBlock : global::Aspose.Imaging.FileFormats.Gif.IGifBlock
     {
         public static byte ExtensionIntroducer { get; }
         public bool IsChanged { get; set; }

@@ -59,7 +59,7 @@ namespace Aspose.Imaging.FileFormats.Svg
     {
     }
 
-    public partial class SvgResourceKeeperCallback
+    public partial class SvgResourceKeeperCallback : global::Aspose.Imaging.FileFormats.Svg.ISvgResourceKeeperCallback
     {
         public SvgResourceKeeperCallback() { }
         public void OnFontResourceReady(global::Aspose.Imaging.FileFormats.Svg.FontStoringArgs arg0) { }

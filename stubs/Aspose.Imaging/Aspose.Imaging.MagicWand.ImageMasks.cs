@@ -87,7 +87,7 @@ namespace Aspose.Imaging.MagicWand.ImageMasks
         public object Union(global::Aspose.Imaging.RasterImage arg0, global::Aspose.Imaging.MagicWand.MagicWandSettings settings) => default;
     }
 
-    public partial class ImageMask : global::Aspose.Imaging.MagicWand.ImageMasks.ImageGrayscaleMask
+    public partial class ImageMask : global::Aspose.Imaging.MagicWand.ImageMasks.ImageGrayscaleMask, global::Aspose.Imaging.MagicWand.ImageMasks.IImageMask
     {
         public new bool Get(int arg0, int arg1) => default;
         public global::Aspose.Imaging.MagicWand.ImageMasks.ImageMask GetFeathered(global::Aspose.Imaging.MagicWand.ImageMasks.FeatheringSettings settings) => default;

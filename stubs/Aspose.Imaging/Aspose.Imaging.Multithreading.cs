@@ -8,7 +8,7 @@ namespace Aspose.Imaging.Multithreading
         void Interrupt();
     }
 
-    public partial class InterruptMonitor
+    public partial class InterruptMonitor : global::Aspose.Imaging.Multithreading.IInterruptMonitor
     {
         public InterruptMonitor() { }
         public bool IsInterrupted { get; protected set; }

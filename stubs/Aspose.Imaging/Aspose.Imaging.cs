@@ -383,7 +383,7 @@ namespace Aspose.Imaging
     {
     }
 
-    public partial class ColorPalette
+    public partial class ColorPalette : global::Aspose.Imaging.IColorPalette
     {
         public ColorPalette(global::Aspose.Imaging.Color[] arg0) { }
         public ColorPalette(int[] arg0) { }
@@ -391,7 +391,9 @@ namespace Aspose.Imaging
         public ColorPalette(int[] arg0, bool arg1) { }
         protected ColorPalette() { }
         public object Argb32Entries { get; protected set; }
+        int[] global::Aspose.Imaging.IColorPalette.Argb32Entries { get => default; }
         public object Entries { get; protected set; }
+        global::Aspose.Imaging.Color[] global::Aspose.Imaging.IColorPalette.Entries { get => default; }
         public int EntriesCount { get; protected set; }
         public bool IsCompactPalette { get; protected set; }
         public static global::Aspose.Imaging.ColorPalette CopyPalette(global::Aspose.Imaging.IColorPalette arg0) => default;
@@ -1344,8 +1346,12 @@ namespace Aspose.Imaging
         protected NonGenericList() { }
     }
 
-    public partial class ObjectWithBounds : global::Aspose.Imaging.Shape
+    public partial class ObjectWithBounds : global::Aspose.Imaging.Shape, global::Aspose.Imaging.IObjectWithBounds
     {
+        global::Aspose.Imaging.Rectangle global::Aspose.Imaging.IObjectWithBounds.Bounds { get => default; }
+        public int Height { get; protected set; }
+        public global::Aspose.Imaging.Size Size { get; protected set; }
+        public int Width { get; protected set; }
     }
 
     public partial class OpenTypeFontsCache
