@@ -21,10 +21,11 @@ namespace Aspose.PSD.FileFormats.Psd.Layers.FillSettings
         public double VerticalOffset { get; set; }
     }
 
-    public partial class ColorFillSettings : global::Aspose.PSD.FileFormats.Psd.Layers.FillSettings.BaseFillSettings
+    public partial class ColorFillSettings : global::Aspose.PSD.FileFormats.Psd.Layers.FillSettings.BaseFillSettings, global::Aspose.PSD.FileFormats.Psd.Layers.FillSettings.IColorFillSettings
     {
         public ColorFillSettings() { }
         public global::Aspose.PSD.Color Color { get; set; }
+        global::Aspose.PSD.FileFormats.Psd.Layers.FillSettings.FillType global::Aspose.PSD.FileFormats.Psd.Layers.FillSettings.IFillSettings.FillType { get => default; }
     }
 
     public enum FillType
@@ -41,12 +42,13 @@ namespace Aspose.PSD.FileFormats.Psd.Layers.FillSettings
         public global::Aspose.PSD.FileFormats.Psd.Core.RawColor.RawColor RawColor { get; set; }
     }
 
-    public partial class GradientFillSettings : global::Aspose.PSD.FileFormats.Psd.Layers.FillSettings.BaseFillSettings
+    public partial class GradientFillSettings : global::Aspose.PSD.FileFormats.Psd.Layers.FillSettings.BaseFillSettings, global::Aspose.PSD.FileFormats.Psd.Layers.FillSettings.IGradientFillSettings
     {
         public GradientFillSettings() { }
         public bool AlignWithLayer { get; set; }
         public double Angle { get; set; }
         public bool Dither { get; set; }
+        global::Aspose.PSD.FileFormats.Psd.Layers.FillSettings.FillType global::Aspose.PSD.FileFormats.Psd.Layers.FillSettings.IFillSettings.FillType { get => default; }
         public global::Aspose.PSD.FileFormats.Psd.Layers.Gradient.BaseGradient Gradient { get; set; }
         public global::Aspose.PSD.FileFormats.Psd.Layers.FillSettings.GradientType GradientType { get; set; }
         public double HorizontalOffset { get; set; }
@@ -65,7 +67,7 @@ namespace Aspose.PSD.FileFormats.Psd.Layers.FillSettings
         public bool Reverse { get; set; }
     }
 
-    public partial class GradientTransparencyPoint
+    public partial class GradientTransparencyPoint : global::Aspose.PSD.FileFormats.Psd.Layers.FillSettings.IGradientTransparencyPoint
     {
         public GradientTransparencyPoint() { }
         public int Location { get; set; }
@@ -140,12 +142,13 @@ namespace Aspose.PSD.FileFormats.Psd.Layers.FillSettings
         public bool UseVectorColor { get; set; }
     }
 
-    public partial class PatternFillSettings : global::Aspose.PSD.FileFormats.Psd.Layers.FillSettings.BaseFillSettings
+    public partial class PatternFillSettings : global::Aspose.PSD.FileFormats.Psd.Layers.FillSettings.BaseFillSettings, global::Aspose.PSD.FileFormats.Psd.Layers.FillSettings.IPatternFillSettings
     {
         public PatternFillSettings() { }
         public bool AlignWithLayer { get; set; }
         public double Angle { get; set; }
         public global::Aspose.PSD.Color Color { get; set; }
+        global::Aspose.PSD.FileFormats.Psd.Layers.FillSettings.FillType global::Aspose.PSD.FileFormats.Psd.Layers.FillSettings.IFillSettings.FillType { get => default; }
         public int HorizontalOffset { get; set; }
         public bool Linked { get; set; }
         public int[] PatternData { get; set; }

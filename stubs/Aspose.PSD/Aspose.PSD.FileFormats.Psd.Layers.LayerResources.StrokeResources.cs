@@ -21,7 +21,7 @@ namespace Aspose.PSD.FileFormats.Psd.Layers.LayerResources.StrokeResources
     {
     }
 
-    public partial class StrokeSettings
+    public partial class StrokeSettings : global::Aspose.PSD.FileFormats.Psd.Layers.LayerResources.StrokeResources.IStrokeSettings
     {
         public StrokeSettings() { }
         public bool Enabled { get; set; }

@@ -663,7 +663,7 @@ namespace Aspose.PSD.FileFormats.Psd.Layers.LayerResources
         public static void UnregisterOpener(global::Aspose.PSD.FileFormats.Psd.Layers.LayerResources.IOSTypeStructureLoader arg0) { }
     }
 
-    public partial class PathShape
+    public partial class PathShape : global::Aspose.PSD.FileFormats.Psd.Layers.LayerResources.IPathShape
     {
         public PathShape() { }
         public PathShape(global::Aspose.PSD.FileFormats.Core.VectorPaths.LengthRecord arg0, global::Aspose.PSD.FileFormats.Core.VectorPaths.BezierKnotRecord[] arg1) { }
@@ -671,6 +671,7 @@ namespace Aspose.PSD.FileFormats.Psd.Layers.LayerResources
         public global::Aspose.PSD.FileFormats.Core.VectorPaths.PathOperations PathOperations { get; set; }
         public ushort ShapeIndex { get; set; }
         public object GetItems() => default;
+        global::Aspose.PSD.FileFormats.Core.VectorPaths.BezierKnotRecord[] global::Aspose.PSD.FileFormats.Psd.Layers.LayerResources.IPathShape.GetItems() => default;
         public void SetItems(global::Aspose.PSD.FileFormats.Core.VectorPaths.BezierKnotRecord[] arg0) { }
         public object ToVectorPathRecords() => default;
     }

@@ -195,11 +195,12 @@ namespace Aspose.PSD.FileFormats.Psd.Layers
         public object GetRelatedLayerGroup() => default;
     }
 
-    public partial class ShapeLayer
+    public partial class ShapeLayer : global::Aspose.PSD.FileFormats.Psd.Layers.IShapeLayer
     {
         public ShapeLayer() { }
         public global::Aspose.PSD.FileFormats.Psd.Layers.FillSettings.IFillSettings Fill { get; set; }
         public object Path { get; protected set; }
+        global::Aspose.PSD.FileFormats.Psd.Layers.LayerResources.IPath global::Aspose.PSD.FileFormats.Psd.Layers.IShapeLayer.Path { get => default; }
         public global::Aspose.PSD.FileFormats.Psd.Layers.LayerResources.StrokeResources.IStrokeSettings Stroke { get; set; }
         public static global::Aspose.PSD.FileFormats.Psd.Layers.ShapeLayer CreateInstance() => default;
         public void Update() { }

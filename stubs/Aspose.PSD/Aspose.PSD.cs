@@ -2,8 +2,16 @@
 
 namespace Aspose.PSD
 {
-    public partial class AsyncTask
+    public partial class AsyncTask : global::Aspose.PSD.IAsyncTask
     {
+        public object IsBusy { get; protected set; }
+        public object IsCanceled { get; protected set; }
+        public object IsFaulted { get; protected set; }
+        public object Progress { get; protected set; }
+        public object Result { get; protected set; }
+        public void Abort() { }
+        public void Cancel() { }
+        public void RunAsync() { }
 
         public partial class AsyncTaskException : global::System.Exception
         {
@@ -385,7 +393,7 @@ namespace Aspose.PSD
     {
     }
 
-    public partial class ColorPalette
+    public partial class ColorPalette : global::Aspose.PSD.IColorPalette
     {
         public ColorPalette(global::Aspose.PSD.Color[] arg0) { }
         public ColorPalette(int[] arg0) { }
@@ -393,7 +401,9 @@ namespace Aspose.PSD
         public ColorPalette(int[] arg0, bool arg1) { }
         protected ColorPalette() { }
         public object Argb32Entries { get; protected set; }
+        int[] global::Aspose.PSD.IColorPalette.Argb32Entries { get => default; }
         public object Entries { get; protected set; }
+        global::Aspose.PSD.Color[] global::Aspose.PSD.IColorPalette.Entries { get => default; }
         public int EntriesCount { get; protected set; }
         public bool IsCompactPalette { get; protected set; }
         public static global::Aspose.PSD.ColorPalette CopyPalette(global::Aspose.PSD.IColorPalette arg0) => default;
@@ -1184,8 +1194,12 @@ namespace Aspose.PSD
         protected NonGenericList() { }
     }
 
-    public partial class ObjectWithBounds : global::Aspose.PSD.Shape
+    public partial class ObjectWithBounds : global::Aspose.PSD.Shape, global::Aspose.PSD.IObjectWithBounds
     {
+        global::Aspose.PSD.Rectangle global::Aspose.PSD.IObjectWithBounds.Bounds { get => default; }
+        public int Height { get; protected set; }
+        public global::Aspose.PSD.Size Size { get; protected set; }
+        public int Width { get; protected set; }
     }
 
     public partial class OpenTypeFontsCache
