@@ -2,7 +2,7 @@
 
 namespace Aspose.Gis.Geometries
 {
-    public partial class CircularString : global::Aspose.Gis.Geometries.Geometry
+    public partial class CircularString : global::Aspose.Gis.Geometries.Geometry, global::Aspose.Gis.Geometries.ICircularString
     {
         public CircularString() { }
         public CircularString(global::Aspose.Gis.Geometries.ICircularString arg0) { }
@@ -13,30 +13,39 @@ namespace Aspose.Gis.Geometries
         public void AddPoint(double arg0, double arg1, double arg2, double arg3) { }
         public void AddPoint(global::Aspose.Gis.Geometries.IPoint arg0) { }
         public bool Equals(global::Aspose.Gis.Geometries.ICircularString arg0) => default;
+        global::Aspose.Gis.Geometries.ICircularString global::Aspose.Gis.Geometries.ICircularString.ToEditable() => default;
     }
 
-    public partial class CompoundCurve : global::Aspose.Gis.Geometries.Geometry
+    public partial class CompoundCurve : global::Aspose.Gis.Geometries.Geometry, global::Aspose.Gis.Geometries.ICompoundCurve
     {
         public CompoundCurve() { }
         public CompoundCurve(global::Aspose.Gis.Geometries.ICompoundCurve arg0) { }
         public CompoundCurve(global::System.Collections.Generic.IEnumerable<global::Aspose.Gis.Geometries.ICurve> arg0) { }
+        global::Aspose.Gis.Geometries.ICurve global::Aspose.Gis.Geometries.ICompoundCurve.this[int arg0] { get => default; }
         public void AddCurve(global::Aspose.Gis.Geometries.ICurve arg0) { }
         public bool Equals(global::Aspose.Gis.Geometries.ICompoundCurve arg0) => default;
+        global::Aspose.Gis.Geometries.ICompoundCurve global::Aspose.Gis.Geometries.ICompoundCurve.ToEditable() => default;
     }
 
-    public partial class Curve : global::Aspose.Gis.Geometries.Surface
+    public partial class Curve : global::Aspose.Gis.Geometries.Surface, global::Aspose.Gis.Geometries.ICurve
     {
         public global::Aspose.Gis.Geometries.IPoint EndPoint { get; protected set; }
+        object global::Aspose.Gis.Geometries.ICurve.EndPoint { get => EndPoint; }
         public bool IsClosed { get; protected set; }
         public global::Aspose.Gis.Geometries.IPoint StartPoint { get; protected set; }
+        object global::Aspose.Gis.Geometries.ICurve.StartPoint { get => StartPoint; }
+        object global::Aspose.Gis.Geometries.ICurve.ToEditable() => default;
+        object global::Aspose.Gis.Geometries.ICurve.ToLinearGeometry() => default;
+        object global::Aspose.Gis.Geometries.ICurve.ToLinearGeometry(double arg0) => default;
     }
 
-    public partial class CurvePolygon : global::Aspose.Gis.Geometries.Geometry
+    public partial class CurvePolygon : global::Aspose.Gis.Geometries.Geometry, global::Aspose.Gis.Geometries.ICurvePolygon
     {
         public CurvePolygon() { }
         public CurvePolygon(global::Aspose.Gis.Geometries.ICurve exteriorRing) { this.ExteriorRing = exteriorRing; }
         public CurvePolygon(global::Aspose.Gis.Geometries.ICurve exteriorRing, global::System.Collections.Generic.IEnumerable<global::Aspose.Gis.Geometries.ICurve> arg1) { this.ExteriorRing = exteriorRing; }
         public global::Aspose.Gis.Geometries.ICurve ExteriorRing { get; set; }
+        object global::Aspose.Gis.Geometries.ICurvePolygon.ExteriorRing { get => ExteriorRing; }
         public int InteriorRingsCount { get; protected set; }
         public void AddInteriorRing(global::Aspose.Gis.Geometries.ICurve arg0) { }
         public bool Equals(global::Aspose.Gis.Geometries.ICurvePolygon arg0) => default;
@@ -47,11 +56,13 @@ namespace Aspose.Gis.Geometries
     {
     }
 
-    public partial class Geometry : global::Aspose.Gis.Geometries.Curve
+    public partial class Geometry : global::Aspose.Gis.Geometries.Curve, global::Aspose.Gis.Geometries.IGeometry
     {
         public int CoordinateDimension { get; protected set; }
         public global::Aspose.Gis.Geometries.Dimension Dimension { get; protected set; }
+        int global::Aspose.Gis.Geometries.IGeometry.Dimension { get => default; }
         public global::Aspose.Gis.Geometries.GeometryType GeometryType { get; protected set; }
+        int global::Aspose.Gis.Geometries.IGeometry.GeometryType { get => default; }
         public bool HasCurveGeometry { get; protected set; }
         public bool HasM { get; set; }
         public bool HasZ { get; set; }
@@ -69,6 +80,7 @@ namespace Aspose.Gis.Geometries
         public string AsText(global::Aspose.Gis.Geometries.WktVariant arg0) => default;
         public string AsText(global::Aspose.Gis.Geometries.WktVariant arg0, global::Aspose.Gis.NumericFormat arg1) => default;
         public global::Aspose.Gis.Geometries.IGeometry Clone() => default;
+        object global::Aspose.Gis.Geometries.IGeometry.Clone() => default;
         public bool CoveredBy(global::Aspose.Gis.Geometries.IGeometry arg0) => default;
         public bool Covers(global::Aspose.Gis.Geometries.IGeometry arg0) => default;
         public bool Crosses(global::Aspose.Gis.Geometries.IGeometry arg0) => default;
@@ -91,6 +103,7 @@ namespace Aspose.Gis.Geometries
         public bool Overlaps(global::Aspose.Gis.Geometries.IGeometry arg0) => default;
         public bool Relate(global::Aspose.Gis.Geometries.IGeometry arg0, string arg1) => default;
         public global::Aspose.Gis.Geometries.IGeometryCollection ReplacePolygonsByLines() => default;
+        object global::Aspose.Gis.Geometries.IGeometry.ReplacePolygonsByLines() => default;
         public void RoundM(int arg0) { }
         public void RoundXY(int arg0) { }
         public void RoundZ(int arg0) { }
@@ -98,6 +111,9 @@ namespace Aspose.Gis.Geometries
         public bool SpatiallyContains(global::Aspose.Gis.Geometries.IGeometry arg0) => default;
         public bool SpatiallyEquals(global::Aspose.Gis.Geometries.IGeometry arg0) => default;
         public object SymDifference(global::Aspose.Gis.Geometries.IGeometry arg0) => default;
+        object global::Aspose.Gis.Geometries.ILineString.ToEditable() => default;
+        object global::Aspose.Gis.Geometries.IGeometry.ToLinearGeometry() => default;
+        object global::Aspose.Gis.Geometries.IGeometry.ToLinearGeometry(double arg0) => default;
         public string ToSvg(global::Aspose.Gis.Extent arg0) => default;
         public bool Touches(global::Aspose.Gis.Geometries.IGeometry arg0) => default;
         public object Union(global::Aspose.Gis.Geometries.IGeometry arg0) => default;
@@ -106,11 +122,17 @@ namespace Aspose.Gis.Geometries
         public bool Within(global::Aspose.Gis.Geometries.IGeometry arg0) => default;
     }
 
-    public partial class GeometryCollection : global::Aspose.Gis.Geometries.Geometry
+    public partial class GeometryCollection : global::Aspose.Gis.Geometries.Geometry, global::Aspose.Gis.Geometries.IGeometryCollection
     {
         public GeometryCollection() { }
+        object global::Aspose.Gis.Geometries.IGeometryCollection.this[int arg0] { get => this[arg0]; }
         public bool Equals(global::Aspose.Gis.Geometries.IGeometryCollection arg0) => default;
+        object global::Aspose.Gis.Geometries.IGeometryCollection.GetPointOnSurface() => default;
+        object global::Aspose.Gis.Geometries.IGeometryCollection.ReplacePolygonsByLines() => default;
         public new global::Aspose.Gis.Geometries.GeometryCollection ToEditable() => default;
+        object global::Aspose.Gis.Geometries.IGeometryCollection.ToEditable() => default;
+        object global::Aspose.Gis.Geometries.IGeometryCollection.ToLinearGeometry() => default;
+        object global::Aspose.Gis.Geometries.IGeometryCollection.ToLinearGeometry(double arg0) => default;
     }
 
     public enum GeometryDimension
@@ -275,7 +297,7 @@ namespace Aspose.Gis.Geometries
         object ToLinearGeometry(double arg0);
     }
 
-    public partial class LineString : global::Aspose.Gis.Geometries.Geometry
+    public partial class LineString : global::Aspose.Gis.Geometries.Geometry, global::Aspose.Gis.Geometries.ILineString
     {
         public LineString() { }
         public LineString(global::Aspose.Gis.Geometries.ILineString arg0) { }
@@ -289,41 +311,51 @@ namespace Aspose.Gis.Geometries
         public new global::Aspose.Gis.Geometries.LineString ToEditable() => default;
     }
 
-    public partial class LinearRing : global::Aspose.Gis.Geometries.Geometry
+    public partial class LinearRing : global::Aspose.Gis.Geometries.Geometry, global::Aspose.Gis.Geometries.ILinearRing
     {
         public LinearRing() { }
         public LinearRing(global::Aspose.Gis.Geometries.ILineString arg0) { }
         public LinearRing(global::System.Collections.Generic.IEnumerable<global::Aspose.Gis.Geometries.IPoint> arg0) { }
         public bool IsClockwise() => default;
+        object global::Aspose.Gis.Geometries.ILinearRing.ToEditable() => default;
     }
 
-    public partial class MultiCurve : global::Aspose.Gis.Geometries.Geometry
+    public partial class MultiCurve : global::Aspose.Gis.Geometries.Geometry, global::Aspose.Gis.Geometries.IMultiCurve
     {
         public MultiCurve() { }
         public new global::Aspose.Gis.Geometries.MultiCurve ToEditable() => default;
+        object global::Aspose.Gis.Geometries.IMultiCurve.ToEditable() => default;
+        object global::Aspose.Gis.Geometries.IMultiCurve.ToLinearGeometry() => default;
+        object global::Aspose.Gis.Geometries.IMultiCurve.ToLinearGeometry(double arg0) => default;
     }
 
-    public partial class MultiLineString : global::Aspose.Gis.Geometries.Geometry
+    public partial class MultiLineString : global::Aspose.Gis.Geometries.Geometry, global::Aspose.Gis.Geometries.IMultiLineString
     {
         public MultiLineString() { }
+        object global::Aspose.Gis.Geometries.IMultiLineString.ToEditable() => default;
     }
 
-    public partial class MultiPoint : global::Aspose.Gis.Geometries.Geometry
+    public partial class MultiPoint : global::Aspose.Gis.Geometries.Geometry, global::Aspose.Gis.Geometries.IMultiPoint
     {
         public MultiPoint() { }
+        object global::Aspose.Gis.Geometries.IMultiPoint.ToEditable() => default;
     }
 
-    public partial class MultiPolygon : global::Aspose.Gis.Geometries.Geometry
+    public partial class MultiPolygon : global::Aspose.Gis.Geometries.Geometry, global::Aspose.Gis.Geometries.IMultiPolygon
     {
         public MultiPolygon() { }
+        object global::Aspose.Gis.Geometries.IMultiPolygon.ToEditable() => default;
     }
 
-    public partial class MultiSurface : global::Aspose.Gis.Geometries.Geometry
+    public partial class MultiSurface : global::Aspose.Gis.Geometries.Geometry, global::Aspose.Gis.Geometries.IMultiSurface
     {
         public MultiSurface() { }
+        object global::Aspose.Gis.Geometries.IMultiSurface.ToEditable() => default;
+        object global::Aspose.Gis.Geometries.IMultiSurface.ToLinearGeometry() => default;
+        object global::Aspose.Gis.Geometries.IMultiSurface.ToLinearGeometry(double arg0) => default;
     }
 
-    public partial class Point : global::Aspose.Gis.Geometries.Geometry
+    public partial class Point : global::Aspose.Gis.Geometries.Geometry, global::Aspose.Gis.Geometries.IPoint
     {
         public Point() { }
         public Point(global::Aspose.Gis.Geometries.IPoint arg0) { }
@@ -335,28 +367,35 @@ namespace Aspose.Gis.Geometries
         public double Y { get; set; }
         public double Z { get; set; }
         public bool Equals(global::Aspose.Gis.Geometries.IPoint arg0) => default;
+        object global::Aspose.Gis.Geometries.IPoint.ToEditable() => default;
     }
 
-    public partial class Polygon : global::Aspose.Gis.Geometries.Geometry
+    public partial class Polygon : global::Aspose.Gis.Geometries.Geometry, global::Aspose.Gis.Geometries.IPolygon
     {
         public Polygon() { }
         public Polygon(global::Aspose.Gis.Geometries.ILinearRing var001) { this.ExteriorRing = var001; }
         public Polygon(global::Aspose.Gis.Geometries.ILinearRing var001, global::System.Collections.Generic.IEnumerable<global::Aspose.Gis.Geometries.ILinearRing> var002) { this.ExteriorRing = var001; }
         public global::Aspose.Gis.Geometries.ILinearRing ExteriorRing { get; set; }
+        object global::Aspose.Gis.Geometries.IPolygon.ExteriorRing { get => ExteriorRing; }
         public int InteriorRingsCount { get; protected set; }
         public void AddInteriorRing(global::Aspose.Gis.Geometries.ILinearRing var001) { }
         public bool Equals(global::Aspose.Gis.Geometries.ICurvePolygon var001) => default;
         public bool Equals(global::Aspose.Gis.Geometries.IPolygon var001) => default;
         public object GetInteriorRing(int var001) => default;
         public new global::Aspose.Gis.Geometries.IPolygon ToEditable() => default;
+        object global::Aspose.Gis.Geometries.IPolygon.ToEditable() => default;
     }
 
-    public partial class Surface : global::System.Collections.Generic.List<global::Aspose.Gis.Geometries.IGeometry>
+    public partial class Surface : global::System.Collections.Generic.List<global::Aspose.Gis.Geometries.IGeometry>, global::Aspose.Gis.Geometries.ISurface
     {
         public global::Aspose.Gis.Geometries.IPoint GetPointOnSurface() => default;
+        object global::Aspose.Gis.Geometries.ISurface.GetPointOnSurface() => default;
         public global::Aspose.Gis.Geometries.ISurface ToEditable() => default;
+        object global::Aspose.Gis.Geometries.ISurface.ToEditable() => default;
         public global::Aspose.Gis.Geometries.IGeometry ToLinearGeometry() => default;
         public global::Aspose.Gis.Geometries.IGeometry ToLinearGeometry(double var001) => default;
+        object global::Aspose.Gis.Geometries.ISurface.ToLinearGeometry() => default;
+        object global::Aspose.Gis.Geometries.ISurface.ToLinearGeometry(double arg0) => default;
     }
 
     public enum WkbVariant

@@ -40,14 +40,14 @@ namespace Aspose.Gis.Raster
         bool IsNull(int arg0);
     }
 
-    public partial class RasterBand
+    public partial class RasterBand : global::Aspose.Gis.Raster.IRasterBand
     {
         public RasterBand(global::Aspose.Gis.Raster.BandTypes arg0) { }
         protected RasterBand() { }
         public int DataType { get; protected set; }
     }
 
-    public partial class RasterCellSize
+    public partial class RasterCellSize : global::Aspose.Gis.Raster.IRasterCellSize
     {
         public RasterCellSize() { }
         public double Height { get; protected set; }

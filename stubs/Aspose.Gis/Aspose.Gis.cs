@@ -226,7 +226,7 @@ namespace Aspose.Gis
     {
     }
 
-    public partial class FeatureStyle
+    public partial class FeatureStyle : global::Aspose.Gis.IFeatureStyle
     {
         public static global::Aspose.Gis.FeatureStyle Null { get; }
     }
