@@ -240,7 +240,7 @@ namespace Aspose.Words.Drawing.Charts
     {
     }
 
-    public partial class ChartDataPoint
+    public partial class ChartDataPoint : global::Aspose.Words.Drawing.Charts.IChartDataPoint
     {
         public bool Bubble3D { get; set; }
         public int Explosion { get; set; }
@@ -249,6 +249,7 @@ namespace Aspose.Words.Drawing.Charts
         public bool InvertIfNegative { get; set; }
         public object IsTotal { get; protected set; }
         public object Marker { get; protected set; }
+        global::Aspose.Words.Drawing.Charts.ChartMarker global::Aspose.Words.Drawing.Charts.IChartDataPoint.Marker { get => default; }
         public void ClearFormat() { }
     }
 

@@ -173,8 +173,28 @@ namespace Aspose.Words.Markup
         public string Uri { get; set; }
     }
 
-    public partial class StructuredDocumentTag
+    public partial class StructuredDocumentTag : global::Aspose.Words.Markup.IStructuredDocumentTag
     {
+        public global::Aspose.Words.Markup.SdtAppearance Appearance { get; set; }
+        public global::System.Drawing.Color Color { get; set; }
+        public int Id { get; protected set; }
+        public bool IsMultiSection { get; protected set; }
+        public bool IsShowingPlaceholderText { get; set; }
+        public global::Aspose.Words.Markup.MarkupLevel Level { get; protected set; }
+        public bool LockContentControl { get; set; }
+        public bool LockContents { get; set; }
+        public global::Aspose.Words.Node Node { get; protected set; }
+        public global::Aspose.Words.BuildingBlocks.BuildingBlock Placeholder { get; protected set; }
+        public string PlaceholderName { get; set; }
+        public global::Aspose.Words.Markup.SdtType SdtType { get; protected set; }
+        public string Tag { get; set; }
+        public string Title { get; set; }
+        public string WordOpenXML { get; protected set; }
+        public global::Aspose.Words.Markup.XmlMapping XmlMapping { get; protected set; }
+        public global::Aspose.Words.NodeCollection GetChildNodes(global::Aspose.Words.NodeType arg_0, bool arg_1) => default;
+        public bool IsRanged() => default;
+        public void RemoveSelfOnly() { }
+        public object StructuredDocumentTagNode() => default;
     }
 
     public partial class StructuredDocumentTagCollection : global::System.Collections.Generic.List<object>
