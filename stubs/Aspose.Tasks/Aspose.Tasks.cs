@@ -121,7 +121,7 @@ namespace Aspose.Tasks
     {
     }
 
-    public partial class Calendar
+    public partial class Calendar : global::Aspose.Tasks.ICalendar
     {
         public global::Aspose.Tasks.Calendar BaseCalendar { get; set; }
         public object Exceptions { get; protected set; }
@@ -145,8 +145,10 @@ namespace Aspose.Tasks
         public global::System.DateTime GetWorkStart(global::System.DateTime arg0) => default;
         public global::System.TimeSpan GetWorkingHours(global::System.DateTime arg0) => default;
         public object GetWorkingHours(global::System.DateTime arg0, global::System.DateTime arg1) => default;
+        global::Aspose.Tasks.WorkUnit global::Aspose.Tasks.ICalendar.GetWorkingHours(global::System.DateTime parg_0, global::System.DateTime parg_1) => default;
         public global::System.TimeSpan GetWorkingHoursTimeSpan(global::System.DateTime arg0, global::System.DateTime arg1) => default;
         public object GetWorkingTimes(global::System.DateTime arg0) => default;
+        global::Aspose.Tasks.WorkingTimeCollection global::Aspose.Tasks.ICalendar.GetWorkingTimes(global::System.DateTime parg_0) => default;
         public bool IsDayWorking(global::System.DateTime arg0) => default;
         public bool IsEmpty() => default;
         public static global::Aspose.Tasks.Calendar Make24HourCalendar(global::Aspose.Tasks.Calendar arg0) => default;
@@ -2003,9 +2005,10 @@ namespace Aspose.Tasks
         public global::System.Guid ValueGuid { get; protected set; }
     }
 
-    public partial class VbaModule
+    public partial class VbaModule : global::Aspose.Tasks.IVbaModule
     {
         public object Attributes { get; protected set; }
+        global::Aspose.Tasks.VbaModuleAttributeCollection global::Aspose.Tasks.IVbaModule.Attributes { get => default; }
         public string Name { get; set; }
         public string SourceCode { get; set; }
         public int Type { get; protected set; }
