@@ -50,8 +50,9 @@ namespace Aspose.ThreeD.Render
         Front = 2,
     }
 
-    public partial class DescriptorSet
+    public partial class DescriptorSet : global::Aspose.ThreeD.Render.IDescriptorSet
     {
+        public object BeginUpdate() => default;
     }
 
     public partial class DescriptorSetUpdater
@@ -239,8 +240,14 @@ namespace Aspose.ThreeD.Render
         void LoadData(global::System.Array arg0);
     }
 
-    public partial class IndexBuffer
+    public partial class IndexBuffer : global::Aspose.ThreeD.Render.IIndexBuffer
     {
+        public int Count { get; protected set; }
+        public int IndexDataType { get; protected set; }
+        public void LoadData(global::Aspose.ThreeD.Entities.TriMesh arg0) { }
+        public void LoadData(int[] arg0) { }
+        public void LoadData(short[] arg0) { }
+        public void LoadData(uint[] arg0) { }
     }
 
     public enum IndexDataType
@@ -253,7 +260,7 @@ namespace Aspose.ThreeD.Render
         public InitializationException(string arg0) { }
     }
 
-    public partial class Pipeline
+    public partial class Pipeline : global::Aspose.ThreeD.Render.IPipeline
     {
     }
 
@@ -360,15 +367,17 @@ namespace Aspose.ThreeD.Render
         public int CompareTo(global::Aspose.ThreeD.Render.RenderState arg0) => default;
     }
 
-    public partial class RenderTexture
+    public partial class RenderTexture : global::Aspose.ThreeD.Render.IRenderTexture
     {
+        public object DepthTexture { get; protected set; }
+        public object Targets { get; protected set; }
     }
 
     public partial class RenderVariables
     {
     }
 
-    public partial class RenderWindow
+    public partial class RenderWindow : global::Aspose.ThreeD.Render.IRenderWindow
     {
     }
 
@@ -485,11 +494,13 @@ namespace Aspose.ThreeD.Render
         public global::Aspose.ThreeD.Render.StencilAction PassAction { get; set; }
     }
 
-    public partial class TextureCodec
+    public partial class TextureCodec : global::Aspose.ThreeD.Render.ITextureCodec
     {
         public TextureCodec() { }
         public static global::Aspose.ThreeD.Render.TextureData Decode(global::System.IO.Stream arg0, bool arg1) => default;
         public static void Encode(global::Aspose.ThreeD.Render.TextureData arg0, global::System.IO.Stream arg1, string arg2) { }
+        public global::Aspose.ThreeD.Render.ITextureDecoder[] GetDecoders() => default;
+        public global::Aspose.ThreeD.Render.ITextureEncoder[] GetEncoders() => default;
         public static global::System.Collections.Generic.IEnumerable<global::Aspose.ThreeD.Render.ITextureCodec> GetSupportedEncoderFormats() => default;
         public static void RegisterCodec(global::Aspose.ThreeD.Render.ITextureCodec arg0) { }
     }
@@ -528,16 +539,32 @@ namespace Aspose.ThreeD.Render
         Texture3D = 4,
     }
 
-    public partial class TextureUnit
+    public partial class TextureUnit : global::Aspose.ThreeD.Render.ITextureUnit
     {
+        public int Depth { get; protected set; }
+        public int Height { get; protected set; }
+        public global::Aspose.ThreeD.Shading.TextureFilter Magnification { get; set; }
+        public global::Aspose.ThreeD.Shading.TextureFilter Minification { get; set; }
+        public global::Aspose.ThreeD.Shading.TextureFilter Mipmap { get; set; }
+        public global::Aspose.ThreeD.Utilities.Vector2 Scale { get; set; }
+        public global::Aspose.ThreeD.Utilities.Vector2 Scroll { get; set; }
+        public int Type { get; protected set; }
+        public global::Aspose.ThreeD.Shading.WrapMode UWrap { get; set; }
+        public global::Aspose.ThreeD.Shading.WrapMode VWrap { get; set; }
+        public global::Aspose.ThreeD.Shading.WrapMode WWrap { get; set; }
+        public int Width { get; protected set; }
     }
 
     public partial class UniformBuffer
     {
     }
 
-    public partial class VertexBuffer
+    public partial class VertexBuffer : global::Aspose.ThreeD.Render.IVertexBuffer
     {
+        private global::Aspose.ThreeD.Utilities.VertexDeclaration __VertexDeclaration;
+        public global::Aspose.ThreeD.Utilities.VertexDeclaration VertexDeclaration { get => __VertexDeclaration ??= new global::Aspose.ThreeD.Utilities.VertexDeclaration(); protected set => __VertexDeclaration = value; }
+        public void LoadData(global::Aspose.ThreeD.Entities.TriMesh arg0) { }
+        public void LoadData(global::System.Array arg0) { }
     }
 
     public partial class Viewport
