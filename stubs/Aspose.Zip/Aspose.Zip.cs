@@ -2,7 +2,7 @@
 
 namespace Aspose.Zip
 {
-    public partial class Archive
+    public partial class Archive : global::Aspose.Zip.IArchive
     {
         public Archive(global::Aspose.Zip.Saving.ArchiveEntrySettings arg0) { }
         public Archive(global::System.IO.Stream arg0, global::Aspose.Zip.ArchiveLoadOptions arg1, global::Aspose.Zip.Saving.ArchiveEntrySettings arg2) { }
@@ -12,6 +12,8 @@ namespace Aspose.Zip
         public string Comment { get; protected set; }
         private global::System.Collections.ObjectModel.ReadOnlyCollection<global::Aspose.Zip.ArchiveEntry> __Entries;
         public global::System.Collections.ObjectModel.ReadOnlyCollection<global::Aspose.Zip.ArchiveEntry> Entries { get => __Entries ??= new global::System.Collections.ObjectModel.ReadOnlyCollection<global::Aspose.Zip.ArchiveEntry>(new global::System.Collections.Generic.List<global::Aspose.Zip.ArchiveEntry>()); protected set => __Entries = value; }
+        public object FileEntries { get; protected set; }
+        public int Format { get; protected set; }
         public object NewEntrySettings { get; protected set; }
         public object CreateEntries(global::System.IO.DirectoryInfo arg0, bool arg1) => default;
         public object CreateEntries(string arg0, bool arg1) => default;
