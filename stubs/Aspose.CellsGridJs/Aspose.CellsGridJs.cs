@@ -283,23 +283,31 @@ namespace Aspose.CellsGridJs
         public int GetRequiredPermission() => default;
     }
 
-    public partial class GridJsService
+    public partial class GridJsService : global::Aspose.CellsGridJs.IGridJsService
     {
         public GridJsService(global::Aspose.CellsGridJs.GridJsOptions arg0) { }
         protected GridJsService() { }
         public global::Aspose.CellsGridJs.GridWorkbookSettings Settings { get; set; }
+        public string AddImage(string parg_0, string parg_1, string parg_2, global::Microsoft.AspNetCore.Http.IFormFileCollection parg_3) => default;
         public string AddImage(string arg0, string arg1, string arg2, global::System.IO.Stream arg3) => default;
         public string AddImageByURL(string arg0, string arg1, string arg2) => default;
         public bool CheckInCacheForCollaborative(string arg0) => default;
         public string CopyImage(string arg0, string arg1) => default;
         public void Destroy() { }
+        public global::System.Text.StringBuilder DetailFileJsonWithUid(global::Aspose.Cells.Workbook parg_0, string parg_1, string parg_2) => default;
+        public global::System.Text.StringBuilder DetailFileJsonWithUid(string parg_0, string parg_1) => default;
+        public void DetailStreamJson(global::System.IO.Stream parg_0, global::Aspose.Cells.Workbook parg_1, string parg_2) { }
         public void DetailStreamJson(global::System.IO.Stream arg0, string arg1) { }
+        public void DetailStreamJsonWithUid(global::System.IO.Stream parg_0, global::Aspose.Cells.Workbook parg_1, string parg_2, string parg_3) { }
         public void DetailStreamJsonWithUid(global::System.IO.Stream arg0, string arg1, string arg2) { }
         public string Download(string arg0, string arg1, string arg2) => default;
         public object GetFile(string arg0) => default;
+        global::System.IO.Stream global::Aspose.CellsGridJs.IGridJsService.GetFile(string parg_0) => default;
         public object GetWarningCallback() => default;
         public object Image(string arg0, string arg1) => default;
+        global::System.IO.Stream global::Aspose.CellsGridJs.IGridJsService.Image(string parg_0, string parg_1) => default;
         public string ImageUrl(string arg0, string arg1, string arg2) => default;
+        public global::System.Text.StringBuilder LazyLoadingJson(string parg_0, string parg_1) => default;
         public void LazyLoadingStreamJson(global::System.IO.Stream arg0, string arg1, string arg2) { }
         public string Load(string arg0, string arg1) => default;
         public byte[] Ole(string arg0, string arg1, int arg2, out string arg3) { arg3 = default; return default; }
