@@ -31,6 +31,28 @@ namespace Example
             WrpCs_FontFallBackRule.set_RangeEndIndex(rule, 0x052F);
             Console.WriteLine($"FontFallBackRule.RangeEndIndex read back: 0x{WrpCs_FontFallBackRule.get_RangeEndIndex(rule):X4}");
 
+            // That rule and a second one handed to a rules collection's Add (which takes the rule
+            // interface), then walked by index.
+            fonts = Host.StrArg("David");
+            var second = WrpCs_FontFallBackRule.ctor_000_FontFallBackRule(0x0590, 0x05FF, &fonts);
+            Host.Free(fonts);
+            delegate* unmanaged[Stdcall]<nint> newRules = &WrpCs_FontFall_C62FA05F.ctor_000_FontFallBackRulesCollection;
+            delegate* unmanaged[Stdcall]<nint, VariantArg*, void> addRule = &WrpCs_FontFall_C62FA05F.call_000_Add;
+            delegate* unmanaged[Stdcall]<nint, int, PyObjectOutArg*, int> getRule = &WrpCs_FontFall_C62FA05F.btp_SqGetItem;
+            Host.ClearError();
+            var rules = newRules();
+            foreach (var made in new[] { rule, second })
+            {
+                var ruleArg = Host.ObjArg(made);
+                addRule(rules, &ruleArg);
+            }
+            var walkedRules = new List<string>();
+            PyObjectOutArg ruleItem;
+            int ruleStatus;
+            for (int i = 0; (ruleStatus = getRule(rules, i, &ruleItem)) == 0; i++)
+                walkedRules.Add(ReferenceEquals(Host.Target(ruleItem.ObjId), Host.Target(i == 0 ? rule : second)) ? "the rule added" : "another object");
+            Console.WriteLine($"fallback rules collection: count {walkedRules.Count}, items [{string.Join(", ", walkedRules)}], then status {ruleStatus} (2 = past the end); last error {Host.LastError?.Type ?? "none"}");
+
             // A pie chart's custom split points (a collection of ints) filled with two items, then
             // walked by index and by its enumerator.
             var points = GenericMarshaler.FromObjInstance(new Aspose.Slides.Charts.PieSplitCustomPointCollection());

@@ -5,6 +5,7 @@ using PyHost;
 using WrpNs_Aspose.WrpNs_Svg;
 using WrpNs_Aspose.WrpNs_Svg.WrpNs_Dom.WrpNs_Mutations;
 using WrpNs_Aspose.WrpNs_Svg.WrpNs_Drawing;
+using WrpNs_Aspose.WrpNs_Svg.WrpNs_ImageVectorization;
 
 namespace Example
 {
@@ -46,6 +47,20 @@ namespace Example
             while ((status = SiApiEnumerator_CBE911FC.MoveNext(enumerator.ObjId, &item)) == 0)
                 items.Add(Host.Str((nint) item));
             Console.WriteLine($"attribute filter: length {SiApiCntCollection_CBE911FC.SqLength(filter.ObjId)}, walked [{string.Join(", ", items)}], then MoveNext {status} (1 = end)");
+
+            // A spline path builder made from a smoother and a simplifier the part made (its
+            // constructor takes their interfaces), then both read back.
+            var smoother = WrpCs_ImageTra_5187448D.ctor_000_ImageTraceSmoother();
+            var simplifier = WrpCs_ImageTra_263BF880.ctor_000_ImageTraceSimplifier();
+            var smootherArg = Host.ObjArg(smoother);
+            var simplifierArg = Host.ObjArg(simplifier);
+            Host.ClearError();
+            var builder = WrpCs_SplinePa_932344C6.ctor_002_SplinePathBuilder(&smootherArg, &simplifierArg, 0.5f);
+            PyObjectOutArg readSmoother, readSimplifier;
+            WrpCs_SplinePa_932344C6.get_TraceSmoother(builder, &readSmoother);
+            WrpCs_SplinePa_932344C6.get_TraceSimplifier(builder, &readSimplifier);
+            Console.WriteLine($"SplinePathBuilder ({Host.LastError?.Type ?? "no error"}): TraceSmoother is the smoother made: {ReferenceEquals(Host.Target(readSmoother.ObjId), Host.Target(smoother))}, "
+                + $"TraceSimplifier is the simplifier made: {ReferenceEquals(Host.Target(readSimplifier.ObjId), Host.Target(simplifier))}");
 
             var docArg = Host.ObjArg(document);
             var pageArg = Host.ObjArg(page);

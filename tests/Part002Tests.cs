@@ -29,6 +29,15 @@ namespace Tests
             return enumerator.ObjId;
         }
 
+        /// <summary>A fallback rule made through the part's constructor entry point.</summary>
+        static nint Rule(uint start, uint end, string font)
+        {
+            var fonts = Host.StrArg(font);
+            var rule = WrpCs_FontFallBackRule.ctor_000_FontFallBackRule(start, end, &fonts);
+            Host.Free(fonts);
+            return rule;
+        }
+
         [Fact]
         public void PresentationAndParagraphAreCreated()
         {
@@ -66,6 +75,28 @@ namespace Tests
             Assert.Equal(3, value);
             Assert.Equal(0, SiApiEnumerator_A4A29720.MoveNext(enumerator, &value));
             Assert.Equal(5, value);
+        }
+
+        [Fact]
+        public void TwoRulesMadeByThePartAreAddedToARulesCollectionAndWalked()
+        {
+            delegate* unmanaged[Stdcall]<nint> newRules = &WrpCs_FontFall_C62FA05F.ctor_000_FontFallBackRulesCollection;
+            delegate* unmanaged[Stdcall]<nint, VariantArg*, void> add = &WrpCs_FontFall_C62FA05F.call_000_Add;
+            delegate* unmanaged[Stdcall]<nint, int, PyObjectOutArg*, int> getItem = &WrpCs_FontFall_C62FA05F.btp_SqGetItem;
+            var rules = newRules();
+            var made = new[] { Rule(0x0400, 0x04FF, "Arial"), Rule(0x0590, 0x05FF, "David") };
+            foreach (var rule in made)
+            {
+                var arg = Host.ObjArg(rule);
+                add(rules, &arg);
+            }
+            PyObjectOutArg item;
+            for (int i = 0; i < made.Length; i++)
+            {
+                Assert.Equal(0, getItem(rules, i, &item));
+                Assert.Same(Host.Target(made[i]), Host.Target(item.ObjId));
+            }
+            Assert.Equal(2, getItem(rules, made.Length, &item));
         }
 
         [Fact]

@@ -5,6 +5,7 @@ using PyHost;
 using WrpNs_Aspose.WrpNs_Svg;
 using WrpNs_Aspose.WrpNs_Svg.WrpNs_Dom.WrpNs_Mutations;
 using WrpNs_Aspose.WrpNs_Svg.WrpNs_Drawing;
+using WrpNs_Aspose.WrpNs_Svg.WrpNs_ImageVectorization;
 using WrpNs_Aspose.WrpNs_Svg.WrpNs_Net;
 using Xunit;
 
@@ -68,6 +69,21 @@ namespace Tests
             Assert.Equal("fill", Host.Str((nint) item));
             Assert.Equal(0, SiApiEnumerator_CBE911FC.MoveNext(enumerator, &item));
             Assert.Equal("stroke", Host.Str((nint) item));
+        }
+
+        [Fact]
+        public void SplinePathBuilderMadeFromASmootherAndASimplifierReadsThemBack()
+        {
+            var smoother = WrpCs_ImageTra_5187448D.ctor_000_ImageTraceSmoother();
+            var simplifier = WrpCs_ImageTra_263BF880.ctor_000_ImageTraceSimplifier();
+            var smootherArg = Host.ObjArg(smoother);
+            var simplifierArg = Host.ObjArg(simplifier);
+            var builder = WrpCs_SplinePa_932344C6.ctor_002_SplinePathBuilder(&smootherArg, &simplifierArg, 0.5f);
+            PyObjectOutArg read;
+            WrpCs_SplinePa_932344C6.get_TraceSmoother(builder, &read);
+            Assert.Same(Host.Target(smoother), Host.Target(read.ObjId));
+            WrpCs_SplinePa_932344C6.get_TraceSimplifier(builder, &read);
+            Assert.Same(Host.Target(simplifier), Host.Target(read.ObjId));
         }
 
         [Fact]
