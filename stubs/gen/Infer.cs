@@ -763,9 +763,13 @@ namespace StandInGen
         /// <summary>Every class has what its interfaces declare: the library's copied in, the framework's implemented explicitly.</summary>
         void ImplementInterfaces()
         {
-            // A class X implements the interface IX of its namespace, as in the library.
+            // A class X implements the interface IX of its namespace (of its arity, else not generic), as in the library.
             foreach (var d in Defs.Values.Where(x => x.Kind == TK.Class).ToList())
-                if (Defs.TryGetValue(d.Key.Insert(d.Key.LastIndexOf('.') + 1, "I"), out var own) && own.Kind == TK.Interface) AddIface(d, TRef.Lib(own.Key, d.Self.Args));
+            {
+                var ik = d.Key.Insert(d.Key.LastIndexOf('.') + 1, "I");
+                if ((Defs.TryGetValue(ik, out var own) || Defs.TryGetValue(Regex.Replace(ik, "`\\d+$", ""), out own)) && own.Kind == TK.Interface && (own.Arity == d.Arity || own.Arity == 0))
+                    AddIface(d, TRef.Lib(own.Key, own.Arity == 0 ? null : d.Self.Args));
+            }
             var order = Defs.Values.Where(x => x.Kind == TK.Class || x.Kind == TK.Struct).OrderBy(x => Ancestors(x).Count()).ThenBy(x => x.Key, StringComparer.Ordinal);
             foreach (var d in order)
             {
