@@ -512,12 +512,13 @@ namespace Aspose.Svg.Builder
         public SVGDescElementBuilder() { }
     }
 
-    public partial class SVGElementBuilder<T>
+    public partial class SVGElementBuilder<T> : global::Aspose.Svg.Builder.ISVGElementBuilder
     {
         public void Attribute(string a0, string a1) { }
         public object Build(T a0) => default;
         public object Build(global::Aspose.Svg.Dom.Document a0) => default;
         public T BuildElement(global::Aspose.Svg.Dom.Document a0) => default;
+        object global::Aspose.Svg.Builder.ISVGElementBuilder.BuildElement(global::Aspose.Svg.Dom.Document arg0) => default;
     }
 
     public partial class SVGEllipseElementBuilder : global::Aspose.Svg.Builder.SVGElementBuilder<global::Aspose.Svg.SVGEllipseElement>

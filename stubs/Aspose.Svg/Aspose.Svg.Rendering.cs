@@ -76,7 +76,7 @@ namespace Aspose.Svg.Rendering
         public void StrokeText(string arg0, global::System.Drawing.PointF arg1) { }
     }
 
-    public partial class Device<T1, T2>
+    public partial class Device<T1, T2> : global::Aspose.Svg.Rendering.IDevice
     {
         public global::Aspose.Svg.Rendering.GraphicContext GraphicContext { get; protected set; }
         public object Options { get; protected set; }
