@@ -121,7 +121,6 @@ namespace Tests
         [Fact]
         public void InterruptFromTheHostIsNotReportedAgain()
         {
-            Host.ClearError();
             var notAList = new VariantArg { Kind = VariantKind.PyList, Value = Host.NewObject(new object[0]) };
             Assert.Equal(0, WrpCs_Type_1DFEF1EF.call_000_GetTypeArray(&notAList));
             Assert.Equal(("TypeError", "expected a list"), Host.LastError);

@@ -67,16 +67,6 @@ namespace PyHost
         }
 
         /// <summary>
-        /// Puts a host function into row and slot of the static callback table (PyCallbackCategories).
-        /// </summary>
-        public static void SetStaticCallback(PyCallbackCategories row, int slot, nint function) => sStaticRows[(int) row][slot] = function;
-
-        /// <summary>
-        /// Puts a host function into row and slot of the generic callback table.
-        /// </summary>
-        public static void SetGenericCallback(int row, int slot, nint function) => sGenericRows[row][slot] = function;
-
-        /// <summary>
         /// Puts a host function into the registered type functions table (ExchangeHost.GetPyToCsReglTpFx).
         /// </summary>
         public static void SetReglTpFx(int index, nint function) => sReglTpFx[index] = function;
