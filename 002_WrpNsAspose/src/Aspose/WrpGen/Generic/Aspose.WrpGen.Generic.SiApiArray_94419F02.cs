@@ -220,7 +220,7 @@ namespace Aspose.WrpGen.Generic {
                 if (hasEnd == 0)
                     end = _list_.Length;
                 if (end < 0)
-                    end = _list_.Length + 1 + end;
+                    end = _list_.Length + end;
                 if (_list_.Length < end)
                     end = _list_.Length;
                 // An empty range returns -1 before the argument is unwrapped.
