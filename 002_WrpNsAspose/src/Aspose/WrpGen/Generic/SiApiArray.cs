@@ -359,9 +359,9 @@ namespace Aspose.WrpGen.Generic
                     end = list.Length;
                 if (end < 0)
                 {
-                    // A negative end adds Length + 1, not Length. With Length 5, end -1 becomes 5,
-                    // which makes the last element searchable.
-                    end += list.Length + 1;
+                    // A negative end counts from the end. With Length 5, end -1 becomes 4,
+                    // which leaves the last element out of the search.
+                    end += list.Length;
                 }
                 // An end past the array is clamped, so Array.IndexOf never receives a range beyond
                 // Length.
