@@ -230,10 +230,10 @@ namespace Aspose.WrpGen.Generic
         }
         if (hasEnd == 0)
           end = list.Length;
-        // A negative end gets length + 1 added, so with length 5 an end of -1 becomes 5; end is
+        // A negative end gets length added, so with length 5 an end of -1 becomes 4; end is
         // then capped at the length.
         if (end < 0) {
-          end += list.Length + 1;
+          end += list.Length;
         }
         if (end > list.Length)
           end = list.Length;
