@@ -228,10 +228,10 @@ namespace Aspose.WrpGen.Generic
         }
         if (hasEnd == 0)
           end = list.Length;
-        // A negative end gets length + 1 added, so with length 4 an end of -2 becomes 3; any end
+        // A negative end gets length added, so with length 4 an end of -2 becomes 2; any end
         // past the length is capped.
         if (end < 0) {
-          end += list.Length + 1;
+          end += list.Length;
         }
         if (end > list.Length)
           end = list.Length;
