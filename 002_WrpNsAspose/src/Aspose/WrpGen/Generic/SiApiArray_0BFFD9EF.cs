@@ -268,10 +268,10 @@ namespace Aspose.WrpGen.Generic
         }
         if (hasEnd == 0)
           end = listTmp.Length;
-        // A negative end is shifted by Length+1. With Length 5, end -1 becomes 5 and end -3
-        // becomes 3.
+        // A negative end is shifted by Length. With Length 5, end -1 becomes 4 and end -3
+        // becomes 2.
         if (end < 0)
-          end += listTmp.Length + 1;
+          end += listTmp.Length;
         if (end > listTmp.Length)
           end = listTmp.Length;
 
