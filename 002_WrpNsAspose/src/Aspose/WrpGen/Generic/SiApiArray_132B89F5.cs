@@ -266,10 +266,10 @@ namespace Aspose.WrpGen.Generic
         }
         if (hasEnd == 0)
           end = listTmp.Length;
-        // A negative end is shifted by Length+1. With Length 4, end -2 becomes 3. An end past
+        // A negative end is shifted by Length. With Length 4, end -2 becomes 2. An end past
         // Length is cut back to Length.
         if (end < 0)
-          end += listTmp.Length + 1;
+          end += listTmp.Length;
         if (end > listTmp.Length)
           end = listTmp.Length;
 
