@@ -356,10 +356,10 @@ namespace Aspose.WrpGen.Generic
                     end = arr.Length;
                 }
 
-                // A negative end gets length+1 added, so on a length of 4 an end of -1 becomes 4.
+                // A negative end gets length added, so on a length of 4 an end of -1 becomes 3.
                 if (end < 0)
                 {
-                    end += arr.Length + 1;
+                    end += arr.Length;
                 }
 
                 if (end > arr.Length)
