@@ -5,7 +5,7 @@ namespace Aspose.WrpGen.Interop
     /// </summary>
     public static class VariantArgKind
     {
-        public const int ApiStructObj = VariantKind.SiApiStruct;
+        public const int ApiStructObj = VariantKind.Object;
         public const int PythonSeq = VariantKind.PySequence;
         public const int Interface = VariantKind.Object;
         public const int Gens = VariantKind.Object;
