@@ -278,10 +278,10 @@ namespace Aspose.WrpGen.Generic
                 if (hasEnd == 0)
                     end = list.Length;
 
-                // A negative end adds Length+1, not Length. With Length=5 and end=-1 the result is
-                // 5, so the last element stays in range.
+                // A negative end is counted from the end by adding Length. With Length=5 and end=-1
+                // the result is 4, so the last element is excluded.
                 if (end < 0)
-                    end += list.Length + 1;
+                    end += list.Length;
 
                 // end is clamped to Length so that Array.IndexOf never reads past the array.
                 if (end > list.Length)
