@@ -403,9 +403,9 @@ public static class SiApiArray_59250F10
                 // length 5, a start of -2 becomes 3, and -9 becomes 0.
                 if (start < 0) { start += array.Length; if (start < 0) start = 0; }
                 if (hasEnd == 0) { end = array.Length; }
-                // A negative end has length + 1 added to it. For example, with length 5, an end of
-                // -1 becomes 5 and -3 becomes 3.
-                if (end < 0) { end += array.Length + 1; }
+                // A negative end has length added to it. For example, with length 5, an end of
+                // -1 becomes 4 and -3 becomes 2.
+                if (end < 0) { end += array.Length; }
                 if (end > array.Length) { end = array.Length; }
 
                 // The result is an absolute array index. An empty range returns -1, the same value
