@@ -279,9 +279,9 @@ namespace Aspose.WrpGen.Generic
                     end = list.Length;
                 }
 
-                // Length+1 is added here, so with Length 4, end=-1 becomes 4 and the last element
-                // is still searched.
-                if (end < 0) end += (list.Length + 1);
+                // Length is added here, so with Length 4, end=-1 becomes 3 and the last element
+                // is not searched.
+                if (end < 0) end += list.Length;
 
                 if (end > list.Length)
                 {
