@@ -305,10 +305,10 @@ public static class SiApiArray_5ED19DA5
                 GCHandle listHandle = GCHandle.FromIntPtr(listPtr);
                 var array = (Slides.ITextFrame[])listHandle.Target;
 
-                // For example, with length 4, a start of -1 becomes 3 and an end of -1 becomes 4.
+                // For example, with length 4, a start of -1 becomes 3 and an end of -1 becomes 3.
                 if (start < 0) { start += array.Length; if (start < 0) start = 0; }
                 if (hasEnd == 0) { end = array.Length; }
-                if (end < 0) { end += array.Length + 1; }
+                if (end < 0) { end += array.Length; }
                 if (end > array.Length) { end = array.Length; }
 
                 // The returned index is absolute. A value of -1 covers not found, an empty range
