@@ -266,8 +266,8 @@ namespace Aspose.WrpGen.Generic
                 if (hasEnd == 0) { end = list.Length; }
                 if (end < 0)
                 {
-                    // With Length 5, end -1 becomes 5 and end -3 becomes 3.
-                    end += list.Length + 1;
+                    // With Length 5, end -1 becomes 4 and end -3 becomes 2.
+                    end += list.Length;
                 }
                 if (end > list.Length) { end = list.Length; }
                 if (start < end)
