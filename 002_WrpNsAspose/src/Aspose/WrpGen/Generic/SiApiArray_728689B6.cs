@@ -201,10 +201,10 @@ namespace Aspose.WrpGen.Generic
 				}
 				if (hasEnd==0)
 					end = data.Length;
-				// A negative end gets length + 1 added, so for length 5, end -1 becomes 5 and the
-				// last item is still searched.
+				// A negative end counts from the end, so for length 5, end -1 becomes 4 and the
+				// last item is not searched.
 				if (end < 0)
-					end += data.Length + 1;
+					end += data.Length;
 				if (end > data.Length)
 					end = data.Length;
 				// An empty or inverted range finds nothing and returns -1, the same value used for
