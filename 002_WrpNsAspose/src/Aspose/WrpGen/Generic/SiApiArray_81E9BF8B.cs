@@ -294,9 +294,9 @@ namespace Aspose.WrpGen.Generic
                     end = lst.Length;
                 if (end < 0)
                 {
-                    // The + 1 makes a negative end one larger than the usual from-the-end mapping:
-                    // with Length 5, end -1 becomes 5, not 4.
-                    end += lst.Length + 1;
+                    // A negative end counts from the end, as start does: with Length 5, end -1
+                    // becomes 4.
+                    end += lst.Length;
                 }
                 if (end > lst.Length)
                 {
