@@ -289,9 +289,9 @@ namespace Aspose.WrpGen.Generic
                     end = lst.Length;
                 if (end < 0)
                 {
-                    // Adds Length + 1, so with Length 4 an end of -1 becomes 4, one past the usual
-                    // from-the-end mapping.
-                    end += lst.Length + 1;
+                    // Adds Length, so with Length 4 an end of -1 becomes 3, the usual from-the-end
+                    // mapping.
+                    end += lst.Length;
                 }
                 if (end > lst.Length)
                 {
