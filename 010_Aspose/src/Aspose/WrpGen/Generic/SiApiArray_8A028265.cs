@@ -332,7 +332,7 @@ namespace Aspose.WrpGen.Generic
                     end = list.Length;
                 if (end < 0)
                 {
-                    end += list.Length + 1;
+                    end += list.Length;
                 }
                 // end is capped at Length, so the count given to IndexOf stays within the array.
                 if (end > list.Length)
