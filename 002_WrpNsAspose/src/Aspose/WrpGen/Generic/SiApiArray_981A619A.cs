@@ -330,7 +330,7 @@ namespace Aspose.WrpGen.Generic
                 }
                 if (end < 0)
                 {
-                    end += array.Length + 1;
+                    end += array.Length;
                 }
                 // An end past the array is clamped, so Array.IndexOf never receives a count beyond
                 // the bounds.
