@@ -315,7 +315,7 @@ namespace Aspose.WrpGen.Generic
                 }
                 if (end < 0)
                 {
-                    end += array.Length + 1;
+                    end += array.Length;
                 }
                 // Clamping keeps the count passed to Array.IndexOf within bounds.
                 if (end > array.Length)
