@@ -329,8 +329,8 @@ namespace Aspose.WrpGen.Generic
                     end = list.Length;
                 if (end < 0)
                 {
-                    // A negative end adds length+1, so for length 5 an end of -1 becomes 5, not 4.
-                    end += list.Length + 1;
+                    // A negative end adds length, so for length 5 an end of -1 becomes 4.
+                    end += list.Length;
                 }
                 if (end > list.Length)
                     end = list.Length;
