@@ -376,10 +376,10 @@ namespace Aspose.WrpGen.Generic
 
                 if (hasEnd == 0)
                     end = list.Length;
-                // A negative end is offset by length+1, so for length 4 an end of -2 becomes 3.
+                // A negative end is offset by length, so for length 4 an end of -2 becomes 2.
                 if (end < 0)
                 {
-                    end += list.Length + 1;
+                    end += list.Length;
                 }
                 if (end > list.Length)
                     end = list.Length;
