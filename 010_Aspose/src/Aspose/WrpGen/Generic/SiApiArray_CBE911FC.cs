@@ -308,7 +308,7 @@ namespace Aspose.WrpGen.Generic
         }
 
         /// <summary>
-        /// Negative start wraps and clamps at 0, while negative end maps to end + Length + 1. The
+        /// Negative start wraps and clamps at 0, while negative end maps to end + Length. The
         /// result is an absolute index, or -1 when not found, empty or on error.
         /// </summary>
         public static unsafe int IndexBy(IntPtr listPtr, int hasStart, int start, int hasEnd, int end, PyStringArg* arg_0)
@@ -331,8 +331,8 @@ namespace Aspose.WrpGen.Generic
                 }
                 else if (end < 0)
                 {
-                    // For example, length 4 and end -2 give 3.
-                    end += list.Length + 1;
+                    // For example, length 4 and end -2 give 2.
+                    end += list.Length;
                 }
                 if (end > list.Length)
                 {
