@@ -332,9 +332,9 @@ namespace Aspose.WrpGen.Generic
 					end = list.Length;
 				if (end < 0) 
 				{
-					// A negative end gets length plus 1 added, so with a length of 5, an end of -1
-					// becomes 5. Then end is clamped to the length.
-					end += list.Length + 1;
+					// A negative end counts back from the length, so with a length of 5, an end of -1
+					// becomes 4. Then end is clamped to the length.
+					end += list.Length;
 				}
 				if(end > list.Length) 
 					end = list.Length;
