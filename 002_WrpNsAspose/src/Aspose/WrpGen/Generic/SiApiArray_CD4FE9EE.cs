@@ -306,7 +306,7 @@ namespace Aspose.WrpGen.Generic
                 if (hasEnd == 0) end = list.Length;
                 if (end < 0)
                 {
-                    end += list.Length + 1;
+                    end += list.Length;
                 }
                 if (end > list.Length) end = list.Length;
                 // An empty or inverted range returns -1 without searching. Otherwise the returned
