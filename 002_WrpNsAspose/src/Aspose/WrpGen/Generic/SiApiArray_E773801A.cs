@@ -330,7 +330,7 @@ namespace Aspose.WrpGen.Generic
 
                 if (end < 0)
                 {
-                    end += (list.Length + 1);
+                    end += list.Length;
                 }
 
                 // end is capped at Length so the count passed to Array.IndexOf stays inside the
