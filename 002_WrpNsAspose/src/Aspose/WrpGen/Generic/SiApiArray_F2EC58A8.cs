@@ -301,9 +301,9 @@ public static class SiApiArray_F2EC58A8
             // becomes 3, and start -9 becomes 0.
             if (start<0) { start += list.Length; if (start<0) { start = 0; }}
             if (hasEnd==0) { end = list.Length; }
-            // A negative end has Length + 1 added. With Length 5, end -1 becomes 5 and end -3
-            // becomes 3.
-            if (end<0) { end += list.Length + 1; }
+            // A negative end has Length added. With Length 5, end -1 becomes 4 and end -3
+            // becomes 2.
+            if (end<0) { end += list.Length; }
             if (end>list.Length) { end = list.Length; }
 
             // This also covers a start at or past Length, since end has been clamped to Length. It
