@@ -291,9 +291,9 @@ public static class SiApiArray_F4EF5B53
             // 3, and start -7 becomes 0.
             if (start<0) { start += list.Length; if (start<0) { start = 0; }}
             if (hasEnd==0) { end = list.Length; }
-            // A negative end gains Length + 1. With Length 4, end -1 becomes 4, and end -2 becomes
-            // 3.
-            if (end<0) { end += list.Length + 1; }
+            // A negative end counts from the end. With Length 4, end -1 becomes 3, and end -2 becomes
+            // 2.
+            if (end<0) { end += list.Length; }
             if (end>list.Length) { end = list.Length; }
 
             // This guards Array.IndexOf against an empty or inverted range, including a start
