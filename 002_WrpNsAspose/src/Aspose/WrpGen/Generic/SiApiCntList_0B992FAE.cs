@@ -507,10 +507,10 @@ namespace Aspose.WrpGen.Generic
                 if (hasEnd == 0)
                     end = myList.Count;
 
-                // A negative end is shifted by Count + 1, then clamped to Count.
+                // A negative end counts from the end, then is clamped to Count.
                 if (end < 0)
                 {
-                    end += myList.Count + 1;
+                    end += myList.Count;
                 }
 
                 if (end > myList.Count)
