@@ -454,11 +454,11 @@ namespace Aspose.WrpGen.Generic
 				{
 					end = target.Count;
 				}
-				// A negative end is offset by Count + 1. With Count 5, an end of -1 becomes 5 and
-				// -3 becomes 3.
+				// A negative end is offset by Count. With Count 5, an end of -1 becomes 4 and
+				// -3 becomes 2.
 				if (end < 0)
 				{
-					end += target.Count + 1;
+					end += target.Count;
 				}
 				if (end > target.Count)
 				{
