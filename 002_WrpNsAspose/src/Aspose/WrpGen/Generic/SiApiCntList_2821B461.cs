@@ -353,9 +353,9 @@ namespace  Aspose.WrpGen.Generic {
        if (hasEnd == 0)
         end = obj.Count;
        if (end < 0) {
-        // A negative end gets Count + 1 added, so -1 on 5 items becomes 5 and still covers the
+        // A negative end gets Count added, so -1 on 5 items becomes 4 and excludes the
         // last item.
-        end += obj.Count + 1;
+        end += obj.Count;
        }
        if (end > obj.Count) {
         end = obj.Count;
