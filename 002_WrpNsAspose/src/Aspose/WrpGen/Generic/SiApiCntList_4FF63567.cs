@@ -512,10 +512,9 @@ namespace Aspose.WrpGen.Generic
                 }
                 if (end < 0)
                 {
-                    // Adding Count + 1 maps -1 to Count, so a negative end is treated as inclusive
-                    // of one more element than Python would include. For example, with Count 5, -2
-                    // becomes 4.
-                    end += inst.Count + 1;
+                    // Adding Count maps -1 to Count - 1, so a negative end counts from the end as
+                    // in Python. For example, with Count 5, -2 becomes 3.
+                    end += inst.Count;
                 }
                 if (end > inst.Count)
                 {
