@@ -445,11 +445,11 @@ namespace Aspose.WrpGen.Generic
                     if (start < 0) start = 0;
                 }
                 if (hasEnd == 0) end = list.Count;
-                // A negative end is shifted by Count plus one, so -1 on a list of 5 gives 5. This
-                // is not Python's usual Count offset.
+                // A negative end is shifted by Count, so -1 on a list of 5 gives 4. This
+                // is Python's usual Count offset.
                 if (end < 0)
                 {
-                    end += list.Count + 1;
+                    end += list.Count;
                 }
                 if (end > list.Count) end = list.Count;
                 var value = GenericMarshaler.ToStcInstance<StringStringPair>(iarg_0);
