@@ -131,10 +131,10 @@ namespace Aspose.WrpGen.Generic
 
                 if (hasEnd == 0)
                     end = instance.Count;
-                // The +1 makes end -1 stand for Count. For example, with Count 5, end -1 becomes 5
-                // and end -2 becomes 4.
+                // A negative end counts back from Count. For example, with Count 5, end -1 becomes 4
+                // and end -2 becomes 3.
                 if (end < 0)
-                    end += instance.Count + 1;
+                    end += instance.Count;
                 if (end > instance.Count)
                     end = instance.Count;
 
