@@ -131,10 +131,10 @@ namespace Aspose.WrpGen.Generic
                 {
                     end = lst.Count;
                 }
-                // A negative end has Count+1 added. With 5 items, -1 becomes 5 and -2 becomes 4.
+                // A negative end has Count added. With 5 items, -1 becomes 4 and -2 becomes 3.
                 if (end < 0)
                 {
-                    end += lst.Count + 1;
+                    end += lst.Count;
                 };
                 // Clamp end so that lst[i] stays in range. When start is greater than or equal to
                 // end, the loop does not run and -1 is returned.
