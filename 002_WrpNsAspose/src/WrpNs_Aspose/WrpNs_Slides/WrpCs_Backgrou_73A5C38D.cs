@@ -80,9 +80,9 @@ namespace WrpNs_Aspose.WrpNs_Slides
                 Aspose.Slides.BackgroundType val = (Aspose.Slides.BackgroundType)iarg_0;
                 ((Aspose.Slides.Background)GenericMarshaler.ToObjInstance(self)).Type = val;
             } catch (PyInterruptContextException) {
-                // Unlike the other void setters, this one rethrows the interrupt, so it travels up
-                // past this export instead of being swallowed.
-                throw;
+                // Like the other void setters, this one swallows the interrupt, so it stops at
+                // this export instead of travelling up past it.
+                return;
             } catch (Exception e) {
                 ExchangeHost.ReportException(e);
             }
