@@ -432,9 +432,9 @@ namespace Aspose.WrpGen.Generic
                 if (hasEnd == 0) end = underlying.Length;
                 if (end < 0)
                 {
-                    // A negative end gets length + 1 added, so with length 5 an end of -1 becomes
-                    // 5, not 4 as a plain end offset would give.
-                    end += underlying.Length + 1;
+                    // A negative end gets length added, so with length 5 an end of -1 becomes
+                    // 4, the same as a plain end offset would give.
+                    end += underlying.Length;
                 }
                 if (end > underlying.Length) end = underlying.Length;
                 // An empty or inverted range returns -1 without converting the search argument;

@@ -345,11 +345,11 @@ namespace Aspose.WrpGen.Generic
                     end = arr.Length;
                 }
 
-                // For example, end -1 on a length of 5 becomes 5, which is the same as having no
-                // end.
+                // For example, end -1 on a length of 5 becomes 4, so the last item is not
+                // searched.
                 if (end < 0)
                 {
-                    end += arr.Length + 1;
+                    end += arr.Length;
                 }
 
                 if (end > arr.Length)

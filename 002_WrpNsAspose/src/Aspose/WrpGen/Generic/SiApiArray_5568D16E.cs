@@ -306,9 +306,9 @@ namespace Aspose.WrpGen.Generic
                     end = list.Length;
                 }
 
-                // Negative ends are shifted by Length+1, not Length, so with Length 5, end=-1
-                // becomes 5.
-                if (end < 0) end += (list.Length + 1);
+                // Negative ends are shifted by Length, so with Length 5, end=-1
+                // becomes 4.
+                if (end < 0) end += list.Length;
 
                 if (end > list.Length)
                 {

@@ -348,7 +348,7 @@ namespace Aspose.WrpGen.Generic
                     end = list.Length;
                 if (end < 0)
                 {
-                    end += list.Length + 1;
+                    end += list.Length;
                 }
                 // end is clamped to Length, so IndexOf never gets a range past the array.
                 if (end > list.Length)

@@ -188,7 +188,7 @@ namespace Aspose.WrpGen.Generic
 			try {
 				var data = (Aspose.Slides.IRow[])GCHandle.FromIntPtr(listPtr).Target;
 				// Start and end follow the same negative-index rules as the byte-array version; a
-				// negative end gets length + 1 added.
+				// negative end gets length added.
 				if (start < 0)
 				{
 					start += data.Length;
@@ -198,7 +198,7 @@ namespace Aspose.WrpGen.Generic
 				if (hasEnd==0)
 					end = data.Length;
 				if (end < 0)
-					end += data.Length + 1;
+					end += data.Length;
 				if (end > data.Length)
 					end = data.Length;
 				if (start < end)

@@ -358,9 +358,9 @@ namespace Aspose.WrpGen.Generic
                 }
                 else if (end < 0)
                 {
-                    // A negative end becomes end + Length + 1, so length 5 and end -1 give 5
-                    // rather than 4.
-                    end += list.Length + 1;
+                    // A negative end becomes end + Length, so length 5 and end -1 give 4
+                    // and the last item is not searched.
+                    end += list.Length;
                 }
                 if (end > list.Length)
                 {

@@ -399,9 +399,9 @@ namespace Aspose.WrpGen.Generic
 					end = list.Count;
 				}
 				if (end < 0) {
-					// A negative end is offset by Count + 1 rather than Count, so -1 maps to Count
-					// and the search reaches the last item.
-					end += list.Count + 1;
+					// A negative end is offset by Count, so -1 maps to Count - 1
+					// and the search stops before the last item.
+					end += list.Count;
 				}
 				if (end > list.Count) {
 					end = list.Count;

@@ -289,9 +289,9 @@ public static class SiApiCntList_72758DE8 {
             }
             // Without an explicit end the search runs to the end of the list.
             if (hasEnd == 0) { end = src_2.Count; }
-            // A negative end has the count plus one added to it. Example: with 5 items, an end of
-            // -1 becomes 5.
-            if (end < 0) { end += src_2.Count + 1; }
+            // A negative end has the count added to it. Example: with 5 items, an end of
+            // -1 becomes 4.
+            if (end < 0) { end += src_2.Count; }
             if (end > src_2.Count) { end = src_2.Count; }
             PositionedString vopnd_4 = GenericMarshaler.ToStcInstance<PositionedString>(iarg_0);
             // When the range covers the whole list the list's own IndexOf is used; otherwise the

@@ -455,11 +455,11 @@ namespace Aspose.WrpGen.Generic
                 {
                     end = cntList.Count;
                 }
-                // Negative end adds Count+1 rather than Count. With a count of 5, an end of -1
-                // becomes 5.
+                // Negative end adds Count. With a count of 5, an end of -1
+                // becomes 4.
                 if (end < 0)
                 {
-                    end += cntList.Count + 1;
+                    end += cntList.Count;
                 }
                 if(end > cntList.Count)
                 {

@@ -506,9 +506,9 @@ namespace Aspose.WrpGen.Generic
                 if (hasEnd == 0) {
                     end = list.Count;
                 }
-                // A negative end has Count+1 added to it, so with Count 5 an end of -1 becomes 5.
+                // A negative end has Count added to it, so with Count 5 an end of -1 becomes 4.
                 if (end < 0) {
-                    end += list.Count + 1;
+                    end += list.Count;
                 }
                 if (end > list.Count) {
                     end = list.Count;

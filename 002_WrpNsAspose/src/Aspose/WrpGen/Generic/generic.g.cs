@@ -802,7 +802,6 @@ namespace Aspose.WrpGen.Generic
 				if (end < 0)
 				{
 					end += self.Length;
-					++end;
 				}
 				if (end > self.Length)
 					end = self.Length;

@@ -317,9 +317,9 @@ namespace Aspose.WrpGen.Generic
         			}
         			if (end < 0)
         			{
-        				// A negative end adds Length + 1. For example, -1 on length 5 gives 5, so
-        				// the last element stays inside the range.
-        				end += obj.Length + 1;
+        				// A negative end adds Length. For example, -1 on length 5 gives 4, so
+        				// the last element is left outside the range.
+        				end += obj.Length;
         			}
         			if (end > obj.Length)
         				end = obj.Length;

@@ -270,8 +270,8 @@ public static class SiApiArray_1BA766B5 {
             }
 
             if (hasEnd == /*false*/0) { end = count; }
-            // Example: count=5, end=-2 gives 4, because count+1 is added, not count.
-            if (end < 0) { end += (count + 1); }
+            // Example: count=5, end=-2 gives 3, because count is added.
+            if (end < 0) { end += count; }
 
             // Clamping end to count stops Array.IndexOf from being given a range past the end.
             if (end > count) { end = count; }

@@ -306,9 +306,9 @@ namespace Aspose.WrpGen.Generic
 				}
 				if (end < 0)
 				{
-					// A negative end gets length + 1 added, unlike start: with length 5, end -1
-					// becomes 5, so the last item is still searched.
-					end += (currListPtr.Length + 1);
+					// A negative end gets length added, like start: with length 5, end -1
+					// becomes 4, so the last item is not searched.
+					end += currListPtr.Length;
 				}
 				if (end > currListPtr.Length)
 				{

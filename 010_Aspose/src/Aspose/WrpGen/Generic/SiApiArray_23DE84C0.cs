@@ -332,10 +332,10 @@ public static unsafe class SiApiArray_23DE84C0 // double[]
             {
                 end = list.Length;
             }
-            // A negative end has Length + 1 added. For example, length 5 and end -1 give 5.
+            // A negative end has Length added. For example, length 5 and end -1 give 4.
             if(end < 0)
             {
-                end += list.Length + 1;
+                end += list.Length;
             }
             if(end > list.Length)
             {

@@ -335,10 +335,10 @@ public static class SiApiArray_2A2B9FCC
             if (0 == hasEnd)
                 end = dst.Length;
 
-            // A negative end gets Length + 1 added, so -1 with Length 5 gives 5.
+            // A negative end gets Length added, so -1 with Length 5 gives 4.
             if (end < 0)
             {
-                end += dst.Length + 1;
+                end += dst.Length;
             }
 
             // Clamping keeps end - start inside the array for Array.IndexOf.

@@ -373,9 +373,9 @@ namespace Aspose.WrpGen.Generic
                 }
                 if (end < 0)
                 {
-                    // Adds Length+1 instead of Length. For Length 5, end -1 becomes 5, so the last
-                    // element stays in range.
-                    end += pList.Length + 1;
+                    // Adds Length. For Length 5, end -1 becomes 4, so the last
+                    // element is left out of range.
+                    end += pList.Length;
                 }
                 // An end past the array is clamped, so IndexOf never gets a count that runs past
                 // the array.

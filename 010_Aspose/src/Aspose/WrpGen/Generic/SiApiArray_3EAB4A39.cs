@@ -342,9 +342,9 @@ namespace Aspose.WrpGen.Generic
                 }
                 if (end < 0)
                 {
-                    // A negative end adds length+1, not length. On a length of 5, end=-1 becomes
-                    // 5, so the last element stays in range.
-                    end += length + 1;
+                    // A negative end adds length. On a length of 5, end=-1 becomes
+                    // 4, so the last element is left out of range.
+                    end += length;
                 }
                 if (end > length)
                 {

@@ -294,11 +294,11 @@ namespace Aspose.WrpGen.Generic
                 if (hasEnd == 0)
                     end = arr.Length;
 
-                // A negative end adds length+1. With a length of 4, end=-2 becomes 3, and a result
+                // A negative end adds length. With a length of 4, end=-2 becomes 2, and a result
                 // still below 0 is not clamped.
                 if (end < 0)
                 {
-                    end += arr.Length + 1;
+                    end += arr.Length;
                 }
 
                 if (end > arr.Length)

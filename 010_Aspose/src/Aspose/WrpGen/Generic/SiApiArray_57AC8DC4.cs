@@ -273,8 +273,8 @@ namespace Aspose.WrpGen.Generic
 					end = array.Length;
 				if (end < 0)
 				{
-					// End adds Length + 1, so with Length 4 an end of -2 becomes 3.
-					end += array.Length + 1;
+					// End adds Length, so with Length 4 an end of -2 becomes 2.
+					end += array.Length;
 				}
 				if (end > array.Length)
 					end = array.Length;

@@ -341,10 +341,10 @@ namespace Aspose.WrpGen.Generic
                 {
                     end = array.Length;
                 }
-                // A negative end gets Length + 1 added, e.g. -1 on length 4 becomes 4.
+                // A negative end gets Length added, e.g. -1 on length 4 becomes 3.
                 if (end < 0)
                 {
-                    end += array.Length + 1;
+                    end += array.Length;
                 }
                 if (end > array.Length)
                 {

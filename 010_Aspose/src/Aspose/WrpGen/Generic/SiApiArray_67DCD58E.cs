@@ -260,10 +260,10 @@ namespace Aspose.WrpGen.Generic
                         start = 0;
                 }
                 if (hasEnd == 0 /*Is NoValue*/) end = array.Length;
-                // A negative end gets Length + 1 added, so with a length of 5 an end of -1 becomes
-                // 5, not 4.
+                // A negative end gets Length added, so with a length of 5 an end of -1 becomes
+                // 4.
                 if (end < 0)
-                    end += array.Length + 1;
+                    end += array.Length;
                 if (end > array.Length)
                     end = array.Length;
                 // An empty or inverted range gives -1, which is the same value used for "not

@@ -330,11 +330,11 @@ namespace Aspose.WrpGen.Generic
                     end = array.Length;
                 }
                 
-                // A negative end is shifted by Length + 1, so with Length 5 an end of -1 becomes 5
-                // and the window runs to the end.
+                // A negative end is shifted by Length, so with Length 5 an end of -1 becomes 4
+                // and the window stops before the last element.
                 if (end < 0)
                 {
-                    end += array.Length + 1;
+                    end += array.Length;
                 }
                 
                 if (end > array.Length)

@@ -240,10 +240,10 @@ namespace Aspose.WrpGen.Generic
                 if(hasEnd==0) {
                     end = target.Length;
                 }
-                // A negative end gets length + 1 added. For length 4, end -1 gives 4, which is the
-                // full range.
+                // A negative end gets length added. For length 4, end -1 gives 3, which leaves out
+                // the last item.
                 if(end<0) {
-                    end += target.Length + 1;
+                    end += target.Length;
                 }
                 if(end>target.Length) {
                     end = target.Length;

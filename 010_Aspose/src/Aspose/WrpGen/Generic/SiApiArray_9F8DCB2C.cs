@@ -296,9 +296,9 @@ namespace Aspose.WrpGen.Generic
                     end = value.Length;
                 if (end < 0)
                 {
-                    // A negative end is shifted by Length + 1, not by Length. With Length 5, end
-                    // -1 becomes 5 and end -2 becomes 4.
-                    end += value.Length + 1;
+                    // A negative end is shifted by Length. With Length 5, end
+                    // -1 becomes 4 and end -2 becomes 3.
+                    end += value.Length;
                 }
                 if (end > value.Length)
                     end = value.Length;

@@ -318,9 +318,9 @@ public static class SiApiArray_A4A29720
             }
             if (end < 0)
             {
-                // A negative end is shifted by length+1. For example, with length 4, an end of -1
-                // becomes 4 and an end of -2 becomes 3.
-                end += (recvListRef.Length + 1);
+                // A negative end is shifted by length. For example, with length 4, an end of -1
+                // becomes 3 and an end of -2 becomes 2.
+                end += recvListRef.Length;
             }
             if (end > recvListRef.Length)
             {

@@ -295,11 +295,11 @@ namespace Aspose.WrpGen.Generic
                 if (hasEnd == 0)
                     end = list.Length;
 
-                // Length + 1 is added here. For example, with Length 4, end -1 becomes 4 and end
-                // -2 becomes 3.
+                // Length is added here. For example, with Length 4, end -1 becomes 3 and end
+                // -2 becomes 2.
                 if (end < 0)
                 {
-                    end += (list.Length + 1);
+                    end += list.Length;
                 }
 
                 // An end past the array is clamped to Length.

@@ -311,7 +311,7 @@ namespace Aspose.WrpGen.Generic
 
         /// <summary>
         /// Returns the index of the first match in [start, end), or -1. A negative end gets length
-        /// + 1 added; for example, with length 4, end -1 becomes 4.
+        /// added; for example, with length 4, end -1 becomes 3.
         /// </summary>
         public static int IndexBy(IntPtr listPtr, int hasStart, int start, int hasEnd, int end, ushort arg)
         {
@@ -333,7 +333,7 @@ namespace Aspose.WrpGen.Generic
 			}
 			if (end < 0)
 			{
-				end += seq.Length + 1;
+				end += seq.Length;
 			}
 			if (end > seq.Length)
 			{

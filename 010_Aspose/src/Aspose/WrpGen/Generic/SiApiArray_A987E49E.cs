@@ -328,7 +328,7 @@ namespace Aspose.WrpGen.Generic
                 }
                 if (end < 0)
                 {
-                    end = end + instance.Length + 1;
+                    end = end + instance.Length;
                 }
                 // An end beyond the array is clamped, so a large end never makes IndexOf throw.
                 if (end > instance.Length)

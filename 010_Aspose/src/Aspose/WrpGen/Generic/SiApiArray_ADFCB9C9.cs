@@ -333,9 +333,9 @@ namespace Aspose.WrpGen.Generic
                 }
                 if (end < 0)
                 {
-                    // End gets length + 1 added, so -1 with length 4 becomes 4 and includes the
+                    // End gets length added, so -1 with length 4 becomes 3 and excludes the
                     // last item.
-                    end += obj.Length + 1;
+                    end += obj.Length;
                 }
                 if (end > obj.Length)
                 {

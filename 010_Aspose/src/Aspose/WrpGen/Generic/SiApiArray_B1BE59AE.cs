@@ -196,8 +196,8 @@ namespace Aspose.WrpGen.Generic
                     if (start < 0) start = 0;
                 }
                 if (hasEnd == 0) end = listIns.Length;
-                // A negative end shifts by Length + 1, so with length 5 an end of -1 becomes 5.
-                if (end < 0 && (end += listIns.Length + 1) < 0) end = 0;
+                // A negative end shifts by Length, so with length 5 an end of -1 becomes 4.
+                if (end < 0 && (end += listIns.Length) < 0) end = 0;
                 if (end > listIns.Length) end = listIns.Length;
                 if (start >= end) return -1;
                 return Array.IndexOf<System.Drawing.Imaging.ColorMap>(listIns, (System.Drawing.Imaging.ColorMap)GenericMarshaler.ToObjInstance(iarg_0), start, end - start);

@@ -351,9 +351,9 @@ namespace Aspose.WrpGen.Generic
 
                 if (end < 0)
                 {
-                    // A negative end has length+1 added, so with length 5, end -1 becomes 5. This
-                    // is not the usual length-plus-end rule, which would give 4.
-                    end += array.Length + 1;
+                    // A negative end has length added, so with length 5, end -1 becomes 4. This
+                    // is the usual length-plus-end rule.
+                    end += array.Length;
                 }
 
                 if (end > array.Length)

@@ -303,9 +303,9 @@ namespace Aspose.WrpGen.Generic
                 }
                 if (end < 0)
                 {
-                    // A negative end adds Length + 1, not Length, so with length 5 an end of -1
-                    // becomes 5.
-                    end += (selfListArry.Length + 1);
+                    // A negative end adds Length, so with length 5 an end of -1
+                    // becomes 4.
+                    end += selfListArry.Length;
                 }
                 if (end > selfListArry.Length)
                 {

@@ -224,7 +224,7 @@ namespace Aspose.WrpGen.Generic
 				if (hasEnd == 0)
 					end = tis.Length;
 				if (end < 0) {
-					end += tis.Length + 1;
+					end += tis.Length;
 				}
 				if (end > tis.Length)
 					end = tis.Length;

@@ -323,9 +323,9 @@ namespace Aspose.WrpGen.Generic
                 }
                 else if (end < 0)
                 {
-                    // Adding Length+1 maps an end of -1 to Length; for example, with Length 4 it
-                    // becomes 4.
-                    end += s.Length + 1;
+                    // Adding Length maps an end of -1 to Length - 1; for example, with Length 4 it
+                    // becomes 3.
+                    end += s.Length;
                 }
                 if (end > s.Length)
                 {

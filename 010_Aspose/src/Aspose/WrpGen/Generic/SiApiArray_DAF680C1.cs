@@ -262,8 +262,8 @@ namespace Aspose.WrpGen.Generic
         }
     
         /// <summary>
-        /// Python-style range clamping as in the Point version; a negative end again gets one extra
-        /// position. Matches are by reference.
+        /// Python-style range clamping as in the Point version; a negative end counts from the
+        /// end. Matches are by reference.
         /// </summary>
         public static unsafe int IndexBy(nint listPtr, int hasStart, int start, int hasEnd, int end, VariantArg* arg_0)
         {
@@ -283,7 +283,7 @@ namespace Aspose.WrpGen.Generic
                 }
                 if (end < 0)
                 {
-                    end += list.Length + 1;
+                    end += list.Length;
                 }
                 if (end > list.Length)
                 {

@@ -334,8 +334,8 @@ namespace Aspose.WrpGen.Generic
 
                 if (end < 0)
                 {
-                    // Example: Length 5 and end -1 gives 5.
-                    end += list.Length + 1;
+                    // Example: Length 5 and end -1 gives 4.
+                    end += list.Length;
                 }
 
                 // Clamping keeps end - start within the array, as Array.IndexOf requires.

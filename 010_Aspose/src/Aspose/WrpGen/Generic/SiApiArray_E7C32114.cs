@@ -230,7 +230,7 @@ public static void Sort(System.IntPtr listPtr, Int32 reverse) {
 }
 
 /// <summary>
-/// With length 4, start -10 clamps to 0 and end -1 becomes 4. The result is an absolute index, or
+/// With length 4, start -10 clamps to 0 and end -1 becomes 3. The result is an absolute index, or
 /// -1.
 /// </summary>
 public static Int32 IndexBy(System.IntPtr listPtr, Int32 hasStart, Int32 start, Int32 hasEnd, Int32 end, Int64 arg_0) {
@@ -249,7 +249,7 @@ public static Int32 IndexBy(System.IntPtr listPtr, Int32 hasStart, Int32 start, 
 			end = __self__.Length;
 		}
 		if (end < 0) {
-			end += (__self__.Length + 1);
+			end += __self__.Length;
 		}
 		if (end > __self__.Length) {
 			end = __self__.Length;

@@ -258,7 +258,7 @@ namespace Aspose.WrpGen.Generic
         }
         /// <summary>
         /// hasStart is unused, because the start index arrives already defaulted. A negative end is
-        /// shifted by Length + 1, so with Length 4 an end of -1 becomes 4. Returns -1 when the
+        /// shifted by Length, so with Length 4 an end of -1 becomes 3. Returns -1 when the
         /// value is not found, when the range is empty, or on error.
         /// </summary>
         public static int IndexBy(nint listPtr, int hasStart, int start, int hasEnd, int end, sbyte iarg_0)
@@ -280,7 +280,7 @@ namespace Aspose.WrpGen.Generic
                 }
                 if(end < 0)
                 {
-                    end += self.Length + 1;
+                    end += self.Length;
                 }
                 if(end > self.Length)
                 {

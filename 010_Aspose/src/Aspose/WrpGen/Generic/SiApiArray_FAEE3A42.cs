@@ -367,9 +367,9 @@ namespace Aspose.WrpGen.Generic
                 if (hasEnd == 0) end = array.Length;
                 if (end < 0)
                 {
-                    // A negative end adds Length + 1, not Length, so with length 5 an end of -1
-                    // becomes 5 and an end of -2 becomes 4.
-                    end += array.Length + 1;
+                    // A negative end adds Length, so with length 5 an end of -1
+                    // becomes 4 and an end of -2 becomes 3.
+                    end += array.Length;
                 }
                 if (end > array.Length) end = array.Length;
                 // An empty or inverted range gives -1 without searching; otherwise the index

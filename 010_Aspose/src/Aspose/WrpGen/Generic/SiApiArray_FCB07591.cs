@@ -299,8 +299,8 @@ namespace Aspose.WrpGen.Generic
 
                 if (end < 0)
                 {
-                    // A negative end has length + 1 added to it. With length 5, end -1 becomes 5.
-                    end += list.Length + 1;
+                    // A negative end has length added to it. With length 5, end -1 becomes 4.
+                    end += list.Length;
                 }
 
                 // An end past the length is clamped. After this, start < end keeps the IndexOf

@@ -643,9 +643,9 @@ namespace Aspose.WrpGen.Generic
                 int num2 = ( (hasEnd != 0) ? end : target.Count);
                 if (num2 < 0)
                 {
-                    // Adds Count + 1 rather than Count, so end -1 maps to Count and the last item
-                    // stays in range.
-                    num2 += target.Count + 1;
+                    // Adds Count, so end -1 maps to Count - 1 and the last item
+                    // is left out of range.
+                    num2 += target.Count;
                 }
                 if (num2 > target.Count)
                 {
