@@ -382,11 +382,11 @@ namespace Aspose.WrpGen.Generic
 			{
 				end = seq.Length;
 			}
-			// A negative end gets length + 1 added, not length. For example, with length 5, end -1
-			// becomes 5.
+			// A negative end gets length added, as start does. For example, with length 5, end -1
+			// becomes 4.
 			if (end < 0)
 			{
-				end += seq.Length + 1;
+				end += seq.Length;
 			}
 			if (end > seq.Length)
 			{

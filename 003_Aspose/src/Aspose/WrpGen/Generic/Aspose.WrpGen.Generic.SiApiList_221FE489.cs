@@ -481,7 +481,7 @@ namespace Aspose.WrpGen.Generic
 				}
 				if (end < 0)
 				{
-					end += m.Count + 1;
+					end += m.Count;
 				}
 				// An end past the list is clamped to the count so the range given to IndexOf stays
 				// inside the list.

@@ -721,12 +721,12 @@ namespace Aspose.WrpGen.Generic
                     if(start < 0)
                         start = 0;
                 }
-                // A missing end means Count. A negative end adds Count+1, so with Count 5 an end
-                // of -1 becomes 5. An end past Count is clamped to Count.
+                // A missing end means Count. A negative end adds Count, so with Count 5 an end
+                // of -1 becomes 4. An end past Count is clamped to Count.
                 if(hasEnd == 0)
                     end = list.Count;
                 if(end < 0)
-                    end += list.Count+1;
+                    end += list.Count;
                 if(end > list.Count)
                     end = list.Count;
 

@@ -705,9 +705,9 @@ namespace Aspose.WrpGen.Generic
 
 				if (end < 0)
 				{
-					// A negative end adds Count + 1, so with 5 items -1 becomes 5, unlike start,
-					// which adds only Count.
-					end += list.Count + 1;
+					// A negative end adds Count, so with 5 items -1 becomes 4, like start,
+					// which also adds Count.
+					end += list.Count;
 				}
 				else if (end > list.Count)
 				{

@@ -400,11 +400,11 @@ namespace Aspose.WrpGen.Generic
                 {
                     end = collection.Count;
                 }
-                // A negative end is shifted by Count + 1, not Count, so with a count of 5 an end
-                // of -1 becomes 5 and the search still includes the last item.
+                // A negative end is shifted by Count, so with a count of 5 an end
+                // of -1 becomes 4 and the search leaves out the last item.
                 if (end < 0)
                 {
-                    end += collection.Count + 1;
+                    end += collection.Count;
                 }
                 if (end > collection.Count)
                 {

@@ -714,9 +714,9 @@ namespace Aspose.WrpGen.Generic
 
                 if (end < 0)
                 {
-                    // A negative end is offset by Count+1, not Count, so end=-1 resolves to Count
-                    // here. Example: with five rows, end=-2 becomes 4.
-                    end += (typedObj.Count + 1);
+                    // A negative end is offset by Count, so end=-1 resolves to Count-1
+                    // here. Example: with five rows, end=-2 becomes 3.
+                    end += typedObj.Count;
                 }
 
                 if (end > typedObj.Count)

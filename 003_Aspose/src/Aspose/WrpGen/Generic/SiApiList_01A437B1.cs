@@ -485,9 +485,9 @@ namespace Aspose.WrpGen.Generic {
                     end = listObj.Count;
                 }
                 if (end < 0) {
-                    // A negative end is adjusted by Count + 1. With 5 items, -1 gives 5. Any end
+                    // A negative end is adjusted by Count. With 5 items, -1 gives 4. Any end
                     // past Count is then cut back to Count.
-                    end = listObj.Count + 1 + end;
+                    end = listObj.Count + end;
                 }
                 if (end > listObj.Count) {
                     end = listObj.Count;

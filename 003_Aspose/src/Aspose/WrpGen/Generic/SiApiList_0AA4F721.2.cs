@@ -175,9 +175,9 @@ namespace Aspose.WrpGen.Generic
                 if (hasEnd == 0) end = listObj.Count;
                 if (end < 0)
                 {
-                    // Adding Count + 1 maps -1 to Count. With Count 5, end -1 becomes 5, so the
-                    // last element stays inside the search range.
-                    end += listObj.Count + 1;
+                    // Adding Count maps -1 to Count - 1. With Count 5, end -1 becomes 4, so the
+                    // last element is left outside the search range.
+                    end += listObj.Count;
                 }
                 if (end > listObj.Count) end = listObj.Count;
                 // When start is not below end, the range is empty and the item argument is never

@@ -537,9 +537,9 @@ namespace Aspose.WrpGen.Generic
                 }
                 if (end < 0)
                 { 
-                    // A negative end is counted from Count + 1, so for Count 5 an end of -1
-                    // becomes 5.
-                    end += _self.Count + 1;
+                    // A negative end is counted from Count, so for Count 5 an end of -1
+                    // becomes 4.
+                    end += _self.Count;
                 }
                 if(end > _self.Count)
                 {

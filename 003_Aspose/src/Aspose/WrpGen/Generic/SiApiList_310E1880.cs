@@ -595,9 +595,9 @@ namespace Aspose.WrpGen.Generic
                 {
                     end = list.Count;
                 }
-                // A negative end is shifted by count + 1 rather than count. An end still past the
+                // A negative end is shifted by count, as start is. An end still past the
                 // list is clamped to count.
-                if (end < 0) end += list.Count + 1;
+                if (end < 0) end += list.Count;
                 if (end > list.Count) end = list.Count;
                 // An empty or inverted range matches nothing.
                 if (start < end)

@@ -645,9 +645,9 @@ namespace Aspose.WrpGen.Generic
 				}
 				if (end < 0)
 				{
-					// A negative end is shifted by Count + 1 rather than Count, e.g. end -1 on 5
-					// items becomes 5.
-					end += obj.Count + 1;
+					// A negative end is shifted by Count, e.g. end -1 on 5
+					// items becomes 4.
+					end += obj.Count;
 				}
 				if (end > obj.Count)
 				{

@@ -815,11 +815,11 @@ namespace Aspose.WrpGen.Generic
         {
           end = (_listTmp_80Aspose_OCR_SpellChecker_SpellCheckError.Count);
         }
-        // A negative end gets Count + 1 added, not Count. With Count 5, end -1 becomes 5 and end
-        // -2 becomes 4.
+        // A negative end gets Count added. With Count 5, end -1 becomes 4 and end
+        // -2 becomes 3.
         if (end < 0)
         {
-          end += (_listTmp_80Aspose_OCR_SpellChecker_SpellCheckError.Count) + 1;
+          end += (_listTmp_80Aspose_OCR_SpellChecker_SpellCheckError.Count);
         }
         if (end > (_listTmp_80Aspose_OCR_SpellChecker_SpellCheckError.Count))
         {

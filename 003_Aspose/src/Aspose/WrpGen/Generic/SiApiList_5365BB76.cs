@@ -661,9 +661,9 @@ namespace Aspose.WrpGen.Generic
         }
         if (end < 0)
         {
-            // A negative end wraps with an extra +1, so -1 on 5 items becomes 5 and the last item
-            // stays in the search range.
-            end += m_a.Count + 1;
+            // A negative end wraps by Count, so -1 on 5 items becomes 4 and the last item
+            // is left out of the search range.
+            end += m_a.Count;
         }
         if (end > m_a.Count)
         {

@@ -697,11 +697,11 @@ namespace Aspose.WrpGen.Generic
                 {
                     end = btp_list2.Count;
                 }
-                // A negative end has Count+1 added. With 5 items, end -1 becomes 5, so the last
-                // item stays in the search.
+                // A negative end has Count added. With 5 items, end -1 becomes 4, so the last
+                // item is left out of the search.
                 if (end < 0)
                 {
-                    end += btp_list2.Count + 1;
+                    end += btp_list2.Count;
                 }
                 if (end > btp_list2.Count)
                 {

@@ -652,11 +652,11 @@ namespace Aspose.WrpGen.Generic
                 {
                     end = list.Count;
                 }
-                // A negative end is offset by Count + 1, so with 5 items, end -1 becomes 5. End is
+                // A negative end is offset by Count, so with 5 items, end -1 becomes 4. End is
                 // then capped at Count.
                 if (end < 0)
                 {
-                    end += list.Count + 1;
+                    end += list.Count;
                 }
                 if (end > list.Count)
                 {

@@ -532,7 +532,7 @@ namespace Aspose.WrpGen.Generic {
                     end = theList.Count;
                 }
                 if (end < 0) {
-                    end += theList.Count + 1;
+                    end += theList.Count;
                 }
                 if (end > theList.Count) {
                     end = theList.Count;

@@ -640,10 +640,10 @@ return IntPtr.Zero;
             {
                 end = lst.Count;
             }
-            // A negative end gains Count + 1. With Count 5, -1 becomes 5.
+            // A negative end gains Count. With Count 5, -1 becomes 4.
             if (end < 0)
             {
-                end += lst.Count + 1;
+                end += lst.Count;
             }
             if (end > lst.Count)
             {

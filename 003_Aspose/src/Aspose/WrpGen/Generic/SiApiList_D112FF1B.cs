@@ -645,7 +645,7 @@ namespace Aspose.WrpGen.Generic
                 }
                 if (end < 0)
                 {
-                    end += list.Count + 1;
+                    end += list.Count;
                 }
                 // An end past the list is clamped to Count so the range passed to IndexOf never
                 // exceeds the list.

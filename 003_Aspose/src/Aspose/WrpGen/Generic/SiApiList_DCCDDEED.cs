@@ -727,9 +727,9 @@ namespace Aspose.WrpGen.Generic
 
                 if(end < 0)
                 {
-                    // A negative end adds Count + 1 rather than Count. For example, end -1 with 5
-                    // items gives 5, so the last item is still searched.
-                    end += (list.Count + 1);
+                    // A negative end adds Count. For example, end -1 with 5
+                    // items gives 4, so the last item is not searched.
+                    end += list.Count;
                 }
 
                 if(end > list.Count)

@@ -665,7 +665,7 @@ namespace Aspose.WrpGen.Generic
 		
 		/// <summary>
 		/// hasStart is not read, so a start of 0 means "from the beginning". A negative end counts
-		/// from the end with +1, so with 5 items an end of -1 becomes 5, which covers the last
+		/// from the end, so with 5 items an end of -1 becomes 4, which leaves out the last
 		/// item.
 		/// </summary>
 		public static int IndexBy(IntPtr listPtr, int hasStart, int start, int hasEnd, int end, IntPtr arg_0)
@@ -688,7 +688,7 @@ namespace Aspose.WrpGen.Generic
 				}
 				else if (end < 0)
 				{
-					end += list.Count + 1;
+					end += list.Count;
 					if (end > list.Count)
 					{
 						end = list.Count;

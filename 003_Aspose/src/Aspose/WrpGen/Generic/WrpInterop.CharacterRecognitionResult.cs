@@ -633,9 +633,9 @@ namespace Aspose.WrpGen.Generic
                 {
                     if (end < 0)
                     {
-                        // A negative end is shifted by Count + 1. With 5 items, -1 becomes 5 and
-                        // -3 becomes 3. Then end is capped at Count.
-                        end += list.Count + 1;
+                        // A negative end is shifted by Count. With 5 items, -1 becomes 4 and
+                        // -3 becomes 2. Then end is capped at Count.
+                        end += list.Count;
                     }
                     if (end > list.Count)
                         end = list.Count;
