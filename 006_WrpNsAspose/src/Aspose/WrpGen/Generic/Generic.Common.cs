@@ -261,9 +261,9 @@ namespace Aspose.WrpGen.Generic
                     end = targetList.Length;
                 if (end < 0)
                 {
-                    // End is moved by length plus one, so with 6 elements -1 maps to 6, not 5 as
+                    // End is moved by length, so with 6 elements -1 maps to 5, as
                     // in Python slicing.
-                    end += targetList.Length + 1;
+                    end += targetList.Length;
                 }
                 if (end > targetList.Length)
                     end = targetList.Length;

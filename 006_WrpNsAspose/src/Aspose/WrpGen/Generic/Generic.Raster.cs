@@ -272,10 +272,10 @@ namespace Aspose.WrpGen.Generic
                     end = targetList.Length;
                 if (end < 0)
                 {
-                    // A negative end gets the length plus one added, so with 5 elements an end of
-                    // -1 becomes 5 and -2 becomes 4, one further than Python slice rules would
+                    // A negative end gets the length added, so with 5 elements an end of
+                    // -1 becomes 4 and -2 becomes 3, as Python slice rules would
                     // give.
-                    end += targetList.Length + 1;
+                    end += targetList.Length;
                 }
                 if (end > targetList.Length)
                     end = targetList.Length;

@@ -295,9 +295,9 @@ public static class SiApiArray_19CE0548 {
             }
 
             if (hasEnd == /*false*/0) { end = count; }
-            // Example: count=5, end=-1 gives 5. This adds count+1, where Python's slice would give
-            // 4.
-            if (end < 0) { end += (count + 1); }
+            // Example: count=5, end=-1 gives 4. This adds count, the same as Python's slice would
+            // give.
+            if (end < 0) { end += count; }
 
             if (end > count) { end = count; }
 

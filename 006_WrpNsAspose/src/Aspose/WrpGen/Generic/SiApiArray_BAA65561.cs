@@ -313,11 +313,11 @@ namespace Aspose.WrpGen.Generic
           end = list.Length;
         }
 
-        // A negative end is shifted by Length + 1, not Length; for example, end -1 on a length of
-        // 5 becomes 5.
+        // A negative end is shifted by Length; for example, end -1 on a length of
+        // 5 becomes 4.
         if (end < 0)
         {
-          end += list.Length + 1;
+          end += list.Length;
         }
         if (end > list.Length)
         {

@@ -293,11 +293,11 @@ namespace Aspose.WrpGen.Generic
           end = list.Length;
         }
 
-        // A negative end adds Length + 1; for example, end -2 on a length of 4 becomes 3, so the
-        // search covers indexes start to 2.
+        // A negative end adds Length; for example, end -2 on a length of 4 becomes 2, so the
+        // search covers indexes start to 1.
         if (end < 0)
         {
-          end += list.Length + 1;
+          end += list.Length;
         }
         if (end > list.Length)
         {

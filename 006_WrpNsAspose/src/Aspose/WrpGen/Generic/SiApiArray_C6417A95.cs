@@ -360,7 +360,7 @@ namespace Aspose.WrpGen.Generic
                 if(hasEnd == 0)
                 {   end = self.Length; }
                 if(end < 0)
-                {   end += self.Length + 1; }
+                {   end += self.Length; }
                 // An end past the array is clamped to Length, so Array.IndexOf receives a count
                 // that stays inside the array.
                 if(end > self.Length)

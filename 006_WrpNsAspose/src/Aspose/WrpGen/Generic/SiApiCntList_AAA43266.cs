@@ -404,9 +404,9 @@ namespace Aspose.WrpGen.Generic
                     end = list.Count;
                 if (end < 0)
                 {
-                    // This adds Count+1 rather than Count. With Count 5, an end of -1 becomes 5,
-                    // so the range still reaches the last element.
-                    end += list.Count + 1;
+                    // This adds Count, as for start. With Count 5, an end of -1 becomes 4,
+                    // so the range stops before the last element.
+                    end += list.Count;
                 }
                 if (end > list.Count)
                     end = list.Count;

@@ -176,8 +176,8 @@ unsafe public static int IndexBy(IntPtr listPtr, int hasStart, int start, int ha
 try {var list = (IList<string>)GCHandle.FromIntPtr(listPtr).Target;if (start < 0) {start += list.Count;if (start < 0) {start = 0;}
 }
 if (hasEnd == 0) {end = list.Count;}
-// Negative ends are taken from Count+1, so with Count 5 an end of -1 becomes 5, not 4.
-if (end < 0) {end += list.Count + 1;}
+// Negative ends are taken from Count, so with Count 5 an end of -1 becomes 4.
+if (end < 0) {end += list.Count;}
 if (end > list.Count) {end = list.Count;}
 // If the bounds cover the whole list, IndexOf does the search; otherwise the loop scans only from
 // start up to end.

@@ -136,7 +136,7 @@ namespace Aspose.WrpGen.Generic
                 if (start < 0) { start += target.Count; if (start < 0) start = 0; }
                 // When end is omitted, the search runs to the end of the list.
                 if (hasEnd == 0) { end = target.Count; }
-                if (end < 0) { end += target.Count + 1; }
+                if (end < 0) { end += target.Count; }
                 // The end is capped at Count so that target[i] stays in range for any large end.
                 if (end > target.Count) end = target.Count;
                 // The needle is unpacked the same way as in SqContains. Plain-kind arguments carry

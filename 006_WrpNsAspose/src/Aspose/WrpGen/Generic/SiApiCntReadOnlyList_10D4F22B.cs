@@ -123,7 +123,7 @@ namespace Aspose.WrpGen.Generic
                 if (start < 0) { start += target.Count; if (start < 0) start = 0; }
                 // An omitted end means the whole tail of the list is searched.
                 if (hasEnd == 0) { end = target.Count; }
-                if (end < 0) { end += target.Count + 1; }
+                if (end < 0) { end += target.Count; }
                 // The end is capped at Count so that the indexer cannot go past the list.
                 if (end > target.Count) end = target.Count;
                 var needle = (global::Aspose.Gis.Rendering.MapLayer)GenericMarshaler.ToObjInstance(arg_0);

@@ -118,7 +118,7 @@ namespace Aspose.WrpGen.Generic
                 if (start < 0) { start += target.Count; if (start < 0) start = 0; }
                 // With hasEnd equal to 0, the end argument is replaced by Count.
                 if (hasEnd == 0) { end = target.Count; }
-                if (end < 0) { end += target.Count + 1; }
+                if (end < 0) { end += target.Count; }
                 // The end is capped so that target[i] never indexes past Count-1.
                 if (end > target.Count) end = target.Count;
                 var needle = (global::Aspose.Gis.Common.Formats.GdbTable.GdbFieldDescription)GenericMarshaler.ToObjInstance(arg_0);

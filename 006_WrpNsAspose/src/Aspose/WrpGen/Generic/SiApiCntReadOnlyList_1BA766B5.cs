@@ -143,10 +143,10 @@ namespace Aspose.WrpGen.Generic
                 }
                 else if (end < 0)
                 {
-                    // A negative end gets Count+1 added, not Count. On a list of 5, end -1 becomes
-                    // 5 and so includes the last item, which differs from the host's own slice
-                    // rule where it would be 4.
-                    end += (list.Count + 1);
+                    // A negative end gets Count added. On a list of 5, end -1 becomes
+                    // 4 and so leaves out the last item, which matches the host's own slice
+                    // rule.
+                    end += list.Count;
                 }
 
                 // This clamps only the upper bound. A start past Count or an end still negative

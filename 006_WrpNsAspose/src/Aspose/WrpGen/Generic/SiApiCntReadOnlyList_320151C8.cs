@@ -133,9 +133,9 @@ namespace Aspose.WrpGen.Generic
                 }
                 else if (end < 0)
                 {
-                    // A negative end has Count+1 added. On 4 items, end -1 becomes 4, so the last
-                    // item is still searched.
-                    end += (list.Count + 1);
+                    // A negative end has Count added. On 4 items, end -1 becomes 3, so the last
+                    // item is not searched.
+                    end += list.Count;
                 }
 
                 // Only the top is clamped. An end still below start makes the loop run zero times.

@@ -133,9 +133,9 @@ namespace Aspose.WrpGen.Generic
                 }
                 else if (end < 0)
                 {
-                    // Negative end gets Count+1 added. On 6 items, end -1 becomes 6 and includes
-                    // the last item, and end -7 becomes 0, giving an empty range.
-                    end += (list.Count + 1);
+                    // Negative end gets Count added. On 6 items, end -1 becomes 5 and excludes
+                    // the last item, and end -7 becomes -1, giving an empty range.
+                    end += list.Count;
                 }
 
                 // Only the upper bound is clamped. A start at or past end leaves the loop empty.

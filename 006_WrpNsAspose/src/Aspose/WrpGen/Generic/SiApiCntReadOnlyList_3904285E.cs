@@ -135,9 +135,9 @@ namespace Aspose.WrpGen.Generic
                 }
                 else if (end < 0)
                 {
-                    // A negative end gets Count+1 added. On 3 rows, end -1 becomes 3, so the last
-                    // row is included.
-                    end += (list.Count + 1);
+                    // A negative end gets Count added. On 3 rows, end -1 becomes 2, so the last
+                    // row is excluded.
+                    end += list.Count;
                 }
 
                 // Only the upper end is clamped. An empty or inverted range returns -1 without

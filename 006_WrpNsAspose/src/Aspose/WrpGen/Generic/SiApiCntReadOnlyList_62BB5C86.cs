@@ -101,7 +101,7 @@ namespace Aspose.WrpGen.Generic {
           end = list_o.Count;
         }
         if (end < 0)  {
-          end += list_o.Count + 1;
+          end += list_o.Count;
         }
         // Capping end at Count keeps the indexer in range. If start is at or past end, no item is
         // tested and the result is -1.

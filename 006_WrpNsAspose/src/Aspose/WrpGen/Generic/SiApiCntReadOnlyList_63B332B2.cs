@@ -91,7 +91,7 @@ namespace Aspose.WrpGen.Generic {
           end = list_s.Count;
         }
         if (end < 0)  {
-          end += list_s.Count + 1;
+          end += list_s.Count;
         }
         // Capping end at Count keeps the indexer inside the list. If start is at or past end, the
         // result is -1.

@@ -90,7 +90,7 @@ namespace Aspose.WrpGen.Generic {
           end = list_2a_.Count;
         }
         if (end < 0)  {
-          end += list_2a_.Count + 1;
+          end += list_2a_.Count;
         }
         // Keeping end within Count keeps the loop in range. If start is at or past end, the result
         // is -1.

@@ -90,7 +90,7 @@ namespace Aspose.WrpGen.Generic {
           end = list_42_.Count;
         }
         if (end < 0)  {
-          end += list_42_.Count + 1;
+          end += list_42_.Count;
         }
         // End is capped at Count so the indexer stays in range. When start >= end no item is
         // tested and the result is -1.

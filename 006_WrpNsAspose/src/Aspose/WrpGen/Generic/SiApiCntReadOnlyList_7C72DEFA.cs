@@ -104,9 +104,9 @@ public static class SiApiCntReadOnlyList_7C72DEFA {
                 end = o.Count;
             }
             if (end < 0) {
-                // A negative end adds Count + 1 here, not Count: with Count 5, end -1 becomes 5
-                // and end -2 becomes 4.
-                end += o.Count + 1;
+                // A negative end adds Count here, as start does: with Count 5, end -1 becomes 4
+                // and end -2 becomes 3.
+                end += o.Count;
             }
             // A start past Count needs no clamp, because the loop simply does not run.
             if (end > o.Count)

@@ -90,9 +90,9 @@ public static class SiApiCntReadOnlyList_864EEFBD {
                 end = o.Count;
             }
             if (end < 0) {
-                // A negative end adds Count + 1: with Count 4, end -1 becomes 4, so the last item
-                // is still searched.
-                end += o.Count + 1;
+                // A negative end adds Count: with Count 4, end -1 becomes 3, so the last item
+                // is not searched.
+                end += o.Count;
             }
             if (end > o.Count)
                 end = o.Count;

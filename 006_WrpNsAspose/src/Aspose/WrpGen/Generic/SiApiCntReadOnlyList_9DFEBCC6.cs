@@ -92,8 +92,8 @@ public static class SiApiCntReadOnlyList_9DFEBCC6 {
                 end = o.Count;
             }
             if (end < 0) {
-                // A negative end adds Count + 1: with Count 3, end -1 becomes 3.
-                end += o.Count + 1;
+                // A negative end adds Count: with Count 3, end -1 becomes 2.
+                end += o.Count;
             }
             if (end > o.Count)
                 end = o.Count;

@@ -91,9 +91,9 @@ public static class SiApiCntReadOnlyList_A7B36481 {
                 end = o.Count;
             }
             if (end < 0) {
-                // Negative end adds Count + 1: with Count 6, end -2 becomes 5, so the search stops
-                // before index 5.
-                end += o.Count + 1;
+                // Negative end adds Count: with Count 6, end -2 becomes 4, so the search stops
+                // before index 4.
+                end += o.Count;
             }
             // This caps an end beyond Count so that o[i] never goes out of range.
             if (end > o.Count)

@@ -93,7 +93,7 @@ namespace Aspose.WrpGen.Generic {
 					end = listObj.Count;
 				}
 				if ((end < 0)) {
-					end += listObj.Count + 1;
+					end += listObj.Count;
 				}
 				// Clamping end keeps listObj[i] in range even when the caller passes an end past
 				// Count.

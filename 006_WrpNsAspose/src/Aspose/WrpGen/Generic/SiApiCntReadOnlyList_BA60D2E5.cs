@@ -90,7 +90,7 @@ namespace Aspose.WrpGen.Generic {
 					end = listObj.Count;
 				}
 				if ((end < 0)) {
-					end += listObj.Count + 1;
+					end += listObj.Count;
 				}
 				// end is capped at Count so the loop never indexes past the list.
 				if ((end > listObj.Count)) {

@@ -89,7 +89,7 @@ namespace Aspose.WrpGen.Generic {
 					end = listObj.Count;
 				}
 				if ((end < 0)) {
-					end += listObj.Count + 1;
+					end += listObj.Count;
 				}
 				// Capping end at Count keeps every listObj[i] access in bounds.
 				if ((end > listObj.Count)) {

@@ -84,7 +84,7 @@ namespace Aspose.WrpGen.Generic {
 					end = listObj.Count;
 				}
 				if ((end < 0)) {
-					end += listObj.Count + 1;
+					end += listObj.Count;
 				}
 				// Capping end at Count keeps the loop inside the list.
 				if ((end > listObj.Count)) {

@@ -671,9 +671,9 @@ namespace Aspose.WrpGen.Generic
                 if (hasEnd == 0) end = list.Count;
                 if (end < 0)
                 {
-                    // A negative end is shifted by Count + 1, so with 5 items an end of -1 becomes
-                    // 5.
-                    end += list.Count + 1;
+                    // A negative end is shifted by Count, so with 5 items an end of -1 becomes
+                    // 4.
+                    end += list.Count;
                 }
 
                 // An end past the list is clamped; an empty or inverted range returns -1, the same

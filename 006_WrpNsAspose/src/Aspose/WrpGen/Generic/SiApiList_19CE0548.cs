@@ -673,10 +673,10 @@ namespace Aspose.WrpGen.Generic
                     end = list.Count;
                 }
 
-                // A negative end gets Count + 1 added; on a 5-item list, end -1 becomes 5.
+                // A negative end gets Count added; on a 5-item list, end -1 becomes 4.
                 if (end < 0)
                 {
-                    end += list.Count + 1;
+                    end += list.Count;
                 }
 
                 if (end > list.Count)

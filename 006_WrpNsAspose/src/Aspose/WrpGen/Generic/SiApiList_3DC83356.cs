@@ -648,9 +648,9 @@ namespace Aspose.WrpGen.Generic
 				}
 				if (end < 0)
 				{
-					// Negative end gets Count + 1 added, so -1 maps to Count rather than Count -
-					// 1; with 5 items and end -1, end becomes 5.
-					end += list.Count + 1;
+					// Negative end gets Count added, so -1 maps to Count - 1 rather than
+					// Count; with 5 items and end -1, end becomes 4.
+					end += list.Count;
 				}
 				if (end > list.Count)
 				{

@@ -488,10 +488,10 @@ namespace Aspose.WrpGen.Generic {
                 if (hasEnd == 0) {
                     end = list.Count;
                 }
-                // Adding Count + 1 differs from start's handling. With Count 5, end -1 becomes 5,
-                // so the last element is still searched.
+                // Adding Count matches start's handling. With Count 5, end -1 becomes 4,
+                // so the last element is not searched.
                 if (end < 0) {
-                    end += list.Count + 1;
+                    end += list.Count;
                 }
                 if (end > list.Count) {
                     end = list.Count;

@@ -628,9 +628,9 @@ namespace Aspose.WrpGen.Generic
                 var index2 = (int)end;
                 if (index2 < 0)
                 {
-                    // A negative end has count+1 added, not count. With count=5, an end of -1
-                    // becomes 5, so the last element is still searched.
-                    index2 += list.Count +1;
+                    // A negative end has count added. With count=5, an end of -1
+                    // becomes 4, so the last element is not searched.
+                    index2 += list.Count;
                 }
                 if (index2 > list.Count)
                 {

@@ -606,9 +606,9 @@ namespace Aspose.WrpGen.Generic
 				}
 				if (end < 0)
 				{
-					// A negative end is adjusted by Count + 1, not Count. With Count 5, end -1
-					// gives 5, so the last element stays in the search.
-					end += list.Count + 1;
+					// A negative end is adjusted by Count. With Count 5, end -1
+					// gives 4, so the last element is left out of the search.
+					end += list.Count;
 				}
 				if (end > list.Count)
 				{

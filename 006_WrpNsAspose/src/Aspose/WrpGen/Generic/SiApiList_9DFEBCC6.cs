@@ -689,9 +689,9 @@ namespace Aspose.WrpGen.Generic
                 {
                     end = currList.Count;
                 }
-                // A negative end adds Count+1. With 5 items, an end of -1 becomes 5.
+                // A negative end adds Count. With 5 items, an end of -1 becomes 4.
                 if (end < 0)
-                    end += currList.Count + 1;
+                    end += currList.Count;
                 if (end > currList.Count)
                     end = currList.Count;
                 // An empty or inverted window returns -1 without converting the argument.

@@ -734,11 +734,11 @@ namespace Aspose.WrpGen.Generic
                     end = list.Count;
                 }
 
-                // Adding Count+1 to a negative end differs from Python's wrap of Count. For
-                // example, with Count 5, end -1 becomes 5, not 4.
+                // Adding Count to a negative end matches Python's wrap of Count. For
+                // example, with Count 5, end -1 becomes 4.
                 if (end < 0)
                 {
-                    end += list.Count + 1;
+                    end += list.Count;
                 }
 
                 if (end > list.Count)

@@ -522,8 +522,8 @@ public static class SiApiList_B2A0BAD5 {
                 end = self.Count;
             }
             if (end < 0) {
-                // A negative end is shifted by Count+1, so -1 maps to Count.
-                end += self.Count + 1;
+                // A negative end is shifted by Count, so -1 maps to Count-1.
+                end += self.Count;
             }
             if (end > self.Count) {
                 end = self.Count;

@@ -240,9 +240,9 @@ namespace Aspose.WrpGen.Generic {
                 if(hasEnd == 0) {
                     end = inst.Length;
                 }
-                // A negative end has Length + 1 added, so with length 5 an end of -1 becomes 5.
+                // A negative end has Length added, so with length 5 an end of -1 becomes 4.
                 if(end < 0) {
-                    end += inst.Length + 1;
+                    end += inst.Length;
                 }
                 if(end > inst.Length) {
                     end = inst.Length;

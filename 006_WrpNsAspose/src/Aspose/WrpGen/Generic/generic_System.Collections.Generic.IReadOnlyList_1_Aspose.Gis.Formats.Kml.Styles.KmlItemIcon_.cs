@@ -111,7 +111,7 @@ namespace Aspose.WrpGen.Generic
                     end = list.Count;
                 if (end < 0)
                 {
-                    end += list.Count + 1;
+                    end += list.Count;
                 }
                 // Clamping end to Count keeps list[i] within range.
                 if (end > list.Count)

@@ -112,7 +112,7 @@ namespace Aspose.WrpGen.Generic
                     end = list.Count;
                 if (end < 0)
                 {
-                    end += list.Count + 1;
+                    end += list.Count;
                 }
                 // Clamping end keeps the loop inside the list, so an end of 100 on 5 items stops
                 // at index 5.
