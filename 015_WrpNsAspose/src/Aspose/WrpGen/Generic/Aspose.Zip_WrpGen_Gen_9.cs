@@ -370,10 +370,10 @@ namespace Aspose.WrpGen.Generic
 					end = list.Count;
 				}
 
-				// A negative end is shifted by Count + 1 rather than Count, so -1 maps to Count;
-				// with Count 5, end -2 becomes 4.
+				// A negative end is shifted by Count, as start is, so -1 maps to Count - 1;
+				// with Count 5, end -2 becomes 3.
 				if (end < 0) {
-					end += list.Count + 1;
+					end += list.Count;
 				}
 
 				if (end > list.Count) {

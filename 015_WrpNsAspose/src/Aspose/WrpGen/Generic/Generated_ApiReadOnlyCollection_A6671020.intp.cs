@@ -137,7 +137,7 @@ namespace Aspose.WrpGen.Generic
 		          end = list.Count;
 		        }
 		        if (end < 0) {
-		          end += list.Count + 1;
+		          end += list.Count;
 		        }
 		        // Clamping end keeps the loop inside the list. If start ends up at or past end,
 		        // the loop does not run and the result is -1.

@@ -134,7 +134,7 @@ namespace Aspose.WrpGen.Generic
 		          end = list.Count;
 		        }
 		        if (end < 0) {
-		          end += list.Count + 1;
+		          end += list.Count;
 		        }
 		        // An end past Count is cut to Count. An empty window returns -1.
 		        if (end > list.Count) {

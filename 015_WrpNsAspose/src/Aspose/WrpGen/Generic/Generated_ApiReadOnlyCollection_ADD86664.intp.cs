@@ -133,7 +133,7 @@ namespace Aspose.WrpGen.Generic
 		          end = list.Count;
 		        }
 		        if (end < 0) {
-		          end += list.Count + 1;
+		          end += list.Count;
 		        }
 		        // The upper bound is cut to Count, so the loop never indexes past the list.
 		        if (end > list.Count) {

@@ -485,9 +485,9 @@ namespace Aspose.WrpGen.Generic {
                     end = list.Count;
                 if (end < 0)
                 {
-                    // A negative end has Count + 1 added. With Count 5, end -1 becomes 5, and the
+                    // A negative end has Count added. With Count 5, end -1 becomes 4, and the
                     // result is then capped at Count.
-                    end += list.Count + 1;
+                    end += list.Count;
                 }
                 if (end > list.Count)
                     end = list.Count;

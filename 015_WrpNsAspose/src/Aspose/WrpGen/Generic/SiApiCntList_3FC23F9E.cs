@@ -354,10 +354,10 @@ public static class SiApiCntList_3FC23F9E {
          if (hasEnd == 0) {
             end = srcList.Count;
          }
-         // A negative end has Count + 1 added. With 5 items, -1 becomes 5, and values past Count
+         // A negative end has Count added. With 5 items, -1 becomes 4, and values past Count
          // are clamped to Count.
          if (end < 0) {
-            end += (srcList.Count + 1);
+            end += srcList.Count;
          }
          if (end > srcList.Count) {
             end = srcList.Count;

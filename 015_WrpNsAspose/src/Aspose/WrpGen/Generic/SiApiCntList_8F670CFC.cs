@@ -363,9 +363,9 @@ namespace Aspose.WrpGen.Generic {
           end = list.Count;
         }
         if(end < 0) {
-          // Adding Count+1 rather than Count means -1 on 5 items gives end 5, so the last item
-          // stays in range. Very negative ends stay negative and the loop finds nothing.
-          end += list.Count + 1;
+          // Adding Count, as for start, means -1 on 5 items gives end 4, so the last item
+          // is left out. Very negative ends stay negative and the loop finds nothing.
+          end += list.Count;
         }
         if(end > list.Count) {
           end = list.Count;

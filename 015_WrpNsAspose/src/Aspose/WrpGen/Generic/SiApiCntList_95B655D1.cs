@@ -337,8 +337,8 @@ namespace Aspose.WrpGen.Generic {
           end = list.Count;
         }
         if(end < 0) {
-          // Adds Count+1, so -1 on 5 items gives 5 and the last item is kept in the search.
-          end += list.Count + 1;
+          // Adds Count, so -1 on 5 items gives 4 and the last item is left out of the search.
+          end += list.Count;
         }
         if(end > list.Count) {
           end = list.Count;

@@ -432,10 +432,10 @@ namespace Aspose.WrpGen.Generic {
                     end = list.Count;
                 }
 
-                // Negative end adds Count plus 1, so with Count 5, end -1 becomes 5, not 4 as the
+                // Negative end adds Count, so with Count 5, end -1 becomes 4, the same as the
                 // start rule would give.
                 if (end < 0) {
-                    end += list.Count + 1;
+                    end += list.Count;
                 }
 
                 if (end > list.Count) {

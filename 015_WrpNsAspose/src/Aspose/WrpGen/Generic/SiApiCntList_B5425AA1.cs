@@ -388,8 +388,8 @@ namespace Aspose.WrpGen.Generic {
         } 
 
         /// <summary>
-        /// hasStart is not read. A negative start wraps and clamps to 0; a negative end adds Count
-        /// plus 1, so with Count 5, end -1 becomes 5.
+        /// hasStart is not read. A negative start wraps and clamps to 0; a negative end adds Count,
+        /// so with Count 5, end -1 becomes 4.
         /// </summary>
         public static int IndexBy(nint listPtr, int hasStart, int start, int hasEnd, int end, nint iarg_0) {
             try {
@@ -408,7 +408,7 @@ namespace Aspose.WrpGen.Generic {
                 }
 
                 if (end < 0) {
-                    end += list.Count + 1;
+                    end += list.Count;
                 }
 
                 if (end > list.Count) {

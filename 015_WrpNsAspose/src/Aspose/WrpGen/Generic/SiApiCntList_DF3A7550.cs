@@ -521,9 +521,9 @@ index] = (global::Aspose.Zip.Rar.RarArchiveEntry)GenericMarshaler.ToObjInstance(
                 }
                 if (end < 0)
                 {
-                    // A negative end has Count plus 1 added, not Count; with Count 5, end -1
-                    // becomes 5. This differs from the rule used for start.
-                    end += __inst.Count + 1;
+                    // A negative end has Count added; with Count 5, end -1
+                    // becomes 4. This is the same rule as used for start.
+                    end += __inst.Count;
                 }
                 if (end > __inst.Count)
                 {

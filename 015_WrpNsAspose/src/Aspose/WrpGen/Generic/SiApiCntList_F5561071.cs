@@ -503,9 +503,9 @@ index] = (global::Aspose.Zip.Egg.EggEntry)GenericMarshaler.ToObjInstance(iarg_0)
                 }
                 if (end < 0)
                 {
-                    // Adds Count plus 1: with Count 4, end -2 becomes 3, one more than Python's
+                    // Adds Count: with Count 4, end -2 becomes 2, the same as Python's
                     // rule would give.
-                    end += __inst.Count + 1;
+                    end += __inst.Count;
                 }
                 if (end > __inst.Count)
                 {

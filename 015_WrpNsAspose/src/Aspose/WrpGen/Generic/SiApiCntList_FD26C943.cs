@@ -505,10 +505,10 @@ namespace Aspose.WrpGen.Generic
                 }
                 if (hasEnd == 0)
                     end = list.Count;
-                // Adds Count+1 rather than Count to a negative end. With Count 5, an end of -1
-                // becomes 5.
+                // Adds Count to a negative end. With Count 5, an end of -1
+                // becomes 4.
                 if (end < 0)
-                    end += list.Count + 1;
+                    end += list.Count;
                 if (end > list.Count)
                     end = list.Count;
                 value = (global::Aspose.Zip.SevenZip.SevenZipArchiveEntry)GenericMarshaler.ToObjInstance(arg_0);

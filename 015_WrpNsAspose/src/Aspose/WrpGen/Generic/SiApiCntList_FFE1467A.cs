@@ -480,9 +480,9 @@ namespace Aspose.WrpGen.Generic
 				}
 				if (end < 0)
 				{
-					// A negative end gets Count+1 added, unlike start: with Count 5, end -1
-					// becomes 5.
-					end += list.Count + 1;
+					// A negative end gets Count added, like start: with Count 5, end -1
+					// becomes 4.
+					end += list.Count;
 				}
 				if (end > list.Count)
 				{

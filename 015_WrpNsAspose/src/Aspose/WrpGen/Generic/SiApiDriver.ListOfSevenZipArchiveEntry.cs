@@ -59,9 +59,9 @@ namespace Aspose.WrpGen.Generic {
       var handle = GCHandle.FromIntPtr(listPtr); var localcoll = ((global::System.Collections.ObjectModel.ReadOnlyCollection<global::Aspose.Zip.SevenZip.SevenZipArchiveEntry>)handle.Target);
       if (start < 0) { start += localcoll.Count; if (start < 0) start = 0; }
       if (hasEnd == 0) end = localcoll.Count;
-      // Adding Count + 1 makes end -1 mean Count, so the final entry stays in range. For example,
-      // with Count 4, -1 becomes 4.
-      if (end < 0) { end += localcoll.Count + 1; }
+      // Adding Count makes end -1 mean Count - 1, so the final entry is left out. For example,
+      // with Count 4, -1 becomes 3.
+      if (end < 0) { end += localcoll.Count; }
       if (end > localcoll.Count) end = localcoll.Count;
       var item0 = (global::Aspose.Zip.SevenZip.SevenZipArchiveEntry)GenericMarshaler.ToObjInstance(iarg_0);
       // The full-range case goes through IndexOf, and a partial range is scanned by hand with the

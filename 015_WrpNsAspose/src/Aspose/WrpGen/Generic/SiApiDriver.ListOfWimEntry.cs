@@ -53,16 +53,16 @@ namespace Aspose.WrpGen.Generic {
 
     /// <summary>
     /// Slice bounds are normalised in Python style, and hasStart is not read. For example, with
-    /// Count 5, start -2 becomes 3, end -1 becomes 5 and end 9 is clamped to 5.
+    /// Count 5, start -2 becomes 3, end -1 becomes 4 and end 9 is clamped to 5.
     /// </summary>
     public static int IndexBy(IntPtr listPtr, int hasStart, int start, int hasEnd, int end, IntPtr iarg_0) {
       try {
       var handle = GCHandle.FromIntPtr(listPtr); var localcoll = ((global::System.Collections.ObjectModel.ReadOnlyCollection<global::Aspose.Zip.Wim.WimEntry>)handle.Target);
       if (start < 0) { start += localcoll.Count; if (start < 0) start = 0; }
       if (hasEnd == 0) end = localcoll.Count;
-      // A negative end is shifted by Count + 1 rather than by Count, so -1 maps to Count and the
-      // last item is still searched.
-      if (end < 0) { end += localcoll.Count + 1; }
+      // A negative end is shifted by Count, as start is, so -1 maps to Count - 1 and the
+      // last item is not searched.
+      if (end < 0) { end += localcoll.Count; }
       if (end > localcoll.Count) end = localcoll.Count;
       var item0 = (global::Aspose.Zip.Wim.WimEntry)GenericMarshaler.ToObjInstance(iarg_0);
       // When the range covers the whole list, IndexOf is used. Otherwise a linear scan over

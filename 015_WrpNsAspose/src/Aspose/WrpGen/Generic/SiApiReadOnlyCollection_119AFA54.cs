@@ -142,11 +142,11 @@ namespace Aspose.WrpGen.Generic
                 {
                     end = list.Count;
                 }
-                // Negative end adds Count + 1, so with 5 items end -1 becomes 5 and end -2 becomes
-                // 4; a result still below 0 leaves the loop empty.
+                // Negative end adds Count, so with 5 items end -1 becomes 4 and end -2 becomes
+                // 3; a result still below 0 leaves the loop empty.
                 if (end < 0)
                 {
-                    end += list.Count + 1;
+                    end += list.Count;
                 }
                 if (end > list.Count)
                 {

@@ -139,11 +139,11 @@ namespace Aspose.WrpGen.Generic
                 {
                     end = list.Count;
                 }
-                // Negative end adds Count + 1: with 4 items end -1 becomes 4 and end -3 becomes 2;
+                // Negative end adds Count: with 4 items end -1 becomes 3 and end -3 becomes 1;
                 // a result still negative makes the loop run zero times.
                 if (end < 0)
                 {
-                    end += list.Count + 1;
+                    end += list.Count;
                 }
                 if (end > list.Count)
                 {

@@ -139,11 +139,11 @@ namespace Aspose.WrpGen.Generic
                 {
                     end = list.Count;
                 }
-                // Negative end adds Count + 1: with 6 items end -1 becomes 6 and end -4 becomes 3;
+                // Negative end adds Count: with 6 items end -1 becomes 5 and end -4 becomes 2;
                 // a still-negative end leaves the window empty.
                 if (end < 0)
                 {
-                    end += list.Count + 1;
+                    end += list.Count;
                 }
                 if (end > list.Count)
                 {

@@ -140,9 +140,9 @@ public static class SiApiReadOnlyCollection_3DECE917
             }
             if ((end < 0))
             {
-                // A negative end adds Count + 1, not Count; with Count 5, end -1 becomes 5, so the
-                // last element stays in range.
-                end += (instance.Count + 1);
+                // A negative end adds Count, as start does; with Count 5, end -1 becomes 4, so the
+                // last element is out of range.
+                end += instance.Count;
             }
             // Clamping end keeps the loop below from indexing past the collection.
             if ((end > instance.Count))

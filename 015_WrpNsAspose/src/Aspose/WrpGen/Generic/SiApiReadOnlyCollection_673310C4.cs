@@ -135,9 +135,9 @@ public static class SiApiReadOnlyCollection_673310C4
             }
             if ((end < 0))
             {
-                // Adding Count + 1 maps end -1 to Count, so a negative end still includes the last
+                // Adding Count maps end -1 to Count - 1, so end -1 leaves out the last
                 // entry.
-                end += (instance.Count + 1);
+                end += instance.Count;
             }
             if ((end > instance.Count))
             {

@@ -136,8 +136,8 @@ public static class SiApiReadOnlyCollection_675BC41B
             }
             if ((end < 0))
             {
-                // end -1 becomes Count here, because Count + 1 is added rather than Count.
-                end += (instance.Count + 1);
+                // end -1 becomes Count - 1 here, because Count is added, as for start.
+                end += instance.Count;
             }
             if ((end > instance.Count))
             {

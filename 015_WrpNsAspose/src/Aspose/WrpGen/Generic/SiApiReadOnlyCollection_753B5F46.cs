@@ -103,9 +103,9 @@ namespace Aspose.WrpGen.Generic
                 }
                 if (hasEnd == 0)
                     end = blist.Count;
-                // A negative end gets Count + 1 added, so with 5 items end -1 becomes 5, not 4.
+                // A negative end gets Count added, so with 5 items end -1 becomes 4.
                 if (end < 0)
-                    end += blist.Count + 1;
+                    end += blist.Count;
                 if (end > blist.Count)
                     end = blist.Count;
 

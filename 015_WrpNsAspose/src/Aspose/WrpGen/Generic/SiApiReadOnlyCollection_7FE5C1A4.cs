@@ -111,10 +111,10 @@ namespace Aspose.WrpGen.Generic  {
                 // searched.
                 if (hasEnd == 0)
                     end = list.Count;
-                // A negative end gets Count + 1 added, unlike start, which gets Count. For
-                // example, end -1 on 5 items becomes 5, not 4.
+                // A negative end gets Count added, like start, which also gets Count. For
+                // example, end -1 on 5 items becomes 4.
                 if (end < 0) {
-                    end += list.Count + 1;
+                    end += list.Count;
                 }
                 // The end is capped at Count, so the loop below never indexes past the list. If
                 // start is at or past end, the loop does not run and the result is -1.

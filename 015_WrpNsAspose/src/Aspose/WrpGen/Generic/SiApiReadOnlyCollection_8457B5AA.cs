@@ -104,10 +104,10 @@ namespace Aspose.WrpGen.Generic  {
                 }
                 if (hasEnd == 0)
                     end = list.Count;
-                // A negative end is offset by Count + 1, not Count. For example, -1 on 5 items
-                // becomes 5, so the last element stays in range.
+                // A negative end is offset by Count, as start is. For example, -1 on 5 items
+                // becomes 4, so the last element is out of range.
                 if (end < 0) {
-                    end += list.Count + 1;
+                    end += list.Count;
                 }
                 // Capping end at Count keeps list[i] in bounds. If start is at or past end, the
                 // loop is empty and the result is -1.

@@ -103,10 +103,10 @@ namespace Aspose.WrpGen.Generic  {
                 }
                 if (hasEnd == 0)
                     end = list.Count;
-                // A negative end adds Count + 1, so -1 on 5 items gives 5 and still includes the
+                // A negative end adds Count, so -1 on 5 items gives 4 and leaves out the
                 // last element.
                 if (end < 0) {
-                    end += list.Count + 1;
+                    end += list.Count;
                 }
                 // Clamping to Count keeps the loop inside the list. An empty or inverted range
                 // returns -1.

@@ -136,9 +136,9 @@ namespace Aspose.WrpGen.Generic {
     
                 if (end < 0)
                 {
-                    // The +1 makes -1 map to Count, not Count-1: with Count 5, end -1 becomes 5
-                    // and end -2 becomes 4.
-                    end += list.Count + 1;
+                    // Adding Count makes -1 map to Count-1, not Count: with Count 5, end -1
+                    // becomes 4 and end -2 becomes 3.
+                    end += list.Count;
                 }
     
                 if (end > list.Count)

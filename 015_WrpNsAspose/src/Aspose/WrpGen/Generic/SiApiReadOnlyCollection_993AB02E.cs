@@ -128,9 +128,9 @@ namespace Aspose.WrpGen.Generic {
     
                 if (end < 0)
                 {
-                    // The +1 maps -1 to Count, so with Count 4, end -1 becomes 4 and end -3
-                    // becomes 2.
-                    end += list.Count + 1;
+                    // Adding Count maps -1 to Count-1, so with Count 4, end -1 becomes 3 and end
+                    // -3 becomes 1.
+                    end += list.Count;
                 }
     
                 if (end > list.Count)

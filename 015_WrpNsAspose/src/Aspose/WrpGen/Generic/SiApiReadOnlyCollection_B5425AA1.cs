@@ -128,9 +128,9 @@ namespace Aspose.WrpGen.Generic {
     
                 if (end < 0)
                 {
-                    // The +1 shifts negative ends so that -1 covers the last element: with Count
-                    // 3, end -1 becomes 3.
-                    end += list.Count + 1;
+                    // Adding Count shifts negative ends so that -1 leaves out the last element:
+                    // with Count 3, end -1 becomes 2.
+                    end += list.Count;
                 }
     
                 if (end > list.Count)

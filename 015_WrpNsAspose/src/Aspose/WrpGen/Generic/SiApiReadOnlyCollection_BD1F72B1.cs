@@ -185,12 +185,12 @@ namespace Aspose.WrpGen.Generic
                 {
                     end = list.Count;
                 }
-                // A negative end has Count + 1 added. With Count 5, end -1 becomes 5 and end -3
-                // becomes 3. If the result is still negative, the loop does not run and the method
+                // A negative end has Count added. With Count 5, end -1 becomes 4 and end -3
+                // becomes 2. If the result is still negative, the loop does not run and the method
                 // returns -1.
                 if (end < 0)
                 {
-                    end += list.Count + 1;
+                    end += list.Count;
                 }
                 // Clamps end so the loop cannot index past the last element.
                 if (end > list.Count)

@@ -88,7 +88,7 @@ public static class SiApiReadOnlyCollection_C3A787E4 {
          // hasStart is never read; start is used as passed, so the caller must send 0 when there
          // is no start.
          if(hasEnd == 0) end = l.Count;
-         else if(end < 0) { end += l.Count + 1; }
+         else if(end < 0) { end += l.Count; }
          // Clamping end keeps l[i] inside the list; a start past end makes the loop run zero
          // times.
          if(end > l.Count) end = l.Count;

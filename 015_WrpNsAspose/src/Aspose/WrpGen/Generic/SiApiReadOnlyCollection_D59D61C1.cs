@@ -82,7 +82,7 @@ public static class SiApiReadOnlyCollection_D59D61C1 {
          if(start < 0) { start += l.Count; if(start < 0) start = 0; }
          // hasStart is unused; start is taken as passed.
          if(hasEnd == 0) end = l.Count;
-         else if(end < 0) { end += l.Count + 1; }
+         else if(end < 0) { end += l.Count; }
          // The end clamp keeps indexing in range; when start >= end the result is -1.
          if(end > l.Count) end = l.Count;
          var vv = (global::Aspose.Zip.Alz.AlzEntry) GenericMarshaler.ToObjInstance(iarg_0); // explicit cast to type

@@ -84,7 +84,7 @@ public static class SiApiReadOnlyCollection_DF3A7550 {
          if(start < 0) { start += l.Count; if(start < 0) start = 0; }
          // hasStart is never read, only hasEnd.
          if(hasEnd == 0) end = l.Count;
-         else if(end < 0) { end += l.Count + 1; }
+         else if(end < 0) { end += l.Count; }
          // An end above Count is cut to Count, so l[i] stays in range.
          if(end > l.Count) end = l.Count;
          var vv = (global::Aspose.Zip.Rar.RarArchiveEntry) GenericMarshaler.ToObjInstance(iarg_0); // explicit cast to type

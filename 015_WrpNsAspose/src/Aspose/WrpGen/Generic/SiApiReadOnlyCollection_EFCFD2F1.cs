@@ -181,11 +181,11 @@ namespace Aspose.WrpGen.Generic
                 {
                     end = list.Count;
                 }
-                // A negative end gets Count + 1 added. With Count 4, -1 becomes 4 and -2 becomes
-                // 3. A value that stays negative leaves the loop empty.
+                // A negative end gets Count added. With Count 4, -1 becomes 3 and -2 becomes
+                // 2. A value that stays negative leaves the loop empty.
                 if (end < 0)
                 {
-                    end += list.Count + 1;
+                    end += list.Count;
                 }
                 // Keeps end within Count so the indexer is never called past the last element.
                 if (end > list.Count)

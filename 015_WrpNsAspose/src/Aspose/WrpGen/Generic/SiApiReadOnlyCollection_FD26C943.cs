@@ -179,11 +179,11 @@ namespace Aspose.WrpGen.Generic
                 {
                     end = list.Count;
                 }
-                // A negative end gets Count + 1 added. With Count 6, -1 becomes 6 and -4 becomes
-                // 3. A result still below 0 skips the loop and returns -1.
+                // A negative end gets Count added. With Count 6, -1 becomes 5 and -4 becomes
+                // 2. A result still below 0 skips the loop and returns -1.
                 if (end < 0)
                 {
-                    end += list.Count + 1;
+                    end += list.Count;
                 }
                 // Caps end at Count to stay inside the list.
                 if (end > list.Count)

@@ -477,8 +477,8 @@ namespace Aspose.WrpGen.Generic
 		
 		
 		/// <summary>
-		/// The hasStart flag is ignored. A negative end gains Count+1; with Count 4, an end of -2
-		/// becomes 3.
+		/// The hasStart flag is ignored. A negative end gains Count; with Count 4, an end of -2
+		/// becomes 2.
 		/// </summary>
 		public static int IndexBy(IntPtr listPtr, int hasStart, int start, int hasEnd, int end, IntPtr iarg_0)
 		{
@@ -502,7 +502,7 @@ namespace Aspose.WrpGen.Generic
 				
 				if (end < 0)
 				{
-					end += list.Count + 1;
+					end += list.Count;
 				}
 				
 				if (end > list.Count)

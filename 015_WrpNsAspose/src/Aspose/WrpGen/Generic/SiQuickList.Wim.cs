@@ -527,11 +527,11 @@ namespace Aspose.WrpGen.Generic
 					end = list.Count;
 				}
 				
-				// Here a negative end gains Count+1, not Count; with Count 5, an end of -1 becomes
-				// 5.
+				// Here a negative end gains Count, like start; with Count 5, an end of -1 becomes
+				// 4.
 				if (end < 0)
 				{
-					end += list.Count + 1;
+					end += list.Count;
 				}
 				
 				if (end > list.Count)

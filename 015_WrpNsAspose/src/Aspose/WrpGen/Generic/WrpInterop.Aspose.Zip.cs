@@ -438,11 +438,11 @@ namespace Aspose.WrpGen.Generic
                 }
                 if (hasEnd == 0)
                     end = list.Count;
-                // A negative end adds Count + 1, not Count, so with Count 5 an end of -1 becomes
-                // 5. This differs from the usual Python end offset.
+                // A negative end adds Count, as start does, so with Count 5 an end of -1 becomes
+                // 4. This matches the usual Python end offset.
                 if (end < 0)
                 {
-                    end += list.Count + 1;
+                    end += list.Count;
                 }
                 if (end > list.Count)
                     end = list.Count;
@@ -904,8 +904,8 @@ namespace Aspose.WrpGen.Generic
             {
                 System.Runtime.InteropServices.GCHandle handle = System.Runtime.InteropServices.GCHandle.FromIntPtr(listPtr);
                 IList<Aspose.Zip.Lha.LhaArchiveEntry> list = (IList<Aspose.Zip.Lha.LhaArchiveEntry>)handle.Target;
-                // start is used even when hasStart is 0. A negative end adds Count + 1, so -1 maps
-                // to Count.
+                // start is used even when hasStart is 0. A negative end adds Count, so -1 maps
+                // to Count - 1.
                 if (start < 0)
                 {
                     start += list.Count;
@@ -916,7 +916,7 @@ namespace Aspose.WrpGen.Generic
                     end = list.Count;
                 if (end < 0)
                 {
-                    end += list.Count + 1;
+                    end += list.Count;
                 }
                 if (end > list.Count)
                     end = list.Count;
