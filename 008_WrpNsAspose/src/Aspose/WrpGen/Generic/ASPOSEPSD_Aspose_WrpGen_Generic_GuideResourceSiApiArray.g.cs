@@ -275,7 +275,7 @@ namespace Aspose.WrpGen.Generic
                 if (hasEnd == 0)
                     end					= this_t.Length;
                 if (end < 0)
-                    end					+= this_t.Length + 1;
+                    end					+= this_t.Length;
                 if (end > this_t.Length)
                     end					= this_t.Length;
                 return (start < end) ? Array.IndexOf(this_t, (Aspose.PSD.FileFormats.Psd.Resources.GuideResource)GenericMarshaler.ToObjInstance(iarg_0), start, end - start) : -1;

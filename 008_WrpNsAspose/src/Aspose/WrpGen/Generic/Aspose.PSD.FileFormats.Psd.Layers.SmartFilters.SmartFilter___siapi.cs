@@ -348,11 +348,11 @@ namespace Aspose.WrpGen.Generic
                     end = x.Length;
                 }
                 
-                // A negative end gets Length + 1 added, not Length. With length 5, end -1 becomes
-                // 5, so the last element is still searched.
+                // A negative end gets Length added, as in Python. With length 5, end -1 becomes
+                // 4, so the last element is not searched.
                 if (end < 0)
                 {
-                    end += x.Length + 1;
+                    end += x.Length;
                 }
                 
                 if (x.Length < end)

@@ -307,9 +307,9 @@ namespace Aspose.WrpGen.Generic
                     end = list.Length;
                 if (end < 0)
                 {
-                    // A negative end is shifted by length + 1, not length: end -1 on a length-5
-                    // array becomes 5, so the last element is still searched.
-                    end += list.Length + 1;
+                    // A negative end is shifted by length, as in Python: end -1 on a length-5
+                    // array becomes 4, so the last element is not searched.
+                    end += list.Length;
                 }
                 if (end > list.Length)
                     end = list.Length;
@@ -821,11 +821,11 @@ namespace Aspose.WrpGen.Generic
                 }
                 if (hasEnd == 0)
                     end = list.Length;
-                // end -1 on a length-5 array becomes 5, so the last element stays inside the
+                // end -1 on a length-5 array becomes 4, so the last element is left out of the
                 // search range.
                 if (end < 0)
                 {
-                    end += list.Length + 1;
+                    end += list.Length;
                 }
                 if (end > list.Length)
                     end = list.Length;

@@ -298,11 +298,11 @@ namespace Aspose.WrpGen.Generic
                 {
                     end = array.Length;
                 }
-                // Adding the length plus one makes end -1 on a length of 5 become 5, not 4, so a
-                // negative end keeps one more element than a normalised start would.
+                // Adding the length makes end -1 on a length of 5 become 4, so a negative end is
+                // normalised the same way as a negative start.
                 if (end < 0)
                 {
-                    end += array.Length + 1;
+                    end += array.Length;
                 }
                 if (end > array.Length)
                 {

@@ -293,10 +293,10 @@ namespace Aspose.WrpGen.Generic
 
                 if (hasEnd == 0) end = proto.Length;
 
-                // A negative end gets Length + 1 added. With Length 5, end -1 becomes 5 and end -2
-                // becomes 4. Ends past Length are clamped to Length.
+                // A negative end gets Length added. With Length 5, end -1 becomes 4 and end -2
+                // becomes 3. Ends past Length are clamped to Length.
                 if (end < 0)
-                    end += proto.Length + 1;
+                    end += proto.Length;
                 if (end > proto.Length)
                     end = proto.Length;
 

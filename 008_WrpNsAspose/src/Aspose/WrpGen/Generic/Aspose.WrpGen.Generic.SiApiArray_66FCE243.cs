@@ -334,8 +334,8 @@ public static class SiApiArray_66FCE243
                 }
                 if (end < 0)
                 {
-                    // A negative end has length+1 added to it, so with length 5, end=-1 becomes 5.
-                    end += l.Length + 1;
+                    // A negative end has length added to it, so with length 5, end=-1 becomes 4.
+                    end += l.Length;
                 }
                 if (end > l.Length)
                 {

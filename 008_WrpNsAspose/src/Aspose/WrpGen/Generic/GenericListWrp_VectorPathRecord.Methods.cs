@@ -335,9 +335,9 @@ namespace Aspose.WrpGen.Generic
                     end = listObj.Length;
                 if (end < 0)
                 {
-                    // A negative end gets the length plus one added, so with 5 items -1 becomes 5
-                    // and -2 becomes 4.
-                    end += listObj.Length + 1;
+                    // A negative end gets the length added, so with 5 items -1 becomes 4
+                    // and -2 becomes 3.
+                    end += listObj.Length;
                 }
                 // An end past the array is cut back to its length so Array.IndexOf never reads out
                 // of range.

@@ -236,7 +236,7 @@ namespace Aspose.WrpGen.Generic {
 
 		/// <summary>
 		/// Finds the first match in [start, end), using host-style negative indexes. Example with
-		/// Length 5: start=-2 becomes 3, and end=-1 becomes 5. hasStart is not read, because a
+		/// Length 5: start=-2 becomes 3, and end=-1 becomes 4. hasStart is not read, because a
 		/// start of 0 already means from the beginning.
 		/// </summary>
 		public static int IndexBy(IntPtr listPtr, int hasStart, int start, int hasEnd, int end, IntPtr arg_0) {
@@ -252,9 +252,9 @@ namespace Aspose.WrpGen.Generic {
 					end = array.Length;
 				}
 				if(end < 0) {
-					// Adding Length+1 instead of Length makes end=-1 map to Length. This means a
-					// negative end still includes the last element.
-					end += (array.Length + 1);
+					// Adding Length makes end=-1 map to Length - 1. This means a negative end
+					// leaves out the last element, as in Python.
+					end += (array.Length);
 				}
 				if(end > array.Length) {
 					end = array.Length;

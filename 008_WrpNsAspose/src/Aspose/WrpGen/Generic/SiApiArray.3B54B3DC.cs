@@ -217,7 +217,7 @@ namespace Aspose.WrpGen.Generic {
 
 		/// <summary>
 		/// Finds the first match in [start, end) with negative-index wrapping. For example, with
-		/// Length 4, end=-1 becomes 4, so the last element is still searched. hasStart is unused.
+		/// Length 4, end=-1 becomes 3, so the last element is not searched. hasStart is unused.
 		/// </summary>
 		public static int IndexBy(IntPtr listPtr, int hasStart, int start, int hasEnd, int end, IntPtr arg_0) {
 			try {
@@ -232,7 +232,7 @@ namespace Aspose.WrpGen.Generic {
 					end = array.Length;
 				}
 				if(end < 0) {
-					end += (array.Length + 1);
+					end += (array.Length);
 				}
 				if(end > array.Length) {
 					end = array.Length;

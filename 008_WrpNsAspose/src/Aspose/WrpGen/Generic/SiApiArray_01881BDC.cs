@@ -242,9 +242,9 @@ public static class SiApiArray_01881BDC {
 			if (hasEnd == 0)
 				end = tgt.Length;
 			if (end < 0) {
-				// A negative end gets an extra +1. For example, with Length 5 and end -1, end
-				// becomes 5 rather than Python's 4.
-				end = end + tgt.Length + 1;
+				// A negative end gets Length added. For example, with Length 5 and end -1, end
+				// becomes 4, as in Python.
+				end = end + tgt.Length;
 				}
 			if (end > tgt.Length)
 				end = tgt.Length;

@@ -287,8 +287,8 @@ namespace Aspose.WrpGen.Generic
 				}
 				if (end < 0)
 				{
-					// For length 5, an end of -1 becomes 5 under this rule, not 4.
-					end += _target.Length + 1;
+					// For length 5, an end of -1 becomes 4 under this rule.
+					end += _target.Length;
 				}
 				if (end > _target.Length)
 				{

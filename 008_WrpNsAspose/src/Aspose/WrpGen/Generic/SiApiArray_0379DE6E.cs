@@ -212,7 +212,7 @@ public static class SiApiArray_0379DE6E {
 
 	/// <summary>
 	/// Uses the same bounds rules as the TiffSampleFormats version: start is wrapped and clamped,
-	/// end is wrapped with +1, and end is capped at Length.
+	/// end is wrapped, and end is capped at Length.
 	/// </summary>
 	public static unsafe int IndexBy(IntPtr listPtr, int hasStart, int start, int hasEnd, int end, IntPtr iarg_0) {
 		try {
@@ -227,7 +227,7 @@ public static class SiApiArray_0379DE6E {
 			if (hasEnd == 0)
 				end = tgt.Length;
 			if (end < 0) {
-				end = end + tgt.Length + 1;
+				end = end + tgt.Length;
 				}
 			if (end > tgt.Length)
 				end = tgt.Length;

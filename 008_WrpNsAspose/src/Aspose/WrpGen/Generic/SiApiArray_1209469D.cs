@@ -368,7 +368,7 @@ namespace Aspose.WrpGen.Generic
                     end = arr.Length;
                 if (end < 0)
                 {
-                    end += arr.Length + 1;
+                    end += arr.Length;
                 }
                 // An end past the array is clamped, so Array.IndexOf always gets a range inside
                 // the array.

@@ -266,9 +266,9 @@ namespace Aspose.WrpGen.Generic
                 // Without an end the search runs to the end of the array.
                 if(hasEnd==0)
                     end = list.Length;
-                // A negative end gets length+1 added, so -1 on a length-5 array becomes 5.
+                // A negative end gets length added, so -1 on a length-5 array becomes 4.
                 if(end < 0)
-                    end += list.Length + 1;
+                    end += list.Length;
                 if(end > list.Length)
                     end = list.Length;
                 // An empty or inverted range finds nothing without converting the search value.

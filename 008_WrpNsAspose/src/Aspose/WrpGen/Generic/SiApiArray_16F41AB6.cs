@@ -292,7 +292,7 @@ namespace Aspose.WrpGen.Generic
 				}
 				if (end < 0)
 				{
-					end += dstList.Length + 1;
+					end += dstList.Length;
 				}
 				if (end > dstList.Length)
 				{

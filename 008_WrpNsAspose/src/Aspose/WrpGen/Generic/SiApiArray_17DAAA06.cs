@@ -269,7 +269,7 @@ namespace Aspose.WrpGen.Generic {
                     end = xdArray.Length;
                 }
                 if (end < 0) { 
-                    end += xdArray.Length + 1;
+                    end += xdArray.Length;
                 }
                 // An end past the array is clamped, so the count given to Array.IndexOf never runs
                 // beyond the array.

@@ -441,9 +441,9 @@ namespace Aspose.WrpGen.Generic
 
                 start = start < 0 ? start + list.Length < 0 ? 0 : start + list.Length : start;
                 end = hasEnd == 0 ? list.Length : end;
-                // A negative end adds length + 1, e.g. length 5, end -1 gives 5; the result is
+                // A negative end adds length, e.g. length 5, end -1 gives 4; the result is
                 // then capped at length.
-                end = end < 0 ? end + list.Length + 1 : end;
+                end = end < 0 ? end + list.Length : end;
                 end = end > list.Length ? list.Length : end;
 
                 // An empty or inverted range returns -1 without searching, and without casting the

@@ -319,9 +319,9 @@ namespace Aspose.WrpGen.Generic
                 }
                 if (end < 0)
                 {
-                    // This adds Length+1, so with Length 5 an end of -1 becomes 5, not 4 as in a
-                    // Python slice.
-                    end += _this.Length + 1;
+                    // This adds Length, so with Length 5 an end of -1 becomes 4, as in a Python
+                    // slice.
+                    end += _this.Length;
                 }
                 if (end > _this.Length)
                 {

@@ -305,9 +305,9 @@ namespace Aspose.WrpGen.Generic
                 }
                 if (end < 0)
                 {
-                    // Adds Length+1, so with Length 4 an end of -1 becomes 4, which covers the
+                    // Adds Length, so with Length 4 an end of -1 becomes 3, which leaves out the
                     // last element.
-                    end += _this.Length + 1;
+                    end += _this.Length;
                 }
                 if (end > _this.Length)
                 {

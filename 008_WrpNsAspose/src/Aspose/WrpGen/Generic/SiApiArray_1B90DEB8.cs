@@ -287,10 +287,10 @@ namespace Aspose.WrpGen.Generic
                 }
                 if (hasEnd == 0)
                     end = list.Length;
-                // A negative end gets Length + 1 added. For example, with Length 5, end -1 becomes
-                // 5, which covers the last element.
+                // A negative end gets Length added. For example, with Length 5, end -1 becomes
+                // 4, which leaves out the last element.
                 if (end < 0)
-                    end += list.Length + 1;
+                    end += list.Length;
                 if (end > list.Length)
                     end = list.Length;
                 // Array.IndexOf returns an absolute index, or -1 when the value is not found. An

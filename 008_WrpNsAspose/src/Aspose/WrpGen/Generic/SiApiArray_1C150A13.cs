@@ -267,10 +267,10 @@ namespace Aspose.WrpGen.Generic
                 }
                 if (hasEnd == 0)
                     end = list.Length;
-                // For example, with Length 6, end -2 becomes 5, so the range stops before the last
-                // element.
+                // For example, with Length 6, end -2 becomes 4, so the range stops before the last
+                // two elements.
                 if (end < 0)
-                    end += list.Length + 1;
+                    end += list.Length;
                 if (end > list.Length)
                     end = list.Length;
                 return start < end ? Array.IndexOf(list, iarg_0, start, end - start) : -1;

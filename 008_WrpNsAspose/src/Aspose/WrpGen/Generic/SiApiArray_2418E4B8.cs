@@ -314,9 +314,9 @@ namespace Aspose.WrpGen.Generic
                 // fix end negative index
                 if (end < 0)
                 {
-                    // A negative end is moved by Length+1, not Length; for example end -1 on
-                    // length 5 becomes 5.
-                    end += list.Length + 1;
+                    // A negative end is moved by Length, as in Python; for example end -1 on
+                    // length 5 becomes 4.
+                    end += list.Length;
                 }
                 // make end valid.
                 if (end > list.Length)

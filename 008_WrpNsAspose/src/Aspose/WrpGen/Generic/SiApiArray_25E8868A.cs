@@ -322,9 +322,9 @@ public static class SiApiArray_25E8868A
         }
         if (hasEnd == 0)
             end = baseObject.Length;
-        // For length 5, end -1 becomes 5.
+        // For length 5, end -1 becomes 4.
         if (end < 0)
-            end += baseObject.Length + 1;
+            end += baseObject.Length;
         if (end > baseObject.Length)
             end = baseObject.Length;
         // This also keeps Array.IndexOf from throwing when start is past the end.

@@ -308,9 +308,9 @@ public static class SiApiArray_25FFBED7
         }
         if (hasEnd == 0)
             end = baseObject.Length;
-        // For length 4, end -2 becomes 3.
+        // For length 4, end -2 becomes 2.
         if (end < 0)
-            end += baseObject.Length + 1;
+            end += baseObject.Length;
         if (end > baseObject.Length)
             end = baseObject.Length;
         // Returning here keeps Array.IndexOf from getting a start beyond the array.

@@ -331,10 +331,10 @@ namespace Aspose.WrpGen.Generic
                 if (hasEnd == 0)
                     end = instance.Length;
 
-                // A negative end is offset by Length+1. With Length 5, end -1 becomes 5, so the
-                // last element is still searched.
+                // A negative end is offset by Length. With Length 5, end -1 becomes 4, so the
+                // last element is not searched.
                 if (end < 0)
-                    end += instance.Length + 1;
+                    end += instance.Length;
 
                 if (end > instance.Length)
                     end = instance.Length;

@@ -296,8 +296,8 @@ namespace Aspose.WrpGen.Generic
                 // fix end negative index
                 if (end < 0)
                 {
-                    // A negative end is moved by Length+1; for example -1 on length 4 becomes 4.
-                    end += list.Length + 1;
+                    // A negative end is moved by Length; for example -1 on length 4 becomes 3.
+                    end += list.Length;
                 }
                 // make end valid.
                 if (end > list.Length)

@@ -321,9 +321,9 @@ namespace Aspose.WrpGen.Generic
                 if (hasEnd == 0)
                     end = instance.Length;
 
-                // A negative end is offset by Length+1. With Length 4, end -2 becomes 3.
+                // A negative end is offset by Length. With Length 4, end -2 becomes 2.
                 if (end < 0)
-                    end += instance.Length + 1;
+                    end += instance.Length;
 
                 if (end > instance.Length)
                     end = instance.Length;

@@ -323,9 +323,9 @@ namespace Aspose.WrpGen.Generic
                 }
                 if (end < 0)
                 {
-                    // Adds Length+1 rather than Length. Example: with Length=5 and end=-1 the end
-                    // becomes 5, not 4.
-                    end += list.Length + 1;
+                    // Adds Length, as Python does. Example: with Length=5 and end=-1 the end
+                    // becomes 4.
+                    end += list.Length;
                 }
                 if (end > list.Length)
                 {

@@ -341,9 +341,9 @@ namespace Aspose.WrpGen.Generic
                 }
                 if (end < 0)
                 {
-                    // A negative end gets length + 1 added, so with length 5, end -1 becomes 5 and
-                    // end -2 becomes 4.
-                    end += obj.Length + 1;
+                    // A negative end gets length added, so with length 5, end -1 becomes 4 and
+                    // end -2 becomes 3.
+                    end += obj.Length;
                 }
                 // end is capped at the length so the count passed to IndexOf stays inside the
                 // array.

@@ -317,8 +317,8 @@ namespace Aspose.WrpGen.Generic
                 }
                 if (end < 0)
                 {
-                    // A negative end gets length + 1 added: with length 4, end -1 becomes 4.
-                    end += obj.Length + 1;
+                    // A negative end gets length added: with length 4, end -1 becomes 3.
+                    end += obj.Length;
                 }
                 if (end > obj.Length)
                 {

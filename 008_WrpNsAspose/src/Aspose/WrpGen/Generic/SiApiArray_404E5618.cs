@@ -301,11 +301,11 @@ namespace Aspose.WrpGen.Generic
                 {
                     end = seq.Length;
                 }
-                // A negative end has length plus one added, so end = -1 on a length of 5 becomes
-                // 5.
+                // A negative end has length added, so end = -1 on a length of 5 becomes
+                // 4.
                 if (end < 0)
                 {
-                    end += seq.Length + 1;
+                    end += seq.Length;
                 }
                 if (end > seq.Length)
                 {

@@ -257,10 +257,10 @@ namespace Aspose.WrpGen.Generic
                     end = list.Length;
                 if (end < 0)
                 {
-                    // A negative end gets length plus one added, so with length 5 an end of -1
-                    // becomes 5, not 4. The result is not clamped below zero, but a non-positive
+                    // A negative end gets length added, so with length 5 an end of -1
+                    // becomes 4. The result is not clamped below zero, but a non-positive
                     // end simply fails the start < end test below.
-                    end += list.Length + 1;
+                    end += list.Length;
                 }
                 if (end > list.Length)
                     end = list.Length;

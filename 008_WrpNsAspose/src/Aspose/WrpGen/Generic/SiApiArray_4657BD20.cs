@@ -306,10 +306,10 @@ public static class SiApiArray_4657BD20
             
             if (end < 0)
             {
-                // A negative end gets length + 1 added, not length, so with length 5 an end of -1
-                // becomes 5 rather than 4. A result still below zero makes start >= end and yields
+                // A negative end gets length added, as in Python, so with length 5 an end of -1
+                // becomes 4. A result still below zero makes start >= end and yields
                 // -1.
-                end += (list.Length+1);
+                end += (list.Length);
             }
             
             if (end > list.Length)

@@ -327,7 +327,7 @@ namespace Aspose.WrpGen.Generic
                 }
                 if (end < 0)
                 {
-                    end += tgtlist767.Length + 1;
+                    end += tgtlist767.Length;
                 }
                 // An end past the array is clamped. For example, end=10 with Length=5 becomes 5.
                 if (end > tgtlist767.Length)

@@ -315,7 +315,7 @@ namespace Aspose.WrpGen.Generic
                 }
                 if (end < 0)
                 {
-                    end += tgtlist664.Length + 1;
+                    end += tgtlist664.Length;
                 }
                 // Caps end at Length. For example, end=7 with Length=4 becomes 4.
                 if (end > tgtlist664.Length)

@@ -325,10 +325,10 @@ namespace Aspose.WrpGen.Generic
                 }
                 if (end < 0)
                 {
-                    // A negative end is shifted by Length + 1 instead of by Length. For example,
-                    // with Length 5, an end of -1 becomes 5, so the last element is included in
+                    // A negative end is shifted by Length, as in Python. For example,
+                    // with Length 5, an end of -1 becomes 4, so the last element is left out of
                     // the search.
-                    end += (list.Length + 1);
+                    end += (list.Length);
                 }
                 if (end > list.Length)
                 {

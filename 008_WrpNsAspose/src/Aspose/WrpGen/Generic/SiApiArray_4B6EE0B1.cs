@@ -330,9 +330,9 @@ public static class SiApiArray_4B6EE0B1
       }
       if (end < 0)
       {
-        // A negative end has Length+1 added to it, not Length. For example, with Length 5, an end
-        // of -1 becomes 5. A value that is still negative fails the start < end test.
-        end += (list.Length + 1);
+        // A negative end has Length added to it, as in Python. For example, with Length 5, an end
+        // of -1 becomes 4. A value that is still negative fails the start < end test.
+        end += (list.Length);
       }
 
       if (end > list.Length)

@@ -275,7 +275,7 @@ namespace Aspose.WrpGen.Generic
 
         /// <summary>
         /// The bounds are clamped in the same way as in the BezierKnotRecord bridge, where a
-        /// negative end is shifted by Length + 1. The value is converted only when the window is
+        /// negative end is shifted by Length. The value is converted only when the window is
         /// not empty.
         /// </summary>
         public static unsafe Int32 IndexBy(IntPtr listPtr, Int32 hasStart, Int32 start, Int32 hasEnd, Int32 end, Aspose.WrpGen.Interop.VariantArg* iarg_0)
@@ -297,7 +297,7 @@ namespace Aspose.WrpGen.Generic
                 }
                 if (end < 0)
                 {
-                    end += (list.Length + 1);
+                    end += (list.Length);
                 }
                 if (end > list.Length)
                 {

@@ -305,8 +305,8 @@ public static class SiApiArray_4D7B425D
       }
       if (end < 0)
       {
-        // A negative end adds Length+1. For example, with Length 4, an end of -1 becomes 4.
-        end += (list.Length + 1);
+        // A negative end adds Length. For example, with Length 4, an end of -1 becomes 3.
+        end += (list.Length);
       }
 
       if (end > list.Length)

@@ -286,7 +286,7 @@ namespace Aspose.WrpGen.Generic
                 var list = (ushort[])h.Target;
 
                 // Same negative start and end normalisation as in the loader array: for length 5,
-                // start -2 becomes 3 and end -1 becomes 5.
+                // start -2 becomes 3 and end -1 becomes 4.
                 if ( start < 0)
                 {
                     start += list.Length;
@@ -304,7 +304,7 @@ namespace Aspose.WrpGen.Generic
 
                 if ( end < 0 )
                 {
-                    end += list.Length + 1;
+                    end += list.Length;
                 }
 
                 if ( end > list.Length )

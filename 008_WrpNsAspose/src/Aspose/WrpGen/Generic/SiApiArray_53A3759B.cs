@@ -289,8 +289,8 @@ namespace Aspose.WrpGen.Generic
         /// <summary>
         /// Searches arr[start..end) and returns -1 when the item is not found, when the range is
         /// empty, or on error. A negative start counts from the end and clamps at 0, so with Length
-        /// 5, -2 becomes 3 and -9 becomes 0. A negative end adds Length + 1, so with Length 5, -1
-        /// becomes 5. An end past Length is clamped.
+        /// 5, -2 becomes 3 and -9 becomes 0. A negative end adds Length, so with Length 5, -1
+        /// becomes 4. An end past Length is clamped.
         /// </summary>
         public static int IndexBy(IntPtr listPtr, int hasStart, int start, int hasEnd, int end, IntPtr arg_0)
         {
@@ -313,7 +313,7 @@ namespace Aspose.WrpGen.Generic
                     end = arr.Length;
                 if (end < 0)
                 {
-                    end += arr.Length + 1;
+                    end += arr.Length;
                 }
 
                 if (end > arr.Length)

@@ -340,9 +340,9 @@ namespace Aspose.WrpGen.Generic
 				}
 				if (end < 0)
 				{
-					// A negative end gets Length+1 added, which is one more than start gets. For
-					// example, Length 5 and end -1 gives 5, not 4.
-					end += array.Length + 1;
+					// A negative end gets Length added, the same as start gets. For example,
+					// Length 5 and end -1 gives 4.
+					end += array.Length;
 				}
 				if (end > array.Length)
 				{

@@ -308,7 +308,7 @@ namespace Aspose.WrpGen.Generic
 		}
 
 		/// <summary>
-		/// Same range normalization as the UInt16 version. A negative end gets Length+1 added, and
+		/// Same range normalization as the UInt16 version. A negative end gets Length added, and
 		/// hasStart is not read. The search uses Array.IndexOf with default equality.
 		/// </summary>
 		public static int IndexBy(IntPtr listPtr, int hasStart, int start, int hasEnd, int end, IntPtr arg_0)
@@ -332,7 +332,7 @@ namespace Aspose.WrpGen.Generic
 				}
 				if (end < 0)
 				{
-					end += array.Length + 1;
+					end += array.Length;
 				}
 				if (end > array.Length)
 				{

@@ -346,11 +346,11 @@ namespace Aspose.WrpGen.Generic
                     end = list.Length;
                 }
 
-                // A negative end gets Length + 1 added, not Length. With Length 5, end -1 becomes
-                // 5.
+                // A negative end gets Length added, as in Python. With Length 5, end -1 becomes
+                // 4.
                 if (end < 0)
                 {
-                    end += list.Length + 1;
+                    end += list.Length;
                 }
 
                 if (end > list.Length)

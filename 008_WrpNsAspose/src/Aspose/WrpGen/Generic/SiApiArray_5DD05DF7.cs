@@ -335,11 +335,11 @@ namespace Aspose.WrpGen.Generic
                     end = list.Length;
                 }
 
-                // A negative end gets Length + 1 added. With Length 4, end -2 becomes 3, which
-                // differs from Python slice rules.
+                // A negative end gets Length added. With Length 4, end -2 becomes 2, which
+                // follows Python slice rules.
                 if (end < 0)
                 {
-                    end += list.Length + 1;
+                    end += list.Length;
                 }
 
                 if (end > list.Length)

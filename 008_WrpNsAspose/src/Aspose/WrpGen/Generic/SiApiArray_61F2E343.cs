@@ -188,10 +188,10 @@ namespace Aspose.WrpGen.Generic
                 }
                 if (hasEnd == 0)
                     end = m.Length;
-                // A negative end gets length + 1 added. With length 5, end -1 becomes 5, so the
-                // search window still reaches the last element.
+                // A negative end gets length added. With length 5, end -1 becomes 4, so the
+                // search window stops before the last element.
                 if (end < 0)
-                    end += m.Length + 1;
+                    end += m.Length;
                 if (end > m.Length)
                     end = m.Length;
                 // An empty or inverted window returns -1 without converting the argument. A hit

@@ -269,11 +269,11 @@ namespace Aspose.WrpGen.Generic
                 }
                 if (hasEnd == 0)
                     end = list.Length;
-                // A negative end is shifted by length + 1; with length 5, end -1 becomes 5, and
-                // end -3 becomes 3.
+                // A negative end is shifted by length; with length 5, end -1 becomes 4, and
+                // end -3 becomes 2.
                 if (end < 0)
                 {
-                    end += list.Length + 1;
+                    end += list.Length;
                 }
                 // Both bounds are clamped before the call, so Array.IndexOf never receives a range
                 // past the array, and an empty or inverted range returns -1 without searching.

@@ -299,9 +299,9 @@ namespace Aspose.WrpGen.Generic
                 }
                 if (end < 0)
                 {
-                    // This adds Length + 1 where Python adds only Length. With Length 5, an end of
-                    // -1 becomes 5, so the last element is still searched.
-                    end += selfValue.Length + 1;
+                    // This adds Length, as Python does. With Length 5, an end of -1 becomes 4, so
+                    // the last element is not searched.
+                    end += selfValue.Length;
                 }
                 if (end > selfValue.Length)
                 {

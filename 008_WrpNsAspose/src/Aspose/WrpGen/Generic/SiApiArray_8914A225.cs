@@ -315,7 +315,7 @@ namespace Aspose.WrpGen.Generic
                     end = arr_0.Length;
                 if (end < 0)
                 {
-                    end += arr_0.Length + 1;
+                    end += arr_0.Length;
                 }
                 // Clamping the end keeps the IndexOf range inside the array, which would otherwise
                 // throw.

@@ -249,10 +249,10 @@ namespace Aspose.WrpGen.Generic
                 if(hasEnd==0) {
                     end = target.Length;
                 }
-                // A negative end gets length + 1 added, so -1 maps to the full length. For length
-                // 5, end -1 gives 5 and end -2 gives 4.
+                // A negative end gets length added, so -1 maps to the last index. For length
+                // 5, end -1 gives 4 and end -2 gives 3.
                 if(end<0) {
-                    end += target.Length + 1;
+                    end += target.Length;
                 }
                 if(end>target.Length) {
                     end = target.Length;

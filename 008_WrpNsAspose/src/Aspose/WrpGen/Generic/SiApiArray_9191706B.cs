@@ -228,8 +228,8 @@ namespace Aspose.WrpGen.Generic
 					end = list.Length;
 				}
 				if (end < 0) {
-					// For example, with length 4, end -2 becomes 3.
-					end += list.Length + 1;  // .NET end is exclusive
+					// For example, with length 4, end -2 becomes 2.
+					end += list.Length;
 				}
 				if (end > list.Length) { 
 					end = list.Length;

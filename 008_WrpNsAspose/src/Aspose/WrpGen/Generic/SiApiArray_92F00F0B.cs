@@ -294,11 +294,11 @@ namespace Aspose.WrpGen.Generic
                 }
                 if(hasEnd == 0)
                     end = managedList.Length;
-                // A negative end gets Length + 1 added, not Length, so with Length 5 an end of -1
-                // becomes 5 and the last item is still searched. An end that stays negative after
+                // A negative end gets Length added, as in Python, so with Length 5 an end of -1
+                // becomes 4 and the last item is not searched. An end that stays negative after
                 // this makes start < end false.
                 if(end < 0) {
-                    end += managedList.Length + 1;
+                    end += managedList.Length;
                 }
                 if(end > managedList.Length)
                     end = managedList.Length;

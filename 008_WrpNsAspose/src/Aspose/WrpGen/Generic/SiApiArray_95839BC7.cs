@@ -396,10 +396,10 @@ namespace Aspose.WrpGen.Generic
                 if (hasEnd == 0) {
                     end = list.Length;
                 }
-                // A negative end has length + 1 added, so for length 5 an end of -1 becomes 5, not
-                // 4.
+                // A negative end has length added, so for length 5 an end of -1 becomes 4, as in
+                // Python.
                 if (end < 0) {
-                    end += list.Length + 1;
+                    end += list.Length;
                 }
                 if (end > list.Length) {
                     end = list.Length;

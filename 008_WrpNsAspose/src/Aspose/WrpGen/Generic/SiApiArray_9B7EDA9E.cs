@@ -387,11 +387,11 @@ namespace Aspose.WrpGen.Generic
                 {
                     end = array.Length;
                 }
-                // A negative end has Length + 1 added, not Length; e.g. with Length 5, -1 becomes
-                // 5.
+                // A negative end has Length added, as in Python; e.g. with Length 5, -1 becomes
+                // 4.
                 if (end < 0)
                 {
-                    end += array.Length + 1;
+                    end += array.Length;
                 }
                 // The end is clamped so that Array.IndexOf never searches past the array.
                 if (end > array.Length)

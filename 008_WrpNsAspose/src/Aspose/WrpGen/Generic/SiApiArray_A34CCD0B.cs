@@ -329,9 +329,9 @@ public static class SiApiArray_A34CCD0B
             }
             if (end < 0)
             {
-                // A negative end is shifted by length+1, not by length. For example, with length 5
-                // and end -1, the new end is 5, so the last element is still searched.
-                end += (recvListRef.Length + 1);
+                // A negative end is shifted by length, as in Python. For example, with length 5
+                // and end -1, the new end is 4, so the last element is not searched.
+                end += (recvListRef.Length);
             }
             if (end > recvListRef.Length)
             {

@@ -309,11 +309,11 @@ namespace Aspose.WrpGen.Generic
                 if (hasEnd == 0)
                     end = rlist.Length;
 
-                // Negative end adds Length+1, so with Length 5 an end of -1 becomes 5, one
-                // position further than slice-style indexing would give.
+                // Negative end adds Length, so with Length 5 an end of -1 becomes 4, the
+                // same position that slice-style indexing would give.
                 if (end < 0)
                 {
-                    end += rlist.Length + 1;
+                    end += rlist.Length;
                 }
 
                 // End is clamped to Length, so Array.IndexOf never receives a range past the

@@ -263,8 +263,8 @@ namespace Aspose.WrpGen.Generic
         }
 
         /// <summary>
-        /// Bounds follow the CMYK version. A negative end adds Length+1, so with Length 4 an end of
-        /// -2 becomes 3.
+        /// Bounds follow the CMYK version. A negative end adds Length, so with Length 4 an end of
+        /// -2 becomes 2.
         /// </summary>
         public static unsafe int IndexBy(IntPtr listPtr, int hasStart, int start, int hasEnd, int end, ShlColorObject* arg0)
         {
@@ -285,7 +285,7 @@ namespace Aspose.WrpGen.Generic
 
                 if (end < 0)
                 {
-                    end += rlist.Length + 1;
+                    end += rlist.Length;
                 }
 
                 if (end > rlist.Length)

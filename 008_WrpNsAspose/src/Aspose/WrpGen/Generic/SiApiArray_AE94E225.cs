@@ -209,9 +209,9 @@ namespace Aspose.WrpGen.Generic
                     if (start < 0) start = 0;
                 }
                 if (hasEnd == 0) end = listIns.Length;
-                // A negative end is shifted by Length + 1 rather than by Length, so with length 5
-                // an end of -1 becomes 5.
-                if (end < 0 && (end += listIns.Length + 1) < 0) end = 0;
+                // A negative end is shifted by Length, as in Python, so with length 5
+                // an end of -1 becomes 4.
+                if (end < 0 && (end += listIns.Length) < 0) end = 0;
                 if (end > listIns.Length) end = listIns.Length;
                 // An empty or inverted window returns -1 before IndexOf runs.
                 if (start >= end) return -1;

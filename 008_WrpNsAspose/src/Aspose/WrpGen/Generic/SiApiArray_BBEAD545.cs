@@ -196,9 +196,9 @@ namespace Aspose.WrpGen.Generic
                 if(hasEnd == 0) end = array.Length;
                 if(end < 0)
                 {
-                    // A negative end has length + 1 added, so end -1 on a length-5 array becomes
-                    // 5. This differs from the start rule by one.
-                    end += array.Length + 1;
+                    // A negative end has length added, so end -1 on a length-5 array becomes
+                    // 4. This matches the start rule.
+                    end += array.Length;
                 }
                 if(end > array.Length) end = array.Length;
                 if(start < end)

@@ -224,11 +224,11 @@ namespace Aspose.WrpGen.Generic
                     if(start < 0) start = 0;
                 }
                 if(hasEnd == 0) end = obj.Length;
-                // A negative end has Length+1 added, so with 5 items an end of -1 becomes 5 and
-                // the last element stays in the searched range. A result that is still negative is
+                // A negative end has Length added, so with 5 items an end of -1 becomes 4 and
+                // the last element is not searched. A result that is still negative is
                 // not clamped, but it then fails the start < end test.
                 if(end < 0) {
-                    end += obj.Length + 1;
+                    end += obj.Length;
                 }
                 if(end > obj.Length) {
                     end = obj.Length;

@@ -168,9 +168,8 @@ namespace Aspose.WrpGen.Generic
                 if (start < 0) start = 0;
             }
             if (hasEnd == 0) end = t.Length ;
-            // A negative end counts one further than start does, so -1 on a length of 5 gives 5,
-            // not 4.
-            if (end < 0)  end += t.Length  + 1;
+            // A negative end counts from the end as start does, so -1 on a length of 5 gives 4.
+            if (end < 0)  end += t.Length ;
             if (end > t.Length ) end = t.Length ;
             // An empty or inverted range finds nothing and gives -1 without searching.
             if (start >= end) return -1;

@@ -315,8 +315,8 @@ end = array.Length;
 }
 if (end < 0)
 {
-// A negative end becomes Length + end + 1, so with Length 5 an end of -1 becomes 5.
-end += array.Length + 1;
+// A negative end becomes Length + end, so with Length 5 an end of -1 becomes 4.
+end += array.Length;
 }
 if (array.Length < end)
 {

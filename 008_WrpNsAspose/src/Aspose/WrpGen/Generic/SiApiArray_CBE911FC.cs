@@ -303,8 +303,8 @@ end = array.Length;
 }
 if (end < 0)
 {
-// With Length 4, an end of -2 becomes 3; anything past Length is clamped on the next check.
-end += array.Length + 1;
+// With Length 4, an end of -2 becomes 2; anything past Length is clamped on the next check.
+end += array.Length;
 }
 if (array.Length < end)
 {

@@ -269,8 +269,8 @@ namespace Aspose.WrpGen.Generic
 
                 if (hasEnd == 0) end = list.Length;
 
-                // A negative end adds Length+1, not Length. With Length 5, end=-1 becomes 5.
-                if (end < 0) end += list.Length + 1;
+                // A negative end adds Length, as in Python. With Length 5, end=-1 becomes 4.
+                if (end < 0) end += list.Length;
                 if (end > list.Length) end = list.Length;
 
                 // An empty or inverted range returns -1 without converting the argument.

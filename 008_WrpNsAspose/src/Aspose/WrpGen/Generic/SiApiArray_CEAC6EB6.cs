@@ -343,9 +343,9 @@ namespace Aspose.WrpGen.Generic
                 }
                 else if (end < 0)
                 {
-                    // A negative end has Length+1 added to it, so with Length 5, end -1 becomes 5
-                    // and not 4.
-                    end += s.Length + 1;
+                    // A negative end has Length added to it, so with Length 5, end -1 becomes 4,
+                    // as in Python.
+                    end += s.Length;
                 }
                 if (end > s.Length)
                 {

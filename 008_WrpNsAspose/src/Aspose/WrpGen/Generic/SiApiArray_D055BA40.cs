@@ -271,13 +271,13 @@ unsafe public static Int32 IndexBy(System.IntPtr listPtr, Int32 hasStart, Int32 
 			}
 		}
 		
-		// Example with length 5: end -1 becomes 5, while end -6 becomes 0 and the range is empty.
-		// The +1 means a negative end keeps one more element than Python's end+len would.
+		// Example with length 5: end -1 becomes 4, while end -6 becomes -1 and the range is empty.
+		// A negative end is normalised the same way as Python's end+len.
 		if (hasEnd == 0) {
 			end = __self__.Length;
 		}
 		if (end < 0) {
-			end += (__self__.Length + 1);
+			end += (__self__.Length);
 		}
 		if (end > __self__.Length) {
 			end = __self__.Length;

@@ -249,8 +249,8 @@ namespace Aspose.WrpGen.Generic
 
                 if (hasEnd == 0) end = list.Length;
 
-                // A negative end wraps by Length+1. With Length 4, end=-1 becomes 4.
-                if (end < 0) end += list.Length + 1;
+                // A negative end wraps by Length. With Length 4, end=-1 becomes 3.
+                if (end < 0) end += list.Length;
                 if (end > list.Length) end = list.Length;
 
                 if (start < end)

@@ -333,11 +333,11 @@ namespace Aspose.WrpGen.Generic
                 {
                     end = list.Length;
                 }
-                // A negative end gets length + 1 added, so for length 5 an end of -1 becomes 5,
-                // not 4.
+                // A negative end gets length added, so for length 5 an end of -1 becomes 4,
+                // as in Python.
                 if (end < 0)
                 {
-                    end += list.Length + 1;
+                    end += list.Length;
                 }
                 if (end > list.Length)
                 {

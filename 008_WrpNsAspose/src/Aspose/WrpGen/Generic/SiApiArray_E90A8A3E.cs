@@ -330,7 +330,7 @@ namespace Aspose.WrpGen.Generic
                     end = list.Length;
 
                 if (end < 0)
-                    end += list.Length + 1;
+                    end += list.Length;
                 if (end > list.Length)
                     end = list.Length;
 

@@ -305,9 +305,9 @@ public static class SiApiArray_F9646F9F
 
             if (end < 0)
             {
-                // Negative end adds Length + 1, so end -1 on length 5 gives 5 and includes the
+                // Negative end adds Length, so end -1 on length 5 gives 4 and excludes the
                 // last item.
-                end += list.Length + 1;
+                end += list.Length;
             }
 
             if (end > list.Length)

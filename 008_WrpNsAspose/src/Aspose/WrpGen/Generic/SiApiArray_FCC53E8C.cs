@@ -339,7 +339,7 @@ namespace Aspose.WrpGen.Generic
         public static int IndexBy (nint listPtr, int hasStart, int start, int hasEnd, int end, nint iarg_0)
         {
             // hasStart is not read. A negative start counts from the end and clamps at 0, and a
-            // negative end adds Length + 1, so with length 4 an end of -1 becomes 4.
+            // negative end adds Length, so with length 4 an end of -1 becomes 3.
             try
             {
                 var handle = GCHandle.FromIntPtr(listPtr);
@@ -353,7 +353,7 @@ namespace Aspose.WrpGen.Generic
                 if (hasEnd == 0) end = array.Length;
                 if (end < 0)
                 {
-                    end += array.Length + 1;
+                    end += array.Length;
                 }
                 if (end > array.Length) end = array.Length;
                 if (start < end)

@@ -663,7 +663,7 @@ namespace Aspose.WrpGen.Generic
 
 		/// <summary>
 		/// A negative start counts from the end and is clamped to 0. A missing end means Count; a
-		/// negative end adds Count + 1, so -1 maps to Count. An empty range returns -1, the same
+		/// negative end adds Count, so -1 maps to Count - 1. An empty range returns -1, the same
 		/// value as not found or an error.
 		/// </summary>
 		public static int IndexBy(IntPtr listPtr, int hasStart, int start, int hasEnd, int end, IntPtr arg_0)
@@ -686,7 +686,7 @@ namespace Aspose.WrpGen.Generic
 				}
 				else if (end < 0)
 				{
-					end += list.Count + 1;
+					end += list.Count;
 				}
 				if (end > list.Count)
 				{

@@ -346,11 +346,11 @@ namespace Aspose.WrpGen.Generic
                 }
                 if (hasEnd == 0)
                     end = data.Length;
-                // A negative end is shifted by length + 1, so with length 5, end -1 becomes 5 and
-                // end -2 becomes 4. After this, end is capped at the length.
+                // A negative end is shifted by length, so with length 5, end -1 becomes 4 and
+                // end -2 becomes 3. After this, end is capped at the length.
                 if (end < 0)
                 {
-                    end += data.Length + 1;
+                    end += data.Length;
                 }
                 if (end > data.Length)
                     end = data.Length;
@@ -821,7 +821,7 @@ namespace Aspose.WrpGen.Generic
                 var list = GCHandle.FromIntPtr(listPtr);
                 var data = (LayerResource[])list.Target;
                 // Clamps bounds the same way as the other array's IndexBy: length 5 with start -2
-                // becomes 3, and end -1 becomes 5.
+                // becomes 3, and end -1 becomes 4.
                 if (start < 0)
                 {
                     start += data.Length;
@@ -832,7 +832,7 @@ namespace Aspose.WrpGen.Generic
                     end = data.Length;
                 if (end < 0)
                 {
-                    end += data.Length + 1;
+                    end += data.Length;
                 }
                 if (end > data.Length)
                     end = data.Length;

@@ -303,10 +303,10 @@ namespace Aspose.WrpGen.Generic
                 if (hasEnd == 0) {
                     end = array.Length;
                 }
-                // A negative end has length + 1 added, so with length 5 an end of -1 becomes 5. An
+                // A negative end has length added, so with length 5 an end of -1 becomes 4. An
                 // end past the array is cut back to its length.
                 if (end < 0) {
-                    end += array.Length + 1;
+                    end += array.Length;
                 }
                 if (end > array.Length) {
                     end = array.Length;

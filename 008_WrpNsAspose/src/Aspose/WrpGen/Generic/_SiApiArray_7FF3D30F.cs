@@ -202,10 +202,10 @@ namespace Aspose.WrpGen.Generic {
 				if (hasEnd == 0) {
 					end = @this.Length;
 				}
-				// A negative end counts from the back with one extra; for length 5, end -1 becomes
-				// 5, so the last element stays inside the range.
+				// A negative end counts from the back; for length 5, end -1 becomes
+				// 4, so the last element is left out of the range.
 				if (end < 0) {
-					end += @this.Length + 1;
+					end += @this.Length;
 				}
 				if (end > @this.Length) {
 					end = @this.Length;

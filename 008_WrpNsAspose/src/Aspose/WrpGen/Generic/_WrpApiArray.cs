@@ -298,8 +298,8 @@ namespace Aspose.WrpGen.Generic
         			}
         			if (end < 0)
         			{
-        				// end -1 on length 5 becomes 5, which keeps the last element in range.
-        				end += obj.Length + 1;
+        				// end -1 on length 5 becomes 4, which leaves the last element out of range.
+        				end += obj.Length;
         			}
         			if (end > obj.Length)
         				end = obj.Length;

@@ -344,11 +344,11 @@ public static class SiApiArray_03C2AEB1
 			{
 			    end	= result_list.Length;
 			}
-			// A negative end gets Length + 1 added, not Length. With Length 5 and end -1, end
-			// becomes 5, so the last element stays in range. Python's list.index would stop at 4.
+			// A negative end gets Length added, as in Python. With Length 5 and end -1, end
+			// becomes 4, so the last element is out of range, as in Python's list.index.
 			if (end < 0)
 			{
-			    end	+= result_list.Length + 1;
+			    end	+= result_list.Length;
 			}
 			if (end > result_list.Length)
 			{

@@ -343,12 +343,12 @@ namespace Aspose.WrpGen.Generic
                     end = list.Length;
                 }
 
-                // Adding Length + 1 makes -1 mean the full length: for length 5, end -1 becomes 5
-                // and end -2 becomes 4. A result still below zero leaves start < end false, so the
+                // Adding Length makes -1 mean the last index: for length 5, end -1 becomes 4
+                // and end -2 becomes 3. A result still below zero leaves start < end false, so the
                 // call returns -1.
                 if ( end < 0 )
                 {
-                    end += list.Length + 1;
+                    end += list.Length;
                 }
 
                 if ( end > list.Length )

@@ -297,8 +297,8 @@ namespace Aspose.WrpGen.Generic
 					end = list.Length;
 				if(end < 0)
 				{
-					// Adds one more than Length, so end=-1 maps to Length for a length of 5.
-					end += list.Length + 1;
+					// Adds Length, so end=-1 maps to Length - 1 for a length of 5.
+					end += list.Length;
 				}
 				if(end > list.Length)
 					end = list.Length;

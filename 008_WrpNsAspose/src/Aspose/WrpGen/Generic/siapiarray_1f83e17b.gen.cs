@@ -284,8 +284,8 @@ namespace Aspose.WrpGen.Generic
 					end = list.Length;
 				if(end < 0)
 				{
-					// With Length=4, end=-1 becomes 4 and end=-2 becomes 3.
-					end += list.Length + 1;
+					// With Length=4, end=-1 becomes 3 and end=-2 becomes 2.
+					end += list.Length;
 				}
 				if(end > list.Length)
 					end = list.Length;
