@@ -552,9 +552,9 @@ public unsafe static int MpSetItems(IntPtr listPtr, VariantArg* srcPtr, int star
 
                 if (end < 0)
                 {
-                    // A negative end gets Length + 1 added, not Length; for example end -1 on a
-                    // length of 5 becomes 5, which then passes the upper clamp.
-                    end += tmp.Length + 1;
+                    // A negative end gets Length added, as in Python; for example end -1 on a
+                    // length of 5 becomes 4, which then passes the upper clamp.
+                    end += tmp.Length;
                 }
 
                 if (end > tmp.Length)

@@ -532,10 +532,10 @@ public unsafe static int MpSetItems(IntPtr listPtr, VariantArg* srcPtr, int star
                     end = tmp.Length;
                 }
 
-                // A negative end gets Length + 1 added; for example -1 on a length of 4 gives 4.
+                // A negative end gets Length added; for example -1 on a length of 4 gives 3.
                 if (end < 0)
                 {
-                    end += tmp.Length + 1;
+                    end += tmp.Length;
                 }
 
                 if (end > tmp.Length)

@@ -317,8 +317,8 @@ namespace Aspose.WrpGen.Generic
                 }
                 if (end < 0)
                 {
-                    // A negative end adds length+1. On a length of 4, end=-2 becomes 3.
-                    end += length + 1;
+                    // A negative end adds length. On a length of 4, end=-2 becomes 2.
+                    end += length;
                 }
                 if (end > length)
                 {

@@ -311,10 +311,10 @@ namespace Aspose.WrpGen.Generic
                     end = array.Length;
                 }
                 
-                // A negative end is shifted by Length + 1; with Length 4, an end of -1 becomes 4.
+                // A negative end is shifted by Length; with Length 4, an end of -1 becomes 3.
                 if (end < 0)
                 {
-                    end += array.Length + 1;
+                    end += array.Length;
                 }
                 
                 if (end > array.Length)

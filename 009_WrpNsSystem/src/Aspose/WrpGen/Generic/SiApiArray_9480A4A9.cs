@@ -304,9 +304,9 @@ namespace Aspose.WrpGen.Generic
 
                 if (end < 0)
                 {
-                    // A negative end gets Length + 1 added, not Length. For example, with Length
-                    // 5, end -1 becomes 5.
-                    end += (list.Length + 1);
+                    // A negative end gets Length added, as in Python. For example, with Length
+                    // 5, end -1 becomes 4.
+                    end += (list.Length);
                 }
 
                 if (end > list.Length)

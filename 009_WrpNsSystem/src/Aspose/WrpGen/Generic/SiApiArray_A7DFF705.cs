@@ -260,10 +260,10 @@ namespace Aspose.WrpGen.Generic
                     end = ths.Length;
                 }
 
-                // A negative end gets length + 1 added, so with length 5 an end of -1 becomes 5
-                // and -2 becomes 4.
+                // A negative end gets length added, so with length 5 an end of -1 becomes 4
+                // and -2 becomes 3.
                 if (end < 0) {
-                    end += ths.Length + 1;
+                    end += ths.Length;
                 }
 
                 if (end > ths.Length) {

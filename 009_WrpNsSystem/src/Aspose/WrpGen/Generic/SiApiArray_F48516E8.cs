@@ -297,9 +297,9 @@ namespace Aspose.WrpGen.Generic
 				}
 				if (hasEnd == 0)
 					end = array.Length;
-				// A negative end gets length+1 added, so end=-1 with length 5 gives 5.
+				// A negative end gets length added, so end=-1 with length 5 gives 4.
 				if (end < 0)
-					end += array.Length + 1;
+					end += array.Length;
 				if (end > array.Length)
 					end = array.Length;
 

@@ -321,10 +321,9 @@ namespace Aspose.WrpGen.Generic
                 }
                 if (end < 0)
                 {
-                    // Negative end is shifted by length plus one, not by length as Python does;
-                    // for length 5, end -1 becomes 5 and end -2 becomes 4. The result is then
-                    // clamped to the array length.
-                    end += _r.Length + 1;
+                    // Negative end is shifted by length, as Python does: for length 5, end -1
+                    // becomes 4 and end -2 becomes 3. The result is then clamped to the length.
+                    end += _r.Length;
                 }
                 if (end > _r.Length)
                 {
@@ -750,7 +749,7 @@ namespace Aspose.WrpGen.Generic
                 }
                 if (end < 0)
                 {
-                    end += _r.Length + 1;
+                    end += _r.Length;
                 }
                 if (end > _r.Length)
                 {
