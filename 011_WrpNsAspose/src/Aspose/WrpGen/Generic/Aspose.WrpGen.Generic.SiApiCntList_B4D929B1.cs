@@ -467,10 +467,10 @@ namespace Aspose.WrpGen.Generic
                 if (hasEnd == 0)
                     end = list.Count;
 
-                // A negative end adds Count+1, not Count. For example with Count 5, an end of -1
-                // becomes 5.
+                // A negative end adds Count, as in Python. For example with Count 5, an end of -1
+                // becomes 4.
                 if (end < 0)
-                    end += (list.Count + 1);
+                    end += (list.Count);
 
                 if (end > list.Count)
                     end = list.Count;

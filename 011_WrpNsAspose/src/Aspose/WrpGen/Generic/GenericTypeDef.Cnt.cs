@@ -537,10 +537,10 @@ namespace Aspose.WrpGen.Generic
                     end = _inst_.Count;
                 }
 
-                // A negative end has Count+1 added. With Count 5, -1 becomes 5 and -3 becomes 3.
+                // A negative end has Count added. With Count 5, -1 becomes 4 and -3 becomes 2.
                 if (end < 0)
                 {
-                    end += _inst_.Count + 1;
+                    end += _inst_.Count;
                 }
 
                 if (end > _inst_.Count)

@@ -302,11 +302,11 @@ namespace Aspose.WrpGen.Generic
                         start = 0;
                 }
                 // With no end given, the search runs to the array end. A negative end adds
-                // Length+1, so with Length 5, end -1 becomes 5.
+                // Length, so with Length 5, end -1 becomes 4.
                 if (hasEnd == 0)
                     end = list.Length;
                 else if (end < 0)
-                    end += list.Length + 1;
+                    end += list.Length;
                 if (end > list.Length)
                     end = list.Length;
                 // A range with start at or past end returns -1 without converting the value.

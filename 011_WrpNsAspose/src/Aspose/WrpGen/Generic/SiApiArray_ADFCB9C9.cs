@@ -292,12 +292,12 @@ namespace Aspose.WrpGen.Generic
                     if (start < 0)
                         start = 0;
                 }
-                // A negative end adds Length+1, so with Length 4, end -2 becomes 3. An end past
+                // A negative end adds Length, so with Length 4, end -2 becomes 2. An end past
                 // Length is clamped.
                 if (hasEnd == 0)
                     end = list.Length;
                 else if (end < 0)
-                    end += list.Length + 1;
+                    end += list.Length;
                 if (end > list.Length)
                     end = list.Length;
                 return start < end

@@ -618,10 +618,10 @@ namespace Aspose.WrpGen.Generic
                 {
                     end = obj_self.Count;
                 }
-                // A negative end is shifted by Count + 1. For example, with Count 5, -1 becomes 5.
+                // A negative end is shifted by Count. For example, with Count 5, -1 becomes 4.
                 if (end < 0)
                 {
-                    end += obj_self.Count + 1;
+                    end += obj_self.Count;
                 }
                 // An end past the list is clamped to Count, so the loop never reads past the end.
                 if (end > obj_self.Count)

@@ -615,11 +615,11 @@ namespace Aspose.WrpGen.Generic
                 {
                     end = lst.Count;
                 }
-                // A negative end is offset by Count + 1, not by Count, so with Count 5 an end of
-                // -1 becomes 5.
+                // A negative end is offset by Count, as in Python, so with Count 5 an end of
+                // -1 becomes 4.
                 if (end < 0)
                 {
-                    end += lst.Count + 1;
+                    end += lst.Count;
                 }
                 if (end > lst.Count)
                 {
