@@ -307,10 +307,10 @@ namespace Aspose.WrpGen.Generic
                 if (hasEnd == 0)
                     end = arr.Length;
                 
-                // A negative end gets Length + 1 added, not Length, so for 5 elements an end of -1
-                // becomes 5 and the search reaches the last element.
+                // A negative end gets Length added, so for 5 elements an end of -1 becomes 4 and
+                // the search stops before the last element.
                 if (end < 0)
-                    end += arr.Length + 1;
+                    end += arr.Length;
 
                 // Clamping end keeps the count passed to Array.IndexOf inside the array.
                 if (end > arr.Length)

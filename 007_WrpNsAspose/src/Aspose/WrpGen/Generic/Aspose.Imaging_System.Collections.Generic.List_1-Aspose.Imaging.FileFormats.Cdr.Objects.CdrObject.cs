@@ -633,10 +633,10 @@ namespace Aspose.WrpGen.Generic
                 }
                 if((hasEnd == 0))
                     end = cs_target.Count;
-                // A negative end is wrapped as Count + 1 + end. For example, with Count 5, end -1
-                // becomes 5, so the search runs to the end of the list.
+                // A negative end is wrapped as Count + end. For example, with Count 5, end -1
+                // becomes 4, so the search stops before the last item.
                 if((end < 0))
-                    end += (cs_target.Count + 1);
+                    end += (cs_target.Count);
                 if((end > cs_target.Count))
                     end = cs_target.Count;
                 // An empty or inverted range returns -1 before the argument is converted.

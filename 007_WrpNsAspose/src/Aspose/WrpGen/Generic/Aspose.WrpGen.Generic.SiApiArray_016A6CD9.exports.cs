@@ -303,9 +303,9 @@ public static System.Int32 IndexBy(System.IntPtr listPtr, System.Int32 hasStart,
         }
         else if (end < 0)
         {
-            // A negative end gets Length + 1 added, so with Length 5 an end of -1 becomes 5 and
-            // the last element stays in the range.
-            end += list.Length + 1;
+            // A negative end gets Length added, so with Length 5 an end of -1 becomes 4 and
+            // the last element is left out of the range.
+            end += list.Length;
         }
 
         if (end > list.Length) end = list.Length;

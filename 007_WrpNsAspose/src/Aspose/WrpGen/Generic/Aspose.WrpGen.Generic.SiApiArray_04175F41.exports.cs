@@ -285,7 +285,7 @@ public static class SiApiArray_04175F41
 
     /// <summary>
     /// Window rules match the TiffDataType IndexBy: hasStart is ignored, start is clamped at 0, and
-    /// a negative end gets Length + 1 added.
+    /// a negative end gets Length added.
     /// </summary>
     public static unsafe System.Int32 IndexBy(System.IntPtr listPtr, System.Int32 hasStart, System.Int32 start, System.Int32 hasEnd, System.Int32 end, Aspose.WrpGen.Interop.VariantArg* iarg_0)
     {
@@ -305,7 +305,7 @@ public static class SiApiArray_04175F41
             }
             else if(end < 0)
             {
-                end += list.Length + 1;
+                end += list.Length;
             }
 
             if(end > list.Length) end=list.Length;

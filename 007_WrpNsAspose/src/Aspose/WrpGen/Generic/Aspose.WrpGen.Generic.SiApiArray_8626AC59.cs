@@ -276,9 +276,9 @@ namespace Aspose.WrpGen.Generic
 				}
 				if(end < 0)
 				{
-					// A negative end gets Length + 1 added, not Length. For example, with Length
-					// 5, end -1 becomes 5.
-					end += listObj.Length + 1;
+					// A negative end gets Length added. For example, with Length 5, end -1
+					// becomes 4.
+					end += listObj.Length;
 				}
 				if (end > listObj.Length)
 					end = listObj.Length;

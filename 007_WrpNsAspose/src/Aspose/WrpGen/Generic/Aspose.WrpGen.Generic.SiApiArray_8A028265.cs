@@ -258,8 +258,8 @@ namespace Aspose.WrpGen.Generic
 				}
 				if(end < 0)
 				{
-					// Adds Length + 1. For example, with Length 4, end -1 becomes 4.
-					end += listObj.Length + 1;
+					// Adds Length. For example, with Length 4, end -1 becomes 3.
+					end += listObj.Length;
 				}
 				if (end > listObj.Length)
 					end = listObj.Length;

@@ -290,10 +290,10 @@ namespace Aspose.WrpGen.Generic {
         if (hasEnd == 0)
           end = list.Length;
 
-        // Negative end is shifted by Length+1, not Length. Example: Length 5 and end -1 gives 5,
-        // so the last element is included.
+        // Negative end is shifted by Length. Example: Length 5 and end -1 gives 4,
+        // so the last element is excluded.
         if (end < 0)
-          end += list.Length + 1;
+          end += list.Length;
         if (end > list.Length)
           end = list.Length;
         // An empty or inverted range returns -1, the same value as not found or error.

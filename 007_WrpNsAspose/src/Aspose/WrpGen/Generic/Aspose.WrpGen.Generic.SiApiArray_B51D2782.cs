@@ -259,10 +259,10 @@ namespace Aspose.WrpGen.Generic {
         if (hasEnd == 0)
           end = list.Length;
 
-        // Length+1 makes end -1 mean through the last element. Example: Length 4 and end -1 gives
-        // 4.
+        // Adding Length makes end -1 stop before the last element. Example: Length 4 and end -1
+        // gives 3.
         if (end < 0)
-          end += list.Length + 1;
+          end += list.Length;
         if (end > list.Length)
           end = list.Length;
         // Also returns -1 for an empty range, the same value as not found.

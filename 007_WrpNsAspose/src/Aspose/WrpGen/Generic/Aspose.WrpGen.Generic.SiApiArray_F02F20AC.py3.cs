@@ -319,9 +319,9 @@ namespace Aspose.WrpGen.Generic
                 }
                 if (end < 0)
                 {
-                    // The +1 makes end -1 map to Length. For example, on length 5 it becomes 5,
-                    // not 4 as in Python slicing.
-                    end += siArray.Length + 1;
+                    // Adding Length makes end -1 map to Length - 1. For example, on length 5 it
+                    // becomes 4, as in Python slicing.
+                    end += siArray.Length;
                 }
                 if (end > siArray.Length)
                 {

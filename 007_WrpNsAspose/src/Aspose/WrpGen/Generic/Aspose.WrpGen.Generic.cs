@@ -293,7 +293,7 @@ namespace Aspose.WrpGen.Generic
 
                 if (end < 0)
                 {
-                    end = end + list.Length + 1;
+                    end = end + list.Length;
                 }
 
                 if (end > list.Length)

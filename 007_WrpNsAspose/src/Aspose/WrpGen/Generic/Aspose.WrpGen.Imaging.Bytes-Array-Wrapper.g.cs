@@ -251,7 +251,7 @@ namespace Aspose.WrpGen.Generic
                 }
                 if (end < 0)
                 {
-                    end += arr.Length + 1;
+                    end += arr.Length;
                 }
                 if (end > arr.Length)
                 {

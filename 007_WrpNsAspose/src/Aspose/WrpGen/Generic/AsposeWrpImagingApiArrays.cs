@@ -340,7 +340,7 @@ namespace Aspose.WrpGen.Generic
                 {
                     if (end < 0)
                     {
-                        end += listInst.Length + 1;
+                        end += listInst.Length;
                     }
                     // An end past the array is clamped to the length, so the count passed to
                     // Array.IndexOf never runs past the last element.
@@ -825,7 +825,7 @@ namespace Aspose.WrpGen.Generic
                 {
                     if (end < 0)
                     {
-                        end += listInst.Length + 1;
+                        end += listInst.Length;
                     }
                     // An end past the array is clamped to the length, so the count passed to
                     // Array.IndexOf stays in range.

@@ -326,9 +326,9 @@ namespace Aspose.WrpGen.Generic
                 }
                 if (end < 0)
                 {
-                    // A negative end gets length plus one added, so for a length of 5, end -1
-                    // becomes 5 and end -2 becomes 4.
-                    end += managedList.Length + 1;
+                    // A negative end gets length added, so for a length of 5, end -1
+                    // becomes 4 and end -2 becomes 3.
+                    end += managedList.Length;
                 }
                 // An end past the array is clamped to the length, so the range given to
                 // Array.IndexOf never runs off the array.

@@ -299,11 +299,11 @@ namespace Aspose.WrpGen.Generic
                 }
                 if (hasEnd == 0)
                     end = self.Length;
-                // A negative end has Length + 1 added, so with 5 items an end of -1 becomes 5. An
+                // A negative end has Length added, so with 5 items an end of -1 becomes 4. An
                 // end that is still negative is not clamped, and the start < end test below then
                 // gives -1.
                 if (end < 0)
-                    end += self.Length + 1;
+                    end += self.Length;
                 if (end > self.Length)
                     end = self.Length;
 
@@ -747,11 +747,11 @@ namespace Aspose.WrpGen.Generic
                 }
                 if (hasEnd == 0)
                     end = self.Length;
-                // A negative end has Length + 1 added, so with 5 items an end of -1 becomes 5. An
+                // A negative end has Length added, so with 5 items an end of -1 becomes 4. An
                 // end that is still negative is not clamped, and the start < end test below then
                 // gives -1.
                 if (end < 0)
-                    end += self.Length + 1;
+                    end += self.Length;
                 if (end > self.Length)
                     end = self.Length;
 

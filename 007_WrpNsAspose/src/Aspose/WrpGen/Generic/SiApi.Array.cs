@@ -328,9 +328,9 @@ namespace Aspose.WrpGen.Generic
 
 				if (end < 0)
 				{
-					// Unlike start, a negative end adds Length + 1, so with 5 items end -1 becomes
-					// 5.
-					end += list.Length + 1;
+					// Like start, a negative end adds Length, so with 5 items end -1 becomes
+					// 4.
+					end += list.Length;
 				}
 
 				if (end > list.Length)

@@ -266,7 +266,7 @@ namespace Aspose.WrpGen.Generic
                     end = array.Length;
                 }
                 if(end < 0) {
-                    end += array.Length + 1;
+                    end += array.Length;
                 }
                 if(end > array.Length) {
                     end = array.Length;

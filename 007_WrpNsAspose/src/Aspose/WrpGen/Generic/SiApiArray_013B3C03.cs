@@ -309,9 +309,9 @@ namespace Aspose.WrpGen.Generic
                 }
                 if (end < 0)
                 {
-                    // A negative end adds Length + 1, so on a 5-item array -1 becomes 5, not 4;
-                    // this differs from the rule applied to start.
-                    end += listObj.Length + 1;
+                    // A negative end adds Length, so on a 5-item array -1 becomes 4; this
+                    // matches the rule applied to start.
+                    end += listObj.Length;
                 }
                 if (end > listObj.Length)
                 {

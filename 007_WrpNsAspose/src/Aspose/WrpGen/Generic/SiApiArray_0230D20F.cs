@@ -355,9 +355,9 @@ namespace Aspose.WrpGen.Generic
 				// negative index adjustion
 				if(end < 0)
 				{
-					// A negative end is shifted by Length + 1. For example, length 5 and end -1
-					// give 5.
-					end += obj.Length + 1;
+					// A negative end is shifted by Length. For example, length 5 and end -1
+					// give 4.
+					end += obj.Length;
 				}
 				// An end past the array is clamped so IndexOf never reads beyond it.
 				if(end > obj.Length)

@@ -293,9 +293,9 @@ public static unsafe partial class SiApiArray_062F9082
             }
             if (end < 0)
             {
-                // A negative end is shifted one past the usual Python offset. With length 5 and
-                // end -1, end becomes 5, so the last element is still searched.
-                end += clist.Length + 1; // Not ` += clist.Length`
+                // A negative end is shifted by the usual Python offset. With length 5 and
+                // end -1, end becomes 4, so the last element is not searched.
+                end += clist.Length;
             }
             if (end > clist.Length)
             {

@@ -265,10 +265,10 @@ public static class SiApiArray_0935DFF2
 
             if (hasEnd == 0)
                 end = arr.Length;
-            // A negative end gets length plus 1 added. For example, with length 5, end -1 becomes
-            // 5.
+            // A negative end gets length added. For example, with length 5, end -1 becomes
+            // 4.
             if (end < 0) {
-                end += arr.Length + 1;
+                end += arr.Length;
             }
 
             if (end > arr.Length)

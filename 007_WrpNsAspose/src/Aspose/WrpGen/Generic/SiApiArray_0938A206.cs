@@ -257,9 +257,9 @@ public static class SiApiArray_0938A206
 
             if (hasEnd == 0)
                 end = arr.Length;
-            // Adds length plus 1. For example, with length 4, end -2 becomes 3.
+            // Adds length. For example, with length 4, end -2 becomes 2.
             if (end < 0) {
-                end += arr.Length + 1;
+                end += arr.Length;
             }
 
             if (end > arr.Length)

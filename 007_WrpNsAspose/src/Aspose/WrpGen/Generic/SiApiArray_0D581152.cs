@@ -307,9 +307,9 @@ namespace Aspose.WrpGen.Generic
                 if (hasEnd == 0) end = a1_listPtr.Length;
                 if (end < 0)
                 {
-                    // A negative end has Length+1 added to it. With Length 5, end -1 becomes 5, so
-                    // the last element is still searched.
-                    end += a1_listPtr.Length + 1;
+                    // A negative end has Length added to it. With Length 5, end -1 becomes 4, so
+                    // the last element is not searched.
+                    end += a1_listPtr.Length;
                 }
                 // end is capped at Length so that IndexOf stays in range. A start beyond Length
                 // leaves start >= end, which gives -1.

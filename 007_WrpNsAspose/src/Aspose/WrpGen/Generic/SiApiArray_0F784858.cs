@@ -281,9 +281,9 @@ namespace Aspose.WrpGen.Generic
                 if (hasEnd == 0) end = a1_listPtr.Length;
                 if (end < 0)
                 {
-                    // Adds Length+1, so with Length 6 an end of -1 becomes 6 and the search
-                    // reaches the last element.
-                    end += a1_listPtr.Length + 1;
+                    // Adds Length, so with Length 6 an end of -1 becomes 5 and the search
+                    // stops before the last element.
+                    end += a1_listPtr.Length;
                 }
                 // Clamped to Length. When start >= end, the result is -1 without searching.
                 if (end > a1_listPtr.Length)

@@ -338,12 +338,12 @@ namespace Aspose.WrpGen.Generic
                     end = __bind.Length;
                 }
 
-                // A negative end has the length plus 1 added to it. For a length of 5, an end of
-                // -1 becomes 5. An end still below 0 after this leads to an empty range and a
+                // A negative end has the length added to it. For a length of 5, an end of
+                // -1 becomes 4. An end still below 0 after this leads to an empty range and a
                 // result of -1.
                 if(end < 0)
                 {
-                    end += (__bind.Length + 1);
+                    end += (__bind.Length);
                 }
 
                 if(end > __bind.Length)

@@ -326,11 +326,11 @@ namespace Aspose.WrpGen.Generic
                     end = __bind.Length;
                 }
 
-                // A negative end is offset by the length plus 1. For a length of 4, an end of -2
-                // becomes 3. The end is then capped at the length.
+                // A negative end is offset by the length. For a length of 4, an end of -2
+                // becomes 2. The end is then capped at the length.
                 if(end < 0)
                 {
-                    end += (__bind.Length + 1);
+                    end += (__bind.Length);
                 }
 
                 if(end > __bind.Length)

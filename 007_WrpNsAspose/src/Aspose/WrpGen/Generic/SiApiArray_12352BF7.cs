@@ -317,7 +317,7 @@ namespace Aspose.WrpGen.Generic
 					}
 					if (end < 0)
 					{
-						end += self.Length + 1;
+						end += self.Length;
 					}
 					// end is capped at the length so IndexOf stays in range.
 					if (end > self.Length)

@@ -305,7 +305,7 @@ namespace Aspose.WrpGen.Generic
 					}
 					if (end < 0)
 					{
-						end += self.Length + 1;
+						end += self.Length;
 					}
 					// Caps end so the IndexOf range stays inside the array.
 					if (end > self.Length)

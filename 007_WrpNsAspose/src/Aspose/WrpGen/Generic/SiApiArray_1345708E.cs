@@ -227,10 +227,10 @@ namespace Aspose.WrpGen.Generic
                 }
                 if (hasEnd == 0)
                     end = array.Length;
-                // A negative end gets length + 1 added, not length. For length 5 and end -1 the
-                // end becomes 5, so the last element is still searched.
+                // A negative end gets length added. For length 5 and end -1 the
+                // end becomes 4, so the last element is not searched.
                 if (end < 0)
-                    end += array.Length + 1;
+                    end += array.Length;
                 if (end > array.Length)
                     end = array.Length;
                 // Array.IndexOf returns an index into the whole array, not an offset from start,

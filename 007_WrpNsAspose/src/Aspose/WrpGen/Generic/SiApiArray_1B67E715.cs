@@ -281,9 +281,9 @@ namespace Aspose.WrpGen.Generic
 					if (start < 0) { start = 0; }
 				}
 				if (hasEnd == 0) { end = obj.Length; }
-				// Adds Length + 1 to a negative end, so -1 maps to Length. For example, with
-				// Length 5, end -2 becomes 4.
-				if (end < 0) { end += obj.Length + 1; }
+				// Adds Length to a negative end, so -1 maps to Length - 1. For example, with
+				// Length 5, end -2 becomes 3.
+				if (end < 0) { end += obj.Length; }
 				if (end > obj.Length) { end = obj.Length; }
 				// An empty or inverted range returns -1 without converting the argument.
 				if (start < end)

@@ -260,8 +260,8 @@ namespace Aspose.WrpGen.Generic
 					if (start < 0) { start = 0; }
 				}
 				if (hasEnd == 0) { end = obj.Length; }
-				// Adds Length + 1 to a negative end. For example, with Length 5, end -1 becomes 5.
-				if (end < 0) { end += obj.Length + 1; }
+				// Adds Length to a negative end. For example, with Length 5, end -1 becomes 4.
+				if (end < 0) { end += obj.Length; }
 				if (end > obj.Length) { end = obj.Length; }
 				if (start < end)
 				{

@@ -317,9 +317,9 @@ namespace Aspose.WrpGen.Generic
 					end = internalList.Length;
 				if (end < 0)
 				{
-					// A negative end is shifted by length + 1, not by length. With length 5, end
-					// -1 becomes 5, so the search runs to the end of the array.
-					end += internalList.Length + 1;
+					// A negative end is shifted by length. With length 5, end -1 becomes 4, so the
+					// search stops before the last element.
+					end += internalList.Length;
 				}
 				if (end > internalList.Length)
 					end = internalList.Length;

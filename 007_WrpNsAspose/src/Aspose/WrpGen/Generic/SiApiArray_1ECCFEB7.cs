@@ -182,9 +182,9 @@ namespace Aspose.WrpGen.Generic
                 if (start < 0) { if ((start += arr.Length) < 0) { start = 0; } }
                 // Without an explicit end the search runs to the end of the array.
                 if (hasEnd == 0) end = arr.Length;
-                // A negative end is shifted by Length + 1, so with Length 5 an end of -1 becomes
-                // 5, not 4 as Python slicing would give.
-                if (end < 0) end += arr.Length + 1;
+                // A negative end is shifted by Length, so with Length 5 an end of -1 becomes
+                // 4, as Python slicing would give.
+                if (end < 0) end += arr.Length;
                 if (end > arr.Length) end = arr.Length;
                 // An empty or inverted range returns -1 without unmarshalling the argument.
                 if (start < end) return Array.IndexOf(arr, (T)GenericMarshaler.ToObjInstance(iarg_0), start, end - start);

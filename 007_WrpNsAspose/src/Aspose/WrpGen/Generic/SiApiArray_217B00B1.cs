@@ -260,9 +260,9 @@ public static class SiApiArray_217B00B1 {
                 end = list.Length;
             }
             if (end<0) {
-                // A negative end has length+1 added to it. For example, with a length of 5, an end
-                // of -1 becomes 5, which keeps the last item in range.
-                end += list.Length + 1;
+                // A negative end has length added to it. For example, with a length of 5, an end
+                // of -1 becomes 4, which leaves the last item out of range.
+                end += list.Length;
             }
             if (end>list.Length) {
                 end = list.Length;

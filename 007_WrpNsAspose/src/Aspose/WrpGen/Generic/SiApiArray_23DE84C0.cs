@@ -248,8 +248,8 @@ public static class SiApiArray_23DE84C0 {
                 end = list.Length;
             }
             if (end<0) {
-                // For example, with a length of 4, an end of -2 becomes 3.
-                end += list.Length + 1;
+                // For example, with a length of 4, an end of -2 becomes 2.
+                end += list.Length;
             }
             if (end>list.Length) {
                 end = list.Length;

@@ -208,10 +208,10 @@ namespace Aspose.WrpGen.Generic
                 if (hasEnd == 0) {
                     end = list.Length;
                 }
-                // A negative end has length + 1 added. With length 5, end -1 becomes 5 and end -3
-                // becomes 3. A result above the length is then clamped to it.
+                // A negative end has length added. With length 5, end -1 becomes 4 and end -3
+                // becomes 2. A result above the length is then clamped to it.
                 if (end < 0) {
-                    end += list.Length + 1;
+                    end += list.Length;
                 }
                 if (end > list.Length)
                     end = list.Length;

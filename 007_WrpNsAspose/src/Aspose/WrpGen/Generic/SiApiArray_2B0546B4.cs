@@ -299,9 +299,9 @@ namespace Aspose.WrpGen.Generic
                     end = target.Length;
                 }
                 if ( end < 0 ) {
-                    // A negative end becomes end + length + 1, so with length 5 an end of -1
-                    // becomes 5. An end that is still negative makes start < end false, giving -1.
-                    end += ( target.Length + 1 );
+                    // A negative end becomes end + length, so with length 5 an end of -1
+                    // becomes 4. An end that is still negative makes start < end false, giving -1.
+                    end += ( target.Length );
                 }
                 if ( end > target.Length )
                     end = target.Length;

@@ -307,9 +307,9 @@ namespace Aspose.WrpGen.Generic
 				}
 				if (end < 0)
 				{
-					// Adds one more than the length, so -1 maps to Length, not Length - 1; with
-					// four items, end -1 becomes 4.
-					end += protoArr.Length + 1;    // +1 is important. Viewing as a feature, not a bug. e.g.  '-+-+'.index('+', -1, -1)
+					// Adds the length, so -1 maps to Length - 1, not Length; with
+					// four items, end -1 becomes 3.
+					end += protoArr.Length;
 				}
 				if (end > protoArr.Length)
 				{

@@ -510,11 +510,11 @@ namespace Aspose.WrpGen.Generic
                 {
                     end = m.Length;
                 }
-                // A negative end gets one added past the length; for example, end -1 on a
-                // 5-element array becomes 5, so the last element is still searched.
+                // A negative end gets the length added; for example, end -1 on a
+                // 5-element array becomes 4, so the last element is not searched.
                 if (end < 0)
                 {
-                    end = end + m.Length + 1;
+                    end = end + m.Length;
                 }
                 if (end > m.Length)
                 {

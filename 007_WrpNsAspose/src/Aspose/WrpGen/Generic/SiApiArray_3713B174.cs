@@ -290,9 +290,9 @@ namespace Aspose.WrpGen.Generic
                 if(hasEnd == 0) end = @this.Length;
                 if(end < 0)
                 {
-                    // A negative end gets Length + 1 added, not Length. With Length 5, end -1
-                    // becomes 5. The result is then capped at Length.
-                    end += @this.Length + 1;
+                    // A negative end gets Length added. With Length 5, end -1 becomes 4. The result
+                    // is then capped at Length.
+                    end += @this.Length;
                 }
                 if(end > @this.Length) end = @this.Length;
                 // An empty or inverted range finds nothing and returns -1 without searching.

@@ -245,7 +245,7 @@ namespace Aspose.WrpGen.Generic
           end = colors.Length;
         }
         if (end < 0) {
-          end += colors.Length + 1;
+          end += colors.Length;
         }
         if (end > colors.Length) {
           end = colors.Length;

@@ -219,9 +219,9 @@ namespace Aspose.WrpGen.Generic
                 // Without an end, the search runs to the end of the array.
                 if (hasEnd == 0)
                     end = list.Length;
-                // A negative end has length+1 added. With length 5, end -1 becomes 5.
+                // A negative end has length added. With length 5, end -1 becomes 4.
                 if (end < 0)
-                    end += list.Length + 1;
+                    end += list.Length;
 
                 // Ends beyond the array are clamped to its length.
                 if (end > list.Length)

@@ -249,10 +249,10 @@ namespace Aspose.WrpGen.Generic
 				// is not consulted, so start is always used as passed.
 				if (hasEnd == Native.ELL_FALSE)
 					end = lst.Length;
-				// A negative end has length + 1 added, not length as a start does. For example,
-				// end -1 with length 5 becomes 5, so the last element stays in the search range.
+				// A negative end has length added, as a start does. For example,
+				// end -1 with length 5 becomes 4, so the last element is outside the search range.
 				if (end < 0)
-					end += lst.Length + 1;
+					end += lst.Length;
 				if (end > lst.Length)
 					end = lst.Length;
 				// Returns -1 for an empty range and also when the value is not found, since

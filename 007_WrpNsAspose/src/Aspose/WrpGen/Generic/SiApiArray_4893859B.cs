@@ -325,7 +325,7 @@ namespace Aspose.WrpGen.Generic
             }
             if (end < 0)
             {
-               end += instance.Length + 1;
+               end += instance.Length;
             }
             // end is clamped to Length so IndexOf never reads past the array.
             if (end > instance.Length) end = instance.Length;

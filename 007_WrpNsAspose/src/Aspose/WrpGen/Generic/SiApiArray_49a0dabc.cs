@@ -296,7 +296,7 @@ namespace Aspose.WrpGen.Generic
                 if (hasEnd == 0) end = array.Length;
                 if (end < 0)
                 {
-                    end += array.Length + 1;
+                    end += array.Length;
                 }
                 // An end past the array is clamped, so end 100 on a 4-item array becomes 4.
                 if (end > array.Length) end = array.Length;

@@ -244,10 +244,9 @@ namespace Aspose.WrpGen.Generic {
                 // Example: with Length 5, a start of -2 becomes 3.
                 if (start < 0) { start += list.Length; if (start < 0) start = 0; }
                 if (hasEnd == 0) end = list.Length;
-                // A negative end is shifted by Length+1, not Length, so with Length 5 an end of -1
-                // becomes 5. Python would give 4 here, so the window differs from Python's by one
-                // element.
-                if (end < 0) { end += list.Length + 1; }
+                // A negative end is shifted by Length, so with Length 5 an end of -1
+                // becomes 4, as Python would give, so the window matches Python's.
+                if (end < 0) { end += list.Length; }
                 if (end > list.Length) end = list.Length;
                 // The window is [start, end). An empty or inverted window returns -1 without
                 // converting the argument.

@@ -316,7 +316,7 @@ namespace Aspose.WrpGen.Generic
             }
             if (end < 0)
             {
-               end += instance.Length + 1;
+               end += instance.Length;
             }
             // Clamping end keeps the IndexOf range within the array.
             if (end > instance.Length) end = instance.Length;

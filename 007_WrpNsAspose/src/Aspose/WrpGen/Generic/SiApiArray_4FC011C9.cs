@@ -211,7 +211,7 @@ namespace Aspose.WrpGen.Generic {
         }
         /// <summary>
         /// Works like the CmxColor version. With Length 5, a start of -2 becomes 3, and an end of
-        /// -1 becomes 5 because it is shifted by Length+1. hasStart is never read.
+        /// -1 becomes 4 because it is shifted by Length. hasStart is never read.
         /// </summary>
         public static int IndexBy(IntPtr listPtr, int hasStart, int start, int hasEnd, int end, ushort iarg_0) {
             try {
@@ -219,7 +219,7 @@ namespace Aspose.WrpGen.Generic {
                 var list = (ushort[])hnd.Target;
                 if (start < 0) { start += list.Length; if (start < 0) start = 0; }
                 if (hasEnd == 0) end = list.Length;
-                if (end < 0) { end += list.Length + 1; }
+                if (end < 0) { end += list.Length; }
                 if (end > list.Length) end = list.Length;
                 if (start < end) return Array.IndexOf(list, (ushort)iarg_0, start, end - start);
                 return -1;

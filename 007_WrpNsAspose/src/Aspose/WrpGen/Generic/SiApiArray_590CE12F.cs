@@ -300,8 +300,8 @@ namespace Aspose.WrpGen.Generic
                         start = 0;
                 }
                 if (hasEnd == 0) end = obj.Length;
-                // A negative end gets Length + 1 added, so with length 5 an end of -1 becomes 5.
-                if (end < 0) end += (obj.Length + 1);
+                // A negative end gets Length added, so with length 5 an end of -1 becomes 4.
+                if (end < 0) end += (obj.Length);
                 if (end > obj.Length) end = obj.Length;
                 // An empty or inverted range returns -1 without converting the argument.
                 if (start < end)

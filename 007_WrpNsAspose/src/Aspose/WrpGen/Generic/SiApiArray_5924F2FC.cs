@@ -349,10 +349,10 @@ namespace Aspose.WrpGen.Generic
                 if (hasEnd == 0)
                     end = itemArr.Length;
 
-                // A negative end gets length + 1 added, so end -1 on 5 items becomes 5, not the 4
+                // A negative end gets length added, so end -1 on 5 items becomes 4, the value
                 // that Python slicing would give.
                 if (end < 0)
-                    end += itemArr.Length + 1;
+                    end += itemArr.Length;
 
                 if (end > itemArr.Length)
                     end = itemArr.Length;

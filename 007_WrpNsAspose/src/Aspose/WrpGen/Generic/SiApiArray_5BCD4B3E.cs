@@ -241,9 +241,9 @@ namespace Aspose.WrpGen.Generic {
                 if(hasEnd == 0) {
                     end = list.Length;
                 }
-                // A negative end is shifted by length + 1, so for length 5 an end of -1 becomes 5.
+                // A negative end is shifted by length, so for length 5 an end of -1 becomes 4.
                 if(end < 0) {
-                    end += list.Length + 1;
+                    end += list.Length;
                 }
                 if(end > list.Length) {
                     end = list.Length;

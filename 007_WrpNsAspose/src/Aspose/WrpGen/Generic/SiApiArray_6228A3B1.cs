@@ -361,8 +361,8 @@ namespace Aspose.WrpGen.Generic
       }
       else if (end < 0)
       {
-        // A negative end gets length+1 added. For example, with length 5, end -1 becomes 5.
-        end = end + tgtObj.Length + 1;
+        // A negative end gets length added. For example, with length 5, end -1 becomes 4.
+        end = end + tgtObj.Length;
       }
       if (end > tgtObj.Length)
       {

@@ -322,7 +322,7 @@ namespace Aspose.WrpGen.Generic
 
   /// <summary>
   /// hasStart is ignored. A negative start adds the length and is clamped at 0. A negative end adds
-  /// length+1, so with length 4, end -2 becomes 3. An empty range returns -1.
+  /// length, so with length 4, end -2 becomes 2. An empty range returns -1.
   /// </summary>
   public static unsafe int IndexBy(nint listPtr, int hasStart, int start, int hasEnd, int end, VariantArg* arg_0) 
   {
@@ -345,7 +345,7 @@ namespace Aspose.WrpGen.Generic
       }
       else if (end < 0)
       {
-        end = end + tgtObj.Length + 1;
+        end = end + tgtObj.Length;
       }
       if (end > tgtObj.Length)
       {

@@ -381,7 +381,7 @@ namespace Aspose.WrpGen.Generic
                 }
                 else if (end < 0)
                 {
-                    end += protoTarget.Length + 1;
+                    end += protoTarget.Length;
                 }
                 // An end past the array is clipped, so the count given to IndexOf stays within
                 // bounds.

@@ -297,11 +297,11 @@ namespace Aspose.WrpGen.Generic
                 {
                     end = array.Length;
                 }
-                // A negative end becomes end + Length + 1, so with 5 items an end of -1 becomes 5,
-                // not 4 as Python slicing would give.
+                // A negative end becomes end + Length, so with 5 items an end of -1 becomes 4,
+                // as Python slicing would give.
                 if (end < 0)
                 {
-                    end += array.Length + 1;
+                    end += array.Length;
                 }
                 if (end > array.Length)
                 {

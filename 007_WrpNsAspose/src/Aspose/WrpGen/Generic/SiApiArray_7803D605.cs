@@ -308,9 +308,9 @@ namespace Aspose.WrpGen.Generic {
                         end = convertedRetVal.Length;
                         }
                     if (end < 0) {
-                            // A negative end is shifted by Length + 1. For example, with Length 5,
-                            // end -1 becomes 5.
-                            end += convertedRetVal.Length + 1;
+                            // A negative end is shifted by Length. For example, with Length 5,
+                            // end -1 becomes 4.
+                            end += convertedRetVal.Length;
                         }
                     if (end > convertedRetVal.Length) {
                         end = convertedRetVal.Length;

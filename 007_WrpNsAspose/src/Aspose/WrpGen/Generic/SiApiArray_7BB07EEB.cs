@@ -280,9 +280,9 @@ namespace Aspose.WrpGen.Generic {
                         end = convertedRetVal.Length;
                         }
                     if (end < 0) {
-                            // Negative ends are shifted by Length + 1, so with Length 4, end -2
-                            // becomes 3.
-                            end += convertedRetVal.Length + 1;
+                            // Negative ends are shifted by Length, so with Length 4, end -2
+                            // becomes 2.
+                            end += convertedRetVal.Length;
                         }
                     if (end > convertedRetVal.Length) {
                         end = convertedRetVal.Length;

@@ -279,7 +279,7 @@ namespace Aspose.WrpGen.Generic
         /// <summary>
         /// Searches for the value within [start, end), with host-style negative offsets, and
         /// returns the first index or -1. hasStart is not consulted: start is always used as given.
-        /// For example, with length 5, start -2 becomes 3 and end -1 becomes 5. A not-found result
+        /// For example, with length 5, start -2 becomes 3 and end -1 becomes 4. A not-found result
         /// and an error both return -1.
         /// </summary>
         public static int IndexBy(IntPtr listPtr, int hasStart, int start, int hasEnd, int end, IntPtr iarg_0)
@@ -295,10 +295,10 @@ namespace Aspose.WrpGen.Generic
                 }
                 if (hasEnd == 0)
                     end = obj_listRef.Length;
-                // A negative end here is offset by Length + 1, not by Length. So -1 maps to the
-                // full length, not to the last index.
+                // A negative end here is offset by Length, as in Python. So -1 maps to the
+                // last index, not to the full length.
                 if (end < 0)
-                    end += obj_listRef.Length + 1;
+                    end += obj_listRef.Length;
                 if (end > obj_listRef.Length)
                     end = obj_listRef.Length;
                 // An empty or inverted range skips the search and the value conversion, and

@@ -342,7 +342,7 @@ namespace Aspose.WrpGen.Generic
                 if (hasEnd == 0)
                     end = list.Length;
                 if (end < 0)
-                    end += list.Length + 1;
+                    end += list.Length;
                 // An end past the array is clamped so that the IndexOf range stays in bounds.
                 if (end > list.Length)
                     end = list.Length;

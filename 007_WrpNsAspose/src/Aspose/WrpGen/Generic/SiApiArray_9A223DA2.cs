@@ -280,11 +280,11 @@ public static class SiApiArray_9A223DA2
 			{
 				end = target.Length;
 			}
-			// Adding length + 1 means an end of -1 on a length of 5 gives 5, not 4. Negative ends
-			// are therefore shifted one past the usual host rule and are not clamped at zero.
+			// Adding length means an end of -1 on a length of 5 gives 4, not 5. Negative ends
+			// therefore follow the usual host rule and are not clamped at zero.
 			if (end < 0)
 			{
-				end += target.Length + 1;
+				end += target.Length;
 			}
 			if (end > target.Length)
 			{

@@ -268,11 +268,11 @@ public static class SiApiArray_9A9FBCFC
 			{
 				end = target.Length;
 			}
-			// The end is shifted by length + 1, so -1 on a length of 3 gives 3, the full length.
+			// The end is shifted by length, so -1 on a length of 3 gives 2, the last index.
 			// An end more negative than that stays negative and yields an empty range.
 			if (end < 0)
 			{
-				end += target.Length + 1;
+				end += target.Length;
 			}
 			if (end > target.Length)
 			{

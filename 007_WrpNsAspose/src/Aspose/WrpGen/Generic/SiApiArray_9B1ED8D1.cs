@@ -239,10 +239,10 @@ public static class SiApiArray_9B1ED8D1 {
             if (hasEnd == 0) {
                 end = siArray.Length;
             }
-            // Note that the host adds Length+1 here, not Length. Example: Length=5 and end=-1
-            // gives 5, so the last element is still searched.
+            // Note that the host adds Length here. Example: Length=5 and end=-1
+            // gives 4, so the last element is not searched.
             if (end < 0) {
-                end += siArray.Length + 1;
+                end += siArray.Length;
             }
             if (end > siArray.Length) {
                 end = siArray.Length;

@@ -229,9 +229,9 @@ public static class SiApiArray_A0FB8FA6 {
             if (hasEnd == 0) {
                 end = siArray.Length;
             }
-            // Adding Length+1 maps end=-1 to Length. Example: Length=4 and end=-1 gives 4.
+            // Adding Length maps end=-1 to Length-1. Example: Length=4 and end=-1 gives 3.
             if (end < 0) {
-                end += siArray.Length + 1;
+                end += siArray.Length;
             }
             if (end > siArray.Length) {
                 end = siArray.Length;

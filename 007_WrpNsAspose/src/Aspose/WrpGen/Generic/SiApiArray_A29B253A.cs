@@ -318,9 +318,9 @@ namespace Aspose.WrpGen.Generic
 				}
 				if (end < 0)
 				{
-					// A negative end has Length + 1 added to it. Example: Length 5, end -1 gives
-					// 5.
-					end += target.Length + 1;
+					// A negative end has Length added to it. Example: Length 5, end -1 gives
+					// 4.
+					end += target.Length;
 				}
 				// An end past the array is clamped to Length.
 				if (end > target.Length)

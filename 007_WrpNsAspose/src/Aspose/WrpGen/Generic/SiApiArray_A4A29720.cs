@@ -317,8 +317,8 @@ namespace Aspose.WrpGen.Generic
 
 				if (end < 0)
 				{
-					// Example: Length 4, end -2 gives 3.
-					end += dst.Length + 1;
+					// Example: Length 4, end -2 gives 2.
+					end += dst.Length;
 				}
 
 				if (end > dst.Length)

@@ -338,11 +338,11 @@ namespace Aspose.WrpGen.Generic
                     end = list.Length;
                 }
 
-                // A negative end has the length plus one added: end -1 on a length-5 array becomes
-                // 5.
+                // A negative end has the length added: end -1 on a length-5 array becomes
+                // 4.
                 if (end < 0)
                 {
-                    end = end + list.Length + 1;
+                    end = end + list.Length;
                 }
 
                 if (end > list.Length)

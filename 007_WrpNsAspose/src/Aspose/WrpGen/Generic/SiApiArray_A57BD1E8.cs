@@ -473,9 +473,9 @@ namespace Aspose.WrpGen.Generic
                 }
                 if(end < 0)
                 {
-                    // A negative end gets Length+1 added, not Length. Example: Length 5 and end -1
-                    // give 5.
-                    end += (instance.Length + 1);
+                    // A negative end gets Length added. Example: Length 5 and end -1
+                    // give 4.
+                    end += (instance.Length);
                 }
                 if(end > instance.Length)
                 {

@@ -352,7 +352,7 @@ namespace Aspose.WrpGen.Generic
 
         /// <summary>
         /// start and end are normalized as in the byte-element version. Example: Length 4 and end
-        /// -1 give 4. hasStart is ignored. A not-found result and an error both return -1.
+        /// -1 give 3. hasStart is ignored. A not-found result and an error both return -1.
         /// </summary>
         public static unsafe int IndexBy(IntPtr listPtr, int hasStart, int start, int hasEnd, int end, VariantArg* arg_0)
         {
@@ -373,7 +373,7 @@ namespace Aspose.WrpGen.Generic
                 }
                 if(end < 0)
                 {
-                    end += (instance.Length + 1);
+                    end += (instance.Length);
                 }
                 if(end > instance.Length)
                 {

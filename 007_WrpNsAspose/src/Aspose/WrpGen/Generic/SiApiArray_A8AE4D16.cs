@@ -322,9 +322,9 @@ namespace Aspose.WrpGen.Generic
 				}
 				if (end < 0)
 				{
-					// The +1 makes end -1 mean the length, not the last index. For example, length
-					// 5 and end -1 give 5.
-					end += list.Length + 1;
+					// Adding the length makes end -1 mean the last index. For example, length
+					// 5 and end -1 give 4.
+					end += list.Length;
 				}
 				if (end > list.Length)
 				{

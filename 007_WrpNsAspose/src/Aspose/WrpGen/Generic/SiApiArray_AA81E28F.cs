@@ -313,7 +313,7 @@ namespace Aspose.WrpGen.Generic
                 }
                 if (end < 0)
                 {
-                    end = end + instance.Length + 1;
+                    end = end + instance.Length;
                 }
                 // End is clamped to Length so that IndexOf never gets a count past the array.
                 if (end > instance.Length)

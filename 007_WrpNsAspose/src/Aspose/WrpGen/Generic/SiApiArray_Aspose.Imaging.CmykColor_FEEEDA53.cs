@@ -214,8 +214,8 @@ public unsafe static int IndexBy(IntPtr listPtr, Int32 hasStart, Int32 start, In
         }
         if (hasEnd == 0) end = array.Length;
         if (end < 0) {
-            // End -1 becomes Length, which keeps the last element inside the searched range.
-            if ((end += array.Length + 1) < 0) end = 0;
+            // End -1 becomes Length - 1, which leaves the last element outside the searched range.
+            if ((end += array.Length) < 0) end = 0;
         }
         if (end > array.Length) end = array.Length;
         return start < end ? 

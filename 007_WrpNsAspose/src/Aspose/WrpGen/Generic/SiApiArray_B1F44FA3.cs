@@ -308,11 +308,11 @@ namespace Aspose.WrpGen.Generic
 				{
 					end = array.Length;
 				}
-				// A negative end gets Length+1 added, not Length. For example, with Length=5,
-				// end=-1 becomes 5 rather than 4.
+				// A negative end gets Length added. For example, with Length=5,
+				// end=-1 becomes 4.
 				if (end < 0)
 				{
-					end += array.Length + 1;
+					end += array.Length;
 				}
 				if (end > array.Length)
 				{

@@ -294,10 +294,10 @@ namespace Aspose.WrpGen.Generic
 				{
 					end = array.Length;
 				}
-				// Length+1 is added here, so with Length=5, end=-2 becomes 4.
+				// Length is added here, so with Length=5, end=-2 becomes 3.
 				if (end < 0)
 				{
-					end += array.Length + 1;
+					end += array.Length;
 				}
 				if (end > array.Length)
 				{

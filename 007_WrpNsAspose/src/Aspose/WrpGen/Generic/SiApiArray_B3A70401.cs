@@ -285,11 +285,11 @@ namespace Aspose.WrpGen.Generic
                 {
                     end = list.Length;
                 }
-                // A negative end gets length + 1 added, so with length 5 an end of -1 becomes 5
-                // and -2 becomes 4.
+                // A negative end gets length added, so with length 5 an end of -1 becomes 4
+                // and -2 becomes 3.
                 if (end < 0)
                 {
-                    end += list.Length + 1;
+                    end += list.Length;
                 }
                 // An end past the array is clamped to its length.
                 if (end > list.Length)

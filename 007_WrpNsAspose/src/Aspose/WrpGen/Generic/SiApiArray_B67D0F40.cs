@@ -335,9 +335,9 @@ namespace Aspose.WrpGen.Generic
                     end = list.Length;
                 if (end < 0)
                 {
-                    // A negative end has length plus one added, so with length 5 an end of -1
-                    // becomes 5 and -2 becomes 4.
-                    end += (list.Length + 1);
+                    // A negative end has length added, so with length 5 an end of -1
+                    // becomes 4 and -2 becomes 3.
+                    end += (list.Length);
                 }
                 if (end > list.Length)
                     end = list.Length;

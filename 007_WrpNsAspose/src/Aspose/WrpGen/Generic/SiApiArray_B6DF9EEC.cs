@@ -273,10 +273,10 @@ namespace Aspose.WrpGen.Generic
                 {
                     end = list.Length;
                 }
-                // A negative end gets length + 1 added: with length 4, -1 gives 4.
+                // A negative end gets length added: with length 4, -1 gives 3.
                 if (end < 0)
                 {
-                    end += list.Length + 1;
+                    end += list.Length;
                 }
                 if (end > list.Length)
                 {

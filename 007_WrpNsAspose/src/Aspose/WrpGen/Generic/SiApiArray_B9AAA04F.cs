@@ -345,10 +345,10 @@ namespace Aspose.WrpGen.Generic
                 }
                 else if (end < 0)
                 {
-                    // A negative end adds length + 1, so with length 5 an end of -1 becomes 5. The
+                    // A negative end adds length, so with length 5 an end of -1 becomes 4. The
                     // result can still be negative, which the start < end test then treats as
                     // empty.
-                    end += list.Length + 1;
+                    end += list.Length;
                 }
 
                 if (end > list.Length)

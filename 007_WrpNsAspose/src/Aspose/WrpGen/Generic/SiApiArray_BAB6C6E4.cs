@@ -326,9 +326,9 @@ namespace Aspose.WrpGen.Generic
                 }
                 else if (end < 0)
                 {
-                    // A negative end adds length + 1, so with length 4 an end of -2 becomes 3. A
+                    // A negative end adds length, so with length 4 an end of -2 becomes 2. A
                     // result that stays negative makes the range empty.
-                    end += list.Length + 1;
+                    end += list.Length;
                 }
 
                 if (end > list.Length)

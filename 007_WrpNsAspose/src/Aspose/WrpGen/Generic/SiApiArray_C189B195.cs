@@ -288,9 +288,9 @@ namespace Aspose.WrpGen.Generic
                         start = 0;
                 }
                 if (hasEnd == 0) end = list.Length;
-                // A negative end counts from the back with one added, so with length 5 an end of
-                // -1 becomes 5 and the last element is still searched.
-                if (end < 0) end += list.Length + 1; // The +1 here is because the end it's not inclusive.
+                // A negative end counts from the back, so with length 5 an end of -1 becomes 4
+                // and the last element is not searched.
+                if (end < 0) end += list.Length;
                 if (end > list.Length) end = list.Length;
  
                 // Returns the absolute index of the first match within [start, end), or -1 when

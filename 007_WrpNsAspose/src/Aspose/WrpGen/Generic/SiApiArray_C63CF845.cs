@@ -324,9 +324,9 @@ namespace Aspose.WrpGen.Generic
                 }
                 if (end < 0)
                 {
-                    // A negative end gets Length+1 added, not Length. For example, with Length 5,
-                    // end -1 becomes 5.
-                    end += array.Length + 1;
+                    // A negative end gets Length added. For example, with Length 5,
+                    // end -1 becomes 4.
+                    end += array.Length;
                 }
                 if (end > array.Length)
                 {

@@ -297,10 +297,10 @@ namespace Aspose.WrpGen.Generic
 					}
 					if (hasEnd == 0)
 					end = lst.Length;
-					// A negative end adds Length + 1, not Length, so with 5 items an end of -1
-					// becomes 5 and the search still reaches the last item.
+					// A negative end adds Length, so with 5 items an end of -1
+					// becomes 4 and the search stops before the last item.
 					if (end < 0) {
-						end += lst.Length + 1;
+						end += lst.Length;
 					}
 					if (end > lst.Length)
 					end = lst.Length;

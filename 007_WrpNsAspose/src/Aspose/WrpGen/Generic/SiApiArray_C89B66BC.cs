@@ -316,9 +316,9 @@ namespace Aspose.WrpGen.Generic
                 }
                 if (end < 0)
                 {
-                    // A negative end has Length+1 added. For example, with Length 4, end -2
-                    // becomes 3.
-                    end += array.Length + 1;
+                    // A negative end has Length added. For example, with Length 4, end -2
+                    // becomes 2.
+                    end += array.Length;
                 }
                 if (end > array.Length)
                 {

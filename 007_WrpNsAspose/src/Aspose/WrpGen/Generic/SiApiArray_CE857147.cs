@@ -320,9 +320,9 @@ namespace Aspose.WrpGen.Generic
                     end = target.Length;
                 if (end < 0)
                 {
-                    // The extra +1 shifts a negative end one place further than Python does. For a
-                    // length of 5 and end=-1, end becomes 5, not 4.
-                    end += target.Length + 1;
+                    // Adding the length shifts a negative end the same way Python does. For a
+                    // length of 5 and end=-1, end becomes 4.
+                    end += target.Length;
                 }
                 if (end > target.Length)
                 {

@@ -311,9 +311,9 @@ namespace Aspose.WrpGen.Generic
                 }
                 if (end < 0)
                 {
-                    // The +1 means a negative end gives one more than Python would: on a length of
-                    // 5, end -1 becomes 5, not 4.
-                    end += list.Length + 1;
+                    // A negative end gives the same value Python would: on a length of
+                    // 5, end -1 becomes 4.
+                    end += list.Length;
                 }
                 if (end > list.Length)
                 {

@@ -315,9 +315,9 @@ namespace Aspose.WrpGen.Generic
 
                 if (end < 0)
                 {
-                    // A negative end is shifted by Length + 1; with Length 5, end -1 becomes 5 and
-                    // end -3 becomes 3.
-                    end += list.Length + 1;
+                    // A negative end is shifted by Length; with Length 5, end -1 becomes 4 and
+                    // end -3 becomes 2.
+                    end += list.Length;
                 }
 
                 if (end > list.Length)

@@ -224,10 +224,10 @@ namespace Aspose.WrpGen.Generic
                 }
                 if (hasEnd == 0)
                     end = theArray.Length;
-                // A negative end adds Length + 1, so end -1 on length 5 becomes 5 and the last
-                // element is still included.
+                // A negative end adds Length, so end -1 on length 5 becomes 4 and the last
+                // element is excluded.
                 if (end < 0)
-                    end += theArray.Length + 1;
+                    end += theArray.Length;
                 if (end > theArray.Length)
                     end = theArray.Length;
                 // An empty or inverted range returns -1 without searching, so IndexOf never

@@ -184,8 +184,8 @@ namespace Aspose.WrpGen.Generic
 
         /// <summary>
         /// Index lookup over [start, end). A negative start counts from the end, a negative end
-        /// adds Length + 1, and end is clamped to Length. For example, start -3, end -1 on length 6
-        /// searches indexes 3 through 5.
+        /// adds Length, and end is clamped to Length. For example, start -3, end -1 on length 6
+        /// searches indexes 3 through 4.
         /// </summary>
         public static Int32 IndexBy(IntPtr listPtr, Int32 hasStart, Int32 start, Int32 hasEnd, Int32 end, IntPtr iarg_0)
         {
@@ -201,7 +201,7 @@ namespace Aspose.WrpGen.Generic
                 if (hasEnd == 0)
                     end = theArray.Length;
                 if (end < 0)
-                    end += theArray.Length + 1;
+                    end += theArray.Length;
                 if (end > theArray.Length)
                     end = theArray.Length;
                 // An empty range returns -1 before IndexOf, which would reject a negative count.

@@ -305,7 +305,7 @@ namespace Aspose.WrpGen.Generic
 
                 if (end < 0)
                 {
-                    end += list.Length + 1;
+                    end += list.Length;
                 }
 
                 // The clamp keeps the IndexOf range inside the array.

@@ -307,7 +307,7 @@ namespace Aspose.WrpGen.Generic
                     end = target.Length;
                 if (end < 0)
                 {
-                    end += target.Length + 1;
+                    end += target.Length;
                 }
                 if (end > target.Length)
                     end = target.Length;

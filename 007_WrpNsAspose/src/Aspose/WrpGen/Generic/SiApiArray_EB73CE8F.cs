@@ -272,10 +272,10 @@ namespace Aspose.WrpGen.Generic
                 }
                 if(hasEnd == 0)
                     end = nativeList.Length;
-                // A negative end gets length + 1 added, not length. With length 5, end -1 becomes
-                // 5, and the result is then capped at the length.
+                // A negative end gets length added. With length 5, end -1 becomes
+                // 4, and the result is then capped at the length.
                 if(end < 0)
-                    end += nativeList.Length + 1;
+                    end += nativeList.Length;
                 if(end > nativeList.Length)
                     end = nativeList.Length;
                 // An empty or inverted range never searches and returns -1, the same value as "not

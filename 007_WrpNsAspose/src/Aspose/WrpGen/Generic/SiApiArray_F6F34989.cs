@@ -298,11 +298,11 @@ namespace Aspose.WrpGen.Generic
                 {
                     end = self.Length;
                 }
-                // A negative end gets Length + 1 added, not Length. With Length 5, end -1 becomes
-                // 5, so the last element stays in the searched range.
+                // A negative end gets Length added. With Length 5, end -1 becomes
+                // 4, so the last element is left out of the searched range.
                 if(end < 0)
                 {
-                    end += self.Length + 1;
+                    end += self.Length;
                 }
                 if(end > self.Length)
                 {

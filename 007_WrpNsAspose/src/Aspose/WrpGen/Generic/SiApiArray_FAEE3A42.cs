@@ -221,9 +221,9 @@ public unsafe static int IndexBy(IntPtr listPtr, Int32 hasStart, Int32 start, In
         }
         if (hasEnd == 0) end = array.Length;
         if (end < 0) {
-            // Adds Length + 1 rather than Length, so end -1 on length 5 becomes 5, not 4, and the
-            // last element stays in range.
-            if ((end += array.Length + 1) < 0) end = 0;
+            // Adds Length, so end -1 on length 5 becomes 4 and the last element is out of
+            // range.
+            if ((end += array.Length) < 0) end = 0;
         }
         if (end > array.Length) end = array.Length;
         // An empty or inverted range returns -1 without searching; -1 also means not found and

@@ -525,10 +525,9 @@ namespace Aspose.WrpGen.Generic
                 }
                 else if (end < 0)
                 {
-                    // A negative end is converted and then increased by one. With Count 5, an end
-                    // of -1 becomes 5.
+                    // A negative end is converted by adding Count. With Count 5, an end
+                    // of -1 becomes 4.
                     end += targetObj.Count;
-                    end++;
                 }
 
                 // Nothing clamps end below start; when start is greater than or equal to end, the

@@ -451,9 +451,9 @@ public static class SiApiCntList_3E18B79F
 
             if (hasEnd == 0)
                 end = list.Count;
-            // A negative end is shifted by Count plus one, so -1 in a list of 5 becomes 5.
+            // A negative end is shifted by Count, so -1 in a list of 5 becomes 4.
             if (end < 0)
-                end += list.Count + 1;
+                end += list.Count;
             if (end > list.Count)
                 end = list.Count;
 

@@ -448,7 +448,7 @@ GenericMarshaler.ToNotNullInstance((*srcPtr).Value) : (object)((ISiApiStruct)Gen
           end = list.Count;
         if(end < 0)
         {
-          end += list.Count + 1;
+          end += list.Count;
         }
         // An end past the list is clamped to Count.
         if(end > list.Count)

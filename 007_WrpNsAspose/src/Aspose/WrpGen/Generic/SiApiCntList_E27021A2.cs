@@ -506,11 +506,11 @@ namespace Aspose.WrpGen.Generic
                 {
                     end = list.Count;
                 }
-                // A negative end is wrapped with an extra +1: with Count 5, end -1 becomes 5, so
-                // the last item stays in range.
+                // A negative end is wrapped by adding Count: with Count 5, end -1 becomes 4, so
+                // the last item is out of range.
                 if (end < 0)
                 {
-                    end += list.Count + 1;
+                    end += list.Count;
                 }
                 if (end > list.Count)
                 {

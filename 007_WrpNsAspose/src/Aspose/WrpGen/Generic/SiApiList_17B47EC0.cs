@@ -596,7 +596,7 @@ namespace Aspose.WrpGen.Generic
 
         /// <summary>
         /// Search bounds follow negative-from-end rules. A negative start is wrapped and floored at
-        /// 0. A negative end is wrapped with Count + 1, so with Count 5, end -1 becomes 5. Returns
+        /// 0. A negative end is wrapped with Count, so with Count 5, end -1 becomes 4. Returns
         /// -1 when there is no match or the range is empty.
         /// </summary>
         public static Int32 IndexBy(IntPtr listPtr, Int32 hasStart, Int32 start, Int32 hasEnd, Int32 end, IntPtr arg_0)
@@ -615,7 +615,7 @@ namespace Aspose.WrpGen.Generic
 
                 // A wrapped end that is still negative fails start < end, so the result is -1.
                 if (end < 0)
-                    end += list.Count + 1;
+                    end += list.Count;
                 if (end > list.Count)
                     end = list.Count;
 

@@ -634,10 +634,10 @@ namespace Aspose.WrpGen.Generic
 					end = list.Count;
 				}
 
-				// A negative end is shifted by Count + 1. With Count 5, -1 gives 5.
+				// A negative end is shifted by Count. With Count 5, -1 gives 4.
 				if (end < 0)
 				{
-					end += list.Count + 1;
+					end += list.Count;
 				}
 				if (end > list.Count)
 				{

@@ -617,9 +617,9 @@ namespace Aspose.WrpGen.Generic
                 }
                 if (end < 0)
                 {
-                    // Adding Count + 1 instead of Count makes a negative end one larger than
-                    // Python's slice rule; with Count 5, end -1 becomes 5.
-                    end += list.Count + 1;
+                    // Adding Count makes a negative end follow Python's slice rule; with Count 5,
+                    // end -1 becomes 4.
+                    end += list.Count;
                 }
                 if(end > list.Count)
                 {

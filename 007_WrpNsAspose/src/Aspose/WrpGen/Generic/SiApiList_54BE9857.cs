@@ -677,9 +677,9 @@ namespace Aspose.WrpGen.Generic
                 }
                 if (end < 0)
                 {
-                    // A negative end is offset by Count + 1. For example, end -1 on 5 items gives
-                    // 5, and the value is then capped at Count.
-                    end += (int)(thisObj.Count + 1);
+                    // A negative end is offset by Count. For example, end -1 on 5 items gives
+                    // 4, and the value is then capped at Count.
+                    end += (int)(thisObj.Count);
                 }
                 if (end > thisObj.Count)
                 {

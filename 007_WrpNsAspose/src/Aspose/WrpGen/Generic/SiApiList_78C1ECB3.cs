@@ -687,11 +687,11 @@ public static unsafe class SiApiList_78C1ECB3
                 end = list.Count;
             }
 
-            // A negative end is shifted by Count+1 rather than Count. For example, with Count 5 an
-            // end of -1 becomes 5.
+            // A negative end is shifted by Count. For example, with Count 5 an
+            // end of -1 becomes 4.
             if (end < 0)
             {
-                end += list.Count + 1;
+                end += list.Count;
             }
 
             if (end > list.Count)

@@ -656,11 +656,11 @@ namespace Aspose.WrpGen.Generic
                     end = self.Count;
                 }
 
-                // A negative end is moved by Count + 1, so with Count 5 an end of -1 becomes 5,
-                // and -2 becomes 4.
+                // A negative end is moved by Count, so with Count 5 an end of -1 becomes 4,
+                // and -2 becomes 3.
                 if (end < 0)
                 {
-                    end += self.Count + 1;
+                    end += self.Count;
                 }
 
                 if (end > self.Count)

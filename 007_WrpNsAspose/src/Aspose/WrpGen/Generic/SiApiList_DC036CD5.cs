@@ -382,9 +382,9 @@ namespace Aspose.WrpGen.Generic
                 }
                 if (hasEnd == 0) end = list.Count;
                 if (end < 0) {
-                    // A negative end wraps with Count + 1, so with Count 5, end -1 becomes 5; the
+                    // A negative end wraps with Count, so with Count 5, end -1 becomes 4; the
                     // result is then capped at Count.
-                    end += (list.Count + 1);
+                    end += (list.Count);
                 }
                 if (end > list.Count) end = list.Count;
                 // An empty or inverted range returns -1 without searching, just as a value that is

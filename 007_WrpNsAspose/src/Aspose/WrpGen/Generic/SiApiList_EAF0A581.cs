@@ -645,9 +645,9 @@ namespace Aspose.WrpGen.Generic
                 }
                 else if (end < 0)
                 {
-                    // A negative end has Count + 1 added, not Count. With Count 5, end -1 becomes
-                    // 5, so the last element is still inside the range.
-                    end += inst.Count + 1;
+                    // A negative end has Count added. With Count 5, end -1 becomes
+                    // 4, so the last element is outside the range.
+                    end += inst.Count;
                 }
                 if (end > inst.Count)
                 {

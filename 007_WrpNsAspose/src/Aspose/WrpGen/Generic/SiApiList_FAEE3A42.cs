@@ -671,8 +671,8 @@ public static class SiApiList_FAEE3A42
                 end = l.Count;
             }
 
-            // With 5 elements, an end of -1 becomes 5 here.
-            if (end < 0) end += l.Count + 1; // end must fit , we not
+            // With 5 elements, an end of -1 becomes 4 here.
+            if (end < 0) end += l.Count; // end must fit , we not
             if (end > l.Count) end = l.Count; // end <= count
             // A start at or beyond end, such as one past Count, leaves the range empty.
             if (start < end)

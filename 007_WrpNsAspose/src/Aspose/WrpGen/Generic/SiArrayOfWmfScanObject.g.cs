@@ -222,7 +222,7 @@ namespace Aspose.WrpGen.Generic
         if (hasEnd  == 0)
           end = tmpSrc.Length;
         if (end < 0)
-          end += tmpSrc.Length + 1;
+          end += tmpSrc.Length;
         if (end > tmpSrc.Length)
           end = tmpSrc.Length;
         return start < end ? Array.IndexOf(tmpSrc, (global::Aspose.Imaging.FileFormats.Wmf.Objects.WmfScanObject)GenericMarshaler.ToObjInstance(arg_0), start, end - start) : -1;

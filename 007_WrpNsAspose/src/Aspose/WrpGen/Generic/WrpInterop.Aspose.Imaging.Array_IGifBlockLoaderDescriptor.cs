@@ -257,7 +257,7 @@ namespace Aspose.WrpGen.Generic
         private static IComparer<Aspose.Imaging.FileFormats.Gif.IGifBlockLoaderDescriptor> btp_mHiToLoSort = new ReverseComparer<Aspose.Imaging.FileFormats.Gif.IGifBlockLoaderDescriptor>(Comparer<Aspose.Imaging.FileFormats.Gif.IGifBlockLoaderDescriptor>.Default);
 
         /// <summary>
-        /// hasStart is not read. A negative end maps to end + length + 1, so -1 still covers the
+        /// hasStart is not read. A negative end maps to end + length, so -1 excludes the
         /// last element.
         /// </summary>
         public static unsafe int IndexBy(IntPtr listPtr, int hasStart, int start, int hasEnd, int end, VariantArg* arg_0)
@@ -275,7 +275,7 @@ namespace Aspose.WrpGen.Generic
                 if (hasEnd == 0)
                     end = list.Length;
                 if (end < 0)
-                    end += list.Length + 1;
+                    end += list.Length;
                 if (end > list.Length)
                     end = list.Length;
 

@@ -301,10 +301,10 @@ namespace Aspose.WrpGen.Generic
                 }
                 if (hasEnd == 0)
                     end = list.Length;
-                // A negative end has length + 1 added, not length. For example, with length 5, end
-                // -1 becomes 5, so the last element is still searched.
+                // A negative end has length added. For example, with length 5, end
+                // -1 becomes 4, so the last element is not searched.
                 if (end < 0)
-                    end += list.Length + 1;
+                    end += list.Length;
                 if (end > list.Length)
                     end = list.Length;
 
