@@ -503,9 +503,9 @@ namespace Aspose.WrpGen.Generic
                 }
                 if (end < 0)
                 {
-                    // A negative end adds Count + 1, not Count. For example, with Count 5, an end
-                    // of -1 becomes 5, so the last element is still searched.
-                    end += tgtLst.Count + 1;
+                    // A negative end adds Count. For example, with Count 5, an end
+                    // of -1 becomes 4, so the last element is not searched.
+                    end += tgtLst.Count;
                 }
                 if (end > tgtLst.Count)
                 {

@@ -304,7 +304,7 @@ namespace Aspose.WrpGen.Generic
 				}
 				if (end < 0)
 				{
-					end += list.Length + 1;
+					end += list.Length;
 				}
 				// An end past the array is clamped, so Array.IndexOf never gets a range outside
 				// the array.

@@ -285,9 +285,9 @@ namespace Aspose.WrpGen.Generic
                 {
                     if (end < 0)
                     {
-                        // A negative end is counted as length + 1 + end. For example, end -1 on a
-                        // length of 5 gives 5.
-                        end += arr.Length + 1;
+                        // A negative end is counted as length + end. For example, end -1 on a
+                        // length of 5 gives 4.
+                        end += arr.Length;
                     }
                 }
                 if (end > arr.Length)

@@ -273,9 +273,9 @@ namespace Aspose.WrpGen.Generic
                 }
                 else if (end < 0)
                 {
-                    // A negative end gets length plus one added, so for length 5 an end of -1
-                    // becomes 5 and -2 becomes 4.
-                    end += sequence.Length + 1;
+                    // A negative end gets length added, so for length 5 an end of -1
+                    // becomes 4 and -2 becomes 3.
+                    end += sequence.Length;
                 }
                 if (end > sequence.Length)
                     end = sequence.Length;

@@ -235,10 +235,10 @@ namespace Aspose.WrpGen.Generic {
 				if(hasEnd == 0) {
 					end = _this.Length;
 				}
-				// A negative end gets length plus one added, so with length 5 an end of -1 becomes
-				// 5 and -2 becomes 4.
+				// A negative end gets length added, so with length 5 an end of -1 becomes
+				// 4 and -2 becomes 3.
 				if(end < 0) {
-					end += _this.Length + 1;
+					end += _this.Length;
 				}
 				if(end > _this.Length) {
 					end = _this.Length;

@@ -291,11 +291,11 @@ namespace Aspose.WrpGen.Generic
                 {
                     end = list_0.Length;
                 }
-                // A negative end has length + 1 added, so end -1 on a 5-element array becomes 5
-                // and the last element is still searched.
+                // A negative end has length added, so end -1 on a 5-element array becomes 4
+                // and the last element is not searched.
                 if (end < 0)
                 {
-                    end += list_0.Length + 1;
+                    end += list_0.Length;
                 }
                 if (end > list_0.Length)
                 {

@@ -277,9 +277,9 @@ namespace Aspose.WrpGen.Generic
 					end = array.Length;
 				if (end < 0)
 				{
-					// Negative end adds Length + 1, so for Length 5 an end of -1 becomes 5, not 4
+					// Negative end adds Length, so for Length 5 an end of -1 becomes 4, the same
 					// as Python slicing gives.
-					end += array.Length + 1;
+					end += array.Length;
 				}
 				if (end > array.Length)
 					end = array.Length;

@@ -301,11 +301,11 @@ namespace Aspose.WrpGen.Generic
                 }
                 if (hasEnd == 0)
                     end = arr.Length;
-                // A negative end gets Length+1 added, so with Length 5, end -1 becomes 5 and the
-                // last element is included. A Python slice would give 4.
+                // A negative end gets Length added, so with Length 5, end -1 becomes 4 and the
+                // last element is excluded. A Python slice also gives 4.
                 if (end < 0)
                 {
-                    end += arr.Length + 1;
+                    end += arr.Length;
                 }
                 if (end > arr.Length)
                     end = arr.Length;

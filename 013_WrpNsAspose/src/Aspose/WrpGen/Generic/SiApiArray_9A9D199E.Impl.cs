@@ -270,8 +270,8 @@ namespace Aspose.WrpGen.Generic
         
         /// <summary>
         /// Returns the first match in [start, end), or -1. hasStart is ignored. A negative start
-        /// wraps and is clamped to 0. With Length 4 and end -1, end becomes 4, so the last element
-        /// is still searched.
+        /// wraps and is clamped to 0. With Length 4 and end -1, end becomes 3, so the last element
+        /// is not searched.
         /// </summary>
         public static unsafe int IndexBy(IntPtr listPtr, int hasStart, int start, int hasEnd, int end, VariantArg* arg_0)
         {
@@ -290,7 +290,7 @@ namespace Aspose.WrpGen.Generic
                     end = arr.Length;
                 if (end < 0)
                 {
-                    end += arr.Length + 1;
+                    end += arr.Length;
                 }
                 if (end > arr.Length)
                     end = arr.Length;

@@ -282,10 +282,10 @@ namespace Aspose.WrpGen.Generic
                 }
                 if (hasEnd == 0)
                     end = array.Length;
-                // A negative end is shifted by length plus one; e.g. length 5, end -1 becomes 5,
-                // so the search reaches the last item.
+                // A negative end is shifted by length; e.g. length 5, end -1 becomes 4,
+                // so the search stops before the last item.
                 if (end < 0)
-                    end += array.Length + 1;
+                    end += array.Length;
                 if (end > array.Length)
                     end = array.Length;
                 // An empty or inverted range returns -1 without converting the searched value.

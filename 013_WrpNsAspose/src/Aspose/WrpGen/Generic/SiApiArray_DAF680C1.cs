@@ -309,11 +309,11 @@ namespace Aspose.WrpGen.Generic
 					end = list.Length;
 				}
 
-				// A negative end is offset by length + 1. With length 5, -1 becomes 5 and -3
-				// becomes 3.
+				// A negative end is offset by length. With length 5, -1 becomes 4 and -3
+				// becomes 2.
 				if (end < 0)
 				{
-					end = (end + list.Length + 1);
+					end = (end + list.Length);
 				}
 
 				// End is clamped to the length so IndexOf is never given a count past the array.

@@ -283,9 +283,9 @@ namespace Aspose.WrpGen.Generic
                 }
                 if (hasEnd == 0)
                     end = array.Length;
-                // A negative end is shifted by length plus one; e.g. length 4, end -1 becomes 4.
+                // A negative end is shifted by length; e.g. length 4, end -1 becomes 3.
                 if (end < 0)
-                    end += array.Length + 1;
+                    end += array.Length;
                 if (end > array.Length)
                     end = array.Length;
                 // The value is converted only for a non-empty range, so conversion errors are not

@@ -393,10 +393,9 @@ namespace Aspose.WrpGen.Generic
                     end = list.Count;
                 if (end < 0)
                 {
-                    // Adding Count plus one, not Count, makes an end of -1 land on Count. The
-                    // search then still reaches the last item. Example: with Count 5, an end of -1
-                    // becomes 5.
-                    end += list.Count + 1;
+                    // Adding Count makes an end of -1 land on Count - 1. The search then stops
+                    // before the last item. Example: with Count 5, an end of -1 becomes 4.
+                    end += list.Count;
                 }
                 if (end > list.Count)
                     end = list.Count;

@@ -438,8 +438,8 @@ namespace Aspose.WrpGen.Generic {
 				var mg_list = (GCHandle)listPtr;
 				var mg_obj = (__ObjType_0)mg_list.Target;		
 				
-				// A negative start counts from the end and stops at 0. A negative end has Count +
-				// 1 added, so -1 with 5 items gives 5.
+				// A negative start counts from the end and stops at 0. A negative end has Count
+				// added, so -1 with 5 items gives 4.
 				if (start < 0) {
 					start += mg_obj.Count;
 					if (start < 0) {
@@ -452,7 +452,7 @@ namespace Aspose.WrpGen.Generic {
 				}
 
 				if (end < 0) {
-					end += mg_obj.Count + 1;
+					end += mg_obj.Count;
 				}
 
 				if (end > mg_obj.Count) {

@@ -517,9 +517,9 @@ namespace Aspose.WrpGen.Generic
                 }
                 if (end < 0)
                 {
-                    // A negative end is shifted by Count + 1, so with 5 items end -1 becomes 5,
-                    // while start -1 becomes 4; the two offsets differ by one.
-                    end += list.Count + 1;
+                    // A negative end is shifted by Count, so with 5 items end -1 becomes 4,
+                    // as start -1 does; the two offsets are the same.
+                    end += list.Count;
                 }
                 if (end > list.Count)
                 {

@@ -519,10 +519,10 @@ namespace Aspose.WrpGen.Generic
                 {
                     end = listDrv.Count;
                 }
-                // A negative end adds Count+1, so with Count 5, -1 becomes 5 and -3 becomes 3.
+                // A negative end adds Count, so with Count 5, -1 becomes 4 and -3 becomes 2.
                 if (end < 0)
                 {
-                    end += (listDrv.Count + 1);
+                    end += listDrv.Count;
                 }
                 if (end > listDrv.Count)
                 {

@@ -487,9 +487,9 @@ namespace Aspose.WrpGen.Generic
 				}
 				if (end < 0)
 				{
-					// The +1 means end -1 with Count 5 gives 5, so the last element is included.
-					// This differs from start's offset of Count.
-					end += list.Count + 1;
+					// With Count 5, end -1 gives 4, so the last element is excluded.
+					// This matches start's offset of Count.
+					end += list.Count;
 				}
 				if (end > list.Count)
 				{

@@ -468,10 +468,10 @@ namespace Aspose.WrpGen.Generic
 
                 if (end < 0)
                 {
-                    // The negative end gets Count + 1 added, so -1 on a list of 5 becomes 5 and
-                    // covers the whole list. The end is not clamped at 0, and a negative end just
-                    // gives an empty range.
-                    end += list.Count + 1;
+                    // The negative end gets Count added, so -1 on a list of 5 becomes 4 and
+                    // leaves out the last item. The end is not clamped at 0, and a negative end
+                    // just gives an empty range.
+                    end += list.Count;
                 }
 
                 if (end > list.Count) 

@@ -544,8 +544,8 @@ namespace Aspose.WrpGen.Generic
 
 				if (end < 0)
 				{
-					// A negative end has Count+1 added. With Count 5, an end of -1 becomes 5.
-					end += getList.Count + 1;
+					// A negative end has Count added. With Count 5, an end of -1 becomes 4.
+					end += getList.Count;
 				}
 
 				if (end > getList.Count)

@@ -423,8 +423,8 @@ namespace Aspose.WrpGen.Generic
                     end = list.Count;
                 if(end < 0)
                 {
-                    // A negative end is shifted by Count + 1. With Count 5, end -1 becomes 5.
-                    end += (list.Count + 1);
+                    // A negative end is shifted by Count. With Count 5, end -1 becomes 4.
+                    end += list.Count;
                 }
                 if (end > list.Count)
                     end = list.Count;

@@ -450,10 +450,10 @@ namespace Aspose.WrpGen.Generic
                 }
                 if (hasEnd == 0)
                     end = list.Count;
-                // A negative end is shifted by Count plus one, so -1 on five items becomes 5.
+                // A negative end is shifted by Count, so -1 on five items becomes 4.
                 if (end < 0)
                 {
-                    end += list.Count + 1;
+                    end += list.Count;
                 }
                 if (end > list.Count)
                     end = list.Count;

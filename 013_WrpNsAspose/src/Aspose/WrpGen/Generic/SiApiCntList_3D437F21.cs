@@ -446,11 +446,11 @@ namespace Aspose.WrpGen.Generic
                 {
                     end = mspSelf.Count;
                 }
-                // A negative end adds Count+1, e.g. Count 5 and end -1 gives 5, so the last
-                // element is still searched.
+                // A negative end adds Count, e.g. Count 5 and end -1 gives 4, so the last
+                // element is not searched.
                 if (end < 0)
                 {
-                    end += (mspSelf.Count + 1);
+                    end += mspSelf.Count;
                 }
                 if (end > mspSelf.Count)
                 {

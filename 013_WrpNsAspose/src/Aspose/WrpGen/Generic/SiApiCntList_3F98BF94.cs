@@ -380,9 +380,9 @@ namespace Aspose.WrpGen.Generic
                     if (start < 0) start = 0;
                 }
                 if (hasEnd == 0) end = list.Count;
-                // A negative end counts from the back with an extra +1. For example, Count 5 and
-                // end -1 give end 5, and end -3 gives 3.
-                if (end < 0) end += list.Count + 1;
+                // A negative end counts from the back. For example, Count 5 and
+                // end -1 give end 4, and end -3 gives 2.
+                if (end < 0) end += list.Count;
                 // An end past the list is clamped to Count, so the loop below never reads out of
                 // range.
                 if (end > list.Count) end = list.Count;

@@ -455,7 +455,7 @@ namespace Aspose.WrpGen.Generic
 
       /// <summary>
       /// The start is wrapped when negative and clamped to 0. A missing end means Count, a negative
-      /// end has Count + 1 added, and an end past Count is clamped. Returns the first match in
+      /// end has Count added, and an end past Count is clamped. Returns the first match in
       /// start..end-1, or -1. On error it also returns -1, after reporting.
       /// </summary>
       public static int IndexBy(IntPtr listPtr, int hasStart, int start, int hasEnd, int end, IntPtr iarg_0)
@@ -473,7 +473,7 @@ namespace Aspose.WrpGen.Generic
             if (hasEnd == 0)
                end = listObj.Count;
             if (end < 0)
-               end += listObj.Count + 1;
+               end += listObj.Count;
             if (end > listObj.Count)
                end = listObj.Count;
 

@@ -517,11 +517,11 @@ namespace Aspose.WrpGen.Generic
                 {
                     end = list.Count;
                 }
-                // A negative end has Count plus one added, not Count, so end -1 on 5 items becomes
-                // 5 rather than 4; larger ends are clamped to Count.
+                // A negative end has Count added, so end -1 on 5 items becomes 4; larger ends
+                // are clamped to Count.
                 if(end < 0)
                 {
-                    end += list.Count + 1;
+                    end += list.Count;
                 }
                 if(end > list.Count)
                 {

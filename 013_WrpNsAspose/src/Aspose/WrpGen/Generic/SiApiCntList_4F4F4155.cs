@@ -467,9 +467,9 @@ namespace Aspose.WrpGen.Generic
                 }
                 else if (end < 0)
                 {
-                    // A negative end counts from one past the last item, so with 5 items an end of
-                    // -1 becomes 5 and the search then covers through the final item.
-                    end += list.Count + 1;
+                    // A negative end counts from the end of the list, so with 5 items an end of
+                    // -1 becomes 4 and the search then stops before the final item.
+                    end += list.Count;
                 }
 
                 if (end > list.Count)

@@ -490,9 +490,9 @@ namespace Aspose.WrpGen.Generic
                 }
                 else if (end < 0)
                 {
-                    // A negative end counts back from the end with an extra +1 added, so with 5
-                    // items an end of -1 becomes 5 and an end of -2 becomes 4.
-                    end += list.Count + 1;
+                    // A negative end counts back from the end, so with 5 items an end of -1 becomes
+                    // 4 and an end of -2 becomes 3.
+                    end += list.Count;
                     if (end > list.Count)
                     {
                         end = list.Count;

@@ -411,9 +411,8 @@ namespace Aspose.WrpGen.Generic
                 if(hasEnd == 0) end = self.Count;
                 if(end < 0)
                 {
-                    // A negative end gets Count + 1 added, so end -1 on a list of 5 becomes 5, not
-                    // 4.
-                    end += self.Count + 1;
+                    // A negative end gets Count added, so end -1 on a list of 5 becomes 4.
+                    end += self.Count;
                 }
                 if(end > self.Count) end = self.Count;
 

@@ -434,9 +434,9 @@ namespace Aspose.WrpGen.Generic
                 }
                 if (end < 0)
                 {
-                    // A negative end is shifted by Count + 1, not by Count. For example, with
-                    // Count 5, an end of -1 becomes 5.
-                    end += list.Count + 1;
+                    // A negative end is shifted by Count. For example, with
+                    // Count 5, an end of -1 becomes 4.
+                    end += list.Count;
                 }
                 else if (end > list.Count)
                 {

@@ -343,9 +343,9 @@ namespace Aspose.WrpGen.Generic
                 if (start < 0) start = 0;
             }
             if (hasEnd == 0) end = list.Count;
-            // A negative end gains Count + 1 here, so on a list of 5 an end of -1 becomes 5.
+            // A negative end gains Count here, so on a list of 5 an end of -1 becomes 4.
             if (end < 0) {
-                end += list.Count + 1;
+                end += list.Count;
             }
             if (end > list.Count) end = list.Count;
 

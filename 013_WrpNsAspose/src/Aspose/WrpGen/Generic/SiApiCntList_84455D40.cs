@@ -445,7 +445,7 @@ namespace Aspose.WrpGen.Generic
                     end = listTarget.Count;
                 if (end < 0)
                 {
-                    end += listTarget.Count + 1;
+                    end += listTarget.Count;
                 }
                 if (end > listTarget.Count)
                     end = listTarget.Count;

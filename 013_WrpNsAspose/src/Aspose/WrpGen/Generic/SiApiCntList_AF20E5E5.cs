@@ -462,10 +462,10 @@ namespace Aspose.WrpGen.Generic
 
                 if (hasEnd == 0)
                     end = list.Count;
-                // A negative end gets Count plus one added, so -1 on 5 items becomes 5 and
-                // includes the last item.
+                // A negative end gets Count added, so -1 on 5 items becomes 4 and
+                // excludes the last item.
                 if (end < 0)
-                    end += (list.Count + 1);
+                    end += list.Count;
                 if (end > list.Count)
                     end = list.Count;
 

@@ -559,7 +559,7 @@ namespace Aspose.WrpGen.Generic
 				
 				if (end < 0)
 				{
-					end = end + list.Count + 1;
+					end = end + list.Count;
 					}
 				
 				if (end > list.Count)

@@ -460,11 +460,11 @@ namespace Aspose.WrpGen.Generic
                 {
                     end = list.Count;
                 }
-                // A negative end is shifted by Count + 1, so -1 maps to Count. Example: with 5
-                // items, end -1 becomes 5 and end -2 becomes 4.
+                // A negative end is shifted by Count, so -1 maps to Count - 1. Example: with 5
+                // items, end -1 becomes 4 and end -2 becomes 3.
                 if (end < 0)
                 {
-                    end += list.Count + 1;
+                    end += list.Count;
                 }
                 if (end > list.Count) end = list.Count;
                 Aspose.ThreeD.Render.Viewport item = (Aspose.ThreeD.Render.Viewport)GenericMarshaler.ToObjInstance(iarg_0);

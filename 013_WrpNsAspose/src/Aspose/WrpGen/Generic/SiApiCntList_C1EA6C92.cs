@@ -439,9 +439,8 @@ namespace Aspose.WrpGen.Generic
                     end = instance.Count;
                 if (end < 0)
                 {
-                    // A negative end has Count+1 added rather than Count. This differs from the
-                    // handling of start and is kept as written, since callers depend on it.
-                    end += instance.Count + 1;
+                    // A negative end has Count added, the same as in the handling of start.
+                    end += instance.Count;
                 }
                 if (end > instance.Count)
                     end = instance.Count;

@@ -501,9 +501,9 @@ namespace Aspose.WrpGen.Generic
 
                 if (end < 0)
                 {
-                    // A negative end is adjusted by Count + 1 rather than Count. Example: -1 on 5
-                    // items gives end 5, so the search includes the last item.
-                    end += list.Count + 1;
+                    // A negative end is adjusted by Count. Example: -1 on 5 items gives end 4, so
+                    // the search excludes the last item.
+                    end += list.Count;
                 }
 
                 if (end > list.Count)

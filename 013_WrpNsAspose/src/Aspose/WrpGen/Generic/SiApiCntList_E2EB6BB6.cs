@@ -518,13 +518,13 @@ namespace Aspose.WrpGen.Generic
                     if (start < 0)
                         start = 0;
                 }
-                // With no end given the search runs to the end. A negative end gets Count + 1
-                // added, so with Count 5 an end of -2 becomes 4. An end beyond Count is clamped to
+                // With no end given the search runs to the end. A negative end gets Count
+                // added, so with Count 5 an end of -2 becomes 3. An end beyond Count is clamped to
                 // Count.
                 if (hasEnd == 0)
                     end = dstList.Count;
                 else if (end < 0)
-                    end += dstList.Count + 1;
+                    end += dstList.Count;
                 if (dstList.Count < end)
                     end = dstList.Count;
 

@@ -544,11 +544,11 @@ namespace Aspose.WrpGen.Generic
                 {
                     end = _this.Count;
                 }
-                // Adding Count+1 makes end -1 equal Count. With Count 5, end -1 becomes 5 and end
-                // -2 becomes 4.
+                // Adding Count makes end -1 equal Count - 1. With Count 5, end -1 becomes 4
+                // and end -2 becomes 3.
                 if(end<0)
                 {
-                    end += _this.Count+1;
+                    end += _this.Count;
                 }
                 if(end>_this.Count)
                 {

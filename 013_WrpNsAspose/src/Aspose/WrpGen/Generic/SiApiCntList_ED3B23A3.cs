@@ -405,7 +405,7 @@ namespace Aspose.WrpGen.Generic
                 if (hasEnd == 0) end = src.Count;
                 if (end < 0)
                 {
-                    end += src.Count + 1;
+                    end += src.Count;
                 }
                 if (end > src.Count) end = src.Count;
                 global::Aspose.ThreeD.Deformers.MorphTargetChannel item = (global::Aspose.ThreeD.Deformers.MorphTargetChannel)(GenericMarshaler.ToObjInstance(iarg_0));

@@ -508,9 +508,9 @@ namespace Aspose.WrpGen.Generic
 					end = list.Count;
 				if (end < 0)
 				{
-					// The adjustment adds Count + 1, so end -1 maps to Count and end -2 maps to
-					// Count - 1.
-					end += list.Count + 1;
+					// The adjustment adds Count, so end -1 maps to Count - 1 and end -2 maps to
+					// Count - 2.
+					end += list.Count;
 				}
 				if (end > list.Count)
 					end = list.Count;

@@ -267,9 +267,9 @@ namespace Aspose.WrpGen.Generic {
                     if(start<0) { start = 0; }
                 }
                 if (hasEnd == 0) { end = pSelf.Count; }
-                // The +1 means end -1 becomes Count, so the last entry is still searched, unlike a
-                // Python slice end.
-                if (end < 0) { end += pSelf.Count + 1; }
+                // Adding Count means end -1 becomes Count - 1, so the last entry is not
+                // searched, as with a Python slice end.
+                if (end < 0) { end += pSelf.Count; }
                 if (end > pSelf.Count) { end = pSelf.Count; }
                 target = GenericMarshaler.ToStcInstance<FVector4>(iarg_0);
                 // Searching the whole range lets IndexOf do the work, and IndexOf may use the

@@ -415,9 +415,9 @@ namespace Aspose.WrpGen.Generic
                 // 0 when no start is given.
                 if (start < 0) { start += v.Count; if (start < 0) { start = 0; } }
                 if (hasEnd == 0) { end = v.Count; }
-                // A negative end is wrapped with Count + 1, not Count. For example, -1 on 5 items
-                // gives 5, which includes the last item.
-                if (end < 0) { end += v.Count + 1; }
+                // A negative end is wrapped with Count. For example, -1 on 5 items
+                // gives 4, which excludes the last item.
+                if (end < 0) { end += v.Count; }
                 if (end > v.Count) { end = v.Count; }
                 if (start < end)
                 {

@@ -505,9 +505,9 @@ namespace Aspose.WrpGen.Generic
           end = list.Count;
         if (end < 0)
         {
-          // A negative end is shifted by Count + 1, so with Count 5, end -1 becomes 5 and end -3
-          // becomes 3. A missing or too-large end becomes Count.
-          end += list.Count + 1;
+          // A negative end is shifted by Count, so with Count 5, end -1 becomes 4 and end -3
+          // becomes 2. A missing or too-large end becomes Count.
+          end += list.Count;
           if (end > list.Count)
             end = list.Count;
         }

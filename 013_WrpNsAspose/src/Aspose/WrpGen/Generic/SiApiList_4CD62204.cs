@@ -718,7 +718,7 @@ namespace Aspose.WrpGen.Generic
 
                 if (end < 0)
                 {
-                    end += list.Count + 1;
+                    end += list.Count;
                 }
 
                 // Clamping end keeps IndexOf's count within the list.

@@ -712,11 +712,11 @@ namespace Aspose.WrpGen.Generic
                 {
                     end = selfList.Count;
                 }
-                // A negative end has Count + 1 added rather than Count, so with Count 5 an end of
-                // -1 becomes 5 and the last element stays searchable.
+                // A negative end has Count added, so with Count 5 an end of
+                // -1 becomes 4 and the last element is not searched.
                 if(end < 0)
                 {
-                    end += selfList.Count + 1;
+                    end += selfList.Count;
                 }
                 if(end > selfList.Count)
                 {

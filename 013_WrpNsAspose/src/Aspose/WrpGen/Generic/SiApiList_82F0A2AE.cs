@@ -540,7 +540,7 @@ namespace Aspose.WrpGen.Generic
                     end = typedRef.Count;
                 }
                 if (end < 0) {
-                    end += typedRef.Count + 1;
+                    end += typedRef.Count;
                 }
                 // End is capped at the length so the count passed to IndexOf stays inside the
                 // list.

@@ -729,7 +729,7 @@ namespace Aspose.WrpGen.Generic
 
                 if (end < 0)
                 {
-                    end += list.Count + 1;
+                    end += list.Count;
                 }
 
                 // The end is clamped to the list length, so IndexOf never receives a range past

@@ -656,10 +656,10 @@ namespace Aspose.WrpGen.Generic
                 {
                     end = (int)list.Count;
                 }
-                // A negative end has Count + 1 added, so on a list of 5 an end of -1 becomes 5.
+                // A negative end has Count added, so on a list of 5 an end of -1 becomes 4.
                 if (end < 0)
                 {
-                    end += (int)list.Count + 1;
+                    end += (int)list.Count;
                 }
                 if (end > list.Count)
                 {

@@ -297,9 +297,9 @@ public static class SiApiArray_E4E20762
 				end = arr.Length;
 			if (end < 0)
 			{
-				// The extra +1 means that, with length 5, end -1 becomes 5, so the last element is
-				// still searched.
-				end += arr.Length + 1;
+				// Adding the length means that, with length 5, end -1 becomes 4, so the last
+				// element is not searched.
+				end += arr.Length;
 			}
 			if (end > arr.Length)
 				end = arr.Length;
