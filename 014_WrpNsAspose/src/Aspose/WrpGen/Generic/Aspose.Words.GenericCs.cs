@@ -547,11 +547,11 @@ namespace Aspose.WrpGen.Generic
                     end = list.Count;
                 }
 
-                // A negative end is shifted by Count + 1. For example, with Count 5, end -1
-                // becomes 5.
+                // A negative end is shifted by Count. For example, with Count 5, end -1
+                // becomes 4.
                 if (end < 0)
                 {
-                    end = list.Count + end + 1;
+                    end = list.Count + end;
                 }
 
                 // end is clamped to Count so that the loop below never indexes past the list.

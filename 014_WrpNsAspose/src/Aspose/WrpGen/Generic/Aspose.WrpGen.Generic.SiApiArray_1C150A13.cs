@@ -289,9 +289,9 @@ namespace Aspose.WrpGen.Generic
                 if (hasEnd == 0)
                     end = list.Length;
                 if (end < 0) {
-                    // The extra +1 means end -1 keeps the last element. Example: length 5, end -1
-                    // gives 5.
-                    end += list.Length + 1;
+                    // Adding length means end -1 drops the last element. Example: length 5, end -1
+                    // gives 4.
+                    end += list.Length;
                 }
                 if (end > list.Length) {
                     end = list.Length;

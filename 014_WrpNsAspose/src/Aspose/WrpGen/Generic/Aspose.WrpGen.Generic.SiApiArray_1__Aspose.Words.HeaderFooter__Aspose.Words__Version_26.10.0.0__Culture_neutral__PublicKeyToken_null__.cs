@@ -283,10 +283,10 @@ namespace Aspose.WrpGen.Generic
                 // When no end is given, the search runs to the end of the array.
                 if (hasEnd == ExchangeHost.BoolIsFalse)
                     end = list.Length;
-                // A negative end has Length + 1 added rather than Length, so end -1 on a 4-item
-                // array becomes 4, not 3, and the last item is still searched.
+                // A negative end has Length added, so end -1 on a 4-item
+                // array becomes 3, and the last item is not searched.
                 if (end < 0)
-                    end += list.Length + 1;
+                    end += list.Length;
                 if (end > list.Length)
                     end = list.Length;
                 // An empty or inverted range returns -1, the same value used for errors and for

@@ -263,8 +263,8 @@ namespace Aspose.WrpGen.Generic
                 if (hasEnd == 0)
                     end = list.Length;
                 if (end < 0) {
-                    // Example: length 4, end -2 gives 3.
-                    end += list.Length + 1;
+                    // Example: length 4, end -2 gives 2.
+                    end += list.Length;
                 }
                 if (end > list.Length) {
                     end = list.Length;

@@ -315,10 +315,10 @@ namespace Aspose.WrpGen.Generic
                 }
                 if (hasEnd == 0)
                     end = target.Length;
-                // A negative end has Length+1 added, so with Length=5 an end of -1 becomes 5 and
-                // -2 becomes 4. An end past Length is clamped to Length.
+                // A negative end has Length added, so with Length=5 an end of -1 becomes 4 and
+                // -2 becomes 3. An end past Length is clamped to Length.
                 if (end < 0)
-                    end += target.Length + 1;
+                    end += target.Length;
                 if (end > target.Length)
                     end = target.Length;
                 // An empty or inverted range returns -1 without converting the argument. A value
@@ -735,7 +735,7 @@ namespace Aspose.WrpGen.Generic
                 var h = System.Runtime.InteropServices.GCHandle.FromIntPtr(listPtr);
                 var target = (Aspose.Words.Node[])h.Target;
                 // A negative start is wrapped and then clamped to 0. The hasStart flag is ignored
-                // and a negative end has Length+1 added, the same as in the Paragraph version.
+                // and a negative end has Length added, the same as in the Paragraph version.
                 if (start < 0)
                 {
                     start += target.Length;
@@ -745,7 +745,7 @@ namespace Aspose.WrpGen.Generic
                 if (hasEnd == 0)
                     end = target.Length;
                 if (end < 0)
-                    end += target.Length + 1;
+                    end += target.Length;
                 if (end > target.Length)
                     end = target.Length;
                 if (start < end)

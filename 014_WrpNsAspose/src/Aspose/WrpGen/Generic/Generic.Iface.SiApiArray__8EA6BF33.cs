@@ -312,7 +312,7 @@ public static class SiApiArray_8EA6BF33
             {
                 if (end < 0)
                 {
-                    end += items.Length + 1;
+                    end += items.Length;
                 }
                 if (end > items.Length)
                 {

@@ -311,7 +311,7 @@ public static class SiApiArray_9257B61A
             {
                 if (end < 0)
                 {
-                    end += items.Length + 1;
+                    end += items.Length;
                 }
                 if (end > items.Length)
                 {

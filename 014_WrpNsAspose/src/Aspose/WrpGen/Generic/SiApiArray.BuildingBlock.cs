@@ -316,11 +316,11 @@ namespace Aspose.WrpGen.Generic
                 {
                     end = list.Length;
                 }
-                // A negative end is shifted by Length+1. For example, with Length 4, an end of -2
-                // becomes 3, and the result is then capped at Length.
+                // A negative end is shifted by Length. For example, with Length 4, an end of -2
+                // becomes 2, and the result is then capped at Length.
                 if (end < 0)
                 {
-                    end += list.Length + 1;
+                    end += list.Length;
                 }
                 if (end > list.Length)
                 {

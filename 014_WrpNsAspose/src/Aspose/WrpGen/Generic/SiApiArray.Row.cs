@@ -330,11 +330,11 @@ namespace Aspose.WrpGen.Generic
                 {
                     end = list.Length;
                 }
-                // A negative end is moved by Length+1, not by Length. For example, with Length 5,
-                // an end of -1 becomes 5.
+                // A negative end is moved by Length. For example, with Length 5,
+                // an end of -1 becomes 4.
                 if (end < 0)
                 {
-                    end += list.Length + 1;
+                    end += list.Length;
                 }
                 if (end > list.Length)
                 {

@@ -294,10 +294,10 @@ namespace Aspose.WrpGen.Generic
                 }
                 if (hasEnd == 0)
                     end = objInstance.Length;
-                // A negative end gets Length + 1 added, so with length 5, end -1 becomes 5 and
-                // includes the last item.
+                // A negative end gets Length added, so with length 5, end -1 becomes 4 and
+                // excludes the last item.
                 if (end < 0)
-                    end += objInstance.Length + 1;
+                    end += objInstance.Length;
                 if (end > objInstance.Length)
                     end = objInstance.Length;
                 // An empty or inverted range finds nothing and returns -1 without searching.

@@ -294,9 +294,9 @@ namespace Aspose.WrpGen.Generic
                 }
                 if (hasEnd == 0)
                     end = objInstance.Length;
-                // A negative end adds Length + 1, so with length 4, end -2 becomes 3.
+                // A negative end adds Length, so with length 4, end -2 becomes 2.
                 if (end < 0)
-                    end += objInstance.Length + 1;
+                    end += objInstance.Length;
                 if (end > objInstance.Length)
                     end = objInstance.Length;
                 // An empty range returns -1 without calling IndexOf.

@@ -314,11 +314,11 @@ namespace Aspose.WrpGen.Generic
                 {
                     end = list.Length;
                 }
-                // A negative end gets length + 1 added to it. For example, with a length of 5, an
-                // end of -1 becomes 5.
+                // A negative end gets length added to it. For example, with a length of 5, an
+                // end of -1 becomes 4.
                 if (end < 0)
                 {
-                    end += list.Length + 1;
+                    end += list.Length;
                 }
                 if (end > list.Length)
                 {

@@ -230,9 +230,9 @@ public static class SiApiArray_5736B8E5 {
       if (hasEnd == 0) {
         end = array.Length;
       }
-      // A negative end is shifted by Length + 1, not by Length. So -1 on length 5 gives 5, not 4.
+      // A negative end is shifted by Length. So -1 on length 5 gives 4.
       if (end < 0) {
-        end += array.Length + 1;
+        end += array.Length;
       }
       if (end > array.Length) {
         end = array.Length;

@@ -231,10 +231,10 @@ public static class SiApiArray_5A1B6A26 {
       if (hasEnd == 0) {
         end = array.Length;
       }
-      // A negative end is shifted by Length + 1. So -1 on length 5 becomes 5, which includes the
+      // A negative end is shifted by Length. So -1 on length 5 becomes 4, which excludes the
       // last element.
       if (end < 0) {
-        end += array.Length + 1;
+        end += array.Length;
       }
       if (end > array.Length) {
         end = array.Length;

@@ -251,10 +251,10 @@ namespace Aspose.WrpGen.Generic
             // hasStart is never read, while hasEnd decides whether the given end is used at all.
             if (hasEnd == 0)
                 end = d.Length;
-            // A negative end is shifted by length plus one, so for a length of 5 an end of -1
-            // becomes 5 and -2 becomes 4.
+            // A negative end is shifted by length, so for a length of 5 an end of -1
+            // becomes 4 and -2 becomes 3.
             if (end < 0) {
-                end += d.Length + 1;
+                end += d.Length;
             }
             if (end > d.Length)
                 end = d.Length;

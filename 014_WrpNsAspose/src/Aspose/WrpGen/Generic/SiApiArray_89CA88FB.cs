@@ -334,8 +334,8 @@ namespace Aspose.WrpGen.Generic
                 }
                 if (end < 0)
                 {
-                    // A negative end has length + 1 added, so for length 5, end -1 becomes 5.
-                    end += list.Length + 1;
+                    // A negative end has length added, so for length 5, end -1 becomes 4.
+                    end += list.Length;
                 }
                 if (end > list.Length)
                 {

@@ -289,7 +289,7 @@ namespace Aspose.WrpGen.Generic
 
         #region mIndex
         /// <summary>
-        /// Bounds are clamped as in Python: for length 5, start -2 becomes 3 and end -1 becomes 5;
+        /// Bounds are clamped as in Python: for length 5, start -2 becomes 3 and end -1 becomes 4;
         /// an empty range returns -1 without converting the argument.
         /// </summary>
         public unsafe static int IndexBy(IntPtr listPtr, int hasStart, int start, int hasEnd, int end, VariantArg* iarg_0)
@@ -309,7 +309,7 @@ namespace Aspose.WrpGen.Generic
                 }
                 if (end < 0)
                 {
-                    end += list.Length + 1;
+                    end += list.Length;
                 }
                 if (end > list.Length)
                 {

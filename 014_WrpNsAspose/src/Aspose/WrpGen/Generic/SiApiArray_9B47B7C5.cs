@@ -370,9 +370,9 @@ namespace Aspose.WrpGen.Generic
                 }
                 if (end < 0)
                 {
-                    // A negative end gets length + 1 added, one more than start does. With length
-                    // 5 and end -1, end becomes 5, so the last element stays in range.
-                    end += arr.Length + 1;
+                    // A negative end gets length added, the same as start does. With length
+                    // 5 and end -1, end becomes 4, so the last element is out of range.
+                    end += arr.Length;
                 }
                 if (end > arr.Length)
                 {

@@ -285,9 +285,9 @@ namespace Aspose.WrpGen.Generic
                         end = list.Length;
                 if (end < 0)
                 {
-                    // A negative end gets length + 1 added. For example, with length 5, end -1
-                    // becomes 5.
-                    end += list.Length + 1;
+                    // A negative end gets length added. For example, with length 5, end -1
+                    // becomes 4.
+                    end += list.Length;
                 }
                 if (end > list.Length)
                     end = list.Length;

@@ -328,7 +328,7 @@ namespace Aspose.WrpGen.Generic
         }
 
         /// <summary>
-        /// A negative end adds length + 1. For example, with length 4 and end -2, end becomes 3. A
+        /// A negative end adds length. For example, with length 4 and end -2, end becomes 2. A
         /// missing end means the whole array.
         /// </summary>
         public static int IndexBy(IntPtr listPtr, int hasStart, int start, int hasEnd, int end, IntPtr arg_0)
@@ -351,7 +351,7 @@ namespace Aspose.WrpGen.Generic
                 }
                 if (end < 0)
                 {
-                    end += arr.Length + 1;
+                    end += arr.Length;
                 }
                 if (end > arr.Length)
                 {

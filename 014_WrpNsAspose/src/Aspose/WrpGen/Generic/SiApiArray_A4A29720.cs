@@ -313,7 +313,7 @@ namespace Aspose.WrpGen.Generic
                 }
                 if (end < 0)
                 {
-                    end += (array.Length + 1);
+                    end += array.Length;
                 }
                 // Clamping end to Length keeps the count passed to IndexOf within the array.
                 if (end > array.Length)

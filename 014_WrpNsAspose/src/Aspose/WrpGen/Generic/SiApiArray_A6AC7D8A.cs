@@ -294,7 +294,7 @@ namespace Aspose.WrpGen.Generic
                 }
                 if (end < 0)
                 {
-                    end += (array.Length + 1);
+                    end += array.Length;
                 }
                 // Keeps the IndexOf count within the array bounds.
                 if (end > array.Length)

@@ -261,8 +261,8 @@ namespace Aspose.WrpGen.Generic
                         end = list.Length;
                 if (end < 0)
                 {
-                    // Adding length + 1 means end -1 maps to length.
-                    end += list.Length + 1;
+                    // Adding length means end -1 maps to length - 1.
+                    end += list.Length;
                 }
                 if (end > list.Length)
                     end = list.Length;

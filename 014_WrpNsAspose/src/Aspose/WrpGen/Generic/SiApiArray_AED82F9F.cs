@@ -232,7 +232,7 @@ namespace Aspose.WrpGen.Generic
 				if (hasEnd == 0)
 					end = tis.Length;
 				if (end < 0) {
-					end += tis.Length + 1;
+					end += tis.Length;
 				}
 				// The range end is clamped to the length, so IndexOf never reads past the array.
 				if (end > tis.Length)

@@ -291,10 +291,10 @@ public static unsafe class SiApiArray_B3A70401
 			if (hasEnd == 0)
 				end = _self.Length;
 
-			// A negative end is moved by Length + 1, not by Length. For example, with Length 5 an
-			// end of -1 becomes 5.
+			// A negative end is moved by Length. For example, with Length 5 an
+			// end of -1 becomes 4.
 			if (end < 0)
-				end += _self.Length + 1;
+				end += _self.Length;
 
 			if (end > _self.Length)
 				end = _self.Length;

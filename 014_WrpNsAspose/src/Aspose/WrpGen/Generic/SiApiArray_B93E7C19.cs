@@ -287,10 +287,10 @@ public static unsafe class SiApiArray_B93E7C19
 			if (hasEnd == 0)
 				end = _self.Length;
 
-			// A negative end is shifted by Length + 1. For example, with Length 4 an end of -2
-			// becomes 3.
+			// A negative end is shifted by Length. For example, with Length 4 an end of -2
+			// becomes 2.
 			if (end < 0)
-				end += _self.Length + 1;
+				end += _self.Length;
 
 			if (end > _self.Length)
 				end = _self.Length;

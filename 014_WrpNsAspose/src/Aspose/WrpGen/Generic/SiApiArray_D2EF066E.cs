@@ -333,9 +333,9 @@ namespace Aspose.WrpGen.Generic
                 }
                 if (end < 0)
                 {
-                    // A negative end gains Length + 1 here, so with length 5 an end of -1 becomes
-                    // 5.
-                    end += arrRef.Length + 1;
+                    // A negative end gains Length here, so with length 5 an end of -1 becomes
+                    // 4.
+                    end += arrRef.Length;
                 }
                 if (end > arrRef.Length)
                 {

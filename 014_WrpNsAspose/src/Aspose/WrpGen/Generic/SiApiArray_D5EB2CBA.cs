@@ -294,8 +294,8 @@ namespace Aspose.WrpGen.Generic
 
                 // hasStart is not read here, and start is used as given.
                 if (hasEnd == 0) end = listArg.Length;
-                // Adds Length+1, not Length, so with length 5 an end of -1 becomes 5 instead of 4.
-                if (end < 0) end += listArg.Length + 1;
+                // Adds Length, so with length 5 an end of -1 becomes 4.
+                if (end < 0) end += listArg.Length;
                 if (end > listArg.Length) end = listArg.Length;
 
                 if (start < end)

@@ -287,7 +287,7 @@ public static class SiApiArray_E5B1F0B5
             }
             if (end < 0)
             {
-                end += (list.Length + 1);
+                end += list.Length;
             }
             if (end > list.Length)
             {

@@ -269,7 +269,7 @@ public static class SiApiArray_E946AECB
 	    	if (hasEnd == 0)
 				end = pin.Length;
 	    	if (end < 0) {
-		      end += pin.Length + 1;
+		      end += pin.Length;
 		    }
 	    	// An end past the array is clamped to its length.
 	    	if (end > pin.Length) { end = pin.Length; }

@@ -479,11 +479,11 @@ namespace Aspose.WrpGen.Generic
                 {
                     end = list.Count;
                 }
-                // A negative end has Count+1 added, not Count, so -1 on 5 items gives 5 and takes
-                // in the last item.
+                // A negative end has Count added, so -1 on 5 items gives 4 and leaves
+                // out the last item.
                 if (end < 0)
                 {
-                    end += list.Count + 1;
+                    end += list.Count;
                 }
                 if (end > list.Count)
                 {

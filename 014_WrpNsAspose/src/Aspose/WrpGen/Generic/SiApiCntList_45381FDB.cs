@@ -544,11 +544,11 @@ namespace Aspose.WrpGen.Generic
                 {
                     end = list.Count;
                 }
-                // A negative end gets Count + 1 added, not Count. Example: with Count 5, end -1
-                // becomes 5 rather than 4.
+                // A negative end gets Count added. Example: with Count 5, end -1
+                // becomes 4.
                 if (end < 0)
                 {
-                    end += list.Count + 1;
+                    end += list.Count;
                 }
                 if (end > list.Count)
                 {

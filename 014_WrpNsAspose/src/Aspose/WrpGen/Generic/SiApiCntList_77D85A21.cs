@@ -497,9 +497,9 @@ namespace Aspose.WrpGen.Generic
                 }
                 if (end < 0)
                 {
-                    // A negative end is shifted by Count plus one, so -1 maps to Count rather than
-                    // Count minus 1.
-                    end += list.Count + 1;
+                    // A negative end is shifted by Count, so -1 maps to Count minus 1 rather than
+                    // Count.
+                    end += list.Count;
                 }
                 if (end > list.Count)
                 {

@@ -262,7 +262,7 @@ public static class SiApiCntList_9AB4F5D8 {
             if (hasEnd == 0) {
                 end = list.Count;
             } else {
-                if (end < 0) end += (list.Count + 1);
+                if (end < 0) end += list.Count;
                 if (end > list.Count) end = list.Count;
             }
             Aspose.Words.MailMerging.MailMergeRegionInfo value = (Aspose.Words.MailMerging.MailMergeRegionInfo)GenericMarshaler.ToObjInstance(iarg_0);

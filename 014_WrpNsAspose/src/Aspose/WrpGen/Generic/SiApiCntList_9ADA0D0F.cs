@@ -422,10 +422,10 @@ namespace Aspose.WrpGen.Generic
                     if (start < 0) start = 0;
                 }
                 if (hasEnd == 0) end = self.Count;
-                // A negative end gets Count + 1 added. With 5 items, -1 becomes 5.
+                // A negative end gets Count added. With 5 items, -1 becomes 4.
                 if (end < 0)
                 {
-                    end += self.Count + 1;
+                    end += self.Count;
                 }
                 // The end is clamped to Count so the loop below cannot index past the list.
                 if (end > self.Count) end = self.Count;

@@ -891,8 +891,8 @@ namespace Aspose.WrpGen.Generic
 
 
         /// <summary>
-        /// start is always clamped, even when hasStart is 0. A negative end is shifted by Count+1,
-        /// so for Count 5, end -1 becomes 5; end is then capped at Count.
+        /// start is always clamped, even when hasStart is 0. A negative end is shifted by Count,
+        /// so for Count 5, end -1 becomes 4; end is then capped at Count.
         /// </summary>
         public static int IndexBy(System.IntPtr listPtr, int hasStart, int start, int hasEnd, int end, System.IntPtr arg_0)
         {
@@ -926,7 +926,7 @@ namespace Aspose.WrpGen.Generic
 
                 if ((end < 0))
                 {
-                    end += (list.Count + 1);
+                    end += list.Count;
                 }
 
 

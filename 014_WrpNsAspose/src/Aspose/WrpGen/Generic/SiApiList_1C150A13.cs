@@ -554,8 +554,8 @@ end = obj8.Count;
 }
 
 if (end < 0) {
-// A negative end is shifted by Count + 1, so for a count of 5, end -1 becomes 5.
-end += obj8.Count + 1;
+// A negative end is shifted by Count, so for a count of 5, end -1 becomes 4.
+end += obj8.Count;
 }
 
 if (end > obj8.Count) {

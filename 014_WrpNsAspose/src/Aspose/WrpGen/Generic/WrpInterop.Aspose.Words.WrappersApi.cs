@@ -284,10 +284,10 @@ namespace Aspose.WrpGen.Generic
                 
                 if (end < 0)
                 {
-                    // A negative end is shifted by Count + 1, not Count, so with Count 5 an end of
-                    // -1 becomes 5 and the last element stays in range. An end below -(Count + 1)
+                    // A negative end is shifted by Count, so with Count 5 an end of
+                    // -1 becomes 4 and the last element is out of range. An end below -Count
                     // stays negative and the loop runs zero times.
-                    end += list.Count + 1;
+                    end += list.Count;
                 }
                 
                 // Clamping end to Count keeps list[i] inside the list; start is not clamped from
@@ -726,7 +726,7 @@ namespace Aspose.WrpGen.Generic
                 
                 if (end < 0)
                 {
-                    end += list.Count + 1;
+                    end += list.Count;
                 }
                 
                 if (end > list.Count)
