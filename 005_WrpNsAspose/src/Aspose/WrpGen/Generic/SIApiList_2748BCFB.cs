@@ -732,9 +732,9 @@ public static class SiApiList_2748BCFB
 
             if (end < 0)
             {
-                // A negative end gets Count + 1 added rather than Count, so with Count 5 an end of
-                // -1 becomes 5, not 4.
-                end += rawList.Count + 1;
+                // A negative end gets Count added, as start does, so with Count 5 an end of
+                // -1 becomes 4.
+                end += rawList.Count;
             }
 
             if (end > rawList.Count)

@@ -320,11 +320,11 @@ namespace Aspose.WrpGen.Generic
                 {
                     end = seqArray.Length;
                 }
-                // Here a negative end gets Length+1 added, so -1 on length 5 becomes 5 and
-                // includes the last element; this differs from how start is adjusted.
+                // Here a negative end gets Length added, so -1 on length 5 becomes 4 and
+                // excludes the last element; this matches how start is adjusted.
                 if (end < 0)
                 {
-                    end += seqArray.Length + 1;
+                    end += seqArray.Length;
                 }
                 if (end > seqArray.Length)
                 {

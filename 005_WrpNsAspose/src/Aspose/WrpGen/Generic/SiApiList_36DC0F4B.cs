@@ -456,9 +456,8 @@ namespace Aspose.WrpGen.Generic
                 if (hasEnd == 0) end = list.Count;
                 if (end < 0)
                 {
-                    // A negative end gets Count+1 added, not Count. With Count 5 and end -1, end
-                    // becomes 5.
-                    end += list.Count + 1;
+                    // A negative end gets Count added. With Count 5 and end -1, end becomes 4.
+                    end += list.Count;
                 }
                 if (end > list.Count) end = list.Count;
                 // An empty or inverted window gives -1 without searching.

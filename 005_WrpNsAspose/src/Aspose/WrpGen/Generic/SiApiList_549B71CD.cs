@@ -567,10 +567,9 @@ namespace Aspose.WrpGen.Generic
             {
                 var handle = GCHandle.FromIntPtr(listPtr);
                 var listObj = (SelfT)handle.Target;
-                // Negative start and end count from the back of the list. end gets one extra added
-                // to it. For example, with Count 5 and end -1, end becomes 5, so the search runs
-                // to the end of the list. When start >= end, the method returns -1 without
-                // searching.
+                // Negative start and end count from the back of the list. For example, with
+                // Count 5 and end -1, end becomes 4, so the last item is not searched. When
+                // start >= end, the method returns -1 without searching.
                 if (start < 0)
                 {
                     start += listObj.Count;
@@ -581,7 +580,7 @@ namespace Aspose.WrpGen.Generic
                     end = listObj.Count;
                 if (end < 0)
                 {
-                    end += listObj.Count + 1;
+                    end += listObj.Count;
                 }
                 if (end > listObj.Count)
                     end = listObj.Count;

@@ -516,9 +516,9 @@ namespace Aspose.WrpGen.Generic {
                 // A missing end searches to the end of the list.
                 if (hasEnd == 0) end = _this.Count;
                 if (end < 0) {
-                    // A negative end gets Count+1 added, one more than start gets. For example,
-                    // with Count 5, end -1 becomes 5.
-                    end += _this.Count + 1;
+                    // A negative end gets Count added, the same as start gets. For example,
+                    // with Count 5, end -1 becomes 4.
+                    end += _this.Count;
                 }
                 if (end > _this.Count) end = _this.Count;
                 // An empty or inverted range returns -1 without unmarshalling the argument, the

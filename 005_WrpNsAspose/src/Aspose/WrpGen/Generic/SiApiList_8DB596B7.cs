@@ -607,9 +607,9 @@ namespace Aspose.WrpGen.Generic
     }
     if (end < 0) 
     {
-      // The +1 means end = -1 maps to Count, not Count - 1, so a negative end here is one past the
-      // usual offset. For Count 5 and end -2, the search runs up to index 4 exclusive.
-      end += obj.Count + 1;
+      // A negative end counts from the end, so end = -1 maps to Count - 1, the same offset as a
+      // negative start. For Count 5 and end -2, the search runs up to index 3 exclusive.
+      end += obj.Count;
     }
     if (end > obj.Count) 
     {

@@ -436,9 +436,8 @@ namespace Aspose.WrpGen.Generic {
 					end = list__E_.Count;
 				}
 				if((int)end < 0) {
-					// Negative end is shifted by Count + 1, not Count: with Count 5, end -1
-					// becomes 5, not 4.
-					end += list__E_.Count + 1;
+					// Negative end is shifted by Count: with Count 5, end -1 becomes 4.
+					end += list__E_.Count;
 				}
 				if((int)end > list__E_.Count) {
 					end = list__E_.Count;
