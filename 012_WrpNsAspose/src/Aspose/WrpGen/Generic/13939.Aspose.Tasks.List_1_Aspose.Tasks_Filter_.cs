@@ -622,11 +622,11 @@ namespace Aspose.WrpGen.Generic
                 {
                     end = lhsObj.Count;
                 }
-                // A negative end wraps as Count + 1 + end. For example, with Count 4, end -1
-                // becomes 4.
+                // A negative end wraps as Count + end. For example, with Count 4, end -1
+                // becomes 3.
                 if(end < 0)
                 {
-                    end += lhsObj.Count + 1;
+                    end += lhsObj.Count;
                 }
 				// The end is capped at Count so that IndexOf receives a range inside the list.
 				if(end > lhsObj.Count)

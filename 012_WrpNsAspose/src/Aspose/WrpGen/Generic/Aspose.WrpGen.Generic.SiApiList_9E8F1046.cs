@@ -799,10 +799,10 @@ namespace Aspose.WrpGen.Generic
                     end = nativeItem.Count;
                 }
                 
-                // A negative end is shifted by Count + 1. With Count 5, end -1 becomes 5, and end
-                // -2 becomes 4.
+                // A negative end is shifted by Count. With Count 5, end -1 becomes 4, and end
+                // -2 becomes 3.
                 if(end<0) {
-                    end+=nativeItem.Count+1;
+                    end+=nativeItem.Count;
                 }
 
                 if(end > nativeItem.Count) { 

@@ -477,9 +477,9 @@ namespace Aspose.WrpGen.Generic {
 					}
 					
 				if (0 == hasEnd) { end = list.Count; }
-				// A negative end is counted from Count + 1. With 5 items, an end of -1 becomes 5
-				// and -2 becomes 4.
-				if (end < 0) { end += list.Count + 1; }
+				// A negative end is counted from Count. With 5 items, an end of -1 becomes 4
+				// and -2 becomes 3.
+				if (end < 0) { end += list.Count; }
 				if (end > list.Count) { end = list.Count; }
 
 				// An empty or inverted range skips the search and reports not found.

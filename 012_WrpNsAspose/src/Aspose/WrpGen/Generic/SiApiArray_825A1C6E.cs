@@ -281,7 +281,7 @@ public static class SiApiArray_825A1C6E
 
 	/// <summary>
 	/// Search bounds follow script slice rules. With a length of 5, start -2 becomes 3, and end -1
-	/// becomes 5, since 1 more than the length is added; end is clamped to the length.
+	/// becomes 4, since the length is added; end is clamped to the length.
 	/// </summary>
 	public static int IndexBy(global::System.IntPtr listPtr, int hasStart, int start, int hasEnd, int end, global::System.IntPtr iarg_0)
 	{
@@ -302,7 +302,7 @@ public static class SiApiArray_825A1C6E
 			}
 			if (end < 0)
 			{
-				end += array.Length + 1;
+				end += array.Length;
 			}
 			if (end > array.Length)
 			{

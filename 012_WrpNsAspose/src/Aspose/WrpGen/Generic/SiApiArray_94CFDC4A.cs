@@ -315,7 +315,7 @@ public static class SiApiArray_94CFDC4A
 			}
 			if (end < 0)
 			{
-				end += typedThis.Length + 1;
+				end += typedThis.Length;
 			}
 			// An end past the array is clamped to Length so IndexOf stays in range.
 			if (end > typedThis.Length)

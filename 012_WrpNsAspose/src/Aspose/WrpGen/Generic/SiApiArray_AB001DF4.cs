@@ -310,7 +310,7 @@ public static class SiApiArray_AB001DF4
             }
             if (end < 0)
             {
-                end += typedThis.Length + 1;
+                end += typedThis.Length;
             }
             // end is clamped to Length so the IndexOf range stays valid.
             if (end > typedThis.Length)

@@ -261,9 +261,8 @@ namespace Aspose.WrpGen.Generic {
                     end = list.Length;
                 }
                 if (end < 0) {
-                    // A negative end gets length + 1 added, so with length 5 an end of -1 becomes
-                    // 5 rather than 4.
-                    end += list.Length + 1;   //  otherwise end offset processing would be wrong
+                    // A negative end gets length added, so with length 5 an end of -1 becomes 4.
+                    end += list.Length;   //  otherwise end offset processing would be wrong
                 }
                 if (end > list.Length) {
                     end = list.Length;

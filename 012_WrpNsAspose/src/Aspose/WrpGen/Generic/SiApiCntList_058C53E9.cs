@@ -491,10 +491,10 @@ public static unsafe class SiApiCntList_058C53E9
             {
                 end = list.Count;
             }
-            // A negative end has Count + 1 added to it. With Count 5, -1 becomes 5.
+            // A negative end has Count added to it. With Count 5, -1 becomes 4.
             if(end < 0)
             {
-                end += list.Count + 1;
+                end += list.Count;
             }
             if(end > list.Count)
             {

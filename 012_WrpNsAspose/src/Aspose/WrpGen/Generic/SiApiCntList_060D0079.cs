@@ -493,11 +493,11 @@ public static unsafe class SiApiCntList_060D0079
             {
                 end = list.Count;
             }
-            // A negative end has Count + 1 added to it. With Count 6, -1 becomes 6 and -3 becomes
-            // 4.
+            // A negative end has Count added to it. With Count 6, -1 becomes 5 and -3 becomes
+            // 3.
             if(end < 0)
             {
-                end += list.Count + 1;
+                end += list.Count;
             }
             if(end > list.Count)
             {

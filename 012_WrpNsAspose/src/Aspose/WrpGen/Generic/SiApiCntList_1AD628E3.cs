@@ -145,12 +145,12 @@ namespace Aspose.WrpGen.Generic
 
         /// <summary>
         /// Slice bounds follow Python index(): a negative start counts from the end and is floored
-        /// at 0. A negative end gets count plus one added, and end is capped at the count.
+        /// at 0. A negative end gets the count added, and end is capped at the count.
         /// </summary>
         public static int IndexBy(IntPtr listPtr, int hasStart, int start, int hasEnd, int end, IntPtr iarg_0)
         { try { GCHandle handle = GCHandle.FromIntPtr(listPtr);
             IList<WorkWeek> list = (IList<WorkWeek>)handle.Target; if (start < 0) { start += list.Count; if (start < 0) { start = 0; } }
-            if (hasEnd == 0) { end = (list.Count); } if (end < 0) { end += list.Count + 1; } if (end > list.Count) { end = (list.Count); }
+            if (hasEnd == 0) { end = (list.Count); } if (end < 0) { end += list.Count; } if (end > list.Count) { end = (list.Count); }
             WorkWeek value = (WorkWeek)GenericMarshaler.ToObjInstance(iarg_0);
             // A search over the whole list uses IndexOf directly; otherwise a manual scan with the
             // default comparer covers start up to end.

@@ -307,7 +307,7 @@ namespace Aspose.WrpGen.Generic {
 		}
 		/// <summary>
 		/// hasStart is not read: start is used as given, with a negative value wrapped once and
-		/// clamped at 0. A negative end gets Count + 1 added, so with Count 5, end -1 becomes 5.
+		/// clamped at 0. A negative end gets Count added, so with Count 5, end -1 becomes 4.
 		/// The result is -1 both when the item is absent and on an exception.
 		/// </summary>
 		public static int IndexBy(IntPtr listPtr, int hasStart, int start, int hasEnd, int end, IntPtr iarg_0) {
@@ -324,7 +324,7 @@ namespace Aspose.WrpGen.Generic {
 					end = list.Count;
 				} else {
 					if (end < 0) {
-						end += list.Count + 1;
+						end += list.Count;
 					}
 					if (end > list.Count) {
 						end = list.Count;

@@ -283,7 +283,7 @@ namespace Aspose.WrpGen.Generic {
 			}
 		}
 		/// <summary>
-		/// hasStart is ignored. Negative end gets Count + 1 added, so with Count 5, -1 becomes 5;
+		/// hasStart is ignored. Negative end gets Count added, so with Count 5, -1 becomes 4;
 		/// -1 means both not found and error.
 		/// </summary>
 		public static int IndexBy(IntPtr listPtr, int hasStart, int start, int hasEnd, int end, IntPtr iarg_0) {
@@ -300,7 +300,7 @@ namespace Aspose.WrpGen.Generic {
 					end = list.Count;
 				} else {
 					if (end < 0) {
-						end += list.Count + 1;
+						end += list.Count;
 					}
 					if (end > list.Count) {
 						end = list.Count;

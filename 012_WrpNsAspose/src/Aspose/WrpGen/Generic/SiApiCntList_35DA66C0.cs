@@ -396,7 +396,7 @@ namespace Aspose.WrpGen.Generic
 
         /// <summary>
         /// Looks for the value in [start, end). A negative start is offset by Count and clamped to
-        /// 0. A negative end has Count+1 added, and end is capped at Count. hasStart is not used.
+        /// 0. A negative end has Count added, and end is capped at Count. hasStart is not used.
         /// Returns -1 when the value is not found.
         /// </summary>
         public static int IndexBy(IntPtr listPtr, int hasStart, int start, int hasEnd, int end, IntPtr iarg_0)
@@ -415,7 +415,7 @@ namespace Aspose.WrpGen.Generic
                     end = list.Count;
                 if (end < 0)
                 {
-                    end += list.Count + 1;
+                    end += list.Count;
                 }
                 if (end > list.Count)
                     end = list.Count;

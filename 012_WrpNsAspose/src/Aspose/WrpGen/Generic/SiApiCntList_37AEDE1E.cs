@@ -409,7 +409,7 @@ namespace Aspose.WrpGen.Generic
 
         /// <summary>
         /// Searches for the value within [start, end) using Python-style negative offsets. A
-        /// negative start is clamped to 0. A negative end has Count+1 added, so -1 maps to Count.
+        /// negative start is clamped to 0. A negative end has Count added, so -1 maps to Count - 1.
         /// hasStart is not consulted. Returns -1 when the value is not found or after an exception.
         /// </summary>
         public static int IndexBy(IntPtr listPtr, int hasStart, int start, int hasEnd, int end, IntPtr iarg_0)
@@ -428,7 +428,7 @@ namespace Aspose.WrpGen.Generic
                     end = list.Count;
                 if (end < 0)
                 {
-                    end += list.Count + 1;
+                    end += list.Count;
                 }
                 if (end > list.Count)
                     end = list.Count;

@@ -420,9 +420,9 @@ namespace Aspose.WrpGen.Generic
                 if (hasEnd == 0) {
                     end = @this.Count;
                 }
-                // A negative end is offset by Count + 1. With 5 items, -1 becomes 5.
+                // A negative end is offset by Count. With 5 items, -1 becomes 4.
                 if (end < 0) {
-                    end += @this.Count + 1;
+                    end += @this.Count;
                 }
 
                 if (end > @this.Count) {

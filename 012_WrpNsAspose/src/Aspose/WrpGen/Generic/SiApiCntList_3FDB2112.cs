@@ -532,9 +532,9 @@ namespace Aspose.WrpGen.Generic
 
                 if (end < 0)
                 {
-                    // A negative end is wrapped with Count+1, so with Count 5, end -1 becomes 5
-                    // and covers the whole list.
-                    end += targetObj.Count + 1;
+                    // A negative end is wrapped with Count, so with Count 5, end -1 becomes 4
+                    // and leaves out the last item.
+                    end += targetObj.Count;
                 }
 
                 if (end > targetObj.Count)

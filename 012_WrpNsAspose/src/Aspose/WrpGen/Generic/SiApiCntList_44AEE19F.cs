@@ -465,8 +465,8 @@ public static int IndexBy(IntPtr listPtr, int hasStart, int start, int hasEnd, i
         }
         if(end < 0)
         {
-            // A negative end adds Count plus 1, so with Count 5, end -1 becomes 5.
-            end += ctx.Count + 1;
+            // A negative end adds Count, so with Count 5, end -1 becomes 4.
+            end += ctx.Count;
         }
         if(end > ctx.Count)
         {

@@ -451,8 +451,8 @@ public static int IndexBy(IntPtr listPtr, int hasStart, int start, int hasEnd, i
         }
         if(end < 0)
         {
-            // A negative end is offset by Count plus 1. With Count 4, end -2 becomes 3.
-            end += ctx.Count + 1;
+            // A negative end is offset by Count. With Count 4, end -2 becomes 2.
+            end += ctx.Count;
         }
         if(end > ctx.Count)
         {

@@ -450,10 +450,9 @@ namespace Aspose.WrpGen.Generic
                 }
                 if (hasEnd == 0)
                     end = result.Count;
-                // A negative end is adjusted with an extra +1, so end -1 with Count 5 becomes 5
-                // rather than 4.
+                // A negative end is adjusted by Count, so end -1 with Count 5 becomes 4.
                 if (end < 0)
-                    end = end + result.Count + 1;
+                    end = end + result.Count;
                 if (end > result.Count)
                     end = result.Count;
                 ResourceUsageViewField resourceUsageViewField = (ResourceUsageViewField)arg_0;

@@ -493,7 +493,7 @@ namespace Aspose.WrpGen.Generic
             if (hasEnd == 0)
                end = list_.Count;
             if (end < 0)
-               end += list_.Count + 1;
+               end += list_.Count;
             if (end > list_.Count)
                end = list_.Count;
 

@@ -470,8 +470,8 @@ namespace Aspose.WrpGen.Generic
 				}
 				if (end < 0)
 				{
-					// A negative end uses Count+1, so with Count 5, end -1 becomes 5.
-					end += self.Count + 1;
+					// A negative end uses Count, so with Count 5, end -1 becomes 4.
+					end += self.Count;
 				}
 				if (end > self.Count)
 				{

@@ -444,8 +444,8 @@ namespace Aspose.WrpGen.Generic
 				}
 				if (end < 0)
 				{
-					// With Count 4, end -2 becomes 3.
-					end += self.Count + 1;
+					// With Count 4, end -2 becomes 2.
+					end += self.Count;
 				}
 				if (end > self.Count)
 				{

@@ -426,8 +426,8 @@ namespace Aspose.WrpGen.Generic
 					end = list.Count;
 				if (end < 0)
 				{
-					// A negative end gets Count+1 added, so on 5 items an end of -1 becomes 5.
-					end += list.Count + 1;
+					// A negative end gets Count added, so on 5 items an end of -1 becomes 4.
+					end += list.Count;
 				}
 				if (end > list.Count)
 					end = list.Count;

@@ -384,7 +384,7 @@ namespace Aspose.WrpGen.Generic
 
 	  /// <summary>
 	  /// Returns the first match in start to end, exclusive, or -1 both when the item is not found
-	  /// and on error. A negative end gets Count+1 added.
+	  /// and on error. A negative end gets Count added.
 	  /// </summary>
 	  public static unsafe int IndexBy(IntPtr listPtr, int hasStart, int start, int hasEnd, int end, IntPtr arg_0)
 		{
@@ -402,7 +402,7 @@ namespace Aspose.WrpGen.Generic
 					end = list.Count;
 				if (end < 0)
 				{
-					end += list.Count + 1;
+					end += list.Count;
 				}
 				if (end > list.Count)
 					end = list.Count;

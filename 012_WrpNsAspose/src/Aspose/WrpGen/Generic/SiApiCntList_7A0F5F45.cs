@@ -489,10 +489,10 @@ namespace Aspose.WrpGen.Generic
                 // used as given.
                 if (hasEnd == 0)
                     end = list.Count;
-                // A negative end gets Count + 1 added, so on a list of 5, end -1 becomes 5 and
+                // A negative end gets Count added, so on a list of 5, end -1 becomes 4 and
                 // then stays within Count.
                 if (end < 0)
-                    end += list.Count + 1;
+                    end += list.Count;
                 if (end > list.Count)
                     end = list.Count;
 

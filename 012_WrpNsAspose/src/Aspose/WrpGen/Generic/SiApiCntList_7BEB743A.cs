@@ -452,8 +452,8 @@ namespace Aspose.WrpGen.Generic
                 if (hasEnd == 0) end = list.Count;
                 if (end < 0)
                 {
-                    // Adds Count+1. With Count 5, an end of -1 becomes 5.
-                    end += list.Count + 1;
+                    // Adds Count. With Count 5, an end of -1 becomes 4.
+                    end += list.Count;
                 }
                 if (end > list.Count) end = list.Count;
                 DayType val = (DayType)iarg_0;

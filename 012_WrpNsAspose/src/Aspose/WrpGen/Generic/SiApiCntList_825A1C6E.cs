@@ -441,8 +441,8 @@ namespace Aspose.WrpGen.Generic
                 if (hasEnd == 0) end = list.Count;
                 if (end < 0)
                 {
-                    // Adds Count+1. With Count 4, an end of -2 becomes 3.
-                    end += list.Count + 1;
+                    // Adds Count. With Count 4, an end of -2 becomes 2.
+                    end += list.Count;
                 }
                 if (end > list.Count) end = list.Count;
                 SplitPart val = (SplitPart)GenericMarshaler.ToObjInstance(iarg_0);

@@ -445,10 +445,10 @@ namespace Aspose.WrpGen.Generic
                 }
                 if (hasEnd == 0)
                     end = list.Count;
-                // A negative end is shifted by Count + 1, so -1 with 5 entries gives 5, and the
+                // A negative end is shifted by Count, so -1 with 5 entries gives 4, and the
                 // result is then clamped to Count.
                 if (end < 0)
-                    end += list.Count + 1;
+                    end += list.Count;
                 if (end > list.Count)
                     end = list.Count;
                 var toFind = (WorkingTime)GenericMarshaler.ToObjInstance(iarg_0);

@@ -447,7 +447,6 @@ namespace Aspose.WrpGen.Generic
                 if (end < 0)
                 {
                     end += obj.Count;
-                    end += 1;
 
                 }
                 if (end > obj.Count)

@@ -432,7 +432,6 @@ namespace Aspose.WrpGen.Generic
                 if (end < 0)
                 {
                     end += obj.Count;
-                    end += 1;
 
                 }
                 if (end > obj.Count)

@@ -453,9 +453,9 @@ namespace Aspose.WrpGen.Generic
                     end = list.Count;
                 if (end < 0)
                 {
-                    // A negative end adds Count + 1. With Count 5, end -1 gives 5, so the last
-                    // element stays in range.
-                    end += list.Count + 1;
+                    // A negative end adds Count. With Count 5, end -1 gives 4, so the last
+                    // element is left out of range.
+                    end += list.Count;
                 }
                 if (end > list.Count)
                     end = list.Count;

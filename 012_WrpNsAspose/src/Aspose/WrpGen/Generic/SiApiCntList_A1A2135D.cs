@@ -473,9 +473,9 @@ public static class SiApiCntList_A1A2135D
             }
             if (end < 0)
             {
-                // The +1 here means end -1 maps to Count, not Count-1 as Python would give.
-                // Example: with Count 5, end -1 becomes 5.
-                end = end + list.Count + 1;
+                // Adding Count means end -1 maps to Count-1, as Python would give.
+                // Example: with Count 5, end -1 becomes 4.
+                end = end + list.Count;
             }
             if (end > list.Count)
             {

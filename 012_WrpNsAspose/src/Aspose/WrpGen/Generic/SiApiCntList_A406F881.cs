@@ -415,7 +415,7 @@ namespace Aspose.WrpGen.Generic
 
         /// <summary>
         /// hasStart is ignored. A negative start adds Count and then clamps to 0. A negative end
-        /// adds Count + 1, so with Count 5, -1 gives 5.
+        /// adds Count, so with Count 5, -1 gives 4.
         /// </summary>
         unsafe public static int IndexBy (IntPtr listPtr, int hasStart, int start, int hasEnd, int end, int arg_0)
         {
@@ -433,7 +433,7 @@ namespace Aspose.WrpGen.Generic
                     end = list.Count;
                 if (end < 0)
                 {
-                    end += list.Count + 1;
+                    end += list.Count;
                 }
                 if (end > list.Count)
                     end = list.Count;

@@ -471,8 +471,8 @@ public static class SiApiCntList_BC70A199
             }
             if (end < 0)
             {
-                // The +1 here means end -1 maps to Count. Example: with Count 5, end -1 becomes 5.
-                end = end + list.Count + 1;
+                // Adding Count means end -1 maps to Count-1. Example: with Count 5, end -1 becomes 4.
+                end = end + list.Count;
             }
             if (end > list.Count)
             {

@@ -356,10 +356,10 @@ namespace Aspose.WrpGen.Generic
                 if (hasEnd == 0)
                     end = list.Count;
 
-                // A negative end adds Count + 1, not Count. With 5 items, an end of -1 becomes 5,
-                // so the last item is still searched.
+                // A negative end adds Count. With 5 items, an end of -1 becomes 4,
+                // so the last item is not searched.
                 if (end < 0)
-                    end += list.Count + 1;
+                    end += list.Count;
 
                 if (end > list.Count)
                     end = list.Count;

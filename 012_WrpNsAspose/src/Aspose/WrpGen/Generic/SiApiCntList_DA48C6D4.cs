@@ -355,7 +355,7 @@ namespace Aspose.WrpGen.Generic
 
 		/// <summary>
 		/// The hasStart value is not read, and a negative start counts from the end and is clamped
-		/// at 0. A negative end gets Count+1 added, so with Count 5, end -1 becomes 5. Returns -1
+		/// at 0. A negative end gets Count added, so with Count 5, end -1 becomes 4. Returns -1
 		/// both when nothing is found and on an error.
 		/// </summary>
 		public static int IndexBy(IntPtr listPtr, int hasStart, int start, int hasEnd, int end, IntPtr iarg_0) {
@@ -372,7 +372,7 @@ namespace Aspose.WrpGen.Generic
 					end = list.Count;
 				}
 				if (end < 0) {
-					end += list.Count + 1;
+					end += list.Count;
 				}
 				if (end > list.Count) {
 					end = list.Count;

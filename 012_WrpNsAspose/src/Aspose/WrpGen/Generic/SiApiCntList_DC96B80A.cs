@@ -345,7 +345,7 @@ namespace Aspose.WrpGen.Generic
 
 		/// <summary>
 		/// The hasStart value is ignored, and a negative start is wrapped and then clamped to 0. A
-		/// negative end gets Count+1 added, so with Count 4, end -2 becomes 3. A value of -1 can
+		/// negative end gets Count added, so with Count 4, end -2 becomes 2. A value of -1 can
 		/// mean either not found or an error.
 		/// </summary>
 		public static int IndexBy(IntPtr listPtr, int hasStart, int start, int hasEnd, int end, IntPtr iarg_0) {
@@ -362,7 +362,7 @@ namespace Aspose.WrpGen.Generic
 					end = list.Count;
 				}
 				if (end < 0) {
-					end += list.Count + 1;
+					end += list.Count;
 				}
 				if (end > list.Count) {
 					end = list.Count;

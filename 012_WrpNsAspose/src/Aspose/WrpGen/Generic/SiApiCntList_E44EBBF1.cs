@@ -538,8 +538,8 @@ namespace Aspose.WrpGen.Generic
 
         /// <summary>
         /// Searches [start, end) with Python-style bounds. hasStart is not read, because the start
-        /// value alone decides. A negative end has Count+1 added, so with Count 5, end -1 becomes 5
-        /// and covers the whole list. Returns -1 both when nothing is found and on an error.
+        /// value alone decides. A negative end has Count added, so with Count 5, end -1 becomes 4
+        /// and leaves out the last item. Returns -1 both when nothing is found and on an error.
         /// </summary>
         public static int IndexBy(IntPtr listPtr, Int32 hasStart, Int32 start, Int32 hasEnd, Int32 end, IntPtr arg_0)
         {
@@ -562,7 +562,7 @@ namespace Aspose.WrpGen.Generic
                 }
                 if (end < 0)
                 {
-                    end += list.Count + 1;
+                    end += list.Count;
                 }
                 if (end > list.Count)
                 {

@@ -459,10 +459,10 @@ namespace Aspose.WrpGen.Generic
                 if (hasEnd == 0)
                     end = list.Count;
 
-                // A negative end gains Count + 1, so with 5 items -1 becomes 5 and the search
-                // still reaches the last item.
+                // A negative end gains Count, so with 5 items -1 becomes 4 and the search
+                // stops before the last item.
                 if (end < 0)
-                    end += list.Count + 1;
+                    end += list.Count;
                 if (end > list.Count)
                     end = list.Count;
 

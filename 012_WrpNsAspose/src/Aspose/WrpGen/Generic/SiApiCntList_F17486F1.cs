@@ -438,9 +438,9 @@ namespace Aspose.WrpGen.Generic
                 if (hasEnd == 0)
                     end = list.Count;
 
-                // A negative end gains Count + 1, so -1 with 5 items yields 5, the full length.
+                // A negative end gains Count, so -1 with 5 items yields 4, one short of the length.
                 if (end < 0)
-                    end += list.Count + 1;
+                    end += list.Count;
                 if (end > list.Count)
                     end = list.Count;
 

@@ -542,9 +542,8 @@ namespace Aspose.WrpGen.Generic
 
                 if(end < 0)
                 {
-                    // A negative end gets one more than the count added, so -1 on five items gives
-                    // 5, not 4.
-                    end += list.Count + 1;
+                    // A negative end gets the count added, so -1 on five items gives 4.
+                    end += list.Count;
                 }
 
                 if(end > list.Count)

@@ -538,11 +538,11 @@ namespace Aspose.WrpGen.Generic
                     end = list.Count;
                 }
 
-                // Adds Count+1 to a negative end, so -1 means the end of the list. An end past
+                // Adds Count to a negative end, so -1 stops before the last item. An end past
                 // Count is clamped.
                 if(end < 0)
                 {
-                    end += list.Count + 1;
+                    end += list.Count;
                 }
 
                 if(end > list.Count)

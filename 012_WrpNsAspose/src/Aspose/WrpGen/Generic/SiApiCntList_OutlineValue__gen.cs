@@ -385,7 +385,7 @@ namespace Aspose.WrpGen.Generic
 				if (start < 0) { start += list.Count; if (start < 0) start = 0; }
                 if (hasEnd == 0)
                     end = list.Count;
-				if (end < 0) { end += list.Count + 1; }
+				if (end < 0) { end += list.Count; }
 				if (end > list.Count) end = list.Count;
 
 
@@ -820,7 +820,7 @@ namespace Aspose.WrpGen.Generic
 				if (start < 0) { start += list.Count; if (start < 0) start = 0; }
                 if (hasEnd == 0)
                     end = list.Count;
-				if (end < 0) { end += list.Count + 1; }
+				if (end < 0) { end += list.Count; }
 				if (end > list.Count) end = list.Count;
 
 

@@ -611,7 +611,7 @@ namespace Aspose.WrpGen.Generic
                 }
                 if (end < 0)
                 {
-                    end += target.Count + 1;
+                    end += target.Count;
                 }
                 if (end > target.Count)
                 {

@@ -668,10 +668,10 @@ namespace Aspose.WrpGen.Generic
                 {
                     end = list.Count;
                 }
-                // A negative end is shifted by count + 1, so on 5 items an end of -1 becomes 5.
+                // A negative end is shifted by count, so on 5 items an end of -1 becomes 4.
                 if (end < 0)
                 {
-                    end += (list.Count + 1);
+                    end += (list.Count);
                 }
                 if (end > list.Count)
                 {

@@ -603,9 +603,8 @@ namespace Aspose.WrpGen.Generic
 					}
 					if (end < 0)
 					{
-						// A negative end has Count + 1 added to it, so -1 maps to Count rather
-						// than Count - 1.
-						end += ls.Count + 1;
+						// A negative end has Count added to it, so -1 maps to Count - 1.
+						end += ls.Count;
 					}
 					if (end > ls.Count)
 					{

@@ -608,9 +608,9 @@ namespace Aspose.WrpGen.Generic
                 }
                 if (hasEnd == 0)
                     end = list.Count;
-                // A negative end has Count+1 added to it. With 5 items, end -1 becomes 5.
+                // A negative end has Count added to it. With 5 items, end -1 becomes 4.
                 if (end < 0)
-                    end += list.Count + 1;
+                    end += list.Count;
                 if (end > list.Count)
                     end = list.Count;
                 // An empty range returns -1, which is the same value as not found and as an error.

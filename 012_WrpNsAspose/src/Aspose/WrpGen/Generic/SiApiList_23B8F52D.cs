@@ -479,9 +479,9 @@ namespace Aspose.WrpGen.Generic {
 				if(hasEnd == 0) {
 					end = list2.Count;
 				}
-				// A negative end is shifted by Count+1. For example, with Count 5, -1 becomes 5.
+				// A negative end is shifted by Count. For example, with Count 5, -1 becomes 4.
 				if(end < 0) {
-					end += list2.Count + 1;
+					end += list2.Count;
 				}
 				if(end > list2.Count) {
 					end = list2.Count;

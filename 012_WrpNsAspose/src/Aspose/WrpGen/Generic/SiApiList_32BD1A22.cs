@@ -476,7 +476,7 @@ namespace Aspose.WrpGen.Generic
 				if (0 == hasEnd) end = list.Count;
 				if (end < 0)
 				{
-					end += list.Count + 1;
+					end += list.Count;
 				}
 				if (end > list.Count)
 				{

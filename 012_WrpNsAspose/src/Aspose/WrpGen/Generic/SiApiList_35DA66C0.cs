@@ -683,11 +683,11 @@ namespace Aspose.WrpGen.Generic
                 {
                     end = list.Count;
                 }
-                // A negative end has list.Count + 1 added to it. With 5 items, -1 becomes 5, so
-                // the last item stays in range.
+                // A negative end has list.Count added to it. With 5 items, -1 becomes 4, so
+                // the last item is left out of range.
                 if (end < 0)
                 {
-                    end += list.Count + 1;
+                    end += list.Count;
                 }
                 if (end > list.Count)
                 {

@@ -454,8 +454,8 @@ namespace Aspose.WrpGen.Generic
                 }
                 if( hasEnd == 0 ) end = self.Count;
                 if( end < 0 ) {
-                    // Adds Count+1, not Count; with Count 5, end -1 becomes 5.
-                    end += self.Count + 1;
+                    // Adds Count; with Count 5, end -1 becomes 4.
+                    end += self.Count;
                 }
                 if( end > self.Count ) end = self.Count;
                 if(start < end) {

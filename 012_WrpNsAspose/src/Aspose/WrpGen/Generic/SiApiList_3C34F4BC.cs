@@ -631,9 +631,9 @@ namespace Aspose.WrpGen.Generic
 				}
 				if( end < 0 )
 				{
-					// A negative end has Count+1 added to it, so with Count 5, -1 gives 5, the
-					// full length.
-					end += list.Count + 1;
+					// A negative end has Count added to it, so with Count 5, -1 gives 4, one
+					// short of the full length.
+					end += list.Count;
 				}
 				if( end > list.Count )
 				{

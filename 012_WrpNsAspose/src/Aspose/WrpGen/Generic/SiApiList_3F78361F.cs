@@ -628,7 +628,7 @@ namespace Aspose.WrpGen.Generic
                 }
                 if (end < 0)
                 {
-                    end += list.Count + 1;
+                    end += list.Count;
                 }
                 // The end is capped at Count, so a larger end only searches to the last item.
                 if (end > list.Count)

@@ -605,7 +605,7 @@ namespace Aspose.WrpGen.Generic
 				GCHandle gch_this = GCHandle.FromIntPtr(listPtr);
 				List<WeekDay> lst_this = (List<WeekDay>)gch_this.Target;
 				// A negative start counts from the end and is clamped at 0. A negative end gets
-				// Count + 1 added, so with Count 5 an end of -1 becomes 5. The result -1 means
+				// Count added, so with Count 5 an end of -1 becomes 4. The result -1 means
 				// either not found or error.
 				if (start < 0)
 				{
@@ -621,7 +621,7 @@ namespace Aspose.WrpGen.Generic
 				}
 				if (end < 0)
 				{
-					end += (lst_this.Count + 1);
+					end += (lst_this.Count);
 				}
 				if (end > lst_this.Count)
 				{

@@ -548,9 +548,8 @@ namespace Aspose.WrpGen.Generic
                 if(hasEnd == 0) end = list.Count;
                 if(end < 0)
                 {
-                    // A negative end gets Count + 1 added, not Count, so -1 on 5 items gives 5
-                    // instead of Python's 4.
-                    end += list.Count + 1;
+                    // A negative end gets Count added, so -1 on 5 items gives 4 as in Python.
+                    end += list.Count;
                 }
                 if(end > list.Count) end = list.Count;
                 if(start < end)

@@ -458,9 +458,9 @@ namespace Aspose.WrpGen.Generic
 
 				if (end < 0)
 				{
-					// The + 1 makes end -1 mean Count, so the last item stays in range. This
-					// differs from Python, where -1 excludes it.
-					end += list.Count + 1;
+					// Adding Count makes end -1 mean Count - 1, so the last item is excluded. This
+					// matches Python, where -1 excludes it.
+					end += list.Count;
 				}
 				if (end > list.Count)
 				{

@@ -720,9 +720,9 @@ namespace Aspose.WrpGen.Generic
 
                 if (end < 0)
                 {
-                    // A negative end has Count + 1 added, not Count. With Count 5, end -1 becomes
-                    // 5, so the last element stays inside the range.
-                    end += typedList.Count + 1;
+                    // A negative end has Count added. With Count 5, end -1 becomes 4, so the last
+                    // element is left outside the range.
+                    end += typedList.Count;
                 }
 
                 if (end > typedList.Count)

@@ -668,7 +668,7 @@ public static class SiApiList_6464CDA8
         }
         if (end < 0)
         {
-            end += target.Count + 1;
+            end += target.Count;
         }
         // End is clamped to Count, so IndexOf never receives a range past the list.
         if (end > target.Count)

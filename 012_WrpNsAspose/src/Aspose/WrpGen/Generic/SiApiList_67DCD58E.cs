@@ -643,11 +643,10 @@ namespace Aspose.WrpGen.Generic
                 {
                     end=list.Count;
                 }
-                // A negative end is shifted by Count+1, not by Count. Example: Count 5 and end -1
-                // gives 5.
+                // A negative end is shifted by Count. Example: Count 5 and end -1 gives 4.
                 if(end < 0)
                 {
-                    end+=list.Count + 1;
+                    end+=list.Count;
                 }
                 if(end > list.Count)
                 {

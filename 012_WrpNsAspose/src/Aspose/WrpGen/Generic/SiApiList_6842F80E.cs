@@ -690,8 +690,8 @@ namespace Aspose.WrpGen.Generic
 
 				if(end < 0)
 				{
-					// A negative end also adds 1. With Count 5, end -1 becomes 5, not 4.
-					end += inst.Count + 1;
+					// A negative end adds Count. With Count 5, end -1 becomes 4.
+					end += inst.Count;
 				}
 				if(end > inst.Count)
 				{

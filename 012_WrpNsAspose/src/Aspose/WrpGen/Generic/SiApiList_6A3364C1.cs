@@ -495,9 +495,9 @@ namespace Aspose.WrpGen.Generic
         if (start < 0) { start += vList.Count; if (start < 0) start = 0; }
         if (hasEnd == 0)
           end = vList.Count;
-        // A negative end gets Count + 1 added, so with Count 5 an end of -1 becomes 5 and takes in
+        // A negative end gets Count added, so with Count 5 an end of -1 becomes 4 and leaves out
         // the last item.
-        if (end < 0) end += vList.Count + 1;
+        if (end < 0) end += vList.Count;
         if (end > vList.Count) end = vList.Count;
         // An empty or inverted window gives -1 without searching, the same value the search
         // returns when nothing matches.

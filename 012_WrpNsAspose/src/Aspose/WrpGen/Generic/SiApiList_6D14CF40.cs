@@ -576,10 +576,10 @@ public static class SiApiList_6D14CF40
          }
          if(hasEnd == 0)
             end = list.Count; 
-         // Count + 1 is added to a negative end, not Count, so -1 on 5 items gives end 5 and the
-         // last item stays inside the searched range.
+         // Count is added to a negative end, so -1 on 5 items gives end 4 and the
+         // last item stays outside the searched range.
          if(end < 0)
-            end += list.Count + 1;
+            end += list.Count;
          if(end > list.Count)
             end = list.Count;
          // IndexOf returns an absolute index, or -1 when the item is not found. An empty or

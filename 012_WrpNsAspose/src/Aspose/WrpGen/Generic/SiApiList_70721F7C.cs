@@ -372,10 +372,10 @@ namespace Aspose.WrpGen.Generic {
                 }
                 if (hasEnd == 0)
                     end = list.Count;
-                // A negative end has Count + 1 added, so with 5 items an end of -1 becomes 5 and
-                // the search runs to the last item.
+                // A negative end has Count added, so with 5 items an end of -1 becomes 4 and
+                // the search stops before the last item.
                 if (end < 0)
-                    end += list.Count + 1;
+                    end += list.Count;
                 if (end > list.Count)
                     end = list.Count;
                 // An empty or inverted range gives -1, the same value as not found, without

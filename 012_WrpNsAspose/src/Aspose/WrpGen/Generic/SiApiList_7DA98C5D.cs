@@ -707,11 +707,11 @@ namespace Aspose.WrpGen.Generic
                      end = adapter.Count;
                  }
 
-                 // A negative end is shifted by Count + 1. For example, with Count 5, an end of -2
-                 // becomes 4. The result is then capped at Count.
+                 // A negative end is shifted by Count. For example, with Count 5, an end of -2
+                 // becomes 3. The result is then capped at Count.
                  if(end < 0)
                  {
-                     end += (adapter.Count + 1);
+                     end += (adapter.Count);
                  }
 
                  if (end > adapter.Count)

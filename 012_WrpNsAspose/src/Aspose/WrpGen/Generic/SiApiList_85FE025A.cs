@@ -603,8 +603,8 @@ namespace Aspose.WrpGen.Generic
         }
 
         /// <summary>
-        /// The end is wrapped with Count+1, unlike start. For example, with Count 5, end -1 becomes
-        /// 5, which covers the last element; start -1 becomes 4. Returns -1 both when the item is
+        /// The end is wrapped with Count, like start. For example, with Count 5, end -1 becomes
+        /// 4, which drops the last element; start -1 becomes 4. Returns -1 both when the item is
         /// not found and on error, so the two cases cannot be told apart.
         /// </summary>
         public static int IndexBy(IntPtr listPtr, int hasStart, int start, int hasEnd, int end, IntPtr arg0Ptr)
@@ -615,7 +615,7 @@ namespace Aspose.WrpGen.Generic
                 var inst = (List<TaskLink>) h.Target;
                 if(start < 0) start += inst.Count;
                 if(0 == hasEnd) end = inst.Count;
-                if(end < 0) end += inst.Count + 1;
+                if(end < 0) end += inst.Count;
                 if(end > inst.Count) end = inst.Count;
                 if(start < 0) start = 0;
                 if(start < end)

@@ -660,9 +660,9 @@ namespace Aspose.WrpGen.Generic
 
                 if (end < 0)
                 {
-                    // A negative end is shifted by Count + 1. With Count 5, -1 becomes 5 and -3
-                    // becomes 3.
-                    end += list.Count + 1;
+                    // A negative end is shifted by Count. With Count 5, -1 becomes 4 and -3
+                    // becomes 2.
+                    end += list.Count;
                 }
 
                 if (end > list.Count)

@@ -487,7 +487,7 @@ namespace Aspose.WrpGen.Generic {
                     end = list.Count;
                 }
                 if (end < 0) {
-                    end += list.Count + 1;
+                    end += list.Count;
                 }
                 // An end past the list is clamped to the count. When start is not below end, the
                 // search range is empty and the method returns -1.

@@ -469,10 +469,9 @@ namespace Aspose.WrpGen.Generic {
 				}
 				if (hasEnd == 0)
 					end = list.Count;
-				// A negative end is shifted by Count+1 rather than Count, so end -1 on 5 items
-				// becomes 5.
+				// A negative end is shifted by Count, so end -1 on 5 items becomes 4.
 				if (end < 0) {
-					end += list.Count + 1;
+					end += list.Count;
 				}
 				if (end > list.Count)
 					end = list.Count;

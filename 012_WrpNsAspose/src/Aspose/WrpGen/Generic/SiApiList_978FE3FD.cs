@@ -566,9 +566,9 @@ namespace Aspose.WrpGen.Generic
 				}
 				if (hasEnd == 0)
 				    end = obj.Count;
-				// A negative end is shifted by Count + 1 rather than by Count.
+				// A negative end is shifted by Count.
 				if (end < 0)
-				    end += obj.Count + 1;
+				    end += obj.Count;
 				if (end > obj.Count)
 				    end = obj.Count;
 				if (start < end)

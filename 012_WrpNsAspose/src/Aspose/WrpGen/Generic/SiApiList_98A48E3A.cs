@@ -673,11 +673,11 @@ namespace Aspose.WrpGen.Generic
                     end = list.Count;
                 }
 
-                // A negative end gains Count + 1, not Count. Example: Count 5, end -1 becomes 5,
-                // so the search still includes the last item.
+                // A negative end gains Count. Example: Count 5, end -1 becomes 4, so the search
+                // leaves out the last item.
                 if (end < 0)
                 {
-                    end += list.Count + 1;
+                    end += list.Count;
                 }
 
                 if (end > list.Count)

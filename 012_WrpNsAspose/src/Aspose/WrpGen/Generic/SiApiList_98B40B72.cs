@@ -454,10 +454,10 @@ namespace Aspose.WrpGen.Generic
                 }
                 if (hasEnd == 0)
                     end = list.Count;
-                // A negative end has Count + 1 added, so -1 becomes Count. This differs from
-                // start, which has only Count added.
+                // A negative end has Count added, so -1 becomes Count - 1. This matches
+                // start, which also has Count added.
                 if (end < 0)
-                    end += list.Count + 1;
+                    end += list.Count;
                 if (end > list.Count)
                     end = list.Count;
                 #endregion

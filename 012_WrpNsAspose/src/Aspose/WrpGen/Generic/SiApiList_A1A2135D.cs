@@ -523,10 +523,10 @@ namespace Aspose.WrpGen.Generic
                     if (start < 0) start = 0;
                 }
                 // With no end given the search runs to the end of the list; a negative end is
-                // shifted by Count + 1, and any end past Count is clamped to Count.
+                // shifted by Count, and any end past Count is clamped to Count.
                 if (hasEnd == 0) end = list.Count;
                 if (end < 0)
-                    end += list.Count + 1;
+                    end += list.Count;
                 if (end > list.Count)
                     end = list.Count;
                 // IndexOf takes a start and a count, so the half-open range start..end becomes end

@@ -649,10 +649,10 @@ namespace Aspose.WrpGen.Generic
                 {
                     end = list.Count;
                 }
-                // A negative end is shifted by Count + 1, e.g. -1 on 5 items becomes 5.
+                // A negative end is shifted by Count, e.g. -1 on 5 items becomes 4.
                 if (end < 0)
                 {
-                    end = end + (list.Count + 1);
+                    end = end + (list.Count);
                 }
                 if (end > list.Count)
                 {

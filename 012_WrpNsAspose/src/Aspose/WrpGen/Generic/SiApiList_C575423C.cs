@@ -478,10 +478,10 @@ namespace Aspose.WrpGen.Generic
 
                 if(hasEnd == 0)
                     end = list.Count;
-                // A negative end is shifted by Count + 1, not Count. Example: with Count 5, end -1
-                // becomes 5 and end -2 becomes 4. The result is then capped at Count.
+                // A negative end is shifted by Count. Example: with Count 5, end -1 becomes 4 and
+                // end -2 becomes 3. The result is then capped at Count.
                 if(end < 0) {
-                    end += list.Count + 1;
+                    end += list.Count;
                 }
                 if(end > list.Count)
                     end = list.Count;

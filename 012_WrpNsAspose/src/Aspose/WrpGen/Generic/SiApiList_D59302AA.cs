@@ -656,9 +656,8 @@ namespace Aspose.WrpGen.Generic
 				}
 				if (end < 0)
 				{
-					// A negative end has Count+1 added to it. With Count 5, an end of -1 becomes
-					// 5.
-					end += (list.Count + 1);
+					// A negative end has Count added to it. With Count 5, an end of -1 becomes 4.
+					end += (list.Count);
 				}
 				if (end > list.Count)
 				{

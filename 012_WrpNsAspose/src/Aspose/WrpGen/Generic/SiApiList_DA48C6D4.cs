@@ -641,9 +641,9 @@ namespace Aspose.WrpGen.Generic
 
                 if (end < 0)
                 {
-                    // A negative end has Count + 1 added rather than Count. So -1 on 5 items gives
-                    // an end of 5, which is different from the start adjustment above.
-                    end += (list.Count + 1);
+                    // A negative end has Count added. So -1 on 5 items gives an end of 4, which
+                    // matches the start adjustment above.
+                    end += (list.Count);
                 }
 
                 if (end > list.Count)

@@ -577,10 +577,10 @@ namespace Aspose.WrpGen.Generic
                 }
                 if (0 == hasEnd)
                     end = list.Count;
-                // A negative end has Count+1 added. For example, with Count 5, an end of -1
-                // becomes 5.
+                // A negative end has Count added. For example, with Count 5, an end of -1
+                // becomes 4.
                 if (end < 0)
-                    end += list.Count + 1;
+                    end += list.Count;
                 if (end > list.Count)
                     end = list.Count;
                 // An empty or inverted range returns -1, the same value as not found.

@@ -556,7 +556,7 @@ namespace Aspose.WrpGen.Generic
                 }
                 if (end < 0)
                 {
-                    end += lists.Count + 1;
+                    end += lists.Count;
                 }
                 if (end > lists.Count)
                 {

@@ -677,11 +677,11 @@ namespace Aspose.WrpGen.Generic
                 {
                     end = iconSelf.Count;
                 }
-                // A negative end is moved by Count plus one here, not by Count as for start; with
-                // 5 items, end -1 becomes 5.
+                // A negative end is moved by Count here, the same as for start; with
+                // 5 items, end -1 becomes 4.
                 if (end < 0)
                 {
-                    end += iconSelf.Count + 1;
+                    end += iconSelf.Count;
                 }
                 if (end > iconSelf.Count)
                 {

@@ -544,10 +544,10 @@ if (hasEnd == 0)
 {
 end = list.Count;
 }
-// A negative end gets Count + 1 added, so for 5 items an end of -1 becomes 5.
+// A negative end gets Count added, so for 5 items an end of -1 becomes 4.
 if (end < 0)
 {
-end += list.Count + 1;
+end += list.Count;
 }
 if (end > list.Count)
 {

@@ -677,7 +677,7 @@ namespace Aspose.WrpGen.Generic
 
         /// <summary>
         /// Search bounds follow sequence-index rules: a negative start counts from the end and is
-        /// floored at 0. A negative end is shifted by Count+1 and capped at Count. Returns the
+        /// floored at 0. A negative end is shifted by Count and capped at Count. Returns the
         /// absolute index of the first match, or -1 when there is no match, the range is empty, or
         /// the call fails. Note that -1 is shared between not found and error.
         /// </summary>
@@ -701,7 +701,7 @@ namespace Aspose.WrpGen.Generic
                 }
                 if (end < 0)
                 {
-                    end += list.Count + 1;
+                    end += list.Count;
                 }
                 if (end > list.Count)
                 {

@@ -587,11 +587,11 @@ namespace Aspose.WrpGen.Generic
 				{
 					end = lst0702.Count;
 				}
-				// A negative end is shifted by Count + 1, so with 5 items, -1 becomes 5. An end
+				// A negative end is shifted by Count, so with 5 items, -1 becomes 4. An end
 				// past the list is clamped to Count.
 				if (end < 0)
 				{
-					end += lst0702.Count + 1;
+					end += lst0702.Count;
 				}
 				if (end > lst0702.Count)
 				{

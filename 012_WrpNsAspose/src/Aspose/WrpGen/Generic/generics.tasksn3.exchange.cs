@@ -438,9 +438,9 @@ namespace Aspose.WrpGen.Generic
                     end = gnrlist.Count;
                 if (end < 0)
                 {
-                    // A negative end has Count + 1 added, not Count. With 5 items, end -1 becomes
-                    // 5 and end -2 becomes 4.
-                    end += gnrlist.Count + 1;
+                    // A negative end has Count added. With 5 items, end -1 becomes 4 and end -2
+                    // becomes 3.
+                    end += gnrlist.Count;
                 }
                 if (end > gnrlist.Count)
                     end = gnrlist.Count;
@@ -923,9 +923,9 @@ namespace Aspose.WrpGen.Generic
                     end = gnrlist.Count;
                 if (end < 0)
                 {
-                    // A negative end has Count + 1 added, not Count. With 5 items, end -1 becomes
-                    // 5 and end -2 becomes 4.
-                    end += gnrlist.Count + 1;
+                    // A negative end has Count added. With 5 items, end -1 becomes 4 and end -2
+                    // becomes 3.
+                    end += gnrlist.Count;
                 }
                 if (end > gnrlist.Count)
                     end = gnrlist.Count;
