@@ -1143,9 +1143,9 @@ namespace Aspose.WrpGen
                     }
                     if (end < 0)
                     {
-                        // A negative end is shifted by Count + 1. For example, with Count 5, end
-                        // -1 becomes 5, and end -3 becomes 3.
-                        end += list_target_.Count + 1;
+                        // A negative end is shifted by Count. For example, with Count 5, end -1
+                        // becomes 4, and end -3 becomes 2.
+                        end += list_target_.Count;
                     }
                     // An end beyond the list is clamped to Count, so the loop below never indexes
                     // past the end.

@@ -287,9 +287,8 @@ namespace Aspose.WrpGen.Generic
                     end = listObj.Length;
                 if (end < 0)
                 {
-                    // A negative end gets Length + 1 added, not Length, so with length 5, end -1
-                    // becomes 5.
-                    end += listObj.Length + 1;
+                    // A negative end gets Length added, so with length 5, end -1 becomes 4.
+                    end += listObj.Length;
                 }
                 if (end > listObj.Length)
                     end = listObj.Length;

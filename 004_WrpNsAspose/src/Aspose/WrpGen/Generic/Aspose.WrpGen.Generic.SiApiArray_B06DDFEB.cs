@@ -315,9 +315,8 @@ namespace Aspose.WrpGen.Generic
                 }
                 if (end < 0)
                 {
-                    // A negative end is shifted by Length+1, not Length. For Length 5 and end -1
-                    // this gives 5, not 4.
-                    end += (self.Length + 1);
+                    // A negative end is shifted by Length. For Length 5 and end -1 this gives 4.
+                    end += self.Length;
                 }
                 if (end > self.Length)
                 {

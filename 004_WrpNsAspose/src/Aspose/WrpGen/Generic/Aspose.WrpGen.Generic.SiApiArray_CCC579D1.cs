@@ -331,7 +331,7 @@ namespace Aspose.WrpGen.Generic
                     end = obj.Length;
                 if (end < 0)
                 {
-                    end += obj.Length + 1;
+                    end += obj.Length;
                 }
                 // An end past the array is clamped so the IndexOf range stays valid.
                 if (end > obj.Length)

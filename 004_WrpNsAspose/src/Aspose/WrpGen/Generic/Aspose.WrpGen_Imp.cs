@@ -184,10 +184,10 @@ namespace Aspose.WrpGen.Generic
                 }
                 if (hasEnd == 0)
                     end = localIns.Length;
-                // A negative end is shifted by Length + 1, not Length. For example, with Length 5
-                // an end of -1 becomes 5, so the last item is still searched.
+                // A negative end is shifted by Length. For example, with Length 5 an end of -1
+                // becomes 4, so the last item is not searched.
                 if (end < 0)
-                    end += localIns.Length + 1;
+                    end += localIns.Length;
                 if (end > localIns.Length)
                     end = localIns.Length;
                 // An empty or inverted range gives -1 without searching. The -1 from Array.IndexOf

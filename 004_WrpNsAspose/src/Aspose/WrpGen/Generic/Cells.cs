@@ -358,7 +358,7 @@ public static class SiApiCntList_4DF6E4EF
             if (hasEnd == 0) end = cntRef.Count;
             if (end < 0)
             {
-                end += cntRef.Count + 1;
+                end += cntRef.Count;
             }
             if (end > cntRef.Count) end = cntRef.Count;
 
@@ -697,7 +697,7 @@ public static class SiApiCntList_50E28895
             if (hasEnd == 0) end = cntRef.Count;
             if (end < 0)
             {
-                end += cntRef.Count + 1;
+                end += cntRef.Count;
             }
             if (end > cntRef.Count) end = cntRef.Count;
 

@@ -490,9 +490,9 @@ namespace Aspose.WrpGen.Generic
                 }
                 if (end < 0)
                 {
-                    // A negative end is shifted by Count+1, so with Count 5 an end of -1 becomes
-                    // 5, which covers the whole list.
-                    end += src.Count + 1;
+                    // A negative end is shifted by Count, so with Count 5 an end of -1 becomes 4,
+                    // which leaves out the last item.
+                    end += src.Count;
                 }
 
                 // An end past the list is clamped so that src[i] stays in range. A start at or
@@ -1014,8 +1014,8 @@ namespace Aspose.WrpGen.Generic
                 }
                 if (end < 0)
                 {
-                    // With Count 5, an end of -1 becomes 5 and -3 becomes 3.
-                    end += src.Count + 1;
+                    // With Count 5, an end of -1 becomes 4 and -3 becomes 2.
+                    end += src.Count;
                 }
 
                 if (end > src.Count)

@@ -363,9 +363,9 @@ namespace Aspose.WrpGen.Generic
                 }
                 if (end < 0)
                 {
-                    // Adds Length+1, so end -1 maps to Length; for Length 4, -1 becomes 4 and -2
-                    // becomes 3.
-                    end += pList.Length + 1;
+                    // Adds Length, so end -1 maps to Length - 1; for Length 4, -1 becomes 3 and -2
+                    // becomes 2.
+                    end += pList.Length;
                 }
                 // Clamping keeps end-start inside the array for IndexOf.
                 if (end > pList.Length)

@@ -392,10 +392,10 @@ if (start < 0) {
         end = px.Count;
       }
 
-      // A negative end wraps with one extra added, so end -1 on a list of 3 becomes 3 and still
-      // includes the last item.
+      // A negative end wraps by the count, so end -1 on a list of 3 becomes 2 and leaves out the
+      // last item.
       if (end < 0) {
-        end += px.Count + 1;
+        end += px.Count;
       }
 
       if (end > px.Count) {
@@ -794,9 +794,9 @@ if (start < 0) {
         end = px.Count;
       }
 
-      // end -1 maps to Count, so the last item stays in range.
+      // end -1 maps to Count - 1, so the last item is out of range.
       if (end < 0) {
-        end += px.Count + 1;
+        end += px.Count;
       }
 
       if (end > px.Count) {

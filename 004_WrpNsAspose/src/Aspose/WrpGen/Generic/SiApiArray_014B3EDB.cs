@@ -297,9 +297,8 @@ namespace Aspose.WrpGen.Generic
                 else
                     if (end < 0)
                 {
-                    // A negative end has length+1 added to it. For a length of 5, end=-1 becomes
-                    // 5.
-                    end += _this.Length + 1;
+                    // A negative end has length added to it. For a length of 5, end=-1 becomes 4.
+                    end += _this.Length;
                 }
                 if (end > _this.Length) end = _this.Length;
                 if (start < end)

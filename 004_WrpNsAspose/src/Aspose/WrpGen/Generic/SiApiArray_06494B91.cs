@@ -350,11 +350,11 @@ namespace Aspose.WrpGen.Generic
                 {
                     end = arr.Length;
                 }
-                // A negative end gets Length+1 added. For example, end -1 with length 5 gives 5,
-                // so the last element stays inside the range.
+                // A negative end gets Length added. For example, end -1 with length 5 gives 4,
+                // so the last element falls outside the range.
                 if (end < 0)
                 {
-                    end += arr.Length + 1;
+                    end += arr.Length;
                 }
                 if (end > arr.Length)
                 {

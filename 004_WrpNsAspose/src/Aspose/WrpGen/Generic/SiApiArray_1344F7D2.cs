@@ -342,7 +342,7 @@ namespace Aspose.WrpGen.Generic
                 }
                 if (end < 0)
                 {
-                    end += (srcObj.Length + 1);
+                    end += srcObj.Length;
                 }
                 // An end past the array is clamped so that IndexOf never gets a range beyond
                 // Length.

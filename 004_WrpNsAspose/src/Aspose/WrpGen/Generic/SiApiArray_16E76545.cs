@@ -334,7 +334,7 @@ namespace Aspose.WrpGen.Generic
                 }
                 if (end < 0)
                 {
-                    end += (srcObj.Length + 1);
+                    end += srcObj.Length;
                 }
                 // Clamping keeps the IndexOf count within the array.
                 if (end > srcObj.Length)

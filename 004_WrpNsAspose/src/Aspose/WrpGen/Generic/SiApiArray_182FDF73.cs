@@ -266,9 +266,9 @@ namespace Aspose.WrpGen.Generic
         }
         if (hasEnd == 0)
           end = array.Length;
-        // A negative end is shifted by length plus one, so for length 5 an end of -1 becomes 5.
+        // A negative end is shifted by length, so for length 5 an end of -1 becomes 4.
         if (end < 0)
-          end += array.Length + 1;
+          end += array.Length;
         if (end > array.Length)
           end = array.Length;
         // An empty or inverted range gives -1, the same value as not found and as an error.

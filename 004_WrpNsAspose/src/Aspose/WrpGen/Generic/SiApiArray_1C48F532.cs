@@ -267,7 +267,7 @@ namespace Aspose.WrpGen.Generic
 		}
 
 		/// <summary>
-		/// hasStart is not read. End handling: a negative end gets length + 1 added, and an absent
+		/// hasStart is not read. End handling: a negative end gets length added, and an absent
 		/// end means the full length.
 		/// </summary>
 		public static int IndexBy(IntPtr listPtr, int hasStart, int start, int hasEnd, int end, IntPtr iarg_0)
@@ -290,7 +290,7 @@ namespace Aspose.WrpGen.Generic
 				}
 				if (end < 0)
 				{
-					end += (currListPtr.Length + 1);
+					end += currListPtr.Length;
 				}
 				if (end > currListPtr.Length)
 				{

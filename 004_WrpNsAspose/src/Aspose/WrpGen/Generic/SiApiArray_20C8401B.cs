@@ -248,9 +248,9 @@ namespace Aspose.WrpGen.Generic
 				if (hasEnd == 0)
 					end = instance.Length;
 				else if (end < 0) {
-					// A negative end adds Length+1; for example, end -1 on 5 items becomes 5,
-					// which is the length itself.
-					end += instance.Length + 1;
+					// A negative end adds Length; for example, end -1 on 5 items becomes 4,
+					// which is one less than the length.
+					end += instance.Length;
 				}
 				if (end > instance.Length)
 					end = instance.Length;

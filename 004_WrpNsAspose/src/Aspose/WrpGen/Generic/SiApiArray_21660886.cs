@@ -232,8 +232,8 @@ namespace Aspose.WrpGen.Generic
 				if (hasEnd == 0)
 					end = instance.Length;
 				else if (end < 0) {
-					// A negative end adds Length+1; for example, end -2 on 4 items becomes 3.
-					end += instance.Length + 1;
+					// A negative end adds Length; for example, end -2 on 4 items becomes 2.
+					end += instance.Length;
 				}
 				if (end > instance.Length)
 					end = instance.Length;

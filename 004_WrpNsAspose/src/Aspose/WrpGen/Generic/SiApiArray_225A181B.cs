@@ -335,9 +335,8 @@ namespace Aspose.WrpGen.Generic
 
                 if (end < 0)
                 {
-                    // A negative end gets length + 1 added, so with length 5 an end of -1 becomes
-                    // 5.
-                    end += boxedObj.Length + 1;
+                    // A negative end gets length added, so with length 5 an end of -1 becomes 4.
+                    end += boxedObj.Length;
                 }
 
                 if (end > boxedObj.Length)

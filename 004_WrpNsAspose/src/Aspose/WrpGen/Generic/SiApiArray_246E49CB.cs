@@ -294,7 +294,7 @@ public static unsafe class SiApiArray_246E49CB // Aspose.Cells.Font[]
 
     /// <summary>
     /// Uses the same range rules as the double[] version: a negative start is wrapped and clamped
-    /// at 0, an omitted end means Length, and a negative end has Length + 1 added.
+    /// at 0, an omitted end means Length, and a negative end has Length added.
     /// </summary>
     public static int IndexBy(nint listPtr, int hasStart, int start, int hasEnd, int end, nint iarg_0) // IndexBy
     {
@@ -316,7 +316,7 @@ public static unsafe class SiApiArray_246E49CB // Aspose.Cells.Font[]
             }
             if(end < 0)
             {
-                end += list.Length + 1;
+                end += list.Length;
             }
             if(end > list.Length)
             {

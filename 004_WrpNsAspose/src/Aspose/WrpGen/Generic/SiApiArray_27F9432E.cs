@@ -367,7 +367,7 @@ namespace Aspose.WrpGen.Generic
             }
             if (end < 0)
             {
-               end += iargList.Length + 1;
+               end += iargList.Length;
             }
             // An end past the array is clamped, so an oversized end behaves like the length.
             if (end > iargList.Length)

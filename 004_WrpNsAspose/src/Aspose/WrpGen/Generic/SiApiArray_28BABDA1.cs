@@ -356,7 +356,7 @@ namespace Aspose.WrpGen.Generic
             }
             if (end < 0)
             {
-               end += iargList.Length + 1;
+               end += iargList.Length;
             }
             // An end beyond the array is clamped to its length.
             if (end > iargList.Length)

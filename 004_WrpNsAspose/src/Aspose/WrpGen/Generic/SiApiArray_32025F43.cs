@@ -318,10 +318,10 @@ public static class SiApiArray_32025F43
             if (0 == hasEnd)
                 end = dst.Length;
 
-            // Adding Length + 1 makes -1 cover the whole array; for example, Length 4 gives 4.
+            // Adding Length makes -1 stop before the last item; for example, Length 4 gives 3.
             if (end < 0)
             {
-                end += dst.Length + 1;
+                end += dst.Length;
             }
 
             if (end > dst.Length)

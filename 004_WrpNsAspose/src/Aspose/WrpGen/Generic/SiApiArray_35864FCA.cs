@@ -209,8 +209,8 @@ public static int IndexBy(IntPtr listPtr, int hasStart, int start, int hasEnd, i
       end = varr.Length;
     }
     if(end < 0) {
-      // The extra +1 makes end -1 equal Length. Example: with Length 5, end -1 becomes 5, not 4.
-      end = end + varr.Length + 1;
+      // Adding Length makes end -1 equal Length - 1. Example: with Length 5, end -1 becomes 4.
+      end = end + varr.Length;
     }
     if(end > varr.Length) {
       end = varr.Length;

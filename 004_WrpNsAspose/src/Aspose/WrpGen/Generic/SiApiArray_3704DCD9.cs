@@ -309,9 +309,9 @@ namespace Aspose.WrpGen.Generic
                     end = target1.Length;
                 if (end < 0)
                 {
-                    // A negative end gets length + 1 added, so -1 on length 5 becomes 5 rather
-                    // than Python's 4.
-                    end += target1.Length + 1;
+                    // A negative end gets length added, so -1 on length 5 becomes 4, as in
+                    // Python.
+                    end += target1.Length;
                 }
                 if (end > target1.Length)
                     end = target1.Length;

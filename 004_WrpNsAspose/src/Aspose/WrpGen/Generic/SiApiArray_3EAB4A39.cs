@@ -312,11 +312,11 @@ namespace Aspose.WrpGen.Generic
                 if (hasEnd == 0)
                     end = arr.Length;
 
-                // A negative end gets length+1 added, not length. With a length of 5, end=-1
-                // becomes 5, not 4, and no lower clamp follows.
+                // A negative end gets length added. With a length of 5, end=-1 becomes 4,
+                // and no lower clamp follows.
                 if (end < 0)
                 {
-                    end += arr.Length + 1;
+                    end += arr.Length;
                 }
 
                 if (end > arr.Length)

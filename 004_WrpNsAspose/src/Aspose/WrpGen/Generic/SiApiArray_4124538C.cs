@@ -274,10 +274,10 @@ namespace Aspose.WrpGen.Generic
                 {
                     end = array.Length;
                 }
-                // A negative end becomes end + Length + 1, so -1 on a length-5 array becomes 5.
+                // A negative end becomes end + Length, so -1 on a length-5 array becomes 4.
                 if (end < 0)
                 {
-                    end = end + array.Length + 1;
+                    end = end + array.Length;
                 }
                 if (end > array.Length)
                 {

@@ -323,9 +323,9 @@ namespace Aspose.WrpGen.Generic
 
                 if (end < 0)
                 {
-                    // A negative end is shifted by Length + 1, not by Length as start is. For
-                    // example, with Length 5, an end of -1 becomes 5, not 4.
-                    end += typedObj.Length + 1;
+                    // A negative end is shifted by Length, as start is. For example, with Length
+                    // 5, an end of -1 becomes 4.
+                    end += typedObj.Length;
                 }
 
                 if (end > typedObj.Length)

@@ -328,10 +328,10 @@ namespace Aspose.WrpGen.Generic
                 {
                     end = protoArray.Length;
                 }
-                // A negative end becomes end + length + 1, so -1 on a length of 4 gives 4.
+                // A negative end becomes end + length, so -1 on a length of 4 gives 3.
                 if (end < 0)
                 {
-                    end += protoArray.Length + 1;
+                    end += protoArray.Length;
                 }
                 if (end > protoArray.Length)
                 {

@@ -364,11 +364,10 @@ namespace Aspose.WrpGen.Generic
                     end = cs_seq.Length;
                 }
 
-                // A negative end gets Length + 1 added, not Length. For example, end=-1 with
-                // length 5 gives 5.
+                // A negative end gets Length added. For example, end=-1 with length 5 gives 4.
                 if (end < 0)
                 {
-                    end += cs_seq.Length + 1;
+                    end += cs_seq.Length;
                 }
 
                 if (end > cs_seq.Length)

@@ -361,7 +361,7 @@ namespace Aspose.WrpGen.Generic
                     if (end < 0)
                     {
                         // Start from the end.
-                        end += list.Length + 1;
+                        end += list.Length;
                     }
 
                     if (end > list.Length)

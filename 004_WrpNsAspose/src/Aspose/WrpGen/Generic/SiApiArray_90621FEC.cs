@@ -340,11 +340,11 @@ namespace Aspose.WrpGen.Generic
                     end = array.Length;
                 }
 
-                // A negative end adds Length + 1, so for Length 5 an end of -1 becomes 5 and an
-                // end of -2 becomes 4.
+                // A negative end adds Length, so for Length 5 an end of -1 becomes 4 and an
+                // end of -2 becomes 3.
                 if (end < 0)
                 {
-                    end += array.Length + 1;
+                    end += array.Length;
                 }
 
                 if (end > array.Length)

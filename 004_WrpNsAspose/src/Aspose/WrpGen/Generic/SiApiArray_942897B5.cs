@@ -329,10 +329,10 @@ namespace Aspose.WrpGen.Generic
                     end = array.Length;
                 }
 
-                // A negative end adds Length + 1, so for Length 4 an end of -1 becomes 4.
+                // A negative end adds Length, so for Length 4 an end of -1 becomes 3.
                 if (end < 0)
                 {
-                    end += array.Length + 1;
+                    end += array.Length;
                 }
 
                 if (end > array.Length)

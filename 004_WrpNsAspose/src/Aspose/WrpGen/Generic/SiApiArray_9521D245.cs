@@ -297,9 +297,9 @@ namespace Aspose.WrpGen.Generic
                 }
                 if (end < 0)
                 {
-                    // Adding Length + 1 makes end -1 equal Length, so with 5 items end -1 becomes
-                    // 5 and the last item is still searched.
-                    end += list.Length + 1;
+                    // Adding Length makes end -1 equal Length - 1, so with 5 items end -1 becomes
+                    // 4 and the last item is not searched.
+                    end += list.Length;
                 }
                 if (end > list.Length)
                 {

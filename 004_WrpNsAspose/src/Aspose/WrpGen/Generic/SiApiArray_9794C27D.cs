@@ -323,9 +323,9 @@ namespace Aspose.WrpGen.Generic
                 }
                 if (end < 0)
                 {
-                    // Unlike start, a negative end adds Length+1. Example: with Length 5, an end
-                    // of -1 becomes 5 and includes the last element.
-                    end += (list.Length + 1);
+                    // Like start, a negative end adds Length. Example: with Length 5, an end of -1
+                    // becomes 4 and excludes the last element.
+                    end += list.Length;
                 }
                 if (end > list.Length)
                 {

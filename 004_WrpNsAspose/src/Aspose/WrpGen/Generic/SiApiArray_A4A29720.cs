@@ -366,7 +366,7 @@ namespace Aspose.WrpGen.Generic
                 if (hasEnd == (int)(GenericMarshaler.McgStartStopFlag.None))
                     end = vArray.Length;
                 else if (end < 0)
-                    end += vArray.Length + 1;
+                    end += vArray.Length;
                 if (end > vArray.Length)
                     end = vArray.Length;
                 if (start < end)

@@ -318,9 +318,9 @@ namespace Aspose.WrpGen.Generic
                 {
                     if (end < 0)
                     {
-                        // A negative end gets length + 1 added, one more than start gets. For
-                        // example, end -1 with length 5 gives 5.
-                        end += array.Length + 1;
+                        // A negative end gets length added, the same as start gets. For example,
+                        // end -1 with length 5 gives 4.
+                        end += array.Length;
                     }
                     if (end > array.Length)
                     {

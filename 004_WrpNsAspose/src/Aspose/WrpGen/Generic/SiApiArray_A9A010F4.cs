@@ -331,7 +331,7 @@ namespace Aspose.WrpGen.Generic
                 }
                 if (end < 0)
                 {
-                    end += target.Length + 1;
+                    end += target.Length;
                 }
                 if (end > target.Length)
                 {

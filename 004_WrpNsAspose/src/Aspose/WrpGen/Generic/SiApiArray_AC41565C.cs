@@ -351,9 +351,9 @@ namespace Aspose.WrpGen.Generic
                 }
                 if (end < 0)
                 {
-                    // A negative end gets length + 1 added, so with length 5 an end of -1 becomes
-                    // 5 and the search reaches the last item.
-                    end += obj.Length + 1;
+                    // A negative end gets length added, so with length 5 an end of -1 becomes 4
+                    // and the search stops before the last item.
+                    end += obj.Length;
                 }
                 if (end > obj.Length)
                 {

@@ -275,7 +275,7 @@ namespace Aspose.WrpGen.Generic
 					end = arr_list.Length;
 				}
 				if (end < 0) {
-					end += arr_list.Length + 1;
+					end += arr_list.Length;
 					// not an error if none
 				}
 				// An end past the array is clamped, so an oversized range is not an error.

@@ -259,7 +259,7 @@ namespace Aspose.WrpGen.Generic
 					end = arr_list.Length;
 				}
 				if (end < 0) {
-					end += arr_list.Length + 1;
+					end += arr_list.Length;
 					// not an error if none
 				}
 				// An end past the array is clamped rather than treated as an error.

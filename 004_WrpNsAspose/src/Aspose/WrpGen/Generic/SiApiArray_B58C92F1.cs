@@ -335,9 +335,9 @@ namespace Aspose.WrpGen.Generic
                 }
                 if (end < 0)
                 {
-                    // A negative end is moved to length + 1 + end. For example, length 5 and end
-                    // -1 give 5, not Python's 4.
-                    end += list.Length + 1;
+                    // A negative end is moved to length + end. For example, length 5 and end -1
+                    // give 4, as in Python.
+                    end += list.Length;
                 }
                 if (end > list.Length)
                 {

@@ -313,9 +313,9 @@ namespace Aspose.WrpGen.Generic
 				}
 				if (end < 0)
 				{
-					// Adding Length + 1, instead of Length, makes a negative end one larger than
-					// Python's rule: with Length 5, end -1 becomes 5, not 4.
-					end += self.Length + 1;
+					// Adding Length makes a negative end follow Python's rule: with Length 5,
+					// end -1 becomes 4.
+					end += self.Length;
 				}
 				if (end > self.Length)
 				{

@@ -221,9 +221,9 @@ namespace Aspose.WrpGen.Generic {
                  }
                  if (hasEnd == 0) end = target.Length;
                  if (end < 0) {
-                   // A negative end is shifted by the length plus one, so for a length of 5 an end
-                   // of -1 becomes 5. The end is then capped at the length.
-                   end += target.Length + 1;   
+                   // A negative end is shifted by the length, so for a length of 5 an end of -1
+                   // becomes 4. The end is then capped at the length.
+                   end += target.Length;   
                  }
                  if (end > target.Length) end = target.Length;
                  // The search covers the range from start up to end. An empty range or a missing

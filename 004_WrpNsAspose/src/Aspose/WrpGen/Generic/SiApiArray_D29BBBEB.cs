@@ -259,8 +259,8 @@ namespace Aspose.WrpGen.Generic {
 					end = nativeList.Length;
 				}
 				if (end < 0) {
-					// A negative end adds Length+1, so with Length 5 an end of -1 becomes 5.
-					end += nativeList.Length + 1;
+					// A negative end adds Length, so with Length 5 an end of -1 becomes 4.
+					end += nativeList.Length;
 				}
 				if (end > nativeList.Length) {
 					end = nativeList.Length;

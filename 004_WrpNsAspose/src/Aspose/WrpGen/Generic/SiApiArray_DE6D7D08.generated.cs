@@ -163,7 +163,7 @@ namespace Aspose.WrpGen.Generic {
                 if (hasEnd == 0)
                     end = loc_obj.Length;
                 if (end < 0) {
-                    end += loc_obj.Length + 1;
+                    end += loc_obj.Length;
                 }
                 if (end > loc_obj.Length)
                     end = loc_obj.Length;

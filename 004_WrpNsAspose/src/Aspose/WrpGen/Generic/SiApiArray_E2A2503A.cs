@@ -271,9 +271,9 @@ namespace Aspose.WrpGen.Generic
 				// A missing end means search to the end of the array.
 				if (hasEnd == 0) end = list.Length;
 				if (end < 0) {
-				    // A negative end adds Length + 1, so with length 5, -1 becomes 5 and -2
-				    // becomes 4.
-				    end += list.Length + 1;
+				    // A negative end adds Length, so with length 5, -1 becomes 4 and -2
+				    // becomes 3.
+				    end += list.Length;
 				}
 				if (end > list.Length) end = list.Length;
 								

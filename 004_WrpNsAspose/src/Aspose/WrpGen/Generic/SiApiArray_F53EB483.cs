@@ -381,9 +381,9 @@ namespace Aspose.WrpGen.Generic
                 }
                 else if (end < 0)
                 {
-                    // A negative end here is shifted by length + 1, so end -1 on length 5 becomes
-                    // 5 and the last item stays in range.
-                    end += lst.Length + 1;
+                    // A negative end here is shifted by length, so end -1 on length 5 becomes 4
+                    // and the last item falls out of range.
+                    end += lst.Length;
                 }
                 // An end past the array is clamped so IndexOf never receives a count that runs off
                 // the end.

@@ -295,10 +295,10 @@ namespace Aspose.WrpGen.Generic
                 if (0 == hasEnd)
                     end = list.Length;
 
-                // This adds Length+1, not Length. For a length of 5, end -1 becomes 5, so the last
-                // element is included.
+                // This adds Length. For a length of 5, end -1 becomes 4, so the last element is
+                // excluded.
                 if (end < 0)
-                    end += list.Length + 1;
+                    end += list.Length;
                 if (end > list.Length)
                     end = list.Length;
                 

@@ -343,7 +343,7 @@ namespace Aspose.WrpGen.Generic
                 
                 if (end < 0)
                 {
-                    end += list.Length + 1;
+                    end += list.Length;
                 }
                 
                 // An end past the array is clamped so the range passed to IndexOf stays valid.

@@ -391,10 +391,10 @@ namespace Aspose.WrpGen.Generic
                 }
                 if ( hasEnd == 0 )
                     end = list.Count;
-                // A negative end has Count + 1 added, so -1 on 5 items gives 5 rather than 4. The
-                // result is then capped at Count.
+                // A negative end has Count added, so -1 on 5 items gives 4. The result is then
+                // capped at Count.
                 if ( end < 0 )
-                    end += list.Count + 1;
+                    end += list.Count;
                 if ( end > list.Count )
                     end = list.Count;
                 Column obj = (Column)GenericMarshaler.ToObjInstance(iarg_0);
@@ -786,7 +786,7 @@ namespace Aspose.WrpGen.Generic
                 GCHandle hnd = GCHandle.FromIntPtr(listPtr);
                 IList<QueryTable> list = (IList<QueryTable>)hnd.Target;
                 // Start, end and search rules are the same as in the Column version. A negative
-                // end gains Count + 1 before it is capped.
+                // end gains Count before it is capped.
                 if ( start < 0 ) {
                     start += list.Count;
                     if ( start < 0 )
@@ -795,7 +795,7 @@ namespace Aspose.WrpGen.Generic
                 if ( hasEnd == 0 )
                     end = list.Count;
                 if ( end < 0 )
-                    end += list.Count + 1;
+                    end += list.Count;
                 if ( end > list.Count )
                     end = list.Count;
                 QueryTable obj = (QueryTable)GenericMarshaler.ToObjInstance(iarg_0);

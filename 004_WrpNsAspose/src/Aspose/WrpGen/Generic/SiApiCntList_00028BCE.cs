@@ -468,10 +468,10 @@ namespace Aspose.WrpGen.Generic
                 }
                 if (hasEnd == 0)
                     end = list.Count;
-                // A negative end has Count+1 added, so with 5 elements end=-1 becomes 5; a start
+                // A negative end has Count added, so with 5 elements end=-1 becomes 4; a start
                 // beyond the end simply finds nothing.
                 if (end < 0)
-                    end += list.Count + 1;
+                    end += list.Count;
                 if (end > list.Count)
                     end = list.Count;
                 Aspose.Cells.Pivot.PivotConditionalFormat item = (Aspose.Cells.Pivot.PivotConditionalFormat)GenericMarshaler.ToObjInstance(arg_0);

@@ -450,7 +450,7 @@ namespace Aspose.WrpGen.Generic {
                 if (hasEnd == 0) {
                     end = list.Count;
                 }
-                else if (end < 0) end += list.Count + 1;
+                else if (end < 0) end += list.Count;
                 if (end > list.Count) end = list.Count;
                 var n_arg_0 = (Aspose.Cells.ConditionalFormattingValue)GenericMarshaler.ToObjInstance(arg_0);
                 // When the whole list is searched, the list's own IndexOf is used. A partial range

@@ -472,8 +472,8 @@ namespace Aspose.WrpGen.Generic
 				}
 				if (end < 0)
 				{
-					// Negative end becomes end + Count + 1, so -1 with Count 4 gives 4.
-					end += list.Count + 1;
+					// Negative end becomes end + Count, so -1 with Count 4 gives 3.
+					end += list.Count;
 				}
 				if (end > list.Count)
 				{

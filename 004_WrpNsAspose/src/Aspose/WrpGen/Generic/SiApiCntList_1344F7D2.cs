@@ -433,7 +433,7 @@ namespace Aspose.WrpGen.Generic {
                 if (hasEnd == 0) {
                     end = list.Count;
                 }
-                else if (end < 0) end += list.Count + 1;
+                else if (end < 0) end += list.Count;
                 if (end > list.Count) end = list.Count;
                 var n_arg_0 = (Aspose.Cells.Pivot.PivotTable)GenericMarshaler.ToObjInstance(arg_0);
                 // A full-range search goes to IndexOf; a sub-range is compared item by item with

@@ -495,9 +495,9 @@ namespace Aspose.WrpGen.Generic
 				}
 				if (end < 0)
 				{
-					// A negative end is mapped to end + Count + 1, so with Count 5 an end of -1
-					// becomes 5 and covers the whole list.
-					end += list.Count + 1;
+					// A negative end is mapped to end + Count, so with Count 5 an end of -1
+					// becomes 4 and leaves out the last item.
+					end += list.Count;
 				}
 				if (end > list.Count)
 				{

@@ -446,7 +446,7 @@ namespace Aspose.WrpGen.Generic
 
         /// <summary>
         /// hasStart is not read; a start of 0 behaves as no start. A negative start counts from the
-        /// end and is clamped to 0. A negative end gets Count+1 added and is then capped at Count.
+        /// end and is clamped to 0. A negative end gets Count added and is then capped at Count.
         /// Returns the first matching index or -1, so -1 also stands for an exception.
         /// </summary>
         public static int IndexBy(IntPtr listPtr, int hasStart, int start, int hasEnd, int end, IntPtr iarg_0)
@@ -464,7 +464,7 @@ namespace Aspose.WrpGen.Generic
                 if (hasEnd == 0)
                     end = list.Count;
                 if (end < 0)
-                    end += list.Count + 1;
+                    end += list.Count;
                 if (end > list.Count)
                     end = list.Count;
                 SensitivityLabel item = (SensitivityLabel)GenericMarshaler.ToObjInstance(iarg_0);

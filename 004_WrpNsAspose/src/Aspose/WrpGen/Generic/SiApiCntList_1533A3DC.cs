@@ -429,7 +429,7 @@ namespace Aspose.WrpGen.Generic
 
         /// <summary>
         /// hasStart is not read. A negative start wraps and clamps to 0. A negative end gets
-        /// Count+1 added and end is capped at Count. The result is -1 both for no match and for an
+        /// Count added and end is capped at Count. The result is -1 both for no match and for an
         /// exception.
         /// </summary>
         public static int IndexBy(IntPtr listPtr, int hasStart, int start, int hasEnd, int end, IntPtr iarg_0)
@@ -447,7 +447,7 @@ namespace Aspose.WrpGen.Generic
                 if (hasEnd == 0)
                     end = list.Count;
                 if (end < 0)
-                    end += list.Count + 1;
+                    end += list.Count;
                 if (end > list.Count)
                     end = list.Count;
                 Series item = (Series)GenericMarshaler.ToObjInstance(iarg_0);

@@ -331,9 +331,9 @@ namespace Aspose.WrpGen.Generic
                 if (hasEnd == 0) {
                     end = api.Count;
                 }
-                // A negative end is shifted by Count + 1. For Count 5, end -1 becomes 5.
+                // A negative end is shifted by Count. For Count 5, end -1 becomes 4.
                 if (end < 0) {
-                    end += api.Count + 1;
+                    end += api.Count;
                 }
                 if (end > api.Count) end = api.Count;
                 var item = (ThreadedCommentAuthor)GenericMarshaler.ToObjInstance(iarg_0);

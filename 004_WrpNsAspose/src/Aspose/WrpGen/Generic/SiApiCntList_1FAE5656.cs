@@ -368,7 +368,7 @@ namespace Aspose.WrpGen.Generic
         }
         /// <summary>
         /// hasStart is not read; a start of 0 is treated as the lower bound. With Count 5 and end
-        /// -1, end becomes 5 through the +1 offset.
+        /// -1, end becomes 4.
         /// </summary>
         public static int IndexBy(IntPtr listPtr, int hasStart, int start, int hasEnd, int end, IntPtr arg_0)
         {
@@ -388,7 +388,7 @@ namespace Aspose.WrpGen.Generic
 					}
 					if (hasEnd == 0)
 						end = tgt_list.Count;
-					if (end < 0) end += tgt_list.Count + 1;
+					if (end < 0) end += tgt_list.Count;
 					if (end > tgt_list.Count) end = tgt_list.Count;
                 }
                 vt = (QueryTable)GenericMarshaler.ToObjInstance(arg_0);

@@ -322,9 +322,9 @@ namespace Aspose.WrpGen.Generic
                 if (hasEnd == 0) {
                     end = api.Count;
                 }
-                // Negative end is shifted by Count + 1. For Count 3, end -2 becomes 2.
+                // Negative end is shifted by Count. For Count 3, end -2 becomes 1.
                 if (end < 0) {
-                    end += api.Count + 1;
+                    end += api.Count;
                 }
                 if (end > api.Count) end = api.Count;
                 var item = (Scenario)GenericMarshaler.ToObjInstance(iarg_0);

@@ -347,8 +347,8 @@ namespace Aspose.WrpGen.Generic
 			}
         }
         /// <summary>
-        /// hasStart is not used. A negative end is shifted by Count + 1; with Count 4, end -2
-        /// becomes 3.
+        /// hasStart is not used. A negative end is shifted by Count; with Count 4, end -2
+        /// becomes 2.
         /// </summary>
         public static int IndexBy(IntPtr listPtr, int hasStart, int start, int hasEnd, int end, IntPtr arg_0)
         {
@@ -368,7 +368,7 @@ namespace Aspose.WrpGen.Generic
 					}
 					if (hasEnd == 0)
 						end = tgt_list.Count;
-					if (end < 0) end += tgt_list.Count + 1;
+					if (end < 0) end += tgt_list.Count;
 					if (end > tgt_list.Count) end = tgt_list.Count;
                 }
                 vt = (Series)GenericMarshaler.ToObjInstance(arg_0);

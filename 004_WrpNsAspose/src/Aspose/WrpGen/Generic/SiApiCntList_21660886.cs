@@ -507,9 +507,9 @@ namespace Aspose.WrpGen.Generic
                 }
                 if (end < 0)
                 {
-                    // Adds Count + 1 rather than Count. With Count 5, end -1 becomes 5, so an end
-                    // of -1 still covers the last item.
-                    end += (list.Count + 1);
+                    // Adds Count. With Count 5, end -1 becomes 4, so an end of -1 leaves out the
+                    // last item.
+                    end += list.Count;
                 }
                 if (end > list.Count)
                 {

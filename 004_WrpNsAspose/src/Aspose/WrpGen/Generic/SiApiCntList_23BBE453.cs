@@ -506,9 +506,9 @@ namespace Aspose.WrpGen.Generic
                 }
                 if (end < 0)
                 {
-                    // Adds Count + 1, not Count. With Count 5, end -1 becomes 5, so the last item
-                    // is still searched.
-                    end += (list.Count + 1);
+                    // Adds Count. With Count 5, end -1 becomes 4, so the last item is not
+                    // searched.
+                    end += list.Count;
                 }
                 if (end > list.Count)
                 {

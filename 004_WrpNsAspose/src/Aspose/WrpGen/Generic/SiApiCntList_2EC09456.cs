@@ -329,9 +329,9 @@ namespace Aspose.WrpGen.Generic
                 if (hasEnd == 0) end = target.Count;
                 if (end < 0)
                 {
-                    // Adds Count + 1, not Count, so with Count 5 an end of -1 becomes 5. This
-                    // differs from Python slicing, where -1 would stop before the last item.
-                    end += target.Count + 1;
+                    // Adds Count, so with Count 5 an end of -1 becomes 4. As in Python slicing,
+                    // -1 stops before the last item.
+                    end += target.Count;
                 }
                 if (end > target.Count) end = target.Count;
                 var val = (RevisionLog)GenericMarshaler.ToObjInstance(iarg_0)!;

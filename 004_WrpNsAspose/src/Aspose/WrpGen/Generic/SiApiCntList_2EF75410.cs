@@ -380,8 +380,8 @@ public static class SiApiCntList_2EF75410
             }
             if (end < 0)
             {
-                // A negative end adds Count + 1, so -1 on a list of 5 becomes 5.
-                end += list.Count + 1;
+                // A negative end adds Count, so -1 on a list of 5 becomes 4.
+                end += list.Count;
             }
             if (end > list.Count)
             {

@@ -322,9 +322,9 @@ namespace Aspose.WrpGen.Generic
                 if (hasEnd == 0) end = target.Count;
                 if (end < 0)
                 {
-                    // Adding Count + 1 maps an end of -1 to Count: with 4 items, end -1 means 4.
-                    // Python would give 3.
-                    end += target.Count + 1;
+                    // Adding Count maps an end of -1 to Count - 1: with 4 items, end -1 means 3,
+                    // as in Python.
+                    end += target.Count;
                 }
                 if (end > target.Count) end = target.Count;
                 var val = (ExternalConnection)GenericMarshaler.ToObjInstance(iarg_0)!;

@@ -377,7 +377,7 @@ namespace Aspose.WrpGen.Generic {
                 if (hasEnd == 0)
                     end = list.Count;
                 else if (end < 0) {
-                    end += list.Count + 1;
+                    end += list.Count;
                 }
                 if (end > list.Count)
                     end = list.Count;

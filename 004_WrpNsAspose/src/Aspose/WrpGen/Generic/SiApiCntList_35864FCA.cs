@@ -365,8 +365,8 @@ public static class SiApiCntList_35864FCA
             }
             if (end < 0)
             {
-                // A negative end adds Count + 1: -2 on 5 items becomes 4.
-                end += list.Count + 1;
+                // A negative end adds Count: -2 on 5 items becomes 3.
+                end += list.Count;
             }
             if (end > list.Count)
             {

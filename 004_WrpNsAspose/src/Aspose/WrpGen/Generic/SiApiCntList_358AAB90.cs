@@ -474,9 +474,8 @@ namespace Aspose.WrpGen.Generic
 				}
 				if (end < 0)
 				{
-					// A negative end is shifted by Count + 1, so with Count 5 an end of -1 becomes
-					// 5.
-					end += list.Count + 1;
+					// A negative end is shifted by Count, so with Count 5 an end of -1 becomes 4.
+					end += list.Count;
 				}
 				if (end > list.Count)
 				{

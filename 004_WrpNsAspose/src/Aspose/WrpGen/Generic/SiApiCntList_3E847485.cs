@@ -337,7 +337,7 @@ namespace Aspose.WrpGen.Generic
 
         /// <summary>
         /// hasStart is not read: start is 0 when absent. A negative start wraps and clamps at 0. A
-        /// negative end gets Count + 1 added, so with Count 5 an end of -1 becomes 5. End is capped
+        /// negative end gets Count added, so with Count 5 an end of -1 becomes 4. End is capped
         /// at Count. Returns the first match's index, or -1 both when absent and after a caught
         /// exception.
         /// </summary>
@@ -355,7 +355,7 @@ namespace Aspose.WrpGen.Generic
                     }
                     if (hasEnd == 0) end = list.Count;
                     if (end < 0) {
-                        end += list.Count + 1;
+                        end += list.Count;
                     }
                     if (end > list.Count) end = list.Count;
                     obj = (Aspose.Cells.ExternalConnections.ConnectionParameter) GenericMarshaler.ToObjInstance(iarg_0);

@@ -298,7 +298,7 @@ namespace Aspose.WrpGen.Generic
         }
 
         /// <summary>
-        /// hasStart is ignored. A negative end is shifted by Count + 1, and end is capped at Count.
+        /// hasStart is ignored. A negative end is shifted by Count, and end is capped at Count.
         /// -1 means not found or a caught exception.
         /// </summary>
         public static int IndexBy(IntPtr listPtr, int hasStart, int start, int hasEnd, int end, IntPtr iarg_0)
@@ -315,7 +315,7 @@ namespace Aspose.WrpGen.Generic
                     }
                     if (hasEnd == 0) end = list.Count;
                     if (end < 0) {
-                        end += list.Count + 1;
+                        end += list.Count;
                     }
                     if (end > list.Count) end = list.Count;
                     obj = (Aspose.Cells.Charts.Trendline) GenericMarshaler.ToObjInstance(iarg_0);

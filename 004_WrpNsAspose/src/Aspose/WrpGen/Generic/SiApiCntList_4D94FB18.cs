@@ -523,11 +523,11 @@ namespace Aspose.WrpGen.Generic
                 {
                     end = list.Count;
                 }
-                // For a negative end this adds Count+1, not Count, so -1 on a 5-item list gives 5
-                // and the last item is still searched.
+                // For a negative end this adds Count, so -1 on a 5-item list gives 4 and the last
+                // item is not searched.
                 if (end < 0)
                 {
-                    end += list.Count + 1;
+                    end += list.Count;
                 }
                 if (end > list.Count)
                 {

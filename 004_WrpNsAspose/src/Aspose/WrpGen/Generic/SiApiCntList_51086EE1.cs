@@ -503,9 +503,8 @@ namespace Aspose.WrpGen.Generic
                 }
                 if (end < 0)
                 {
-                    // The Count+1 offset keeps -1 meaning the end of the list, so the last item
-                    // stays in range.
-                    end += list.Count + 1;
+                    // The Count offset makes -1 mean Count - 1, so the last item is out of range.
+                    end += list.Count;
                 }
                 if (end > list.Count)
                 {

@@ -517,9 +517,9 @@ namespace Aspose.WrpGen.Generic
 					end = list.Count;
 				}
 				if (end<0) {
-					// Adding count+1 makes a negative end inclusive here, so with a count of 5 an
-					// end of -1 gives 5 rather than Python's 4.
-					end += list.Count+1;
+					// Adding count makes a negative end exclusive here, so with a count of 5 an
+					// end of -1 gives 4, as in Python.
+					end += list.Count;
 				}
 				if (end>list.Count)
 				{

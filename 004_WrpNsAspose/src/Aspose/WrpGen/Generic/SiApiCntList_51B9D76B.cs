@@ -509,9 +509,9 @@ namespace Aspose.WrpGen.Generic
 				if (hasEnd==0) {
 					end = list.Count;
 				}
-				// A negative end has count+1 added, so with a count of 4 an end of -1 becomes 4.
+				// A negative end has count added, so with a count of 4 an end of -1 becomes 3.
 				if (end<0) {
-					end += list.Count+1;
+					end += list.Count;
 				}
 				if (end>list.Count)
 				{

@@ -497,9 +497,9 @@ namespace Aspose.WrpGen.Generic
 
                 if (end < 0)
                 {
-                    // A negative end gets one more than the count added: with 5 items, -1 becomes
-                    // 5, the same as having no end.
-                    end += list.Count + 1;
+                    // A negative end gets the count added: with 5 items, -1 becomes 4, so the last
+                    // item is left out.
+                    end += list.Count;
                 }
 
                 if (end > list.Count)

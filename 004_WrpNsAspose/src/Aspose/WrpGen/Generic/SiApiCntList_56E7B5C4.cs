@@ -473,10 +473,10 @@ namespace Aspose.WrpGen.Generic
                     end = list.Count;
                 }
 
-                // With 5 items an end of -1 maps to 5, so it covers the last item.
+                // With 5 items an end of -1 maps to 4, so it leaves out the last item.
                 if (end < 0)
                 {
-                    end += list.Count + 1;
+                    end += list.Count;
                 }
 
                 if (end > list.Count)

@@ -390,9 +390,8 @@ namespace Aspose.WrpGen.Generic {
                 if (hasEnd == 0)
                     end = val.Count;
                 if (end < 0) {
-                    // A negative end is shifted by Count+1 here, where a negative start is shifted
-                    // by Count.
-                    end += val.Count + 1;
+                    // A negative end is shifted by Count here, just as a negative start is.
+                    end += val.Count;
                 }
                 if (end > val.Count)
                     end = val.Count;

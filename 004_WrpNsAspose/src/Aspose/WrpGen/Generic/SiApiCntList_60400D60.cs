@@ -358,8 +358,8 @@ namespace Aspose.WrpGen.Generic {
                 if (hasEnd == 0)
                     end = val.Count;
                 if (end < 0) {
-                    // A negative end wraps by Count+1, unlike start.
-                    end += val.Count + 1;
+                    // A negative end wraps by Count, like start.
+                    end += val.Count;
                 }
                 if (end > val.Count)
                     end = val.Count;

@@ -531,11 +531,11 @@ namespace Aspose.WrpGen.Generic
                 {
                     end = list.Count;
                 }
-                // A negative end is shifted by Count + 1, one more than the shift applied to
-                // start; with Count 5, end -1 becomes 5.
+                // A negative end is shifted by Count, the same shift applied to start; with
+                // Count 5, end -1 becomes 4.
                 if (end < 0)
                 {
-                    end += list.Count + 1;
+                    end += list.Count;
                 }
                 if (end > list.Count)
                 {

@@ -491,7 +491,7 @@ namespace Aspose.WrpGen.Generic
         }
         /// <summary>
         /// A miss and an exception both return -1. A negative start wraps once and is clamped to 0,
-        /// while a negative end is shifted by Count + 1, so with Count 5, end -1 becomes 5.
+        /// while a negative end is shifted by Count, so with Count 5, end -1 becomes 4.
         /// </summary>
         public static Int32 IndexBy(System.IntPtr listPtr, Int32 hasStart, Int32 start, Int32 hasEnd, Int32 end, System.IntPtr iarg_0)
         {
@@ -516,7 +516,7 @@ namespace Aspose.WrpGen.Generic
                 }
                 if (end < 0)
                 {
-                    end += list.Count + 1;
+                    end += list.Count;
                 }
                 if (end > list.Count)
                 {

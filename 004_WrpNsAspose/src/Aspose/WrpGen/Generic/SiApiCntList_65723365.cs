@@ -420,10 +420,10 @@ namespace Aspose.WrpGen.Generic
 					}
 					if (hasEnd == 0)
 						end = btpn_list.Count;
-					// With Count 5 and end -1, end becomes 5.
+					// With Count 5 and end -1, end becomes 4.
 					if (end < 0)
 					{
-						end += btpn_list.Count + 1;
+						end += btpn_list.Count;
 					}
 					if (end > btpn_list.Count)
 						end = btpn_list.Count;

@@ -353,7 +353,7 @@ namespace Aspose.WrpGen.Generic
 					end = target.Count;
 				}
 				if (end < 0) {
-					end += target.Count + 1;
+					end += target.Count;
 				}
 				if (end > target.Count) {
 					end = target.Count;

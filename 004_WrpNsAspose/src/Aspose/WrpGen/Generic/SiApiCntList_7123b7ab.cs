@@ -471,8 +471,8 @@ namespace Aspose.WrpGen.Generic
 
         /// <summary>
         /// hasStart is not read; a negative start wraps once and clamps to 0. A negative end adds
-        /// Count+1, so -1 on 5 items gives 5 rather than 4. Returns the first matching index or -1,
-        /// and -1 also on failure.
+        /// Count, so -1 on 5 items gives 4. Returns the first matching index or -1, and -1 also on
+        /// failure.
         /// </summary>
         public static int IndexBy(nint listPtr, int hasStart, int start, int hasEnd, int end, nint iarg_0)
         {
@@ -494,7 +494,7 @@ namespace Aspose.WrpGen.Generic
                 }
                 if (end < 0)
                 {
-                    end += list.Count + 1;
+                    end += list.Count;
                 }
                 if (end > list.Count)
                 {

@@ -466,7 +466,7 @@ namespace Aspose.WrpGen.Generic
 
         /// <summary>
         /// hasStart is ignored; a negative start wraps and clamps to 0; a negative end adds
-        /// Count+1, so -1 on 5 items gives 5. Returns -1 both for no match and for failure.
+        /// Count, so -1 on 5 items gives 4. Returns -1 both for no match and for failure.
         /// </summary>
         public static int IndexBy(nint listPtr, int hasStart, int start, int hasEnd, int end, nint iarg_0)
         {
@@ -488,7 +488,7 @@ namespace Aspose.WrpGen.Generic
                 }
                 if (end < 0)
                 {
-                    end += list.Count + 1;
+                    end += list.Count;
                 }
                 if (end > list.Count)
                 {

@@ -381,11 +381,10 @@ namespace Aspose.WrpGen.Generic
 				{
 					end = list.Count;
 				}
-				// A negative end has Count + 1 added, not Count. With 5 items, an end of -1
-				// becomes 5, not 4.
+				// A negative end has Count added. With 5 items, an end of -1 becomes 4.
 				if (end < 0)
 				{
-					end += list.Count + 1;
+					end += list.Count;
 				}
 				if (end > list.Count)
 				{

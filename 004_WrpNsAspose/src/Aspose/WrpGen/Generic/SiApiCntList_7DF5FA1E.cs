@@ -524,10 +524,10 @@ namespace Aspose.WrpGen.Generic
                 }
                 if (hasEnd == 0)
                     end = lst.Count;
-                // A negative end gets Count+1 added, so with Count 5, end -1 becomes 5.
+                // A negative end gets Count added, so with Count 5, end -1 becomes 4.
                 if (end < 0)
                 {
-                    end += lst.Count + 1;
+                    end += lst.Count;
                 }
                 if (end > lst.Count)
                 {

@@ -480,7 +480,7 @@ namespace Aspose.WrpGen.Generic
                     end = list.Count;
                 if (end < 0)
                 {
-                    end += list.Count + 1;
+                    end += list.Count;
                 }
                 if (end > list.Count)
                 {

@@ -492,11 +492,11 @@ namespace Aspose.WrpGen.Generic
                 }
                 if (hasEnd == 0)
                     end = lst.Count;
-                // A negative end is shifted by Count+1, so -1 means Count, and the result is
+                // A negative end is shifted by Count, so -1 means Count - 1, and the result is
                 // capped at Count.
                 if (end < 0)
                 {
-                    end += lst.Count + 1;
+                    end += lst.Count;
                 }
                 if (end > lst.Count)
                 {

@@ -345,9 +345,9 @@ namespace Aspose.WrpGen.Generic
                     end = list.Count;
                 if (end < 0)
                 {
-                    // A negative end has Count+1 added, so with Count 5, an end of -1 becomes 5
-                    // and an end of -3 becomes 3.
-                    end += list.Count + 1;
+                    // A negative end has Count added, so with Count 5, an end of -1 becomes 4
+                    // and an end of -3 becomes 2.
+                    end += list.Count;
                 }
                 if (end > list.Count)
                     end = list.Count;

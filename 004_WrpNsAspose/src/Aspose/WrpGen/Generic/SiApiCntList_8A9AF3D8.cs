@@ -337,9 +337,9 @@ namespace Aspose.WrpGen.Generic
                     end = list.Count;
                 if (end < 0)
                 {
-                    // A negative end has Count+1 added, so with Count 4, -2 becomes 3. Any end
+                    // A negative end has Count added, so with Count 4, -2 becomes 2. Any end
                     // above Count is then cut to Count.
-                    end += list.Count + 1;
+                    end += list.Count;
                 }
                 if (end > list.Count)
                     end = list.Count;

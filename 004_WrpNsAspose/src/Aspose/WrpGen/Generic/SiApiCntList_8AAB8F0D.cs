@@ -518,8 +518,8 @@ namespace Aspose.WrpGen.Generic
                 }
                 if (end < 0)
                 {
-                    // With Count 5, an end of -1 becomes 5.
-                    end += array.Count + 1;
+                    // With Count 5, an end of -1 becomes 4.
+                    end += array.Count;
                 }
                 if (end > array.Count)
                 {

@@ -511,8 +511,8 @@ namespace Aspose.WrpGen.Generic
                 }
                 if (end < 0)
                 {
-                    // With Count 6, an end of -2 becomes 5.
-                    end += array.Count + 1;
+                    // With Count 6, an end of -2 becomes 4.
+                    end += array.Count;
                 }
                 if (end > array.Count)
                 {

@@ -465,9 +465,9 @@ public static class SiApiCntList_9017B7C1
 			}
 			if (end < 0)
 			{
-				// A negative end counts from one past the last element; with 5 items, an end of -1
-				// becomes 5 and is then clamped to Count.
-				end += that.Count + 1;
+				// A negative end counts from the end of the list; with 5 items, an end of -1
+				// becomes 4 and is then clamped to Count.
+				end += that.Count;
 			}
 			if ((end > that.Count))
 			{

@@ -457,9 +457,8 @@ namespace Aspose.WrpGen.Generic
 
         /// <summary>
         /// Python-style index(x, start, end). hasStart is not read: start is used as given and a
-        /// negative value wraps and is clamped at 0. A negative end adds Count + 1, not Count, so
-        /// with Count 5, -1 becomes 5 and -2 becomes 4. Returns -1 both when not found and on
-        /// error.
+        /// negative value wraps and is clamped at 0. A negative end adds Count, so with Count 5,
+        /// -1 becomes 4 and -2 becomes 3. Returns -1 both when not found and on error.
         /// </summary>
         public static int IndexBy(
             IntPtr listPtr,
@@ -482,7 +481,7 @@ namespace Aspose.WrpGen.Generic
                 if (hasEnd == 0)
                     end = list.Count;
                 if (end < 0)
-                    end += list.Count + 1;
+                    end += list.Count;
                 if (end > list.Count)
                     end = list.Count;
                 DataModelTable objInstance = (DataModelTable) Interop.GenericMarshaler.ToObjInstance(iarg_0);

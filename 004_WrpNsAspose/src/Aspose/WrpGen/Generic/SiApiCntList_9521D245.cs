@@ -431,7 +431,7 @@ namespace Aspose.WrpGen.Generic
         }
 
         /// <summary>
-        /// hasStart is ignored. A negative end adds Count + 1, so with Count 5, -1 becomes 5. A
+        /// hasStart is ignored. A negative end adds Count, so with Count 5, -1 becomes 4. A
         /// result of -1 means either not found or an error.
         /// </summary>
         public static int IndexBy(
@@ -455,7 +455,7 @@ namespace Aspose.WrpGen.Generic
                 if (hasEnd == 0)
                     end = list.Count;
                 if (end < 0)
-                    end += list.Count + 1;
+                    end += list.Count;
                 if (end > list.Count)
                     end = list.Count;
                 Picture objInstance = (Picture) Interop.GenericMarshaler.ToObjInstance(iarg_0);

@@ -339,9 +339,9 @@ public static class SiApiCntList_96E3B7DF
 			end = list.Count;
 		if (end < 0)
 		{
-			// A negative end adds Count plus one, so -1 with Count 5 becomes 5 and the search
-			// includes the last item.
-			end += list.Count + 1;
+			// A negative end adds Count, so -1 with Count 5 becomes 4 and the search
+			// excludes the last item.
+			end += list.Count;
 		}
 		if (end > list.Count)
 			end = list.Count;

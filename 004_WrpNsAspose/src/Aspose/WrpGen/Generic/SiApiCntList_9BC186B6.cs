@@ -326,8 +326,8 @@ public static class SiApiCntList_9BC186B6
 			end = list.Count;
 		if (end < 0)
 		{
-			// A negative end gets Count plus one added, so -1 means through the last item.
-			end += list.Count + 1;
+			// A negative end gets Count added, so -1 stops before the last item.
+			end += list.Count;
 		}
 		if (end > list.Count)
 			end = list.Count;

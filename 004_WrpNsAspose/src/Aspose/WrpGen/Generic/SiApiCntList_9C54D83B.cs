@@ -468,7 +468,7 @@ namespace Aspose.WrpGen.Generic
 
         /// <summary>
         /// start is used even when hasStart is 0, so the caller must pass 0 then. A negative end is
-        /// shifted by Count + 1, so with Count 5, end -1 becomes 5.
+        /// shifted by Count, so with Count 5, end -1 becomes 4.
         /// </summary>
         public static int IndexBy(IntPtr listPtr, int hasStart, int start, int hasEnd, int end, IntPtr iarg_0)
         {
@@ -490,7 +490,7 @@ namespace Aspose.WrpGen.Generic
                 }
                 if (end < 0)
                 {
-                    end = end + thiz.Count + 1;
+                    end = end + thiz.Count;
                 }
                 if (end > thiz.Count)
                 {

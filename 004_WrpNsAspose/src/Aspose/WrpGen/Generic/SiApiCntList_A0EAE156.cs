@@ -553,11 +553,11 @@ public static class SiApiCntList_A0EAE156
             {
                 end = list.Count;
             }
-            // A negative end is shifted by Count+1, not Count. With Count 5, end -1 becomes 5, so
-            // the whole list is still searched.
+            // A negative end is shifted by Count. With Count 5, end -1 becomes 4, so the last
+            // item is not searched.
             if (end < 0)
             {
-                end += list.Count + 1;
+                end += list.Count;
             }
 
             if (end > list.Count)

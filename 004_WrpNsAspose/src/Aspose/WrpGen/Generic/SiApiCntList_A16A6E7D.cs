@@ -519,10 +519,10 @@ public static class SiApiCntList_A16A6E7D
             {
                 end = list.Count;
             }
-            // A negative end is offset by Count+1. With Count 5, -1 becomes 5.
+            // A negative end is offset by Count. With Count 5, -1 becomes 4.
             if (end < 0)
             {
-                end += list.Count + 1;
+                end += list.Count;
             }
 
             if (end > list.Count)

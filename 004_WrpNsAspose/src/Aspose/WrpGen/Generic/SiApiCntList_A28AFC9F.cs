@@ -451,8 +451,8 @@ namespace Aspose.WrpGen.Generic
         }
 
         /// <summary>
-        /// hasStart is ignored and start is always used. A negative end gets Count + 1 added, so
-        /// with Count 4, end -2 becomes 3.
+        /// hasStart is ignored and start is always used. A negative end gets Count added, so
+        /// with Count 4, end -2 becomes 2.
         /// </summary>
         public static int IndexBy(IntPtr listPtr, int hasStart, int start, int hasEnd, int end, IntPtr iarg_0)
         {
@@ -474,7 +474,7 @@ namespace Aspose.WrpGen.Generic
                 }
                 if (end < 0)
                 {
-                    end = end + thiz.Count + 1;
+                    end = end + thiz.Count;
                 }
                 if (end > thiz.Count)
                 {

@@ -451,9 +451,8 @@ namespace Aspose.WrpGen.Generic
                 }
                 if (end < 0)
                 {
-                    // A negative end gains Count + 1 instead of Count. Example: -1 on 5 items
-                    // becomes 5.
-                    end += memberContainer.Count + 1;
+                    // A negative end gains Count. Example: -1 on 5 items becomes 4.
+                    end += memberContainer.Count;
                 }
                 if (end > memberContainer.Count)
                 {

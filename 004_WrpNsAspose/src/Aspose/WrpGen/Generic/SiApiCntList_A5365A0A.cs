@@ -343,7 +343,7 @@ namespace Aspose.WrpGen.Generic
 				// With 5 items, a start of -2 becomes 3, and anything below -5 becomes 0.
 				if (start < 0) { start += list.Count; if (start < 0) start = 0; }
 				if (hasEnd == 0) end = list.Count;
-				if (end < 0) { end += list.Count + 1; }
+				if (end < 0) { end += list.Count; }
 				else if (end > list.Count) end = list.Count;
 
 				var v = (global::Aspose.Cells.ConditionalFormattingIcon)GenericMarshaler.ToObjInstance(iarg_0);

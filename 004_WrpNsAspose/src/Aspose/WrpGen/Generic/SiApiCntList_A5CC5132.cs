@@ -338,7 +338,7 @@ namespace Aspose.WrpGen.Generic
 				// With 4 items, a start of -1 becomes 3, and starts below -4 clamp to 0.
 				if (start < 0) { start += list.Count; if (start < 0) start = 0; }
 				if (hasEnd == 0) end = list.Count;
-				if (end < 0) { end += list.Count + 1; }
+				if (end < 0) { end += list.Count; }
 				else if (end > list.Count) end = list.Count;
 
 				var v = (global::Aspose.Cells.Pivot.PivotCache)GenericMarshaler.ToObjInstance(iarg_0);

@@ -453,9 +453,9 @@ namespace Aspose.WrpGen.Generic
                 if (hasEnd == 0)
                     end = items.Count;
                 if (end < 0) {
-                    // A negative end gets Count+1 added, so with Count 5 an end of -1 becomes 5,
-                    // not 4. The result is then capped at Count.
-                    end += items.Count + 1;
+                    // A negative end gets Count added, so with Count 5 an end of -1 becomes 4.
+                    // The result is then capped at Count.
+                    end += items.Count;
                 }
                 if (end > items.Count) {
                     end = items.Count;

@@ -471,9 +471,9 @@ namespace Aspose.WrpGen.Generic
                 }
                 if (end < 0)
                 {
-                    // Negative end adds Count plus one, so with 5 items -1 becomes 5; this differs
-                    // from start, which adds Count.
-                    end += list.Count + 1;
+                    // Negative end adds Count, so with 5 items -1 becomes 4; this matches start,
+                    // which also adds Count.
+                    end += list.Count;
                 }
                 if (end > list.Count)
                 {

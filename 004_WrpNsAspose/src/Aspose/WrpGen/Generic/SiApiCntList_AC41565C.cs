@@ -432,9 +432,9 @@ namespace Aspose.WrpGen.Generic
                 if (hasEnd == 0)
                     end = items.Count;
                 if (end < 0) {
-                    // Adding Count+1 makes -1 map to Count rather than Count-1: with Count 5 it
-                    // gives 5. The value is then capped at Count.
-                    end += items.Count + 1;
+                    // Adding Count makes -1 map to Count-1: with Count 5 it gives 4. The value is
+                    // then capped at Count.
+                    end += items.Count;
                 }
                 if (end > items.Count) {
                     end = items.Count;

@@ -423,11 +423,11 @@ namespace Aspose.WrpGen.Generic
                 {
                     end = list.Count;
                 }
-                // Negative end adds Count plus one, so with 5 items -1 becomes 5, unlike start,
-                // which adds Count.
+                // Negative end adds Count, so with 5 items -1 becomes 4, like start, which also
+                // adds Count.
                 if (end < 0)
                 {
-                    end += list.Count + 1;
+                    end += list.Count;
                 }
                 if (end > list.Count)
                 {

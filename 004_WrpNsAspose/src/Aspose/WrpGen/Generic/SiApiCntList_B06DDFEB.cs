@@ -521,7 +521,7 @@ namespace Aspose.WrpGen.Generic
                 }
                 if (end < 0)
                 {
-                    end += instance.Count + 1;
+                    end += instance.Count;
                 }
                 // Caps end at Count so that the loop never indexes past the list.
                 if (end > instance.Count)

@@ -512,7 +512,7 @@ namespace Aspose.WrpGen.Generic
                 }
                 if (end < 0)
                 {
-                    end += instance.Count + 1;
+                    end += instance.Count;
                 }
                 // Clamping end to Count keeps the scan inside the list.
                 if (end > instance.Count)

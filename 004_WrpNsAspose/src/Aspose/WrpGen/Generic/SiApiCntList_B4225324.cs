@@ -481,9 +481,9 @@ namespace Aspose.WrpGen.Generic
                 }
                 if (end < 0)
                 {
-                    // A negative end wraps with one extra step, so with Count 5, -1 becomes 5 and
-                    // -2 becomes 4.
-                    end += list.Count + 1;
+                    // A negative end wraps by Count, so with Count 5, -1 becomes 4 and -2
+                    // becomes 3.
+                    end += list.Count;
                 }
                 if (end > list.Count)
                 {

@@ -471,9 +471,9 @@ namespace Aspose.WrpGen.Generic
                 }
                 if (end < 0)
                 {
-                    // Adding Count+1 means end -1 maps to Count, so with Count 4, -1 becomes 4 and
-                    // -3 becomes 2. An end still negative leaves the loop empty.
-                    end += list.Count + 1;
+                    // Adding Count means end -1 maps to Count - 1, so with Count 4, -1 becomes 3
+                    // and -3 becomes 1. An end still negative leaves the loop empty.
+                    end += list.Count;
                 }
                 if (end > list.Count)
                 {

@@ -523,11 +523,10 @@ namespace Aspose.WrpGen.Generic
 					end = list.Count;
 				}
 
-				// A negative end gets count + 1 added rather than count, so with a count of 5, -1
-				// becomes 5.
+				// A negative end gets count added, so with a count of 5, -1 becomes 4.
 				if (end < 0)
 				{
-					end += list.Count + 1;
+					end += list.Count;
 				}
 
 				if (end > list.Count)

@@ -484,7 +484,7 @@ namespace Aspose.WrpGen.Generic
 
 		/// <summary>
 		/// Searches [start, end) and returns -1 when nothing matches or on an exception. A negative
-		/// end has count + 1 added, and hasStart is not read.
+		/// end has count added, and hasStart is not read.
 		/// </summary>
 		public static int IndexBy(IntPtr listPtr, int hasStart, int start, int hasEnd, int end, IntPtr iarg_0)
 		{
@@ -508,7 +508,7 @@ namespace Aspose.WrpGen.Generic
 
 				if (end < 0)
 				{
-					end += list.Count + 1;
+					end += list.Count;
 				}
 
 				if (end > list.Count)

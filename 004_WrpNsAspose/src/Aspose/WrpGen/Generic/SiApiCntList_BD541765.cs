@@ -486,10 +486,10 @@ namespace Aspose.WrpGen.Generic
                 {
                     end = list.Count;
                 }
-                // Count + 1 is added to a negative end. With 3 items, -1 becomes 3.
+                // Count is added to a negative end. With 3 items, -1 becomes 2.
                 if (end < 0)
                 {
-                    end += list.Count + 1;
+                    end += list.Count;
                 }
                 if (end > list.Count)
                 {

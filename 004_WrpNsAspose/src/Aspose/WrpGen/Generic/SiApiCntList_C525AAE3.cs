@@ -366,10 +366,10 @@ namespace Aspose.WrpGen.Generic
 				if (hasEnd == 0) {
 					end = _this.Count;
 				}
-				// A negative end has Count + 1 added, so -1 maps to Count, not to Count - 1.
+				// A negative end has Count added, so -1 maps to Count - 1.
 				if (end < 0)
 				{
-					end += _this.Count + 1;
+					end += _this.Count;
 				}
 				if (end > _this.Count) {
 					end = _this.Count;

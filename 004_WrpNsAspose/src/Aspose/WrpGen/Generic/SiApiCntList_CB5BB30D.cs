@@ -355,10 +355,10 @@ namespace Aspose.WrpGen.Generic
 				if (hasEnd == 0) {
 					end = _this.Count;
 				}
-				// Adding Count + 1 makes end -1 mean the full length; end is then capped at Count.
+				// Adding Count makes end -1 stop before the last item; end is then capped at Count.
 				if (end < 0)
 				{
-					end += _this.Count + 1;
+					end += _this.Count;
 				}
 				if (end > _this.Count) {
 					end = _this.Count;

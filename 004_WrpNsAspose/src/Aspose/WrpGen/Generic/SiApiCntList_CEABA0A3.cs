@@ -672,9 +672,9 @@ namespace Aspose.WrpGen.Generic
                 
                 if (end < 0)
                 {
-                    // A negative end is offset by Count+1 rather than Count. With Count 5, end -1
-                    // becomes 5, so the last item is included.
-                    end += (list.Count + 1);
+                    // A negative end is offset by Count. With Count 5, end -1 becomes 4, so the
+                    // last item is excluded.
+                    end += list.Count;
                 }
                 
                 if (end > list.Count)

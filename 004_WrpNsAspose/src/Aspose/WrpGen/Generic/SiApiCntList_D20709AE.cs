@@ -598,7 +598,7 @@ namespace Aspose.WrpGen.Generic
     public static partial class SiApiCntList_D20709AE
     { 
         /// <summary>
-        /// hasStart is not read. A negative end is offset by Count+1, so -1 with Count 5 becomes 5.
+        /// hasStart is not read. A negative end is offset by Count, so -1 with Count 5 becomes 4.
         /// </summary>
         public static int IndexBy(IntPtr listPtr, int hasStart, int start, int hasEnd, int end, IntPtr iarg_0)
         {
@@ -625,7 +625,7 @@ namespace Aspose.WrpGen.Generic
                 
                 if (end < 0)
                 {
-                    end += (list.Count + 1);
+                    end += list.Count;
                 }
                 
                 if (end > list.Count)

@@ -497,11 +497,11 @@ namespace Aspose.WrpGen.Generic
                 {
                     end = list.Count;
                 }
-                // A negative end is shifted by Count + 1, so with Count 5, -1 becomes 5 and -3
-                // becomes 3.
+                // A negative end is shifted by Count, so with Count 5, -1 becomes 4 and -3
+                // becomes 2.
                 if (end < 0)
                 {
-                    end += list.Count + 1;
+                    end += list.Count;
                 }
 
                 if (end > list.Count)

@@ -473,11 +473,11 @@ namespace Aspose.WrpGen.Generic
                 {
                     end = list.Count;
                 }
-                // A negative end is shifted by Count + 1. With Count 4, -1 becomes 4. An end
+                // A negative end is shifted by Count. With Count 4, -1 becomes 3. An end
                 // beyond Count is clamped to Count.
                 if (end < 0)
                 {
-                    end += list.Count + 1;
+                    end += list.Count;
                 }
 
                 if (end > list.Count)

@@ -432,9 +432,8 @@ namespace  Aspose.WrpGen.Generic {
                 }
                 if (hasEnd == 0) end = list.Count;
                 if (end < 0) {
-                    // A negative end counts from the end with one extra, so with Count 5 an end of
-                    // -1 becomes 5 rather than 4.
-                    end += list.Count + 1;
+                    // A negative end counts from the end, so with Count 5 an end of -1 becomes 4.
+                    end += list.Count;
                 }
                 if (end > list.Count) end = list.Count;
                 var item = (ContentTypeProperty)(GenericMarshaler.ToObjInstance(iarg_0));

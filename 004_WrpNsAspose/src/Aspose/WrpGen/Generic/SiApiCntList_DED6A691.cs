@@ -392,9 +392,9 @@ public static int IndexBy(/* ListPtr */ nint listPtr, /*exchange bool*/ int hasS
             end = list.Count;
         } else {
             if (end < 0) {
-                // A negative end is counted with one extra, so with 5 items an end of -1 becomes
-                // 5, not 4; larger values are cut back to the count.
-                end += list.Count + 1;
+                // A negative end is counted from the end, so with 5 items an end of -1 becomes
+                // 4; larger values are cut back to the count.
+                end += list.Count;
             }
             if (end > list.Count) {
                 end = list.Count;

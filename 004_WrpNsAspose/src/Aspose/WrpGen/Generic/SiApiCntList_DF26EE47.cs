@@ -490,11 +490,11 @@ namespace Aspose.WrpGen.Generic
                 }
                 if (hasEnd == 0)
                     end = target.Count;
-                // A negative end gets Count+1 added, so with Count 5 an end of -1 becomes 5 and
-                // the search covers the whole tail.
+                // A negative end gets Count added, so with Count 5 an end of -1 becomes 4 and
+                // the search stops before the last item.
                 if (end < 0)
                 {
-                    end += target.Count + 1;
+                    end += target.Count;
                 }
                 if (end > target.Count)
                     end = target.Count;

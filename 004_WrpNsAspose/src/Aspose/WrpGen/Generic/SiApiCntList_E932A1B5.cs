@@ -740,9 +740,9 @@ namespace Aspose.WrpGen.Generic
 
                 {
 
-                    // A negative end is converted using Count + 1, so -1 with Count 5 becomes 5
-                    // and still includes the last item.
-                    end += list.Count + 1;
+                    // A negative end is converted using Count, so -1 with Count 5 becomes 4
+                    // and excludes the last item.
+                    end += list.Count;
 
                 }
 

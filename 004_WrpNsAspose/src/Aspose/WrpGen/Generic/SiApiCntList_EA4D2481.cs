@@ -735,8 +735,8 @@ namespace Aspose.WrpGen.Generic
 
                 {
 
-                    // A negative end is converted using Count + 1, so -2 with Count 5 becomes 4.
-                    end += list.Count + 1;
+                    // A negative end is converted using Count, so -2 with Count 5 becomes 3.
+                    end += list.Count;
 
                 }
 

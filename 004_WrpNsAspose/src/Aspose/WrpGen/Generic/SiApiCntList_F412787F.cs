@@ -430,11 +430,10 @@ public static class SiApiCntList_F412787F
             }
             if (hasEnd == (int) LSqBoolGen.SQ_FALSE)
                 end = target.Count;
-            // A negative end counts from the end and is then increased by one; with Count 5, -1
-            // becomes 5 and -2 becomes 4. An end that stays negative leaves the range empty.
+            // A negative end counts from the end; with Count 5, -1 becomes 4 and -2 becomes 3.
+            // An end that stays negative leaves the range empty.
             if (end < 0) {
                 end += target.Count;
-                end += 1;
             }
             if (end > target.Count)
                 end = target.Count;

@@ -413,11 +413,10 @@ public static class SiApiCntList_F53EB483
             }
             if (hasEnd == (int) LSqBoolGen.SQ_FALSE)
                 end = target.Count;
-            // A negative end counts from the end plus one; with Count 5, -1 becomes 5 and -2
-            // becomes 4.
+            // A negative end counts from the end; with Count 5, -1 becomes 4 and -2
+            // becomes 3.
             if (end < 0) {
                 end += target.Count;
-                end += 1;
             }
             if (end > target.Count)
                 end = target.Count;

@@ -471,7 +471,7 @@ namespace Aspose.WrpGen.Generic
 
         /// <summary>
         /// Python-style index(x, start, end). hasStart is not consulted, so start is used as given.
-        /// A negative end is wrapped with Count+1, so with Count 5, -1 gives 5 rather than 4.
+        /// A negative end is wrapped with Count, so with Count 5, -1 gives 4.
         /// Returns -1 both for "not found" and after an error.
         /// </summary>
         public static int IndexBy(IntPtr listPtr, int hasStart, int start, int hasEnd, int end, IntPtr iarg_0)
@@ -496,7 +496,7 @@ namespace Aspose.WrpGen.Generic
                 {
                     // A result still below 0 is not clamped, and the loop below then simply does
                     // not run.
-                    end += target.Count + 1;
+                    end += target.Count;
                 }
                 if (end > target.Count)
                 {

@@ -449,7 +449,7 @@ namespace Aspose.WrpGen.Generic
         }
 
         /// <summary>
-        /// hasStart is ignored. A negative end is wrapped with Count+1, so -1 maps to Count. -1
+        /// hasStart is ignored. A negative end is wrapped with Count, so -1 maps to Count - 1. -1
         /// means either "not found" or an error.
         /// </summary>
         public static int IndexBy(IntPtr listPtr, int hasStart, int start, int hasEnd, int end, IntPtr iarg_0)
@@ -472,7 +472,7 @@ namespace Aspose.WrpGen.Generic
                 }
                 if (end < 0)
                 {
-                    end += target.Count + 1;
+                    end += target.Count;
                 }
                 if (end > target.Count)
                 {

@@ -496,10 +496,10 @@ namespace Aspose.WrpGen.Generic
                     if (start < 0) start = 0;
                 }
                 if (hasEnd == 0) end = nargObject.Count;
-                // A negative end is shifted by Count+1 rather than by Count, and the result is not
-                // clamped at 0. For example, with Count 5 an end of -1 becomes 5.
+                // A negative end is shifted by Count, and the result is not clamped at 0. For
+                // example, with Count 5 an end of -1 becomes 4.
                 if (end < 0)
-                    end += nargObject.Count + 1;
+                    end += nargObject.Count;
                 if (end > nargObject.Count)
                     end = nargObject.Count;
                 var btp_mObject = (Aspose.Cells.Tables.TableStyleElement)GenericMarshaler.ToObjInstance(iarg_0);

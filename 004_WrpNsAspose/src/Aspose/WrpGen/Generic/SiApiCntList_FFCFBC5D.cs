@@ -464,10 +464,10 @@ namespace Aspose.WrpGen.Generic
                     if (start < 0) start = 0;
                 }
                 if (hasEnd == 0) end = nargObject.Count;
-                // A negative end adds Count+1 and is not clamped below 0. For example, with Count
-                // 4 an end of -2 becomes 3.
+                // A negative end adds Count and is not clamped below 0. For example, with Count
+                // 4 an end of -2 becomes 2.
                 if (end < 0)
-                    end += nargObject.Count + 1;
+                    end += nargObject.Count;
                 if (end > nargObject.Count)
                     end = nargObject.Count;
                 var btp_mObject = (Aspose.Cells.Drawing.GradientStop)GenericMarshaler.ToObjInstance(iarg_0);

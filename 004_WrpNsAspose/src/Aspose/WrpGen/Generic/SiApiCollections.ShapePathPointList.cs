@@ -393,10 +393,10 @@ namespace Aspose.WrpGen.Generic {
         if (hasEnd == 0) {
           end = list.Count;
         }
-        // A negative end counts from the end plus one, so with 5 items -1 becomes 5 and the search
-        // covers the whole list.
+        // A negative end counts from the end, so with 5 items -1 becomes 4 and the search skips
+        // the last item.
         if (end < 0) {
-          end += list.Count + 1;
+          end += list.Count;
         }
         if (end > list.Count) {
           end = list.Count;

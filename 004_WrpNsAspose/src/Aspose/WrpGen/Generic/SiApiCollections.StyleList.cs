@@ -359,7 +359,7 @@ namespace Aspose.WrpGen.Generic {
     }
     /// <summary>
     /// The hasStart argument is unused. A negative start wraps once and is clamped at 0. A negative
-    /// end wraps as count plus one plus end.
+    /// end wraps as count plus end.
     /// </summary>
     public static int IndexBy(IntPtr listPtr, int hasStart, int start, int hasEnd, int end, IntPtr arg_0) {
       try {
@@ -375,7 +375,7 @@ namespace Aspose.WrpGen.Generic {
           end = list.Count;
         }
         if (end < 0) {
-          end += list.Count + 1;
+          end += list.Count;
         }
         if (end > list.Count) {
           end = list.Count;

@@ -292,9 +292,9 @@ namespace Aspose.WrpGen.Generic
                     end = array.Length;
                 if (end < 0)
                 {
-                    // A negative end gets length + 1 added, so -1 on a 5-element array becomes 5,
-                    // which covers the last element.
-                    end += array.Length + 1;
+                    // A negative end gets length added, so -1 on a 5-element array becomes 4,
+                    // which leaves out the last element.
+                    end += array.Length;
                 }
                 if (end > array.Length)
                     end = array.Length;

@@ -308,7 +308,7 @@ namespace Aspose.WrpGen.Generic
 				}
 				if (end < 0)
 				{
-					end += arrayPtr.Length + 1;
+					end += arrayPtr.Length;
 				}
 				if (end > arrayPtr.Length)
 				{

@@ -457,7 +457,7 @@ namespace Aspose.WrpGen.Generic
                 }               
                 
                 if(hasEnd == 0) end = cnt;
-                if(end < 0) end += cnt + 1;
+                if(end < 0) end += cnt;
                 if(end > cnt) end = cnt;
       
                 
@@ -958,7 +958,7 @@ namespace Aspose.WrpGen.Generic
                 }               
                 
                 if(hasEnd == 0) end = cnt;
-                if(end < 0) end += cnt + 1;
+                if(end < 0) end += cnt;
                 if(end > cnt) end = cnt;
       
                 

@@ -321,9 +321,8 @@ namespace Aspose.WrpGen.Generic
                 if (start < 0) { start += array.Length; if (start < 0) { start = 0; } }
                 // hasStart is not read; an absent start is expected to arrive as 0.
                 if (hasEnd == 0) { end = array.Length; }
-                // A negative end counts from the end with one added, so with length 5, end -1
-                // becomes 5.
-                if (end < 0) { end = end + array.Length + 1; }
+                // A negative end counts from the end, so with length 5, end -1 becomes 4.
+                if (end < 0) { end = end + array.Length; }
                 // End is clamped to the length so the count passed to IndexOf stays inside the
                 // array.
                 if (end > array.Length) { end = array.Length; }

@@ -544,7 +544,7 @@ namespace Aspose.WrpGen.Generic
                 }
                 else if (end < 0)
                 {
-                    end += self.Count + 1;
+                    end += self.Count;
                 }
 
                 // An end past the list is clamped to Count, so the scan never reads beyond the
@@ -1065,7 +1065,7 @@ namespace Aspose.WrpGen.Generic
                 }
                 else if (end < 0)
                 {
-                    end += self.Count + 1;
+                    end += self.Count;
                 }
 
                 if (end > self.Count)
