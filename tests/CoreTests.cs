@@ -71,6 +71,10 @@ namespace Tests
             Assert.Equal(0, SiApiArray_5E200E95.SqGetItem(interfaces, 0, &item));
             Assert.Equal(typeof(string).GetInterfaces()[0], Host.Target(item));
             Assert.Equal(2, SiApiArray_5E200E95.SqGetItem(interfaces, 99, &item));
+            var last = typeof(string).GetInterfaces().Length - 1;
+            var lastItem = GenericMarshaler.FromObjInstance(typeof(string).GetInterfaces()[last]);
+            Assert.Equal(last, SiApiArray_5E200E95.IndexBy(interfaces, 0, 0, 0, 0, lastItem));
+            Assert.Equal(-1, SiApiArray_5E200E95.IndexBy(interfaces, 0, 0, 1, -1, lastItem));
         }
 
         [Fact]

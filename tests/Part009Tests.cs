@@ -53,6 +53,18 @@ namespace Tests
         }
 
         [Fact]
+        public void PathTakesPointsHandedAsADotNetArray()
+        {
+            var path = WrpNs_System.WrpNs_Drawing.WrpNs_Drawing2D.WrpCs_Graphics_E8B9B59C.ctor_000_GraphicsPath();
+            var points = Host.ObjArg(GenericMarshaler.FromObjInstance(new[] { new PointF(0, 0), new PointF(4, 0), new PointF(4, 3) }));
+            WrpNs_System.WrpNs_Drawing.WrpNs_Drawing2D.WrpCs_Graphics_E8B9B59C.call_001_AddLines(path, &points);
+            Assert.Null(Host.LastError);
+            Assert.Equal(3, WrpNs_System.WrpNs_Drawing.WrpNs_Drawing2D.WrpCs_Graphics_E8B9B59C.get_PointCount(path));
+            Host.Release(points.Value);
+            Host.Release(path);
+        }
+
+        [Fact]
         public void FontSizeAndPenWidth()
         {
             var family = Host.StrArg("DejaVu Sans");
