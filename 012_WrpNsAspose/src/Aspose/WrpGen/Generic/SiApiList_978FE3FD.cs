@@ -480,7 +480,7 @@ namespace Aspose.WrpGen.Generic
         /// </summary>
         private static System.Collections.Generic.IComparer<Aspose.Tasks.AssignmentBaseline> btp_mHiToLoSort = new ReverseComparer<Aspose.Tasks.AssignmentBaseline>(Comparer<Aspose.Tasks.AssignmentBaseline>.Default);
         /// <summary>
-        /// Deletes a resolved slice. With step -1 a single contiguous RemoveRange starting at
+        /// Deletes a resolved slice. With step -1 a single contiguous RemoveRange ending at
         /// `start` is used. Otherwise the loop removes one item at a time. Each RemoveAt shifts the
         /// later items down by one before `index` advances by `step`.
         /// </summary>
@@ -491,7 +491,7 @@ namespace Aspose.WrpGen.Generic
 				GCHandle handle = GCHandle.FromIntPtr(listPtr);
 				System.Collections.Generic.List<Aspose.Tasks.AssignmentBaseline> obj = (System.Collections.Generic.List<Aspose.Tasks.AssignmentBaseline>)handle.Target;
 				if (step == -1)
-				    obj.RemoveRange(start, length);
+				    obj.RemoveRange(start - length + 1, length);
 				else
 				{
 				    Int32 index = start;
