@@ -8,10 +8,10 @@ namespace WrpNs_Aspose.WrpNs_ThreeD.WrpNs_Formats;
 public static class WrpCs_Html5Sav_1CFA6B4E
 {
     /// <summary>
-    /// Builds a fresh Html5SaveOptions and hands the host a handle to it. Unlike the other entry
-    /// points here it carries no UnmanagedCallersOnly attribute, so it can only be reached as an
-    /// ordinary managed method.
+    /// Builds a fresh Html5SaveOptions and hands the host a handle to it. Like the other entry
+    /// points here it carries the UnmanagedCallersOnly attribute, so the host can call it directly.
     /// </summary>
+    [global::System.Runtime.InteropServices.UnmanagedCallersOnly]
     public static unsafe global::System.IntPtr ctor_000_Html5SaveOptions()
     {
         // Every entry point follows the same shape: an interrupt from the host context returns the
