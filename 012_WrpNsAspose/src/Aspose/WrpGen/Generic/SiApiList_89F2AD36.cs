@@ -419,10 +419,10 @@ namespace Aspose.WrpGen.Generic {
             try {
                 GCHandle listHandle = GCHandle.FromIntPtr(listPtr);
                 var list = (List<TextStyle>)listHandle.Target;
-                // With step -1, the items from start through start + length - 1 are removed as one
+                // With step -1, the items from start - length + 1 through start are removed as one
                 // block.
                 if (step == -1) {
-                    list.RemoveRange(start, length);
+                    list.RemoveRange(start - length + 1, length);
                 } else {
                     // Each removal shifts later items down by one, so index advances by step from
                     // the current positions after each removal.

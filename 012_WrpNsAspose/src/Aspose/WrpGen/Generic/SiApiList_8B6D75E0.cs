@@ -415,7 +415,7 @@ namespace Aspose.WrpGen.Generic {
 				// A step of -1 covers a contiguous block and is removed in one call; other steps
 				// remove one item at a time at the advancing start index.
 				if (step == -1)
-					list.RemoveRange(start, length);
+					list.RemoveRange(start - length + 1, length);
 				else
 					for (var i = 0; i < length; ++i, start += step)
 						list.RemoveAt(start);

@@ -441,10 +441,10 @@ namespace Aspose.WrpGen.Generic
                 var list = (List<VbaReference>)GCHandle.FromIntPtr(listPtr).Target;
 
                 // A step of -1 covers a contiguous block, so the whole range goes in one
-                // RemoveRange call starting at start.
+                // RemoveRange call ending at start.
                 if (step == -1)
                 {
-                    list.RemoveRange(start, length);
+                    list.RemoveRange(start - length + 1, length);
                 }
                 else
                 {

@@ -560,7 +560,7 @@ namespace Aspose.WrpGen.Generic
                 // RemoveRange call.
                 if (step == -1)
                 {
-                    list.RemoveRange(start, length);
+                    list.RemoveRange(start - length + 1, length);
                     return;
                 }
                 int i = 0;

@@ -502,10 +502,10 @@ namespace Aspose.WrpGen.Generic
 			{
 				var hdl0695 = GCHandle.FromIntPtr(listPtr);
 				var hv0696 = (List<OleObject>)hdl0695.Target;
-				// A step of -1 is handled as one contiguous RemoveRange starting at start.
+				// A step of -1 is handled as one contiguous RemoveRange ending at start.
 				if (step == -1)
 				{
-					hv0696.RemoveRange(start, length);
+					hv0696.RemoveRange(start - length + 1, length);
 					return;
 				}
 				// Each RemoveAt shifts the later items left by one, so every following offset
