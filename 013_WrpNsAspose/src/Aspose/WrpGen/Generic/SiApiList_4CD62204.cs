@@ -618,11 +618,11 @@ namespace Aspose.WrpGen.Generic
 
                 var list = (List<Aspose.ThreeD.Scene>)gch.Target;
 
-                // With a step of -1, the slice covers the contiguous block from start to start +
-                // length - 1, which RemoveRange removes in one call.
+                // With a step of -1, the slice covers the contiguous block from start - length + 1
+                // to start, which RemoveRange removes in one call.
                 if (step == -1)
                 {
-                    list.RemoveRange(start, length);
+                    list.RemoveRange(start - length + 1, length);
                 }
                 else
                 {

@@ -627,7 +627,7 @@ namespace Aspose.WrpGen.Generic
                 // RemoveRange call. Any other step removes one item at a time.
                 if (step == -1)
                 {
-                    list.RemoveRange(start, length);
+                    list.RemoveRange(start - length + 1, length);
                 }
                 else
                 {
