@@ -592,7 +592,7 @@ namespace Aspose.WrpGen.Generic
 				var list = (List<OSTypeStructure>)listHandle.Target;
 				if (step == -1)
 				{
-					list.RemoveRange(start, length);
+					list.RemoveRange(start - length + 1, length);
 					return;	// slice
                 }
 				var index = start;
