@@ -546,7 +546,7 @@ namespace Aspose.WrpGen.Generic
         }
 
         /// <summary>
-        /// Deletes a slice; a step of -1 is removed as one contiguous range starting at start.
+        /// Deletes a slice; a step of -1 is removed as one contiguous range ending at start.
         /// </summary>
         public static void MpRemoveItems( IntPtr listPtr,  int start,  int length,  int step)
         {
@@ -555,7 +555,7 @@ namespace Aspose.WrpGen.Generic
                 List<T> list = (List<T>)(GCHandle.FromIntPtr(listPtr)).Target;
                 if (step == -1)
                 {
-                    list.RemoveRange(start, length);
+                    list.RemoveRange(start - length + 1, length);
                     return;
                 }
                 int num = 0;
