@@ -355,7 +355,7 @@ namespace Aspose.WrpGen.Generic
             finally { if (src != null) { src.Dispose(); } }
         }
         /// <summary>
-        /// A step of -1 is handled as one contiguous RemoveRange from start.
+        /// A step of -1 is handled as one contiguous RemoveRange ending at start.
         /// </summary>
         public static void MpRemoveItems(nint listPtr, int start, int length, int step)
         {
@@ -363,7 +363,7 @@ namespace Aspose.WrpGen.Generic
             {
                 GCHandle h = GCHandle.FromIntPtr(listPtr);
                 System.Collections.Generic.List<Aspose.ThreeD.Entities.Curve> v = (System.Collections.Generic.List<Aspose.ThreeD.Entities.Curve>)h.Target;
-                if (step == -1) { v.RemoveRange(start, length); }
+                if (step == -1) { v.RemoveRange(start - length + 1, length); }
                 else
                 {
                     // Each RemoveAt shifts later items down one place, so the step must already

@@ -432,11 +432,11 @@ namespace Aspose.WrpGen.Generic
       {
         System.Runtime.InteropServices.GCHandle hObj = System.Runtime.InteropServices.GCHandle.FromIntPtr(listPtr);
         System.Collections.Generic.List<global::Aspose.ThreeD.Entities.CompositeCurve.Segment> list = (System.Collections.Generic.List<global::Aspose.ThreeD.Entities.CompositeCurve.Segment>)hObj.Target;
-        // A step of -1 is handled as one contiguous RemoveRange of length items beginning at
+        // A step of -1 is handled as one contiguous RemoveRange of length items ending at
         // start.
         if (step == -1)
         {
-          list.RemoveRange(start, length);
+          list.RemoveRange(start - length + 1, length);
         }
         else
         {

@@ -592,8 +592,8 @@ namespace Aspose.WrpGen.Generic
             }
         }
         /// <summary>
-        /// Slice deletion over resolved indexes. With step -1, start and length are handed straight
-        /// to RemoveRange, so the caller must pass the lowest index as start for that case.
+        /// Slice deletion over resolved indexes. With step -1, RemoveRange takes the length items
+        /// ending at start, the highest index of the slice in that case.
         /// </summary>
         public static void MpRemoveItems(IntPtr listPtr, int start, int length, int step)
         {
@@ -604,7 +604,7 @@ namespace Aspose.WrpGen.Generic
                 List<byte[]> selfList = (List<byte[]>)iobjHandle__.Target;
                 if (step == -1)
                 {
-                    selfList.RemoveRange(start, length);
+                    selfList.RemoveRange(start - length + 1, length);
                 }
                 else
                 {

@@ -461,7 +461,7 @@ namespace Aspose.WrpGen.Generic
                 GCHandle hdr = GCHandle.FromIntPtr(listPtr);
                 List<PropertyTable> typedRef = (List<PropertyTable>) hdr.Target;
                 if (step == -1) {
-                    typedRef.RemoveRange(start, length);
+                    typedRef.RemoveRange(start - length + 1, length);
                 } else {
                     // Each RemoveAt shifts the later items down one place, so the indexes walked
                     // by j refer to the list as it stands after the previous removals.

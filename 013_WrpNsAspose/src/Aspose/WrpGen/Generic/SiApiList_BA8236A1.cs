@@ -564,11 +564,11 @@ namespace Aspose.WrpGen.Generic
             {
                 var handle = GCHandle.FromIntPtr(listPtr);
                 var list = (WrpListBaseConcrete)handle.Target;
-                // A step of -1 is removed as one contiguous block of length items starting at
-                // start. This relies on the host passing start as the lower end of the range.
+                // A step of -1 is removed as one contiguous block of length items ending at
+                // start, so start is the upper end of the range.
                 if (step == -1)
                 {
-                    list.RemoveRange((int)start, (int)length);
+                    list.RemoveRange((int)start - (int)length + 1, (int)length);
                 }
                 else
                 {
