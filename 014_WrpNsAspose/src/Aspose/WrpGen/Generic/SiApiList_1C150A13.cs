@@ -470,13 +470,13 @@ if (enumerator != null) { enumerator.Dispose(); }
 }
 
 /// <summary>
-/// step -1 is handled as one contiguous RemoveRange from start.
+/// step -1 is handled as one contiguous RemoveRange ending at start.
 /// </summary>
 public static void MpRemoveItems(nint listPtr, int start, int length, int step) {
 try {
 System.Collections.Generic.List<int> obj1 = (System.Collections.Generic.List<int>)GCHandle.FromIntPtr(listPtr).Target;
 if (step == -1) {
-obj1.RemoveRange(start, length);
+obj1.RemoveRange(start - length + 1, length);
 }
 else {
 // For other steps, index advances by step after each removal, so the caller's start and step must
