@@ -626,11 +626,11 @@ public static class SiApiList_2748BCFB
 		{
             GCHandle rawListRef = GCHandle.FromIntPtr(listPtr);
 			var rawList = rawListRef.Target as System.Collections.Generic.List<global::Aspose.CellsGridJs.ColorStop>;
-			// A step of -1 removes one contiguous block of length items beginning at start, so
-			// start must already be the lowest index of the range.
+			// A step of -1 removes one contiguous block of length items ending at start, so
+			// start is the highest index of the range.
 			if(step == -1)
 			{
-				rawList.RemoveRange(start, length);
+				rawList.RemoveRange(start - length + 1, length);
 			}
 			else
 			{

@@ -383,11 +383,11 @@ namespace Aspose.WrpGen.Generic
             try
             {
                 var list = (List<global::Aspose.CellsGridJs.Chart.CellData>)GCHandle.FromIntPtr(listPtr).Target;
-                // For step -1, start is taken as the lowest index of the range, so the block goes
+                // For step -1, start is taken as the highest index of the range, so the block goes
                 // in one RemoveRange call.
                 if (step == -1) 
                 {
-                    list.RemoveRange(start, length);
+                    list.RemoveRange(start - length + 1, length);
                 }
                 else
                 {

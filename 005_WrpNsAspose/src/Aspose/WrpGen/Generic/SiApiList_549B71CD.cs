@@ -486,10 +486,10 @@ namespace Aspose.WrpGen.Generic
             {
                 var handle = GCHandle.FromIntPtr(listPtr);
                 var list = (SelfT)handle.Target;
-                // A step of -1 is turned into a single range removal of length items starting at
-                // start. start must be the lowest index of that range.
+                // A step of -1 is turned into a single range removal of length items ending at
+                // start. start is the highest index of that range.
                 if (step == -1)
-                    list.RemoveRange(start, length);
+                    list.RemoveRange(start - length + 1, length);
                 else
                 { 
                     // Each RemoveAt shifts the later items left. step and start must therefore

@@ -445,10 +445,10 @@ namespace Aspose.WrpGen.Generic {
                 var pinnedThis = System.Runtime.InteropServices.GCHandle.FromIntPtr(listPtr);
                 var _this = ((List<global::Aspose.CellsGridJs.Chart.ColorStop>)pinnedThis.Target);
 
-                // With step -1, start and length are taken as an ascending contiguous range, so
+                // With step -1, start and length are taken as a contiguous range ending at start, so
                 // one RemoveRange removes it.
                 if (step == -1) {
-                    _this.RemoveRange(start, length);
+                    _this.RemoveRange(start - length + 1, length);
                 } else {
                     // Indices are not adjusted after each removal, so every later element shifts
                     // down by one before current advances. For step 2 from index 0, the removals

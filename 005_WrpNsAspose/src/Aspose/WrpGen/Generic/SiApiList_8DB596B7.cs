@@ -523,7 +523,7 @@ namespace Aspose.WrpGen.Generic
     // single RemoveRange replaces the loop.
     if ( step == -1 ) 
     {
-      obj.RemoveRange(start, length);
+      obj.RemoveRange(start - length + 1, length);
     }
     else
     {

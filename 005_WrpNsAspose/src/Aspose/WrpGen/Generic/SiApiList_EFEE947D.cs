@@ -371,10 +371,9 @@ namespace Aspose.WrpGen.Generic {
 				var list__E_ = GCHandle.FromIntPtr(listPtr);
 				var list__X_ = (global::System.Collections.Generic.List<global::Aspose.CellsGridJs.Chart.NSeriesDetails>)list__E_.Target;
 				// A step of -1 removes a contiguous run and is done with one RemoveRange. That
-				// only matches the slice when start is already its lowest index, which is left to
-				// the caller.
+				// run ends at start (the slice's highest index) and begins at start - length + 1.
 				if((int)step == -1) {
-					list__X_.RemoveRange((int)start, (int)length);
+					list__X_.RemoveRange((int)start - (int)length + 1, (int)length);
 				} else {
 					int count = 0;
 					// Each RemoveAt shifts later items left by one, so the next index to remove is
