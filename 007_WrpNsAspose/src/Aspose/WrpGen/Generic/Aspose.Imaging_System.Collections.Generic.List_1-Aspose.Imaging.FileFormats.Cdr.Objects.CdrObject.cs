@@ -538,7 +538,7 @@ namespace Aspose.WrpGen.Generic
 
         /// <summary>
         /// Deletes a resolved slice. A step of -1 is treated as one contiguous block of length
-        /// items starting at start, which suggests the host passes the lowest index for that case.
+        /// items ending at start, so start is the highest index of the block in that case.
         /// </summary>
         public static void MpRemoveItems(nint listPtr, int start, int length, int step)
         {
@@ -547,7 +547,7 @@ namespace Aspose.WrpGen.Generic
                 System.Runtime.InteropServices.GCHandle lhand = System.Runtime.InteropServices.GCHandle.FromIntPtr(listPtr);
                 System.Collections.Generic.List<Aspose.Imaging.FileFormats.Cdr.Objects.CdrObject> cs_target = (System.Collections.Generic.List<Aspose.Imaging.FileFormats.Cdr.Objects.CdrObject>)lhand.Target;
                 if((step == -1))
-                    cs_target.RemoveRange(start, length);
+                    cs_target.RemoveRange(start - length + 1, length);
                 else
                 {
                     int index = 0;

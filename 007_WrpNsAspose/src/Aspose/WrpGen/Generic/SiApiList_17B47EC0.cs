@@ -529,7 +529,7 @@ namespace Aspose.WrpGen.Generic
 				List<Matrix> list = (List<Matrix>)GCHandle.FromIntPtr(listPtr).Target;
 				if (step == -1)
 				{
-					list.RemoveRange(start, length);
+					list.RemoveRange(start - length + 1, length);
 				}
 				else
 				{

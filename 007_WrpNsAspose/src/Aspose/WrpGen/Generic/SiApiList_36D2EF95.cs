@@ -547,11 +547,11 @@ namespace Aspose.WrpGen.Generic
 			{
 				var listHandle = GCHandle.FromIntPtr(listPtr);
 				var list = (List<AssumedObjectData>)listHandle.Target;
-				// With step -1, length items are removed in a single RemoveRange call starting at
+				// With step -1, length items are removed in a single RemoveRange call ending at
 				// start.
 				if (step == -1)
 				{
-					list.RemoveRange(start, length);
+					list.RemoveRange(start - length + 1, length);
 					return;
 				}
 

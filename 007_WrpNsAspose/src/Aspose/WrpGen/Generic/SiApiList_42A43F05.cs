@@ -528,10 +528,10 @@ namespace Aspose.WrpGen.Generic
                 var list = (List<VectorPathRecord>)goref.Target;
 
                 // A step of -1 goes through this contiguous range removal, with start taken as the
-                // lowest index of the range.
+                // highest index of the range.
                 if (step == -1)
                 {
-                    list.RemoveRange(start,length);
+                    list.RemoveRange(start - length + 1,length);
                 }
                 else
                 {

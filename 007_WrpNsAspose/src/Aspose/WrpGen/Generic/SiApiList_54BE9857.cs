@@ -578,7 +578,7 @@ namespace Aspose.WrpGen.Generic
                 var thisObj = (List<Matrix>)(gch.Target);
                 if (step == -1)
                 {
-                    thisObj.RemoveRange(start, length);
+                    thisObj.RemoveRange(start - length + 1, length);
                 }
                 else
                 {

@@ -583,8 +583,8 @@ public static unsafe class SiApiList_78C1ECB3
     }
 
     /// <summary>
-    /// Removes the slice items. A step of -1 is treated as a contiguous run of length items from
-    /// start.
+    /// Removes the slice items. A step of -1 is treated as a contiguous run of length items
+    /// ending at start.
     /// </summary>
     public static void MpRemoveItems(nint listPtr, int start, int length, int step)
     {
@@ -594,7 +594,7 @@ public static unsafe class SiApiList_78C1ECB3
             var list = (List<Point?>)handle.Target;
             if (step == -1)
             {
-                list.RemoveRange(start, length);
+                list.RemoveRange(start - length + 1, length);
             }
             else
             {

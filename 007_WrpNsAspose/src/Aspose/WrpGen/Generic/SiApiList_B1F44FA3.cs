@@ -562,10 +562,10 @@ namespace Aspose.WrpGen.Generic
                 GCHandle handle = GCHandle.FromIntPtr(listPtr);
                 List<global::Aspose.Imaging.FileFormats.Tiff.PathResources.PathResource> self = (List<global::Aspose.Imaging.FileFormats.Tiff.PathResources.PathResource>)handle.Target;
 
-                // A step of -1 is removed as one contiguous range starting at start.
+                // A step of -1 is removed as one contiguous range ending at start.
                 if (step == -1)
                 {
-                    self.RemoveRange(start, length);
+                    self.RemoveRange(start - length + 1, length);
                 }
                 else
                 {

@@ -328,10 +328,10 @@ namespace Aspose.WrpGen.Generic
             try {
                 GCHandle hList = GCHandle.FromIntPtr(listPtr);
                 List<Aspose.Imaging.FileFormats.OpenDocument.OdObject> list = (List<Aspose.Imaging.FileFormats.OpenDocument.OdObject>)hList.Target;
-                // With step -1 the range is removed as one block starting at start; with any other
+                // With step -1 the range is removed as one block ending at start; with any other
                 // step items are removed one by one.
                 if (step == -1) {
-                    list.RemoveRange((int)start, (int)length);
+                    list.RemoveRange((int)start - (int)length + 1, (int)length);
                 } else {
                     for (int i = 0, index = (int)start; i < length; i++) {
                         // Each RemoveAt shifts later items down by one, so index advances by step

@@ -562,7 +562,7 @@ namespace Aspose.WrpGen.Generic
                 // which is removed in a single RemoveRange call.
                 if (step == -1)
                 {
-                    inst.RemoveRange(start, length);
+                    inst.RemoveRange(start - length + 1, length);
                     return;
                 }
                 // Every RemoveAt shifts later elements one place left. Because index then moves by

@@ -579,7 +579,7 @@ public static class SiApiList_FAEE3A42
             var l = (global::System.Collections.Generic.List<short>)handle.Target;
             if (step == -1)
             {
-                l.RemoveRange(start, length);
+                l.RemoveRange(start - length + 1, length);
                 return;
             }
 
