@@ -576,11 +576,11 @@ namespace Aspose.WrpGen.Generic
                 var listHandle = GCHandle.FromIntPtr(listPtr);
                 var list = (List<Aspose.Gis.Geometries.LineString>)listHandle.Target;
 
-                // A step of -1 is handled as a single contiguous range; start and length must then
-                // describe that range in ascending order.
+                // A step of -1 is handled as a single contiguous range: the items from
+                // start - length + 1 through start.
                 if (step == -1)
                 {
-                    list.RemoveRange(start, length);
+                    list.RemoveRange(start - length + 1, length);
                 }
                 else
                 {

@@ -579,10 +579,10 @@ namespace Aspose.WrpGen.Generic
                 var listHandle = System.Runtime.InteropServices.GCHandle.FromIntPtr(listPtr);
                 var list = ((ns1.List<ns2.VectorLayer>)listHandle.Target);
                 // A step of -1 removes a contiguous run, so RemoveRange is used; the caller passes
-                // start as the lowest index of that run.
+                // start as the highest index of that run.
                 if (step == -1)
                 {
-                    list.RemoveRange(start, length);
+                    list.RemoveRange(start - length + 1, length);
                 }
                 else
                 {

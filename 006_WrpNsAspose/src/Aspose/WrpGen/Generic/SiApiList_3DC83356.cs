@@ -550,11 +550,11 @@ namespace Aspose.WrpGen.Generic
 			{
 				var handle = GCHandle.FromIntPtr(listPtr);
 				var list = (List<KmlGroundOverlayInfo>)handle.Target;
-				// With step -1 the indices form one contiguous block, so start must already be its
-				// lowest index for RemoveRange.
+				// With step -1 the indices form one contiguous block, and start is its highest
+				// index, so RemoveRange begins at start - length + 1.
 				if (step == -1)
 				{
-					list.RemoveRange(start, length);
+					list.RemoveRange(start - length + 1, length);
 				}
 				else
 				{

@@ -414,14 +414,14 @@ namespace Aspose.WrpGen.Generic {
 
         /// <summary>
         /// Deletes a slice already resolved by the caller. A step of -1 removes one contiguous
-        /// range starting at start, so the caller passes start as the lowest index.
+        /// range ending at start, so the caller passes start as the highest index.
         /// </summary>
         public static void MpRemoveItems(IntPtr listPtr, Int32 start, Int32 length, Int32 step) {
             try {
                 GCHandle listHandle = GCHandle.FromIntPtr(listPtr);
                 var list = (List<KmlNetworkLinkInfo>)listHandle.Target;
                 if (step == -1) {
-                    list.RemoveRange(start, length);
+                    list.RemoveRange(start - length + 1, length);
                 } else {
                     // Each RemoveAt shifts later elements down by one, so j advances over the
                     // indices as they are after the earlier removals. The caller's step has to

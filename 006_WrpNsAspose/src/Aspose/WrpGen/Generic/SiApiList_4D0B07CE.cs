@@ -529,10 +529,10 @@ namespace Aspose.WrpGen.Generic
             {
                 var thandle  = GCHandle.FromIntPtr(listPtr);
                 var list = (List<Polygon>)thandle.Target;
-                // A step of -1 removes the contiguous block of length elements beginning at start.
+                // A step of -1 removes the contiguous block of length elements ending at start.
                 if (step == -1)
                 {
-                    list.RemoveRange(start, length);
+                    list.RemoveRange(start - length + 1, length);
                 }
                 else
                 {

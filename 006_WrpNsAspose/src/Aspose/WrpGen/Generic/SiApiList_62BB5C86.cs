@@ -523,11 +523,11 @@ namespace Aspose.WrpGen.Generic
 			try
 			{
 				List<Coordinate> list = (List<Coordinate>)(GCHandle.FromIntPtr(listPtr).Target);
-				// With step -1 the range is removed in one call, so start must already be the
-				// lowest index of the slice.
+				// With step -1 the range is removed in one call, and start is the highest index
+				// of the slice.
 				if (step == -1)
 				{
-					list.RemoveRange(start, length);
+					list.RemoveRange(start - length + 1, length);
 				}
 				else
 				{

@@ -595,10 +595,10 @@ namespace Aspose.WrpGen.Generic
             {
                 GCHandle listHandle = GCHandle.FromIntPtr(listPtr);
                 List<List<Coordinate>> currList = (List<List<Coordinate>>)listHandle.Target;
-                // Step -1 takes the RemoveRange path with start and length as given.
+                // Step -1 takes the RemoveRange path for the length items ending at start.
                 if (step == -1)
                 {
-                    currList.RemoveRange(start, length);
+                    currList.RemoveRange(start - length + 1, length);
                     return;
                 }
                 // Each RemoveAt shifts later items left, so pos follows the shifted positions

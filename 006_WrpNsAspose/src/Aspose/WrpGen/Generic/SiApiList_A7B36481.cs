@@ -636,7 +636,7 @@ namespace Aspose.WrpGen.Generic
         public static void MpRemoveItems(IntPtr listPtr, Int32 start, Int32 length, Int32 step)
         {
             // Deletes length items of a slice. A step of -1 is taken as a contiguous block
-            // starting at start. Any other step removes one item at a time, so each removal shifts
+            // ending at start. Any other step removes one item at a time, so each removal shifts
             // the later indices down.
             try
             {
@@ -644,7 +644,7 @@ namespace Aspose.WrpGen.Generic
                 var list = (List<Aspose.Gis.Common.Formats.MapInfo.GraphicalObjects.GraphicalObject>)arg.Target;
                 if (step == -1)
                 {
-                    list.RemoveRange(start, length);
+                    list.RemoveRange(start - length + 1, length);
                 }
                 else
                 {

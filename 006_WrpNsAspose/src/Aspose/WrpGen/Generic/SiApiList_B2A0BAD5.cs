@@ -448,7 +448,7 @@ public static class SiApiList_B2A0BAD5 {
             var self = (List<KmlRegionInfo>)(GCHandle.FromIntPtr(listPtr).Target);
             // A step of -1 removes the range with one RemoveRange call.
             if (step == -1) {
-                self.RemoveRange(start, length);
+                self.RemoveRange(start - length + 1, length);
             }
             else {
                 // Each removal shifts the later items one place left before itemIndex advances by

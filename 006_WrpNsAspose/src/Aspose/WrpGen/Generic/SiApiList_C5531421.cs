@@ -576,10 +576,10 @@ namespace Aspose.WrpGen.Generic
             {
                 GCHandle handle = GCHandle.FromIntPtr(listPtr);
                 var list = (List<global::Aspose.Gis.Common.Size>)handle.Target;
-                // A step of -1 is removed as one contiguous run of length elements beginning at
+                // A step of -1 is removed as one contiguous run of length elements ending at
                 // start.
                 if (step == -1)
-                    list.RemoveRange(start, length);
+                    list.RemoveRange(start - length + 1, length);
                 else
                 {
                     int j = start;
