@@ -411,11 +411,11 @@ namespace Aspose.WrpGen.Generic
 			try
 			{
 				global::System.Collections.Generic.List<global::Aspose.OCR.DefectOutput> m = (global::System.Collections.Generic.List<global::Aspose.OCR.DefectOutput>)global::System.Runtime.InteropServices.GCHandle.FromIntPtr(listPtr).Target;
-				// A step of -1 removes one contiguous run of length items starting at start with a
+				// A step of -1 removes one contiguous run of length items ending at start with a
 				// single call.
 				if (step == -1)
 				{
-					m.RemoveRange(start, length);
+					m.RemoveRange(start - length + 1, length);
 				}
 				else
 				{

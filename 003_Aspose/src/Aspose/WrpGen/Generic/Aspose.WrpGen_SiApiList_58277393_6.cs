@@ -623,11 +623,11 @@ namespace Aspose.WrpGen.Generic
                 GCHandle handle = GCHandle.FromIntPtr(listPtr);
                 var list = (List<char[]>)handle.Target;
 
-                // Step -1 goes through RemoveRange(start, length), so start must be the lowest
-                // index of the block.
+                // Step -1 goes through RemoveRange(start - length + 1, length), so start is the
+                // highest index of the block.
                 if (step == -1)
                 {
-                    list.RemoveRange(start, length);
+                    list.RemoveRange(start - length + 1, length);
                 }
                 else
                 {

@@ -607,10 +607,10 @@ namespace Aspose.WrpGen.Generic
 				var gh = GCHandle.FromIntPtr(listPtr);
 				var list = (List<SkewOutput>)gh.Target;
 				// A step of -1 removes a contiguous block, so start and length are expected to
-				// describe that block from its lowest index.
+				// describe that block down from its highest index.
 				if (step == -1)
 				{
-					list.RemoveRange(start, length);
+					list.RemoveRange(start - length + 1, length);
 				}
 				else
 				{

@@ -585,12 +585,12 @@ namespace Aspose.WrpGen.Generic
             {
                 var listHandle = GCHandle.FromIntPtr(listPtr);
                 List<global::Aspose.OCR.OCRTableCell> list = (List<global::Aspose.OCR.OCRTableCell>)listHandle.Target;
-                // A step of -1 is removed as one contiguous range of length items starting at
+                // A step of -1 is removed as one contiguous range of length items ending at
                 // start. Any other step removes the items one by one at the caller-supplied
                 // indexes, in the order given.
                 if (step == -1)
                 {
-                    list.RemoveRange(start, length);
+                    list.RemoveRange(start - length + 1, length);
                 }
                 else
                 {

@@ -608,12 +608,12 @@ namespace Aspose.WrpGen.Generic
             {
                 GCHandle thisHandle = GCHandle.FromIntPtr(listPtr);
                 List<global::Aspose.OCR.OCRTableRow> typedObject = (List<global::Aspose.OCR.OCRTableRow>)thisHandle.Target;
-                // A step of -1 is taken as a contiguous range starting at start, removed in one
+                // A step of -1 is taken as a contiguous range ending at start, removed in one
                 // call. For other steps items are removed one at a time from the advancing index,
                 // so each removal shifts the later items left before the next index is reached.
                 if (step == -1)
                 {
-                    typedObject.RemoveRange(start, length);
+                    typedObject.RemoveRange(start - length + 1, length);
                 }
                 else
                 {

@@ -421,10 +421,10 @@ namespace Aspose.WrpGen.Generic {
             try {
                 var listHdl = GCHandle.FromIntPtr(listPtr);
                 List<SI_API> listObj = (List<SI_API>)listHdl.Target;
-                // With step -1, start and length are passed straight to RemoveRange as a forward
-                // range.
+                // With step -1, the run of length items ending at start is passed to RemoveRange
+                // as one range.
                 if (step == -1) {
-                    listObj.RemoveRange(start, length);
+                    listObj.RemoveRange(start - length + 1, length);
                 } else {
                     int i = 0, ii = start;
                     for (; i < length; i++) {

@@ -79,7 +79,7 @@ namespace Aspose.WrpGen.Generic
 
         /// <summary>
         /// Removes a slice that the caller has already resolved. Step -1 goes through
-        /// RemoveRange(start, length), so start must already be the lowest index of that run.
+        /// RemoveRange(start - length + 1, length), so start is the highest index of that run.
         /// </summary>
         public static void MpRemoveItems(IntPtr listPtr, int start, int length, int step)
         {
@@ -88,7 +88,7 @@ namespace Aspose.WrpGen.Generic
                 var list = (List<LanguageDetectionOutput>)GCHandle.FromIntPtr(listPtr).Target;
                 if (step == -1)
                 {
-                    list.RemoveRange(start, length);
+                    list.RemoveRange(start - length + 1, length);
                 }
                 else
                 {

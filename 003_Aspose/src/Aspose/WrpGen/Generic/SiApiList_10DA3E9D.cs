@@ -457,11 +457,11 @@ namespace Aspose.WrpGen.Generic
                 GCHandle _holder = GCHandle.FromIntPtr(listPtr);
                 List<DetectedLanguage> _self = (List<DetectedLanguage>)_holder.Target;
 
-                // With step -1 the host passes the lowest index as start, so one contiguous
-                // RemoveRange removes the whole run.
+                // With step -1 the host passes the highest index as start, so one contiguous
+                // RemoveRange ending at start removes the whole run.
                 if (step == -1)
                 {
-                    _self.RemoveRange(start, length);
+                    _self.RemoveRange(start - length + 1, length);
                 }
                 else
                 { 

@@ -509,11 +509,11 @@ namespace Aspose.WrpGen.Generic
             {
                 var gcHandle = GCHandle.FromIntPtr(listPtr);
                 var list = (List<DefectAreas>)gcHandle.Target;
-                // A step of -1 removes a contiguous run starting at start. The caller is expected
+                // A step of -1 removes a contiguous run ending at start. The caller is expected
                 // to have normalised a reversed unit-step slice into that start.
                 if (step == -1)
                 {
-                    list.RemoveRange(start, length);
+                    list.RemoveRange(start - length + 1, length);
                 }
                 else
                 {

@@ -538,7 +538,7 @@ namespace Aspose.WrpGen.Generic
 
 		/// <summary>
 		/// A step of -1 takes the RemoveRange path, so start and length there must describe a
-		/// contiguous forward run of length items beginning at start. Any other step removes one
+		/// contiguous run of length items ending at start. Any other step removes one
 		/// item per pass and then moves start by step.
 		/// </summary>
 		public static void MpRemoveItems(IntPtr listPtr, int start, int length, int step)
@@ -549,7 +549,7 @@ namespace Aspose.WrpGen.Generic
 				var list = (List<Aspose.OCR.LayoutOutput>)handle.Target;
 				if (step == -1)
 				{
-					list.RemoveRange(start, length);
+					list.RemoveRange(start - length + 1, length);
 				}
 				else
 				{

@@ -697,11 +697,11 @@ namespace Aspose.WrpGen.Generic
       {
         System.Runtime.InteropServices.GCHandle listHdl = System.Runtime.InteropServices.GCHandle.FromIntPtr(listPtr);
         System.Collections.Generic.List<Aspose.OCR.SpellChecker.SpellCheckError> list = (System.Collections.Generic.List<Aspose.OCR.SpellChecker.SpellCheckError>) (listHdl.Target);
-        // When step is -1 the run is treated as one contiguous block starting at start, which
+        // When step is -1 the run is treated as one contiguous block ending at start, which
         // RemoveRange deletes in one call.
         if (step == -1)
         {
-          (list).RemoveRange(start, length);
+          (list).RemoveRange(start - length + 1, length);
         }
         else
         {

@@ -559,8 +559,8 @@ namespace Aspose.WrpGen.Generic
 		}
 		
         /// <summary>
-        /// A step of -1 removes one contiguous block with RemoveRange, so start must already be the
-        /// lowest index of that block.
+        /// A step of -1 removes one contiguous block with RemoveRange, ending at start, the highest
+        /// index of that block.
         /// </summary>
         public static void MpRemoveItems(IntPtr listPtr, Int32 start, Int32 length, Int32 step)
 		{
@@ -570,7 +570,7 @@ namespace Aspose.WrpGen.Generic
 			var m_a = (List<Aspose.OCR.OCRTablePage>)handle_a.Target;
 			if (step == -1)
         {
-            m_a.RemoveRange(start, length);
+            m_a.RemoveRange(start - length + 1, length);
         }
         else
         {

@@ -600,7 +600,7 @@ namespace Aspose.WrpGen.Generic
         }
 
         /// <summary>
-        /// When step is -1, the range [start, start+length) is removed in one call. Otherwise each
+        /// When step is -1, the range (start-length, start] is removed in one call. Otherwise each
         /// RemoveAt shifts the later items down by one before index advances by step. The caller's
         /// start and step must therefore already describe positions in the shrinking list.
         /// </summary>
@@ -611,7 +611,7 @@ namespace Aspose.WrpGen.Generic
                 var btp_list2 = (List<Aspose.OCR.SpellChecker.SuggestedWord>)GCHandle.FromIntPtr(listPtr).Target;
                 if (step == -1)
                 {
-                    btp_list2.RemoveRange(start, length);
+                    btp_list2.RemoveRange(start - length + 1, length);
                 }
                 else
                 {

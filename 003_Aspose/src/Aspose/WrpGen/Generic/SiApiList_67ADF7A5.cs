@@ -567,10 +567,10 @@ namespace Aspose.WrpGen.Generic
             {
                 var listHandle = GCHandle.FromIntPtr(listPtr);
                 var list = (List<global::Aspose.OCR.AI.AIResult>)listHandle.Target;
-                // A step of -1 removes the contiguous block of length items that begins at start.
+                // A step of -1 removes the contiguous block of length items that ends at start.
                 if (step == -1)
                 {
-                    list.RemoveRange(start, length);
+                    list.RemoveRange(start - length + 1, length);
                 }
                 else
                 {

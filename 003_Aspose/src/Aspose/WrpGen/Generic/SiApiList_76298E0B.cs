@@ -451,7 +451,7 @@ namespace Aspose.WrpGen.Generic {
         }
 
         /// <summary>
-        /// For a step of -1, RemoveRange removes length items beginning at start. Otherwise each
+        /// For a step of -1, RemoveRange removes length items ending at start. Otherwise each
         /// RemoveAt shifts the later items left, so every following index refers to the list as it
         /// stands after the previous removal.
         /// </summary>
@@ -460,7 +460,7 @@ namespace Aspose.WrpGen.Generic {
                 var listHandle = GCHandle.FromIntPtr(listPtr);
                 var list = (List<ContentArea>)listHandle.Target;
                 if (step == -1) {
-                    list.RemoveRange(start, length);
+                    list.RemoveRange(start - length + 1, length);
                 } else {
                     for (int i = 0, index = start; i < length; ++i) {
                         list.RemoveAt(index);

@@ -556,11 +556,11 @@ namespace Aspose.WrpGen.Generic
             {
                 GCHandle reqHandle = GCHandle.FromIntPtr(listPtr);
                 List<Aspose.OCR.RecognitionResult.Keyword> target = (List<Aspose.OCR.RecognitionResult.Keyword>)reqHandle.Target;
-                // A step of -1 removes a contiguous block of length items beginning at start, in
+                // A step of -1 removes a contiguous block of length items ending at start, in
                 // one RemoveRange call.
                 if (step == -1)
                 {
-                    target.RemoveRange(start, length);
+                    target.RemoveRange(start - length + 1, length);
                     return;
                 }
                 int cnt = 0;

@@ -556,10 +556,10 @@ return IntPtr.Zero;
         try
         {
             var dst = (List<Aspose.OCR.OCRTable>)GCHandle.FromIntPtr(listPtr).Target;
-            // A step of -1 is handled as one contiguous block of length items beginning at start.
+            // A step of -1 is handled as one contiguous block of length items ending at start.
             if (step == -1)
             {
-                dst.RemoveRange(start, length);
+                dst.RemoveRange(start - length + 1, length);
                 return;
             }
             // Each RemoveAt shifts the later items down by one, so every following index refers to

@@ -557,7 +557,7 @@ namespace Aspose.WrpGen.Generic
                 // A step of -1 is handled as one contiguous range removal.
                 if (step == -1)
                 {
-                    list.RemoveRange(start, length);
+                    list.RemoveRange(start - length + 1, length);
                 }
                 else
                 {

@@ -625,10 +625,10 @@ namespace Aspose.WrpGen.Generic
                 list = (List<Aspose.OCR.RecognitionResult.LinesResult>)handle.Target;
 
                 // A step of -1 removes the whole span in one call. This expects start to be the
-                // lowest index of that span.
+                // highest index of that span.
                 if(step == -1)
                 {
-                    list.RemoveRange(start, length);
+                    list.RemoveRange(start - length + 1, length);
                     return;
                 }
 

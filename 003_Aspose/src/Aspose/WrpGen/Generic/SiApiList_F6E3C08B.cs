@@ -583,11 +583,11 @@ namespace Aspose.WrpGen.Generic
 			{
 				var list = (GCHandle.FromIntPtr(listPtr).Target as List<RectangleOutput>)!;
 
-				// A step of -1 is treated as one contiguous block starting at start; that means
-				// the caller is expected to pass the lowest index of a reversed slice here.
+				// A step of -1 is treated as one contiguous block ending at start; that means
+				// the caller is expected to pass the highest index of a reversed slice here.
 				if (step == -1)
 				{
-					list.RemoveRange(start, length);
+					list.RemoveRange(start - length + 1, length);
 				}
 				else
 				{

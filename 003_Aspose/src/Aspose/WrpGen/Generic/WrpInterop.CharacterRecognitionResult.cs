@@ -531,11 +531,11 @@ namespace Aspose.WrpGen.Generic
             {
                 GCHandle gch = GCHandle.FromIntPtr(listPtr);
                 List<global::Aspose.OCR.CharacterRecognitionResult> list = (List<global::Aspose.OCR.CharacterRecognitionResult>)gch.Target;
-                // A step of -1 is removed as one contiguous block of length items starting at
+                // A step of -1 is removed as one contiguous block of length items ending at
                 // start.
                 if (step == -1)
                 {
-                    list.RemoveRange(start, length);
+                    list.RemoveRange(start - length + 1, length);
                 }
                 else
                 {
