@@ -537,10 +537,10 @@ namespace Aspose.WrpGen.Generic
                 GCHandle contextGch = GCHandle.FromIntPtr(listPtr);
                 List<Aspose.Tasks.Filter> lhsObj = (List<Aspose.Tasks.Filter>)contextGch.Target;
                 // With step -1 the removed positions form one contiguous run, so this path removes
-                // length elements beginning at start in one call.
+                // length elements ending at start in one call.
                 if(step == -1)
                 {
-                    lhsObj.RemoveRange(start, length);
+                    lhsObj.RemoveRange(start - length + 1, length);
                     
                 }
 				else

@@ -684,8 +684,8 @@ namespace Aspose.WrpGen.Generic
            
                 if(step==-1) {
                     // For step -1, the removal is done as a single RemoveRange of length items
-                    // starting at start.
-                    nativeDest.RemoveRange(start, length);
+                    // ending at start.
+                    nativeDest.RemoveRange(start - length + 1, length);
                 }
                 else {
                     int i;

@@ -409,10 +409,10 @@ namespace Aspose.WrpGen.Generic {
 				var hnd = ((System.Runtime.InteropServices.GCHandle)listPtr);
 				var list = (System.Collections.Generic.List<Aspose.Tasks.ExtendedAttributeDefinition>)hnd.Target;
 
-				// With step -1 the items form one contiguous run of length items starting at
+				// With step -1 the items form one contiguous run of length items ending at
 				// start, removed in a single call.
 				if (step == -1) {
-					list.RemoveRange(start, length);
+					list.RemoveRange(start - length + 1, length);
 
 					} else {
 					int size = 0;

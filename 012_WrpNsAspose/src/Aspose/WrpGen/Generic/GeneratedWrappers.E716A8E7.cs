@@ -454,7 +454,7 @@ namespace Aspose.WrpGen.Generic
                 var list = (List<PrimaveraProjectInfo>)list_h.Target;
                 if (step == -1)
                 {
-                    list.RemoveRange(start, length);
+                    list.RemoveRange(start - length + 1, length);
                 }
                 else
                 {

@@ -528,7 +528,7 @@ namespace Aspose.WrpGen.Generic
                 List<global::Aspose.Tasks.TaskBaseline> list = (System.Collections.Generic.List<global::Aspose.Tasks.TaskBaseline>)handle1.Target;
                 if (step == -1)
                 {
-                    list.RemoveRange(start, length);
+                    list.RemoveRange(start - length + 1, length);
                     return;
                 }
                 int index = start;

@@ -565,11 +565,11 @@ namespace Aspose.WrpGen.Generic
             {
                 var listHnd = GCHandle.FromIntPtr(listPtr);
                 var thisList = (List<Aspose.Tasks.GraphicalIndicatorCriteria>)listHnd.Target;
-                // A step of -1 removes the same run of items that RemoveRange(start, length)
-                // removes, so start is taken as the lowest index of that run.
+                // A step of -1 removes the same run of items that RemoveRange(start - length + 1,
+                // length) removes, so start is taken as the highest index of that run.
                 if (step == -1)
                 {
-                    thisList.RemoveRange(start, length);
+                    thisList.RemoveRange(start - length + 1, length);
                 }
                 else
                 {

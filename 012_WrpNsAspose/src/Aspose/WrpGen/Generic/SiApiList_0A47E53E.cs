@@ -545,10 +545,10 @@ namespace Aspose.WrpGen.Generic
                 GCHandle thisHandle = GCHandle.FromIntPtr(listPtr);
 
                 List<global::Aspose.Tasks.View> thisObj = (List<global::Aspose.Tasks.View>)thisHandle.Target;
-                // With a step of -1, length contiguous items are removed starting at start.
+                // With a step of -1, length contiguous items are removed ending at start.
                 if (step == -1)
                 {
-                    thisObj.RemoveRange(start, length);
+                    thisObj.RemoveRange(start - length + 1, length);
                 }
                 else
                 {

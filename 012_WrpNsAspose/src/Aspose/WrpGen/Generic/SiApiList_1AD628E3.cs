@@ -510,11 +510,11 @@ namespace Aspose.WrpGen.Generic
 			{
 				GCHandle gch = GCHandle.FromIntPtr(listPtr);
 				List<Aspose.Tasks.WorkWeek> ls = (List<Aspose.Tasks.WorkWeek>)(gch.Target);
-				// A step of -1 removes one contiguous block through RemoveRange, so start and
-				// length must already describe that block in ascending form.
+				// A step of -1 removes one contiguous block through RemoveRange, with start as the
+				// highest index of that block.
 				if (step == -1)
 				{
-					ls.RemoveRange(start, length);
+					ls.RemoveRange(start - length + 1, length);
 				}
 				else
 				{

@@ -521,10 +521,10 @@ namespace Aspose.WrpGen.Generic
             {
                 var objHandle = GCHandle.FromIntPtr(listPtr);
                 var list = (List<ResourceAssignment>)objHandle.Target;
-                // A step of -1 removes length contiguous items starting at start, in one call.
+                // A step of -1 removes length contiguous items ending at start, in one call.
                 if (step == -1)
                 {
-                    list.RemoveRange(start, length);
+                    list.RemoveRange(start - length + 1, length);
                     return;
                 }
                 // Each RemoveAt shifts later items down by one before j advances. With start 1,

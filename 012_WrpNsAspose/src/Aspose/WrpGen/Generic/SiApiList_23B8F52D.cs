@@ -416,7 +416,7 @@ namespace Aspose.WrpGen.Generic {
 			try {
 				List<GroupCriterion> list2 = (List<GroupCriterion>)GCHandle.FromIntPtr(listPtr).Target;
 				if(step == -1) {
-					list2.RemoveRange(start, length);
+					list2.RemoveRange(start - length + 1, length);
 				}
 				else {
 					// Each RemoveAt shifts later items left before the next index is computed.

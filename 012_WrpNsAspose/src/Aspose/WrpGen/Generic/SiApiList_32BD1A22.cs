@@ -412,9 +412,9 @@ namespace Aspose.WrpGen.Generic
 			{
 				GCHandle handle = GCHandle.FromIntPtr(listPtr);
 				List<DayType> list = (List<DayType>)handle.Target;
-				// A step of -1 takes the block path and removes length items from start in one
-				// call.
-				if (-1 == step) list.RemoveRange(start, length);
+				// A step of -1 takes the block path and removes the length items ending at start
+				// in one call.
+				if (-1 == step) list.RemoveRange(start - length + 1, length);
 				else
 				{
 					for (int p1 = 0, p2 = start; p1 < length; ++p1, p2 += step)

@@ -585,10 +585,10 @@ namespace Aspose.WrpGen.Generic
                 GCHandle listHandle = GCHandle.FromIntPtr(listPtr);
                 List<global::Aspose.Tasks.Calendar> list = (List<global::Aspose.Tasks.Calendar>)listHandle.Target;
                 // With a step of -1, the removed items form one block of length items. The caller
-                // supplies start for the whole block, and RemoveRange removes it in a single call.
+                // supplies start as its highest index, and RemoveRange removes it in a single call.
                 if (step == -1)
                 {
-                    list.RemoveRange(start, length);
+                    list.RemoveRange(start - length + 1, length);
                     return;
                 }
 

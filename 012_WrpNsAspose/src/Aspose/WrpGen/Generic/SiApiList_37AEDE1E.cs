@@ -378,8 +378,8 @@ namespace Aspose.WrpGen.Generic
             }
         }
         /// <summary>
-        /// Deletes a slice. With step -1 the caller's start and length are used as one contiguous
-        /// range.
+        /// Deletes a slice. With step -1 the length items ending at the caller's start are removed
+        /// as one contiguous range.
         /// </summary>
         public static void MpRemoveItems(
             IntPtr listPtr,
@@ -390,7 +390,7 @@ namespace Aspose.WrpGen.Generic
                 var ptr = GCHandle.FromIntPtr(listPtr);
                 var self = (List<Aspose.Tasks.OutlineCodeDefinition>)ptr.Target;
                 if( step == -1 ) {
-                    self.RemoveRange(start, length);
+                    self.RemoveRange(start - length + 1, length);
                 } else {
                     // Each RemoveAt shifts later items down, so the caller's step must already
                     // account for earlier removals.

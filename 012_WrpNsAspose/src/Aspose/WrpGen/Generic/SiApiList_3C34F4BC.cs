@@ -535,11 +535,11 @@ namespace Aspose.WrpGen.Generic
 			{
 				var gch = GCHandle.FromIntPtr( listPtr );
 				var list = (List<Aspose.Tasks.Baseline>)gch.Target;
-				// A step of -1 takes the RemoveRange path with start used as given, so the host
-				// must already pass the lowest index of the run for it.
+				// A step of -1 takes the RemoveRange path with start as the highest index of the
+				// run, so the items from start - length + 1 through start go in one call.
 				if( step == -1 )
 				{
-					list.RemoveRange( start, length );
+					list.RemoveRange( start - length + 1, length );
 					return;
 				}
 

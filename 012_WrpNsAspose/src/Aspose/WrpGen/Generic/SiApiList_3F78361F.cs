@@ -545,7 +545,7 @@ namespace Aspose.WrpGen.Generic
                 List<TableTextStyle> list = (List<TableTextStyle>)GCHandle.FromIntPtr(listPtr).Target;
                 if (step == -1)
                 {
-                    list.RemoveRange(start, length);
+                    list.RemoveRange(start - length + 1, length);
                     return;
                 }
                 for (int i = 0, index = start; i < length; ++i)

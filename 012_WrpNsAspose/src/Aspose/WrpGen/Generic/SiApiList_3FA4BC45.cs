@@ -530,10 +530,10 @@ namespace Aspose.WrpGen.Generic
 			{
 				GCHandle t_gch = GCHandle.FromIntPtr(listPtr);
 				List<WeekDay> lst_this = (List<WeekDay>)t_gch.Target;
-				// With step -1, length items are removed as one block beginning at start.
+				// With step -1, length items are removed as one block ending at start.
 				if (step == -1)
 				{
-					lst_this.RemoveRange(start, length);
+					lst_this.RemoveRange(start - length + 1, length);
 				}
 				else
 				{

@@ -468,9 +468,9 @@ namespace Aspose.WrpGen.Generic
                 GHandle llistHnd = GHandle.FromIntPtr(listPtr);
                 L list = (L)llistHnd.Target;
                 // A step of -1 takes one contiguous RemoveRange call, with start taken as the
-                // lowest index of the range.
+                // highest index of the range.
                 if(step == -1)
-                    list.RemoveRange(start, length);
+                    list.RemoveRange(start - length + 1, length);
                 else
                 {
                     // Each RemoveAt shifts later items down by one, so idx moves by step from the

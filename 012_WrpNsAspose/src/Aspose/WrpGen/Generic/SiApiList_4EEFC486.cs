@@ -379,11 +379,11 @@ namespace Aspose.WrpGen.Generic
 			{
 				GCHandle sourceHandle = GCHandle.FromIntPtr(listPtr);
 				List<Aspose.Tasks.VbaReference> list = (List<Aspose.Tasks.VbaReference>)(sourceHandle.Target);
-				// A step of -1 is taken as a contiguous run, removed in one RemoveRange call from
-				// start for length items.
+				// A step of -1 is taken as a contiguous run, removed in one RemoveRange call of
+				// length items ending at start.
 				if (step == -1)
 				{
-					list.RemoveRange(start, length);
+					list.RemoveRange(start - length + 1, length);
 					return;
 				}
 

@@ -621,11 +621,11 @@ namespace Aspose.WrpGen.Generic
             {
                 GCHandle typedListHandle = GCHandle.FromIntPtr(listPtr);
                 List<global::Aspose.Tasks.TimephasedData> typedList = (List<global::Aspose.Tasks.TimephasedData>)typedListHandle.Target;
-                // When step is -1, start is treated as the lowest index of one contiguous run, and
-                // RemoveRange removes length items from there in one call.
+                // When step is -1, start is treated as the highest index of one contiguous run, and
+                // RemoveRange removes the length items ending there in one call.
                 if (step == -1)
                 {
-                    typedList.RemoveRange(start, length);
+                    typedList.RemoveRange(start - length + 1, length);
                     return;
                 }
 

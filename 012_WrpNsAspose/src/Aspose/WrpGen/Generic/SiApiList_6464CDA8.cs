@@ -578,11 +578,11 @@ public static class SiApiList_6464CDA8
         var handle = System.Runtime.InteropServices.GCHandle.FromIntPtr(listPtr);
         var target = ((System.Collections.Generic.List<Aspose.Tasks.Value>)handle.Target);
         // With a step of -1 the slice covers length consecutive elements, so it is removed as one
-        // range starting at start.
+        // range ending at start.
         if (step == -1)
         {
             // remove backward.
-            target.RemoveRange(start, length);
+            target.RemoveRange(start - length + 1, length);
         }
         else
         {

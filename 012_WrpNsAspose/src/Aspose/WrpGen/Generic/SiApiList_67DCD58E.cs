@@ -558,11 +558,11 @@ namespace Aspose.WrpGen.Generic
             {
                 GCHandle self=GCHandle.FromIntPtr(listPtr);
                 List<DateTime> list=(List<DateTime>)self.Target;
-                // A step of -1 is treated as one contiguous block of length items from start. Any
-                // other step removes one index at a time.
+                // A step of -1 is treated as one contiguous block of length items ending at start.
+                // Any other step removes one index at a time.
                 if(step==-1)
                 {
-                    list.RemoveRange(start, length);
+                    list.RemoveRange(start - length + 1, length);
                 }
                 else
                 {

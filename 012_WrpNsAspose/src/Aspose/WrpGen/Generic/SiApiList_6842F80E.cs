@@ -570,7 +570,7 @@ namespace Aspose.WrpGen.Generic
         }
         
         /// <summary>
-        /// Deletes a resolved slice. With step -1, start is taken as the lowest index of a
+        /// Deletes a resolved slice. With step -1, start is taken as the highest index of a
         /// contiguous run.
         /// </summary>
         public static void MpRemoveItems
@@ -587,7 +587,7 @@ namespace Aspose.WrpGen.Generic
                 List<Aspose.Tasks.WBSCodeMask> self = (List<Aspose.Tasks.WBSCodeMask>)hSelf0.Target;
                 if (step == -1)
                 {
-                    self.RemoveRange(start, length);
+                    self.RemoveRange(start - length + 1, length);
                 }
                 else
                 {

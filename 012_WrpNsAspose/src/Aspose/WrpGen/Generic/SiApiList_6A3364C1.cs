@@ -423,11 +423,11 @@ namespace Aspose.WrpGen.Generic
       try
       {
         List<TaskLink> vList = (List<TaskLink>)FromIntPtr(listPtr).Target;
-        // A step of -1 removes the range [start, start + length) in one call, so start must be the
-        // lowest index of the slice.
+        // A step of -1 removes the range [start - length + 1, start] in one call, so start is the
+        // highest index of the slice.
         if (step == -1)
         {
-          vList.RemoveRange(start, length);
+          vList.RemoveRange(start - length + 1, length);
         } else
         {
           // Each RemoveAt shifts later items left by one, so k advances by the raw step over the

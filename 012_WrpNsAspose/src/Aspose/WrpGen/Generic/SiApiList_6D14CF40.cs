@@ -492,11 +492,11 @@ public static class SiApiList_6D14CF40
       {
          GCHandle handle = GCHandle.FromIntPtr(listPtr);
          List<Aspose.Tasks.Visualization.GanttBarStyle> list = (List<Aspose.Tasks.Visualization.GanttBarStyle>) (handle.Target);
-         // A step of -1 removes the same contiguous run as RemoveRange(start, length), so the host
-         // must pass start as the lowest index of that run.
+         // A step of -1 removes one contiguous run in a single RemoveRange call, with start as the
+         // highest index of that run.
          if(step == -1)
          {
-            list.RemoveRange(start, length);
+            list.RemoveRange(start - length + 1, length);
          }else
          {
             // Each RemoveAt shifts later items down by one, so ituPos only advances by step

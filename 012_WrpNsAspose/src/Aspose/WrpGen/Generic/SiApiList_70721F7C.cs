@@ -328,7 +328,7 @@ namespace Aspose.WrpGen.Generic {
                 // A step of -1 covers one contiguous block, so a single RemoveRange replaces one
                 // RemoveAt per element.
                 if (step == -1)
-                    list.RemoveRange(start, length);
+                    list.RemoveRange(start - length + 1, length);
                 else {
                     for (var i = 0; i < length; i++) {
                         list.RemoveAt(start);

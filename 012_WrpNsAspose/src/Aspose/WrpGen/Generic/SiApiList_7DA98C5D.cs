@@ -605,10 +605,10 @@ namespace Aspose.WrpGen.Generic
                 GCHandle objHandle = GCHandle.FromIntPtr(listPtr);
                 List<Gridline > adapter = (List<Gridline >)(objHandle.Target);
 
-                // With step -1, a single RemoveRange removes length items beginning at start.
+                // With step -1, a single RemoveRange removes length items ending at start.
                 if(step == -1)
                 {
-                    adapter.RemoveRange(start, length);
+                    adapter.RemoveRange(start - length + 1, length);
                 }
                 else
                 {

@@ -536,7 +536,7 @@ namespace Aspose.WrpGen.Generic
                 var inst = (List<TaskLink>) h.Target;
                 if(step == -1)
                 {
-                    inst.RemoveRange(start, length);
+                    inst.RemoveRange(start - length + 1, length);
                 }
                 else
                 {

@@ -571,11 +571,11 @@ namespace Aspose.WrpGen.Generic
                 var gch = GCHandle.FromIntPtr(listPtr);
                 var ssmtc = (List<Gridlines>)gch.Target;
 
-                // For step -1, the length items starting at start are removed as one contiguous
+                // For step -1, the length items ending at start are removed as one contiguous
                 // block.
                 if(step == -1)
                 {
-                    ssmtc.RemoveRange(start, length);
+                    ssmtc.RemoveRange(start - length + 1, length);
                 }
                 else
                 {

@@ -575,9 +575,9 @@ namespace Aspose.WrpGen.Generic
                 // del a[x:y:z]
                 if (step == -1)
                 {
-                    // A step of -1 takes the contiguous path with RemoveRange, so start and length
-                    // there must already describe the plain range to delete.
-                    list.RemoveRange(start, length);
+                    // A step of -1 takes the contiguous path with RemoveRange, deleting the length
+                    // items that end at start.
+                    list.RemoveRange(start - length + 1, length);
                 }
                 else
                 {

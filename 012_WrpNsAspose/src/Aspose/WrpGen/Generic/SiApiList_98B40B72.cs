@@ -380,10 +380,10 @@ namespace Aspose.WrpGen.Generic
             {
                 var listHandle = GCHandle.FromIntPtr(listPtr);
                 var list = ((List<Aspose.Tasks.Group>)listHandle.Target);
-                // A step of -1 goes the same way as RemoveRange(start, length), so start must be
-                // the lowest index of the slice.
+                // A step of -1 goes the same way as RemoveRange(start - length + 1, length), so
+                // start is the highest index of the slice.
                 if (step == -1) {
-                    list.RemoveRange(start, length);
+                    list.RemoveRange(start - length + 1, length);
                 } else {
                     for (int i = 0; i < length; i++)
                     {

@@ -404,10 +404,10 @@ namespace Aspose.WrpGen.Generic
             {
                 GCHandle listGch = GCHandle.FromIntPtr(listPtr);
                 List<global::Aspose.Tasks.Resource> list = ((List<global::Aspose.Tasks.Resource>)listGch.Target);
-                // A step of -1 is treated as one contiguous run starting at start, so the caller
-                // must pass the lowest index of the run as start.
+                // A step of -1 is treated as one contiguous run ending at start, so the caller
+                // passes the highest index of the run as start.
                 if(step == -1)
-                    list.RemoveRange(start, length);
+                    list.RemoveRange(start - length + 1, length);
                 else {
                     // Each RemoveAt shifts later items down by one while index keeps advancing by
                     // step. The caller's step must already account for that shift, or wrong items

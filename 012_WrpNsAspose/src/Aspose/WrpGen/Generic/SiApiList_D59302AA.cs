@@ -549,7 +549,7 @@ namespace Aspose.WrpGen.Generic
 			}
 		}
 		/// <summary>
-		/// A step of -1 removes one contiguous block of length items from start.
+		/// A step of -1 removes one contiguous block of length items ending at start.
 		/// </summary>
 		public static void MpRemoveItems(nint listPtr, int start, int length, int step)
 		{
@@ -559,7 +559,7 @@ namespace Aspose.WrpGen.Generic
 				var list = (System.Collections.Generic.List<Aspose.Tasks.Rate>)listHnd.Target;
 				if (step == -1)
 				{
-					list.RemoveRange(start, length);
+					list.RemoveRange(start - length + 1, length);
 				}
 				else 
 				{

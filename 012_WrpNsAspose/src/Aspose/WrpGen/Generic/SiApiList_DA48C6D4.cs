@@ -546,12 +546,11 @@ namespace Aspose.WrpGen.Generic
                 GCHandle listHandle = GCHandle.FromIntPtr(listPtr);
                 List<Task> list = (List<Task>)listHandle.Target;
 
-                // With step -1 the slice is removed as one contiguous block that begins at start.
-                // This assumes the caller has already turned the reversed slice into its lowest
-                // index.
+                // With step -1 the slice is removed as one contiguous block that ends at start,
+                // the highest index of the reversed slice.
                 if (step == -1)
                 {
-                    list.RemoveRange(start, length);
+                    list.RemoveRange(start - length + 1, length);
                 }
                 else
                 {

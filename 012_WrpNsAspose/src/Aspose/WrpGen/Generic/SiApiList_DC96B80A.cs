@@ -488,11 +488,11 @@ namespace Aspose.WrpGen.Generic
 			{
 				GCHandle listHd = GCHandle.FromIntPtr(listPtr);
 				List<VbaModuleAttribute> list = (List<VbaModuleAttribute>) listHd.Target;
-				// With step -1, the positions form one contiguous block with start as its lowest
+				// With step -1, the positions form one contiguous block with start as its highest
 				// index, so a single RemoveRange removes them.
 				if (-1 == step)
 				{
-					list.RemoveRange(start, length);
+					list.RemoveRange(start - length + 1, length);
 				}
 				else
 				{

@@ -478,7 +478,7 @@ namespace Aspose.WrpGen.Generic
                 var originList = (List<global::Aspose.Tasks.CalendarException>)l.Target;
                 if (step == -1)
                 {
-                    originList.RemoveRange(start, length);
+                    originList.RemoveRange(start - length + 1, length);
                     return;
                 }
                 for (var i = 0; i < length; ++i)

@@ -574,11 +574,11 @@ namespace Aspose.WrpGen.Generic
             {
                 var nativeHndl = global::System.Runtime.InteropServices.GCHandle.FromIntPtr(listPtr);
                 var iconSelf = (global::System.Collections.Generic.List<global::Aspose.Tasks.WorkWeek>)nativeHndl.Target;
-                // A step of -1 goes straight to RemoveRange, so start and length must already
-                // describe a contiguous run in ascending order.
+                // A step of -1 goes straight to RemoveRange, with start as the highest index of a
+                // contiguous run of length items.
                 if (step == -1)
                 {
-                    iconSelf.RemoveRange(start, length);
+                    iconSelf.RemoveRange(start - length + 1, length);
                     return;
                 }
                 // Each RemoveAt shifts the later items left by one, so position plus step is

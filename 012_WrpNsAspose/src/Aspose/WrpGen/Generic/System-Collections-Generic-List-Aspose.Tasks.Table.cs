@@ -468,11 +468,11 @@ try
 {
 GCHandle listHandle = GCHandle.FromIntPtr(listPtr);
 System.Collections.Generic.List<Aspose.Tasks.Table> list = (System.Collections.Generic.List<Aspose.Tasks.Table>)listHandle.Target;
-// A step of -1 covering length items is taken as one contiguous block beginning at start, so
+// A step of -1 covering length items is taken as one contiguous block ending at start, so
 // RemoveRange drops it in one call.
 if (step == -1)
 {
-list.RemoveRange(start, length);
+list.RemoveRange(start - length + 1, length);
 }
 else
 {

@@ -588,9 +588,9 @@ namespace Aspose.WrpGen.Generic
         }
         /// <summary>
         /// Removes length items starting at start, stepping by step; indexes are assumed to be
-        /// normalized already. For step -1, RemoveRange(start, length) is used; otherwise each
-        /// RemoveAt shifts later items left, so pos+step lands on the intended next item only under
-        /// the caller's index convention.
+        /// normalized already. For step -1, RemoveRange(start - length + 1, length) is used;
+        /// otherwise each RemoveAt shifts later items left, so pos+step lands on the intended next
+        /// item only under the caller's index convention.
         /// </summary>
         public static void MpRemoveItems(IntPtr listPtr, int start, int length, int step)
         {
@@ -600,7 +600,7 @@ namespace Aspose.WrpGen.Generic
                 List<global::Aspose.Tasks.Visualization.BarStyle> list = (List<global::Aspose.Tasks.Visualization.BarStyle>)self.Target;
                 if (step == -1)
                 {
-                    list.RemoveRange(start, length);
+                    list.RemoveRange(start - length + 1, length);
                 }
                 else
                 {
