@@ -55,6 +55,11 @@ namespace Tests
             Assert.Equal(0, SiApiEnumerable_EFEE947D.GetEnumerator(list, &enumerator));
             Assert.Equal(0, SiApiEnumerator_EFEE947D.MoveNext(enumerator.ObjId, &item));
             Assert.Equal(0, SiApiEnumerator_EFEE947D.MoveNext(enumerator.ObjId, &item));
+            // del series[1::-1]: a step -1 slice runs down from its start.
+            Host.ClearError();
+            SiApiList_EFEE947D.MpRemoveItems(list, 1, 2, -1);
+            Assert.Null(Host.LastError);
+            Assert.Equal(0, SiApiList_EFEE947D.SqLength(list));
         }
 
         [Fact]
