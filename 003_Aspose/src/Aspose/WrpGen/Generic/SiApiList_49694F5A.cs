@@ -819,7 +819,7 @@ namespace Aspose.WrpGen.Generic
         // -2 becomes 3.
         if (end < 0)
         {
-          end += (_listTmp_80Aspose_OCR_SpellChecker_SpellCheckError.Count);
+          end += _listTmp_80Aspose_OCR_SpellChecker_SpellCheckError.Count;
         }
         if (end > (_listTmp_80Aspose_OCR_SpellChecker_SpellCheckError.Count))
         {
