@@ -636,7 +636,7 @@ namespace Aspose.WrpGen.Generic
                 // A negative end is wrapped as Count + end. For example, with Count 5, end -1
                 // becomes 4, so the search stops before the last item.
                 if((end < 0))
-                    end += (cs_target.Count);
+                    end += cs_target.Count;
                 if((end > cs_target.Count))
                     end = cs_target.Count;
                 // An empty or inverted range returns -1 before the argument is converted.

@@ -343,7 +343,7 @@ namespace Aspose.WrpGen.Generic
                 // result of -1.
                 if(end < 0)
                 {
-                    end += (__bind.Length);
+                    end += __bind.Length;
                 }
 
                 if(end > __bind.Length)

@@ -330,7 +330,7 @@ namespace Aspose.WrpGen.Generic
                 // becomes 2. The end is then capped at the length.
                 if(end < 0)
                 {
-                    end += (__bind.Length);
+                    end += __bind.Length;
                 }
 
                 if(end > __bind.Length)

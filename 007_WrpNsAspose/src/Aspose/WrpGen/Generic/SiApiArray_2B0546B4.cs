@@ -301,7 +301,7 @@ namespace Aspose.WrpGen.Generic
                 if ( end < 0 ) {
                     // A negative end becomes end + length, so with length 5 an end of -1
                     // becomes 4. An end that is still negative makes start < end false, giving -1.
-                    end += ( target.Length );
+                    end += target.Length;
                 }
                 if ( end > target.Length )
                     end = target.Length;

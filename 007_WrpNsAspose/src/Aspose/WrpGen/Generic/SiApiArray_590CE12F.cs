@@ -301,7 +301,7 @@ namespace Aspose.WrpGen.Generic
                 }
                 if (hasEnd == 0) end = obj.Length;
                 // A negative end gets Length added, so with length 5 an end of -1 becomes 4.
-                if (end < 0) end += (obj.Length);
+                if (end < 0) end += obj.Length;
                 if (end > obj.Length) end = obj.Length;
                 // An empty or inverted range returns -1 without converting the argument.
                 if (start < end)

@@ -266,7 +266,7 @@ namespace Aspose.WrpGen.Generic
 
                 if (end < 0)
                 {
-                    end += (ary.Length);
+                    end += ary.Length;
                 }
 
                 // Clamping end keeps the IndexOf count inside the array.

@@ -276,7 +276,7 @@ namespace Aspose.WrpGen.Generic
 
                 if (end < 0)
                 {
-                    end += (ary.Length);
+                    end += ary.Length;
                 }
 
                 // An end past the array is clamped, so the count given to Array.IndexOf never

@@ -475,7 +475,7 @@ namespace Aspose.WrpGen.Generic
                 {
                     // A negative end gets Length added. Example: Length 5 and end -1
                     // give 4.
-                    end += (instance.Length);
+                    end += instance.Length;
                 }
                 if(end > instance.Length)
                 {

@@ -373,7 +373,7 @@ namespace Aspose.WrpGen.Generic
                 }
                 if(end < 0)
                 {
-                    end += (instance.Length);
+                    end += instance.Length;
                 }
                 if(end > instance.Length)
                 {

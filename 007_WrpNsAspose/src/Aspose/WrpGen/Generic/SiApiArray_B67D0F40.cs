@@ -337,7 +337,7 @@ namespace Aspose.WrpGen.Generic
                 {
                     // A negative end has length added, so with length 5 an end of -1
                     // becomes 4 and -2 becomes 3.
-                    end += (list.Length);
+                    end += list.Length;
                 }
                 if (end > list.Length)
                     end = list.Length;

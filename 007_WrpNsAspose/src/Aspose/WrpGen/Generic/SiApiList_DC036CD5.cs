@@ -384,7 +384,7 @@ namespace Aspose.WrpGen.Generic
                 if (end < 0) {
                     // A negative end wraps with Count, so with Count 5, end -1 becomes 4; the
                     // result is then capped at Count.
-                    end += (list.Count);
+                    end += list.Count;
                 }
                 if (end > list.Count) end = list.Count;
                 // An empty or inverted range returns -1 without searching, just as a value that is
