@@ -254,7 +254,7 @@ namespace Aspose.WrpGen.Generic {
 				if(end < 0) {
 					// Adding Length makes end=-1 map to Length - 1. This means a negative end
 					// leaves out the last element, as in Python.
-					end += (array.Length);
+					end += array.Length;
 				}
 				if(end > array.Length) {
 					end = array.Length;

@@ -232,7 +232,7 @@ namespace Aspose.WrpGen.Generic {
 					end = array.Length;
 				}
 				if(end < 0) {
-					end += (array.Length);
+					end += array.Length;
 				}
 				if(end > array.Length) {
 					end = array.Length;

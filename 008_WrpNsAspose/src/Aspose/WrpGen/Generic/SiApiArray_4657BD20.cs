@@ -309,7 +309,7 @@ public static class SiApiArray_4657BD20
                 // A negative end gets length added, as in Python, so with length 5 an end of -1
                 // becomes 4. A result still below zero makes start >= end and yields
                 // -1.
-                end += (list.Length);
+                end += list.Length;
             }
             
             if (end > list.Length)

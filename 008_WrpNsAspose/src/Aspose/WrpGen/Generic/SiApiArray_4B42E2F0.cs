@@ -328,7 +328,7 @@ namespace Aspose.WrpGen.Generic
                     // A negative end is shifted by Length, as in Python. For example,
                     // with Length 5, an end of -1 becomes 4, so the last element is left out of
                     // the search.
-                    end += (list.Length);
+                    end += list.Length;
                 }
                 if (end > list.Length)
                 {

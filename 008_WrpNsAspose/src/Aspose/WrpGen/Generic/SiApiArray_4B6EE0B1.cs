@@ -332,7 +332,7 @@ public static class SiApiArray_4B6EE0B1
       {
         // A negative end has Length added to it, as in Python. For example, with Length 5, an end
         // of -1 becomes 4. A value that is still negative fails the start < end test.
-        end += (list.Length);
+        end += list.Length;
       }
 
       if (end > list.Length)

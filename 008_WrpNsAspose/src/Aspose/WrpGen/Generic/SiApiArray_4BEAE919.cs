@@ -297,7 +297,7 @@ namespace Aspose.WrpGen.Generic
                 }
                 if (end < 0)
                 {
-                    end += (list.Length);
+                    end += list.Length;
                 }
                 if (end > list.Length)
                 {

@@ -306,7 +306,7 @@ public static class SiApiArray_4D7B425D
       if (end < 0)
       {
         // A negative end adds Length. For example, with Length 4, an end of -1 becomes 3.
-        end += (list.Length);
+        end += list.Length;
       }
 
       if (end > list.Length)

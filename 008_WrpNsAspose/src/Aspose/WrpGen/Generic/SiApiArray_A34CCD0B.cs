@@ -331,7 +331,7 @@ public static class SiApiArray_A34CCD0B
             {
                 // A negative end is shifted by length, as in Python. For example, with length 5
                 // and end -1, the new end is 4, so the last element is not searched.
-                end += (recvListRef.Length);
+                end += recvListRef.Length;
             }
             if (end > recvListRef.Length)
             {

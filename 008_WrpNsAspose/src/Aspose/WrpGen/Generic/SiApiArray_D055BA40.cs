@@ -277,7 +277,7 @@ unsafe public static Int32 IndexBy(System.IntPtr listPtr, Int32 hasStart, Int32 
 			end = __self__.Length;
 		}
 		if (end < 0) {
-			end += (__self__.Length);
+			end += __self__.Length;
 		}
 		if (end > __self__.Length) {
 			end = __self__.Length;
