@@ -306,7 +306,7 @@ namespace Aspose.WrpGen.Generic
                 {
                     // A negative end gets Length added, as in Python. For example, with Length
                     // 5, end -1 becomes 4.
-                    end += (list.Length);
+                    end += list.Length;
                 }
 
                 if (end > list.Length)
