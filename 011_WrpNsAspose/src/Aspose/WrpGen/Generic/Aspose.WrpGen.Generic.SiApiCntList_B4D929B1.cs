@@ -470,7 +470,7 @@ namespace Aspose.WrpGen.Generic
                 // A negative end adds Count, as in Python. For example with Count 5, an end of -1
                 // becomes 4.
                 if (end < 0)
-                    end += (list.Count);
+                    end += list.Count;
 
                 if (end > list.Count)
                     end = list.Count;
