@@ -671,7 +671,7 @@ namespace Aspose.WrpGen.Generic
                 // A negative end is shifted by count, so on 5 items an end of -1 becomes 4.
                 if (end < 0)
                 {
-                    end += (list.Count);
+                    end += list.Count;
                 }
                 if (end > list.Count)
                 {

@@ -621,7 +621,7 @@ namespace Aspose.WrpGen.Generic
 				}
 				if (end < 0)
 				{
-					end += (lst_this.Count);
+					end += lst_this.Count;
 				}
 				if (end > lst_this.Count)
 				{

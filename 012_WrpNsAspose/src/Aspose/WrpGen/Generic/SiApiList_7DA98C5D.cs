@@ -711,7 +711,7 @@ namespace Aspose.WrpGen.Generic
                  // becomes 3. The result is then capped at Count.
                  if(end < 0)
                  {
-                     end += (adapter.Count);
+                     end += adapter.Count;
                  }
 
                  if (end > adapter.Count)

@@ -652,7 +652,7 @@ namespace Aspose.WrpGen.Generic
                 // A negative end is shifted by Count, e.g. -1 on 5 items becomes 4.
                 if (end < 0)
                 {
-                    end = end + (list.Count);
+                    end = end + list.Count;
                 }
                 if (end > list.Count)
                 {

@@ -657,7 +657,7 @@ namespace Aspose.WrpGen.Generic
 				if (end < 0)
 				{
 					// A negative end has Count added to it. With Count 5, an end of -1 becomes 4.
-					end += (list.Count);
+					end += list.Count;
 				}
 				if (end > list.Count)
 				{

@@ -642,7 +642,7 @@ namespace Aspose.WrpGen.Generic
                 {
                     // A negative end has Count added. So -1 on 5 items gives an end of 4, which
                     // matches the start adjustment above.
-                    end += (list.Count);
+                    end += list.Count;
                 }
 
                 if (end > list.Count)
