@@ -5,6 +5,7 @@ using Aspose.WrpGen.Generic;
 using Aspose.WrpGen.Interop;
 using PyHost;
 using WrpNs_System.WrpNs_Drawing;
+using WrpNs_System.WrpNs_Drawing.WrpNs_Drawing2D;
 using Xunit;
 
 namespace Tests
@@ -55,11 +56,11 @@ namespace Tests
         [Fact]
         public void PathTakesPointsHandedAsADotNetArray()
         {
-            var path = WrpNs_System.WrpNs_Drawing.WrpNs_Drawing2D.WrpCs_Graphics_E8B9B59C.ctor_000_GraphicsPath();
+            var path = WrpCs_Graphics_E8B9B59C.ctor_000_GraphicsPath();
             var points = Host.ObjArg(GenericMarshaler.FromObjInstance(new[] { new PointF(0, 0), new PointF(4, 0), new PointF(4, 3) }));
-            WrpNs_System.WrpNs_Drawing.WrpNs_Drawing2D.WrpCs_Graphics_E8B9B59C.call_001_AddLines(path, &points);
+            WrpCs_Graphics_E8B9B59C.call_001_AddLines(path, &points);
             Assert.Null(Host.LastError);
-            Assert.Equal(3, WrpNs_System.WrpNs_Drawing.WrpNs_Drawing2D.WrpCs_Graphics_E8B9B59C.get_PointCount(path));
+            Assert.Equal(3, WrpCs_Graphics_E8B9B59C.get_PointCount(path));
             Host.Release(points.Value);
             Host.Release(path);
         }
