@@ -123,10 +123,9 @@ namespace Aspose.WrpGen.Generic
             }
             else if (arg->Kind == VariantArgKind.PySequence)
             {
-                // A PySequence kind is read with the list callbacks and a PyIterator kind with the
-                // sequence callbacks; swapping these changes which host accessor and offset are
-                // used.
-                return CreateArrayFromPyList(arg->Value, origin);
+                // A PySequence kind and a PyIterator kind are both read with the sequence
+                // callbacks, which use the generic host accessor and offset.
+                return CreateArrayFromPySequence(arg->Value, origin);
             }
             else if (arg->Kind == VariantArgKind.PyIterator)
             {
