@@ -199,20 +199,8 @@ namespace Aspose.WrpGen.Generic
                 // does not read elements it has just overwritten.
                 if (target == srcObj) // It can be - a[0::2] = a where a is a thing like { 5, 6, 7, 8 }
                 {
-                    // A negative step over the same array is treated as a full reversal.
-                    if (step < 0)
-                    {
-                        Array.Reverse(target);
-                    }
-                    else
-                    {
-                        // Self-assignment with a positive step leaves the contents unchanged.
-                        for (var i = 0; i < target.Length; ++i)
-                        {
-                            target[i] = target[i];
-                        }
-                    }
-                    return 1;
+                    // The source is read from a copy taken before any element is written.
+                    srcObj = (Type[])target.Clone();
                 }
 
                 var srcEnmbl = srcObj as IEnumerable<Type>;
