@@ -75,6 +75,14 @@ namespace Tests
             var lastItem = GenericMarshaler.FromObjInstance(typeof(string).GetInterfaces()[last]);
             Assert.Equal(last, SiApiArray_5E200E95.IndexBy(interfaces, 0, 0, 0, 0, lastItem));
             Assert.Equal(-1, SiApiArray_5E200E95.IndexBy(interfaces, 0, 0, 1, -1, lastItem));
+            var self = Host.ObjArg(interfaces);
+            var count = typeof(string).GetInterfaces().Length;
+            Assert.Equal(1, SiApiArray_5E200E95.MpSetItems(interfaces, &self, count - 1, count, -1));
+            var reversed = typeof(string).GetInterfaces();
+            Array.Reverse(reversed);
+            Assert.Equal(reversed, (Type[]) Host.Target(interfaces));
+            Assert.Equal(-1, SiApiArray_5E200E95.MpSetItems(interfaces, &self, 0, (count + 1) / 2, 2));
+            Assert.Equal("ArgumentException", Host.LastError?.Type);
         }
 
         [Fact]
