@@ -131,17 +131,10 @@ namespace Aspose.WrpGen.Generic {
                 var _src_ = (*srcPtr).Kind == VarKind.NotNonNull
                     ? GenericMarshaler.ToNotNullInstance((*srcPtr).Value)
                     : ((ISiApiStruct)GenericMarshaler.ToNotNullInstance((*srcPtr).Value)).Target;
-                // The source is the target array itself, compared by reference. A non-negative
-                // step leaves the contents as they are. A negative step reverses the whole array,
-                // whatever start and length are.
+                // The source is the target array itself, compared by reference. It is then read
+                // from a copy taken before any element is written.
                 if (_target_ == _src_) {
-                    if (0 <= step) {
-                        for (int i = 0; i < _target_.Length; i++)
-                            _target_[i] = _target_[i];
-                        return 1;
-                    }
-                    System.Array.Reverse(_target_);
-                    return 1;
+                    _src_ = (PointF[])_target_.Clone();
                 }
                 // 0 means not handled, when the source is not a PointF sequence, which lets the
                 // caller try another path.

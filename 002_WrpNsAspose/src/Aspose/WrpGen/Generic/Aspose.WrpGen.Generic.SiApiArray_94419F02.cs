@@ -132,17 +132,10 @@ namespace Aspose.WrpGen.Generic {
                 var _src_ = (*srcPtr).Kind == VarKind.NotNonNull
                     ? GenericMarshaler.ToNotNullInstance((*srcPtr).Value)
                     : ((ISiApiStruct)GenericMarshaler.ToNotNullInstance((*srcPtr).Value)).Target;
-                // When the source is this same array by reference, a non-negative step changes
-                // nothing. A negative step reverses the entire array regardless of start and
-                // length.
+                // When the source is this same array by reference, it is read from a copy taken
+                // before any element is written.
                 if (_target_ == _src_) {
-                    if (0 <= step) {
-                        for (int i = 0; i < _target_.Length; i++)
-                            _target_[i] = _target_[i];
-                        return 1;
-                    }
-                    System.Array.Reverse(_target_);
-                    return 1;
+                    _src_ = (ITabEffectiveData[])_target_.Clone();
                 }
                 // Returns 0 so the caller can fall back when the source is not a sequence of
                 // ITabEffectiveData.

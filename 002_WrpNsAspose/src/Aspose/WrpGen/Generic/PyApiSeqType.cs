@@ -321,18 +321,11 @@ namespace Aspose.WrpGen.Generic
                       : global::System.Runtime.InteropServices.GCHandle.FromIntPtr(srcPtr->Value).Target;
                 if (ReferenceEquals(dest, resolvedSrc))
                 {
-                    // When the source is this same array, a slice assignment can only be the whole
-                    // array written onto itself, so a negative step means reversing in place and
-                    // any other step leaves every element as it is; copying element by element
-                    // from the enumerator here would read values already overwritten.
-                    if (step < 0) global::System.Array.Reverse(dest);
-                    else
-                    {
-                        for (int i = 0; i < dest.Length; ++i)
-                            dest[i] = dest[i];
-                    }
+                    // When the source is this same array, it is read from a copy taken before any
+                    // element is written; enumerating the array itself here would read values
+                    // already overwritten.
+                    resolvedSrc = (global::Aspose.Slides.Animation.IEffect[])dest.Clone();
                 }
-                else
                 {
                     var ie = resolvedSrc as global::System.Collections.Generic.IEnumerable<global::Aspose.Slides.Animation.IEffect>;
                     // A source that does not enumerate IEffect returns 1-style success as 0 here,

@@ -214,22 +214,12 @@ namespace Aspose.WrpGen.Generic
                 var listHdl = GCHandle.FromIntPtr(listPtr);
                 var list = (IInkTrace[])listHdl.Target;
                 var src = srcPtr->Kind == 0 ? GenericMarshaler.ToNotNullInstance(srcPtr->Value) : ((ISiApiStruct)GenericMarshaler.ToNotNullInstance(srcPtr->Value)).Target;
-                // When the source is the same array, read and write would overlap. A negative step
-                // over the whole array reduces to reversing it in place. Any other step leaves the
-                // contents as they are.
+                // When the source is the same array, read and write would overlap, so the source
+                // is read from a copy taken before any element is written.
                 if (object.ReferenceEquals(list, src))
                 {
-                    if (step < 0)
-                    {
-                        Array.Reverse(list);
-                    }
-                    else
-                    {
-                        for (var i = 0; i < list.Length; ++i)
-                            list[i] = list[i];
-                    }
+                    src = (IInkTrace[])list.Clone();
                 }
-                else
                 {
                     // A source that does not enumerate IInkTrace returns 0 without changing the
                     // array. The caller can then report a type mismatch in place of a failure.

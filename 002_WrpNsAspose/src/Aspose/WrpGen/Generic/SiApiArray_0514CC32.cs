@@ -136,16 +136,9 @@ namespace Aspose.WrpGen.Generic
                ? GenericMarshaler.ToNotNullInstance(srcPtr->Value)
                : ((ISiApiStruct)GenericMarshaler.ToNotNullInstance(srcPtr->Value)).Target;
         // When the source is the same array, writing element by element would read values already
-        // overwritten, so a negative step is handled as a whole reversal and a forward step as a
-        // copy onto itself.
+        // overwritten, so the source is read from a copy taken before any element is written.
         if (list == val) {
-          if (step < 0)
-            Array.Reverse(list);
-          else {
-            for (int i = 0; i < list.Length; i++)
-              list[i] = list[i];
-          }
-          return 1;
+          val = (Aspose.Slides.IFontData[])list.Clone();
         }
         using (var srcEnum = (val as IEnumerable<Aspose.Slides.IFontData>)?.GetEnumerator()) {
           // A return of 0 means the source does not enumerate IFontData, which is distinct from -1

@@ -135,16 +135,9 @@ namespace Aspose.WrpGen.Generic
                ? GenericMarshaler.ToNotNullInstance(srcPtr->Value)
                : ((ISiApiStruct)GenericMarshaler.ToNotNullInstance(srcPtr->Value)).Target;
         // When the source is this very array, copying item by item would read slots already
-        // overwritten, so a negative step reverses the whole array and a forward step copies onto
-        // itself.
+        // overwritten, so the source is read from a copy taken before any element is written.
         if (list == val) {
-          if (step < 0)
-            Array.Reverse(list);
-          else {
-            for (int i = 0; i < list.Length; i++)
-              list[i] = list[i];
-          }
-          return 1;
+          val = (Aspose.Slides.ISlide[])list.Clone();
         }
         using (var srcEnum = (val as IEnumerable<Aspose.Slides.ISlide>)?.GetEnumerator()) {
           // 0 signals the source is not a sequence of ISlide, which differs from -1 for a reported

@@ -156,17 +156,13 @@ namespace Aspose.WrpGen.Generic
         var listHdl = GCHandle.FromIntPtr(listPtr);
         var listTmp = (global::Aspose.Slides.MathText.IMathElement[])listHdl.Target;
         var src = (*srcPtr).Kind == 0 ? global::Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance((*srcPtr).Value) : ((global::Aspose.PyGC.ISiApiStruct)global::Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance((*srcPtr).Value)).Target;
-        // When the source is this same array, start and length are not used. A negative step
-        // reverses the whole array; otherwise each slot is reassigned to itself.
+        // When the source is this same array, it is read from a copy taken before any element is
+        // written.
         if (listTmp == src)
         {
-          if (step < 0)
-            Array.Reverse(listTmp);
-          else
-            for (int i = 0; i < listTmp.Length; ++i)
-              listTmp[i] = listTmp[i];
+          src = (global::Aspose.Slides.MathText.IMathElement[])listTmp.Clone();
         }
-        else if (src is IEnumerable<global::Aspose.Slides.MathText.IMathElement> srcCol)
+        if (src is IEnumerable<global::Aspose.Slides.MathText.IMathElement> srcCol)
         {
           using (IEnumerator<global::Aspose.Slides.MathText.IMathElement> srcEnum = srcCol.GetEnumerator())
           {

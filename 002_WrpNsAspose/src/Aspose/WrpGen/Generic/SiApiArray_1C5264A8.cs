@@ -160,18 +160,13 @@ namespace Aspose.WrpGen.Generic
                 // A nonzero Kind means the handle wraps an ISiApiStruct, so the array it wraps is
                 // used instead of the wrapper.
                 object srcest = ((*srcPtr).Kind != 0)?((ISiApiStruct)GCHandle.FromIntPtr((*srcPtr).Value).Target).Target:GCHandle.FromIntPtr((*srcPtr).Value).Target;
-                // Assigning an array to a slice of itself only happens for the whole range. A
-                // negative step is a full reversal, so reversing in place avoids reading slots
-                // that were already overwritten.
+                // When an array is assigned to a slice of itself, the source is read from a copy
+                // taken before any element is written, so no slot is read after it was
+                // overwritten.
                 if (list == srcest)
                 {
-                    if (step < 0)
-                        Array.Reverse(list);
-                    else
-                        for (int i = 0; i < list.Length; i++)
-                            list[i] = list[i];
+                    srcest = (IImage[])list.Clone();
                 }
-                else
                 {
                     // The enumerator is stored in e so the finally block can dispose it on every
                     // exit path.

@@ -157,17 +157,12 @@ namespace Aspose.WrpGen.Generic
                 // A nonzero Kind means a wrapper struct, so the array it wraps is compared and
                 // read instead.
                 object srcest = ((*srcPtr).Kind != 0)?((ISiApiStruct)GCHandle.FromIntPtr((*srcPtr).Value).Target).Target:GCHandle.FromIntPtr((*srcPtr).Value).Target;
-                // Self-assignment only covers the whole range. A negative step means a full
-                // reversal, done in place so that no overwritten slot is read.
+                // On self-assignment the source is read from a copy taken before any element is
+                // written, so no overwritten slot is read.
                 if (list == srcest)
                 {
-                    if (step < 0)
-                        Array.Reverse(list);
-                    else
-                        for (int i = 0; i < list.Length; i++)
-                            list[i] = list[i];
+                    srcest = (IMathElement[])list.Clone();
                 }
-                else
                 {
                     if (!(srcest is IEnumerable<IMathElement> ie && (e = ie.GetEnumerator()) != null))
                         return 0;

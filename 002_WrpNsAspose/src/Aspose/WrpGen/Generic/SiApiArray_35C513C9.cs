@@ -200,22 +200,13 @@ namespace Aspose.WrpGen.Generic
                     src = GCHandle.FromIntPtr((*srcPtr).Value).Target;
                 }
 
-                // Aliasing case: only a negative step changes the array, by reversing it whole.
+                // Aliasing case: the source is read from a copy taken before any element is
+                // written.
                 if (ReferenceEquals(dstArr, src))
                 {
-                    if (step < 0)
-                    {
-                        Array.Reverse(dstArr);
-                    }
-                    else
-                    {
-                        for (var i = 0; i < dstArr.Length; i++)
-                        {
-                            dstArr[i] = dstArr[i];
-                        }
-                    }
+                    src = (ICommentAuthor[])dstArr.Clone();
                 }
-                else if (src is IEnumerable<ICommentAuthor> ie &&
+                if (src is IEnumerable<ICommentAuthor> ie &&
                          (enumerator = ie.GetEnumerator()) != null)
                 {
                     var i = 0;

@@ -169,21 +169,10 @@ namespace Aspose.WrpGen.Generic
                    : ((ISiApiStruct)ToNotNullInstance((*srcPtr).Value)).Target;
 
                 // When source and destination are the same array, copying element by element could
-                // overwrite items before they are read. A negative step is treated as a full
-                // reversal, and any other step leaves the contents unchanged. Neither branch uses
-                // start, length or step.
+                // overwrite items before they are read, so the source is read from a copy taken
+                // before any element is written.
                 if (dest == src) {
-                    if (step < 0) {
-                        //reverse
-                        Array.Reverse(dest);
-                        return 1;
-                    }
-
-                    //same
-                    for (int i = 0; i < dest.Length; i++)
-                        dest[i] = dest[i];
-
-                    return 1;
+                    src = (ISlideText[])dest.Clone();
                 }
 
                 // A source that is not an ISlideText sequence returns 0 before anything is

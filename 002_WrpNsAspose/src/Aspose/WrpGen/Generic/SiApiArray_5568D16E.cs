@@ -186,14 +186,12 @@ namespace Aspose.WrpGen.Generic
                 // A nonzero Kind means the handle holds a wrapper struct whose Target is the real
                 // object. Otherwise the handle target itself is the source.
                 object src = (*srcPtr).Kind != 0 ? ((ISiApiStruct)GCHandle.FromIntPtr((*srcPtr).Value).Target).Target : GCHandle.FromIntPtr((*srcPtr).Value).Target;
-                // The array is assigned to itself. A negative step is treated as a full reverse,
-                // and any other step leaves the contents unchanged.
+                // The array is assigned to itself. The source is read from a copy taken before any
+                // element is written.
                 if (target == src)
                 {
-                    if (step < 0) Array.Reverse(target);
-                    else for (var i = 0; i < target.Length; i++) target[i] = target[i];
+                    src = (IPathSegment[])target.Clone();
                 }
-                else
                 {
                     if (!(src is IEnumerable<IPathSegment> sa)) return 0;
                     if (null == (enumerator = sa.GetEnumerator())) return 0;

@@ -31,19 +31,11 @@ public static class SiApiArray_59250F10
                                                  ; else source = ((PyGC.ISiApiStruct)GenericMarshaler.ToNotNullInstance((*srcPtr).Value)).Target;
 
     // This branch compares references, so it is taken only when the source is this same array, not
-    // an equal copy. The slice bounds are not used here.
+    // an equal copy. The source is then read from a copy taken before any element is written.
     if(array == source) 
     {
-      if(step < 0)
-      { Array.Reverse(array);
-      }
-      else
-      { for(int i = 0; i < array.Length; ++i)
-        { array[i] = array[i];
-        }
-      }
+      source = (Slides.IGeometryPath[])array.Clone();
     }
-    else 
     { IEnumerable<Aspose.Slides.IGeometryPath> asSequence = source as IEnumerable<Aspose.Slides.IGeometryPath>;
 
       IEnumerator<Aspose.Slides.IGeometryPath> enumerator;

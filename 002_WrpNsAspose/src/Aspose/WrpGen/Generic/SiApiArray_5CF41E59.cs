@@ -173,14 +173,12 @@ namespace Aspose.WrpGen.Generic
                 var target = (ISlide[])targetHandle.Target;
 
                 object src = (*srcPtr).Kind != 0 ? ((ISiApiStruct)GCHandle.FromIntPtr((*srcPtr).Value).Target).Target : GCHandle.FromIntPtr((*srcPtr).Value).Target;
-                // Self-assignment takes a shortcut. A negative step is treated as a full reverse,
-                // and other steps change nothing.
+                // On self-assignment the source is read from a copy taken before any element is
+                // written.
                 if (target == src)
                 {
-                    if (step < 0) Array.Reverse(target);
-                    else for (var i = 0; i < target.Length; i++) target[i] = target[i];
+                    src = (ISlide[])target.Clone();
                 }
-                else
                 {
                     if (!(src is IEnumerable<ISlide> sa)) return 0;
                     if (null == (enumerator = sa.GetEnumerator())) return 0;

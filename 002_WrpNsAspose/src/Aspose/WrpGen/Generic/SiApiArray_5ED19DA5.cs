@@ -31,16 +31,9 @@ public static class SiApiArray_5ED19DA5
     // This is a reference comparison, so only the same array instance takes this branch.
     if(array == source) 
     {
-      if(step < 0)
-      { Array.Reverse(array);
-      }
-      else
-      { for(int i = 0; i < array.Length; ++i)
-        { array[i] = array[i];
-        }
-      }
+      // The source is read from a copy taken before any element is written.
+      source = (Slides.ITextFrame[])array.Clone();
     }
-    else 
     { IEnumerable<Aspose.Slides.ITextFrame> asSequence = source as IEnumerable<Aspose.Slides.ITextFrame>;
 
       IEnumerator<Aspose.Slides.ITextFrame> enumerator;

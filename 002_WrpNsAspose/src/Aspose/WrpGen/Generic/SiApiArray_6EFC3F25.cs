@@ -161,22 +161,11 @@ namespace Aspose.WrpGen.Generic
                     src = val0;
                 }
                 // Assigning the array to a slice of itself is handled here, before any
-                // enumeration. The loop below would otherwise read elements it has already
-                // overwritten.
+                // enumeration: the source is read from a copy, so the loop below never reads
+                // elements it has already overwritten.
                 if (list == src)
                 {
-                    if (step < 0)
-                    {
-                        System.Array.Reverse(list);
-                    }
-                    else
-                    {
-                        for (int index = 0; index < list.Length; index++)
-                        {
-                            list[index] = list[index];
-                        }
-                    }
-                    return 1;
+                    src = (Aspose.Slides.ICustomXmlPart[])list.Clone();
                 }
                 // Returning 0 without reporting an error means the source is not a sequence of
                 // ICustomXmlPart, so the caller decides what to do.

@@ -159,22 +159,11 @@ namespace Aspose.WrpGen.Generic
                     }
                     src = val0;
                 }
-                // Self-assignment is caught before enumerating, so the slice never reads slots
-                // that this same call has already replaced.
+                // Self-assignment is caught before enumerating and the source is read from a copy,
+                // so the slice never reads slots that this same call has already replaced.
                 if (list == src)
                 {
-                    if (step < 0)
-                    {
-                        System.Array.Reverse(list);
-                    }
-                    else
-                    {
-                        for (int index = 0; index < list.Length; index++)
-                        {
-                            list[index] = list[index];
-                        }
-                    }
-                    return 1;
+                    src = (Aspose.Slides.IHeadingPair[])list.Clone();
                 }
                 // A result of 0 with no report means the source is not an IHeadingPair sequence,
                 // and the caller takes over.

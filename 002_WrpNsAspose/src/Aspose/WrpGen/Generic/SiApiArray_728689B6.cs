@@ -115,17 +115,13 @@ namespace Aspose.WrpGen.Generic
 			try {
 				var dst = (byte[][])GCHandle.FromIntPtr(listPtr).Target;
 				var src = srcPtr->Kind == (int)PyObjKinds.ObjKind_Native ?  GenericMarshaler.ToNotNullInstance(srcPtr->Value) : ((Aspose.PyGC.ISiApiStruct)GenericMarshaler.ToNotNullInstance(srcPtr->Value)).Target;
-				// Assigning an array to a slice of itself leaves the contents unchanged, except
-				// that a negative step reverses them, as in a[::-1] = a.
+				// Assigning an array to a slice of itself reads the source from a copy taken
+				// before any element is written, so a[::-1] = a reverses the array.
 				if (dst == src)
 				{
-					if (step < 0)
-						Array.Reverse(dst);
-					else
-						for (int i = 0; i < dst.Length; i++)
-							dst[i] = dst[i]; // emulate  copy within the sequence
+					src = (byte[][])dst.Clone();
 				}
-				else if (src is System.Collections.Generic.IEnumerable<byte[]> seq)
+				if (src is System.Collections.Generic.IEnumerable<byte[]> seq)
 				{
 					if ((stream = seq.GetEnumerator()) == null)
 						return 0;

@@ -176,18 +176,12 @@ namespace Aspose.WrpGen.Generic
                 // the actual source.
                 var src = ((*srcPtr).Kind != 0) ? (((Aspose.PyGC.ISiApiStruct)GCHandle.FromIntPtr((*srcPtr).Value).Target).Target) : GCHandle.FromIntPtr((*srcPtr).Value).Target;
                 // When the source is the same array, copying through the enumerator would read
-                // slots that have already been overwritten. For a negative step the whole array is
-                // reversed, and for any other step the elements are left in place. Both assume the
-                // slice covers the whole array.
+                // slots that have already been overwritten, so the source is read from a copy
+                // taken before any element is written.
                 if (lst ==  src)
                 {
-                    if (step < 0)
-                        Array.Reverse(lst);
-                    else
-                        for (int i = 0; i < lst.Length; i++)
-                            lst[i] = lst[i];
+                    src = (Aspose.Slides.IRow[])lst.Clone();
                 }
-                else
                 {
                     var enumSrc = src as System.Collections.Generic.IEnumerable<Aspose.Slides.IRow>;
                     // Returns 0 rather than throwing, so the caller can choose another conversion.

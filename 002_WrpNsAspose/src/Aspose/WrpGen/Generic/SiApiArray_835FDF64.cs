@@ -173,18 +173,12 @@ namespace Aspose.WrpGen.Generic
                 // the real source.
                 var src = ((*srcPtr).Kind != 0) ? (((Aspose.PyGC.ISiApiStruct)GCHandle.FromIntPtr((*srcPtr).Value).Target).Target) : GCHandle.FromIntPtr((*srcPtr).Value).Target;
                 // When the source is the same array, reading through the enumerator would see
-                // slots already overwritten. For a negative step the whole array is reversed, and
-                // for any other step the elements stay where they are. This assumes the slice
-                // spans the whole array.
+                // slots already overwritten, so the source is read from a copy taken before any
+                // element is written.
                 if (lst ==  src)
                 {
-                    if (step < 0)
-                        Array.Reverse(lst);
-                    else
-                        for (int i = 0; i < lst.Length; i++)
-                            lst[i] = lst[i];
+                    src = (Aspose.Slides.ITextFrame[])lst.Clone();
                 }
-                else
                 {
                     var enumSrc = src as System.Collections.Generic.IEnumerable<Aspose.Slides.ITextFrame>;
                     // Returns 0 without reporting, so the caller can try another path.

@@ -206,24 +206,12 @@ namespace Aspose.WrpGen.Generic
                     listHandle = GCHandle.FromIntPtr((*srcPtr).Value);
                     srcObj = listHandle.Target;
                 }
-                // Reference check: the source is this very array. It is handled here so the
-                // enumerator below never reads an array while it is being written.
+                // Reference check: the source is this very array. It is replaced by a copy here so
+                // the enumerator below never reads an array while it is being written.
                 if (list == srcObj)
                 {
-                    // With a negative step the whole array is reversed, and start and length are
-                    // not used in this branch.
-                    if (step < 0)
-                    {
-                        Array.Reverse<Aspose.Slides.ISlideText>(list);
-                    }
-                    else
-                    {
-                        for (int i = 0; i < list.Length; i++)
-                            list[i] = list[i];
-                    }
-                    return 1;
+                    srcObj = (Aspose.Slides.ISlideText[])list.Clone();
                 }
-                else
                 {
                     IEnumerable<Aspose.Slides.ISlideText> enumerable = srcObj as IEnumerable<Aspose.Slides.ISlideText>;
                     if (enumerable == null)

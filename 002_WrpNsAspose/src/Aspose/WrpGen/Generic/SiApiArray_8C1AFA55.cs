@@ -114,16 +114,13 @@ namespace Aspose.WrpGen.Generic
 			try {
 				var dst = (Aspose.Slides.IRow[])GCHandle.FromIntPtr(listPtr).Target;
 				var src = srcPtr->Kind == (int)PyObjKinds.ObjKind_Native ?  GenericMarshaler.ToNotNullInstance(srcPtr->Value) : ((Aspose.PyGC.ISiApiStruct)GenericMarshaler.ToNotNullInstance(srcPtr->Value)).Target;
-				// Self-assignment only matters for a reverse step, which reverses the whole array.
+				// On self-assignment the source is read from a copy taken before any element is
+				// written.
 				if (dst == src)
 				{
-					if (step < 0)
-						Array.Reverse(dst);
-					else
-						for (int i = 0; i < dst.Length; i++)
-							dst[i] = dst[i]; // emulate  copy within the sequence
+					src = (Aspose.Slides.IRow[])dst.Clone();
 				}
-				else if (src is System.Collections.Generic.IEnumerable<Aspose.Slides.IRow> seq)
+				if (src is System.Collections.Generic.IEnumerable<Aspose.Slides.IRow> seq)
 				{
 					if ((stream = seq.GetEnumerator()) == null)
 						return 0;

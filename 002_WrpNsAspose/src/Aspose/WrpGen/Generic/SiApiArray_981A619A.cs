@@ -182,26 +182,12 @@ namespace Aspose.WrpGen.Generic
                 // Kind 0 carries the object directly. Any other kind is a struct wrapper, and its
                 // Target holds the object.
                 var src = srcPtr->Kind == 0 ? GenericMarshaler.ToNotNullInstance(srcPtr->Value) : ((ISiApiStruct)GenericMarshaler.ToNotNullInstance(srcPtr->Value)).Target;
-                // Assigning a slice of the array to itself needs no element copying. A negative
-                // step can only mean the reversed whole array, which Array.Reverse produces in
-                // place.
+                // When the array is assigned to a slice of itself, the source is read from a copy
+                // taken before any element is written.
                 if (list == src)
                 {
-                    // handling extended slice on self
-
-                    if (step < 0)
-                    {
-                        Array.Reverse(list);
-                    }
-                    else
-                    {
-                        for (int i = 0; i < list.Length; ++i)
-                        {
-                            list[i] = list[i];
-                        }
-                    }
+                    src = (IPathSegment[])list.Clone();
                 }
-                else
                 {
                     if (src is not IEnumerable<IPathSegment> srcEnumerable)
                     {

@@ -176,25 +176,12 @@ namespace Aspose.WrpGen.Generic
                 // Kind 0 carries the object directly. Any other kind is a struct wrapper whose
                 // Target holds it.
                 var src = srcPtr->Kind == 0 ? GenericMarshaler.ToNotNullInstance(srcPtr->Value) : ((ISiApiStruct)GenericMarshaler.ToNotNullInstance(srcPtr->Value)).Target;
-                // Assigning a slice to itself needs no copying. A negative step means the reversed
-                // whole array.
+                // When the array is assigned to a slice of itself, the source is read from a copy
+                // taken before any element is written.
                 if (list == src)
                 {
-                    // handling extended slice on self
-
-                    if (step < 0)
-                    {
-                        Array.Reverse(list);
-                    }
-                    else
-                    {
-                        for (int i = 0; i < list.Length; ++i)
-                        {
-                            list[i] = list[i];
-                        }
-                    }
+                    src = (IEffect[])list.Clone();
                 }
-                else
                 {
                     if (src is not IEnumerable<IEffect> srcEnumerable)
                     {

@@ -203,20 +203,11 @@ namespace Aspose.WrpGen.Generic
                      ? GenericMarshaler.ToNotNullInstance(srcPtr->Value) : ((ISiApiStruct)GenericMarshaler.ToNotNullInstance(srcPtr->Value)).Target;
 
                 // Assigning the array to itself is handled before the copy loop, because the loop
-                // reads the source lazily and would otherwise see values it has already
-                // overwritten.
+                // reads the source lazily: the source is read from a copy taken before any element
+                // is written.
                 if(targetArray == sourceObj)
                 {
-                    if(step < 0)
-                    {
-                        Array.Reverse(targetArray);
-                    }
-                    else 
-                    {
-                        for(int i = 0; i < targetArray.Length; i += 1)
-                            targetArray[i] = targetArray[i];
-                    }
-                    return 1;
+                    sourceObj = (global::Aspose.Slides.IHeadingPair[])targetArray.Clone();
                 }
 
                 // 0 signals a source of the wrong element type, which is distinct from -1 for an

@@ -176,20 +176,11 @@ namespace Aspose.WrpGen.Generic
                 object sourceObj = srcPtr->Kind == VariantArg.VariantArgKind.Obj 
                      ? GenericMarshaler.ToNotNullInstance(srcPtr->Value) : ((ISiApiStruct)GenericMarshaler.ToNotNullInstance(srcPtr->Value)).Target;
 
-                // Assigning the array to itself is handled before the lazy copy loop, which would
-                // otherwise read values it already overwrote.
+                // Assigning the array to itself is handled before the lazy copy loop: the source
+                // is read from a copy taken before any element is written.
                 if(targetArray == sourceObj)
                 {
-                    if(step < 0)
-                    {
-                        Array.Reverse(targetArray);
-                    }
-                    else 
-                    {
-                        for(int i = 0; i < targetArray.Length; i += 1)
-                            targetArray[i] = targetArray[i];
-                    }
-                    return 1;
+                    sourceObj = (float[])targetArray.Clone();
                 }
 
                 // 0 signals a source of the wrong element type, which is distinct from -1 for an

@@ -174,22 +174,12 @@ namespace Aspose.WrpGen.Generic
                 }
 
                 // This branch covers a source that is the destination itself. Copying through an
-                // enumerator over the same array would read slots already overwritten.
+                // enumerator over the same array would read slots already overwritten, so the
+                // source is read from a copy taken before any element is written.
                 if (dstArr == srcObj)
 				{
-					if (step < 0)
-                    {
-						System.Array.Reverse(dstArr);
-                    }
-                    else
-                    {
-                        for(int i = 0; i < dstArr.Length; i++)
-                        {
-                            dstArr[i] = dstArr[i];
-                        }
-                    }
+					srcObj = (Aspose.Slides.ISensitivityLabel[])dstArr.Clone();
 				}
-				else
 				{
 					System.Collections.Generic.IEnumerable<Aspose.Slides.ISensitivityLabel> enumerable = srcObj as System.Collections.Generic.IEnumerable<Aspose.Slides.ISensitivityLabel>;
 					if (enumerable == null)

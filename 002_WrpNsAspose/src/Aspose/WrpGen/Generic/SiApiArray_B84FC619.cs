@@ -180,22 +180,12 @@ namespace Aspose.WrpGen.Generic
                 }
 
                 // This branch handles a source that is the destination array itself. Reading from
-                // it while writing slots would read values already overwritten.
+                // it while writing slots would read values already overwritten, so the source is
+                // read from a copy taken before any element is written.
                 if (dstArr == srcObj)
 				{
-					if (step < 0)
-                    {
-						System.Array.Reverse(dstArr);
-                    }
-                    else
-                    {
-                        for(int i = 0; i < dstArr.Length; i++)
-                        {
-                            dstArr[i] = dstArr[i];
-                        }
-                    }
+					srcObj = (Aspose.Slides.IComment[])dstArr.Clone();
 				}
-				else
 				{
 					// A source that is not an IComment enumerable returns 0 and nothing is
 					// reported.

@@ -202,19 +202,8 @@ namespace Aspose.WrpGen.Generic
                 // special case: set slice by self
                 if (list == src)
                 {
-                    // A negative step with self as the source only ever means a full reversal
-                    // here. Start and length are ignored on this path.
-                    if (step < 0)
-                        Array.Reverse(list);
-                    else
-                    {
-                        //..somelist[:] = something: ==> do nothing; 
-                        for (int i = 0; i < list.Length; ++i)
-                            list[i] = list[i];
-                    }
-                    // Self-assignment succeeds without enumerating the source, which avoids
-                    // reading an array while it is being written.
-                    return 1;
+                    // The source is read from a copy taken before any element is written.
+                    src = (IColumn[])list.Clone();
                 }
 
                 var enumerable = src as IEnumerable<IColumn>;

@@ -210,24 +210,12 @@ namespace Aspose.WrpGen.Generic
                     val_src = __objHandle.Target;
                 }
                 // When the source is the array itself, reading from it while writing to it would
-                // see values already overwritten. The step sign alone decides the result here.
+                // see values already overwritten, so it is read from a copy taken before any
+                // element is written.
                 if (val_src == list)
                 {
-                    if (step < 0)
-                    {
-                        // A negative step on a self-assignment is treated as a whole-array
-                        // reversal, without using start or length.
-                        Array.Reverse(list);
-                    }
-                    else
-                    {
-                        for (int idx = 0; idx < list.Length; ++idx)
-                        {
-                            list[idx] = list[idx];
-                        }
-                    }
+                    val_src = (IFontData[])list.Clone();
                 }
-                else
                 {
                     // A source of any other element type returns 0 without touching the array.
                     var srcEnumerable = val_src as IEnumerable<IFontData>;

@@ -258,17 +258,8 @@ namespace Aspose.WrpGen.Generic
                 // special case: set slice by self
                 if (list == src)
                 {
-                    // Self-assignment with a negative step is treated as a whole-array reverse,
-                    // whatever the start and length.
-                    if (step < 0)
-                        Array.Reverse(list);
-                    else
-                    {
-                        //..somelist[:] = something: ==> do nothing; 
-                        for (int i = 0; i < list.Length; ++i)
-                            list[i] = list[i];
-                    }
-                    return 1;
+                    // The source is read from a copy taken before any element is written.
+                    src = (IShape[])list.Clone();
                 }
 
                 var enumerable = src as IEnumerable<IShape>;

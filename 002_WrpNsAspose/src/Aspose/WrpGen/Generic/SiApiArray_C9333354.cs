@@ -183,15 +183,11 @@ namespace Aspose.WrpGen.Generic
                 Object sourceObj = source.Kind == 0
                 ? GenericMarshaler.ToNotNullInstance(source.Value)
                 : ((ISiApiStruct)GenericMarshaler.ToNotNullInstance(source.Value)).Target;
-                // Assigning the array to its own slice is handled apart so the source is not read
-                // while being overwritten. A negative step means the whole array reversed.
+                // Assigning the array to its own slice reads the source from a copy taken before
+                // any element is written, so the source is not read while being overwritten.
                 if (list == sourceObj)
-                    if (step < 0)
-                        Array.Reverse(list);
-                    else
-                        for (int i = 0; i < list.Length; ++i)
-                            list[i] = list[i];
-                else if (sourceObj is IEnumerable<IImage> iEnumerable)
+                    sourceObj = (IImage[])list.Clone();
+                if (sourceObj is IEnumerable<IImage> iEnumerable)
                 {
                     enumerator = iEnumerable.GetEnumerator();
                     if (enumerator is null)

@@ -208,24 +208,12 @@ namespace Aspose.WrpGen.Generic
 					handle = GCHandle.FromIntPtr((*srcPtr).Value);
 					srcObj = handle.Target;
 				}
-				// Assigning an array into a slice of itself never reads the enumerator. A negative
-				// step reverses the whole array, and any other step leaves it unchanged, whatever
-				// start and length are.
+				// Assigning an array into a slice of itself reads the source from a copy taken
+				// before any element is written.
 				if(ReferenceEquals(dstArr, srcObj))
 				{
-					if(step<0)
-					{
-						Array.Reverse((global::Aspose.Slides.IGeometryPath[])dstArr);
-					}
-					else
-					{
-						for(int i=0; i<dstArr.Length; ++i)
-						{
-							dstArr[i] = dstArr[i];
-						}
-					}
+					srcObj = (global::Aspose.Slides.IGeometryPath[])dstArr.Clone();
 				}
-				else
 				{
 					if(!(srcObj is IEnumerable<global::Aspose.Slides.IGeometryPath> iterable)) return 0;
 					enumerator = iterable.GetEnumerator();

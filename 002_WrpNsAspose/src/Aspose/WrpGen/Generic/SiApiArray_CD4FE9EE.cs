@@ -182,15 +182,11 @@ namespace Aspose.WrpGen.Generic
                 Object sourceObj = source.Kind == 0
                 ? GenericMarshaler.ToNotNullInstance(source.Value)
                 : ((ISiApiStruct)GenericMarshaler.ToNotNullInstance(source.Value)).Target;
-                // Self-assignment is handled apart so the source is not read while being
-                // overwritten. A negative step reverses the whole array.
+                // Self-assignment reads the source from a copy taken before any element is
+                // written, so the source is not read while being overwritten.
                 if (list == sourceObj)
-                    if (step < 0)
-                        Array.Reverse(list);
-                    else
-                        for (int i = 0; i < list.Length; ++i)
-                            list[i] = list[i];
-                else if (sourceObj is IEnumerable<IComment> iEnumerable)
+                    sourceObj = (IComment[])list.Clone();
+                if (sourceObj is IEnumerable<IComment> iEnumerable)
                 {
                     enumerator = iEnumerable.GetEnumerator();
                     if (enumerator is null)

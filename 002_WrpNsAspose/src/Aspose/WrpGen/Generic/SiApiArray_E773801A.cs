@@ -198,22 +198,12 @@ namespace Aspose.WrpGen.Generic
                 // A TK_Ptr argument is the object itself. Any other kind is a struct wrapper whose
                 // Target holds the object.
                 object src = (*srcPtr).Kind == VariantArg.TK_Ptr ? GenericMarshaler.ToNotNullInstance((*srcPtr).Value) : (((ISiApiStruct)GenericMarshaler.ToNotNullInstance((*srcPtr).Value)).Target);
-                // When the source is this same array, start and length are not used. A negative
-                // step reverses the whole array, and any other step leaves the contents as they
-                // are.
+                // When the source is this same array, it is read from a copy taken before any
+                // element is written.
                 if ((System.Object)(list) == src)
                 {
-                    if (step < 0)
-                    {
-                        Array.Reverse(list);
-                    }
-                    else
-                    {
-                        for (Int32 i = 0; i < list.Length; i++)
-                            list[i] = list[i];
-                    }
+                    src = (Aspose.Slides.IShapeElement[])list.Clone();
                 }
-                else
                 {
                     using (var srcIterator = (src as System.Collections.Generic.IEnumerable<Aspose.Slides.IShapeElement>)?.GetEnumerator())
                     {

@@ -197,15 +197,14 @@ public static class SiApiArray_F2EC58A8
             // source object. Kind 0 means the handle's target is the source itself.
             object src; if (srcPtr->Kind!=0) { h = GCHandle.FromIntPtr(srcPtr->Value); src = ((Aspose.PyGC.ISiApiStruct) h.Target).Target; } else { h = GCHandle.FromIntPtr(srcPtr->Value); src = h.Target; };
             
-            // Assigning the array to a slice of itself is handled here without enumerating.
-            // Enumerating while writing would read values already overwritten. A negative step is
-            // taken to mean a full reversal.
+            // Assigning the array to a slice of itself enumerates a copy of the source taken
+            // before any element is written. Enumerating the array itself while writing would read
+            // values already overwritten.
             if (list == src)
             {
-                if (step < 0) { System.Array.Reverse(list); }
-                else { for (int i = 0; i < list.Length; i++) { list[i] = list[i]; } }
+                src = (Aspose.Slides.IShapeElement[])list.Clone();
             }
-            else if ((src is System.Collections.Generic.IEnumerable<Aspose.Slides.IShapeElement>)
+            if ((src is System.Collections.Generic.IEnumerable<Aspose.Slides.IShapeElement>)
                 && (((System.Collections.Generic.IEnumerable<Aspose.Slides.IShapeElement>)src).GetEnumerator() is System.Collections.Generic.IEnumerator<Aspose.Slides.IShapeElement> tmpE))
             {
                 srcEnumerator = tmpE;

@@ -192,14 +192,13 @@ public static class SiApiArray_F4EF5B53
             // through its Target. Otherwise the handle target is used directly.
             object src; if (srcPtr->Kind!=0) { h = GCHandle.FromIntPtr(srcPtr->Value); src = ((Aspose.PyGC.ISiApiStruct) h.Target).Target; } else { h = GCHandle.FromIntPtr(srcPtr->Value); src = h.Target; };
             
-            // Self-assignment is handled without an enumerator, which would read values already
-            // overwritten. A negative step reverses the whole array.
+            // Self-assignment enumerates a copy of the source taken before any element is written,
+            // because enumerating the array itself would read values already overwritten.
             if (list == src)
             {
-                if (step < 0) { System.Array.Reverse(list); }
-                else { for (int i = 0; i < list.Length; i++) { list[i] = list[i]; } }
+                src = (Aspose.Slides.Ink.IInkTrace[])list.Clone();
             }
-            else if ((src is System.Collections.Generic.IEnumerable<Aspose.Slides.Ink.IInkTrace>)
+            if ((src is System.Collections.Generic.IEnumerable<Aspose.Slides.Ink.IInkTrace>)
                 && (((System.Collections.Generic.IEnumerable<Aspose.Slides.Ink.IInkTrace>)src).GetEnumerator() is System.Collections.Generic.IEnumerator<Aspose.Slides.Ink.IInkTrace> tmpE))
             {
                 srcEnumerator = tmpE;

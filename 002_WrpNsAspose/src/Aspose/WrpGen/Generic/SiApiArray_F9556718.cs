@@ -203,24 +203,12 @@ namespace Aspose.WrpGen.Generic
                     src = listHandle.Target;
                 }
                 // Assigning an array to a slice of itself would read elements that the loop has
-                // already overwritten. This branch only ever handles a whole-array slice:
-                // reversing it for a negative step, or leaving it unchanged otherwise.
+                // already overwritten, so the source is read from a copy taken before any element
+                // is written.
                 if (ReferenceEquals(self, src))
                 {
-                    // [:] by self
-                    if (step < 0)
-                    {
-                        Array.Reverse(self);
-                    }
-                    else
-                    {
-                        for (int i = 0; i < self.Length; ++i)
-                        {
-                            self[i] = self[i];
-                        }
-                    }
+                    src = (Aspose.Slides.ITabEffectiveData[])self.Clone();
                 }
-                else
                 {
                     var srcEnumerable = src as IEnumerable<Aspose.Slides.ITabEffectiveData>;
                     if (srcEnumerable == null)

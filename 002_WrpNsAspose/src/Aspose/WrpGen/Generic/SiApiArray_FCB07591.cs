@@ -192,24 +192,12 @@ namespace Aspose.WrpGen.Generic
                     listHandle = GCHandle.FromIntPtr((*srcPtr).Value);
                     src = listHandle.Target;
                 }
-                // A self-assignment is handled without reading overwritten slots, and only as a
-                // whole-array reverse or no-op.
+                // A self-assignment reads the source from a copy taken before any element is
+                // written, so no overwritten slot is read.
                 if (ReferenceEquals(self, src))
                 {
-                    // [:] by self
-                    if (step < 0)
-                    {
-                        Array.Reverse(self);
-                    }
-                    else
-                    {
-                        for (int i = 0; i < self.Length; ++i)
-                        {
-                            self[i] = self[i];
-                        }
-                    }
+                    src = (float[])self.Clone();
                 }
-                else
                 {
                     var srcEnumerable = src as IEnumerable<float>;
                     if (srcEnumerable == null)

@@ -352,21 +352,10 @@ namespace Aspose.WrpGen.Generic
                     GCHandle.FromIntPtr(srcPtr->Value).Target : ((ISiApiStruct)GCHandle.FromIntPtr(srcPtr->Value).Target).Target;
 
                 // Assigning the list to its own slice is resolved here before any enumerator is
-                // opened. A negative step reverses the whole list in place.
+                // opened: the source is read from a copy taken before any element is written.
                 if (myList == src)
                 {
-                    if (step < 0)
-                    {
-                        ReverseFromSrc(myList);
-                    }
-                    else
-                    { //copy to self in plus order of step
-                        for (int i = 0; i < myList.Count; ++i)
-                        {
-                            myList[i] = myList[i];
-                        }
-                    }
-                    return 1;
+                    src = new List<IExcelDataCell>(myList);
                 }
 
 

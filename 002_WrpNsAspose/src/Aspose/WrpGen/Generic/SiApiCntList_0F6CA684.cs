@@ -311,24 +311,12 @@ namespace Aspose.WrpGen.Generic
 				IList<IHyperlinkContainer> target = (IList<IHyperlinkContainer>)handle.Target;
 				object src = (((*(srcPtr)).Kind == VariantKind.Array) ? (GenericMarshaler.ToNotNullInstance((*(srcPtr)).Value)) : ((ISiApiStruct)GenericMarshaler.ToNotNullInstance((*(srcPtr)).Value)).Target);
 				// Slice assignment from the list to itself cannot be streamed, because writes
-				// would change the source being read. A negative step reverses the whole list. Any
-				// other step leaves the contents unchanged.
+				// would change the source being read, so the source is read from a copy taken
+				// before any element is written.
 				if (target == src)
 				{
-					// target[::step] = target
-					if (step < 0)
-					{
-						ReverseFromSrc(target);
-					}
-					else
-					{
-						for (int index = 0; index < target.Count; index++)
-						{
-							target[index] = target[index];
-						}
-					}
+					src = new List<IHyperlinkContainer>(target);
 				}
-				else
 				{
 					IEnumerable<IHyperlinkContainer> tmpSrc = src as IEnumerable<IHyperlinkContainer>;
 					if (tmpSrc != null)

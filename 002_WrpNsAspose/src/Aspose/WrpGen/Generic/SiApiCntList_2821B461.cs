@@ -247,18 +247,13 @@ namespace  Aspose.WrpGen.Generic {
         var enumOfSrc = ((*srcPtr).Kind != ArgKind.Value) ? GCHandle.FromIntPtr((*srcPtr).Value).Target
           : (object)((ISiApiStruct) GCHandle.FromIntPtr((*srcPtr).Value).Target).Target;
 
-        // When the source is this same list, the slice was expanded from the list itself, so a
-        // negative step reverses it in place and a positive step leaves every element where it is;
-        // copying through an enumerator instead would read items already overwritten.
+        // When the source is this same list, it is read from a copy taken before any element is
+        // written; copying through an enumerator over the list itself would read items already
+        // overwritten.
         if (list == (object) enumOfSrc) {
-          if (step < 0)
-            ReverseFromSrc((IList<global::Aspose.Slides.StringStringPair>) list);
-          else {
-            for (int i = 0; i < list.Count; i++)
-              list[i] = list[i];
-          }
+          enumOfSrc = new List<global::Aspose.Slides.StringStringPair>(list);
         }
-        else {
+        {
           // Unlike SqInplaceConcat, a bare enumerator is not accepted here, only an enumerable;
           // any other source gives 0.
           using (var enumerator = (enumOfSrc as IEnumerable<global::Aspose.Slides.StringStringPair>)?.GetEnumerator()) {

@@ -345,27 +345,13 @@ namespace Aspose.WrpGen.Generic
             {
                 var inst = (global::System.Collections.Generic.IList<global::Aspose.Slides.PositionedString>)((GCHandle.FromIntPtr(listPtr)).Target);
                 object src = (*srcPtr).Kind == PyApiArgValueKind.ePtr ? (GCHandle.FromIntPtr(((IntPtr)((*srcPtr).Value)))).Target : ((ISiApiStruct)(GCHandle.FromIntPtr(((IntPtr)((*srcPtr).Value)))).Target).Target;
-                // Assigning a list to its own slice is handled without enumerating it, because
-                // enumerating a list while its elements are being replaced can throw. A negative
-                // step is treated as a full reversal, and any other step leaves the contents
-                // unchanged.
+                // Assigning a list to its own slice enumerates a copy taken before any element is
+                // written, because enumerating a list while its elements are being replaced can
+                // throw.
                 if (ReferenceEquals(inst, src))
                 {
-                    if (step < 0)
-                    {
-                        ReverseFromSrc(inst);
-                    }
-                    else
-                    {
-                        // Each element is written back to its own position. This keeps the order
-                        // and contents as they are.
-                        for (var i = 0; i < inst.Count; ++i)
-                        {
-                            inst[i] = (global::Aspose.Slides.PositionedString)(global::Aspose.Slides.PositionedString)inst[i];
-                        }
-                    }
+                    src = new List<global::Aspose.Slides.PositionedString>(inst);
                 }
-                else
                 {
                     var enumerable = src as IEnumerable<global::Aspose.Slides.PositionedString>;
                     if (enumerable == null)

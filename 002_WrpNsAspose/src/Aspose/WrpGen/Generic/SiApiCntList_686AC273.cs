@@ -270,19 +270,11 @@ namespace Aspose.WrpGen.Generic
 				IntPtr ptr = listPtr;
 				IList<Aspose.Slides.Animation.IBehaviorProperty> list = (IList<Aspose.Slides.Animation.IBehaviorProperty>)GCHandle.FromIntPtr(ptr).Target;
 				object target = ((*srcPtr).Kind != 0) ? ((ISiApiStruct)GCHandle.FromIntPtr((*srcPtr).Value).Target).Target : GCHandle.FromIntPtr((*srcPtr).Value).Target;
-				// Appending a list's own elements to its slice is done in place without
-				// enumerating the source while writing to it: a negative step reverses, any other
-				// step rewrites each element with itself and leaves the order unchanged.
+				// Assigning a list's own elements to its slice reads them from a copy taken before
+				// any element is written, so the source is never enumerated while it is being
+				// written.
 				if ((object)list == target) {
-					if (step < 0) {
-						SiApiCntList_686AC273.ReverseFromSrc(list);
-					}
-					else {
-						for (int i = 0; i < list.Count; i++) {
-							list[i] = list[i];
-						}
-					}
-					return 1;
+					target = new List<Aspose.Slides.Animation.IBehaviorProperty>(list);
 				}
 				IEnumerable<Aspose.Slides.Animation.IBehaviorProperty> items = target as IEnumerable<Aspose.Slides.Animation.IBehaviorProperty>;
 				if (items == null) {

@@ -203,15 +203,12 @@ public static class SiApiCntList_72758DE8 {
             IList<PositionedString> src_2 = (IList<PositionedString>)gch.Target;
             object src_3 = (srcPtr->Kind == 0
                 ? GenericMarshaler.ToNotNullInstance(srcPtr->Value) : (object)((ISiApiStruct)GenericMarshaler.ToNotNullInstance(srcPtr->Value)).Target);
-            // Assigning the list to a slice of itself cannot be enumerated while writing; a
-            // negative step is handled as a full reversal, otherwise each item is written back to
-            // its own position.
+            // Assigning the list to a slice of itself cannot be enumerated while writing, so the
+            // source is read from a copy taken before any element is written.
             if (object.ReferenceEquals(src_2, src_3)) {
-                if (step < 0) { ReverseFromSrc(src_2); }
-                else {
-                    for (int i_1 = 0; i_1 < src_2.Count; ++i_1) { src_2[i_1] = src_2[i_1]; }
-                }
-            } else {
+                src_3 = new List<PositionedString>(src_2);
+            }
+            {
                 IEnumerable<PositionedString> src_4 = src_3 as IEnumerable<PositionedString>;
                 if (src_4 == null) { return 0; }
                 src_1 = src_4.GetEnumerator();

@@ -301,23 +301,11 @@ namespace Aspose.WrpGen.Generic
                 var src = (*srcPtr).Kind == VariantArgKind.Obj ? GenericMarshaler.ToNotNullInstance((*srcPtr).Value) : ((ISiApiStruct)GenericMarshaler.ToNotNullInstance((*srcPtr).Value)).Target;
                 if (src == list)
                 {
-                    // A list assigned to its own slice with a negative step keeps its length; each
-                    // position is filled from the mirrored one, which is the same as reversing the
-                    // list in place.
-                    if (step < 0)
-                    {
-                        ReverseFromSrc(list);
-                    }
-                    else
-                    {
-                        for (int i = 0; i < list.Count; ++i)
-                        {
-                            list[i] = list[i];
-                        }
-                    }
-                    return 1;
+                    // A list assigned to its own slice is read from a copy taken before any
+                    // element is written.
+                    src = new List<StringStringPair>(list);
                 }
-                else if (src is IEnumerable<StringStringPair>)
+                if (src is IEnumerable<StringStringPair>)
                 {
                     enumerator = ((IEnumerable<StringStringPair>)src).GetEnumerator();
                     if (enumerator == null) return 0;

@@ -311,22 +311,13 @@ namespace Aspose.WrpGen.Generic
             {
                 IList<SensitivityLabelContentType> cntList = (IList<SensitivityLabelContentType>)GCHandle.FromIntPtr(listPtr).Target;
                 object? obj = srcPtr->Kind == 0 ? GCHandle.FromIntPtr(srcPtr->Value).Target : ((ISiApiStruct)GCHandle.FromIntPtr(srcPtr->Value).Target).Target;
-                // A source that is the target list itself is resolved here, before it would be
-                // read while being written.
+                // A source that is the target list itself is replaced here by a copy taken before
+                // any element is written, so it is not read while being written.
                 if (object.ReferenceEquals(cntList, obj))
                 {
-                    // list[slice] = list
-                    if (step < 0)
-                    {
-                        ReverseFromSrc(cntList);
-                        return 1;
-                    }
-                    for (int i = 0; i < cntList.Count; i++)
-                    {
-                        cntList[i] = cntList[i];
-                    }
+                    obj = new List<SensitivityLabelContentType>(cntList);
                 }
-                else if (obj is System.Collections.Generic.IEnumerable<SensitivityLabelContentType> enumrableSrc)
+                if (obj is System.Collections.Generic.IEnumerable<SensitivityLabelContentType> enumrableSrc)
                 {
                     iter = enumrableSrc.GetEnumerator();
                     if (iter == null)

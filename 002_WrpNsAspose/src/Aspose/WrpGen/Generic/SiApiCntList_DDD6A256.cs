@@ -356,19 +356,12 @@ namespace Aspose.WrpGen.Generic
 				var impl = srcPtr->Kind == VariantArg.VariantKind.Orgn ? 
 					GenericMarshaler.ToNotNullInstance(srcPtr->Value) :
 					((ISiApiStruct)GenericMarshaler.ToNotNullInstance(srcPtr->Value)).Target;
-                // Assigning a list to a slice of itself is not enumerated; a negative step
-                // reverses the whole list, and otherwise each item is written back onto itself.
-                // start and length are ignored in this case.
+                // Assigning a list to a slice of itself enumerates a copy of the list taken before
+                // any element is written.
                 if (list == impl) {
-                    if (step < 0) {
-                        ReverseFromSrc(list);
-                    }
-                    else {
-                        for (int i = 0; i < list.Count; ++i)
-                            list[i] = list[i];
-                    }
+                    impl = new List<Aspose.Slides.Animation.IBehaviorProperty>(list);
                 }
-                else {
+                {
                     var ieable = impl as IEnumerable<Aspose.Slides.Animation.IBehaviorProperty>;
                     if (ieable != null)
                         enumarator = ieable.GetEnumerator();

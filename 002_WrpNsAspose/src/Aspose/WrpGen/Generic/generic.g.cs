@@ -189,18 +189,9 @@ namespace Aspose.WrpGen.Generic
 
 				if (self == src)
 				{
-					if (step < 0)
-					{
-						Array.Reverse(self);
-					}
-					else
-					{
-						for (int i = 0; i < self.Length; i++)
-
-							self[i] = self[i];
-					}
+					// The source is read from a copy taken before any element is written.
+					src = (Aspose.Slides.IShape[])self.Clone();
 				}
-				else
 				{
 					IEnumerable<Aspose.Slides.IShape> asIterable = src as IEnumerable<Aspose.Slides.IShape>;
 					if (asIterable == null)
@@ -683,18 +674,9 @@ namespace Aspose.WrpGen.Generic
 
 				if (self == src)
 				{
-					if (step < 0)
-					{
-						Array.Reverse(self);
-					}
-					else
-					{
-						for (int i = 0; i < self.Length; i++)
-
-							self[i] = self[i];
-					}
+					// The source is read from a copy taken before any element is written.
+					src = (Aspose.Slides.IColumn[])self.Clone();
 				}
-				else
 				{
 					IEnumerable<Aspose.Slides.IColumn> asIterable = src as IEnumerable<Aspose.Slides.IColumn>;
 					if (asIterable == null)
