@@ -240,23 +240,12 @@ namespace Aspose.WrpGen.Generic
 				handle       = GCHandle.FromIntPtr((*srcPtr).Value);
 				src = handle.Target;
 			}
-			// When a list is assigned to a slice of itself, only a full reversal (step < 0) or an
-			// identity copy is handled. Partial self-slices are not distinguished here.
+			// When a list is assigned to a slice of itself, the source is read from a copy taken
+			// before any element is written.
 			if (Object.ReferenceEquals(seq, src))
 			{
-				if(step < 0)
-				{
-					Array.Reverse(seq);
-				}
-				else
-				{
-					for(int i = 0; i < seq.Length; i++)
-					{
-						seq[i] = seq[i];
-					}
-				}
+				src = (Rectangle[])seq.Clone();
 			}
-			else
 			{
 				var srcEnumerable = src as IEnumerable<Rectangle>;
 				if (srcEnumerable != null)

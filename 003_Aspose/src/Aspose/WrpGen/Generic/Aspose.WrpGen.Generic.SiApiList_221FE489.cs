@@ -346,23 +346,12 @@ namespace Aspose.WrpGen.Generic
 						gch_m_2 = global::System.Runtime.InteropServices.GCHandle.FromIntPtr(srcArg_m.Value);
 						src_m2 = ((global::Aspose.PyGC.ISiApiStruct)gch_m_2.Target).Target;
 					}
-					// Assigning a slice of this list from itself is reduced to reversing the list
-					// for a negative step or leaving the items as they are otherwise.
+					// Assigning a slice of this list from itself reads the source from a copy taken
+					// before any element is written.
 					if (object.ReferenceEquals(m, src_m2))
 					{
-						if (step < 0)
-						{
-							m.Reverse();
-						}
-						else
-						{
-							for (int i = 0; i < m.Count; i++)
-							{
-								m[i] = m[i];
-							}
-						}
+						src_m2 = new global::System.Collections.Generic.List<global::Aspose.OCR.DefectOutput>(m);
 					}
-					else
 					{
 						global::System.Collections.Generic.IEnumerable<global::Aspose.OCR.DefectOutput> src_m_3 = src_m2 as global::System.Collections.Generic.IEnumerable<global::Aspose.OCR.DefectOutput>;
 						if (src_m_3 == null)

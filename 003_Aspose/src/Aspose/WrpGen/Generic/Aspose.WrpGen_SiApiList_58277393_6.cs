@@ -555,20 +555,11 @@ namespace Aspose.WrpGen.Generic
                         ? GCHandle.FromIntPtr((*srcPtr).Value).Target
                         : ((Aspose.PyGC.ISiApiStruct)GCHandle.FromIntPtr((*srcPtr).Value).Target).Target;
 
-                // For assignment from the list itself, a negative step reverses the list. Any
-                // other step leaves the contents as they are.
+                // For assignment from the list itself, the source is read from a copy taken before
+                // any element is written.
                 if (list == src)
                 {
-                    if (step < 0)
-                    {
-                        list.Reverse();
-                        return 1;
-                    }
-                    
-                    for (int i = 0; i < list.Count; i++)
-                        list[i] = list[i];
-        
-                    return 1;
+                    src = new List<char[]>(list);
                 }
 
                 var ienumerable = src as IEnumerable<char[]>;

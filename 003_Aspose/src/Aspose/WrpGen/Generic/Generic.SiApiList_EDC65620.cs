@@ -529,24 +529,11 @@ namespace Aspose.WrpGen.Generic
 					src = ((ISiApiStruct)gh.Target).Target;
 				}
 
-				// Assigning a list into its own slice: a negative step reverses the list, any
-				// other step leaves the contents in place.
+				// Assigning a list into its own slice: the source is read from a copy taken before
+				// any element is written.
 				if (ReferenceEquals(list, src))
 				{
-					// Fast path for the case a[i:j:step] = a or a[i:j] = a
-					if (step < 0)
-					{
-						list.Reverse();
-					}
-					else
-					{
-						for (var j = 0; j < list.Count; j++)
-						{
-							list[j] = list[j];
-						}
-					}
-
-					return 1;
+					src = new List<SkewOutput>(list);
 				}
 
 				var s = src as IEnumerable<SkewOutput>;

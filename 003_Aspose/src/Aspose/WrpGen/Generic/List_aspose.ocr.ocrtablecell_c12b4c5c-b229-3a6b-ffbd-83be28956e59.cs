@@ -503,22 +503,11 @@ namespace Aspose.WrpGen.Generic
                 // has already been read from it by then.
                 object srcObj = (*srcPtr).Kind == VariantArg.Kind_ObjInstance ? ((sHd = GCHandle.FromIntPtr((*srcPtr).Value)), sHd.Target) : ((sHd = GCHandle.FromIntPtr((*srcPtr).Value)), ((ISiApiStruct)sHd.Target).Target);
                 // When the source is the list itself, enumerating it while writing into it would
-                // change what is being read. So a negative step is treated as reversing the whole
-                // list, and any other step writes each element back onto itself.
+                // change what is being read. So the source is read from a copy taken before any
+                // element is written.
                 if (list == srcObj)
                 {
-                    if (step < 0)
-                    {
-                        list.Reverse();
-                    }
-                    else
-                    {
-                        for (int i = 0; i < list.Count; ++i)
-                        {
-                            list[i] = list[i];
-                        }
-                    }
-                    return 1;
+                    srcObj = new List<global::Aspose.OCR.OCRTableCell>(list);
                 }
                 if (srcObj is IEnumerable<global::Aspose.OCR.OCRTableCell> ienum)
                 {

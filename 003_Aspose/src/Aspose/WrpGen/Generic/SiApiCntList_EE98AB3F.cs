@@ -278,20 +278,8 @@ namespace Aspose.WrpGen.Generic
                 var srcObject = srcPtr->Kind == 0 ? GCHandle.FromIntPtr(srcPtr->Value).Target : ((ISiApiStruct)GCHandle.FromIntPtr(srcPtr->Value).Target).Target;
                 if (object.ReferenceEquals(destList, srcObject))
                 {
-                    // For self-assignment the slice is assumed to span the whole list, so a
-                    // negative step reverses it and any other step rewrites every item with
-                    // itself.
-                    if (step < 0)
-                    {
-                        ReverseFromSrc(destList);
-                    } else
-                    {
-                        for (int i = 0; i < destList.Count; i++)
-                        {
-                            destList[i] = destList[i];
-                        }
-                    }
-                    return 1;
+                    // The source is read from a copy taken before any element is written.
+                    srcObject = new List<Aspose.OCR.RecognitionResult>(destList);
                 }
                 srcEnumerator = (srcObject as IEnumerable<Aspose.OCR.RecognitionResult>)?.GetEnumerator();
                 if (srcEnumerator == null)

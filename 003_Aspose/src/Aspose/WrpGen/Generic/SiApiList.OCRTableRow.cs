@@ -527,27 +527,13 @@ namespace Aspose.WrpGen.Generic
                 object srcObject = (srcPtr->Kind == VarArgKind.Reference)
                     ? ((GCHandle.FromIntPtr(srcPtr->Value).Target))
                     : (((ISiApiStruct)(GCHandle.FromIntPtr(srcPtr->Value).Target)).Target);
-                // Assigning a list to a slice of itself is handled without enumeration, since
-                // enumerating a List while writing into it would throw. A negative step reverses
-                // the whole list and any other step leaves it as it is; start, length and step are
-                // not consulted on this path.
+                // Assigning a list to a slice of itself reads the source from a copy taken before
+                // any element is written, since enumerating a List while writing into it would
+                // throw.
                 if (typedObject == srcObject)
                 {
-                    if (step < 0)
-                    {
-                        /*Reverse*/
-                        typedObject.Reverse();
-                    }
-                    else
-                    {
-                        /*Copy*/
-                        for (int i = 0; i < typedObject.Count; i++)
-                        {
-                            typedObject[i] = typedObject[i];
-                        }
-                    }
+                    srcObject = new List<global::Aspose.OCR.OCRTableRow>(typedObject);
                 }
-                else
                 {
                     var enumerable = srcObject as IEnumerable<global::Aspose.OCR.OCRTableRow>;
                     if (enumerable == null)

@@ -369,17 +369,10 @@ namespace Aspose.WrpGen.Generic {
                 // Same unwrapping of the argument as in SqInplaceConcat.
                 var objB4 = srcPtr->Kind == 0 ? GCHandle.FromIntPtr(srcPtr->Value).Target : ((ISiApiStruct)GCHandle.FromIntPtr(srcPtr->Value).Target).Target;;
                 if (listObj == objB4) {
-                    // When a list is assigned to a slice of itself, a negative step is treated as
-                    // a reversal. Otherwise the loop below writes each item back onto itself and
-                    // changes nothing.
-                    if (step < 0) {
-                        listObj.Reverse();
-                    } else {
-                        for (int ii = 0; ii < listObj.Count; ii++) {
-                            listObj[ii] = (listObj[ii]);
-                        }
-                    }
-                } else {
+                    // The source is read from a copy taken before any element is written.
+                    objB4 = new List<SI_API>(listObj);
+                }
+                {
                     // Unlike SqInplaceConcat, a bare enumerator is not accepted here.
                     iter = (objB4 as System.Collections.Generic.IEnumerable<SI_API>)
                         ?.GetEnumerator();

@@ -22,19 +22,12 @@ namespace Aspose.WrpGen.Generic
             {
                 var list = (List<LanguageDetectionOutput>) GCHandle.FromIntPtr(listPtr).Target;
                 var srcObj = srcPtr->Kind == 0 ? GCHandle.FromIntPtr(srcPtr->Value).Target : ((ISiApiStruct) GCHandle.FromIntPtr(srcPtr->Value).Target).Target;
-                // A slice assigned from the list itself is not enumerated while being written. A
-                // negative step reverses the list, and any other step leaves the contents as they
-                // are.
+                // A slice assigned from the list itself is read from a copy taken before any
+                // element is written.
                 if (object.ReferenceEquals(list, srcObj))
                 {
-                    if (step < 0) list.Reverse();
-                    else
-                    {
-                        for (var index = 0; index < list.Count; index++)
-                            list[index] = list[index];
-                    }
+                    srcObj = new List<LanguageDetectionOutput>(list);
                 }
-                else
                 {
                     {
                         var src = srcObj as IEnumerable<LanguageDetectionOutput>;

@@ -385,26 +385,12 @@ namespace Aspose.WrpGen.Generic
                 var srcVal = ((*srcPtr).Kind == 0) ? GCHandle.FromIntPtr((*srcPtr).Value).Target : ((ISiApiStruct)GCHandle.FromIntPtr((*srcPtr).Value).Target).Target;
                 
 
-                // Assigning a list to a slice of itself is handled apart: a negative step reverses
-                // the whole list in place, any other step leaves it unchanged, and start and
-                // length are ignored.
+                // Assigning a list to a slice of itself reads the source from a copy taken before
+                // any element is written.
                 if ((object)_self == srcVal)
                 {
-                    if (step < 0)
-                    {
-                        _self.Reverse(); 
-                    }
-                    else
-                    {
-                        //no-op, just return
-                        for (int i1 = 0; i1 < _self.Count; i1++)
-                        {
-                            _self[i1] = _self[i1];
-                        }
-                    }
-                    return 1;
+                    srcVal = new List<DetectedLanguage>(_self);
                 }
-                else
                 {
                     var srcAsEnumerable = srcVal as IEnumerable<DetectedLanguage>;
 

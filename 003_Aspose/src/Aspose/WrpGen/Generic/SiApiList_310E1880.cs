@@ -441,23 +441,12 @@ namespace Aspose.WrpGen.Generic
                 var src = srcPtr->Kind == VariantArgKind.ObjInstance ?
                           GCHandle.FromIntPtr(srcPtr->Value).Target :
                          (object)((ISiApiStruct)GCHandle.FromIntPtr(srcPtr->Value).Target).Target;
-                // A slice assigned from the list itself keeps the same elements. A negative step
-                // means a reversed slice, so the whole list is reversed. Otherwise each element is
-                // written back unchanged.
+                // A slice assigned from the list itself is read from a copy taken before any
+                // element is written.
                 if (trg == src)
                 {
-                    if (step < 0)
-                    {
-                        trg.Reverse();
-                        return 1;
-                    }
-                    for (var i = 0; i < trg.Count; i++)
-                    {
-                        trg[i] = trg[i];
-                    }
-                    return 1;
+                    src = new List<DefectAreas>(trg);
                 }
-                else
                 {
                     if (src is IEnumerable<DefectAreas> srcEnd)
                     {

@@ -474,23 +474,12 @@ namespace Aspose.WrpGen.Generic
 				object srcObj = srcPtr->Kind != 0
 					? ((Aspose.PyGC.ISiApiStruct)GCHandle.FromIntPtr(srcPtr->Value).Target).Target
 					: GCHandle.FromIntPtr(srcPtr->Value).Target;
-				// Assigning the list to a slice of itself reverses it for a negative step and
-				// leaves it unchanged otherwise; start and length are not consulted here.
+				// Assigning the list to a slice of itself reads the source from a copy taken before
+				// any element is written.
 				if (object.ReferenceEquals(list, srcObj))
 				{
-					if (step < 0)
-					{
-						list.Reverse();
-					}
-					else
-					{
-						for (var i = 0; i < list.Count; i++)
-						{
-							list[i] = list[i];
-						}
-					}
+					srcObj = new List<Aspose.OCR.LayoutOutput>(list);
 				}
-				else
 				{
 					if (srcObj is System.Collections.Generic.IEnumerable<Aspose.OCR.LayoutOutput> srcEnumerable)
 					{

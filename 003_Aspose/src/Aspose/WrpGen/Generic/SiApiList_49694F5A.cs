@@ -624,22 +624,11 @@ namespace Aspose.WrpGen.Generic
         System.Runtime.InteropServices.GCHandle srcHdl;
         object src = ((*srcPtr).Kind == ((int) Aspose.WrpGen.Interop.VariantKind.ManagedObject)) ? ((srcHdl_1 = System.Runtime.InteropServices.GCHandle.FromIntPtr((*srcPtr).Value)), (srcHdl_1.Target)) : (((srcHdl = System.Runtime.InteropServices.GCHandle.FromIntPtr((*srcPtr).Value)).Target) as Aspose.PyGC.ISiApiStruct).Target;
         // When the list is assigned to a slice of itself, the enumerator cannot be used because
-        // writes would invalidate it. A negative step is treated as a full reversal and any other
-        // step as a self-copy; start and length are not used on this path.
+        // writes would invalidate it, so the source is read from a copy taken before any element
+        // is written.
         if (((object) list) == src)
         {
-          if (step < 0)
-          {
-            (list).Reverse();
-          }
-          else
-          {
-            for (int index = 0; index < (list).Count; ++index)
-            {
-              list[index] = list[index];
-            }
-          }
-          return 1;
+          src = new System.Collections.Generic.List<Aspose.OCR.SpellChecker.SpellCheckError>(list);
         }
         enumerable = ((src) as System.Collections.Generic.IEnumerable<Aspose.OCR.SpellChecker.SpellCheckError>);
         if (((object) enumerable) == null)

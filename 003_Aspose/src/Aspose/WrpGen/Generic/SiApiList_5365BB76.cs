@@ -475,9 +475,8 @@ namespace Aspose.WrpGen.Generic
 		}
 		
         /// <summary>
-        /// When the source is the list itself only the full-range case is handled: a negative step
-        /// reverses in place and any other step rewrites each item with itself, so start and length
-        /// are not used on this path.
+        /// When the source is the list itself, the source is read from a copy taken before any
+        /// element is written.
         /// </summary>
         public static unsafe Int32 MpSetItems(IntPtr listPtr, VariantArg* srcPtr, Int32 start, Int32 length, Int32 step)
 		{
@@ -491,19 +490,8 @@ namespace Aspose.WrpGen.Generic
                 : (Object)((Aspose.PyGC.ISiApiStruct)GCHandle.FromIntPtr((*srcPtr).Value).Target).Target;
         if ((Object)m_a == src_a)
         {
-            if (step < 0)
-            {
-                m_a.Reverse();
-            }
-            else
-            {
-                for (var off = 0; off < m_a.Count; off++)
-                {
-                    m_a[off] = m_a[off];
-                }
-            }
+            src_a = new List<Aspose.OCR.OCRTablePage>(m_a);
         }
-        else
         {
             var enumr_a = src_a as IEnumerable<Aspose.OCR.OCRTablePage>;
             if (enumr_a == null)

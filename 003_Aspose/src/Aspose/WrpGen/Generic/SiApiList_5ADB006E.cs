@@ -531,24 +531,12 @@ namespace Aspose.WrpGen.Generic
                     ? GCHandle.FromIntPtr(srcPtr->Value).Target
                     : ((ISiApiStruct)GCHandle.FromIntPtr(srcPtr->Value).Target).Target;
                 // Assigning a list to a slice of itself cannot be done by enumerating it while
-                // writing to it, so it is handled without an enumerator. A negative step reverses
-                // the whole list, and a positive step leaves the same items in place. The start
-                // and length values are not consulted here.
+                // writing to it, so the source is read from a copy taken before any element is
+                // written.
                 if (ReferenceEquals(list, srcValue))
                 {
-                    if (step < 0)
-                    {
-                        list.Reverse();
-                    }
-                    else
-                    {
-                        for (int i = 0; i < list.Count; i++)
-                        {
-                            list[i] = list[i];
-                        }
-                    }
+                    srcValue = new List<Aspose.OCR.SpellChecker.SuggestedWord>(list);
                 }
-                else
                 {
                     {
                         var seq = srcValue as IEnumerable<Aspose.OCR.SpellChecker.SuggestedWord>;

@@ -493,21 +493,8 @@ namespace Aspose.WrpGen.Generic
                 var obj = tmp;
                 if (object.ReferenceEquals(list, obj))
                 {
-                    // Assigning a list to a slice of itself with a negative step gives the
-                    // reversed list.
-                    if (step < 0)
-                    {
-                        list.Reverse();
-                    }
-                    else
-                    {
-                        int n = list.Count;
-                        for (int i = 0; i < n; i++)
-                        {
-                            list[i] = list[i];
-                        }
-                    }
-                    return 1;
+                    // The source is read from a copy taken before any element is written.
+                    obj = new List<global::Aspose.OCR.AI.AIResult>(list);
                 }
 
                 if (obj is IEnumerable<global::Aspose.OCR.AI.AIResult>)

@@ -408,17 +408,12 @@ namespace Aspose.WrpGen.Generic {
                 var other = (*srcPtr).Kind != (int)VARIANG_KIND.VARIANT ?
                     ((ISiApiStruct)GCHandle.FromIntPtr((*srcPtr).Value).Target).Target :
                     GCHandle.FromIntPtr((*srcPtr).Value).Target;
-                // When the source is the list itself, no enumerator is taken, so the list is never
-                // changed while it is being enumerated.
+                // When the source is the list itself, it is read from a copy taken before any
+                // element is written, so the list is never changed while it is being enumerated.
                 if ((object)list == other) {
-                    if (step < 0) {
-                        list.Reverse();
-                    } else {
-                        for (int i = 0; i < list.Count; ++i) {
-                            list[i] = list[i];
-                        }
-                    }
-                } else {
+                    other = new List<ContentArea>(list);
+                }
+                {
                     var enmable = other as IEnumerable<ContentArea>;
                     if (enmable == null) {
                         return 0;

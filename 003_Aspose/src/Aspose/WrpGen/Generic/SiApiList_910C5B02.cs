@@ -480,23 +480,13 @@ namespace Aspose.WrpGen.Generic
                 object incomingObj = (*srcPtr).Kind == ObjectKind.Mirror 
                     ? GCHandle.FromIntPtr((*srcPtr).Value).Target 
                     : ((ISiApiStruct)GCHandle.FromIntPtr((*srcPtr).Value).Target).Target;
-                // When the source is this list, only the sign of step is used. A negative step
-                // reverses the whole list, and otherwise the contents stay as they are.
+                // When the source is this list, it is read from a copy taken before any element is
+                // written.
                 if (ReferenceEquals(target, incomingObj))
                 {
-                    if (step < 0)
-                    {
-                        target.Reverse();
-                    }
-                    else
-                    {
-                        for(int i = 0; i < target.Count; i++)
-                        {
-                            target[i] = target[i];
-                        }
-                    }
+                    incomingObj = new List<Aspose.OCR.RecognitionResult.Keyword>(target);
                 }
-                else if (incomingObj is IEnumerable<Aspose.OCR.RecognitionResult.Keyword> gns)
+                if (incomingObj is IEnumerable<Aspose.OCR.RecognitionResult.Keyword> gns)
                 {
                     enumerator = gns.GetEnumerator();
                     if (enumerator == null)

@@ -474,24 +474,12 @@ return IntPtr.Zero;
             object src = ((*srcPtr).Kind == 0
                 ? GCHandle.FromIntPtr((*srcPtr).Value).Target
                 : ((ISiApiStruct)GCHandle.FromIntPtr((*srcPtr).Value).Target).Target);
-            // When the source is the list itself, no item is read from an enumerator over dst. A
-            // negative step reverses the list, and otherwise each item is assigned back to its own
-            // slot.
+            // When the source is the list itself, it is read from a copy taken before any element
+            // is written, so no item is read from an enumerator over dst.
             if (object.ReferenceEquals(dst, src))
             {
-                if (step < 0)
-                {
-                    dst.Reverse();
-                }
-                else
-                {
-                    for (var i = 0; i < dst.Count; i++)
-                    {
-                        dst[i] = dst[i];
-                    }
-                }
+                src = new List<Aspose.OCR.OCRTable>(dst);
             }
-            else
             {
                 // A source that is not a sequence of OCRTable gives 0 and leaves dst untouched.
                 if (src is IEnumerable<Aspose.OCR.OCRTable> src1)

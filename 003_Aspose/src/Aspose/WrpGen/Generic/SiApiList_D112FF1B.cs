@@ -472,24 +472,9 @@ namespace Aspose.WrpGen.Generic
                 var src = (srcPtr->Kind == (int)WrpVarWhat.VarIsObject ? GCHandle.FromIntPtr(srcPtr->Value).Target : (GCHandle.FromIntPtr(srcPtr->Value).Target as ISiApiStruct).Target);
                 if (list == src)
                 {
-                    // A negative step over the whole list means the source is read backwards,
-                    // which for a self-assignment is the same as reversing the list in place.
-                    if (step < 0)
-                    {
-                        list.Reverse();
-                    }
-                    else
-                    {
-                        // Assigning a list to a slice of itself keeps the contents unchanged, so
-                        // every element is written back in place; the list is neither grown nor
-                        // shrunk.
-                        for (var i = 0; i < list.Count; i++)
-                        {
-                            list[i] = list[i];
-                        }
-                    }
+                    // The source is read from a copy taken before any element is written.
+                    src = new List<Character>(list);
                 }
-                else
                 {
                     IEnumerator<Character> srcEnu;
                     if (src is IEnumerable<Character> src_)

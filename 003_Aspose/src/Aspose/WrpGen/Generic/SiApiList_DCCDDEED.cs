@@ -552,20 +552,8 @@ namespace Aspose.WrpGen.Generic
                 //ref to self
                 if(object.ReferenceEquals(list, srcObj))
                 {
-                    if(step < 0)
-                    {
-                        list.Reverse();
-                    }
-                    else
-                    {
-                        for(int i = 0; i < list.Count; ++i)
-                        {
-                            list[i] = list[i];
-                        }
-                    }
-                    return 1;
+                    srcObj = new List<Aspose.OCR.RecognitionResult.LinesResult>(list);
                 }
-                else
                 {
                     if(srcObj is IEnumerable<Aspose.OCR.RecognitionResult.LinesResult> enumerable)
                     {

@@ -501,24 +501,12 @@ namespace Aspose.WrpGen.Generic
 						? GCHandle.FromIntPtr((*srcPtr).Value).Target
 						: ((ISiApiStruct)GCHandle.FromIntPtr((*srcPtr).Value).Target!).Target;
 
-				// When the target list is also the source, only the direction of the slice
-				// matters, so a negative step reverses the list and any other step leaves the
-				// items as they are.
+				// When the target list is also the source, the source is read from a copy taken
+				// before any element is written.
 				if (list == src)
 				{
-					if (step < 0)
-					{
-						list.Reverse();
-					}
-					else
-					{
-						for (int i = 0; i < list.Count; ++i)
-						{
-							list[i] = list[i];
-						}
-					}
+					src = new List<RectangleOutput>(list);
 				}
-				else
 				{
 					if (!(src is IEnumerable<RectangleOutput> enumerableObj))
 					{

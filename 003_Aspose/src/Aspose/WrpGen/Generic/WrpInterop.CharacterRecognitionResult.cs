@@ -466,22 +466,12 @@ namespace Aspose.WrpGen.Generic
                     gch = GCHandle.FromIntPtr((*srcPtr).Value);
                     src = gch.Target;
                 }
-                // When src is this list, it is not enumerated while being written. A negative step
-                // is handled as a reversal of the whole list, and any other step leaves the
-                // contents unchanged.
+                // When src is this list, it is read from a copy taken before any element is
+                // written.
                 if (object.ReferenceEquals(list, src))
                 {
-                    if (step < 0)
-                    {
-                        list.Reverse();
-                    }
-                    else
-                    {
-                        for (int i = 0; i < list.Count; i++)
-                            list[i] = list[i];
-                    }
+                    src = new List<global::Aspose.OCR.CharacterRecognitionResult>(list);
                 }
-                else
                 {
                     IEnumerable<global::Aspose.OCR.CharacterRecognitionResult> enuable =
                         src as IEnumerable<global::Aspose.OCR.CharacterRecognitionResult>;
