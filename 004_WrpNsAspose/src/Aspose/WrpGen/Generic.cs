@@ -962,18 +962,7 @@ namespace Aspose.WrpGen
 
                     if (object.ReferenceEquals(list_target_, src_target_))
                     {
-                        if (step < 0)
-                        {
-                            ReverseFromSrc(list_target_);
-                        }
-                        else
-                        {
-                            for (int i = 0; i < list_target_.Count; ++i)
-                            {
-                                list_target_[i] = list_target_[i];
-                            }
-                        }
-                        return 1;
+                        src_target_ = new System.Collections.Generic.List<global::Aspose.Cells.ConditionalFormattingValue>(list_target_);
                     }
 
                     {

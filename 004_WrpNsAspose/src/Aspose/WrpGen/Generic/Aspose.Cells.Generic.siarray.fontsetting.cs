@@ -174,15 +174,9 @@ namespace Aspose.WrpGen.Generic
                 // overwritten.
                 if (Object.ReferenceEquals(listObj, srcObj))
                 {
-                    // 列表与源相同，不需要复制; 步长为负数，则反转
-                    if (step < 0)
-                        Array.Reverse(listObj);
-                    // 步长为正数，不需要操作
-                    else
-                        for (int i = 0; i < listObj.Length; i++)
-                            listObj[i] = listObj[i];
+                    // The source is read from a copy taken before any element is written.
+                    srcObj = (Aspose.Cells.FontSetting[])listObj.Clone();
                 }
-                else
                 {
                     // enumerable类型
                     var enumerable = srcObj as IEnumerable<Aspose.Cells.FontSetting>;

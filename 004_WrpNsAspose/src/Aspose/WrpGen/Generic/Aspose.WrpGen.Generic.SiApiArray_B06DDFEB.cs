@@ -179,20 +179,8 @@ namespace Aspose.WrpGen.Generic
                 // writing to it would read values already overwritten.
                 if (ReferenceEquals(lhs, rhs))
                 {
-                    // Self-assignment with a negative step is treated as the full reversed slice,
-                    // for example a[::-1] = a, which becomes an in-place reverse.
-                    if (step < 0)
-                    {
-                        Array.Reverse(lhs);
-                    }
-                    else
-                    {
-                        for (int i = 0; i < lhs.Length; i++)
-                        {
-                            lhs[i] = lhs[i];
-                        }
-                    }
-                    return 1;
+                    // The source is read from a copy taken before any element is written.
+                    rhs = (Aspose.Cells.Range[])lhs.Clone();
                 }
                 var rhsEnu = rhs as System.Collections.Generic.IEnumerable<Aspose.Cells.Range>;
                 if (rhsEnu == null)

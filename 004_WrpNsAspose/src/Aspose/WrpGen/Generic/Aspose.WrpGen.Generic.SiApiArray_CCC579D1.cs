@@ -200,19 +200,12 @@ namespace Aspose.WrpGen.Generic
                 var src = srcPtr->Kind == 0
                     ? GenericMarshaler.ToNotNullInstance(srcPtr->Value)
                     : ((ISiApiStruct) GenericMarshaler.ToNotNullInstance(srcPtr->Value)).Target;
-                // Assigning the array to a slice of itself is handled without enumerating it while
-                // writing, and a negative step means a reversed copy of the whole array.
+                // Assigning the array to a slice of itself enumerates a copy of it taken before any
+                // element is written.
                 if (ReferenceEquals(obj, src))
                 {
-                    if (step < 0)
-                        Array.Reverse(obj);
-                    else
-                    {
-                        for (int i = 0; i < obj.Length; i++)
-                            obj[i] = obj[i];
-                    }
+                    src = (Aspose.Cells.StyleFlag[])obj.Clone();
                 }
-                else
                 {
                     var list = src as IEnumerable<Aspose.Cells.StyleFlag>;
                     // A source that does not enumerate StyleFlag returns False with nothing

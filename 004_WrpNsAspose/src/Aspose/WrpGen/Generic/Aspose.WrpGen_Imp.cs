@@ -106,19 +106,12 @@ namespace Aspose.WrpGen.Generic
             // whose Target is the real source.
             var src = srcPtr->Kind == 0 ? GenericMarshaler.ToNotNullInstance(srcPtr->Value) : ((Aspose.PyGC.ISiApiStruct) GenericMarshaler.ToNotNullInstance(srcPtr->Value)).Target;
             // The source is the same array as the target, so items are never copied through an
-            // enumerator that the writes would change. A negative step reverses the whole array,
-            // and any other step leaves it as it is.
+            // enumerator that the writes would change: the source is read from a copy taken
+            // before any element is written.
             if (localIns == src)  {
-                if (step < 0)  {
-                    Array.Reverse(localIns);
-                }
-                else {
-                    for (int i = 0;  i < localIns.Length;  i++) {
-                        localIns[i] = localIns[i];
-                    }
-                }
+                src = (Aspose.Cells.Pivot.DiscreteGroupItem[])localIns.Clone();
             }
-            else if (src is IEnumerable<Aspose.Cells.Pivot.DiscreteGroupItem> localSrc) {
+            if (src is IEnumerable<Aspose.Cells.Pivot.DiscreteGroupItem> localSrc) {
                 using var enumerator = localSrc.GetEnumerator();
                 if (enumerator == null) {
                     return 0;

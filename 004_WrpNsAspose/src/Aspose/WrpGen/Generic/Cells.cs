@@ -249,17 +249,12 @@ public static class SiApiCntList_4DF6E4EF
         {
             System.Collections.Generic.IList<global::Aspose.Cells.FormatConditionCollection> list = (System.Collections.Generic.IList<global::Aspose.Cells.FormatConditionCollection>)System.Runtime.InteropServices.GCHandle.FromIntPtr(listPtr).Target;
             object other = srcPtr->Kind == 0 ? System.Runtime.InteropServices.GCHandle.FromIntPtr(srcPtr->Value).Target : ((ISiApiStruct)System.Runtime.InteropServices.GCHandle.FromIntPtr(srcPtr->Value).Target).Target;
-            // When the source is the list itself, a negative step reverses the list in place, and
-            // any other step writes each element back over itself.
+            // When the source is the list itself, it is read from a copy taken before any element
+            // is written.
             if (object.ReferenceEquals(list, other))
             {
-                if (step < 0)
-                    ReverseFromSrc(list);
-                else
-                    for (int x = 0; x < list.Count; x++)
-                        list[x] = list[x];
+                other = new global::System.Collections.Generic.List<global::Aspose.Cells.FormatConditionCollection>(list);
             }
-            else
             {
                 global::System.Collections.Generic.IEnumerable<global::Aspose.Cells.FormatConditionCollection> enumerable = other as global::System.Collections.Generic.IEnumerable<global::Aspose.Cells.FormatConditionCollection>;
                 if (enumerable == null)
@@ -608,13 +603,8 @@ public static class SiApiCntList_50E28895
             object other = srcPtr->Kind == 0 ? System.Runtime.InteropServices.GCHandle.FromIntPtr(srcPtr->Value).Target : ((ISiApiStruct)System.Runtime.InteropServices.GCHandle.FromIntPtr(srcPtr->Value).Target).Target;
             if (object.ReferenceEquals(list, other))
             {
-                if (step < 0)
-                    ReverseFromSrc(list);
-                else
-                    for (int x = 0; x < list.Count; x++)
-                        list[x] = list[x];
+                other = new global::System.Collections.Generic.List<global::Aspose.Cells.Pivot.PivotTableFormat>(list);
             }
-            else
             {
                 global::System.Collections.Generic.IEnumerable<global::Aspose.Cells.Pivot.PivotTableFormat> enumerable = other as global::System.Collections.Generic.IEnumerable<global::Aspose.Cells.Pivot.PivotTableFormat>;
                 if (enumerable == null)

@@ -334,23 +334,12 @@ namespace Aspose.WrpGen.Generic
                 object val = (srcPtr->Kind == 0) ? GenericMarshaler.ToNotNullInstance(srcPtr->Value) : ((ISiApiStruct)GenericMarshaler.ToNotNullInstance(srcPtr->Value)).Target;
 
                 // When the target slice is the list itself, reading and writing the same list at
-                // once is avoided. A negative step reverses the whole list, and any other step
-                // writes every item back to its own position.
+                // once is avoided: the source is read from a copy taken before any element is
+                // written.
                 if (dest == val)
                 {
-                    if (step < 0)
-                    {
-                        ReverseFromSrc(dest);
-                    }
-                    else
-                    {
-                        for (int i = 0; i < dest.Count; i++)
-                        {
-                            dest[i] = dest[i];
-                        }
-                    }
+                    val = new List<global::Aspose.Cells.Drawing.TextBox>(dest);
                 }
-                else
                 {
                     // Only an IEnumerable is accepted here, unlike concatenation, which also takes
                     // a bare IEnumerator.
@@ -867,23 +856,12 @@ namespace Aspose.WrpGen.Generic
                 IList<global::Aspose.Cells.FormatConditionCollection> dest = (IList<global::Aspose.Cells.FormatConditionCollection>)((GCHandle)listPtr).Target;
                 object val = (srcPtr->Kind == 0) ? GenericMarshaler.ToNotNullInstance(srcPtr->Value) : ((ISiApiStruct)GenericMarshaler.ToNotNullInstance(srcPtr->Value)).Target;
 
-                // A self-assigned slice reverses the list when step is negative and otherwise
-                // writes each item back to its own position.
+                // A self-assigned slice reads the source from a copy taken before any element is
+                // written.
                 if (dest == val)
                 {
-                    if (step < 0)
-                    {
-                        ReverseFromSrc(dest);
-                    }
-                    else
-                    {
-                        for (int i = 0; i < dest.Count; i++)
-                        {
-                            dest[i] = dest[i];
-                        }
-                    }
+                    val = new List<global::Aspose.Cells.FormatConditionCollection>(dest);
                 }
-                else
                 {
                     using (IEnumerator<global::Aspose.Cells.FormatConditionCollection> item = (val as IEnumerable<global::Aspose.Cells.FormatConditionCollection>)?.GetEnumerator())
                     {

@@ -213,20 +213,8 @@ namespace Aspose.WrpGen.Generic
                 // the loop would use values that were already overwritten.
                 if (pList == items)
                 {
-                    // value is self, need reverse
-                    if (step < 0)
-                    {
-                        // A negative step on self reverses the array in place, as in `l[::-1] =
-                        // l`.
-                        System.Array.Reverse(pList);
-                    }
-                    else
-                    {
-                        // or even steps object such `l[::] = l`, this weird grammar meaningless, but not an error
-                        for (int i = 0; i < pList.Length; ++i)
-                            pList[i] = pList[i];
-                    }
-                    return 1;
+                    // The source is read from a copy taken before any element is written.
+                    items = (System.Object[][])pList.Clone();
                 }
 
                 // The source must enumerate object[] elements; anything else returns 0, which the

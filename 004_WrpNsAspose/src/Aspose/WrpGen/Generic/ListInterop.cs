@@ -273,19 +273,10 @@ try
         object src = (*srcPtr).Kind == 0
         ? GenericMarshaler.ToNotNullInstance((*srcPtr).Value)
         : ((Aspose.PyGC.ISiApiStruct)GenericMarshaler.ToNotNullInstance((*srcPtr).Value)).Target;
-        // When the source is the list itself the slice is taken to cover the whole list: a
-        // negative step reverses it, otherwise each item is written back to itself. start, length
-        // and step are ignored on this path.
+        // When the source is the list itself, it is read from a copy taken before any element is
+        // written.
         if (ReferenceEquals(px, src)) {
-          if (step < 0) {
-            ReverseFromSrc(px);
-            return 1;
-          }
-          for (var i = 0; i < px.Count; ++i)
-            {
-              px[i] = px[i];
-            }
-            return 1;
+          src = new List<Aspose.Cells.Charts.SparklineGroup>(px);
         }
 
         switch (src) {
@@ -689,18 +680,9 @@ try
         object src = (*srcPtr).Kind == 0
         ? GenericMarshaler.ToNotNullInstance((*srcPtr).Value)
         : ((Aspose.PyGC.ISiApiStruct)GenericMarshaler.ToNotNullInstance((*srcPtr).Value)).Target;
-        // Self-assignment covers the whole list: a negative step reverses, any other step leaves
-        // items in place.
+        // Self-assignment reads the source from a copy taken before any element is written.
         if (ReferenceEquals(px, src)) {
-          if (step < 0) {
-            ReverseFromSrc(px);
-            return 1;
-          }
-          for (var i = 0; i < px.Count; ++i)
-            {
-              px[i] = px[i];
-            }
-            return 1;
+          src = new List<Aspose.Cells.DataSorterKey>(px);
         }
 
         switch (src) {

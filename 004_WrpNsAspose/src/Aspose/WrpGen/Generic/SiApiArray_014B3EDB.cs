@@ -177,24 +177,12 @@ namespace Aspose.WrpGen.Generic
                     handle = GCHandle.FromIntPtr(srcPtr->Value);
                     src = handle.Target;
                 }
-                // When the source is the array itself, the slice must cover the whole array, and a
-                // negative step reverses it in place. This avoids reading slots that were already
-                // overwritten.
+                // When the source is the array itself, it is read from a copy taken before any
+                // element is written. This avoids reading slots that were already overwritten.
                 if (_this == src)
                 {
-                    if (step < 0)
-                    {
-                        Array.Reverse(_this);
-                    }
-                    else
-                    {
-                        for (int i = 0; i < _this.Length; ++i)
-                        {
-                            _this[i] = _this[i];
-                        }
-                    }
+                    src = (Aspose.Cells.ReferredArea[])_this.Clone();
                 }
-                else
                 {
                     enm = (src as IEnumerable<Aspose.Cells.ReferredArea>)?.GetEnumerator();
                     // A source that is not an IEnumerable of ReferredArea returns 0 and leaves the

@@ -203,24 +203,12 @@ namespace Aspose.WrpGen.Generic
                 }
 
                 // The source is the array itself, so reading while writing would see values that
-                // were already overwritten. Only two cases are handled: a negative step reverses
-                // the whole array, ignoring start and length, and any other step leaves the
-                // contents unchanged.
+                // were already overwritten. The source is read from a copy taken before any
+                // element is written.
                 if (arr == srcObj)
                 {
-                    if (step < 0)
-                    {
-                        global::System.Array.Reverse(arr);
-                    }
-                    else
-                    {
-                        for (int i = 0; i < arr.Length; ++i)
-                        {
-                            arr[i] = arr[i];
-                        }
-                    }
+                    srcObj = (global::Aspose.Cells.ExternalConnections.ExternalConnection[])arr.Clone();
                 }
-                else
                 {
                     global::System.Collections.Generic.IEnumerable<global::Aspose.Cells.ExternalConnections.ExternalConnection> other = srcObj as global::System.Collections.Generic.IEnumerable<global::Aspose.Cells.ExternalConnections.ExternalConnection>;
                     if (other == null)

@@ -198,23 +198,12 @@ namespace Aspose.WrpGen.Generic
                     srcPtr_gch = GCHandle.FromIntPtr((*srcPtr).Value);
                     src = srcPtr_gch.Target;
                 }
-                // Assigning the array to itself is handled apart from the enumerator, so the array
-                // is never read while it is being written.
+                // Assigning the array to itself enumerates a copy of it, so the array is never read
+                // while it is being written.
                 if (dstPtr == src)
                 {
-                    if (step < 0)
-                    {
-                        Array.Reverse(dstPtr);
-                    }
-                    else
-                    {
-                        for (var i = 0; i < dstPtr.Length; i++)
-                        {
-                            dstPtr[i] = dstPtr[i];
-                        }
-                    }
+                    src = (Aspose.Cells.Pivot.PivotTable[])dstPtr.Clone();
                 }
-                else
                 {
                     // A source of another element type is not converted; it simply returns 0.
                     var srcList = src as IEnumerable<Aspose.Cells.Pivot.PivotTable>;

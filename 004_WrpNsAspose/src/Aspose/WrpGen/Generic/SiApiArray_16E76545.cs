@@ -193,23 +193,12 @@ namespace Aspose.WrpGen.Generic
                     srcPtr_gch = GCHandle.FromIntPtr((*srcPtr).Value);
                     src = srcPtr_gch.Target;
                 }
-                // Assigning the array to itself skips the enumerator and never reads the array
-                // while writing to it.
+                // Assigning the array to itself enumerates a copy and never reads the array while
+                // writing to it.
                 if (dstPtr == src)
                 {
-                    if (step < 0)
-                    {
-                        Array.Reverse(dstPtr);
-                    }
-                    else
-                    {
-                        for (var i = 0; i < dstPtr.Length; i++)
-                        {
-                            dstPtr[i] = dstPtr[i];
-                        }
-                    }
+                    src = (Aspose.Cells.ICustomParser[])dstPtr.Clone();
                 }
-                else
                 {
                     var srcList = src as IEnumerable<Aspose.Cells.ICustomParser>;
                     if (srcList == null)

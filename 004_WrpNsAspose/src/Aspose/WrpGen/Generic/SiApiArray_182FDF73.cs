@@ -156,19 +156,12 @@ namespace Aspose.WrpGen.Generic
         GCHandle gcHandle = GCHandle.FromIntPtr(listPtr);
         Aspose.Cells.Style[] array = (Aspose.Cells.Style[]) gcHandle.Target;
         object nativeArray = srcPtr->Kind == 0 ? GenericMarshaler.ToNotNullInstance(srcPtr->Value) : (object) ((Aspose.PyGC.ISiApiStruct) GenericMarshaler.ToNotNullInstance(srcPtr->Value)).Target;
-        // Assigning the array to a slice of itself: a negative step reverses the whole array,
-        // otherwise the contents stay as they are.
+        // Assigning the array to a slice of itself reads the source from a copy taken before
+        // any element is written.
         if (array == nativeArray)
         {
-          if (step < 0)
-            Array.Reverse<Aspose.Cells.Style>(array);
-          else
-          {
-            for (int index = 0; index < array.Length; ++index)
-              array[index] = array[index];
-          }
+          nativeArray = (Aspose.Cells.Style[]) array.Clone();
         }
-        else
         {
           // A source that is not a sequence of Style gives 0 and changes nothing.
           IEnumerable<Aspose.Cells.Style> objs = nativeArray as IEnumerable<Aspose.Cells.Style>;

@@ -158,21 +158,13 @@ namespace Aspose.WrpGen.Generic
 				var currPtrData = GCHandle.FromIntPtr(listPtr);
 				var currListPtr = (FontSourceBase[])currPtrData.Target;
 				var arg = ((*srcPtr).Kind == 0 ? GenericMarshaler.ToNotNullInstance((*srcPtr).Value) : ((global::Aspose.PyGC.ISiApiStruct)GenericMarshaler.ToNotNullInstance((*srcPtr).Value)).Target);
-				// Self-assignment with a negative step is treated as a full reversal; streaming
+				// Self-assignment streams a copy taken before any writes; streaming
 				// the array into itself would read items that were already overwritten.
-				if (currListPtr == arg && step < 0)
+				if (currListPtr == arg)
 				{
-					Array.Reverse(currListPtr);
+					arg = (FontSourceBase[])currListPtr.Clone();
 				}
-				else if (currListPtr == arg)
-				{
-					var len = currListPtr.Length;
-					for (var i = 0; i < len; ++i)
-					{
-						currListPtr[i] = currListPtr[i];
-					}
-				}
-				else if (arg is IEnumerable<FontSourceBase> { } seq)
+				if (arg is IEnumerable<FontSourceBase> { } seq)
 				{
 					enumerator = seq.GetEnumerator();
 					if (enumerator == null)

@@ -147,18 +147,12 @@ namespace Aspose.WrpGen.Generic
 					GenericMarshaler.ToNotNullInstance((*srcPtr).Value) :
 					((Aspose.PyGC.ISiApiStruct)(GenericMarshaler.ToNotNullInstance((*srcPtr).Value))).Target;
 				
-				// Assigning the array to a slice of itself is handled without enumeration, so the
-				// source never changes while it is read; a negative step can only mean the full
-				// reversed slice here.
+				// Assigning the array to a slice of itself enumerates a copy of it, so the
+				// source never changes while it is read.
 				if (instance == target_obj) {
-					if (step < 0) {
-						Array.Reverse(instance);
-					} else {
-						// do nothing
-						for (int i = 0; i < instance.Length; i += 1)
-							instance[i] = instance[i];
-					}
-				} else {
+					target_obj = (TickLabelItem[])instance.Clone();
+				}
+				{
 					var iterable = target_obj as IEnumerable<TickLabelItem>;
 					if (iterable == null)
 						return 0;

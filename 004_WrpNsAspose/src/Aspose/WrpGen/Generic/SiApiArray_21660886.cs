@@ -140,17 +140,12 @@ namespace Aspose.WrpGen.Generic
 					GenericMarshaler.ToNotNullInstance((*srcPtr).Value) :
 					((Aspose.PyGC.ISiApiStruct)(GenericMarshaler.ToNotNullInstance((*srcPtr).Value))).Target;
 				
-				// Self-assignment is handled without enumeration, so the source is never changed
-				// while it is read; a negative step reverses the whole array.
+				// Self-assignment enumerates a copy of the array, so the source is never changed
+				// while it is read.
 				if (instance == target_obj) {
-					if (step < 0) {
-						Array.Reverse(instance);
-					} else {
-						// do nothing
-						for (int i = 0; i < instance.Length; i += 1)
-							instance[i] = instance[i];
-					}
-				} else {
+					target_obj = (Hyperlink[])instance.Clone();
+				}
+				{
 					var iterable = target_obj as IEnumerable<Hyperlink>;
 					if (iterable == null)
 						return 0;

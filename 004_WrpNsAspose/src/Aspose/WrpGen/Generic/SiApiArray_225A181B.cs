@@ -191,18 +191,13 @@ namespace Aspose.WrpGen.Generic
                     srcBoxedObject = srcReference.Target;
                 }
 
-                // For self-assignment only a negative step is handled, by reversing in place,
-                // which covers a full reversed slice. Any other self-assignment is left unchanged
-                // and still returns 1.
+                // For self-assignment the source is read from a copy taken before any element is
+                // written.
                 if (ReferenceEquals(dataArray, srcBoxedObject))
                 {
-                    if (step < 0)
-                    {
-                        Array.Reverse(dataArray);
-                        return 1;
-                    }
+                    srcBoxedObject = (Shape[])dataArray.Clone();
                 }
-                else if (srcBoxedObject is IEnumerable<Shape> srcSeq)
+                if (srcBoxedObject is IEnumerable<Shape> srcSeq)
                 {
                     stateE = srcSeq.GetEnumerator();
 

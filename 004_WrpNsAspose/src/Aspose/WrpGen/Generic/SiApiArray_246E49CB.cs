@@ -177,20 +177,8 @@ public static unsafe class SiApiArray_246E49CB // Aspose.Cells.Font[]
             // or exactly the same object
             if ((object)list == src)
             {
-                // list known to be a proper list object here
-                if (step < 0)
-                {
-                    // Self-assignment with a negative step reverses the whole array.
-                    Array.Reverse(list);
-                }
-                else
-                {
-                    for (var index = 0; index < list.Length; index++)
-                    {
-                        list[index] = list[index];
-                    }
-                }
-                return 1; // success
+                // The source is read from a copy taken before any element is written.
+                src = (Aspose.Cells.Font[])list.Clone();
             }
             // src can be another literal
             if (!(src is IEnumerable<Aspose.Cells.Font> enumerable_args))

@@ -216,19 +216,8 @@ namespace Aspose.WrpGen.Generic
             // This compares references, so it is true only when the source is this very array.
             if (iargList == iargSrc)
             {
-               if (step < 0)
-               {
-                  Array.Reverse(iargList);
-               }
-               else
-               {
-                  for (int i = 0; i < iargList.Length; i++)
-                  {
-                     iargList[i] = iargList[i];
-                  }
-               }
+               iargSrc = (PivotTable[])iargList.Clone();
             }
-            else
             {
                // A return of 0 means the source is not a sequence of PivotTable, so the host can
                // fall back to another path. It is not an error.

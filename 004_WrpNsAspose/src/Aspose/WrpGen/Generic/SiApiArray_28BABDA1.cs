@@ -208,19 +208,8 @@ namespace Aspose.WrpGen.Generic
             // Reference comparison, true only when the source is this same array.
             if (iargList == iargSrc)
             {
-               if (step < 0)
-               {
-                  Array.Reverse(iargList);
-               }
-               else
-               {
-                  for (int i = 0; i < iargList.Length; i++)
-                  {
-                     iargList[i] = iargList[i];
-                  }
-               }
+               iargSrc = (Name[])iargList.Clone();
             }
-            else
             {
                // A return of 0 means the source is not an IEnumerable of Name. This is
                // "unsupported", not an error.

@@ -191,19 +191,12 @@ public static class SiApiArray_32025F43
                 ((Aspose.PyGC.ISiApiStruct)GenericMarshaler.ToNotNullInstance(
                  (*srcPtr).Value)).Target;
 
-            // A self-assignment is decided by reference alone: a negative step reverses the array,
-            // and any other step leaves it as it is.
+            // A self-assignment is decided by reference alone; the source is then read from a copy
+            // taken before any element is written.
             if (dst == src)
             {
-                if (step < 0)
-                    Array.Reverse(dst);
-                else
-                {
-                    for (int __i = 0; __i < dst.Length; __i++)
-                        dst[__i] = dst[__i];
-                }
+                src = (ExternalConnection[])dst.Clone();
             }
-            else
             {
                 if (!(src is System.Collections.Generic.IEnumerable<
                        ExternalConnection>) ||

@@ -118,18 +118,12 @@ public unsafe static int MpSetItems(IntPtr listPtr, VariantArg* srcPtr, int star
     var src = (srcPtr->Kind != 0) ?
         ((ISiApiStruct)GCHandle.FromIntPtr(srcPtr->Value).Target).Target :
         GCHandle.FromIntPtr(srcPtr->Value).Target;
-    // When the target is its own source, only a whole-array assignment is handled. A negative step
-    // means a reversed copy, so an in-place reverse gives the same result.
+    // When the target is its own source, the source is read from a copy taken before any element
+    // is written.
     if(arr == src) {
-      if(step < 0) {
-        Array.Reverse(arr);
-      } else {
-        // With a positive step, self-assignment copies each element onto itself and changes
-        // nothing.
-        for(var i = 0; i < arr.Length; ++i)
-          arr[i] = arr[i];
-      }
-    } else {
+      src = (Aspose.Cells.Hyperlink[])arr.Clone();
+    }
+    {
       // .Net needs an explicit iterator for the source, to avoid aliasing errors
       // i.e. "lst[:] = lst.GetRange(1, None)" may crash without explicit iter.
       var enumerable = src as IEnumerable<Aspose.Cells.Hyperlink>;

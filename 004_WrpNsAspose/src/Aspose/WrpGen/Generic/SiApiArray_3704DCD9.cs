@@ -183,24 +183,13 @@ namespace Aspose.WrpGen.Generic
                     : ((ISiApiStruct)GenericMarshaler.ToNotNullInstance(srcPtr->Value)).Target;
 
                 // Assigning a slice from the same array: stepping through it while it is being
-                // overwritten would read already changed elements, so this case is handled without
-                // iteration.
+                // overwritten would read already changed elements, so the source is read from a
+                // copy taken before any element is written.
                 if (object.ReferenceEquals(target, take_value))
                 {
-                    // A negative step over the whole array is taken as reversing it in place.
-                    if (step < 0)
-                    {
-                        Array.Reverse(target);
-                    }
-                    else
-                    {
-                        for (int i = 0; i < target.Length; i++)
-                        {
-                            target[i] = target[i];
-                        }
-                    }
+                    take_value = (Aspose.Cells.Charts.ChartDataValue[][])target.Clone();
                 }
-                else if (take_value is IEnumerable<Aspose.Cells.Charts.ChartDataValue[]> take)
+                if (take_value is IEnumerable<Aspose.Cells.Charts.ChartDataValue[]> take)
                 {
                     iter = take.GetEnumerator();
                     if (iter == null)

@@ -187,19 +187,11 @@ namespace Aspose.WrpGen.Generic
                     : ((ISiApiStruct)GenericMarshaler.ToNotNullInstance((*srcPtr).Value)).Target;
 
                 // Assigning an array to a slice of itself cannot stream from its own enumerator
-                // while writing. Only the whole-array case is handled: a negative step reverses it
-                // and otherwise the copy is a no-op. start and length are ignored on this path.
+                // while writing, so the source is read from a copy taken before any element is
+                // written.
                 if (dstArr == srcObj)
                 {
-                    if (step < 0)
-                        Array.Reverse(dstArr);
-                    else
-                    {
-                        for (Int32 j = 0; j < dstArr.Length; j++)
-                            dstArr[j] = dstArr[j];
-                    }
-
-                    return 1;
+                    srcObj = (Color[])dstArr.Clone();
                 }
 
                 if (!(srcObj is IEnumerable<Color> srcCol))

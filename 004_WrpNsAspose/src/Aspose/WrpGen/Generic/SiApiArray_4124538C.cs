@@ -156,24 +156,11 @@ namespace Aspose.WrpGen.Generic
                 // unwrapped to reach the real collection.
                 var obj = srcPtr->Kind != VariantKind.Object ? ((ISiApiStruct)GCHandle.FromIntPtr(srcPtr->Value).Target).Target : GCHandle.FromIntPtr(srcPtr->Value).Target;
                 // When the source is the array itself, writing slots while reading them would
-                // corrupt the result, so that case is handled in place.
+                // corrupt the result, so the source is read from a copy taken before any write.
                 if (object.ReferenceEquals(array, obj))
                 {
-                    // With a negative step a self-assignment reverses the whole array; with a
-                    // positive step every element is kept.
-                    if (step < 0)
-                    {
-                        Array.Reverse(array);
-                    }
-                    else
-                    {
-                        for (int i = 0; i < array.Length; ++i)
-                        {
-                            array[i] = array[i];
-                        }
-                    }
+                    obj = (Aspose.Cells.Pivot.PivotGroupByType[])array.Clone();
                 }
-                else
                 {
                     if (obj is IEnumerable<Aspose.Cells.Pivot.PivotGroupByType> iEnumerable)
                     {

@@ -192,24 +192,12 @@ namespace Aspose.WrpGen.Generic
                 }
 
                 // When the source is this same array, enumerating it while writing would read
-                // already-overwritten slots. Only a full forward copy, which changes nothing, or a
-                // full reversal is handled here. Any other slice from itself is treated as one of
-                // these two.
+                // already-overwritten slots, so the source is read from a copy taken before any
+                // element is written.
                 if (typedObj == srcObj)
                 {
-                    if (step >= 0)
-                    {
-                        for (int i = 0; i < typedObj.Length; i++)
-                        {
-                            typedObj[i] = typedObj[i];
-                        }
-                    }
-                    else
-                    {
-                        Array.Reverse(typedObj);
-                    }
+                    srcObj = (global::Aspose.Cells.FormatConditionCollection[] )typedObj.Clone();
                 }
-                else
                 {
                     IEnumerator<global::Aspose.Cells.FormatConditionCollection> enumerator;
                     if (!(srcObj is IEnumerable<global::Aspose.Cells.FormatConditionCollection> iter)

@@ -197,22 +197,11 @@ namespace Aspose.WrpGen.Generic
                 }
 
                 // When source and target are the same array, reading while writing would see
-                // overwritten values, so only a full reverse or a no-op is handled here.
+                // overwritten values, so the source is read from a copy taken before any write.
                 if (protoArray1 == protoObj)
                 {
-                    if (step < 0)
-                    {
-                        Array.Reverse(protoArray1);
-                    }
-                    else
-                    {
-                        for (int j = 0; j < protoArray1.Length; j++)
-                        {
-                            protoArray1[j] = protoArray1[j];
-                        }
-                    }
+                    protoObj = (Cell[])protoArray1.Clone();
                 }
-                else
                 {
                     IEnumerable<Cell> protoEnumerable = protoObj as IEnumerable<Cell>;
                     // A source that is not a sequence of Cell writes nothing, yet still reports

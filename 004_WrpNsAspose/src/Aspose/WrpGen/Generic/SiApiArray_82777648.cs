@@ -204,25 +204,11 @@ namespace Aspose.WrpGen.Generic
                 // underlying .NET collection.
                 var cs_val = srcPtr->Kind == Aspose.WrpGen.Interop.VariantKind.CsVariant ? Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(srcPtr->Value) : ((Aspose.PyGC.ISiApiStruct)Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(srcPtr->Value)).Target;
 
-                // Assigning an array to a slice of itself is resolved without enumeration, because
-                // reading and writing the same array would corrupt it. A negative step is treated
-                // as a full reverse and a positive step as a no-op. This assumes the slice covers
-                // the whole array.
+                // Assigning an array to a slice of itself enumerates a copy taken before any
+                // element is written, because reading and writing the same array would corrupt it.
                 if (ReferenceEquals(cs_seq, cs_val))
                 {
-                    if (step < 0)
-                    {
-                        System.Array.Reverse(cs_seq);
-                    }
-                    else
-                    {
-                        for (var i = 0; i < cs_seq.Length; i++)
-                        {
-                            cs_seq[i] = cs_seq[i];
-                        }
-                    }
-
-                    return 1;
+                    cs_val = (Aspose.Cells.ICustomParser[])cs_seq.Clone();
                 }
 
                 // Not an error: 0 lets the caller try another conversion path.

@@ -216,21 +216,12 @@ namespace Aspose.WrpGen.Generic
                 }
 
                 // Assigning an array to a slice of itself cannot stream from the array while
-                // writing into it, so a negative step reverses the whole array and a positive one
-                // leaves the contents unchanged.
+                // writing into it, so the source is read from a copy taken before any element is
+                // written.
                 if (list == src)
                 {
-                    if (step < 0)
-                    {
-                        Array.Reverse(list);
-                    }
-                    else
-                    {
-                        for (int i = 0; i < list.Length; i++)
-                            list[i] = list[i];
-                    }
+                    src = (global::Aspose.Cells.Workbook[]) list.Clone();
                 }
-                else
                 {
                                 System.Collections.Generic.IEnumerable<global::Aspose.Cells.Workbook> seq;
                 // A source that does not enumerate Workbook items returns 0 and leaves the array

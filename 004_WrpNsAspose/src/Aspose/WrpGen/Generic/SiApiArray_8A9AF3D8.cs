@@ -160,16 +160,12 @@ namespace Aspose.WrpGen.Generic
 				var proto = (Aspose.Cells.FontSetting[])handle.Target;
 				var src = ((*srcPtr).Kind == PyArgType.PyArgKind_ObjPtr ? GenericMarshaler.ToNotNullInstance((*srcPtr).Value) : ((ISiApiStruct)GenericMarshaler.ToNotNullInstance((*srcPtr).Value)).Target);
 				// Assigning the array to itself is special-cased because enumerating the target
-				// while writing into it would read values already overwritten. A negative step is
-				// taken as a full reversal.
+				// while writing into it would read values already overwritten, so the source is
+				// read from a copy taken before any element is written.
 				if (proto == src)
 				{
-					if (step < 0)
-						Array.Reverse(proto);
-					else
-						for (Int32 i = 0; i < proto.Length; i++)
-							proto[i] = proto[i];
-				} else
+					src = (Aspose.Cells.FontSetting[])proto.Clone();
+				}
 				{
 					var source = src as IEnumerable<Aspose.Cells.FontSetting>;
 					// A source that is not a FontSetting sequence returns 0 and leaves the array

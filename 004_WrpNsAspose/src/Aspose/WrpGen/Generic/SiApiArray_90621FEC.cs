@@ -197,23 +197,11 @@ namespace Aspose.WrpGen.Generic
                 }
                 
                 // When the source is the same array, reading while writing would see already
-                // overwritten slots, so a negative step is handled as a whole reversal and a
-                // positive step leaves the contents as they are.
+                // overwritten slots, so the source is read from a copy taken before any element is
+                // written.
                 if (array == value)
                 {
-                    if (step < 0)
-                    {
-                        Array.Reverse(array);
-                    }
-                    else
-                    {
-                        for (int i = 0; i < array.Length; ++i)
-                        {
-                            array[i] = array[i];
-                        }
-                    }
-
-                    return 1;
+                    value = (Font[])array.Clone();
                 }
                 
                 if (!(value is IEnumerable<Font> enumerable))

@@ -191,23 +191,11 @@ namespace Aspose.WrpGen.Generic
                     value = listHandle.Target;
                 }
                 
-                // Assigning the array to itself is handled without enumerating it, since the loop
-                // would read slots it has already overwritten; a negative step reverses in place.
+                // Assigning the array to itself enumerates a copy taken before any element is
+                // written, since the loop would otherwise read slots it has already overwritten.
                 if (array == value)
                 {
-                    if (step < 0)
-                    {
-                        Array.Reverse(array);
-                    }
-                    else
-                    {
-                        for (int i = 0; i < array.Length; ++i)
-                        {
-                            array[i] = array[i];
-                        }
-                    }
-
-                    return 1;
+                    value = (TickLabelItem[])array.Clone();
                 }
                 
                 if (!(value is IEnumerable<TickLabelItem> enumerable))

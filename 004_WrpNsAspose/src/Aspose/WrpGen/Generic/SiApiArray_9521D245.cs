@@ -167,23 +167,10 @@ namespace Aspose.WrpGen.Generic
                     ? GenericMarshaler.ToNotNullInstance(srcPtr->Value)
                     : ((ISiApiStruct)GenericMarshaler.ToNotNullInstance(srcPtr->Value)).Target;
                 // Assigning a list to a slice of itself would read items that this loop has
-                // already overwritten, so this case is handled without enumerating the source.
+                // already overwritten, so the source is read from a copy taken before any write.
                 if (list == src)
                 {
-                    if (step < 0)
-                    {
-                        // A negative step over the array itself is treated as a full reversal,
-                        // e.g. a[::-1] = a.
-                        Array.Reverse(list);
-                    }
-                    else
-                    {
-                        for (int i = 0; i < list.Length; ++i)
-                        {
-                            list[i] = list[i];
-                        }
-                    }
-                    return 1;
+                    src = (Aspose.Cells.Drawing.Picture[])list.Clone();
                 }
                 var srcEnumables = src as IEnumerable<Aspose.Cells.Drawing.Picture>;
                 if (srcEnumables == null)

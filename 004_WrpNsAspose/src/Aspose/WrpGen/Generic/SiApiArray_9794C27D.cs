@@ -189,25 +189,11 @@ namespace Aspose.WrpGen.Generic
                 // Kind 0 is a direct handle; any other kind is a wrapper whose Target holds the
                 // real object.
                 var source_ = srcPtr->Kind == 0 ? Interop.GenericMarshaler.ToNotNullInstance((*srcPtr).Value) : ((Aspose.PyGC.ISiApiStruct)Interop.GenericMarshaler.ToNotNullInstance((*srcPtr).Value)).Target;
-                // Assigning the array to a slice of itself is treated as the whole array: a
-                // negative step reverses it in place, and any other step leaves it unchanged. The
-                // start, length and step values are not used in this case.
+                // Assigning the array to a slice of itself reads the source from a copy taken
+                // before any element is written.
                 if (list == source_)
                 {
-                    if (step < 0)
-                    {
-                        System.Array.Reverse(list);
-                    }
-    #pragma warning disable
-                    else
-                    {
-                        for (int i = 0; i < list.Length; ++i)
-                        {
-                            list[i] = list[i];
-                        }
-                    }
-    #pragma warning restore
-                    return 1;
+                    source_ = (Aspose.Cells.Workbook[])list.Clone();
                 }
 
                 if (!(source_ is IEnumerable<Aspose.Cells.Workbook> sourceEnumerator_))

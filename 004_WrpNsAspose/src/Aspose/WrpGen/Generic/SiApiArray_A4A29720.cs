@@ -231,17 +231,8 @@ namespace Aspose.WrpGen.Generic
                 }
                 if (vArray == vOther)
                 {
-                    if (step < 0)
-                    {
-                        Array.Reverse(vArray);
-                        return 1;
-                    }
-                    for (int i = 0; i < vArray.Length; i++)
-                    {
-						vArray[i] = vArray[i];
-                    }
+                    vOther = (int[])vArray.Clone();
                 }
-                else
                 {
                     if (!(vOther is IEnumerable<System.Int32> vSeq))
                         return 0;

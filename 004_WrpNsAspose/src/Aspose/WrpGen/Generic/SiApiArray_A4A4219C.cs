@@ -196,20 +196,11 @@ namespace Aspose.WrpGen.Generic
                     ? GenericMarshaler.ToNotNullInstance((*srcPtr).Value)
                     : ((ISiApiStruct)GenericMarshaler.ToNotNullInstance((*srcPtr).Value)).Target;
                 // When the source is this same array, reading while writing would see values
-                // already overwritten, so the self case is handled without an enumerator.
+                // already overwritten, so the source is read from a copy taken before any write.
                 if (list == so)
                 {
-                    // workaround with shift
-                    if (step < 0)
-                        Array.Reverse(list);
-                    else
-                    {
-                        // self setting NOP
-                        for (int i = 0; i < list.Length; i++)
-                            list[i] = list[i];
-                    }
+                    so = (System.Single[])list.Clone();
                 }
-                else
                 {
                     // A source that does not enumerate floats returns 0 and leaves the array
                     // unchanged.

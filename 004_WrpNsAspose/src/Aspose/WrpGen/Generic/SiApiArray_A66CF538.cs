@@ -238,19 +238,8 @@ namespace Aspose.WrpGen.Generic
                 }
                 if (vArray == vOther)
                 {
-                    if (step < 0)
-                    {
-                        Array.Reverse(vArray);
-                    }
-                    else
-                    {
-                        for (int i = 0; i < vArray.Length; i++)
-                        {
-						    vArray[i] = vArray[i];
-                        }
-                    }
+                    vOther = (Aspose.Cells.HeaderFooterCommand[])vArray.Clone();
                 }
-                else
                 {
                     if (!(vOther is IEnumerable<Aspose.Cells.HeaderFooterCommand> vSeq))
                         return 0;

@@ -191,22 +191,11 @@ namespace Aspose.WrpGen.Generic
                 // A source of kind Object is used as it is. Any other kind is unwrapped through
                 // ISiApiStruct.Target.
                 var obj = srcPtr->Kind == VariantArgKind.Object ? GenericMarshaler.ToNotNullInstance(srcPtr->Value) : ((ISiApiStruct)GenericMarshaler.ToNotNullInstance(srcPtr->Value)).Target;
-                // When the source is this same array, start and length are ignored. A negative
-                // step reverses the whole array, and any other step leaves it unchanged.
+                // When the source is this same array, it is read from a copy taken before any
+                // element is written.
                 if (ReferenceEquals(target, obj))
                 {
-                    if (step < 0)
-                    {
-                        Array.Reverse(target);
-                    }
-                    else
-                    {
-                        for (var i = 0; i < target.Length; i++)
-                        {
-                            target[i] = target[i];
-                        }
-                    }
-                    return 1;
+                    obj = (FormatConditionCollection[])target.Clone();
                 }
                 var collection = obj as IEnumerable<FormatConditionCollection>;
                 if (collection == null)

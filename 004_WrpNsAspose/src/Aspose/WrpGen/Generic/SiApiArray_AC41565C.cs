@@ -203,22 +203,9 @@ namespace Aspose.WrpGen.Generic
                 // streamed, because the writes would overwrite items not yet read.
                 if (obj == srcObject)
                 {
-                    // source is self
-                    if (step < 0)
-                    {
-                        // Self-assignment with a negative step is handled as a full reverse, e.g.
-                        // a[::-1] = a on [x, y, z] gives [z, y, x].
-                        Array.Reverse(obj);
-                    }
-                    else
-                    {
-                        for (int i = 0; i < obj.Length; i++)
-                        {
-                            obj[i] = obj[i];
-                        }
-                    }
+                    // The source is read from a copy taken before any element is written.
+                    srcObject = (Aspose.Cells.Name[])obj.Clone();
                 }
-                else
                 {
                     IEnumerable<Aspose.Cells.Name> srcEnumerable = srcObject as IEnumerable<Aspose.Cells.Name>;
                     if (srcEnumerable == null)

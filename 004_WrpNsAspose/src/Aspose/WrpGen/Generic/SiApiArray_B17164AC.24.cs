@@ -164,18 +164,8 @@ namespace Aspose.WrpGen.Generic
 				// Assigning the array to a slice of itself is handled before any enumeration, so
 				// the source is never read while it is being overwritten.
 				if (arr_list == obj_src) {
-					// self
-					if (step < 0) {
-						// reverse order
-						Array.Reverse(arr_list);
-					}
-					else {
-						// reinsert some values in array
-						for (var i = 0; i < arr_list.Length; ++i) {
-							arr_list[i] = arr_list[i];
-						}
-					}
-					return 1;
+					// The source is read from a copy taken before any element is written.
+					obj_src = (Aspose.Cells.Pivot.PivotFilter[])arr_list.Clone();
 				}
 				if (obj_src is not IEnumerable<Aspose.Cells.Pivot.PivotFilter> arr_src) {
 					return 0;

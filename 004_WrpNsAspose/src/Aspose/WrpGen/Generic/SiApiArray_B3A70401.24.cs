@@ -151,18 +151,8 @@ namespace Aspose.WrpGen.Generic
 				// Self-assignment is handled before any enumeration, so the array is never read
 				// while it is being overwritten.
 				if (arr_list == obj_src) {
-					// self
-					if (step < 0) {
-						// reverse order
-						Array.Reverse(arr_list);
-					}
-					else {
-						// reinsert some values in array
-						for (var i = 0; i < arr_list.Length; ++i) {
-							arr_list[i] = arr_list[i];
-						}
-					}
-					return 1;
+					// The source is read from a copy taken before any element is written.
+					obj_src = (string[])arr_list.Clone();
 				}
 				if (obj_src is not IEnumerable<string> arr_src) {
 					return 0;

@@ -188,25 +188,10 @@ namespace Aspose.WrpGen.Generic
                 var list = ((global::Aspose.Cells.Pivot.PivotGroupByType[])gch.Target);
                 var src = ((*srcPtr).Kind == 0) ? GenericMarshaler.ToNotNullInstance((*srcPtr).Value) : ((ISiApiStruct)GenericMarshaler.ToNotNullInstance((*srcPtr).Value)).Target;
                 // Assigning the array to a slice of itself cannot be walked with an enumerator
-                // while it is being written. A negative step is treated as a full reversal, and
-                // any other step leaves the contents as they are.
+                // while it is being written, so the source is read from a copy taken first.
                 if (list == src)
                 {
-                    //. it is definitely the same instances
-                    if (step < 0)
-                    {
-                        //. XOR reverse the list
-                        Array.Reverse(list);
-                    }
-                    else
-                    {
-                        //. OR update instances in the list inplace
-                        for (int index = 0; index < list.Length; ++index)
-                        {
-                            list[index] = list[index];
-                        }
-                    }
-                    return 1;
+                    src = (global::Aspose.Cells.Pivot.PivotGroupByType[])list.Clone();
                 }
 
                 if (src is IEnumerable<global::Aspose.Cells.Pivot.PivotGroupByType> ienum)

@@ -177,23 +177,11 @@ namespace Aspose.WrpGen.Generic
 				GCHandle handle = GCHandle.FromIntPtr(listPtr);
 				Aspose.Cells.Cell[] self = (Aspose.Cells.Cell[])handle.Target;
 				object src0 = (srcPtr->Kind == VariantArgKind.Object) ? GenericMarshaler.ToNotNullInstance(srcPtr->Value) : ((ISiApiStruct)GenericMarshaler.ToNotNullInstance(srcPtr->Value)).Target;
-				// Assigning the array to its own slice: with a negative step this is taken to be a
-				// full reverse, as in a[::-1] = a, and with a positive step it is taken to be an
-				// identity copy. start and length are not used on this path.
+				// Assigning the array to its own slice: the source is read from a copy taken
+				// before any element is written.
 				if (self == src0)
 				{
-					if (step < 0)
-					{
-						Array.Reverse(self);
-					}
-					else
-					{
-						for (int n = 0; n < self.Length; ++n)
-						{
-							self[n] = self[n];
-						}
-					}
-					return 1;
+					src0 = (Aspose.Cells.Cell[])self.Clone();
 				}
 				// A source that is not an IEnumerable of Cell gives 0, meaning "not handled", as
 				// opposed to -1 for an error.

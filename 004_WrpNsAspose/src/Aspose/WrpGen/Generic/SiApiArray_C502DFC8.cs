@@ -222,18 +222,7 @@ namespace Aspose.WrpGen.Generic
                 
                 if (slices == srcObj)
                 {
-                    if (step < 0)
-                    {
-                        Array.Reverse(slices);
-                    }
-                    else
-                    {
-                        for (int i = 0; i < slices.Length; i++)
-                        {
-                            slices[i] = slices[i];
-                        }
-                    }
-                    return 1;
+                    srcObj = (global::Aspose.Cells.Pivot.PivotFilter[])slices.Clone();
                 }
 
                 IEnumerable<global::Aspose.Cells.Pivot.PivotFilter> srcObj_x_0 = srcObj as IEnumerable<global::Aspose.Cells.Pivot.PivotFilter>;

@@ -133,12 +133,12 @@ namespace Aspose.WrpGen.Generic {
              // it is unwrapped first.
              var src = srcPtr->Kind != VariantKind.Instance ? 
                 (((global::Aspose.PyGC.ISiApiStruct)GCHandle.FromIntPtr(srcPtr->Value).Target).Target) : GCHandle.FromIntPtr(srcPtr->Value).Target;
-            // Assigning an array to its own slice takes a separate path, so the enumerator never
-            // reads items it has already overwritten. A negative step reverses the whole array.
-            // Any other step leaves it unchanged.
+            // Assigning an array to its own slice enumerates a copy taken before any element is
+            // written, so the enumerator never reads items it has already overwritten.
             if (it == src) {
-                 if (step < 0) Array.Reverse(it); else for (int i =0; i < it.Length; ++i) it[i] = it[i];
-            } else {
+                 src = (global::Aspose.Cells.StyleFlag[])it.Clone();
+            }
+            {
                var g = src as global::System.Collections.Generic.IEnumerable<global::Aspose.Cells.StyleFlag>;
                // A source that is not an enumerable of StyleFlag returns 0 and the array is left
                // untouched. Success returns 1 and an error returns -1.

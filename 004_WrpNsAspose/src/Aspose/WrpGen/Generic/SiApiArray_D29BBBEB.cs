@@ -154,17 +154,12 @@ namespace Aspose.WrpGen.Generic {
 			try {
 				Aspose.Cells.HeaderFooterCommand[] nativeList = (Aspose.Cells.HeaderFooterCommand[])GCHandle.FromIntPtr(listPtr).Target;
 				object srcObj = (*srcPtr).Kind == 0 ? GenericMarshaler.ToNotNullInstance((*srcPtr).Value) : ((Aspose.PyGC.ISiApiStruct)GenericMarshaler.ToNotNullInstance((*srcPtr).Value)).Target;
-				// When the source is this same array, the slice arguments are ignored. A negative
-				// step reverses the whole array, and any other step leaves it unchanged.
+				// When the source is this same array, it is read from a copy taken before any
+				// element is written.
 				if (nativeList == srcObj) {
-					if (step < 0) {
-						Array.Reverse(nativeList);
-					} else {
-						for (int i = 0; i < nativeList.Length; ++i) {
-							nativeList[i] = nativeList[i];
-						}
-					}
-				} else {
+					srcObj = (Aspose.Cells.HeaderFooterCommand[])nativeList.Clone();
+				}
+				{
 					System.Collections.Generic.IEnumerable<Aspose.Cells.HeaderFooterCommand> src = srcObj as System.Collections.Generic.IEnumerable<Aspose.Cells.HeaderFooterCommand>;
 					enumer = (src?.GetEnumerator());
 					// A source that does not enumerate this element type returns 0 and leaves the

@@ -100,12 +100,9 @@ namespace Aspose.WrpGen.Generic {
                     loc_rhs = loc_src.Target;
                 }
                 if (loc_obj == loc_rhs) {
-                    if (step < 0)
-                        global::System.Array.Reverse(loc_obj);
-                    else
-                        for (int loc_x = 0; loc_x < loc_obj.Length; ++loc_x)
-                            loc_obj[loc_x] = loc_obj[loc_x];
-                } else if (loc_rhs is global::System.Collections.Generic.IEnumerable<global::Aspose.Cells.CellArea> loc_rhsx) {
+                    loc_rhs = (global::Aspose.Cells.CellArea[])loc_obj.Clone();
+                }
+                if (loc_rhs is global::System.Collections.Generic.IEnumerable<global::Aspose.Cells.CellArea> loc_rhsx) {
                     using (global::System.Collections.Generic.IEnumerator<global::Aspose.Cells.CellArea> loc_rhsEnumerator = loc_rhsx.GetEnumerator()) {
                         if (loc_rhsEnumerator == null)
                             return 0;

@@ -165,9 +165,12 @@ namespace Aspose.WrpGen.Generic
 				// A Direct argument is used as is; otherwise the value is a struct wrapper and its
 				// Target is the sequence.
 				var src = (*srcPtr).Kind == (int)Interop.VariantArg.ArgKind.Direct ? GenericMarshaler.ToNotNullInstance((*srcPtr).Value) : ((Aspose.PyGC.ISiApiStruct)GenericMarshaler.ToNotNullInstance((*srcPtr).Value)).Target;
-				// Assigning a list to a slice of itself is handled separately, because reading
+				// Assigning a list to a slice of itself reads from a copy of it, because reading
 				// through an enumerator while writing the same array would see partly overwritten
 				// values.
+				if (object.ReferenceEquals(list, src)) {
+				    src = (CustomPiovtFieldGroupItem[])list.Clone();
+				}
 				if (!object.ReferenceEquals(list, src)) {
 				    if (src is IEnumerable<CustomPiovtFieldGroupItem> seq) {
 				        using var iter = seq.GetEnumerator();
@@ -190,12 +193,6 @@ namespace Aspose.WrpGen.Generic
 				        }
 				    } else {
 				        return 0;
-				    }
-				} else if (step < 0) {
-				    Array.Reverse(list);
-				} else {
-				    for (int i = 0; i < list.Length; i++) {
-				        list[i] = list[i];
 				    }
 				}
 				return 1;

@@ -224,26 +224,12 @@ namespace Aspose.WrpGen.Generic
                     : ((ISiApiStruct)GenericMarshaler.ToNotNullInstance((*srcPtr).Value)).Target;
 
                 // When source and destination are the same array, copying item by item through an
-                // enumerator would read values already overwritten, so this case is handled in
-                // place.
+                // enumerator would read values already overwritten, so the source is read from a
+                // copy taken before any element is written.
                 if (lhs == rhs)
                 {
-                    // A negative step on self-assignment is taken to mean the whole array
-                    // reversed, as in a[::-1] = a; start and length are not consulted here.
-                    if (step < 0)
-                    {
-                        Array.Reverse(lhs);
-                    }
-                    else
-                    {
-                        // Self-assignment with a non-negative step leaves every item unchanged.
-                        for (var j = 0; j < lhs.Length; ++j)
-                        {
-                            lhs[j] = lhs[j];
-                        }
-                    }
+                    rhs = (ReferredArea[])lhs.Clone();
                 }
-                else
                 {
                     // A source that does not yield ReferredArea items returns 0 so the caller can
                     // fall back or raise its own type error, without a host report.

@@ -173,19 +173,10 @@ namespace Aspose.WrpGen.Generic
 				var datasrc = srcPtr->Kind == PyApi.ksiApiStruct 
 					? GenericMarshaler.ToNotNullInstance(srcPtr->Value)
 					: ((ISiApiStruct)GenericMarshaler.ToNotNullInstance(srcPtr->Value)).Target;
-				// Self-assignment - elements do not change
+				// Self-assignment reads the source from a copy taken before any element is written.
 				if (ReferenceEquals(list, datasrc))
 				{
-					// When a slice is assigned from itself, only a negative step changes anything,
-					// so the whole array is reversed. This treats the slice as the full array.
-					if (step < 0) 
-						Array.Reverse(list);
-					else
-						// Everything remains in place
-						for (int i = 0; i < list.Length; i++)
-							list[i] = list[i];
-					
-					return 1;
+					datasrc = (ChartDataValue[]) list.Clone();
 				}
 				
 				// A source of another element type returns 0 without reporting, so the caller can

@@ -200,24 +200,11 @@ namespace Aspose.WrpGen.Generic
 	                ? ((ISiApiStruct)GCHandle.FromIntPtr(srcPtr->Value).Target).Target 
 	                : GCHandle.FromIntPtr(srcPtr->Value).Target;
 
-                // When the source is the target array itself, the slice is treated as covering the
-                // whole array. A negative step reverses it, and a positive step leaves it as it
-                // is.
+                // When the source is the target array itself, it is read from a copy taken before
+                // any element is written.
                 if (list == source)
                 {
-                    if (step < 0)
-                    {
-                        Array.Reverse(list);
-                    }
-                    else
-                    {
-                        for (int ix = 0; ix < list.Length; ix++)
-                        {
-                            list[ix] = list[ix];
-                        }
-                    }
-                
-                    return 1;
+                    source = (Cells.CellArea[])list.Clone();
                 }
 
                 // Returns 0 when the source does not yield CellArea items, so the caller can try

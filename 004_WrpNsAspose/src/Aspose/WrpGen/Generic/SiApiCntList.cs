@@ -280,20 +280,12 @@ namespace Aspose.WrpGen.Generic
                 
                 object src = (*srcPtr).Kind == VariantKind.Object ? GenericMarshaler.ToNotNullInstance((*srcPtr).Value) : (object)((ISiApiStruct)GenericMarshaler.ToNotNullInstance((*srcPtr).Value)).Target;
                 
-                // Assigning a list to a slice of itself: a negative step reverses the whole list,
-                // and any other step writes every element back in place. The start, length and
-                // step values are not used on this path.
+                // Assigning a list to a slice of itself: the source is read from a copy taken
+                // before any element is written.
                 if ( object.ReferenceEquals(list, src) ) {
-                    if ( step < 0 )
-                        ReverseFromSrc(list);
-                    else {
-                        // Each element is assigned to itself. The list ends up with the same
-                        // contents, but every index goes through the setter.
-                        for(int jdx = 0; jdx < list.Count; jdx++)
-                            list[jdx] = list[jdx];
-                    }
+                    src = new List<Column>(list);
                 }
-                else {
+                {
                     if ( src is IEnumerable<Column> srcEnum )
                         eSrc = srcEnum.GetEnumerator();
                     else
@@ -689,17 +681,12 @@ namespace Aspose.WrpGen.Generic
                 
                 object src = (*srcPtr).Kind == VariantKind.Object ? GenericMarshaler.ToNotNullInstance((*srcPtr).Value) : (object)((ISiApiStruct)GenericMarshaler.ToNotNullInstance((*srcPtr).Value)).Target;
                 
-                // Self-assignment follows the same rule as the Column version: a negative step
-                // reverses the list, and any other step rewrites every element in place.
+                // Self-assignment follows the same rule as the Column version: the source is read
+                // from a copy taken before any element is written.
                 if ( object.ReferenceEquals(list, src) ) {
-                    if ( step < 0 )
-                        ReverseFromSrc(list);
-                    else {
-                        for(int jdx = 0; jdx < list.Count; jdx++)
-                            list[jdx] = list[jdx];
-                    }
+                    src = new List<QueryTable>(list);
                 }
-                else {
+                {
                     if ( src is IEnumerable<QueryTable> srcEnum )
                         eSrc = srcEnum.GetEnumerator();
                     else

@@ -329,18 +329,11 @@ namespace Aspose.WrpGen.Generic
                 GCHandle handle = GCHandle.FromIntPtr(listPtr);
                 IList<Aspose.Cells.Pivot.PivotConditionalFormat> list = (IList<Aspose.Cells.Pivot.PivotConditionalFormat>)handle.Target;
                 object src = srcPtr->Kind == 0 ? GCHandle.FromIntPtr(srcPtr->Value).Target : ((ISiApiStruct)GCHandle.FromIntPtr(srcPtr->Value).Target).Target;
-                // Assigning a list to a slice of itself leaves it unchanged for a forward step and
-                // reversed for a negative step; the slice bounds are ignored in this case.
+                // Assigning a list to a slice of itself reads the source from a copy taken before
+                // any element is written.
                 if (list == src)
                 {
-                    if (step < 0)
-                        ReverseFromSrc(list);
-                    else
-                    {
-                        for (int i = 0; i < list.Count; i++)
-                            list[i] = list[i];
-                    }
-                    return 1;
+                    src = new List<Aspose.Cells.Pivot.PivotConditionalFormat>(list);
                 }
                 // Unlike concatenation, a bare enumerator is not accepted here, and 0 is returned
                 // for it.

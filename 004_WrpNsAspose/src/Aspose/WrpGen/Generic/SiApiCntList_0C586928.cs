@@ -360,24 +360,12 @@ namespace Aspose.WrpGen.Generic
                 System.Runtime.InteropServices.GCHandle handle = System.Runtime.InteropServices.GCHandle.FromIntPtr(listPtr);
                 System.Collections.Generic.IList<Aspose.Cells.Comment> list = (System.Collections.Generic.IList<Aspose.Cells.Comment>)handle.Target;
                 object srcObj = (*srcPtr).Kind == 0 ? Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance((*srcPtr).Value) : ((Aspose.PyGC.ISiApiStruct)Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance((*srcPtr).Value)).Target;
-                // Assigning a list to a slice of itself: a negative step is handled as a full
-                // reverse and any other step as a rewrite in place. This branch does not use start
-                // or length.
+                // Assigning a list to a slice of itself: the source is read from a copy taken
+                // before any element is written.
                 if (list == srcObj)
                 {
-                    if (step < 0)
-                    {
-                        ReverseFromSrc(list);
-                    }
-                    else
-                    {
-                        for(int i = 0; i < list.Count; ++i)
-                        {
-                            list[i] = list[i];
-                        }
-                    }
+                    srcObj = new System.Collections.Generic.List<Aspose.Cells.Comment>(list);
                 }
-                else 
                 {
                     System.Collections.Generic.IEnumerable<Aspose.Cells.Comment> srcGen = srcObj as System.Collections.Generic.IEnumerable<Aspose.Cells.Comment>;
                     if (srcGen == null)

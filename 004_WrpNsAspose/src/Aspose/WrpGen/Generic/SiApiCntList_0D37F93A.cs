@@ -348,24 +348,12 @@ namespace Aspose.WrpGen.Generic
                 System.Runtime.InteropServices.GCHandle handle = System.Runtime.InteropServices.GCHandle.FromIntPtr(listPtr);
                 System.Collections.Generic.IList<Aspose.Cells.WebExtensions.WebExtensionProperty> list = (System.Collections.Generic.IList<Aspose.Cells.WebExtensions.WebExtensionProperty>)handle.Target;
                 object srcObj = (*srcPtr).Kind == 0 ? Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance((*srcPtr).Value) : ((Aspose.PyGC.ISiApiStruct)Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance((*srcPtr).Value)).Target;
-                // Assignment of the list to a slice of itself does not enumerate the source. A
-                // negative step reverses the whole list; otherwise items are rewritten in place.
-                // start and length are not used here.
+                // Assignment of the list to a slice of itself enumerates a copy of the source taken
+                // before any element is written.
                 if (list == srcObj)
                 {
-                    if (step < 0)
-                    {
-                        ReverseFromSrc(list);
-                    }
-                    else
-                    {
-                        for(int i = 0; i < list.Count; ++i)
-                        {
-                            list[i] = list[i];
-                        }
-                    }
+                    srcObj = new System.Collections.Generic.List<Aspose.Cells.WebExtensions.WebExtensionProperty>(list);
                 }
-                else 
                 {
                     System.Collections.Generic.IEnumerable<Aspose.Cells.WebExtensions.WebExtensionProperty> srcGen = srcObj as System.Collections.Generic.IEnumerable<Aspose.Cells.WebExtensions.WebExtensionProperty>;
                     if (srcGen == null)

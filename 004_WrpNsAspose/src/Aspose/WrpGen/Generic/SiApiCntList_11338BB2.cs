@@ -309,17 +309,11 @@ namespace Aspose.WrpGen.Generic {
                     src = ((Aspose.PyGC.ISiApiStruct) hd.Target).Target;
                 }
                 // Assigning a list to a slice of itself is handled without enumerating it while it
-                // changes. A negative step reverses it, and otherwise every slot is written back
-                // in place.
+                // changes: the source is read from a copy taken before any element is written.
                 if (list == src) {
-                    if (step < 0) {
-                        ReverseFromSrc(list);
-                    }
-                    else for (var i = 0; i < list.Count; i++)
-                        // just ensure copying values
-                        list[i] = list[i];
+                    src = new System.Collections.Generic.List<Aspose.Cells.ConditionalFormattingValue>(list);
                 }
-                else {
+                {
                     // Unlike SqInplaceConcat, only an IEnumerable is accepted here. A bare
                     // IEnumerator gives 0.
                     var srcCollection = src as System.Collections.Generic.IEnumerable<Aspose.Cells.ConditionalFormattingValue>;

@@ -326,23 +326,12 @@ namespace Aspose.WrpGen.Generic
 				System.Object obj = (*srcPtr).Kind == 0
 					? Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance((*srcPtr).Value)
 					: ((ISiApiStruct)Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance((*srcPtr).Value)).Target;
-				// With the list as its own source, a negative step reverses it and a non-negative
-				// step keeps the order.
+				// With the list as its own source, it is read from a copy taken before any
+				// element is written.
 				if (object.ReferenceEquals(list, obj))
 				{
-					if (step < 0)
-					{
-						ReverseFromSrc(list);
-					}
-					else
-					{
-						for (var i = 0; i < list.Count; ++i)
-						{
-							list[i] = list[(int)i];
-						}
-					}
+					obj = new List<Aspose.Cells.Revisions.Revision>(list);
 				}
-				else
 				{
 					var enumerable = obj as System.Collections.Generic.IEnumerable<Aspose.Cells.Revisions.Revision>;
 					if (enumerable == null)

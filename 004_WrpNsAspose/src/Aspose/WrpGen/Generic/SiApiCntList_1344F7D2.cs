@@ -295,17 +295,12 @@ namespace Aspose.WrpGen.Generic {
                     hd = GCHandle.FromIntPtr((*srcPtr).Value);
                     src = ((Aspose.PyGC.ISiApiStruct) hd.Target).Target;
                 }
-                // When the list is assigned to its own slice, it is reversed for a negative step
-                // and otherwise rewritten item by item.
+                // When the list is assigned to its own slice, the source is read from a copy taken
+                // before any element is written.
                 if (list == src) {
-                    if (step < 0) {
-                        ReverseFromSrc(list);
-                    }
-                    else for (var i = 0; i < list.Count; i++)
-                        // just ensure copying values
-                        list[i] = list[i];
+                    src = new System.Collections.Generic.List<Aspose.Cells.Pivot.PivotTable>(list);
                 }
-                else {
+                {
                     // Only an IEnumerable source is accepted; anything else gives 0.
                     var srcCollection = src as System.Collections.Generic.IEnumerable<Aspose.Cells.Pivot.PivotTable>;
                     if (srcCollection != null) {

@@ -348,23 +348,12 @@ namespace Aspose.WrpGen.Generic
 				System.Object obj = (*srcPtr).Kind == 0
 					? Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance((*srcPtr).Value)
 					: ((ISiApiStruct)Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance((*srcPtr).Value)).Target;
-				// When the source is the list itself, a negative step is treated as a full
-				// reversal and any other step leaves the elements as they are.
+				// When the source is the list itself, it is read from a copy taken before any
+				// element is written.
 				if (object.ReferenceEquals(list, obj))
 				{
-					if (step < 0)
-					{
-						ReverseFromSrc(list);
-					}
-					else
-					{
-						for (var i = 0; i < list.Count; ++i)
-						{
-							list[i] = list[(int)i];
-						}
-					}
+					obj = new List<Aspose.Cells.WebExtensions.WebExtensionBinding>(list);
 				}
-				else
 				{
 					var enumerable = obj as System.Collections.Generic.IEnumerable<Aspose.Cells.WebExtensions.WebExtensionBinding>;
 					if (enumerable == null)

@@ -322,21 +322,9 @@ namespace Aspose.WrpGen.Generic
                     ? (object)GenericMarshaler.ToNotNullInstance((*srcPtr).Value) 
                     : ((ISiApiStruct)GenericMarshaler.ToNotNullInstance((*srcPtr).Value)).Target;
                 // When the source is the list itself, the case is handled without enumerating the
-                // list. A negative step gives a reversed copy, and any other step leaves the same
-                // items in place.
+                // list: the source is read from a copy taken before any element is written.
                 if (list == src)
-                    if (step < 0)
-                    {
-                        ReverseFromSrc(list);
-                    }
-                    else
-                    {
-                        for (int num = 0; num < list.Count; num++)
-                        {
-                            list[num] = list[num];
-                        }
-                    }
-                else
+                    src = new List<SensitivityLabel>(list);
                 {
                     IEnumerable<SensitivityLabel> enumerable = src as IEnumerable<SensitivityLabel>;
                     if (enumerable is null)

@@ -308,21 +308,10 @@ namespace Aspose.WrpGen.Generic
                 object src = (*srcPtr).Kind == GenericMarshalKind.Raw 
                     ? (object)GenericMarshaler.ToNotNullInstance((*srcPtr).Value) 
                     : ((ISiApiStruct)GenericMarshaler.ToNotNullInstance((*srcPtr).Value)).Target;
-                // A self-assignment does not enumerate the list. A negative step reverses it and
-                // any other step leaves it as it is.
+                // A self-assignment does not enumerate the list; the source is read from a copy
+                // taken before any element is written.
                 if (list == src)
-                    if (step < 0)
-                    {
-                        ReverseFromSrc(list);
-                    }
-                    else
-                    {
-                        for (int num = 0; num < list.Count; num++)
-                        {
-                            list[num] = list[num];
-                        }
-                    }
-                else
+                    src = new List<Series>(list);
                 {
                     IEnumerable<Series> enumerable = src as IEnumerable<Series>;
                     if (enumerable is null)

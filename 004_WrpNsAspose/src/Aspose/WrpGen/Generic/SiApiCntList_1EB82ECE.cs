@@ -235,16 +235,12 @@ namespace Aspose.WrpGen.Generic
                 var handle = GCHandle.FromIntPtr(listPtr);
                 var api = (IList<ThreadedCommentAuthor>)handle.Target;
                 var src_obj = (*srcPtr).Kind == VariantArgKind.VaK_Handle ? GenericMarshaler.ToNotNullInstance((*srcPtr).Value) : ((ISiApiStruct)GenericMarshaler.ToNotNullInstance((*srcPtr).Value)).Target;
-                // When the source is this list itself, only the sign of step matters: a negative
-                // step reverses the list in place.
+                // When the source is this list itself, it is read from a copy taken before any
+                // element is written.
                 if (api == src_obj) {
-                    if (step < 0) {
-                        ReverseFromSrc(api);
-                    } else {
-                        for (int i = 0; i < api.Count; i++) { api[i] = api[i]; }
-                    }
-                    return 1;
-                } else if (src_obj is IEnumerable<ThreadedCommentAuthor>) {
+                    src_obj = new List<ThreadedCommentAuthor>(api);
+                }
+                if (src_obj is IEnumerable<ThreadedCommentAuthor>) {
                     src = ((IEnumerable<ThreadedCommentAuthor>)src_obj).GetEnumerator();
                 }
                 if (src == null) {

@@ -269,19 +269,12 @@ namespace Aspose.WrpGen.Generic
 			{
                 var tgt_list = (IList<QueryTable>)(((GCHandle)listPtr).Target);
 				var src_obj = srcPtr->Kind == VariantKind.GCHandle ? ((GCHandle)(srcPtr->Value)).Target : ((Aspose.PyGC.ISiApiStruct)((GCHandle)(srcPtr->Value)).Target).Target;
-                // When the source is the target itself, only a full reverse (step < 0) or an
-                // identity copy is done, so the start, length and step values are not used in this
-                // case.
+                // When the source is the target itself, it is read from a copy taken before any
+                // element is written.
                 if (tgt_list == src_obj){
-                    if (step < 0)
-                        ReverseFromSrc(tgt_list);
-                    else{
-                        for (int i = 0; i < tgt_list.Count; i++)
-                        {
-                            tgt_list[i] = tgt_list[i];
-                        }
-                    }
-                } else if (src_obj is IEnumerable<QueryTable> src_iterable) {
+                    src_obj = new List<QueryTable>(tgt_list);
+                }
+                if (src_obj is IEnumerable<QueryTable> src_iterable) {
 					src_enumerator = src_iterable.GetEnumerator();
 					if (src_enumerator == null) return 0;
                     // With start 1, step 2 and length 3, the items written are at indices 1, 3 and

@@ -228,15 +228,11 @@ namespace Aspose.WrpGen.Generic
                 var handle = GCHandle.FromIntPtr(listPtr);
                 var api = (IList<Scenario>)handle.Target;
                 var src_obj = (*srcPtr).Kind == VariantArgKind.VaK_Handle ? GenericMarshaler.ToNotNullInstance((*srcPtr).Value) : ((ISiApiStruct)GenericMarshaler.ToNotNullInstance((*srcPtr).Value)).Target;
-                // The source is this list: a negative step reverses it in place.
+                // The source is this list: it is read from a copy taken before any write.
                 if (api == src_obj) {
-                    if (step < 0) {
-                        ReverseFromSrc(api);
-                    } else {
-                        for (int i = 0; i < api.Count; i++) { api[i] = api[i]; }
-                    }
-                    return 1;
-                } else if (src_obj is IEnumerable<Scenario>) {
+                    src_obj = new List<Scenario>(api);
+                }
+                if (src_obj is IEnumerable<Scenario>) {
                     src = ((IEnumerable<Scenario>)src_obj).GetEnumerator();
                 }
                 if (src == null) {

@@ -255,18 +255,12 @@ namespace Aspose.WrpGen.Generic
 			{
                 var tgt_list = (IList<Series>)(((GCHandle)listPtr).Target);
 				var src_obj = srcPtr->Kind == VariantKind.GCHandle ? ((GCHandle)(srcPtr->Value)).Target : ((Aspose.PyGC.ISiApiStruct)((GCHandle)(srcPtr->Value)).Target).Target;
-                // For a self-assignment the slice bounds are not used: a negative step reverses
-                // the whole list, and any other step rewrites each item in place.
+                // For a self-assignment the source is read from a copy taken before any element is
+                // written.
                 if (tgt_list == src_obj){
-                    if (step < 0)
-                        ReverseFromSrc(tgt_list);
-                    else{
-                        for (int i = 0; i < tgt_list.Count; i++)
-                        {
-                            tgt_list[i] = tgt_list[i];
-                        }
-                    }
-                } else if (src_obj is IEnumerable<Series> src_iterable) {
+                    src_obj = new List<Series>(tgt_list);
+                }
+                if (src_obj is IEnumerable<Series> src_iterable) {
 					src_enumerator = src_iterable.GetEnumerator();
 					if (src_enumerator == null) return 0;
                     for (int i = 0, j = start; i < length; i++, j += step)

@@ -351,23 +351,11 @@ namespace Aspose.WrpGen.Generic
                 var list = (IList<Aspose.Cells.Hyperlink>)GCHandle.FromIntPtr(listPtr).Target!;
                 var srcObj = (*srcPtr).Kind == (int)VariantArg.ArgKind.PyObject ? GenericMarshaler.ToNotNullInstance((*srcPtr).Value)! : ((ISiApiStruct)GenericMarshaler.ToNotNullInstance((*srcPtr).Value)!).Target;
                 // A slice assigned from the list itself must not be enumerated while being
-                // written. A negative step is handled as a whole-list reversal and any other step
-                // as a self-copy, so start and length are ignored on this path.
+                // written, so the source is read from a copy taken before any element is written.
                 if (ReferenceEquals(list, srcObj))
                 {
-                    if (step < 0)
-                    {
-                        ReverseFromSrc(list);
-                    }
-                    else
-                    {
-                        for (var i = 0; i < list.Count; ++i)
-                        {
-                            list[i] = list[i];
-                        }
-                    }
+                    srcObj = new List<Aspose.Cells.Hyperlink>(list);
                 }
-                else
                 {
                     if (srcObj is not global::System.Collections.Generic.IEnumerable<Aspose.Cells.Hyperlink> src)
                     {

@@ -350,24 +350,12 @@ namespace Aspose.WrpGen.Generic
             {
                 var list = (IList<Aspose.Cells.ThreadedComment>)GCHandle.FromIntPtr(listPtr).Target!;
                 var srcObj = (*srcPtr).Kind == (int)VariantArg.ArgKind.PyObject ? GenericMarshaler.ToNotNullInstance((*srcPtr).Value)! : ((ISiApiStruct)GenericMarshaler.ToNotNullInstance((*srcPtr).Value)!).Target;
-                // Self-assignment must not enumerate the list it writes to. A negative step
-                // becomes a whole-list reversal and any other step a self-copy, and start and
-                // length are ignored here.
+                // Self-assignment must not enumerate the list it writes to, so the source is read
+                // from a copy taken before any element is written.
                 if (ReferenceEquals(list, srcObj))
                 {
-                    if (step < 0)
-                    {
-                        ReverseFromSrc(list);
-                    }
-                    else
-                    {
-                        for (var i = 0; i < list.Count; ++i)
-                        {
-                            list[i] = list[i];
-                        }
-                    }
+                    srcObj = new List<Aspose.Cells.ThreadedComment>(list);
                 }
-                else
                 {
                     if (srcObj is not global::System.Collections.Generic.IEnumerable<Aspose.Cells.ThreadedComment> src)
                     {

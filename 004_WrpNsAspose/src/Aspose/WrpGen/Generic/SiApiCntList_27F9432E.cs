@@ -278,19 +278,11 @@ namespace Aspose.WrpGen.Generic
                 GCHandle handle = GCHandle.FromIntPtr(listPtr);
                 IList_27F9432E list = (IList_27F9432E)handle.Target;
                 object instance = ((*srcPtr).Kind == 0 ? GenericMarshaler.ToNotNullInstance((*srcPtr).Value) : ((PyGC.ISiApiStruct)GenericMarshaler.ToNotNullInstance((*srcPtr).Value)).Target);
-                // When the source is the list itself, a negative step is handled as an in-place
-                // reversal and any other step as a rewrite of each element with itself. Neither
-                // path reads from a live enumerator over the list.
+                // When the source is the list itself, it is read from a copy taken before any
+                // element is written, so no path reads from a live enumerator over the list.
                 if (ReferenceEquals(list, instance))
                 {
-                    if (step < 0)
-                    {
-                        ReverseFromSrc(list);
-                        return 1;
-                    }
-                    for (int i = 0; i < list.Count; i++)
-                        list[i] = list[i];
-                    return 1;
+                    instance = new List<PivotTable_27F9432E>(list);
                 }
                 enumerable = (instance as IEnumerable_27F9432E)?.GetEnumerator();
                 if (enumerable == null)

@@ -273,18 +273,11 @@ namespace Aspose.WrpGen.Generic
                 GCHandle handle = GCHandle.FromIntPtr(listPtr);
                 IList_28BABDA1 list = (IList_28BABDA1)handle.Target;
                 object instance = ((*srcPtr).Kind == 0 ? GenericMarshaler.ToNotNullInstance((*srcPtr).Value) : ((PyGC.ISiApiStruct)GenericMarshaler.ToNotNullInstance((*srcPtr).Value)).Target);
-                // When the source is the list itself, a negative step is handled as an in-place
-                // reversal and any other step as element-by-element self-assignment.
+                // When the source is the list itself, it is read from a copy taken before any
+                // element is written.
                 if (ReferenceEquals(list, instance))
                 {
-                    if (step < 0)
-                    {
-                        ReverseFromSrc(list);
-                        return 1;
-                    }
-                    for (int i = 0; i < list.Count; i++)
-                        list[i] = list[i];
-                    return 1;
+                    instance = new List<Name_28BABDA1>(list);
                 }
                 enumerable = (instance as IEnumerable_28BABDA1)?.GetEnumerator();
                 if (enumerable == null)

@@ -240,22 +240,13 @@ namespace Aspose.WrpGen.Generic
                 var thisHandle = GCHandle.FromIntPtr(listPtr);
                 var target = (IList<RevisionLog>)thisHandle.Target!;
                 var obj = srcPtr->Kind == VariantKind.Variant ? GenericMarshaler.ToNotNullInstance(srcPtr->Value) : ((ISiApiStruct)GenericMarshaler.ToNotNullInstance(srcPtr->Value)).Target;
-                // Assigning a list to a slice of itself. Only a reversed full slice changes the
-                // order; any other case leaves the same items in place, with each one written
-                // back.
+                // Assigning a list to a slice of itself: the source is read from a copy taken
+                // before any element is written.
                 if (ReferenceEquals(target, obj))
                 {
-                    if (step < 0)
-                    {
-                        ReverseFromSrc(target);
-                    }
-                    else
-                    {
-                        for(int i = 0; i < target.Count; i ++) {
-                            target[i] = target[i];
-                        }
-                    }
-                } else {
+                    obj = new List<RevisionLog>(target);
+                }
+                {
                     valuesEN = (obj as IEnumerable<RevisionLog>)?.GetEnumerator();
                     if (valuesEN == null) return 0;
                     for(int valueIdx = 0, idx = start; valueIdx < length; valueIdx ++, idx += step) {

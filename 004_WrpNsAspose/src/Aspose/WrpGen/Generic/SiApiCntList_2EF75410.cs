@@ -262,23 +262,11 @@ public static class SiApiCntList_2EF75410
             var list = (IList<Aspose.Cells.XmlMap>)GCHandle.FromIntPtr(listPtr).Target;
             var source = (*srcPtr).Kind == 0 ? GCHandle.FromIntPtr((*srcPtr).Value).Target
                 : ((ISiApiStruct)GCHandle.FromIntPtr((*srcPtr).Value).Target).Target;
-            // Self-assignment is special-cased to avoid reading a sequence while writing to it; a
-            // negative step means the slice runs backwards, which for the whole list is a
-            // reversal.
+            // Self-assignment is special-cased to avoid reading a sequence while writing to it:
+            // the source is read from a copy taken before any element is written.
             if (list == source)
             {
-                if (step < 0)
-                {
-                    ReverseFromSrc(list);
-                }
-                else
-                {
-                    for (int i = 0; i < list.Count; i++)
-                    {
-                        list[i] = list[i];
-                    }
-                }
-                return 1;
+                source = new List<Aspose.Cells.XmlMap>(list);
             }
             if ((seqEnumerator = (source as IEnumerable<Aspose.Cells.XmlMap>)?.GetEnumerator()) == null)
             {

@@ -234,22 +234,13 @@ namespace Aspose.WrpGen.Generic
                 var thisHandle = GCHandle.FromIntPtr(listPtr);
                 var target = (IList<ExternalConnection>)thisHandle.Target!;
                 var obj = srcPtr->Kind == VariantKind.Variant ? GenericMarshaler.ToNotNullInstance(srcPtr->Value) : ((ISiApiStruct)GenericMarshaler.ToNotNullInstance(srcPtr->Value)).Target;
-                // With the same list as source, the items are read and written in one go. A
-                // negative step means a reversed full-slice assignment; otherwise each item is
-                // written back to its own slot.
+                // With the same list as source, the source is read from a copy taken before any
+                // element is written.
                 if (ReferenceEquals(target, obj))
                 {
-                    if (step < 0)
-                    {
-                        ReverseFromSrc(target);
-                    }
-                    else
-                    {
-                        for(int i = 0; i < target.Count; i ++) {
-                            target[i] = target[i];
-                        }
-                    }
-                } else {
+                    obj = new List<ExternalConnection>(target);
+                }
+                {
                     valuesEN = (obj as IEnumerable<ExternalConnection>)?.GetEnumerator();
                     if (valuesEN == null) return 0;
                     for(int valueIdx = 0, idx = start; valueIdx < length; valueIdx ++, idx += step) {

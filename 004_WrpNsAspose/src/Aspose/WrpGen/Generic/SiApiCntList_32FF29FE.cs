@@ -278,13 +278,9 @@ namespace Aspose.WrpGen.Generic {
                     ((global::Aspose.PyGC.ISiApiStruct)GenericMarshaler.ToNotNullInstance((*srcPtr).Value)).Target;
 
                 if (object.ReferenceEquals(list, src)) {
-                    if (step < 0) {
-                        ReverseFromSrc(list);
-                    } else {
-                        for (int i = 0; i < list.Count; ++i)
-                            list[i] = list[i];
-                    }
-                } else {
+                    src = new List<global::Aspose.Cells.Drawing.CheckBox>(list);
+                }
+                {
                     IEnumerable<global::Aspose.Cells.Drawing.CheckBox> srcEnumerable = src as IEnumerable<global::Aspose.Cells.Drawing.CheckBox>;
                     if (srcEnumerable is null)
                         return 0;

@@ -252,21 +252,10 @@ public static class SiApiCntList_35864FCA
             var list = (IList<Aspose.Cells.Hyperlink>)GCHandle.FromIntPtr(listPtr).Target;
             var source = (*srcPtr).Kind == 0 ? GCHandle.FromIntPtr((*srcPtr).Value).Target
                 : ((ISiApiStruct)GCHandle.FromIntPtr((*srcPtr).Value).Target).Target;
-            // Self-assignment avoids enumerating while writing; a negative step reverses the list.
+            // Self-assignment avoids enumerating while writing by reading from a copy of the list.
             if (list == source)
             {
-                if (step < 0)
-                {
-                    ReverseFromSrc(list);
-                }
-                else
-                {
-                    for (int i = 0; i < list.Count; i++)
-                    {
-                        list[i] = list[i];
-                    }
-                }
-                return 1;
+                source = new List<Aspose.Cells.Hyperlink>(list);
             }
             if ((seqEnumerator = (source as IEnumerable<Aspose.Cells.Hyperlink>)?.GetEnumerator()) == null)
             {

@@ -328,23 +328,12 @@ namespace Aspose.WrpGen.Generic
 					listHandle = GCHandle.FromIntPtr((*srcPtr).Value);
 					arg = listHandle.Target;
 				}
-				// Assigning a slice from the list itself: only a whole-list self-assignment is
-				// handled, reversing when step is negative, otherwise leaving order unchanged.
+				// Assigning a slice from the list itself: the source is read from a copy taken
+				// before any element is written.
 				if (ReferenceEquals(list, arg))
 				{
-					if (step < 0)
-					{
-						ReverseFromSrc(list);
-					}
-					else
-					{
-						for (int i = 0; i < list.Count; ++i)
-						{
-							list[i] = list[i];
-						}
-					}
+					arg = new List<Scenario>(list);
 				}
-				else
 				{
 					v = (arg as IEnumerable<Scenario>)?.GetEnumerator();
 					if (v == null)

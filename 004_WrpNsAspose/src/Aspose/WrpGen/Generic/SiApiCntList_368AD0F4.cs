@@ -311,22 +311,11 @@ namespace Aspose.WrpGen.Generic
 					listHandle = GCHandle.FromIntPtr((*srcPtr).Value);
 					arg = listHandle.Target;
 				}
-				// Only a whole-list self-assignment is handled, reversing when step is negative.
+				// A self-assignment reads the source from a copy taken before any write.
 				if (ReferenceEquals(list, arg))
 				{
-					if (step < 0)
-					{
-						ReverseFromSrc(list);
-					}
-					else
-					{
-						for (int i = 0; i < list.Count; ++i)
-						{
-							list[i] = list[i];
-						}
-					}
+					arg = new List<SmartTag>(list);
 				}
-				else
 				{
 					v = (arg as IEnumerable<SmartTag>)?.GetEnumerator();
 					if (v == null)

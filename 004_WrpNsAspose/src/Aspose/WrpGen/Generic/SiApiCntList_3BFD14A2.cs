@@ -273,13 +273,9 @@ namespace Aspose.WrpGen.Generic {
                     ((global::Aspose.PyGC.ISiApiStruct)GenericMarshaler.ToNotNullInstance((*srcPtr).Value)).Target;
 
                 if (object.ReferenceEquals(list, src)) {
-                    if (step < 0) {
-                        ReverseFromSrc(list);
-                    } else {
-                        for (int i = 0; i < list.Count; ++i)
-                            list[i] = list[i];
-                    }
-                } else {
+                    src = new List<global::Aspose.Cells.Vba.VbaModule>(list);
+                }
+                {
                     IEnumerable<global::Aspose.Cells.Vba.VbaModule> srcEnumerable = src as IEnumerable<global::Aspose.Cells.Vba.VbaModule>;
                     if (srcEnumerable is null)
                         return 0;

@@ -258,15 +258,11 @@ namespace Aspose.WrpGen.Generic
                 IList<Aspose.Cells.ExternalConnections.ConnectionParameter> dest = (IList<Aspose.Cells.ExternalConnections.ConnectionParameter>) h.Target;
                 object src = srcPtr->Kind == 0 ? GenericMarshaler.ToNotNullInstance(srcPtr->Value) : ((ISiApiStruct) GenericMarshaler.ToNotNullInstance(srcPtr->Value)).Target;
                 // When the source is the list itself, items cannot be read from it while writing,
-                // so only the whole-list cases are handled: a negative step reverses, otherwise
-                // each item is written back to its own slot.
+                // so the source is read from a copy taken before any element is written.
                 if (dest == src) {
-                    if (step < 0) ReverseFromSrc(dest);
-                    else {
-                        for (int i = 0; i < dest.Count; ++i)
-                            dest[i] = dest[i];
-                    }
-                } else {
+                    src = new List<Aspose.Cells.ExternalConnections.ConnectionParameter>(dest);
+                }
+                {
                     IEnumerable<Aspose.Cells.ExternalConnections.ConnectionParameter> iterable = src as IEnumerable<Aspose.Cells.ExternalConnections.ConnectionParameter>;
                     if (iterable == null) return 0;
                     iter = iterable.GetEnumerator();

@@ -224,15 +224,11 @@ namespace Aspose.WrpGen.Generic
                 GCHandle h = GCHandle.FromIntPtr(listPtr);
                 IList<Aspose.Cells.Charts.Trendline> dest = (IList<Aspose.Cells.Charts.Trendline>) h.Target;
                 object src = srcPtr->Kind == 0 ? GenericMarshaler.ToNotNullInstance(srcPtr->Value) : ((ISiApiStruct) GenericMarshaler.ToNotNullInstance(srcPtr->Value)).Target;
-                // Aliased source: a negative step reverses the whole list, any other step rewrites
-                // each item in place.
+                // Aliased source: it is read from a copy taken before any element is written.
                 if (dest == src) {
-                    if (step < 0) ReverseFromSrc(dest);
-                    else {
-                        for (int i = 0; i < dest.Count; ++i)
-                            dest[i] = dest[i];
-                    }
-                } else {
+                    src = new List<Aspose.Cells.Charts.Trendline>(dest);
+                }
+                {
                     IEnumerable<Aspose.Cells.Charts.Trendline> iterable = src as IEnumerable<Aspose.Cells.Charts.Trendline>;
                     if (iterable == null) return 0;
                     iter = iterable.GetEnumerator();

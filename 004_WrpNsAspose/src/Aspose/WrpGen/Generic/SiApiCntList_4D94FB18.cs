@@ -366,23 +366,11 @@ namespace Aspose.WrpGen.Generic
                         ? GenericMarshaler.ToNotNullInstance((*srcPtr).Value)
                         : ((ISiApiStruct)GenericMarshaler.ToNotNullInstance((*srcPtr).Value)).Target
                     ;
-                // Assigning a list to a slice of itself is handled without enumerating it. A
-                // negative step is taken to mean the full reversed slice, so the list is reversed;
-                // otherwise every item is written back to its own slot.
+                // Assigning a list to a slice of itself is handled without enumerating it: the
+                // source is read from a copy taken before any element is written.
                 if (object.ReferenceEquals(list, src))
                 {
-                    if (step < 0)
-                    {
-                        ReverseFromSrc(list);
-                    }
-                    else
-                    {
-                        for (int k = 0; k < list.Count; k++)
-                        {
-                            list[k] = list[k];
-                        }
-                    }
-                    return 1;
+                    src = new System.Collections.Generic.List<Aspose.Cells.Markup.SmartTagProperty>(list);
                 }
                 System.Collections.Generic.IEnumerable<Aspose.Cells.Markup.SmartTagProperty> iterable
                     = src as System.Collections.Generic.IEnumerable<Aspose.Cells.Markup.SmartTagProperty>;

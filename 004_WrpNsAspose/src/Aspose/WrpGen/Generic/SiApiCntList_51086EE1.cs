@@ -351,22 +351,11 @@ namespace Aspose.WrpGen.Generic
                         ? GenericMarshaler.ToNotNullInstance((*srcPtr).Value)
                         : ((ISiApiStruct)GenericMarshaler.ToNotNullInstance((*srcPtr).Value)).Target
                     ;
-                // When the list is assigned to a slice of itself, a negative step is treated as a
-                // full reverse and any other step writes each item back to its own place.
+                // When the list is assigned to a slice of itself, the source is read from a copy
+                // taken before any element is written.
                 if (object.ReferenceEquals(list, src))
                 {
-                    if (step < 0)
-                    {
-                        ReverseFromSrc(list);
-                    }
-                    else
-                    {
-                        for (int k = 0; k < list.Count; k++)
-                        {
-                            list[k] = list[k];
-                        }
-                    }
-                    return 1;
+                    src = new System.Collections.Generic.List<Aspose.Cells.VerticalPageBreak>(list);
                 }
                 System.Collections.Generic.IEnumerable<Aspose.Cells.VerticalPageBreak> iterable
                     = src as System.Collections.Generic.IEnumerable<Aspose.Cells.VerticalPageBreak>;

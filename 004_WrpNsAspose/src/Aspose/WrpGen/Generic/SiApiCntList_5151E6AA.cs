@@ -354,23 +354,10 @@ namespace Aspose.WrpGen.Generic
 				IList<FilterColumn> list = (IList<FilterColumn>)handle.Target;
 				object src_obj = srcPtr->Kind == 0 ? GenericMarshaler.ToNotNullInstance(srcPtr->Value) : ((Aspose.PyGC.ISiApiStruct)GenericMarshaler.ToNotNullInstance(srcPtr->Value)).Target;
 				// Assigning a list to a slice of itself is handled without enumerating it during
-				// writes: a negative step reverses it, any other step leaves the items in place.
+				// writes: the source is read from a copy taken before any element is written.
 				if (list == src_obj)
 				{
-					//update with self
-					if (step<0)
-					{
-						// copy from reversed result list
-						ReverseFromSrc(list);
-					} else {
-						// just copy items for same index
-						for (var i = 0; i < list.Count; i++)
-						{
-							list[i] = list[i];
-						}
-					}
-
-					return 1;
+					src_obj = new List<FilterColumn>(list);
 				}
 
 				var src_enumerable = (src_obj as IEnumerable<FilterColumn>);

@@ -347,24 +347,11 @@ namespace Aspose.WrpGen.Generic
 				var handle = GCHandle.FromIntPtr(listPtr);
 				IList<PivotFormatCondition> list = (IList<PivotFormatCondition>)handle.Target;
 				object src_obj = srcPtr->Kind == 0 ? GenericMarshaler.ToNotNullInstance(srcPtr->Value) : ((Aspose.PyGC.ISiApiStruct)GenericMarshaler.ToNotNullInstance(srcPtr->Value)).Target;
-				// A self-assignment reverses the list for a negative step and otherwise rewrites
-				// each item in place, so the source is never read while slots change.
+				// A self-assignment reads from a copy of the list taken before any element is
+				// written, so the source is never read while slots change.
 				if (list == src_obj)
 				{
-					//update with self
-					if (step<0)
-					{
-						// copy from reversed result list
-						ReverseFromSrc(list);
-					} else {
-						// just copy items for same index
-						for (var i = 0; i < list.Count; i++)
-						{
-							list[i] = list[i];
-						}
-					}
-
-					return 1;
+					src_obj = new List<PivotFormatCondition>(list);
 				}
 
 				var src_enumerable = (src_obj as IEnumerable<PivotFormatCondition>);

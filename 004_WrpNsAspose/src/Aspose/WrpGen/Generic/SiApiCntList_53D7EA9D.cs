@@ -346,23 +346,11 @@ namespace Aspose.WrpGen.Generic
                 GCHandle gCHandle = (GCHandle)listPtr;
                 IList<ShapePath> list = (IList<ShapePath>)gCHandle.Target;
                 object obj = (*srcPtr).Kind == 0 ? GenericMarshaler.ToNotNullInstance((*srcPtr).Value) : ((ISiApiStruct)GenericMarshaler.ToNotNullInstance((*srcPtr).Value)).Target;
-                // When the source is the list itself, only whole-list assignment is handled: a
-                // negative step reverses the list and any other step leaves every item in place.
+                // When the source is the list itself, it is read from a copy taken before any
+                // element is written.
                 if (list == obj)
                 {
-                    if (step < 0)
-                    {
-                        ReverseFromSrc(list);
-                    }
-                    else
-                    {
-                        for (int i = 0; i < list.Count; i++)
-                        {
-                            list[i] = list[i];
-                        }
-                    }
-
-                    return 1;
+                    obj = new List<ShapePath>(list);
                 }
 
                 if (!(obj is IEnumerable<ShapePath> enumerable))

@@ -324,23 +324,11 @@ namespace Aspose.WrpGen.Generic
                 GCHandle gCHandle = (GCHandle)listPtr;
                 IList<Shape> list = (IList<Shape>)gCHandle.Target;
                 object obj = (*srcPtr).Kind == 0 ? GenericMarshaler.ToNotNullInstance((*srcPtr).Value) : ((ISiApiStruct)GenericMarshaler.ToNotNullInstance((*srcPtr).Value)).Target;
-                // An assignment of the list onto itself reverses it for a negative step and
-                // otherwise leaves it unchanged.
+                // An assignment of the list onto itself reads the source from a copy taken before
+                // any element is written.
                 if (list == obj)
                 {
-                    if (step < 0)
-                    {
-                        ReverseFromSrc(list);
-                    }
-                    else
-                    {
-                        for (int i = 0; i < list.Count; i++)
-                        {
-                            list[i] = list[i];
-                        }
-                    }
-
-                    return 1;
+                    obj = new List<Shape>(list);
                 }
 
                 if (!(obj is IEnumerable<Shape> enumerable))

@@ -268,17 +268,10 @@ namespace Aspose.WrpGen.Generic {
                 tgtList = (IList<Chart>)GCHandle.FromIntPtr(listPtr).Target;
                 object srcList = (*srcPtr).Kind!=0 ? ((ISiApiStruct)GCHandle.FromIntPtr((*srcPtr).Value).Target).Target :
                                                     GCHandle.FromIntPtr((*srcPtr).Value).Target;
-                // When the target is also the source, only a full slice is treated: a negative
-                // step reverses the list and a positive step writes each element back to its own
-                // position, so the slice values are not checked here.
+                // When the target is also the source, the source is read from a copy taken before
+                // any element is written.
                 if (tgtList == srcList) {
-                    if (step < 0)
-                        ReverseFromSrc(tgtList);
-                    else {
-                        for (i=0; i < tgtList.Count; ++i)
-                            tgtList[i] = tgtList[i];
-                    }
-                    return 1;
+                    srcList = new List<Chart>(tgtList);
                 }
                 // Unlike SqInplaceConcat, a bare enumerator is rejected here and the method
                 // returns 0.

@@ -247,16 +247,10 @@ namespace Aspose.WrpGen.Generic {
                 tgtList = (IList<Validation>)GCHandle.FromIntPtr(listPtr).Target;
                 object srcList = (*srcPtr).Kind!=0 ? ((ISiApiStruct)GCHandle.FromIntPtr((*srcPtr).Value).Target).Target :
                                                     GCHandle.FromIntPtr((*srcPtr).Value).Target;
-                // When the source is the list itself, this is treated as a full slice: a negative
-                // step reverses the list and any other step leaves it unchanged.
+                // When the source is the list itself, it is read from a copy taken before any
+                // element is written.
                 if (tgtList == srcList) {
-                    if (step < 0)
-                        ReverseFromSrc(tgtList);
-                    else {
-                        for (i=0; i < tgtList.Count; ++i)
-                            tgtList[i] = tgtList[i];
-                    }
-                    return 1;
+                    srcList = new List<Validation>(tgtList);
                 }
                 // A bare enumerator is not accepted here, unlike in SqInplaceConcat.
                 srcEnumerable = srcList as IEnumerable<Validation>;

@@ -365,24 +365,12 @@ namespace Aspose.WrpGen.Generic
                 src = srcPtr->Kind == 0 ?
                     GenericMarshaler.ToNotNullInstance(srcPtr->Value)
                     : ((ISiApiStruct)GenericMarshaler.ToNotNullInstance(srcPtr->Value)).Target;
-                // For a self-assignment, this branch ignores start, length and step: a negative
-                // step reverses the whole list and otherwise items are written back unchanged.
-                // This avoids enumerating the list while writing into it.
+                // For a self-assignment the source is read from a copy taken before any element is
+                // written. This avoids enumerating the list while writing into it.
                 if (object.ReferenceEquals(list, src))
                 {
-                    if (step < 0)
-                    {
-                        ReverseFromSrc(list);
-                    }
-                    else
-                    {
-                        for (i = 0; i < list.Count; i++)
-                        {
-                            list[i] = list[i];
-                        }
-                    }
+                    src = new List<global::Aspose.Cells.Slicers.Slicer>(list);
                 }
-                else
                 {
                     enumerable = src as IEnumerable<global::Aspose.Cells.Slicers.Slicer>;
                     if (enumerable == null)

@@ -354,23 +354,12 @@ namespace Aspose.WrpGen.Generic
                 src = srcPtr->Kind == 0 ?
                     GenericMarshaler.ToNotNullInstance(srcPtr->Value)
                     : ((ISiApiStruct)GenericMarshaler.ToNotNullInstance(srcPtr->Value)).Target;
-                // On self-assignment the slice bounds are ignored: a negative step reverses the
-                // whole list and otherwise every slot is rewritten with its own value.
+                // On self-assignment the source is read from a copy taken before any element is
+                // written.
                 if (object.ReferenceEquals(list, src))
                 {
-                    if (step < 0)
-                    {
-                        ReverseFromSrc(list);
-                    }
-                    else
-                    {
-                        for (i = 0; i < list.Count; i++)
-                        {
-                            list[i] = list[i];
-                        }
-                    }
+                    src = new List<global::Aspose.Cells.Pivot.PivotTableFormat>(list);
                 }
-                else
                 {
                     enumerable = src as IEnumerable<global::Aspose.Cells.Pivot.PivotTableFormat>;
                     if (enumerable == null)

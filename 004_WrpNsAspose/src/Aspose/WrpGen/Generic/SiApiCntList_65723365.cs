@@ -304,16 +304,8 @@ namespace Aspose.WrpGen.Generic
 					// When the source is the list itself, it is not read while being written.
 					if ((object)btpn_list == val)
 					{
-						// A negative step reverses the list in place. Otherwise each element is
-						// reassigned to itself.
-						if (step < 0)
-							ReverseFromSrc(btpn_list);
-						else
-						{
-							for (int i = 0; i < btpn_list.Count; i++)
-								btpn_list[i] = btpn_list[i];
-						}
-						return 1;
+						// The source is read from a copy taken before any element is written.
+						val = new List<global::Aspose.Cells.Tables.TableStyle>(btpn_list);
 					}
 					var seq = val as IEnumerable<global::Aspose.Cells.Tables.TableStyle>;
 					enumerator = seq != null ? seq.GetEnumerator() : null;

@@ -301,16 +301,8 @@ namespace Aspose.WrpGen.Generic
 					// to it.
 					if ((object)btpn_list == val)
 					{
-						// A negative step reverses in place. Otherwise the elements are rewritten
-						// with themselves.
-						if (step < 0)
-							ReverseFromSrc(btpn_list);
-						else
-						{
-							for (int i = 0; i < btpn_list.Count; i++)
-								btpn_list[i] = btpn_list[i];
-						}
-						return 1;
+						// The source is read from a copy taken before any element is written.
+						val = new List<global::Aspose.Cells.Charts.Sparkline>(btpn_list);
 					}
 					var seq = val as IEnumerable<global::Aspose.Cells.Charts.Sparkline>;
 					enumerator = seq != null ? seq.GetEnumerator() : null;

@@ -255,18 +255,10 @@ namespace Aspose.WrpGen.Generic
 				var src = (*srcPtr).Kind == VariantKind.Native
 					? GenericMarshaler.ToNotNullInstance((*srcPtr).Value)
 					: ((Aspose.PyGC.ISiApiStruct)GenericMarshaler.ToNotNullInstance((*srcPtr).Value)).Target;
-				// Assigning a list to a slice of itself is handled without enumerating it: a
-				// negative step reverses the whole list, otherwise each item is written back in
-				// place.
+				// Assigning a list to a slice of itself is handled without enumerating it: the
+				// source is read from a copy taken before any element is written.
 				if (object.ReferenceEquals(target, src)) {
-					if (step < 0) {
-						ReverseFromSrc(target);
-					} else {
-						for (int i = 0; i < target.Count; i++) {
-							target[i] = target[i];
-						}
-					}
-					return 1;
+					src = new List<Aspose.Cells.Markup.CustomXmlPart>(target);
 				}
 				var enumerable = src as IEnumerable<Aspose.Cells.Markup.CustomXmlPart>;
 				if (enumerable == null) {

@@ -331,26 +331,14 @@ namespace Aspose.WrpGen.Generic
             IEnumerator<WebExtensionReference>? srcEnm = null;
             try
             {
-                bool reversed = step < 0;
                 var list = (IList<WebExtensionReference>)GCHandle.FromIntPtr(listPtr).Target;
                 object src = srcPtr->Kind == 0 ? GenericMarshaler.ToNotNullInstance(srcPtr->Value) : ((ISiApiStruct)GenericMarshaler.ToNotNullInstance(srcPtr->Value)).Target;
-                // When source and target are the same list, a negative step reverses it and a
-                // positive step rewrites every item with itself.
+                // When source and target are the same list, the source is read from a copy taken
+                // before any element is written.
                 if (list == src)
                 {
-                    if (reversed)
-                    {
-                        ReverseFromSrc(list);
-                    }
-                    else
-                    {
-                        for (int idx = 0; idx < list.Count; idx++)
-                        {
-                            list[idx] = list[idx];
-                        }
-                    }
+                    src = new List<WebExtensionReference>(list);
                 }
-                else
                 {
                     if (src is IEnumerable<WebExtensionReference> srcEnu)
                     {

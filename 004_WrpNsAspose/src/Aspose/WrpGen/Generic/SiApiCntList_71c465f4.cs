@@ -328,26 +328,14 @@ namespace Aspose.WrpGen.Generic
             IEnumerator<HtmlTableLoadOption>? srcEnm = null;
             try
             {
-                bool reversed = step < 0;
                 var list = (IList<HtmlTableLoadOption>)GCHandle.FromIntPtr(listPtr).Target;
                 object src = srcPtr->Kind == 0 ? GenericMarshaler.ToNotNullInstance(srcPtr->Value) : ((ISiApiStruct)GenericMarshaler.ToNotNullInstance(srcPtr->Value)).Target;
-                // For a self-assignment, a negative step reverses the list and a positive step
-                // rewrites every item with itself.
+                // For a self-assignment, the source is read from a copy taken before any element
+                // is written.
                 if (list == src)
                 {
-                    if (reversed)
-                    {
-                        ReverseFromSrc(list);
-                    }
-                    else
-                    {
-                        for (int idx = 0; idx < list.Count; idx++)
-                        {
-                            list[idx] = list[idx];
-                        }
-                    }
+                    src = new List<HtmlTableLoadOption>(list);
                 }
-                else
                 {
                     if (src is IEnumerable<HtmlTableLoadOption> srcEnu)
                     {

@@ -252,22 +252,11 @@ namespace Aspose.WrpGen.Generic
 					GenericMarshaler.ToNotNullInstance(srcPtr->Value) :
 					((ISiApiStruct)GenericMarshaler.ToNotNullInstance(srcPtr->Value)).Target;
 				// When a slice of the list is assigned from the list itself, the items are not
-				// read through an enumerator. A negative step reverses the list in place, and any
-				// other step writes each item back onto itself.
+				// read through an enumerator over it: the source is read from a copy taken
+				// before any element is written.
 				if (Object.ReferenceEquals(list, srcObj))
 				{
-					if (step < 0)
-					{
-						ReverseFromSrc(list);
-					}
-					else
-					{
-						for (int i = 0; i < list.Count; i++)
-						{
-							list[i] = list[i];
-						}
-					}
-					return 1;
+					srcObj = new List<Aspose.Cells.Drawing.ShapeGuide>(list);
 				}
 				if (!(srcObj is IEnumerable<Aspose.Cells.Drawing.ShapeGuide> srcEnumerable))
 				{

@@ -241,15 +241,8 @@ namespace Aspose.WrpGen.Generic
                 if(srcPtr->Kind==VariantArgKind.SiApiHandle) srcObj=GenericMarshaler.ToNotNullInstance(srcPtr->Value); else srcObj=((ISiApiStruct)GenericMarshaler.ToNotNullInstance(srcPtr->Value)).Target;
                 if (object.ReferenceEquals(list, srcObj))
                 {
-                    if (step < 0)
-                        ReverseFromSrc(list);
-                    else
-                    {
-                        for (int i = 0; i < list.Count; i++)
-                            list[i] = list[i];
-                    }
+                    srcObj = new System.Collections.Generic.List<Aspose.Cells.Drawing.ShapeSegmentPath>(list);
                 }
-                else
                 {
                     var values = srcObj as System.Collections.Generic.IEnumerable<Aspose.Cells.Drawing.ShapeSegmentPath>;
                     if (values == null)

@@ -382,19 +382,13 @@ namespace Aspose.WrpGen.Generic
                 var other = srcPtr->Kind == VariantArgKind.Object ? GenericMarshaler.ToNotNullInstance(srcPtr->Value) :
                             ((ISiApiStruct)GenericMarshaler.ToNotNullInstance(srcPtr->Value)).Target;
 
-                // Self-assignment is handled without enumerating the list while writing to it: a
-                // negative step reverses the whole list and any other step leaves the same items
-                // in place.
+                // Self-assignment is handled without enumerating the list while writing to it: the
+                // source is read from a copy taken before any element is written.
                 if (object.ReferenceEquals(lst, other))
                 {
-                    if (step < 0)
-                        ReverseFromSrc(lst);
-                    else
-                        for (int i = 0; i < lst.Count; i++)
-                            lst[i] = lst[i];
-                    return 1;
+                    other = new System.Collections.Generic.List<Aspose.Cells.QueryTables.PowerQueryFormula>(lst);
                 }
-                else if (other is System.Collections.Generic.IEnumerable<Aspose.Cells.QueryTables.PowerQueryFormula> enumerable)
+                if (other is System.Collections.Generic.IEnumerable<Aspose.Cells.QueryTables.PowerQueryFormula> enumerable)
                     enumerator = enumerable.GetEnumerator();
                 else
                     return 0;

@@ -358,18 +358,13 @@ namespace Aspose.WrpGen.Generic
                 var other = srcPtr->Kind == VariantArgKind.Object ? GenericMarshaler.ToNotNullInstance(srcPtr->Value) :
                             ((ISiApiStruct)GenericMarshaler.ToNotNullInstance(srcPtr->Value)).Target;
 
-                // Self-assignment never enumerates the list while writing; a negative step
-                // reverses the list in place.
+                // Self-assignment never enumerates the list while writing; the source is read
+                // from a copy taken before any element is written.
                 if (object.ReferenceEquals(lst, other))
                 {
-                    if (step < 0)
-                        ReverseFromSrc(lst);
-                    else
-                        for (int i = 0; i < lst.Count; i++)
-                            lst[i] = lst[i];
-                    return 1;
+                    other = new System.Collections.Generic.List<Aspose.Cells.CustomFilter>(lst);
                 }
-                else if (other is System.Collections.Generic.IEnumerable<Aspose.Cells.CustomFilter> enumerable)
+                if (other is System.Collections.Generic.IEnumerable<Aspose.Cells.CustomFilter> enumerable)
                     enumerator = enumerable.GetEnumerator();
                 else
                     return 0;

@@ -319,21 +319,8 @@ namespace Aspose.WrpGen.Generic
                     ((ISiApiStruct)GCHandle.FromIntPtr((*srcPtr).Value).Target).Target : GCHandle.FromIntPtr((*srcPtr).Value).Target;
                 if (ReferenceEquals(list, src))
                 {// save mp_ass_subscript with reversed extended slice and list==args[2], like: list[::str] = list
-                    // For a self-assignment with a negative step, the whole list is reversed in
-                    // place.
-                    if (step < 0)
-                    {
-                        ReverseFromSrc(list); return 1;
-                    }
-                    else
-                    {
-                        //apply from head
-                        for (int i = 0; i < list.Count; ++i)
-                        {
-                            list[i] = list[i];
-                        }
-                        return 1;
-                    }
+                    // The source is read from a copy taken before any element is written.
+                    src = new List<Aspose.Cells.Worksheet>(list);
                 }
                 var itLi = src as IEnumerable<Aspose.Cells.Worksheet>;
                 if (itLi == null)

@@ -230,24 +230,12 @@ namespace Aspose.WrpGen.Generic
                 var lstExtHnd = GCHandle.FromIntPtr(listPtr);
                 var list = ((IList<Aspose.Cells.WebExtensions.WebExtensionTaskPane>)lstExtHnd.Target);
                 var srcObj = srcPtr->Kind == 0 ? GenericMarshaler.ToNotNullInstance(srcPtr->Value) : ((ISiApiStruct)GenericMarshaler.ToNotNullInstance(srcPtr->Value)).Target;
-                // When the source is the list itself, start and length are not used. A negative
-                // step reverses the whole list, and otherwise every element is written back to its
-                // own slot.
+                // When the source is the list itself, it is read from a copy taken before any
+                // element is written.
                 if (Object.ReferenceEquals(list, srcObj))
                 {
-                    if (step < 0)
-                    {
-                        ReverseFromSrc(list);
-                    }
-                    else
-                    {
-                        for (int i = 0; i < list.Count; ++i)
-                        {
-                            list[i] = list[i];
-                        }
-                    }
+                    srcObj = new List<Aspose.Cells.WebExtensions.WebExtensionTaskPane>(list);
                 }
-                else
                 {
                     if (!(srcObj is IEnumerable<Aspose.Cells.WebExtensions.WebExtensionTaskPane> srcSeq) || (rightEnumerator = srcSeq.GetEnumerator()) == null)
                     {

@@ -222,24 +222,12 @@ namespace Aspose.WrpGen.Generic
                 var lstExtHnd = GCHandle.FromIntPtr(listPtr);
                 var list = ((IList<Aspose.Cells.FontSetting>)lstExtHnd.Target);
                 var srcObj = srcPtr->Kind == 0 ? GenericMarshaler.ToNotNullInstance(srcPtr->Value) : ((ISiApiStruct)GenericMarshaler.ToNotNullInstance(srcPtr->Value)).Target;
-                // With the list itself as the source, start and length are not used. A negative
-                // step reverses the list, and otherwise each element is reassigned to its own
-                // slot.
+                // With the list itself as the source, it is read from a copy taken before any
+                // element is written.
                 if (Object.ReferenceEquals(list, srcObj))
                 {
-                    if (step < 0)
-                    {
-                        ReverseFromSrc(list);
-                    }
-                    else
-                    {
-                        for (int i = 0; i < list.Count; ++i)
-                        {
-                            list[i] = list[i];
-                        }
-                    }
+                    srcObj = new List<Aspose.Cells.FontSetting>(list);
                 }
-                else
                 {
                     if (!(srcObj is IEnumerable<Aspose.Cells.FontSetting> srcSeq) || (rightEnumerator = srcSeq.GetEnumerator()) == null)
                     {

@@ -351,23 +351,12 @@ namespace Aspose.WrpGen.Generic
                 GCHandle handle = GCHandle.FromIntPtr(listPtr);
                 IList<global::Aspose.Cells.XmlMap> list = (IList<global::Aspose.Cells.XmlMap>)handle.Target;
                 object srcInstance = ((*srcPtr).Kind == 0) ? GenericMarshaler.ToNotNullInstance((*srcPtr).Value) : ((ISiApiStruct)GenericMarshaler.ToNotNullInstance((*srcPtr).Value)).Target;
-                // The same-list case is handled without enumerating the source, because each write
-                // would invalidate that enumeration.
+                // In the same-list case the source is read from a copy taken before any element is
+                // written, because each write would invalidate an enumeration of the list.
                 if (list == srcInstance)
                 {
-                    if (step < 0)
-                    {
-                        ReverseFromSrc(list);
-                    }
-                    else
-                    {
-                        for (int i = 0; i < list.Count; i++)
-                        {
-                            list[i] = list[i];
-                        }
-                    }
+                    srcInstance = new List<global::Aspose.Cells.XmlMap>(list);
                 }
-                else
                 {
                     IEnumerable<global::Aspose.Cells.XmlMap> enumerable = srcInstance as IEnumerable<global::Aspose.Cells.XmlMap>;
                     if (enumerable == null)

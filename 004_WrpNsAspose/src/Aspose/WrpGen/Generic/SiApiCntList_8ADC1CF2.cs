@@ -345,23 +345,12 @@ namespace Aspose.WrpGen.Generic
                 GCHandle handle = GCHandle.FromIntPtr(listPtr);
                 IList<global::Aspose.Cells.Drawing.OleObject> list = (IList<global::Aspose.Cells.Drawing.OleObject>)handle.Target;
                 object srcInstance = ((*srcPtr).Kind == 0) ? GenericMarshaler.ToNotNullInstance((*srcPtr).Value) : ((ISiApiStruct)GenericMarshaler.ToNotNullInstance((*srcPtr).Value)).Target;
-                // Assigning the list to its own slice must not enumerate it while writing, so this
-                // case is handled separately.
+                // Assigning the list to its own slice must not enumerate it while writing, so the
+                // source is read from a copy taken before any element is written.
                 if (list == srcInstance)
                 {
-                    if (step < 0)
-                    {
-                        ReverseFromSrc(list);
-                    }
-                    else
-                    {
-                        for (int i = 0; i < list.Count; i++)
-                        {
-                            list[i] = list[i];
-                        }
-                    }
+                    srcInstance = new List<global::Aspose.Cells.Drawing.OleObject>(list);
                 }
-                else
                 {
                     IEnumerable<global::Aspose.Cells.Drawing.OleObject> enumerable = srcInstance as IEnumerable<global::Aspose.Cells.Drawing.OleObject>;
                     if (enumerable == null)

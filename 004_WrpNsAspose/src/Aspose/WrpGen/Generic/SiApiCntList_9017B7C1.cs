@@ -316,24 +316,12 @@ public static class SiApiCntList_9017B7C1
 			GCHandle handle = GCHandle.FromIntPtr(listPtr);
 			IList<Aspose.Cells.QueryTables.PowerQueryFormulaItem> that = (IList<Aspose.Cells.QueryTables.PowerQueryFormulaItem>)handle.Target;
 			object src = ((*srcPtr).Kind == 0 ? GenericMarshaler.ToNotNullInstance((*srcPtr).Value) : (object)((Aspose.PyGC.ISiApiStruct)GenericMarshaler.ToNotNullInstance((*srcPtr).Value)).Target);
-			// When the source is this same list, elements are not assigned one by one from it; a
-			// negative step reverses the whole list and any other step leaves the order unchanged,
-			// and start, length and step are ignored.
+			// When the source is this same list, elements are not assigned one by one from it;
+			// they are read from a copy taken before any element is written.
 			if (((object)that == src))
 			{
-				if ((step < 0))
-				{
-					ReverseFromSrc(that);
-				}
-				else
-				{
-					for (int i = 0; i < that.Count; i++)
-					{
-						that[i] = that[i];
-					}
-				}
+				src = new List<Aspose.Cells.QueryTables.PowerQueryFormulaItem>(that);
 			}
-			else
 			{
 				IEnumerable<Aspose.Cells.QueryTables.PowerQueryFormulaItem> srcIterable = src as IEnumerable<Aspose.Cells.QueryTables.PowerQueryFormulaItem>;
 				if ((srcIterable == null))

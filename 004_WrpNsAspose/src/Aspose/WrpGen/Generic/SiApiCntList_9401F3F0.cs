@@ -332,22 +332,12 @@ namespace Aspose.WrpGen.Generic
                 System.Runtime.InteropServices.GCHandle gcHandle = System.Runtime.InteropServices.GCHandle.FromIntPtr(listPtr);
                 IList<DataModelTable> target = (IList<DataModelTable>) gcHandle.Target;
                 object src = srcPtr->Kind != (short) 0 ? (object) ((Aspose.PyGC.ISiApiStruct) Interop.GenericMarshaler.ToNotNullInstance(srcPtr->Value)).Target : Interop.GenericMarshaler.ToNotNullInstance(srcPtr->Value);
-                // When the list is assigned to a slice of itself, the shown code assumes the slice
-                // covers the whole list. A negative step then means reversal, and a positive step
-                // rewrites each item with itself, leaving order unchanged.
+                // When the list is assigned to a slice of itself, the source is read from a copy
+                // taken before any element is written.
                 if (object.ReferenceEquals((object) target, src))
                 {
-                    if (step < 0)
-                    {
-                        SiApiCntList_9401F3F0.ReverseFromSrc(target);
-                    }
-                    else
-                    {
-                        for (int index = 0; index < target.Count; ++index)
-                            target[index] = target[index];
-                    }
+                    src = new List<DataModelTable>(target);
                 }
-                else
                 {
                     if (src is IEnumerable<DataModelTable> enumerable)
                         enumerator = enumerable.GetEnumerator();

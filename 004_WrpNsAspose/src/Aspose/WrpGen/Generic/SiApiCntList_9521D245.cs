@@ -309,21 +309,11 @@ namespace Aspose.WrpGen.Generic
                 System.Runtime.InteropServices.GCHandle gcHandle = System.Runtime.InteropServices.GCHandle.FromIntPtr(listPtr);
                 IList<Picture> target = (IList<Picture>) gcHandle.Target;
                 object src = srcPtr->Kind != (short) 0 ? (object) ((Aspose.PyGC.ISiApiStruct) Interop.GenericMarshaler.ToNotNullInstance(srcPtr->Value)).Target : Interop.GenericMarshaler.ToNotNullInstance(srcPtr->Value);
-                // Self-assignment is treated as a whole-list slice: reverse for a negative step,
-                // otherwise an identity rewrite.
+                // Self-assignment reads the source from a copy taken before any write.
                 if (object.ReferenceEquals((object) target, src))
                 {
-                    if (step < 0)
-                    {
-                        SiApiCntList_9521D245.ReverseFromSrc(target);
-                    }
-                    else
-                    {
-                        for (int index = 0; index < target.Count; ++index)
-                            target[index] = target[index];
-                    }
+                    src = new List<Picture>(target);
                 }
-                else
                 {
                     if (src is IEnumerable<Picture> enumerable)
                         enumerator = enumerable.GetEnumerator();

@@ -225,22 +225,11 @@ public static class SiApiCntList_96E3B7DF
 		var objPtr = GCHandle.FromIntPtr(listPtr);
 		var list = (IList<PivotArea>)objPtr.Target!;
 		object? src = srcPtr->Kind == VariantArg.VarKind.ObjHandle ? GenericMarshaler.ToNotNullInstance(srcPtr->Value)! : ((ISiApiStruct)GenericMarshaler.ToNotNullInstance(srcPtr->Value)!).Target;
-		// Assigning a list to a slice of itself: a negative step is treated as a full reversal,
-		// and otherwise the contents stay as they are.
+		// Assigning a list to a slice of itself: the source is read from a copy taken before
+		// any element is written.
 		if ((object)list == src)
 		{
-			if (step < 0)
-			{
-				ReverseFromSrc(list);
-				return 1;
-			}
-			for (var i = 0;
-			     i < list.Count;
-			     ++i)
-			{
-				list[i] = list[i];
-			}
-			return 1;
+			src = new List<PivotArea>(list);
 		}
 
 		var enu = src as IEnumerable<PivotArea?>;

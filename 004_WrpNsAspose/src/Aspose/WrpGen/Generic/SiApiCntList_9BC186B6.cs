@@ -216,22 +216,11 @@ public static class SiApiCntList_9BC186B6
 		var objPtr = GCHandle.FromIntPtr(listPtr);
 		var list = (IList<LegendEntry>)objPtr.Target!;
 		object? src = srcPtr->Kind == VariantArg.VarKind.ObjHandle ? GenericMarshaler.ToNotNullInstance(srcPtr->Value)! : ((ISiApiStruct)GenericMarshaler.ToNotNullInstance(srcPtr->Value)!).Target;
-		// On self-assignment, a negative step reverses the list, and any other step leaves the
-		// contents unchanged.
+		// On self-assignment, the source is read from a copy taken before any element is
+		// written.
 		if ((object)list == src)
 		{
-			if (step < 0)
-			{
-				ReverseFromSrc(list);
-				return 1;
-			}
-			for (var i = 0;
-			     i < list.Count;
-			     ++i)
-			{
-				list[i] = list[i];
-			}
-			return 1;
+			src = new List<LegendEntry>(list);
 		}
 
 		var enu = src as IEnumerable<LegendEntry?>;

@@ -335,24 +335,12 @@ namespace Aspose.WrpGen.Generic
                 var srcObj = srcPtr->Kind == VariantArgKind.SiApi_Class ?
                             GenericMarshaler.ToNotNullInstance(srcPtr->Value) :
                             ((ISiApiStruct)GenericMarshaler.ToNotNullInstance(srcPtr->Value)).Target;
-                // Assigning a list to a slice of itself is not walked item by item, since writes
-                // would change the source mid-read. A negative step reverses the whole list;
-                // otherwise every item is written back unchanged.
+                // Assigning a list to a slice of itself reads the source from a copy taken before
+                // any element is written, since writes would change the source mid-read.
                 if (ReferenceEquals(thiz, srcObj))
                 {
-                    if (step < 0)
-                    {
-                        ReverseFromSrc(thiz);
-                    }
-                    else
-                    {
-                        for (int i = 0; i < thiz.Count; i++)
-                        {
-                            thiz[i] = thiz[i];
-                        }
-                    }
+                    srcObj = new List<CustomProperty>(thiz);
                 }
-                else
                 {
                     if (srcObj is IEnumerable<CustomProperty> src)
                     {

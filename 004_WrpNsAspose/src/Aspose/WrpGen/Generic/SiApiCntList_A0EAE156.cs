@@ -387,23 +387,12 @@ public static class SiApiCntList_A0EAE156
                 ? GCHandle.FromIntPtr(srcPtr->Value).Target
                 : ((ISiApiStruct)GCHandle.FromIntPtr(srcPtr->Value).Target).Target;
 
-            // Assigning a list to a slice of itself is handled without enumerating: a negative
-            // step reverses it, and any other step leaves every item unchanged.
+            // Assigning a list to a slice of itself is handled without enumerating the list: the
+            // source is read from a copy taken before any element is written.
             if (list == srcObj)
             {
-                if (step < 0)
-                {
-                    ReverseFromSrc(list);
-                }
-                else
-                {
-                    for (int i = 0; i < list.Count; i++)
-                    {
-                        list[i] = list[i];
-                    } //end for
-                } //end if
+                srcObj = new List<ShapeGuide>(list);
             }
-            else
             {
                 var srcEnumb = srcObj as IEnumerable<ShapeGuide>;
                 if (srcEnumb == null)

@@ -362,23 +362,12 @@ public static class SiApiCntList_A16A6E7D
                 ? GCHandle.FromIntPtr(srcPtr->Value).Target
                 : ((ISiApiStruct)GCHandle.FromIntPtr(srcPtr->Value).Target).Target;
 
-            // For self-assignment, a negative step reverses the list, and any other step leaves it
-            // as it was.
+            // For self-assignment, the source is read from a copy taken before any element is
+            // written.
             if (list == srcObj)
             {
-                if (step < 0)
-                {
-                    ReverseFromSrc(list);
-                }
-                else
-                {
-                    for (int i = 0; i < list.Count; i++)
-                    {
-                        list[i] = list[i];
-                    } //end for
-                } //end if
+                srcObj = new List<Picture>(list);
             }
-            else
             {
                 var srcEnumb = srcObj as IEnumerable<Picture>;
                 if (srcEnumb == null)

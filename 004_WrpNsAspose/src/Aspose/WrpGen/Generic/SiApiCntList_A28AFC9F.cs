@@ -321,23 +321,12 @@ namespace Aspose.WrpGen.Generic
                 var srcObj = srcPtr->Kind == VariantArgKind.SiApi_Class ?
                             GenericMarshaler.ToNotNullInstance(srcPtr->Value) :
                             ((ISiApiStruct)GenericMarshaler.ToNotNullInstance(srcPtr->Value)).Target;
-                // Self-assignment avoids reading a list while writing it: a negative step reverses
-                // everything, and any other step rewrites each item in place.
+                // Self-assignment avoids reading a list while writing it: the source is read from a
+                // copy taken before any element is written.
                 if (ReferenceEquals(thiz, srcObj))
                 {
-                    if (step < 0)
-                    {
-                        ReverseFromSrc(thiz);
-                    }
-                    else
-                    {
-                        for (int i = 0; i < thiz.Count; i++)
-                        {
-                            thiz[i] = thiz[i];
-                        }
-                    }
+                    srcObj = new List<SmartTag>(thiz);
                 }
-                else
                 {
                     if (srcObj is IEnumerable<SmartTag> src)
                     {

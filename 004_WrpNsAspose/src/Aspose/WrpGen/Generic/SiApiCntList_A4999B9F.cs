@@ -313,22 +313,11 @@ namespace Aspose.WrpGen.Generic
                 GCHandle thisHandle = GCHandle.FromIntPtr(listPtr);
                 IList<global::Aspose.Cells.QueryTables.PowerQueryFormulaParameter> memberContainer = (IList<global::Aspose.Cells.QueryTables.PowerQueryFormulaParameter>)thisHandle.Target;
                 object src = srcPtr->Kind == VariantArgKind.Object ? GenericMarshaler.ToNotNullInstance(srcPtr->Value) : ((ISiApiStruct)GenericMarshaler.ToNotNullInstance(srcPtr->Value)).Target;
-                // When the list is the source of its own slice assignment, the whole list is
-                // handled here without reading the arguments. A negative step reverses the list.
+                // When the list is the source of its own slice assignment, the source is read from
+                // a copy taken before any element is written.
                 if ((object)memberContainer == src)
                 {
-                    if (step < 0)
-                    {
-                        ReverseFromSrc(memberContainer);
-                    }
-                    else
-                    {
-                        for (int i = 0; i < memberContainer.Count; i++)
-                        {
-                            memberContainer[i] = memberContainer[i];
-                        }
-                    }
-                    return 1;
+                    src = new List<global::Aspose.Cells.QueryTables.PowerQueryFormulaParameter>(memberContainer);
                 }
                 // A return of 0 means the source is not a sequence of this element type. -1 is
                 // kept for failures that have been reported.

@@ -246,14 +246,12 @@ namespace Aspose.WrpGen.Generic
 				GCHandle list_ = GCHandle.FromIntPtr(listPtr);
 				var list = (IList<global::Aspose.Cells.ConditionalFormattingIcon>)list_.Target;
 				var src = srcPtr->Kind == 0 ? GenericMarshaler.ToNotNullInstance(srcPtr->Value) : ((ISiApiStruct)GenericMarshaler.ToNotNullInstance(srcPtr->Value)).Target;
-				// When the source is the list itself, start and length are not used. A negative
-				// step reverses the whole list, and otherwise each item is rewritten in place.
+				// When the source is the list itself, it is read from a copy taken before any
+				// element is written.
 				if ((object)list == src)
 				{
-					if (step < 0) ReverseFromSrc(list);
-					else for (int j = 0; j < list.Count; ++j) list[j] = list[j];
+					src = new List<global::Aspose.Cells.ConditionalFormattingIcon>(list);
 				}
-				else
 				{
 					var enableSrcEn_ = src as IEnumerable<global::Aspose.Cells.ConditionalFormattingIcon>;
 					if (enableSrcEn_ == null) return 0;

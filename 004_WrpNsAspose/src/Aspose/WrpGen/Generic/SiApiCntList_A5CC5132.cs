@@ -242,14 +242,12 @@ namespace Aspose.WrpGen.Generic
 				GCHandle list_ = GCHandle.FromIntPtr(listPtr);
 				var list = (IList<global::Aspose.Cells.Pivot.PivotCache>)list_.Target;
 				var src = srcPtr->Kind == 0 ? GenericMarshaler.ToNotNullInstance(srcPtr->Value) : ((ISiApiStruct)GenericMarshaler.ToNotNullInstance(srcPtr->Value)).Target;
-				// If the source is the list itself, start and length are not used. A negative step
-				// reverses everything, and otherwise the items are reassigned unchanged.
+				// If the source is the list itself, it is read from a copy taken before any element
+				// is written.
 				if ((object)list == src)
 				{
-					if (step < 0) ReverseFromSrc(list);
-					else for (int j = 0; j < list.Count; ++j) list[j] = list[j];
+					src = new List<global::Aspose.Cells.Pivot.PivotCache>(list);
 				}
-				else
 				{
 					var enableSrcEn_ = src as IEnumerable<global::Aspose.Cells.Pivot.PivotCache>;
 					if (enableSrcEn_ == null) return 0;

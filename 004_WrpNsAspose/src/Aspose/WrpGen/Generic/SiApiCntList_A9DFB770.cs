@@ -319,17 +319,12 @@ namespace Aspose.WrpGen.Generic
                 var listTarget = (IList<global::Aspose.Cells.WebExtensions.WebExtensionProperty>) get.Target;
                 get = ((*srcPtr).Kind == 0 ? GCHandle.FromIntPtr((*srcPtr).Value) : GCHandle.FromIntPtr((*srcPtr).Value));
                 var target = (*srcPtr).Kind == 0 ? (object) get.Target : ((ISiApiStruct) get.Target).Target;
-                // Self-assignment only arises for a full slice, so a negative step amounts to
-                // reversing the list and a positive one leaves the order as it is. The
-                // index-by-index self copy avoids enumerating the list while writing to it.
+                // On self-assignment the source is read from a copy taken before any element is
+                // written, which avoids enumerating the list while writing to it.
                 if (listTarget == target) {
-                    if (step < 0)
-                        ReverseFromSrc(listTarget);
-                    else
-                        for (int i = 0; i < listTarget.Count; i++)
-                            listTarget[i] = listTarget[i];
+                    target = new List<global::Aspose.Cells.WebExtensions.WebExtensionProperty>(listTarget);
                 }
-                else {
+                {
                     var mCollection = target as global::System.Collections.Generic.IEnumerable<global::Aspose.Cells.WebExtensions.WebExtensionProperty>;
                     if (mCollection == null) return 0;
                     mEnumerator = mCollection.GetEnumerator();

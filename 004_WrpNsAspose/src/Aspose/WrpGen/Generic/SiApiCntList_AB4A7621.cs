@@ -335,17 +335,11 @@ namespace Aspose.WrpGen.Generic
                                ? GenericMarshaler.ToNotNullInstance((*srcPtr).Value)
                                : ((ISiApiStruct)GenericMarshaler.ToNotNullInstance((*srcPtr).Value)).Target;
 
-                // Assigning a list to a slice of itself skips enumeration: a negative step
-                // reverses the whole list, otherwise each slot is rewritten with its own value.
+                // Assigning a list to a slice of itself does not enumerate the list: the source is
+                // read from a copy taken before any element is written.
                 if (ReferenceEquals(list, srcObj))
                 {
-                    if (step < 0)
-                        ReverseFromSrc(list);
-                    else
-                        for (int i = 0; i < list.Count; i++)
-                            list[i] = list[i];
-
-                    return 1;
+                    srcObj = new List<ListObject>(list);
                 }
 
                 {

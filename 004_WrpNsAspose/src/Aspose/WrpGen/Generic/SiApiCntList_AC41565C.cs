@@ -302,16 +302,12 @@ namespace Aspose.WrpGen.Generic
                 var listTarget = (IList<Aspose.Cells.Name>) get.Target;
                 get = ((*srcPtr).Kind == 0 ? GCHandle.FromIntPtr((*srcPtr).Value) : GCHandle.FromIntPtr((*srcPtr).Value));
                 var target = (*srcPtr).Kind == 0 ? (object) get.Target : ((ISiApiStruct) get.Target).Target;
-                // Assigning a list to its own full slice: a negative step reverses it, any other
-                // step keeps the order, and no enumerator is opened over it.
+                // Assigning a list to a slice of itself: no enumerator is opened over it, and the
+                // source is read from a copy taken before any element is written.
                 if (listTarget == target) {
-                    if (step < 0)
-                        ReverseFromSrc(listTarget);
-                    else
-                        for (int i = 0; i < listTarget.Count; i++)
-                            listTarget[i] = listTarget[i];
+                    target = new List<Aspose.Cells.Name>(listTarget);
                 }
-                else {
+                {
                     var mCollection = target as global::System.Collections.Generic.IEnumerable<Aspose.Cells.Name>;
                     if (mCollection == null) return 0;
                     mEnumerator = mCollection.GetEnumerator();

@@ -299,17 +299,11 @@ namespace Aspose.WrpGen.Generic
                                ? GenericMarshaler.ToNotNullInstance((*srcPtr).Value)
                                : ((ISiApiStruct)GenericMarshaler.ToNotNullInstance((*srcPtr).Value)).Target;
 
-                // A slice assigned from the list itself: a negative step reverses the whole list,
-                // otherwise items are rewritten in place.
+                // A slice assigned from the list itself: the source is read from a copy taken
+                // before any element is written.
                 if (ReferenceEquals(list, srcObj))
                 {
-                    if (step < 0)
-                        ReverseFromSrc(list);
-                    else
-                        for (int i = 0; i < list.Count; i++)
-                            list[i] = list[i];
-
-                    return 1;
+                    srcObj = new List<ListColumn>(list);
                 }
 
                 {

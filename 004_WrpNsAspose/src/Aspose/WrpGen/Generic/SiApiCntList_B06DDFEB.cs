@@ -369,23 +369,12 @@ namespace Aspose.WrpGen.Generic
                 IList<global::Aspose.Cells.Range> instance = (IList<global::Aspose.Cells.Range>)instanceGCHandle.Target;
                 object src = (*srcPtr).Kind == 0 ? GenericMarshaler.ToNotNullInstance((*srcPtr).Value) : ((ISiApiStruct)GenericMarshaler.ToNotNullInstance((*srcPtr).Value)).Target;
                 // When the source is the list itself, it is handled without enumerating the list
-                // while it is written to. A negative step reverses the whole list, and any other
-                // step leaves the contents as they are.
+                // while it is written to: the source is read from a copy taken before any element
+                // is written.
                 if ((object)instance == src)
                 {
-                    if (step < 0)
-                    {
-                        ReverseFromSrc(instance);
-                    }
-                    else
-                    {
-                        for (var i = 0; i < instance.Count; i++)
-                        {
-                            instance[i] = instance[i];
-                        }
-                    }
+                    src = new List<global::Aspose.Cells.Range>(instance);
                 }
-                else
                 {
                     var e = src as IEnumerable<global::Aspose.Cells.Range>;
                     if (e == null || (ie = e.GetEnumerator()) == null)

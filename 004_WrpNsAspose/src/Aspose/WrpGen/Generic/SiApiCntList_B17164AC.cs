@@ -361,23 +361,11 @@ namespace Aspose.WrpGen.Generic
                 IList<global::Aspose.Cells.Pivot.PivotFilter> instance = (IList<global::Aspose.Cells.Pivot.PivotFilter>)instanceGCHandle.Target;
                 object src = (*srcPtr).Kind == 0 ? GenericMarshaler.ToNotNullInstance((*srcPtr).Value) : ((ISiApiStruct)GenericMarshaler.ToNotNullInstance((*srcPtr).Value)).Target;
                 // When the source is the list itself, it is never enumerated while being written.
-                // A negative step reverses the whole list, and any other step leaves the contents
-                // as they are.
+                // The source is read from a copy taken before any element is written.
                 if ((object)instance == src)
                 {
-                    if (step < 0)
-                    {
-                        ReverseFromSrc(instance);
-                    }
-                    else
-                    {
-                        for (var i = 0; i < instance.Count; i++)
-                        {
-                            instance[i] = instance[i];
-                        }
-                    }
+                    src = new List<global::Aspose.Cells.Pivot.PivotFilter>(instance);
                 }
-                else
                 {
                     var e = src as IEnumerable<global::Aspose.Cells.Pivot.PivotFilter>;
                     if (e == null || (ie = e.GetEnumerator()) == null)

@@ -338,24 +338,12 @@ namespace Aspose.WrpGen.Generic
                 var list = (IList<Aspose.Cells.Validation>)GCHandle.FromIntPtr(listPtr).Target;
                 var src = ((*srcPtr).Kind == (byte)ArgKind.Object) ? GenericMarshaler.ToNotNullInstance((*srcPtr).Value) : ((Aspose.PyGC.ISiApiStruct)GenericMarshaler.ToNotNullInstance((*srcPtr).Value)).Target;
                 // Self-assignment is special-cased so the list is not read through an enumerator
-                // while its own slots are written. A negative step is treated as a full reversal
-                // and any other step keeps the order; start and length are not consulted on this
-                // path.
+                // while its own slots are written: the source is read from a copy taken before any
+                // element is written.
                 if ((object)list == src)
                 {
-                    if (step < 0)
-                    {
-                        ReverseFromSrc(list);
-                    }
-                    else
-                    {
-                        for (int j = 0; j < list.Count; j++)
-                        {
-                            list[j] = list[j];
-                        }
-                    }
+                    src = new List<Aspose.Cells.Validation>(list);
                 }
-                else
                 {
                     src_en = (src as IEnumerable<Aspose.Cells.Validation>)?.GetEnumerator();
                     if (src_en is null)

@@ -329,24 +329,12 @@ namespace Aspose.WrpGen.Generic
             {
                 var list = (IList<Aspose.Cells.Vba.VbaProjectReference>)GCHandle.FromIntPtr(listPtr).Target;
                 var src = ((*srcPtr).Kind == (byte)ArgKind.Object) ? GenericMarshaler.ToNotNullInstance((*srcPtr).Value) : ((Aspose.PyGC.ISiApiStruct)GenericMarshaler.ToNotNullInstance((*srcPtr).Value)).Target;
-                // For self-assignment only the sign of step matters: negative reverses the whole
-                // list, otherwise each slot is rewritten with its own value. start and length are
-                // ignored here.
+                // For self-assignment the source is read from a copy taken before any element is
+                // written.
                 if ((object)list == src)
                 {
-                    if (step < 0)
-                    {
-                        ReverseFromSrc(list);
-                    }
-                    else
-                    {
-                        for (int j = 0; j < list.Count; j++)
-                        {
-                            list[j] = list[j];
-                        }
-                    }
+                    src = new List<Aspose.Cells.Vba.VbaProjectReference>(list);
                 }
-                else
                 {
                     src_en = (src as IEnumerable<Aspose.Cells.Vba.VbaProjectReference>)?.GetEnumerator();
                     if (src_en is null)

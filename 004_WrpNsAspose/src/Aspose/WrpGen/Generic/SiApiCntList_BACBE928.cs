@@ -358,23 +358,12 @@ namespace Aspose.WrpGen.Generic
 				object src = (*srcPtr).Kind == VariantArgKind.Object ?
 					GenericMarshaler.ToNotNullInstance((*srcPtr).Value) : ((Aspose.PyGC.ISiApiStruct)GenericMarshaler.ToNotNullInstance((*srcPtr).Value)).Target;
 				// Assigning a list to a slice of itself is handled without enumerating it while
-				// writing to it. A negative step reverses the whole list, and any other step
-				// rewrites each element in place.
+				// writing to it: the source is read from a copy taken before any element is
+				// written.
 				if (object.ReferenceEquals(dest, src))
 				{
-					if (step >= 0)
-					{
-						for (int srcIdx = 0; srcIdx < dest.Count; ++srcIdx)
-						{
-							dest[srcIdx] = dest[srcIdx];
-						}
-					}
-					else
-					{
-						ReverseFromSrc(dest);
-					}
+					src = new List<global::Aspose.Cells.Charts.Chart>(dest);
 				}
-				else
 				{
 					var enumerable = src as IEnumerable<global::Aspose.Cells.Charts.Chart>;
 					if (enumerable == null)

@@ -350,24 +350,12 @@ namespace Aspose.WrpGen.Generic
                 var srcObj = srcPtr->Kind != 0
                     ? ((Aspose.PyGC.ISiApiStruct)System.Runtime.InteropServices.GCHandle.FromIntPtr(srcPtr->Value).Target).Target
                     : (System.Runtime.InteropServices.GCHandle.FromIntPtr(srcPtr->Value).Target);
-                // When the source is the list itself, a negative step is treated as a full
-                // reversal. Any other step rewrites each slot with its own value, leaving the
-                // contents unchanged.
+                // When the source is the list itself, it is read from a copy taken before any
+                // element is written.
                 if (object.ReferenceEquals(list, srcObj))
                 {
-                    if (step < 0)
-                    {
-                        ReverseFromSrc(list);
-                    }
-                    else
-                    {
-                        for (int i = 0; i < list.Count; i++)
-                        {
-                            list[i] = list[i];
-                        }
-                    }
+                    srcObj = new List<Aspose.Cells.ThreadedCommentAuthor>(list);
                 }
-                else
                 {
                     var srcEbl = srcObj as IEnumerable<Aspose.Cells.ThreadedCommentAuthor>;
                     if(srcEbl == null)

@@ -342,23 +342,12 @@ namespace Aspose.WrpGen.Generic
 				IList<global::Aspose.Cells.Pivot.PivotField> dest = (IList<global::Aspose.Cells.Pivot.PivotField>)listHandle.Target;
 				object src = (*srcPtr).Kind == VariantArgKind.Object ?
 					GenericMarshaler.ToNotNullInstance((*srcPtr).Value) : ((Aspose.PyGC.ISiApiStruct)GenericMarshaler.ToNotNullInstance((*srcPtr).Value)).Target;
-				// For the list assigned to itself, a negative step reverses it and any other step
-				// leaves the elements as they were.
+				// For the list assigned to itself, the source is read from a copy taken before any
+				// element is written.
 				if (object.ReferenceEquals(dest, src))
 				{
-					if (step >= 0)
-					{
-						for (int srcIdx = 0; srcIdx < dest.Count; ++srcIdx)
-						{
-							dest[srcIdx] = dest[srcIdx];
-						}
-					}
-					else
-					{
-						ReverseFromSrc(dest);
-					}
+					src = new List<global::Aspose.Cells.Pivot.PivotField>(dest);
 				}
-				else
 				{
 					var enumerable = src as IEnumerable<global::Aspose.Cells.Pivot.PivotField>;
 					if (enumerable == null)

@@ -338,23 +338,12 @@ namespace Aspose.WrpGen.Generic
                 var srcObj = srcPtr->Kind != 0
                     ? ((Aspose.PyGC.ISiApiStruct)System.Runtime.InteropServices.GCHandle.FromIntPtr(srcPtr->Value).Target).Target
                     : (System.Runtime.InteropServices.GCHandle.FromIntPtr(srcPtr->Value).Target);
-                // With a self source, a negative step reverses the list, while a non-negative step
-                // leaves the items unchanged.
+                // With a self source, the source is read from a copy taken before any element is
+                // written.
                 if (object.ReferenceEquals(list, srcObj))
                 {
-                    if (step < 0)
-                    {
-                        ReverseFromSrc(list);
-                    }
-                    else
-                    {
-                        for (int i = 0; i < list.Count; i++)
-                        {
-                            list[i] = list[i];
-                        }
-                    }
+                    srcObj = new List<Aspose.Cells.Column>(list);
                 }
-                else
                 {
                     var srcEbl = srcObj as IEnumerable<Aspose.Cells.Column>;
                     if(srcEbl == null)

@@ -369,6 +369,11 @@ namespace Aspose.WrpGen.Generic
                     ? Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(srcPtr->Value)
                     : ((Aspose.PyGC.ISiApiStruct)Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(srcPtr->Value)).Target;
 
+                // When the source is the list itself, it is read from a copy taken before any
+                // element is written.
+                if (object.ReferenceEquals(list, srcObj))
+                    srcObj = new List<Aspose.Cells.ProtectedRange>(list);
+
                 /* assign/delete slice with different sequence */
                 if (!object.ReferenceEquals(list, srcObj))
                 {
@@ -395,18 +400,6 @@ namespace Aspose.WrpGen.Generic
                         throw new ArgumentException("the length of extended slice not equal to sequence length");
 
                     return 1;
-                }
-
-                // The source is the list itself, so the slice covers the whole list. A negative
-                // step therefore means reversing it in place.
-                if (step < 0)
-                {   /* reverse from original */
-                    ReverseFromSrc(list);
-                }
-                else
-                {   /* identity positive step - nothing to do */
-                    for (int i=0; i < list.Count; ++i)
-                        list[i] = list[i]; /* to check any read-only constraints */
                 }
 
                 return 1;

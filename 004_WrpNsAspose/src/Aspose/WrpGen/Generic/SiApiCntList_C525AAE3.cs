@@ -250,20 +250,12 @@ namespace Aspose.WrpGen.Generic
 			{
 				var _this = (IList<global::Aspose.Cells.HorizontalPageBreak>)GCHandle.FromIntPtr(listPtr).Target;
 				var other = (*srcPtr).Kind == 0 ? GenericMarshaler.ToNotNullInstance((*srcPtr).Value) : (object)((Aspose.PyGC.ISiApiStruct)GenericMarshaler.ToNotNullInstance((*srcPtr).Value)).Target;
-				// When source and target are the same list, only a whole-list assignment is
-				// handled: a negative step reverses it, otherwise every item is written back over
-				// itself.
+				// When source and target are the same list, the source is read from a copy taken
+				// before any element is written.
 				if ((object)_this == other)
 				{
-					if (step < 0) {
-						ReverseFromSrc(_this);
-					}
-					else {
-						for (Int32 i = 0; i < _this.Count; ++i)
-						_this[i] = _this[i];
-					}
+					other = new List<global::Aspose.Cells.HorizontalPageBreak>(_this);
 				}
-				else
 				{
 					var enumerable = other as IEnumerable<global::Aspose.Cells.HorizontalPageBreak>;
 					if (enumerable == null) {

@@ -242,19 +242,12 @@ namespace Aspose.WrpGen.Generic
 				var _this = (IList<global::Aspose.Cells.Slicers.SlicerCacheItem>)GCHandle.FromIntPtr(listPtr).Target;
 				// The operand is unwrapped from ISiApiStruct unless Kind is 0.
 				var other = (*srcPtr).Kind == 0 ? GenericMarshaler.ToNotNullInstance((*srcPtr).Value) : (object)((Aspose.PyGC.ISiApiStruct)GenericMarshaler.ToNotNullInstance((*srcPtr).Value)).Target;
-				// Assigning a list to a slice of itself assumes the whole list: it is reversed for
-				// a negative step and otherwise rewritten item by item.
+				// Assigning a list to a slice of itself reads the source from a copy taken before
+				// any element is written.
 				if ((object)_this == other)
 				{
-					if (step < 0) {
-						ReverseFromSrc(_this);
-					}
-					else {
-						for (Int32 i = 0; i < _this.Count; ++i)
-						_this[i] = _this[i];
-					}
+					other = new List<global::Aspose.Cells.Slicers.SlicerCacheItem>(_this);
 				}
-				else
 				{
 					var enumerable = other as IEnumerable<global::Aspose.Cells.Slicers.SlicerCacheItem>;
 					if (enumerable == null) {

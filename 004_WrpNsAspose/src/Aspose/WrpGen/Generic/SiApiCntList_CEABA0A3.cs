@@ -467,23 +467,11 @@ namespace Aspose.WrpGen.Generic
                     ? GenericMarshaler.ToNotNullInstance((*srcPtr).Value)
                     : ((ISiApiStruct)GenericMarshaler.ToNotNullInstance((*srcPtr).Value)).Target;
                     
-                // Assigning a list to a slice of itself is handled without enumerating it. A
-                // negative step reverses the list, otherwise the contents stay as they are.
-                // Neither branch uses start or length.
+                // Assigning a list to a slice of itself is handled without enumerating it: the
+                // source is read from a copy taken before any element is written.
                 if (ReferenceEquals(dest, src))
                 {
-                    if (step < 0)
-                    {
-                        ReverseFromSrc(dest);
-                    }
-                    else
-                    {
-                        for (var i = 0; i < dest.Count; i++)
-                        {
-                            dest[i] = dest[i];
-                        }
-                    }
-                    return 1;
+                    src = new List<DataModelRelationship>(dest);
                 }
             	
                 // Unlike SqInplaceConcat, a bare enumerator is not accepted here and returns 0.
@@ -583,7 +571,7 @@ namespace Aspose.WrpGen.Generic
     public static partial class SiApiCntList_CEABA0A3
     { 
         /// <summary>
-        /// Reverses in place using the same swap loop as a negative-step self slice assignment.
+        /// Reverses in place with the ReverseFromSrc swap loop.
         /// </summary>
         public static void Reverse(IntPtr listPtr)
         {

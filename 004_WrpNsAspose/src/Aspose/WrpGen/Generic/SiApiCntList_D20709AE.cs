@@ -435,22 +435,11 @@ namespace Aspose.WrpGen.Generic
                     ? GenericMarshaler.ToNotNullInstance((*srcPtr).Value)
                     : ((ISiApiStruct)GenericMarshaler.ToNotNullInstance((*srcPtr).Value)).Target;
                     
-                // Self assignment never enumerates. A negative step reverses the list, otherwise
-                // the contents stay as they are.
+                // Self assignment never enumerates the list; the source is read from a copy taken
+                // before any element is written.
                 if (ReferenceEquals(dest, src))
                 {
-                    if (step < 0)
-                    {
-                        ReverseFromSrc(dest);
-                    }
-                    else
-                    {
-                        for (var i = 0; i < dest.Count; i++)
-                        {
-                            dest[i] = dest[i];
-                        }
-                    }
-                    return 1;
+                    src = new List<Timeline>(dest);
                 }
             	
                 if (!(src is IEnumerable<Timeline> iterable))

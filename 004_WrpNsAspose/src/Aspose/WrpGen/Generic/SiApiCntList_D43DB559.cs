@@ -344,23 +344,11 @@ namespace Aspose.WrpGen.Generic
                 var listHandle = GCHandle.FromIntPtr(listPtr);
                 var list = (IList<PivotConditionalFormat>)listHandle.Target;
                 var src = srcPtr->Kind == 0 ? GenericMarshaler.ToNotNullInstance(srcPtr->Value) : ((ISiApiStruct)GenericMarshaler.ToNotNullInstance(srcPtr->Value)).Target;
-                // The self-assignment case is handled before enumerating. A negative step means
-                // the whole list is written reversed; otherwise every element is written back to
-                // its own slot.
+                // The self-assignment case is handled before enumerating: the source is read from
+                // a copy taken before any element is written.
                 if (list == src)
                 {
-                    if (step < 0)
-                    {
-                        ReverseFromSrc(list);
-                    }
-                    else
-                    {
-                        for (int i = 0; i < list.Count; i++)
-                        {
-                            list[i] = list[i];
-                        }
-                    }
-                    return 1;
+                    src = new List<PivotConditionalFormat>(list);
                 }
 
                 // Unlike SqInplaceConcat, a bare enumerator is not accepted here.

@@ -331,22 +331,11 @@ namespace Aspose.WrpGen.Generic
                 var listHandle = GCHandle.FromIntPtr(listPtr);
                 var list = (IList<ErrorCheckOption>)listHandle.Target;
                 var src = srcPtr->Kind == 0 ? GenericMarshaler.ToNotNullInstance(srcPtr->Value) : ((ISiApiStruct)GenericMarshaler.ToNotNullInstance(srcPtr->Value)).Target;
-                // A list assigned from itself is written reversed when step is negative; otherwise
-                // each slot is written back with its own element.
+                // A list assigned from itself is read from a copy taken before any element is
+                // written.
                 if (list == src)
                 {
-                    if (step < 0)
-                    {
-                        ReverseFromSrc(list);
-                    }
-                    else
-                    {
-                        for (int i = 0; i < list.Count; i++)
-                        {
-                            list[i] = list[i];
-                        }
-                    }
-                    return 1;
+                    src = new List<ErrorCheckOption>(list);
                 }
 
                 enm = src is IEnumerable<ErrorCheckOption> srcSeq ? srcSeq.GetEnumerator() : null;

@@ -303,18 +303,10 @@ namespace  Aspose.WrpGen.Generic {
                 // context: list.MpSetItems
                 var _self = (IList<ContentTypeProperty>)GCHandle.FromIntPtr(listPtr).Target;
                 var _src = ((*srcPtr).Kind == 0 ? GenericMarshaler.ToNotNullInstance((*srcPtr).Value) : (object)((Aspose.PyGC.ISiApiStruct)GenericMarshaler.ToNotNullInstance((*srcPtr).Value)).Target);
-                // With the list assigned to a slice of itself, only the whole-list forms are
-                // handled: a negative step reverses it, and any other step leaves the content as
-                // it was.
+                // With the list assigned to a slice of itself, the source is read from a copy
+                // taken before any element is written.
                 if ((object)_self == _src) {
-                    if (step < 0) {
-                        ReverseFromSrc(_self);
-                    }else {
-                        for(int i = 0; i < _self.Count; i++) {
-                            _self[i] = _self[i];
-                        }
-                    }
-                    return 1;
+                    _src = new List<ContentTypeProperty>(_self);
                 }
                 src_iter = (_src as IEnumerable<ContentTypeProperty>)?.GetEnumerator();
                 if (src_iter == null) return 0;

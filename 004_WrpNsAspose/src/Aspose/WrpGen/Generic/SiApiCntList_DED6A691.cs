@@ -276,20 +276,8 @@ public static unsafe int MpSetItems(/* ListPtr */ nint listPtr, VariantArg* srcP
 
         // if is self
         if (list == obj) {
-            // When the source is the list itself, the slice can only be the whole list, so a
-            // negative step reverses it in place and a positive step leaves every item where it
-            // is.
-            if (step < 0) {
-                // from src reverse
-                ReverseFromSrc(list);
-            }
-            else {
-                // pre copy src
-                for (int i = 0; i < list.Count; i++) {
-                    list[i] = list[i];
-                }
-            }
-            return 1;
+            // The source is read from a copy taken before any element is written.
+            obj = new List<Aspose.Cells.Pivot.PivotAreaFilter>(list);
         }
 
         if (obj is IEnumerable<Aspose.Cells.Pivot.PivotAreaFilter> enumerable) {

@@ -344,22 +344,13 @@ namespace Aspose.WrpGen.Generic
                     ? GenericMarshaler.ToNotNullInstance(srcPtr->Value)
                     : ((Aspose.PyGC.ISiApiStruct)GenericMarshaler.ToNotNullInstance(srcPtr->Value)).Target;
 
-                // When the list is assigned to a slice of itself, a negative step is handled by
-                // reversing the whole list, and any other step by rewriting each item with itself;
-                // start and length are not used in this branch.
+                // When the list is assigned to a slice of itself, the source is read from a copy
+                // taken before any element is written.
                 if (target == srcOrIter)
                 {
-                    if (step < 0)
-                    {
-                        ReverseFromSrc(target);
-                    }
-                    else
-                    {
-                        for (int i = 0; i < target.Count; i++)
-                            target[i] = target[i];
-                    }
+                    srcOrIter = new List<CntObject_btp_f9d8_f5a3>(target);
                 }
-                else if (srcOrIter is IEnumerable<CntObject_btp_f9d8_f5a3> srcColl)
+                if (srcOrIter is IEnumerable<CntObject_btp_f9d8_f5a3> srcColl)
                 {
                     src = srcColl.GetEnumerator();
                     if (src == null)

@@ -492,37 +492,12 @@ namespace Aspose.WrpGen.Generic
                 var list = (IList<DataModelRelationship>)GCHandle.FromIntPtr(listPtr).Target;
                 var src = (*srcPtr).Kind == 0 ? GCHandle.FromIntPtr((*srcPtr).Value).Target : ((ISiApiStruct)GCHandle.FromIntPtr((*srcPtr).Value).Target).Target;
 
-                // When a list is assigned to a slice of itself, a negative step reverses the whole
-                // list and any other step rewrites each item with itself. start, length and step
-                // are not used on this path.
+                // When a list is assigned to a slice of itself, the source is read from a copy
+                // taken before any element is written.
                 if (object.ReferenceEquals(list, src))
                 {
 
-                    if (step < 0)
-
-                    {
-
-                        ReverseFromSrc(list);
-
-                    }
-
-                    else
-
-                    {
-
-                        for (int i = 0; i < list.Count; ++i)
-
-                        {
-
-                            list[i] = list[i];
-
-                        }
-
-                    }
-
-
-
-                    return 1;
+                    src = new List<DataModelRelationship>(list);
 
                 }
 

@@ -300,19 +300,11 @@ public static class SiApiCntList_F412787F
             object srcObj;
             
             srcObj = (srcPtr->Kind == VariantKind.Obj) ? GenericMarshaler.ToNotNullInstance(srcPtr->Value) : ((ISiApiStruct) GenericMarshaler.ToNotNullInstance(srcPtr->Value)).Target;
-            int srcLen;
             
-            // When the source is the list itself, the slice is taken to cover the whole list: a
-            // negative step reverses it and a positive step rewrites each item with itself. start
-            // and length are not consulted in this branch.
+            // When the source is the list itself, it is read from a copy taken before any element
+            // is written.
             if (object.ReferenceEquals(srcObj, target)) {
-                if (step < 0)
-                    ReverseFromSrc(target);
-                else {
-                    for (srcLen = 0; srcLen < target.Count; ++srcLen)
-                        target[srcLen] = target[srcLen];
-                }
-                return (int) LSqBoolGen.SQ_TRUE;
+                srcObj = new List<Aspose.Cells.Pivot.PivotItem>(target);
             }
             IEnumerable<Aspose.Cells.Pivot.PivotItem> _seq;
             _seq = srcObj as IEnumerable<Aspose.Cells.Pivot.PivotItem>;

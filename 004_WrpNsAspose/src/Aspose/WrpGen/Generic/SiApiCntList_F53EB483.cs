@@ -289,18 +289,10 @@ public static class SiApiCntList_F53EB483
             object srcObj;
             
             srcObj = (srcPtr->Kind == VariantKind.Obj) ? GenericMarshaler.ToNotNullInstance(srcPtr->Value) : ((ISiApiStruct) GenericMarshaler.ToNotNullInstance(srcPtr->Value)).Target;
-            int srcLen;
             
-            // Self-assignment ignores start and length: a negative step reverses the whole list
-            // and a positive step rewrites each item in place.
+            // Self-assignment reads the source from a copy taken before any element is written.
             if (object.ReferenceEquals(srcObj, target)) {
-                if (step < 0)
-                    ReverseFromSrc(target);
-                else {
-                    for (srcLen = 0; srcLen < target.Count; ++srcLen)
-                        target[srcLen] = target[srcLen];
-                }
-                return (int) LSqBoolGen.SQ_TRUE;
+                srcObj = new List<Aspose.Cells.ReferredArea>(target);
             }
             IEnumerable<Aspose.Cells.ReferredArea> _seq;
             _seq = srcObj as IEnumerable<Aspose.Cells.ReferredArea>;

@@ -338,24 +338,11 @@ namespace Aspose.WrpGen.Generic
             {
                 IList<Aspose.Cells.Properties.DocumentProperty> list = (IList<Aspose.Cells.Properties.DocumentProperty>) GCHandle.FromIntPtr(listPtr).Target;
                 object source = ((*srcPtr).Kind == 0) ? GenericMarshaler.ToNotNullInstance((*srcPtr).Value) : ((ISiApiStruct) GenericMarshaler.ToNotNullInstance((*srcPtr).Value)).Target;
-                // Self-assignment is only treated as a full-slice copy: a negative step reverses
-                // the whole list, and any other step leaves the contents as they are, whatever
-                // start and length were given.
+                // Self-assignment reads the source from a copy taken before any element is written.
                 if (list == source)
                 {
-                    if (step < 0)
-                    {
-                        ReverseFromSrc(list);
-                    }
-                    else
-                    {
-                        for (int j = 0; j < list.Count; j++)
-                        {
-                            list[j] = list[j];
-                        }
-                    }
+                    source = new List<Aspose.Cells.Properties.DocumentProperty>(list);
                 }
-                else
                 {
                     if (!(source is IEnumerable<Aspose.Cells.Properties.DocumentProperty> src))
                     {

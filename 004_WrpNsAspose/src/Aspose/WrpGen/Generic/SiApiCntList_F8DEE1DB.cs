@@ -310,8 +310,7 @@ namespace Aspose.WrpGen.Generic
         /// <summary>
         /// The source must supply exactly length items for the resolved slice, or an
         /// ArgumentException is reported and -1 returned, with earlier writes kept. If the source
-        /// is the list itself, a negative step reverses the whole list and any other step leaves it
-        /// as it is.
+        /// is the list itself, it is read from a copy taken before any element is written.
         /// </summary>
         public unsafe static int MpSetItems(IntPtr listPtr, VariantArg* srcPtr, int start, int length, int step)
         {
@@ -322,19 +321,8 @@ namespace Aspose.WrpGen.Generic
                 object source = ((*srcPtr).Kind == 0) ? GenericMarshaler.ToNotNullInstance((*srcPtr).Value) : ((ISiApiStruct) GenericMarshaler.ToNotNullInstance((*srcPtr).Value)).Target;
                 if (list == source)
                 {
-                    if (step < 0)
-                    {
-                        ReverseFromSrc(list);
-                    }
-                    else
-                    {
-                        for (int j = 0; j < list.Count; j++)
-                        {
-                            list[j] = list[j];
-                        }
-                    }
+                    source = new List<CellWatch>(list);
                 }
-                else
                 {
                     if (!(source is IEnumerable<CellWatch> src))
                     {

@@ -358,20 +358,11 @@ namespace Aspose.WrpGen.Generic
                 var nargObject = (listClass)nargHandle.Target;
                 object scrOject = (*srcPtr).Kind == 0 ? GenericMarshaler.ToNotNullInstance((*srcPtr).Value) : ((ISiApiStruct)GenericMarshaler.ToNotNullInstance((*srcPtr).Value)).Target;
 
-                // When a list is assigned to itself, the slice is taken to cover the whole list. A
-                // negative step then means reversal, and otherwise every item stays where it is.
+                // When a list is assigned to itself, the source is read from a copy taken before
+                // any element is written.
                 if ((object)nargObject == scrOject)
                 {
-                    if (step < 0)
-                        ReverseFromSrc(nargObject);
-                    else
-                    {
-                        for (int j = 0; j < nargObject.Count; j++)
-                        {
-                            nargObject[j] = nargObject[j];
-                        }
-                    }
-                    return 1;
+                    scrOject = new List<Aspose.Cells.Tables.TableStyleElement>(nargObject);
                 }
 
                 // Unlike concatenation, a bare enumerator is not accepted here, so enmr stays null

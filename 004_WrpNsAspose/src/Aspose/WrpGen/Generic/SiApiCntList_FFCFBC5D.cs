@@ -332,20 +332,10 @@ namespace Aspose.WrpGen.Generic
                 var nargObject = (listClass)nargHandle.Target;
                 object scrOject = (*srcPtr).Kind == 0 ? GenericMarshaler.ToNotNullInstance((*srcPtr).Value) : ((ISiApiStruct)GenericMarshaler.ToNotNullInstance((*srcPtr).Value)).Target;
 
-                // Self-assignment is taken to mean the whole list. A negative step reverses it,
-                // and any other step leaves the list unchanged.
+                // Self-assignment reads the source from a copy taken before any write.
                 if ((object)nargObject == scrOject)
                 {
-                    if (step < 0)
-                        ReverseFromSrc(nargObject);
-                    else
-                    {
-                        for (int j = 0; j < nargObject.Count; j++)
-                        {
-                            nargObject[j] = nargObject[j];
-                        }
-                    }
-                    return 1;
+                    scrOject = new List<Aspose.Cells.Drawing.GradientStop>(nargObject);
                 }
 
                 // Only an enumerable source is accepted here. Anything else returns 0.

@@ -278,17 +278,12 @@ namespace Aspose.WrpGen.Generic {
           valHnd = GCHandle.FromIntPtr((*srcPtr).Value);
           srcSeqObj = valHnd.Target;
         }
-        // When the list is the source, a negative step is applied as a full reversal and any other
-        // step keeps the items in place. Start and length are not used in this case.
+        // When the list is the source, it is read from a copy taken before any element is
+        // written.
         if (list == srcSeqObj) {
-          if (step < 0) {
-            ReverseFromSrc(list);
-          } else {
-            for (int i = 0; i < list.Count; i++) {
-              list[i] = list[i];
-            }
-          }
-        } else {
+          srcSeqObj = new List<Aspose.Cells.Drawing.ShapePathPoint>(list);
+        }
+        {
           IEnumerable<Aspose.Cells.Drawing.ShapePathPoint> srcColl = srcSeqObj as IEnumerable<Aspose.Cells.Drawing.ShapePathPoint>;
           if (srcColl != null) {
             enumeratorT0ShapePathPoint = srcColl.GetEnumerator();

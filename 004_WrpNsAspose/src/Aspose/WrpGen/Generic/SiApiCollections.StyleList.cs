@@ -262,17 +262,12 @@ namespace Aspose.WrpGen.Generic {
           valHnd = GCHandle.FromIntPtr((*srcPtr).Value);
           srcSeqObj = valHnd.Target;
         }
-        // With a self-source, a negative step reverses the whole list and anything else leaves it
-        // unchanged, ignoring start and length.
+        // With a self-source, the source is read from a copy taken before any element is
+        // written.
         if (list == srcSeqObj) {
-          if (step < 0) {
-            ReverseFromSrc(list);
-          } else {
-            for (int i = 0; i < list.Count; i++) {
-              list[i] = list[i];
-            }
-          }
-        } else {
+          srcSeqObj = new List<Aspose.Cells.Style>(list);
+        }
+        {
           IEnumerable<Aspose.Cells.Style> srcColl = srcSeqObj as IEnumerable<Aspose.Cells.Style>;
           if (srcColl != null) {
             enumeratorT0Style = srcColl.GetEnumerator();

@@ -178,19 +178,11 @@ namespace Aspose.WrpGen.Generic
                 // Kind 0 carries the object itself; other kinds wrap it in a struct wrapper whose
                 // Target holds the actual object.
                 var _srcinstance = srcPtr->Kind == 0 ? GenericMarshaler.ToNotNullInstance(srcPtr->Value) : ((ISiApiStruct)GenericMarshaler.ToNotNullInstance(srcPtr->Value)).Target;
-                // Assigning the array to a slice of itself is handled whole: any negative step
-                // reverses every element, whatever start, length and step are, and any other step
-                // leaves the array unchanged.
+                // Assigning the array to a slice of itself reads the source from a copy taken
+                // before any element is written.
                 if (object.ReferenceEquals(_dst, _srcinstance))
                 { // deal with slice extension like dst[::-1]
-                    if (step < 0)
-                        Array.Reverse(_dst);
-                    else
-                    {
-                        for (int i = 0; i < _dst.Length; ++i)
-                            _dst[i] = _dst[i];
-                    }
-                    return 1;
+                    _srcinstance = (Aspose.Cells.Drawing.Shape[])_dst.Clone();
                 }
                 var _src = _srcinstance as IEnumerable<Aspose.Cells.Drawing.Shape>;
                 if (_src == null)

@@ -178,21 +178,11 @@ namespace Aspose.WrpGen.Generic
 				// it wraps is used.
 				object obj = (srcPtr->Kind == VariantArgKind.ClrObject) ? GenericMarshaler.ToNotNullInstance(srcPtr->Value) : ((ISiApiStruct)GenericMarshaler.ToNotNullInstance(srcPtr->Value)).Target;
 				// When the source is this same array, writing in place would read values it had
-				// already overwritten, so this case is handled on its own.
+				// already overwritten, so the source is read from a copy taken before any write.
 				if (arrayPtr == obj)
 				{
-					if (step < 0)  
-					{
-						Array.Reverse(arrayPtr);
-						return 1;
-					}
-					for (int i = 0; i < arrayPtr.Length; i++)
-					{
-						arrayPtr[i] = arrayPtr[i];
-					}
-					return 1;
+					obj = (object[][])arrayPtr.Clone();
 				}
-				else
 				{
 					if (!(obj is IEnumerable<object[]>))
 					{

@@ -325,18 +325,11 @@ namespace Aspose.WrpGen.Generic
                     src_1 = GCHandle.FromIntPtr(srcPtr->Value).Target;
 
                 // When a slice is assigned from the same list, reading the source while writing
-                // into it would see half-updated items. A negative step is handled as a full
-                // reverse, and otherwise every item is written back to itself.
+                // into it would see half-updated items, so the source is read from a copy taken
+                // before any element is written.
                 if (lst == src_1)//this[] = this;
                 {
-                    if (step < 0)
-                        ReverseFromSrc(lst);
-                    else
-                    {
-                        for(int i = 0; i < lst.Count;i++)//Includes entire range clone.
-                            lst[i] = lst[i];
-                    }
-                    return 1;
+                    src_1 = new List<Aspose.Cells.Revisions.Revision>(lst);
                 }
                 
                 var enumerSrc = src_1 as IEnumerable<Aspose.Cells.Revisions.Revision>;
@@ -826,18 +819,11 @@ namespace Aspose.WrpGen.Generic
                     src_1 = GCHandle.FromIntPtr(srcPtr->Value).Target;
 
                 // When a slice is assigned from the same list, reading the source while writing
-                // into it would see half-updated items. A negative step is handled as a full
-                // reverse, and otherwise every item is written back to itself.
+                // into it would see half-updated items, so the source is read from a copy taken
+                // before any element is written.
                 if (lst == src_1)//this[] = this;
                 {
-                    if (step < 0)
-                        ReverseFromSrc(lst);
-                    else
-                    {
-                        for(int i = 0; i < lst.Count;i++)//Includes entire range clone.
-                            lst[i] = lst[i];
-                    }
-                    return 1;
+                    src_1 = new List<Aspose.Cells.Markup.CustomXmlPart>(lst);
                 }
                 
                 var enumerSrc = src_1 as IEnumerable<Aspose.Cells.Markup.CustomXmlPart>;

@@ -276,18 +276,12 @@ namespace Aspose.WrpGen.Generic
         var target = System.Runtime.InteropServices.GCHandle.FromIntPtr(listPtr);
         System.Collections.Generic.IList<Aspose.Cells.Drawing.Texts.TextTabStop> list = (System.Collections.Generic.IList<Aspose.Cells.Drawing.Texts.TextTabStop>)target.Target;
         object src = ((*srcPtr).Kind == VariantKind.Value) ? GenericMarshaler.ToNotNullInstance((*srcPtr).Value) : (object)((Aspose.PyGC.ISiApiStruct)GenericMarshaler.ToNotNullInstance((*srcPtr).Value)).Target;
-        // When the source is the list itself, the list cannot be enumerated while it is written. A
-        // negative step reverses the list in place. Otherwise each element is written back to its
-        // own slot.
+        // When the source is the list itself, the list cannot be enumerated while it is written,
+        // so the source is read from a copy taken before any element is written.
         if (ReferenceEquals(target.Target, src)) {
-          if (step < 0) {
-            ReverseFromSrc(list);
-          } else {
-            for (int i = 0; i < list.Count; i++) {
-              list[i] = list[i];
-            }
-          }
-        } else {
+          src = new System.Collections.Generic.List<Aspose.Cells.Drawing.Texts.TextTabStop>(list);
+        }
+        {
           var en = src as System.Collections.Generic.IEnumerable<Aspose.Cells.Drawing.Texts.TextTabStop>;
           if (en != null) {
             e = en.GetEnumerator();
@@ -677,8 +671,8 @@ namespace Aspose.WrpGen.Generic
 
     /// <summary>
     /// Assigns a resolved slice. The source must yield exactly length items, or the exception is
-    /// reported and -1 returned with earlier slots already written. A self-source is reversed for a
-    /// negative step and otherwise written back in place.
+    /// reported and -1 returned with earlier slots already written. A self-source is read from a
+    /// copy taken before any element is written.
     /// </summary>
     public static unsafe int MpSetItems(IntPtr listPtr, VariantArg* srcPtr, int start, int length, int step) {
       System.Collections.Generic.IEnumerator<Aspose.Cells.Worksheet> e = null;
@@ -688,14 +682,9 @@ namespace Aspose.WrpGen.Generic
         System.Collections.Generic.IList<Aspose.Cells.Worksheet> list = (System.Collections.Generic.IList<Aspose.Cells.Worksheet>)target.Target;
         object src = ((*srcPtr).Kind == VariantKind.Value) ? GenericMarshaler.ToNotNullInstance((*srcPtr).Value) : (object)((Aspose.PyGC.ISiApiStruct)GenericMarshaler.ToNotNullInstance((*srcPtr).Value)).Target;
         if (ReferenceEquals(target.Target, src)) {
-          if (step < 0) {
-            ReverseFromSrc(list);
-          } else {
-            for (int i = 0; i < list.Count; i++) {
-              list[i] = list[i];
-            }
-          }
-        } else {
+          src = new System.Collections.Generic.List<Aspose.Cells.Worksheet>(list);
+        }
+        {
           var en = src as System.Collections.Generic.IEnumerable<Aspose.Cells.Worksheet>;
           if (en != null) {
             e = en.GetEnumerator();

@@ -198,22 +198,12 @@ namespace Aspose.WrpGen.Generic
                     ((ISiApiStruct)GCHandle.FromIntPtr(srcPtr->Value).Target).Target :
                     GCHandle.FromIntPtr(srcPtr->Value).Target;
                 // Assigning an array to a slice of itself cannot be done element by element
-                // without reading already overwritten slots, so this case is handled apart and
-                // ignores start, length and step.
+                // without reading already overwritten slots, so the source is read from a copy
+                // taken before any element is written.
                 if (rawArray == source)
                 {
-                    // A negative step over the same array is treated as a full reverse; a
-                    // non-negative step leaves the contents as they are.
-                    if (step < 0) { Array.Reverse(rawArray); }
-                    else
-                    {
-                        for (int i = 0; i < rawArray.Length; i++)
-                        {
-                            rawArray[i] = rawArray[i];
-                        }
-                    }
+                    source = (Aspose.Cells.Range[])rawArray.Clone();
                 }
-                else
                 {
                     var srcEcln = source as IEnumerable<Aspose.Cells.Range>;
                     // A source that is not a sequence of this element type is reported as 0 rather

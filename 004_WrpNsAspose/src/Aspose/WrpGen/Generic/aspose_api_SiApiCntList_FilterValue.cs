@@ -371,23 +371,11 @@ namespace Aspose.WrpGen.Generic
 
                 object curObj = (*srcPtr).Kind == Aspose.WrpGen.Interop.VariantKind.Value ? Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance((*srcPtr).Value) : ((Aspose.PyGC.ISiApiStruct)(Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance((*srcPtr).Value))).Target;
                 // When the source is this same list, it is handled without enumerating the list
-                // while writing to it. A negative step reverses the list in place.
+                // while writing to it: the source is read from a copy taken before any element is
+                // written.
                 if (object.ReferenceEquals(self, curObj))
                 {
-                    // special case
-                    if (step < 0)
-                    {
-                        ReverseFromSrc(self);
-                    }
-                    else
-                    {
-                        int len = self.Count;
-                        for (int i = 0; i < len; i++)
-                        {
-                            self[i] = self[i];
-                        }
-                    }
-                    return 1;
+                    curObj = new System.Collections.Generic.List<Aspose.Cells.FilterValue>(self);
                 }
 
                 // Deal with IEnumerable first
@@ -918,20 +906,8 @@ namespace Aspose.WrpGen.Generic
                 // it.
                 if (object.ReferenceEquals(self, curObj))
                 {
-                    // special case
-                    if (step < 0)
-                    {
-                        ReverseFromSrc(self);
-                    }
-                    else
-                    {
-                        int len = self.Count;
-                        for (int i = 0; i < len; i++)
-                        {
-                            self[i] = self[i];
-                        }
-                    }
-                    return 1;
+                    // The source is read from a copy taken before any element is written.
+                    curObj = new System.Collections.Generic.List<Aspose.Cells.WebExtensions.WebExtension>(self);
                 }
 
                 // Deal with IEnumerable first
