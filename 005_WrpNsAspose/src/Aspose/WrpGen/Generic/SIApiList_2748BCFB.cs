@@ -555,19 +555,12 @@ public static class SiApiList_2748BCFB
 			var rawList = rawListRef.Target as System.Collections.Generic.List<global::Aspose.CellsGridJs.ColorStop>;
 
 			var src_0_object =  (*srcPtr).Kind != 0 ? ((ISiApiStruct)GCHandle.FromIntPtr((*srcPtr).Value).Target).Target : GCHandle.FromIntPtr((*srcPtr).Value).Target;
-			// Assigning the list to a slice of itself bypasses the enumerator, because writing
-			// into the list while enumerating it would invalidate that enumerator. A negative step
-			// is taken to mean the whole list reversed; otherwise each element is written back
-			// unchanged.
+			// Assigning the list to a slice of itself enumerates a copy of the list, because
+			// writing into the list while enumerating it would invalidate that enumerator.
 			if((Object)rawList == src_0_object)
 			{
-				if(step<0)
-					(rawList).Reverse();
-				else
-					for(int i=0; i<rawList.Count;i++)
-						rawList[i] = rawList[i];
+				src_0_object = new System.Collections.Generic.List<global::Aspose.CellsGridJs.ColorStop>(rawList);
 			}
-			else
 			{
 				var src_0_iterable = src_0_object as System.Collections.Generic.IEnumerable<global::Aspose.CellsGridJs.ColorStop>;
 				if(src_0_iterable != null)

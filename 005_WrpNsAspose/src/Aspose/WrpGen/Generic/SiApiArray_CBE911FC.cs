@@ -183,22 +183,12 @@ namespace Aspose.WrpGen.Generic
                     srcObj = hArr.Target;
                 }
 
-                // Assigning an array to itself: the host only sends this for a full slice, so a
-                // negative step means a reversal and a positive step changes nothing. Enumerating
-                // the array while writing to it would corrupt the result.
+                // Assigning an array to itself: the source is read from a copy taken before any
+                // element is written, because enumerating the array while writing to it would
+                // corrupt the result.
                 if (seqArray == srcObj)
                 {
-                    // identity
-                    if (step < 0)
-                    {
-                        // reverse identity array values or copy array values
-                        Array.Reverse(seqArray);
-                    }
-                    else
-                    {
-                        // noop
-                    }
-                    return 1;
+                    srcObj = (string[])seqArray.Clone();
                 }
 
                 if (!(srcObj is IEnumerable<string> srcCol))

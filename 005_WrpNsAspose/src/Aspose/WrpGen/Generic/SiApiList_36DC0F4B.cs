@@ -340,14 +340,12 @@ namespace Aspose.WrpGen.Generic
                 var list = (List<global::Aspose.CellsGridJs.Chart.CellData>)GCHandle.FromIntPtr(listPtr).Target;
                 var srcObj = (*srcPtr).Kind == (int)vak_t.VAK_Global ? GCHandle.FromIntPtr((*srcPtr).Value).Target : ((ISiApiStruct)GCHandle.FromIntPtr((*srcPtr).Value).Target).Target;
 
-                // Self-assignment only works for a full slice: a negative step reverses the list
-                // in place, any other step leaves it unchanged.
+                // Self-assignment reads the source from a copy of the list taken before any
+                // element is written.
                 if ((object)list == srcObj)
                 {
-                    if (step < 0) list.Reverse();
-                    else for (var i = 0; i < list.Count; i++) list[i] = list[i];
+                    srcObj = new List<global::Aspose.CellsGridJs.Chart.CellData>(list);
                 }
-                else
                 {
                     var typedSrcObj = srcObj as IEnumerable<global::Aspose.CellsGridJs.Chart.CellData>;
                     if (typedSrcObj == null) return 0;

@@ -430,19 +430,11 @@ namespace Aspose.WrpGen.Generic
                 var list = (SelfT)handle.Target;
                 var obj = srcPtr->Kind == (byte)VariantKind.Entity ? GCHandle.FromIntPtr(srcPtr->Value).Target
                     : ((ISiApiStruct)(GCHandle.FromIntPtr(srcPtr->Value).Target)).Target;
-                // Assigning the list to a slice of itself. A negative step reverses the whole
-                // list. Any other step writes each item back onto itself, so nothing changes. In
-                // both cases start, length and step are not used.
+                // Assigning the list to a slice of itself. The source is read from a copy taken
+                // before any element is written.
                 if (object.ReferenceEquals(list, obj))
                 {
-                    if (step < 0)
-                        list.Reverse();
-                    else
-                    {
-                        for (var i = 0; i < list.Count; ++i)
-                            list[i] = list[i];
-                    }
-                    return 1;
+                    obj = new SelfT(list);
                 }
 
                 var src = obj as System.Collections.Generic.IEnumerable<Aspose.CellsGridJs.CellData>;

@@ -383,19 +383,12 @@ namespace Aspose.WrpGen.Generic {
                 var _this = ((List<global::Aspose.CellsGridJs.Chart.ColorStop>)pinnedThis.Target);
                 // The source is resolved the same way as in SqInplaceConcat.
                 var _src = (*srcPtr).Kind == 0 ? System.Runtime.InteropServices.GCHandle.FromIntPtr( (*srcPtr).Value).Target : ((global::Aspose.PyGC.ISiApiStruct)System.Runtime.InteropServices.GCHandle.FromIntPtr((*srcPtr).Value).Target).Target;
-                // Assigning a list to a slice of itself cannot be read while written in place. A
-                // negative step is treated as the full reversed slice, and any other step leaves
-                // the contents unchanged. Start and length are not used on this path.
+                // Assigning a list to a slice of itself cannot be read while written in place, so
+                // the source is read from a copy taken before any element is written.
                 if (_this == _src) {
-                    if (step < 0) {
-                        _this.Reverse();
-
-                    } else {
-                        // Self-assignment by index leaves every element as it was, so the list
-                        // keeps its contents.
-                        for (var i = 0; i < _this.Count; i++) _this[i] = _this[i];
-                    }
-                } else {
+                    _src = new List<global::Aspose.CellsGridJs.Chart.ColorStop>(_this);
+                }
+                {
                     var _enumerable = _src as IEnumerable<global::Aspose.CellsGridJs.Chart.ColorStop>;
                     if (_enumerable != null) {
                         handle = _enumerable.GetEnumerator();

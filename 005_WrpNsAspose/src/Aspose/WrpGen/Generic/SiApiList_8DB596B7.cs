@@ -446,21 +446,8 @@ namespace Aspose.WrpGen.Generic
         : ((ISiApiStruct)GCHandle.FromIntPtr(srcPtr->Value).Target).Target;
     if (obj == sourceObj) 
     {
-      if ( step < 0 ) 
-      {
-        obj.Reverse();
-      }
-      else 
-      {
-        for (int idx = 0; idx < obj.Count; idx += 1) 
-        {
-          // Assigning each slot to itself leaves the list unchanged, so with step >= 0 assigning a
-          // list to its own slice is a no-op; with step < 0 the whole list is reversed instead.
-          // The start and length arguments are not consulted on this path.
-          obj[idx] = obj[idx];
-        }
-      }
-      return 1;
+      // The source is read from a copy taken before any element is written.
+      sourceObj = new List<Aspose.CellsGridJs.NSeriesDetails>(obj);
     }
     var srcSequence = (sourceObj as IEnumerable<Aspose.CellsGridJs.NSeriesDetails>);
     if ( srcSequence != null ) 

@@ -315,18 +315,10 @@ namespace Aspose.WrpGen.Generic {
 				var list__E_ = GCHandle.FromIntPtr(listPtr);
 				var list__X_ = (global::System.Collections.Generic.List<global::Aspose.CellsGridJs.Chart.NSeriesDetails>)list__E_.Target;
 				var src__E_ = ((*srcPtr).Kind == 0 ? GCHandle.FromIntPtr((*srcPtr).Value).Target : (object)((global::Aspose.PyGC.ISiApiStruct)GCHandle.FromIntPtr((*srcPtr).Value).Target).Target);
-				// Reference identity, not equality: assigning a slice of the list to itself. A
-				// negative step can only mean the whole list reversed, so it is reversed in place;
-				// otherwise each slot is written back with its own value.
+				// Reference identity, not equality: assigning a slice of the list to itself. The
+				// source is then read from a copy taken before any element is written.
 				if((object)list__X_ == src__E_) /* yes reference, not eq */ {
-					if((int)step < 0) {
-						list__X_.Reverse();
-					} else {
-						for(int i = 0 ; i < list__X_.Count ; i++) {
-							list__X_[i] = list__X_[i];
-						}
-					}
-					return 1;
+					src__E_ = new global::System.Collections.Generic.List<global::Aspose.CellsGridJs.Chart.NSeriesDetails>(list__X_);
 				}
 				global::System.Collections.Generic.IEnumerable<global::Aspose.CellsGridJs.Chart.NSeriesDetails> enumerable__X_ = (src__E_ as global::System.Collections.Generic.IEnumerable<global::Aspose.CellsGridJs.Chart.NSeriesDetails>);
 				if(enumerable__X_ == null) {
