@@ -153,19 +153,12 @@ namespace Aspose.WrpGen.Generic
                 // The source is resolved by Kind just as in the raster version, and grd is
                 // overwritten, so the target array must be taken from it first.
                 object srcCollection = ((*srcPtr).Kind != 0) ? ((Aspose.PyGC.ISiApiStruct)((grd = System.Runtime.InteropServices.GCHandle.FromIntPtr((*srcPtr).Value)).Target)).Target : ((grd = System.Runtime.InteropServices.GCHandle.FromIntPtr((*srcPtr).Value)).Target);
-                // Only the case where the source is the very same array is handled without
-                // enumeration; a negative step reverses it whole, otherwise nothing changes.
+                // When the source is the very same array, it is read from a copy taken before any
+                // element is written.
                 if (targetList == srcCollection)
                 {
-                    if (step < 0)
-                        System.Array.Reverse(targetList);
-                    else
-                    {
-                        for (int n = 0; n < targetList.Length; n++)
-                            targetList[n] = targetList[n];
-                    }
+                    srcCollection = (Coordinate[])targetList.Clone();
                 }
-                else
                 {
                     var euml = srcCollection as System.Collections.Generic.IEnumerable<Coordinate>;
                     if (euml == null)

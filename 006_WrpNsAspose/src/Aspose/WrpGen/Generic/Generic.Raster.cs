@@ -153,19 +153,11 @@ namespace Aspose.WrpGen.Generic
                 // reassigned here, so the target array must already have been read above.
                 object srcCollection = ((*srcPtr).Kind != 0) ? ((Aspose.PyGC.ISiApiStruct)((grd = System.Runtime.InteropServices.GCHandle.FromIntPtr((*srcPtr).Value)).Target)).Target : ((grd = System.Runtime.InteropServices.GCHandle.FromIntPtr((*srcPtr).Value)).Target);
                 // Assigning an array to a slice of itself cannot be enumerated while writing, so
-                // this branch only handles the whole-array case: a negative step reverses in
-                // place, any other step leaves the contents as they were.
+                // the source is read from a copy taken before any element is written.
                 if (targetList == srcCollection)
                 {
-                    if (step < 0)
-                        System.Array.Reverse(targetList);
-                    else
-                    {
-                        for (int n = 0; n < targetList.Length; n++)
-                            targetList[n] = targetList[n];
-                    }
+                    srcCollection = (IRasterValues[])targetList.Clone();
                 }
-                else
                 {
                     var euml = srcCollection as System.Collections.Generic.IEnumerable<IRasterValues>;
                     // A source that is not an enumerable of this element type returns 0 without

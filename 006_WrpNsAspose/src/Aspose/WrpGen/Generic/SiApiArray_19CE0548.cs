@@ -181,21 +181,12 @@ public static class SiApiArray_19CE0548 {
                 (handle = GCHandle.FromIntPtr(srcPtr->Value), handle.Target);
 
             // When the source is the array itself, writing while reading would overwrite items
-            // before they are read, so this case is handled in place. A negative step is treated
-            // as a full reversal, and any other step as an identity copy.
+            // before they are read, so the source is read from a copy taken before any element is
+            // written.
             if (arr == src) {
-                // note: do not use arr.Reverse() extension method
-
-                if (step < 0) {
-                    System.Array.Reverse(arr);
-
-                } else {
-                    // Self-assignment leaves the contents unchanged; the loop has no visible
-                    // effect on the array.
-                    for (int k = 0; k < arr.Length; ++k) { arr[k] = arr[k]; }
-                }
-
-            } else if (src is global::System.Collections.Generic.IEnumerable<global::Aspose.Gis.VectorLayer> en) {
+                src = (global::Aspose.Gis.VectorLayer[])arr.Clone();
+            }
+            if (src is global::System.Collections.Generic.IEnumerable<global::Aspose.Gis.VectorLayer> en) {
                 // Disposing the enumerator through using also happens when a length mismatch
                 // throws.
                 using (var enumerator = en.GetEnumerator()) {

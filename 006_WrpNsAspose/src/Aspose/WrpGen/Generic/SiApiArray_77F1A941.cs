@@ -149,23 +149,12 @@ public static class SiApiArray_77F1A941
 		{
 			Feature[] array = (Feature[])GCHandle.FromIntPtr(listPtr).Target;
 			object obj = (*srcPtr).Kind != 0 ? ((ISiApiStruct)GCHandle.FromIntPtr((*srcPtr).Value).Target).Target : GCHandle.FromIntPtr((*srcPtr).Value).Target;
-			// Assigning the array to a slice of itself: a negative step is treated as a full
-			// reverse, otherwise the contents stay unchanged.
+			// Assigning the array to a slice of itself: the source is read from a copy taken
+			// before any element is written.
 			if (array == obj)
 			{
-				if (step < 0)
-				{
-					Array.Reverse(array);
-				}
-				else
-				{
-					for (int i = 0; i < array.Length; i++)
-					{
-						array[i] = array[i];
-					}
-				}
+				obj = (Feature[])array.Clone();
 			}
-			else
 			{
 				// A source that is not a Feature sequence returns 0 without reporting anything.
 				if (!(obj is IEnumerable<Feature> enumerable))

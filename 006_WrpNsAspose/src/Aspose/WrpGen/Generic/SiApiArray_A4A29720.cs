@@ -148,23 +148,12 @@ public static class SiApiArray_A4A29720
 		{
 			int[] array = (int[])GCHandle.FromIntPtr(listPtr).Target;
 			object obj = (*srcPtr).Kind != 0 ? ((ISiApiStruct)GCHandle.FromIntPtr((*srcPtr).Value).Target).Target : GCHandle.FromIntPtr((*srcPtr).Value).Target;
-			// Self-assignment of the array to its own slice: a negative step reverses it,
-			// otherwise the contents stay unchanged.
+			// Self-assignment of the array to its own slice: the source is read from a copy
+			// taken before any element is written.
 			if (array == obj)
 			{
-				if (step < 0)
-				{
-					Array.Reverse(array);
-				}
-				else
-				{
-					for (int i = 0; i < array.Length; i++)
-					{
-						array[i] = array[i];
-					}
-				}
+				obj = (int[])array.Clone();
 			}
-			else
 			{
 				// A source that does not yield ints returns 0 without raising an error.
 				if (!(obj is IEnumerable<int> enumerable))

@@ -177,23 +177,11 @@ namespace Aspose.WrpGen.Generic
           tmp = GCHandle.FromIntPtr((*srcPtr).Value);
           src = tmp.Target;
         }
-        // Assigning a slice from the array to itself: a negative step reverses the whole array,
-        // which assumes the slice spans it all; otherwise every element already holds its final
-        // value.
+        // Assigning a slice from the array to itself: the source is read from a copy taken before
+        // any element is written.
         if (seq == src)
         {
-          if (step < 0)
-          {
-            Array.Reverse(seq);
-          }
-          else
-          {
-            for (var i = 0; i < seq.Length; i++)
-            {
-              seq[i] = seq[i];
-            }
-          }
-          return 1;
+          src = (GdbCurveSegment[])seq.Clone();
         }
         // A source that is not a sequence of GdbCurveSegment returns 0 without reporting anything,
         // so the caller can fall back to another path.

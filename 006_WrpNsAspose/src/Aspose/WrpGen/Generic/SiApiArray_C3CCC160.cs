@@ -163,22 +163,10 @@ namespace Aspose.WrpGen.Generic
           tmp = GCHandle.FromIntPtr((*srcPtr).Value);
           src = tmp.Target;
         }
-        // For self-assignment with a negative step the whole array is reversed regardless of start
-        // and length.
+        // For self-assignment the source is read from a copy taken before any element is written.
         if (seq == src)
         {
-          if (step < 0)
-          {
-            Array.Reverse(seq);
-          }
-          else
-          {
-            for (var i = 0; i < seq.Length; i++)
-            {
-              seq[i] = seq[i];
-            }
-          }
-          return 1;
+          src = (NodeLink[])seq.Clone();
         }
         // A source that is not an IEnumerable<NodeLink> returns 0 without raising, signalling that
         // the fast path does not apply.

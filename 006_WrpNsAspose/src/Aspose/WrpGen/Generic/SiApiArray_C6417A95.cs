@@ -233,20 +233,13 @@ namespace Aspose.WrpGen.Generic
                 {   gch = GCHandle.FromIntPtr(srcPtr->Value);
                     src = gch.Target;
                 }
-                // When the source is the destination array itself, a negative step reverses it in
-                // place and any other step leaves it in its current order; copying element by
-                // element from an enumerator over the same array would read slots that earlier
-                // writes had already overwritten.
+                // When the source is the destination array itself, it is read from a copy taken
+                // before any element is written; copying element by element from an enumerator
+                // over the same array would read slots that earlier writes had already
+                // overwritten.
                 if(ReferenceEquals(dest, src))
-                {   if (step < 0)
-                    {   Array.Reverse(dest);
-                    }
-                    else
-                    {   for (int k = 0; k < dest.Length; k++)
-                        {   dest [k] = dest [k]; }
-                    }
+                {   src = (Aspose.Gis.GeoTools.LayersMap.MapRasterOptions[]) dest.Clone();
                 }
-                else
                 {   if (!(src is IEnumerable<Aspose.Gis.GeoTools.LayersMap.MapRasterOptions> srcEnumerable) || (srcIterator = srcEnumerable.GetEnumerator()) == null)
                     {   return 0; }
                     // Writes start at index start and advance by step, so for start 1, length 3,

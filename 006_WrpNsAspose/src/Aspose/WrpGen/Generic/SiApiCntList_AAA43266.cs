@@ -250,18 +250,11 @@ namespace Aspose.WrpGen.Generic
                 var list = GCHandle.FromIntPtr(listPtr).Target as IList<Aspose.Gis.Common.Formats.DBase.DBaseField>;
                 var src = (*srcPtr).Kind == VarKind.Py ?
                     GCHandle.FromIntPtr((*srcPtr).Value).Target : (GCHandle.FromIntPtr((*srcPtr).Value).Target as Aspose.PyGC.ISiApiStruct).Target;
-                // Assigning a list to its own full slice leaves it unchanged, or reversed when the
-                // step is negative. This branch does not look at start or length.
+                // Assigning a list to its own slice reads the source from a copy taken before any
+                // element is written.
                 if (System.Object.ReferenceEquals(list, src))
                 {
-                    if (step < 0)
-                        ReverseFromSrc(list);
-                    else
-                    {
-                        for (var i = 0; i < list.Count; i++)
-                            list[i] = list[i];
-                    }
-                    return 1;
+                    src = new List<Aspose.Gis.Common.Formats.DBase.DBaseField>(list);
                 }
                 IEnumerable<Aspose.Gis.Common.Formats.DBase.DBaseField> srcList = src as IEnumerable<Aspose.Gis.Common.Formats.DBase.DBaseField>;
                 // Unlike SqInplaceConcat, a bare enumerator is not accepted as a source here.

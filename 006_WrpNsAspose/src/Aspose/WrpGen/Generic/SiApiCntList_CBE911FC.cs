@@ -125,11 +125,10 @@ for (int left = 0, right = list.Count - 1; left < right; left++, right--)
 /// `length` items, otherwise an ArgumentException is reported and -1 returned.
 /// </summary>
 unsafe public static int MpSetItems(IntPtr listPtr, VariantArg* srcPtr, int start, int length, int step) {
-// When a list is assigned to its own slice, copying through the enumerator is avoided: a negative
-// step reverses the whole list, any other step leaves it unchanged.
-try {var dest = (IList<string>)GCHandle.FromIntPtr(listPtr).Target;var srcObj = (*srcPtr).Kind != PK_Default ? ((ISiApiStruct)GCHandle.FromIntPtr((*srcPtr).Value).Target).Target : GCHandle.FromIntPtr((*srcPtr).Value).Target;if ((Object)dest == srcObj) {if (step < 0) {ReverseFromSrc(dest);} else {for (var i = 0; i < dest.Count; i++) {dest[i] = dest[i];}
+// When a list is assigned to its own slice, the source is read from a copy taken before any
+// element is written.
+try {var dest = (IList<string>)GCHandle.FromIntPtr(listPtr).Target;var srcObj = (*srcPtr).Kind != PK_Default ? ((ISiApiStruct)GCHandle.FromIntPtr((*srcPtr).Value).Target).Target : GCHandle.FromIntPtr((*srcPtr).Value).Target;if ((Object)dest == srcObj) {srcObj = new List<string>(dest);
 }
-return 1;}
 // Returns 0 when the source is not a string sequence, so the caller can raise a type error.
 var srcSeq = srcObj as IEnumerable<string>;IEnumerator<string> srcIter;if (srcSeq == null || (srcIter = srcSeq.GetEnumerator()) == null) {return 0;}
 using (srcIter)

@@ -501,22 +501,11 @@ namespace Aspose.WrpGen.Generic
                 var list = (List<Aspose.Gis.Geometries.LineString>)listHandle.Target;
 
                 var other = (*srcPtr).Kind != 0 ? ((ISiApiStruct)GCHandle.FromIntPtr((*srcPtr).Value).Target).Target : GCHandle.FromIntPtr((*srcPtr).Value).Target;
-                // When the source is this same list, the values come from the list itself rather
-                // than an enumerator over it.
+                // When the source is this same list, the values come from a copy taken before any
+                // element is written.
                 if (object.ReferenceEquals(list, other))
                 {
-                    if (step < 0)
-                    {
-                        list.Reverse();
-                        return 1;
-                    }
-
-                    for (var i = 0; i < list.Count; ++i)
-                    {
-                        list[i] = list[i];
-                    }
-
-                    return 1;
+                    other = new List<Aspose.Gis.Geometries.LineString>(list);
                 }
 
                 var otherEnumerable = other as IEnumerable<Aspose.Gis.Geometries.LineString>;

@@ -491,24 +491,11 @@ namespace Aspose.WrpGen.Generic
                     src = srcObjHandle.Target;
                 }
 
-                // Assigning a list's slice from itself: with a negative step the only whole-list
-                // case is reversal, otherwise each element is written back unchanged, so the
-                // contents stay as they were.
+                // Assigning a list's slice from itself reads the source from a copy taken before
+                // any element is written.
                 if (((Object)list) == src)
                 {
-                    if (step < 0)
-                    {
-                        list.Reverse();
-                    }
-                    else
-                    {
-                        for (Int32 i = 0; i < list.Count; i++)
-                        {
-                            list[i] = ((ns2.VectorLayer)list[i]);
-                        }
-                    }
-
-                    return 1;
+                    src = new ns1.List<ns2.VectorLayer>(list);
                 }
 
                 {

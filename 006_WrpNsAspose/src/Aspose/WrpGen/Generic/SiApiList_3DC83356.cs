@@ -481,24 +481,12 @@ namespace Aspose.WrpGen.Generic
 				var objRhs = ((*srcPtr).Kind == 0)
 					? GCHandle.FromIntPtr((*srcPtr).Value).Target
 					: (object)((ISiApiStruct)GCHandle.FromIntPtr((*srcPtr).Value).Target).Target;
-				// The source is the same list, so enumerating it while writing would fail; a
-				// reversed slice of the whole list is done with Reverse, and a forward one changes
-				// nothing.
+				// The source is the same list, so enumerating it while writing would fail; the
+				// source is read from a copy taken before any element is written.
 				if (object.ReferenceEquals(list, objRhs))
 				{
-					if (step < 0)
-					{
-						list.Reverse();
-					}
-					else
-					{
-						for (int i = 0; i < list.Count; ++i)
-						{
-							list[i] = list[i];
-						}
-					}
+					objRhs = new List<KmlGroundOverlayInfo>(list);
 				}
-				else
 				{
 					var srcIterable = objRhs as IEnumerable<KmlGroundOverlayInfo>;
 					iter = srcIterable != null ? srcIterable.GetEnumerator() : null;

@@ -365,17 +365,11 @@ namespace Aspose.WrpGen.Generic {
                 var list = (List<KmlNetworkLinkInfo>)listHandle.Target;
                 Object src = (*srcPtr).Kind == 0 ? GCHandle.FromIntPtr(((*srcPtr).Value)).Target : ((ISiApiStruct)GCHandle.FromIntPtr(((*srcPtr).Value)).Target).Target;
                 // Assigning a list to a slice of itself cannot be done by enumerating it while
-                // writing. A negative step is taken to mean the whole list reversed. Otherwise the
-                // elements are written back unchanged, so the list content stays the same.
+                // writing, so the source is read from a copy taken before any element is written.
                 if (((Object)list) == src) {
-                    if (step < 0) {
-                        list.Reverse();
-                    } else {
-                        for (int i = 0; i < list.Count; ++i) {
-                            list[i] = list[i];
-                        }
-                    }
-                } else {
+                    src = new List<KmlNetworkLinkInfo>(list);
+                }
+                {
                     {
                         IEnumerable<KmlNetworkLinkInfo> tmp2 = src as IEnumerable<KmlNetworkLinkInfo>;
                         if (tmp2 == null) {

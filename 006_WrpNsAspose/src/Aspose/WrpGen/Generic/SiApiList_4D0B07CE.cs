@@ -460,17 +460,8 @@ namespace Aspose.WrpGen.Generic
                 }
                 if (ReferenceEquals(list, src))
                 {
-                    if (step < 0)
-                    {
-                        list.Reverse();
-                    }
-                    else
-                    {
-                        for (var index = 0; index < list.Count; index++)
-                            list[index] = list[index];
-                    }
+                    src = new List<Polygon>(list);
                 }
-                else
                 {
                     if (!(src is IEnumerable<Polygon> enumerable))
                     {

@@ -452,24 +452,12 @@ namespace Aspose.WrpGen.Generic
 			{
 				List<Coordinate> list = (List<Coordinate>)(GCHandle.FromIntPtr(listPtr).Target);
 				object arg = ((*srcPtr).Kind == 0 ? GCHandle.FromIntPtr((*srcPtr).Value).Target : ((ISiApiStruct)GCHandle.FromIntPtr((*srcPtr).Value).Target).Target);
-				// Assigning a list to its own full slice: a negative step gives the reversed
-				// order, and any other step leaves the contents as they are.
+				// Assigning a list to its own slice: the source is read from a copy taken before
+				// any element is written.
 				if (list == arg)
 				{
-					if (step < 0)
-					{
-						list.Reverse();
-					}
-					else
-					{
-						for (int j = 0; j < list.Count; j++)
-						{
-							list[j] = list[j];
-						}
-					}
-					return 1;
+					arg = new List<Coordinate>(list);
 				}
-				else
 				{
 					if (arg is System.Collections.Generic.IEnumerable<Coordinate>)
 					{

@@ -522,21 +522,11 @@ namespace Aspose.WrpGen.Generic
                         listHandle = GCHandle.FromIntPtr((*srcPtr).Value);
                         srcList = listHandle.Target;
                     }
-                    // If the list is assigned to a slice of itself, a negative step is treated as
-                    // a full reversal and a positive step leaves the list as it is. The slice
-                    // bounds are not checked.
+                    // If the list is assigned to a slice of itself, the source is read from a copy
+                    // taken before any element is written.
                     if (ReferenceEquals(currList, srcList))
                     {
-                        if (step < 0)
-                        {
-                            currList.Reverse();
-                            return 1;
-                        }
-                        for (int counter = 0; counter < currList.Count; counter++)
-                        {
-                            currList[counter] = currList[counter];
-                        }
-                        return 1;
+                        srcList = new List<List<Coordinate>>(currList);
                     }
 
                     if (srcList is System.Collections.Generic.IEnumerable<List<Coordinate>> srcEnumable)

@@ -560,24 +560,12 @@ namespace Aspose.WrpGen.Generic
                 var obj = srcPtr->Kind != 0
                     ? ((ISiApiStruct)((GCHandle)srcPtr->Value).Target).Target // Python adapter
                     : ((GCHandle)srcPtr->Value).Target; // CLR
-                // Assigning the list to a slice of itself is handled without enumerating. A
-                // negative step reverses the whole list; otherwise the list is left unchanged.
-                // This assumes the slice spans the whole list.
+                // Assigning the list to a slice of itself reads the source from a copy taken before
+                // any element is written.
                 if (list == obj)
                 {
-                    if (step < 0)
-                    {
-                        list.Reverse();
-                    }
-                    else
-                    {
-                        for (var i = 0; i < list.Count; i++)
-                        {
-                            list[i] = list[i];
-                        }
-                    }
+                    obj = new List<Aspose.Gis.Common.Formats.MapInfo.GraphicalObjects.GraphicalObject>(list);
                 }
-                else
                 {
                     var srcCol = obj as IEnumerable<Aspose.Gis.Common.Formats.MapInfo.GraphicalObjects.GraphicalObject>; // As Generic IEnumerable
                     if (srcCol == null)

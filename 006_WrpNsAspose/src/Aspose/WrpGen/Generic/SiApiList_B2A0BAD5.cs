@@ -387,18 +387,10 @@ public static class SiApiList_B2A0BAD5 {
             var handle = GCHandle.FromIntPtr(listPtr);
             self = (List<KmlRegionInfo>)handle.Target;
             object rhsInst = (*srcPtr).Kind == 0 ? GCHandle.FromIntPtr((*srcPtr).Value).Target : ((Aspose.PyGC.ISiApiStruct)(GCHandle.FromIntPtr((*srcPtr).Value).Target)).Target;
-            // When the source is the list itself, a negative step reverses it in place, and any
-            // other step writes each element back onto its own slot.
+            // When the source is the list itself, it is read from a copy taken before any element
+            // is written.
             if ((object)self == rhsInst) {
-                if (step < 0) {
-                    self.Reverse();
-                }
-                else {
-                    for (int idx = 0; idx < self.Count; ++idx) {
-                        self[idx] = self[idx];
-                    }
-                }
-                return 1;
+                rhsInst = new List<KmlRegionInfo>(self);
             }
 
             // Returning 0 tells the host the source is of an unsupported type, as distinct from

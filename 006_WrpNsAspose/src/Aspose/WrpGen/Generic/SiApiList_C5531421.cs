@@ -512,19 +512,11 @@ namespace Aspose.WrpGen.Generic
                 GCHandle handle = GCHandle.FromIntPtr(listPtr);
                 var list = (List<global::Aspose.Gis.Common.Size>) handle.Target;
                 var srcObj = (srcPtr->Kind != SrcKind.NoWrapperTypeInfo) ? ((ISiApiStruct) GCHandle.FromIntPtr(srcPtr->Value).Target).Target : GCHandle.FromIntPtr(srcPtr->Value).Target;
-                // Assigning the list to a slice of itself is handled without enumerating the
-                // source while it is being written. A negative step reverses the list, and a
-                // non-negative step writes each element back unchanged.
+                // Assigning the list to a slice of itself reads the source from a copy taken before
+                // any element is written.
                 if (list == srcObj)
                 {
-                    if (step < 0)
-                        list.Reverse();
-                    else
-                    {
-                        for (int i = 0; i < list.Count; ++i)
-                            list[i] = list[i];
-                    }
-                    return 1;
+                    srcObj = new List<global::Aspose.Gis.Common.Size>(list);
                 }
 
                 if (!(srcObj is IEnumerable<global::Aspose.Gis.Common.Size> iEnumerable))

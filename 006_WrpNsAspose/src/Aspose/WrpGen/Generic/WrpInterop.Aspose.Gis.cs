@@ -145,18 +145,12 @@ namespace Aspose.WrpGen.Generic {
                         srcInst = handle.Target;
                     }
                 }
-                // When the source is the target array itself, elements are rearranged in place
-                // rather than read through an enumerator over the array being written.
+                // When the source is the target array itself, it is read from a copy taken before
+                // any element is written.
                 if(inst == srcInst) {
-                    // A negative step reverses the whole array, whatever start and length are.
-                    if(step < 0) {
-                        Array.Reverse(inst);
-                    }else {
-                        for(Int32 i = 0; i < inst.Length; ++i) {
-                            inst[i] = inst[i];
-                        }
-                    }
-                } else {
+                    srcInst = (MapLayerOptions[])inst.Clone();
+                }
+                {
                     var srcSequence = srcInst as IEnumerable<MapLayerOptions>;
                     if(srcSequence == null) {
                         return(0);
