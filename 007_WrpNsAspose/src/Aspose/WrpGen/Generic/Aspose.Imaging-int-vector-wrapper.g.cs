@@ -153,18 +153,9 @@ namespace Aspose.WrpGen.Generic
                             : ((ISiApiStruct)GenericMarshaler.ToNotNullInstance((*srcPtr).Value)).Target;
                 if ((Array)arr == (Array)src!)
                 {
-                    // scr == slice, must reverse index order
-                    if (step < 0)
-                    {
-                        Array.Reverse(arr);
-                    }
-                    else
-                    {
-                        for (int i = 0; i < arr.Length; i++)
-                            arr[i] = arr[i];
-                    }
+                    src = (Aspose.Imaging.FileFormats.Wmf.Objects.WmfScanObject[])arr.Clone();
                 }
-                else if (src is IEnumerable<Aspose.Imaging.FileFormats.Wmf.Objects.WmfScanObject> cs)
+                if (src is IEnumerable<Aspose.Imaging.FileFormats.Wmf.Objects.WmfScanObject> cs)
                 {
                     using (IEnumerator<Aspose.Imaging.FileFormats.Wmf.Objects.WmfScanObject>? enumerator = cs.GetEnumerator())
                     {

@@ -179,25 +179,11 @@ namespace Aspose.WrpGen.Generic
                     ? GenericMarshaler.ToNotNullInstance(srcPtr->Value)
                     : ((ISiApiStruct) GenericMarshaler.ToNotNullInstance(srcPtr->Value)).Target;
                 // Assigning an array to a slice of itself cannot be read item by item while
-                // writing, so it is handled separately: a negative step means a full reversal,
-                // anything else leaves the contents as they are.
+                // writing, so the source is read from a copy taken before any element is written.
                 if (Object.ReferenceEquals(arr, src))
                 {
-                    if (step < 0)
-                    {
-                        Array.Reverse(arr);
-                    }
-                    else
-                    {
-                        // Self-assignment with a non-negative step writes each element back onto
-                        // itself, so the array ends unchanged.
-                        for (int i = 0; i < arr.Length; i++)
-                        {
-                            arr[i] = arr[i];
-                        }
-                    }
+                    src = (Aspose.Imaging.FileFormats.Tiff.TiffFrame[]) arr.Clone();
                 }
-                else
                 {
                     // A source that is not a sequence of frames is reported as 0 without raising,
                     // so the caller decides what error to show.

@@ -476,18 +476,12 @@ namespace Aspose.WrpGen.Generic
                 System.Collections.Generic.List<Aspose.Imaging.FileFormats.Cdr.Objects.CdrObject> cs_target = (System.Collections.Generic.List<Aspose.Imaging.FileFormats.Cdr.Objects.CdrObject>)lhand.Target;
                 object cs_src = ((* srcPtr).Kind == 0) ? Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(((* srcPtr).Value)) : ((Aspose.PyGC.ISiApiStruct)Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(((* srcPtr).Value))).Target;
                 // Assigning the list to its own slice is special-cased to avoid reading the source
-                // while overwriting it. A negative step reverses the whole list, and any other
-                // step leaves the items as they are. This treats the slice as spanning the full
-                // list.
+                // while overwriting it: the source is read from a copy taken before any element is
+                // written.
                 if(((object)(cs_target) == (object)(cs_src)))
                 {
-                    if(step < 0)
-                        cs_target.Reverse();
-                    else
-                        for (int r = 0; r < cs_target.Count; ++r)
-                            cs_target[r] = cs_target[r];
+                    cs_src = new System.Collections.Generic.List<Aspose.Imaging.FileFormats.Cdr.Objects.CdrObject>(cs_target);
                 }
-                else
                 {
                     System.Collections.Generic.IEnumerable<Aspose.Imaging.FileFormats.Cdr.Objects.CdrObject> cs_ofGenericEnumerable = cs_src as System.Collections.Generic.IEnumerable<Aspose.Imaging.FileFormats.Cdr.Objects.CdrObject>;
                     if (cs_ofGenericEnumerable == null)

@@ -175,24 +175,12 @@ public unsafe static System.Int32 MpSetItems(System.IntPtr listPtr, Aspose.WrpGe
         // An Object variant is used as is; any other kind is unwrapped through ISiApiStruct.Target
         // to reach the underlying array.
         System.Object src = (*srcPtr).Kind == Aspose.WrpGen.Interop.VariantValKind.Object ? Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance((*srcPtr).Value) : ((Aspose.PyGC.ISiApiStruct)Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance((*srcPtr).Value)).Target;
-        // When the source is the array itself, the slice is taken to cover the whole array: a
-        // negative step reverses it and any other step leaves it unchanged. start and length are
-        // not read on this path.
+        // When the source is the array itself, it is read from a copy taken before any element
+        // is written.
         if (list == src)
         {
-            if (step < 0)
-            {
-                System.Array.Reverse(list);
-            }
-            else
-            {
-                for (System.Int32 i = 0; i < list.Length; ++i)
-                {
-                    list[i] = list[i];
-                }
-            }
+            src = (Aspose.Imaging.FileFormats.Tiff.TiffDataType[])list.Clone();
         }
-        else
         {
             // A source that does not enumerate TiffDataType returns 0 without reporting an error.
             if (!(src is System.Collections.Generic.IEnumerable<Aspose.Imaging.FileFormats.Tiff.TiffDataType> srcSeq)) return 0;

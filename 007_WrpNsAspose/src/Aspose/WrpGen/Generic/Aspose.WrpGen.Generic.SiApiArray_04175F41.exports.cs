@@ -183,19 +183,8 @@ public static class SiApiArray_04175F41
             System.Object src=(*srcPtr).Kind == Aspose.WrpGen.Interop.VariantValKind.Object?Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance((*srcPtr).Value):((Aspose.PyGC.ISiApiStruct)Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance((*srcPtr).Value)).Target;
             if(list==src)
             {
-                if(step < 0)
-                {
-                    System.Array.Reverse(list);
-                }
-                else
-                {
-                    for(System.Int32 i=0;i<list.Length; ++i)
-                    {
-                        list[i]=list[i];
-                    }
-                }
+                src=(Aspose.Imaging.Masking.Result.IMaskingLayer[])list.Clone();
             }
-            else
             {
                 if(!(src is System.Collections.Generic.IEnumerable<Aspose.Imaging.Masking.Result.IMaskingLayer> srcSeq)) return 0;
                 if ((srcItem=srcSeq.GetEnumerator()) is null) return 0;

@@ -175,13 +175,9 @@ namespace Aspose.WrpGen.Generic
 				// array would overwrite elements that have not been read yet.
 				if (object.ReferenceEquals(dstLst, srcObj)) // lst[1:100] = lst or lst[1::-1] = lst
 				{
-					if (step < 0) // reverse order.
-						Array.Reverse(dstLst);
-					else // nothing to do
-						for (int i = 0; i < dstLst.Length; ++i)
-							dstLst[i] = dstLst[i];
+					srcObj = (PointF[])dstLst.Clone();
 				}
-				else if (srcObj is IEnumerable<PointF> srcEnum && (src_it = srcEnum.GetEnumerator()) != null) // Only if Enumerable and Enumerator is not null
+				if (srcObj is IEnumerable<PointF> srcEnum && (src_it = srcEnum.GetEnumerator()) != null) // Only if Enumerable and Enumerator is not null
 				{
 					// start, length and step come already resolved from the Python slice. For
 					// example, start 1, step 2, length 3 writes indexes 1, 3 and 5.

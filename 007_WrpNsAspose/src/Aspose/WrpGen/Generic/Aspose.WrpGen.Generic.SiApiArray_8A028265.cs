@@ -159,13 +159,9 @@ namespace Aspose.WrpGen.Generic
 				// items that have not been read yet.
 				if (object.ReferenceEquals(dstLst, srcObj)) // lst[1:100] = lst or lst[1::-1] = lst
 				{
-					if (step < 0) // reverse order.
-						Array.Reverse(dstLst);
-					else // nothing to do
-						for (int i = 0; i < dstLst.Length; ++i)
-							dstLst[i] = dstLst[i];
+					srcObj = (byte[][])dstLst.Clone();
 				}
-				else if (srcObj is IEnumerable<byte[]> srcEnum && (src_it = srcEnum.GetEnumerator()) != null) // Only if Enumerable and Enumerator is not null
+				if (srcObj is IEnumerable<byte[]> srcEnum && (src_it = srcEnum.GetEnumerator()) != null) // Only if Enumerable and Enumerator is not null
 				{
 					int index = start;
 					for (int i = 0; i < length; ++i)

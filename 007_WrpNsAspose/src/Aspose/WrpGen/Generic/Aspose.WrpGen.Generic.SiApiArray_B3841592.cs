@@ -183,20 +183,9 @@ namespace Aspose.WrpGen.Generic {
           src = gch.Target;
         }
 
-        // Assigning to itself bypasses the element-by-element copy. A negative step is treated as
-        // a full reverse, whatever start and length are.
+        // Assigning to itself reads the source from a copy taken before any element is written.
         if (array == src) {
-          if (step < 0) {
-            Array.Reverse(array); // at least make it looks like expected result
-          } else {
-            for (var i = 0; i < array.Length; ++i) {
-              // Slice assignment to self, continue.
-              var tempValue = array[i];
-              array[i] = tempValue;
-            }
-          }
-
-          return 1;
+          src = (Aspose.Imaging.FileFormats.Tiff.TiffSRational[])array.Clone();
         }
 
         var srcEnumerable = src as IEnumerable<Aspose.Imaging.FileFormats.Tiff.TiffSRational>;

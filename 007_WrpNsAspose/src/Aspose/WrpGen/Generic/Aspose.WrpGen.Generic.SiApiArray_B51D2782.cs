@@ -162,20 +162,9 @@ namespace Aspose.WrpGen.Generic {
           src = gch.Target;
         }
 
-        // Assigning to itself reverses the whole array when step is negative, and otherwise leaves
-        // the contents as they are.
+        // Assigning to itself reads the source from a copy taken before any element is written.
         if (array == src) {
-          if (step < 0) {
-            Array.Reverse(array); // at least make it looks like expected result
-          } else {
-            for (var i = 0; i < array.Length; ++i) {
-              // Slice assignment to self, continue.
-              var tempValue = array[i];
-              array[i] = tempValue;
-            }
-          }
-
-          return 1;
+          src = (Aspose.Imaging.EmbeddedImage[])array.Clone();
         }
 
         var srcEnumerable = src as IEnumerable<Aspose.Imaging.EmbeddedImage>;

@@ -180,23 +180,12 @@ namespace Aspose.WrpGen.Generic
                 object value = ((*srcPtr).Kind == VaSubject.Object)
                       ? GenericMarshaler.ToNotNullInstance((*srcPtr).Value)
                       : ((ISiApiStruct)GenericMarshaler.ToNotNullInstance((*srcPtr).Value)).Target;
-                // Self-assignment such as a[::-1] = a: this branch handles it in place rather than
-                // reading from an enumerator over the array while writing into it. A negative step
-                // reverses the whole array, and any other step leaves the contents unchanged.
+                // Self-assignment such as a[::-1] = a: the source is read from a copy taken before
+                // any element is written, rather than from an enumerator over the array while
+                // writing into it.
                 if (siArray == value)
                 {
-                    if (step < 0)
-                    {
-                        Array.Reverse(siArray);
-                    }
-                    else
-                    {
-                        for (int i = 0; i < siArray.Length; ++i)
-                        {
-                            siArray[i] = siArray[i];
-                        }
-                    }
-                    return 1;
+                    value = (global::Aspose.Imaging.FileFormats.Tiff.TiffSRational[])siArray.Clone();
                 }
                 if (!(value is IEnumerable<global::Aspose.Imaging.FileFormats.Tiff.TiffSRational> seq))
                 {

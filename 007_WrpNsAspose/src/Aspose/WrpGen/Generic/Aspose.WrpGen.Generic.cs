@@ -175,19 +175,9 @@ namespace Aspose.WrpGen.Generic
                 // separately, and any count mismatch is rejected.
                 if (destList == sourceList)
                 {
-                    if (step < 0)
-                    {
-                        System.Array.Reverse(destList);
-                    }
-                    else
-                    {
-                        for (int i = 0; i < destList.Length; i++)
-                        {
-                            destList[i] = destList[i];
-                        }
-                    }
+                    sourceList = (Aspose.Imaging.PointF[])destList.Clone();
                 }
-                else if (sourceList is IEnumerable<Aspose.Imaging.PointF> src)
+                if (sourceList is IEnumerable<Aspose.Imaging.PointF> src)
                 {
                     aSourceEnm = src.GetEnumerator();
                     if (aSourceEnm == null) return 0;                    

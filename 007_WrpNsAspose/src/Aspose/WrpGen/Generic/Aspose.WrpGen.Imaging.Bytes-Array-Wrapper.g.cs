@@ -152,18 +152,9 @@ namespace Aspose.WrpGen.Generic
                             : ((ISiApiStruct)GenericMarshaler.ToNotNullInstance((*srcPtr).Value)).Target;
                 if ((Array)arr == (Array)src!)
                 {
-                    // scr == slice, must reverse index order
-                    if (step < 0)
-                    {
-                        Array.Reverse(arr);
-                    }
-                    else
-                    {
-                        for (int i = 0; i < arr.Length; i++)
-                            arr[i] = arr[i];
-                    }
+                    src = (Byte[][])arr.Clone();
                 }
-                else if (src is IEnumerable<Byte[]> cs)
+                if (src is IEnumerable<Byte[]> cs)
                 {
                     using (IEnumerator<Byte[]>? enumerator = cs.GetEnumerator())
                     {

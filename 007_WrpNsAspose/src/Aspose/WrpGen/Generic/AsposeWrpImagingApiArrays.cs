@@ -206,26 +206,14 @@ namespace Aspose.WrpGen.Generic
                     var xhandle = GCHandle.FromIntPtr(srcPtr->Value);
                     srcInst = xhandle.Target;
                 }
-                // The source is the target array itself. It is handled without enumerating it,
-                // because the element-by-element loop below would read slots it had already
-                // overwritten.
+                // The source is the target array itself. It is read from a copy taken before any
+                // element is written, because the element-by-element loop below would otherwise
+                // read slots it had already overwritten.
                 if (Object.ReferenceEquals(listInst, srcInst))
                 {
-                    // A negative step on the same array is served by reversing the whole array in
-                    // place.
-                    if (step < 0)
-                    {
-                        Array.Reverse(listInst);
-                    }
-                    else
-                    {
-                        for (int i = 0; i < listInst.Length; i ++)
-                        {
-                            listInst[i] = listInst[i];
-                        }
-                    }
+                    srcInst = (Aspose.Imaging.IImageCreatorDescriptor[])listInst.Clone();
                 }
-                else if (srcInst is IEnumerable<Aspose.Imaging.IImageCreatorDescriptor> val)
+                if (srcInst is IEnumerable<Aspose.Imaging.IImageCreatorDescriptor> val)
                 {
                     // Writes go to start, start+step, start+2*step and so on, for length items.
                     // For example, start 1, step 2 and length 3 write indices 1, 3 and 5. Items
@@ -700,23 +688,13 @@ namespace Aspose.WrpGen.Generic
                     xhandle = GCHandle.FromIntPtr(srcPtr->Value);
                     srcInst = xhandle.Target;
                 }
-                // The source is the target array itself, so it is handled without enumerating it
-                // while writing.
+                // The source is the target array itself, so it is read from a copy taken before any
+                // element is written.
                 if (Object.ReferenceEquals(listInst, srcInst))
                 {
-                    if (step < 0)
-                    {
-                        Array.Reverse(listInst);
-                    }
-                    else
-                    {
-                        for (int i = 0; i < listInst.Length; i ++)
-                        {
-                            listInst[i] = listInst[i];
-                        }
-                    }
+                    srcInst = (Aspose.Imaging.FileFormats.Cdr.Objects.CdrText[])listInst.Clone();
                 }
-                else if (srcInst is System.Collections.Generic.IEnumerable<Aspose.Imaging.FileFormats.Cdr.Objects.CdrText> val)
+                if (srcInst is System.Collections.Generic.IEnumerable<Aspose.Imaging.FileFormats.Cdr.Objects.CdrText> val)
                 {
                     // Writes go to start, start+step and so on, for length items. Writes made
                     // before a length mismatch is found are kept.

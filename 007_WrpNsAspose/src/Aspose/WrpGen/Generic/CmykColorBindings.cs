@@ -192,22 +192,12 @@ namespace Aspose.WrpGen.Generic
                         ((Aspose.PyGC.ISiApiStruct)GCHandle.FromIntPtr(srcPtr->Value).Target).Target : 
                         GCHandle.FromIntPtr(srcPtr->Value).Target;
                 
-                // When the source is this same array, the slice is assigned from itself: a
-                // negative step is taken as a whole-array reverse and any other step leaves the
-                // contents unchanged, so start, length and step are not consulted on this path.
+                // When the source is this same array, it is read from a copy taken before any
+                // element is written.
                 if (ReferenceEquals(managedList, srcRawObj))
                 {
-                    if (step < 0)
-                    {
-                        Array.Reverse(managedList);
-                    }
-                    else
-                    {
-                        for (var i = 0; i < managedList.Length; i++)
-                            managedList[i] = managedList[i];
-                    }
+                    srcRawObj = (CmykColor[])managedList.Clone();
                 }
-                else
                 {
                     // A source that is not an enumerable of CmykColor returns 0, which the caller
                     // turns into a Python error without any exception having been reported here.

@@ -176,19 +176,12 @@ namespace Aspose.WrpGen.Generic
                     obj = fakePtr.Target;
                 }
 
-                // When the source is this same array, items are not read one by one, which avoids
-                // overwriting slots that are still to be read; a negative step is taken as
-                // reversing the whole array and any other step leaves the contents as they were.
-                // start, length and step are not used on this path.
+                // When the source is this same array, it is read from a copy taken before any
+                // element is written, which avoids overwriting slots that are still to be read.
                 if (self == obj)
                 {
-                    if (step < 0)
-                        System.Array.Reverse(self);
-                    else
-                        for (var i = 0; i < self.Length; ++i)
-                            self[i] = self[i];
+                    obj = (Aspose.Imaging.ShapeSegment[])self.Clone();
                 }
-                else
                 {
                     enumerator = (obj as System.Collections.Generic.IEnumerable<Aspose.Imaging.ShapeSegment>)?.GetEnumerator();
                     // A source that is not a sequence of this element type writes nothing and
@@ -626,19 +619,12 @@ namespace Aspose.WrpGen.Generic
                     obj = fakePtr.Target;
                 }
 
-                // When the source is this same array, items are not read one by one, which avoids
-                // overwriting slots that are still to be read; a negative step is taken as
-                // reversing the whole array and any other step leaves the contents as they were.
-                // start, length and step are not used on this path.
+                // When the source is this same array, it is read from a copy taken before any
+                // element is written, which avoids overwriting slots that are still to be read.
                 if (self == obj)
                 {
-                    if (step < 0)
-                        System.Array.Reverse(self);
-                    else
-                        for (var i = 0; i < self.Length; ++i)
-                            self[i] = self[i];
+                    obj = (System.UInt64[])self.Clone();
                 }
-                else
                 {
                     enumerator = (obj as System.Collections.Generic.IEnumerable<System.UInt64>)?.GetEnumerator();
                     // A source that is not a sequence of this element type writes nothing and

@@ -183,24 +183,13 @@ namespace Aspose.WrpGen.Generic
 				// identity and type checks below.
 				object src = (*srcPtr).Kind == Aspose.WrpGen.Interop.VariantArgKind.Ref ? Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance((*srcPtr).Value) : ((Aspose.PyGC.ISiApiStruct)Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance((*srcPtr).Value)).Target;
 
-				// When the source is the target array itself, only the step's sign is used: a
-				// negative step reverses the whole array in place, and start and length are
-				// ignored.
+				// When the source is the target array itself, it is read from a copy taken before
+				// any element is written.
 				if (list == src)
 				{
-					if (step < 0)
-					{
-						Array.Reverse(list);
-					}
-					else
-					{
-						for (int i = 0; i < list.Length; i++)
-						{
-							list[i] = list[i];
-						}
-					}	
+					src = (Aspose.Imaging.FileFormats.Cmx.ObjectModel.Specs.CmxPathPointSpec[])list.Clone();
 				}
-				else if (src is IEnumerable<Aspose.Imaging.FileFormats.Cmx.ObjectModel.Specs.CmxPathPointSpec> ienumerable 
+				if (src is IEnumerable<Aspose.Imaging.FileFormats.Cmx.ObjectModel.Specs.CmxPathPointSpec> ienumerable 
 					&& (enumerator = ienumerable.GetEnumerator()) is not null)
 				{
 					int j = 0;

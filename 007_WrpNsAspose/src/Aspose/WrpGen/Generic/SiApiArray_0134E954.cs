@@ -157,18 +157,10 @@ namespace Aspose.WrpGen.Generic
                 // A struct wrapper is unwrapped to the value it carries so that the type checks
                 // below see the real source.
                 var enumSrc = (*srcPtr).Kind == VariantArg.VariantArgKind.Object ? GenericMarshaler.ToNotNullInstance((*srcPtr).Value) : (object) ((ISiApiStruct)GenericMarshaler.ToNotNullInstance((*srcPtr).Value)).Target;
-                // When the source is this same array it is not enumerated while being written. A
-                // negative step reverses it in place.
+                // When the source is this same array it is read from a copy taken before any
+                // element is written.
                 if(array == enumSrc) {
-                    if(step < 0) {
-                        Array.Reverse(array);
-                    }
-                    else {
-                        for(int i=0; i<array.Length; i++) {
-                            array[i] = array[i];
-                        }
-                    }
-                    return 1;
+                    enumSrc = (Aspose.Imaging.IImageExporterDescriptor[])array.Clone();
                 }
                 if(!(enumSrc is IEnumerable<Aspose.Imaging.IImageExporterDescriptor> iters))
                     return 0;

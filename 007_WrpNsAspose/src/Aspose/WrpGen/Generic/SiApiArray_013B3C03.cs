@@ -165,24 +165,12 @@ namespace Aspose.WrpGen.Generic
                     ? GenericMarshaler.ToNotNullInstance((*srcPtr).Value)
                     : ((Aspose.PyGC.ISiApiStruct)GenericMarshaler.ToNotNullInstance((*srcPtr).Value)).Target;
 
-                // When the source is this same array, elements are copied in place instead of read
-                // through an enumerator, so the array is never read from while it is being written
-                // to; a negative step reverses the whole array and any other step leaves it
-                // unchanged, and start and length are not consulted.
+                // When the source is this same array, it is read from a copy taken before any
+                // element is written, so the array is never read from while it is being written
+                // to.
                 if (object.ReferenceEquals(listObj, srcObj))
                 {
-                    if (step < 0)
-                    {
-                        Array.Reverse(listObj);
-                    }
-                    else
-                    {
-                        for (int i = 0; i < listObj.Length; ++i)
-                        {
-                            listObj[i] = listObj[i];
-                        }
-                    }
-                    return 1;
+                    srcObj = (Aspose.Imaging.FileFormats.Emf.EmfPlus.Objects.EmfPlusRegionNode[])listObj.Clone();
                 }
 
                 // Returns 0 when the source does not enumerate region nodes, as opposed to -1,

@@ -208,23 +208,11 @@ namespace Aspose.WrpGen.Generic
 					listHandle = GCHandle.FromIntPtr(srcPtr->Value);
 					itemSrc = listHandle.Target;
 				}
-				// Assigning an array to a slice of itself is handled before enumeration. A
-				// negative step reverses the whole array. Any other step leaves the contents as
-				// they are.
+				// Assigning an array to a slice of itself reads the source from a copy taken
+				// before any element is written.
 				if (obj == itemSrc)
 				{
-                    if (step < 0)
-                    {
-						Array.Reverse(obj);
-                    }
-                    else
-                    {
-						for (int i = 0; i < obj.Length; i++)
-						{
-							obj[i] = obj[i];
-						}
-					}
-					return 1;
+					itemSrc = (Aspose.Imaging.FileFormats.Cmx.ObjectModel.Specs.CmxRasterImage[])obj.Clone();
 				}
 				IEnumerable<Aspose.Imaging.FileFormats.Cmx.ObjectModel.Specs.CmxRasterImage> itemSrcList = itemSrc as IEnumerable<Aspose.Imaging.FileFormats.Cmx.ObjectModel.Specs.CmxRasterImage>;
 				// Returning 0 rather than throwing lets the caller try another conversion for the

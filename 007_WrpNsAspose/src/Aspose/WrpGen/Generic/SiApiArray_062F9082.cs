@@ -169,23 +169,12 @@ public static unsafe partial class SiApiArray_062F9082
             // wrapper to reach the underlying target.
             var other = srcPtr->Kind == Aspose.WrpGen.Interop.VariantType.Object ? Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(srcPtr->Value) : ((Aspose.PyGC.ISiApiStruct)Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(srcPtr->Value)).Target;
             // Assigning an array to a slice of itself cannot be done by streaming, because writes
-            // would overwrite elements not yet read. Only a negative step changes the order, and
-            // this branch handles it by reversing the whole array.
+            // would overwrite elements not yet read, so the source is read from a copy taken
+            // before any element is written.
             if (clist == other)
             {
-                if (step < 0)
-                {
-                    global::System.Array.Reverse(clist);
-                }
-                else
-                {
-                    for (int i = 0; i < clist.Length; i++)
-                    {
-                        clist[i] = clist[i];
-                    }
-                }
+                other = (Arg_0[])clist.Clone();
             }
-            else
             {
                 // A source that does not enumerate Rectangles returns 0, and nothing is written.
                 if (other is not IEnumerable<Arg_0> csource) { return 0; }

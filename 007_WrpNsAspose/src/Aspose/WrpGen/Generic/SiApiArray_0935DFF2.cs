@@ -161,18 +161,12 @@ public static class SiApiArray_0935DFF2
                 rightObj = handle_2.Target;
             }
 
-            // When assigning the array to a slice of itself, there is no separate source buffer to
-            // read from. A negative step is taken to mean a full reversal, and any other step
-            // leaves the contents unchanged.
+            // When assigning the array to a slice of itself, the source is read from a copy taken
+            // before any element is written.
             if (ReferenceEquals(leftArr, rightObj)) {
-                if (step < 0)
-                    Array.Reverse(leftArr);
-                else {
-                    for (int i = 0; i < leftArr.Length; ++i)
-                        leftArr[i] = leftArr[i];
-                }
-
-            } else {
+                rightObj = (DjvuPage[])leftArr.Clone();
+            }
+            {
                 IEnumerable<DjvuPage> genRightArr = rightObj as IEnumerable<DjvuPage>;
                 if (genRightArr == null)
                     return 0;

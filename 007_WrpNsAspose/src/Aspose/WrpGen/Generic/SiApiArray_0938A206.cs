@@ -156,17 +156,12 @@ public static class SiApiArray_0938A206
                 rightObj = handle_2.Target;
             }
 
-            // For a self-assignment, a negative step reverses the whole array, and any other step
-            // leaves it as it is.
+            // For a self-assignment, the source is read from a copy taken before any element is
+            // written.
             if (ReferenceEquals(leftArr, rightObj)) {
-                if (step < 0)
-                    Array.Reverse(leftArr);
-                else {
-                    for (int i = 0; i < leftArr.Length; ++i)
-                        leftArr[i] = leftArr[i];
-                }
-
-            } else {
+                rightObj = (EmfFormat[])leftArr.Clone();
+            }
+            {
                 IEnumerable<EmfFormat> genRightArr = rightObj as IEnumerable<EmfFormat>;
                 if (genRightArr == null)
                     return 0;

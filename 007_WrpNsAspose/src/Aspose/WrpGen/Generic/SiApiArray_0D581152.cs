@@ -179,25 +179,12 @@ namespace Aspose.WrpGen.Generic
                     handle = GCHandle.FromIntPtr((*srcPtr).Value);
                     aRightSrc = handle.Target;
                 }
-                // Self-assignment is handled apart from the general path, so elements are never
-                // read from the same array while they are being written.
+                // Self-assignment reads the source from a copy taken before any element is written,
+                // so elements are never read from the same array while they are being written.
                 if (a1_listPtr == aRightSrc)
                 {
-                    // This path ignores start and length. A negative step reverses the whole
-                    // array, and otherwise every element is left as it is.
-                    if (step < 0)
-                    {
-                        Array.Reverse(a1_listPtr);
-                    }
-                    else
-                    {
-                        for (int i = 0, ei = a1_listPtr.Length; i < ei; i++)
-                        {
-                            a1_listPtr[i] = a1_listPtr[i];
-                        }
-                    }
+                    aRightSrc = (Aspose.Imaging.FileFormats.Cdr.Objects.CdrStyle[])a1_listPtr.Clone();
                 }
-                else
                 {
                     var aRightIterable = aRightSrc as IEnumerable<Aspose.Imaging.FileFormats.Cdr.Objects.CdrStyle>;
                     // A source that is not an IEnumerable of CdrStyle returns 0 before any element

@@ -167,23 +167,12 @@ namespace Aspose.WrpGen.Generic
                     handle = GCHandle.FromIntPtr((*srcPtr).Value);
                     aRightSrc = handle.Target;
                 }
-                // Assigning the array to itself never enumerates it while writing. A negative step
-                // reverses the whole array, and any other step leaves it unchanged.
+                // Assigning the array to itself reads the source from a copy taken before any
+                // element is written.
                 if (a1_listPtr == aRightSrc)
                 {
-                    if (step < 0)
-                    {
-                        Array.Reverse(a1_listPtr);
-                    }
-                    else
-                    {
-                        for (int i = 0, ei = a1_listPtr.Length; i < ei; i++)
-                        {
-                            a1_listPtr[i] = a1_listPtr[i];
-                        }
-                    }
+                    aRightSrc = (Aspose.Imaging.FileFormats.OpenDocument.OdObject[])a1_listPtr.Clone();
                 }
-                else
                 {
                     var aRightIterable = aRightSrc as IEnumerable<Aspose.Imaging.FileFormats.OpenDocument.OdObject>;
                     if (aRightIterable == null) return 0;

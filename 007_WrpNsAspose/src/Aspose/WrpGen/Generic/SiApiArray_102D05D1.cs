@@ -201,21 +201,12 @@ namespace Aspose.WrpGen.Generic
                 }
                 
                 // When the source is this same array, the enumerator path would read values it has
-                // already overwritten. So a negative step is treated as a whole-array reverse, and
-                // any other step leaves the contents as they are.
+                // already overwritten. So the source is read from a copy taken before any element
+                // is written.
                 if(object.ReferenceEquals(bindT, obj))
                 {
-                    if(step < 0)
-                        Array.Reverse(bindT);
-                    else
-                    {
-                        for(var i = 0; i < bindT.Length; i++)
-                        {
-                            bindT[i] = bindT[i];
-                        }
-                    }
+                    obj = (global::Aspose.Imaging.IImageLoaderDescriptor[])bindT.Clone();
                 }
-                else
                 {
                     var enumerable = obj as IEnumerable<global::Aspose.Imaging.IImageLoaderDescriptor>;
                     // A source that is not a sequence of descriptors returns 0 without reporting

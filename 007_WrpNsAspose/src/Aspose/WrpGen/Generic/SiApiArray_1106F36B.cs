@@ -194,21 +194,12 @@ namespace Aspose.WrpGen.Generic
                     obj = handle0.Target;
                 }
                 
-                // Writing the array into itself is handled without enumerating. A negative step
-                // reverses the whole array, and any other step leaves it unchanged.
+                // Writing the array into itself reads the source from a copy taken before any
+                // element is written.
                 if(object.ReferenceEquals(bindT, obj))
                 {
-                    if(step < 0)
-                        Array.Reverse(bindT);
-                    else
-                    {
-                        for(var i = 0; i < bindT.Length; i++)
-                        {
-                            bindT[i] = bindT[i];
-                        }
-                    }
+                    obj = (global::Aspose.Imaging.FileFormats.Dicom.DicomPage[])bindT.Clone();
                 }
-                else
                 {
                     var enumerable = obj as IEnumerable<global::Aspose.Imaging.FileFormats.Dicom.DicomPage>;
                     // A source that is not a sequence of DicomPage returns 0 and reports nothing.

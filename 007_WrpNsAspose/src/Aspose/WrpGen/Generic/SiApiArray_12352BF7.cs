@@ -185,22 +185,11 @@ namespace Aspose.WrpGen.Generic
 				// A non-object variant wraps a struct, so its Target is what gets compared and
 				// enumerated.
 				var sourceObj = (*srcPtr).Kind == VariantArgKind.Object ? GenericMarshaler.ToNotNullInstance((*srcPtr).Value) : ((ISiApiStruct)GenericMarshaler.ToNotNullInstance((*srcPtr).Value)).Target;
-				// Assigning the array to a slice of itself is handled without enumerating the
-				// source. A negative step reverses the array in place.
+				// Assigning the array to a slice of itself reads the source from a copy taken
+				// before any element is written.
 				if (self == sourceObj)
 				{
-					if (step < 0)
-					{
-						Array.Reverse(self);
-					}
-					else
-					{
-						for (int i = 0; i < self.Length; ++i)
-						{
-							self[i] = self[i];
-						}
-					}
-					return 1;
+					sourceObj = (ClsEmfUniversalFontId[])self.Clone();
 				}
 				var sourceSeq = sourceObj as IEnumerable<ClsEmfUniversalFontId>;
 				if (sourceSeq == null)

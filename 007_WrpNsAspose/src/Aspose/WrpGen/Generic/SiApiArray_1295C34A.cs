@@ -178,22 +178,11 @@ namespace Aspose.WrpGen.Generic
 				var self = (ClsDicomPage[])listHd.Target;
 
 				var sourceObj = (*srcPtr).Kind == VariantArgKind.Object ? GenericMarshaler.ToNotNullInstance((*srcPtr).Value) : ((ISiApiStruct)GenericMarshaler.ToNotNullInstance((*srcPtr).Value)).Target;
-				// A slice assigned from the array itself skips enumeration; a negative step
-				// reverses the array.
+				// A slice assigned from the array itself reads the source from a copy taken
+				// before any element is written.
 				if (self == sourceObj)
 				{
-					if (step < 0)
-					{
-						Array.Reverse(self);
-					}
-					else
-					{
-						for (int i = 0; i < self.Length; ++i)
-						{
-							self[i] = self[i];
-						}
-					}
-					return 1;
+					sourceObj = (ClsDicomPage[])self.Clone();
 				}
 				var sourceSeq = sourceObj as IEnumerable<ClsDicomPage>;
 				if (sourceSeq == null)

@@ -125,20 +125,13 @@ namespace Aspose.WrpGen.Generic
                 var handle = GCHandle.FromIntPtr(listPtr);
                 var target = (Point_2)handle.Target;
                 var source_o = srcPtr->Kind == VariantKind.PyObject ? GenericMarshaler.ToNotNullInstance(srcPtr->Value) : ((ISiApiStruct)GenericMarshaler.ToNotNullInstance(srcPtr->Value)).Target;
-                // When the source is the target array itself, elements are not read from an
-                // enumerator, since reading while writing would see already-overwritten values. A
-                // negative step over the same array is taken to mean a full reversed copy.
+                // When the source is the target array itself, elements are read from a copy taken
+                // before any element is written, since reading while writing would see
+                // already-overwritten values.
                 if (target == source_o)
                 { // operation with same object
-                    if (step < 0)
-                        Array.Reverse(target); // exchange elements from one direction to opposide
-                    else
-                    { // touch each element: copy it to itself
-                        for (int i = 0; i < target.Length; i++)
-                            target[i] = target[i];
-                    }
+                    source_o = (Point_2)target.Clone();
                 }
-                else
                 {
                     var enumerable = source_o as IEnumerable<Aspose.Imaging.Point>;
                     // A source that does not enumerate points returns 0 rather than -1, and no

@@ -170,18 +170,7 @@ namespace Aspose.WrpGen.Generic {
 				// execution ...
 				if (list == src) {
 					// case: "l[i:j:step] = l"
-					if (step < 0) {
-						//element by element with -step
-						Array.Reverse(list);
-					}
-					else {
-						//element by element
-						for (int i = 0; i < list.Length; i++) {
-							list[i] = list[i];
-						}
-					}
-					
-					return 1;
+					src = (TElem[])list.Clone();
 				}
 				if (src is IEnumerable<TElem> seq) {
 					// case: "l[i:j:step] = (e0, e1, ..., en)"

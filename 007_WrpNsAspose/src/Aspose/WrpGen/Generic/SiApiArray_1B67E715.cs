@@ -170,20 +170,10 @@ namespace Aspose.WrpGen.Generic
 					: ((Aspose.PyGC.ISiApiStruct)global::Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance((*srcPtr).Value)).Target;
 
 				// When the source is the target array itself, it cannot be enumerated while it is
-				// being written. The code assumes the slice covers the whole array, so a negative
-				// step means a full reversal and any other step leaves the contents as they are.
+				// being written, so it is read from a copy taken before any element is written.
 				if (obj == src)
 				{
-					if (step < 0)
-					{
-						global::System.Array.Reverse(obj);
-					}
-					else
-					{
-						for (int i = 0; i < obj.Length; ++i) { obj[i] = obj[i]; }
-					}
-
-					return 1;  /* OK */
+					src = (Aspose.Imaging.FileFormats.Tiff.TiffRational[])obj.Clone();
 				}
 
 				// This is a reference cast, so only sources that already enumerate TiffRational

@@ -159,20 +159,11 @@ namespace Aspose.WrpGen.Generic
 				var src = (*srcPtr).Kind == 0 ? global::Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance((*srcPtr).Value)
 					: ((Aspose.PyGC.ISiApiStruct)global::Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance((*srcPtr).Value)).Target;
 
-				// Assigning the array to itself is treated as a full-length slice. A negative step
-				// reverses the array and any other step leaves it as it was.
+				// Assigning the array to itself reads the source from a copy taken before any
+				// element is written.
 				if (obj == src)
 				{
-					if (step < 0)
-					{
-						global::System.Array.Reverse(obj);
-					}
-					else
-					{
-						for (int i = 0; i < obj.Length; ++i) { obj[i] = obj[i]; }
-					}
-
-					return 1;  /* OK */
+					src = (System.Int32[])obj.Clone();
 				}
 
 				// Only sources that already enumerate Int32 are accepted. No conversion from other

@@ -194,22 +194,13 @@ namespace Aspose.WrpGen.Generic
 				// wrapper through Target before comparison and enumeration.
 				object val_0 = (*srcPtr).Kind == VariantKind.Object ? GenericMarshaler.ToNotNullInstance((*srcPtr).Value) : (object)((ISiApiStruct)GenericMarshaler.ToNotNullInstance((*srcPtr).Value)).Target;
 
-				// Assigning the array to itself: a negative step reverses it in place, any other
-				// step leaves it unchanged. Copying from the source while writing the same array
-				// would read elements already overwritten.
+				// Assigning the array to itself reads the source from a copy taken before any
+				// element is written. Copying from the source while writing the same array would
+				// read elements already overwritten.
 				if (internalList == val_0)
 				{
-					if (step < 0)
-						Array.Reverse(internalList);
-					else
-					{
-						// Self-assignment with a non-negative step has no effect; each element is
-						// written back as it is.
-						for (int i = 0; i < internalList.Length; ++i)
-							internalList[i] = internalList[i];
-					}
+					val_0 = (global::Aspose.Imaging.Point[][])internalList.Clone();
 				}
-				else
 				{
 					// A value that is not a sequence of point arrays returns 0 without changing
 					// the array, which is distinct from the -1 error result.

@@ -106,14 +106,12 @@ namespace Aspose.WrpGen.Generic
                 var listHandle = System.Runtime.InteropServices.GCHandle.FromIntPtr(listPtr);
                 var arr = (T[])listHandle.Target;
                 var arg = srcPtr->Kind == 0 ? GenericMarshaler.ToNotNullInstance(srcPtr->Value) : ((ISiApiStruct)GenericMarshaler.ToNotNullInstance(srcPtr->Value)).Target;
-                // Self-assignment such as a[::-1] = a: reading from the array while writing into
-                // it would overwrite elements before they are read, so the only orders handled are
-                // a full reverse for a negative step or an element-wise copy onto itself.
+                // Self-assignment such as a[::-1] = a: reading from the array while writing into it
+                // would overwrite elements before they are read, so the source is read from a copy
+                // taken before any element is written.
                 if (arr == arg)
                 {
-                    if (step < 0) { Array.Reverse(arr); }
-                    else for (int i = 0; i < arr.Length; i++) { arr[i] = arr[i]; }
-                    return 1;
+                    arg = (T[])arr.Clone();
                 }
                 // Returning 0 here is distinct from -1: no exception is set, the source simply is
                 // not a sequence of T, and the caller decides what to raise.

@@ -153,20 +153,13 @@ public static class SiApiArray_217B00B1 {
             // enumerated rather than the wrapper itself.
             object source_and = srcPtr->Kind != 0 ? ((ISiApiStruct)GenericMarshaler.ToNotNullInstance(srcPtr->Value)).Target : GenericMarshaler.ToNotNullInstance(srcPtr->Value);
             // When the source is this same array, reading while writing would see
-            // already-overwritten items. The self case is therefore handled as a whole-array
-            // reverse for a negative step and as a no-op otherwise.
+            // already-overwritten items. The source is therefore read from a copy taken before any
+            // element is written.
             if (list == source_and) {
                 // replacing this collection with itself
-                if (step < 0) {
-                    Array.Reverse(list);
-                }
-                else {
-                    for (int i=0; i<list.Length; i++) {
-                        list[i] = list[i];
-                    }
-                }
+                source_and = (CmxRasterImage[])list.Clone();
             }
-            else {
+            {
                 // source is different collection
                 IEnumerable<CmxRasterImage> src_iterable = source_and as IEnumerable<CmxRasterImage>;
                 if (src_iterable == null) {

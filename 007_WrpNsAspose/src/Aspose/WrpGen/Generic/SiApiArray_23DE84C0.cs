@@ -144,21 +144,14 @@ public static class SiApiArray_23DE84C0 {
             GCHandle handle = GCHandle.FromIntPtr(listPtr);
             Double[] list = (Double[])handle.Target;
             object source_and = srcPtr->Kind != 0 ? ((ISiApiStruct)GenericMarshaler.ToNotNullInstance(srcPtr->Value)).Target : GenericMarshaler.ToNotNullInstance(srcPtr->Value);
-            // When the source is this same array, a negative step reverses it in place and any
-            // other step leaves it unchanged. Copying item by item would read values that had
-            // already been overwritten.
+            // When the source is this same array, it is read from a copy taken before any element
+            // is written. Copying item by item would otherwise read values that had already been
+            // overwritten.
             if (list == source_and) {
                 // replacing this collection with itself
-                if (step < 0) {
-                    Array.Reverse(list);
-                }
-                else {
-                    for (int i=0; i<list.Length; i++) {
-                        list[i] = list[i];
-                    }
-                }
+                source_and = (Double[])list.Clone();
             }
-            else {
+            {
                 // source is different collection
                 IEnumerable<Double> src_iterable = source_and as IEnumerable<Double>;
                 if (src_iterable == null) {

@@ -122,14 +122,7 @@ namespace Aspose.WrpGen.Generic
                     ((ISiApiStruct)((GenericMarshaler.ToNotNullInstance((*srcPtr).Value)))).Target;
                 // ATTENTION: don't compare to null
                 if (object.ReferenceEquals(dstObj,srcObj)) {
-                    if (step < 0) {
-                        Array.Reverse(dstObj);
-                    } else {
-                        for(int n = 0; n < dstObj.Length; ++n) {
-                            dstObj[n] = dstObj[n];
-                        }
-                    }
-                    return 1;
+                    srcObj = (float[][])dstObj.Clone();
                 }
                 var srcEnm = (srcObj as IEnumerable<float[]>);
                 if (srcEnm == null)

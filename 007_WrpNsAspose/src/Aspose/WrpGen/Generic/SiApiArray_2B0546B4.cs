@@ -176,20 +176,12 @@ namespace Aspose.WrpGen.Generic
                         srcObj = gch_listPtr.Target;
                     }
 
-                    // Assigning the array to a slice of itself: a negative step is taken as a full
-                    // reverse, any other step leaves the contents unchanged. start, length and
-                    // step are not consulted on this path.
+                    // Assigning the array to a slice of itself reads the source from a copy taken
+                    // before any element is written.
                     if ( targetList == srcObj ) {
-                        if ( step < 0 ) {
-                            System.Array.Reverse( targetList );
-                        }
-                        else {
-                            for ( int i = 0; i < targetList.Length; i++ ) {
-                                targetList[i] = targetList[i];
-                            }
-                        }
+                        srcObj = (Aspose.Imaging.FileFormats.Emf.EmfPlus.Objects.EmfPlusBasePointType[])targetList.Clone();
                     }
-                    else if ( srcObj is IEnumerable<Aspose.Imaging.FileFormats.Emf.EmfPlus.Objects.EmfPlusBasePointType> ) {
+                    if ( srcObj is IEnumerable<Aspose.Imaging.FileFormats.Emf.EmfPlus.Objects.EmfPlusBasePointType> ) {
                         srcEnumerator = ( ( IEnumerable<Aspose.Imaging.FileFormats.Emf.EmfPlus.Objects.EmfPlusBasePointType> )srcObj).GetEnumerator();
                         if ( srcEnumerator != null ) {
                             int l = 0;

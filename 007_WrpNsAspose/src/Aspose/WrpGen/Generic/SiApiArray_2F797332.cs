@@ -173,23 +173,13 @@ namespace Aspose.WrpGen.Generic
 									(gch = GCHandle.FromIntPtr((*srcPtr).Value), ((ISiApiStruct)gch.Target).Target) :
 									(gch = GCHandle.FromIntPtr((*srcPtr).Value), gch.Target);
 	
-				// When the source is this same array, only reversal or an unchanged copy is
-				// possible, so step decides between them and start and length are not used.
+				// When the source is this same array, it is read from a copy taken before any
+				// element is written.
 				if (Object.ReferenceEquals(protoArr, srcArgRaw))
 				{
-					if (step < 0)
-					{
-						Array.Reverse(protoArr);
-					}
-					else
-					{
-						for (int i = 0; i < protoArr.Length; i++)
-						{
-							protoArr[i] = protoArr[i];
-						}
-					}
+					srcArgRaw = (EmfText[])protoArr.Clone();
 				}
-				else if (srcArgRaw is IEnumerable<EmfText> srcEnumerable && (srcEnumerator = srcEnumerable.GetEnumerator()) != null)
+				if (srcArgRaw is IEnumerable<EmfText> srcEnumerable && (srcEnumerator = srcEnumerable.GetEnumerator()) != null)
 				{
 					// Writes begin at start and advance by step; a source shorter or longer than
 					// length items raises ArgumentException, after any earlier slots were already

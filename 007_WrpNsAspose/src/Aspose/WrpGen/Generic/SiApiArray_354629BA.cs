@@ -356,22 +356,8 @@ namespace Aspose.WrpGen.Generic
                 // branch; an equal copy goes through the enumerator path.
                 if (m == m_0)
                 {
-                    if (step < 0)
-                    {
-                        Array.Reverse(m);
-                    }
-                    else
-                    {
-                        for (int i = 0; i < m.Length; ++i)
-                        {
-                            // When the source is the target array itself, a negative step is
-                            // handled by reversing the whole array, so start and length are not
-                            // used on this path.
-                            m[i] = m[i];
-                        }
-                    }
+                    m_0 = (EmfPlusBlendBase[])m.Clone();
                 }
-                else
                 {
                     // A source that does not enumerate as EmfPlusBlendBase yields a null
                     // enumerator, which is reported as 0 rather than as an exception.

@@ -181,19 +181,13 @@ namespace Aspose.WrpGen.Generic
                         GenericMarshaler.ToNotNullInstance(srcPtr->Value) :
                         ((Aspose.PyGC.ISiApiStruct)GenericMarshaler.ToNotNullInstance(srcPtr->Value)).Target;
                 // When the source is this same array, reading from it while writing to it would
-                // overwrite elements that have not been read yet. A full reversed slice becomes an
-                // in-place reverse, and any other step leaves the contents as they are.
+                // overwrite elements that have not been read yet, so the source is read from a copy
+                // taken before any element is written.
                 if(@this == src)
                 {
-                    if(step < 0)
-                        Array.Reverse(@this); // replace eq slice to rev
-					else
-					{
-						for(var i = 0; i < @this.Length; ++i)
-							@this[i] = @this[i];
-					}
+                    src = (EmfPlusCharacterRange[])@this.Clone();
                 }
-                else if(src is IEnumerable<EmfPlusCharacterRange> srcEnumerable 
+                if(src is IEnumerable<EmfPlusCharacterRange> srcEnumerable 
                         && srcEnumerable.GetEnumerator() is IEnumerator<EmfPlusCharacterRange> enumerator
                     )
                 {

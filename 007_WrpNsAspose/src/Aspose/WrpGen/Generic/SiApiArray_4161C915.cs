@@ -142,18 +142,11 @@ namespace Aspose.WrpGen.Generic
         // When the kind is not Any, the handle holds an ISiApiStruct wrapper, and the real object
         // is its Target.
         var o = ((*srcPtr).Kind != VariantArg.TargetKind.Any ? ((ISiApiStruct)(GCHandle.FromIntPtr((*srcPtr).Value).Target)).Target : ((GCHandle.FromIntPtr((*srcPtr).Value).Target)));
-        // Assigning the array to a slice of itself is handled before enumeration. Enumerating an
-        // array while writing into it would read values already overwritten.
+        // Assigning the array to a slice of itself reads the source from a copy taken before any
+        // element is written. Enumerating an array while writing into it would read values already
+        // overwritten.
         if (colors == o) {
-          // A negative step over the whole array is taken as a full reversal.
-          if (step < 0) {
-            Array.Reverse(colors);
-          } else {
-            for (var i = 0; i < colors.Length; i++) {
-              colors[i] = colors[i];
-            }
-          }
-          return 1;
+          o = (Color[])colors.Clone();
         }
         if (!(o is IEnumerable<Color> seq)) {
           return 0;

@@ -129,16 +129,12 @@ namespace Aspose.WrpGen.Generic
                 object source = (*srcPtr).Kind ==
                     VariantArg.VariantKind.ARG_PARTS ? GenericMarshaler.ToNotNullInstance((*srcPtr).Value) : ((ISiApiStruct)GenericMarshaler.ToNotNullInstance((*srcPtr).Value)).Target;
 
-                // Assigning the array to itself: a negative step reverses it in place, and any
-                // other step leaves the contents as they are. Start and length are not consulted
-                // here.
+                // Assigning the array to itself reads the source from a copy taken before any
+                // element is written.
                 if (protoList == source)
                 {
-                    if (step < 0) Array.Reverse(protoList);
-                    else for (int i = 0; i < protoList.Length; i++)
-                            protoList[i] = protoList[i];
+                    source = (VectorPathRecord[])protoList.Clone();
                 }
-                else
                 {
                     using var enm = (source as IEnumerable<VectorPathRecord>)?.GetEnumerator();
 

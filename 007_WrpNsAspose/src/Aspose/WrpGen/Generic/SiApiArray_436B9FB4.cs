@@ -139,17 +139,10 @@ namespace Aspose.WrpGen.Generic
         // When the kind is not Any, the real source object is the Target of the ISiApiStruct
         // wrapper.
         var o = ((*srcPtr).Kind != VariantArg.TargetKind.Any ? ((ISiApiStruct)(GCHandle.FromIntPtr((*srcPtr).Value).Target)).Target : ((GCHandle.FromIntPtr((*srcPtr).Value).Target)));
-        // Self-assignment is handled before enumeration so that reads never see elements already
-        // overwritten.
+        // Self-assignment reads the source from a copy taken before any element is written, so that
+        // reads never see elements already overwritten.
         if (colors == o) {
-          if (step < 0) {
-            Array.Reverse(colors);
-          } else {
-            for (var i = 0; i < colors.Length; i++) {
-              colors[i] = colors[i];
-            }
-          }
-          return 1;
+          o = (Shape[])colors.Clone();
         }
         if (!(o is IEnumerable<Shape> seq)) {
           return 0;

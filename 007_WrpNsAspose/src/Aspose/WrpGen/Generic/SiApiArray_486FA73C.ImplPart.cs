@@ -145,18 +145,11 @@ namespace Aspose.WrpGen.Generic
 				// whose Target is the actual source.
 				var par = (*srcPtr).Kind == Native.VM_KIND_INSTANCE ? GenericMarshaler.ToNotNullInstance((*srcPtr).Value) : ((ISiApiStruct)(GenericMarshaler.ToNotNullInstance((*srcPtr).Value))).Target;
 				// When the source is the same array as the target, the slice walk would read
-				// elements it has already overwritten, so this branch handles it up front and
-				// ignores start, length and step.
+				// elements it has already overwritten, so the source is read from a copy taken
+				// before any element is written.
 				if (System.Object.ReferenceEquals(lst, par))
 				{
-					// A negative step on the array itself is treated as a full reversal; any other
-					// step leaves the contents as they are.
-					if (step < 0)
-						Array.Reverse(lst);
-					else
-						for (var i = 0; i < lst.Length; i++)
-							lst[i] = lst[i];
-					return 1;
+					par = (Aspose.Imaging.FileFormats.Emf.Emf.Objects.EmfPoint28To4[])lst.Clone();
 				}
 				// Returns 0 when the source cannot be enumerated as this element type. That
 				// differs from -1, which means an exception was raised or reported.

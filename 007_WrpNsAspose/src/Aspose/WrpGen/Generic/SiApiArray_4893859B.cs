@@ -187,23 +187,13 @@ namespace Aspose.WrpGen.Generic
             // A Kind of 0 means the handle targets the object directly. Any other kind wraps it in
             // an ISiApiStruct whose Target holds the value.
             object src_arg_0 = ((*srcPtr).Kind == 0 ? GCHandle.FromIntPtr((*srcPtr).Value).Target : ((ISiApiStruct)GCHandle.FromIntPtr((*srcPtr).Value).Target).Target);
-            // Assigning the array to a slice of itself goes through this branch, so the source is
-            // never enumerated while being written. A negative step is handled as a full reversal.
+            // Assigning the array to a slice of itself reads the source from a copy taken before
+            // any element is written, so the array is never enumerated while being written.
             if (instance == src_arg_0)
             {
-               if (step < 0)
-               {
-                  Array.Reverse(instance);
-               }
-               else 
-               {
-                  for (int i=0; i < instance.Length; i++)
-                  {
-                     instance[i] = instance[i];
-                  }
-               }
+               src_arg_0 = (Aspose.Imaging.Xmp.XmpPackage[])instance.Clone();
             }
-            else if (src_arg_0 is IEnumerable<Aspose.Imaging.Xmp.XmpPackage>)
+            if (src_arg_0 is IEnumerable<Aspose.Imaging.Xmp.XmpPackage>)
             {
                if ( (srcEnum = ((IEnumerable<Aspose.Imaging.Xmp.XmpPackage>)src_arg_0).GetEnumerator()) == null)
                {

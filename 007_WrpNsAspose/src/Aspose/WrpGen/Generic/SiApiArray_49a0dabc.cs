@@ -182,21 +182,11 @@ namespace Aspose.WrpGen.Generic
                 object src = srcPtr->Kind == 0 ?
                     GenericMarshaler.ToNotNullInstance(srcPtr->Value) :
                     ((ISiApiStruct)GenericMarshaler.ToNotNullInstance(srcPtr->Value)).Target;
-                //here is a rare pass by reference optimization for self mutation case
+                //here the self mutation case is read from a copy taken before any element is written
                 if (array == src)
                 {
-                    // When the slice source is this same array, only a negative step changes
-                    // anything, so the whole array is reversed in place instead of enumerating a
-                    // sequence that is being written at the same time.
-                    if (step < 0) //handles self mutation to reverse
-                        Array.Reverse(array);
-                    else
-                    {
-                        for (int k = 0; k < array.Length; k++)
-                            array[k] = array[k];
-                    }
+                    src = (Aspose.Imaging.FileFormats.Tiff.Enums.TiffSampleFormats[])array.Clone();
                 }
-                else
                 {
                     //here are different cases, everything falls down to pushing through the enumerator
                     if ((ythSrc = (src as IEnumerable<Aspose.Imaging.FileFormats.Tiff.Enums.TiffSampleFormats>)?.GetEnumerator()) == null)

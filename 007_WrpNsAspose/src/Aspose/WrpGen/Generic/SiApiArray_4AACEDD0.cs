@@ -157,23 +157,11 @@ namespace Aspose.WrpGen.Generic
                 var handle = GCHandle.FromIntPtr(listPtr);
                 var list = (EmfSpoolFontDefinitionRecordType[]) handle.Target;
                 object? obj = (*srcPtr).Kind == 0 ? GenericMarshaler.ToNotNullInstance((*srcPtr).Value) : ((ISiApiStruct) GenericMarshaler.ToNotNullInstance((*srcPtr).Value)).Target;
-                // When the source is this same array, no element is read from the source. A
-                // negative step reverses the whole array regardless of start and length, and the
-                // call returns 1 before any enumeration.
+                // When the source is this same array, it is read from a copy taken before any
+                // element is written.
                 if (list == obj)
                 {
-                    if (step < 0)
-                    {
-                        Array.Reverse(list);
-                    }
-                    else
-                    {
-                        for (int i = 0; i < list.Length; i++)
-                        {
-                            list[i] = list[i];
-                        }
-                    }
-                    return 1;
+                    obj = (EmfSpoolFontDefinitionRecordType[]) list.Clone();
                 }
                 // A source that is not a sequence of this element type gives 0 without reporting
                 // an exception, unlike the failure paths that give -1.

@@ -150,10 +150,9 @@ namespace Aspose.WrpGen.Generic {
                 // Target is unwrapped so it can be compared and enumerated.
                 var src = (srcPtr->Kind == 0) ? GenericMarshaler.ToNotNullInstance(srcPtr->Value) : (object)((ISiApiStruct)GenericMarshaler.ToNotNullInstance(srcPtr->Value)).Target;
                 // Assigning an array to a slice of itself is handled apart, because enumerating it
-                // while writing into it would read values that have already been overwritten. This
-                // branch treats a negative step as a full reverse. It never reads start or length,
-                // so it assumes the slice covers the whole array.
-                if (object.ReferenceEquals(list, src)) { if (step < 0) Array.Reverse(list); else { for (int i = 0; i < list.Length; i++) list[i] = list[i]; }; return 1; }
+                // while writing into it would read values that have already been overwritten: the
+                // source is read from a copy taken before any element is written.
+                if (object.ReferenceEquals(list, src)) { src = (Aspose.Imaging.FileFormats.Cmx.ObjectModel.Styles.CmxColor[])list.Clone(); }
                 // The source is a sequence of another type. Returning 0 lets the caller handle it
                 // another way, and nothing has been written yet.
                 if (!(src is IEnumerable<Aspose.Imaging.FileFormats.Cmx.ObjectModel.Styles.CmxColor> iter)) return 0;

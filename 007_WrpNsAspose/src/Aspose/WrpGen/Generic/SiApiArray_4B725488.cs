@@ -181,23 +181,13 @@ namespace Aspose.WrpGen.Generic
             // A Kind of 0 holds the object directly. Other kinds wrap it in an ISiApiStruct whose
             // Target is the value.
             object src_arg_0 = ((*srcPtr).Kind == 0 ? GCHandle.FromIntPtr((*srcPtr).Value).Target : ((ISiApiStruct)GCHandle.FromIntPtr((*srcPtr).Value).Target).Target);
-            // A self-assignment is handled without enumerating the array while writing to it. A
-            // negative step means reverse the whole array.
+            // A self-assignment reads the source from a copy taken before any element is written,
+            // so the array is never enumerated while being written to.
             if (instance == src_arg_0)
             {
-               if (step < 0)
-               {
-                  Array.Reverse(instance);
-               }
-               else 
-               {
-                  for (int i=0; i < instance.Length; i++)
-                  {
-                     instance[i] = instance[i];
-                  }
-               }
+               src_arg_0 = (Aspose.Imaging.Image[])instance.Clone();
             }
-            else if (src_arg_0 is IEnumerable<Aspose.Imaging.Image>)
+            if (src_arg_0 is IEnumerable<Aspose.Imaging.Image>)
             {
                if ( (srcEnum = ((IEnumerable<Aspose.Imaging.Image>)src_arg_0).GetEnumerator()) == null)
                {

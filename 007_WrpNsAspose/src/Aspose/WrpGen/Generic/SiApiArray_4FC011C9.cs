@@ -142,9 +142,9 @@ namespace Aspose.WrpGen.Generic {
                 var list = (ushort[])listHnd.Target;
                 var src = (srcPtr->Kind == 0) ? GenericMarshaler.ToNotNullInstance(srcPtr->Value) : (object)((ISiApiStruct)GenericMarshaler.ToNotNullInstance(srcPtr->Value)).Target;
                 // Assigning the array into itself is handled apart, because enumerating it while
-                // writing would read overwritten values. A negative step is treated as a full
-                // reverse, and start and length are not used.
-                if (object.ReferenceEquals(list, src)) { if (step < 0) Array.Reverse(list); else { for (int i = 0; i < list.Length; i++) list[i] = list[i]; }; return 1; }
+                // writing would read overwritten values: the source is read from a copy taken
+                // before any element is written.
+                if (object.ReferenceEquals(list, src)) { src = (ushort[])list.Clone(); }
                 if (!(src is IEnumerable<ushort> iter)) return 0;
                 if ((src_enum = iter.GetEnumerator()) == null) return 0;
                 // An index j that runs off the array throws and returns -1, and elements written

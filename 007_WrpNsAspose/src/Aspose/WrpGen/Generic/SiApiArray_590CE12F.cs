@@ -187,18 +187,14 @@ namespace Aspose.WrpGen.Generic
                     value = handle.Target;
                 }
 
-                // Assigning the array to a slice of itself is handled apart from copying, since
-                // copying in place would overwrite elements before they are read. A negative step
-                // means the whole array is reversed.
+                // Assigning the array to a slice of itself reads the source from a copy taken
+                // before any element is written, since copying in place would overwrite elements
+                // before they are read.
                 if (obj == value)
                 {
-                    if (step < 0)
-                        Array.Reverse(obj);
-                    else
-                        for (int i = 0; i < obj.Length; i++)
-                            obj[i] = obj[i];
+                    value = (EmfSpoolFontDefinitionRecordType[])obj.Clone();
                 }
-                else if (value is IEnumerable<EmfSpoolFontDefinitionRecordType> seq)
+                if (value is IEnumerable<EmfSpoolFontDefinitionRecordType> seq)
                 {
                     iter = seq.GetEnumerator();
                     if (iter == null)

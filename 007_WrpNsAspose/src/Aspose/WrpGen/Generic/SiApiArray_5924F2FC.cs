@@ -230,16 +230,10 @@ namespace Aspose.WrpGen.Generic
 
                 if (itemArr == srcAny)
                 {
-                    // A source that is the same array is not copied element by element: with a
-                    // negative step the whole array is reversed, otherwise the loop leaves every
-                    // element as it is. Start and length are not used on this path.
-                    if (step < 0)
-                        Array.Reverse(itemArr);
-                    else
-                        for (int i = 0; i < itemArr.Length; i++)
-                            itemArr[i] = itemArr[i];
+                    // A source that is the same array is read from a copy taken before any element
+                    // is written.
+                    srcAny = (CmxColor[])itemArr.Clone();
                 }
-                else
                 {
                     var epySrc = srcAny as IEnumerable<CmxColor>;
                     // A source that does not enumerate CmxColor values returns 0 and leaves the

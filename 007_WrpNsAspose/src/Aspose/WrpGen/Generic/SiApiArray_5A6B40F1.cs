@@ -196,23 +196,13 @@ namespace Aspose.WrpGen.Generic
                     var handle = GCHandle.FromIntPtr(srcPtr->Value);
                     obj = handle.Target;
                 }
-                // When the source is this same array, the slice is treated as a whole-array
-                // assignment: a negative step reverses in place, otherwise the loop rewrites each
-                // slot with itself, so start and length are not used on this path.
+                // When the source is this same array, it is read from a copy taken before any
+                // element is written.
                 if (ReferenceEquals(list, obj))
                 {
-                    if (step < 0)
-                    {
-                        Array.Reverse(list);
-                    }
-                    else
-                    {
-                        for (var i = 0; i < list.Length; i++)
-                        {
-                            list[i] = list[i];
-                        }
-                    }
-                } else if (obj is IEnumerable<Aspose.Imaging.FileFormats.Cmx.ObjectModel.Specs.CmxPathPointSpec> pySeq && pySeq.GetEnumerator() is {} pyEnum)
+                    obj = (Aspose.Imaging.FileFormats.Cmx.ObjectModel.Specs.CmxPathPointSpec[])list.Clone();
+                }
+                if (obj is IEnumerable<Aspose.Imaging.FileFormats.Cmx.ObjectModel.Specs.CmxPathPointSpec> pySeq && pySeq.GetEnumerator() is {} pyEnum)
                 {
                     // The enumerator is owned here and disposed on every exit, including the
                     // ArgumentException paths below.

@@ -140,18 +140,13 @@ namespace Aspose.WrpGen.Generic {
                     h = GCHandle.FromIntPtr(((VariantArg*)srcPtr)->Value);
                     src = h.Target;
                 }
-                // Assigning a slice from the array itself never goes through an enumerator, so the
-                // source is never read while it is being overwritten. A negative step over the
-                // whole array amounts to reversing it in place.
+                // Assigning a slice from the array itself reads the source from a copy taken before
+                // any element is written, so the source is never read while it is being
+                // overwritten.
                 if(ReferenceEquals(list, src)) {
-                    if(step < 0) {
-                        Array.Reverse(list);
-                    } else {
-                        for(int i = 0; i < list.Length; i++) {
-                            list[i] = list[i];
-                        }
-                    }
-                } else {
+                    src = (Aspose.Imaging.RectangleF[])list.Clone();
+                }
+                {
                     IEnumerable<Aspose.Imaging.RectangleF> srcCast = src as IEnumerable<Aspose.Imaging.RectangleF>;
                     // A source that is not a sequence of RectangleF is rejected with 0 and nothing
                     // reported. That is distinct from 1 for success and -1 for a reported failure.

@@ -172,24 +172,11 @@ namespace Aspose.WrpGen.Generic
                 if (iarg0 == iarg1)
                 {
                     // When the source is this same array, reading and writing through one
-                    // enumerator would see its own writes, so the self-assignment is
-                    // special-cased. A negative step is treated as a full reversal and any other
-                    // step leaves the contents unchanged; start and length are not consulted here.
-                    if (step < 0)
-                    {
-                        Array.Reverse(iarg0);
-                    }
-                    else
-                    {
-                        // Every element is copied onto itself, so the array ends up exactly as it
-                        // was.
-                        for (int i = 0; i < iarg0.Length; ++i)
-                        {
-                            iarg0[i] = iarg0[i];
-                        }
-                    }
+                    // enumerator would see its own writes, so the source is read from a copy taken
+                    // before any element is written.
+                    iarg1 = (Aspose.Imaging.ImageFilters.ComplexUtils.Complex[])iarg0.Clone();
                 }
-                else if (!(iarg1 is IEnumerable<Aspose.Imaging.ImageFilters.ComplexUtils.Complex> src) || src.GetEnumerator() is not IEnumerator<Aspose.Imaging.ImageFilters.ComplexUtils.Complex> it)
+                if (!(iarg1 is IEnumerable<Aspose.Imaging.ImageFilters.ComplexUtils.Complex> src) || src.GetEnumerator() is not IEnumerator<Aspose.Imaging.ImageFilters.ComplexUtils.Complex> it)
                 {
                     return 0;
                 }

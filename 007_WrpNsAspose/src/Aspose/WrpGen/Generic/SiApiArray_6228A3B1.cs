@@ -207,21 +207,12 @@ namespace Aspose.WrpGen.Generic
         gch = GCHandle.FromIntPtr((*srcPtr).Value);
         srcObj = gch.Target;
       }
-      // When the source and target are the same array, streaming the array into its own slots
-      // would read items that were already overwritten. Instead a negative step reverses the
-      // array, and any other step leaves the contents as they are.
+      // When the source and target are the same array, streaming the array into its own slots would
+      // read items that were already overwritten. Instead the source is read from a copy taken
+      // before any element is written.
       if (tgtObj == srcObj)
       {
-        if (step < 0)
-        {
-          Array.Reverse(tgtObj);
-          return 1;
-        }
-        for (int i = 0; i < tgtObj.Length; i++)
-        {
-          tgtObj[i] = tgtObj[i];
-        }
-        return 1;
+        srcObj = (TiffDataType[])tgtObj.Clone();
       }
       var items = srcObj
         as System.Collections.Generic.IEnumerable<TiffDataType>;

@@ -230,22 +230,12 @@ namespace Aspose.WrpGen.Generic
                 // array, as in a[:] = a or a[::-1] = a.
                 if (protoTarget == protoSrcObj)
                 {
-                    // Assigning an array to its own reversed full slice equals reversing it in
-                    // place. Copying item by item in this case would overwrite items that have not
-                    // been read yet.
-                    if (step < 0)
-                    {
-                        Array.Reverse(protoTarget);
-                    }
-                    else
-                    {
-                        for (int i = 0; i < protoTarget.Length; ++i)
-                        {
-                            protoTarget[i] = protoTarget[i];
-                        }
-                    }
+                    // Copying item by item from the array itself would overwrite items that have not
+                    // been read yet, so the source is read from a copy taken before any element is
+                    // written.
+                    protoSrcObj = (Aspose.Imaging.Color[]) protoTarget.Clone();
                 }
-                else if ((!(protoSrcObj is IEnumerable<Aspose.Imaging.Color> protoEnumerate))
+                if ((!(protoSrcObj is IEnumerable<Aspose.Imaging.Color> protoEnumerate))
                     || ((protoEnumerator = protoEnumerate.GetEnumerator()) == null))
                 {
                     // A source that cannot be enumerated as Color gives 0, so the caller can raise

@@ -198,20 +198,11 @@ namespace Aspose.WrpGen.Generic
         gch = GCHandle.FromIntPtr((*srcPtr).Value);
         srcObj = gch.Target;
       }
-      // Self-assignment bypasses streaming, which would otherwise read slots already overwritten.
-      // A negative step reverses the array; any other step keeps it unchanged.
+      // Self-assignment reads the source from a copy taken before any element is written, since
+      // streaming would otherwise read slots already overwritten.
       if (tgtObj == srcObj)
       {
-        if (step < 0)
-        {
-          Array.Reverse(tgtObj);
-          return 1;
-        }
-        for (int i = 0; i < tgtObj.Length; i++)
-        {
-          tgtObj[i] = tgtObj[i];
-        }
-        return 1;
+        srcObj = (IImageExporterDescriptor[])tgtObj.Clone();
       }
       var items = srcObj
         as System.Collections.Generic.IEnumerable<IImageExporterDescriptor>;

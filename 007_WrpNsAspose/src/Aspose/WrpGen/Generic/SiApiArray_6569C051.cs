@@ -164,24 +164,12 @@ namespace Aspose.WrpGen.Generic
                 var listHandle = GCHandle.FromIntPtr(listPtr);
                 var list = (Aspose.Imaging.Rectangle[])listHandle.Target;
                 var src = (*srcPtr).Kind != VariantArg.VarKind.Obj? ((ISiApiStruct)GCHandle.FromIntPtr((*srcPtr).Value).Target).Target: GCHandle.FromIntPtr((*srcPtr).Value).Target;
-                // When the source is the target array itself, elements are not copied through an
-                // enumerator; a negative step reverses the whole array, which assumes the slice
-                // spans it entirely, and a non-negative step leaves every element in place.
+                // When the source is the target array itself, it is read from a copy taken before
+                // any element is written.
                 if (list == src)
                 {
-                    if (step < 0)
-                    {
-                        Array.Reverse(list);
-                    }
-                    else
-                    {
-                        for (var i = 0; i < list.Length; i++)
-                        {
-                            list[i] = list[i];
-                        }
-                    }
+                    src = (Aspose.Imaging.Rectangle[])list.Clone();
                 }
-                else
                 {
                     var srcSeq = src as IEnumerable<Aspose.Imaging.Rectangle>;
                     // A source that is not a sequence of rectangles returns 0 without touching the

@@ -184,18 +184,9 @@ namespace Aspose.WrpGen.Generic {
                     var src = srcPtr->Kind == VariantArgType.IntPtr ? GenericMarshaler.ToNotNullInstance(srcPtr->Value) : ((Aspose.PyGC.ISiApiStruct)GenericMarshaler.ToNotNullInstance(srcPtr->Value)).Target;
                     if (thisTarget == src) {
                         ////.. extended slice with direct same array
-                        if (step < 0) {
-                            // When the source is this same array, a negative step is served by
-                            // reversing the whole array in place.
-                            Array.Reverse(thisTarget);
-                            }
-                        else {
-                            for (int i = 0; i < thisTarget.Length; i += 1) {
-                                thisTarget[i] = thisTarget[i];
-                                }
-                            }
+                        src = (Aspose.Imaging.FileFormats.Emf.EmfPlus.Objects.EmfPlusBasePointType[])thisTarget.Clone();
                         }
-                    else if (src is System.Collections.Generic.IEnumerable<Aspose.Imaging.FileFormats.Emf.EmfPlus.Objects.EmfPlusBasePointType> dstIter) {
+                    if (src is System.Collections.Generic.IEnumerable<Aspose.Imaging.FileFormats.Emf.EmfPlus.Objects.EmfPlusBasePointType> dstIter) {
                         ////.. extended slice with iterable object
                         using var itr = dstIter.GetEnumerator();
                         if (itr != null) {

@@ -178,26 +178,13 @@ namespace Aspose.WrpGen.Generic
                     src = handle.Target;
                 }
 
-                // When the source is this same array, a negative step can only be the full
-                // reversed slice, so reversing in place stands in for element-by-element copying,
-                // which would overwrite items before they are read.
+                // When the source is this same array, it is read from a copy taken before any
+                // element is written, since element-by-element copying from the array itself would
+                // overwrite items before they are read.
                 if (inst == src)
                 {
                     // src and dst are the same.
-                    if (step < 0)
-                    {
-                        Array.Reverse(inst);
-                        return 1;
-                    }
-
-                    // A forward assignment from itself leaves every element unchanged, so the copy
-                    // never alters the array.
-                    for (var idx = 0; idx < inst.Length; ++idx)
-                    {
-                        inst[idx] = inst[idx];
-                    }
-
-                    return 1;
+                    src = (Aspose.Imaging.ImageOptions.VectorRasterizationOptions[]) inst.Clone();
                 }
 
                 // A source that is not a sequence of this element type yields no enumerator, and 0
@@ -241,8 +228,8 @@ namespace Aspose.WrpGen.Generic
             }
             finally
             {
-                // Disposes the enumerator on every path, including the early same-array returns
-                // where it is still null.
+                // Disposes the enumerator on every path, including the early return where it is
+                // still null.
                 srcEnumerator?.Dispose();
             }
         }

@@ -169,18 +169,9 @@ namespace Aspose.WrpGen.Generic {
                     var src = srcPtr->Kind == VariantArgType.IntPtr ? GenericMarshaler.ToNotNullInstance(srcPtr->Value) : ((Aspose.PyGC.ISiApiStruct)GenericMarshaler.ToNotNullInstance(srcPtr->Value)).Target;
                     if (thisTarget == src) {
                         ////.. extended slice with direct same array
-                        if (step < 0) {
-                            // When the source is the target itself, a negative step reverses the
-                            // whole array.
-                            Array.Reverse(thisTarget);
-                            }
-                        else {
-                            for (int i = 0; i < thisTarget.Length; i += 1) {
-                                thisTarget[i] = thisTarget[i];
-                                }
-                            }
+                        src = (Aspose.Imaging.Exif.MakerNote[])thisTarget.Clone();
                         }
-                    else if (src is System.Collections.Generic.IEnumerable<Aspose.Imaging.Exif.MakerNote> dstIter) {
+                    if (src is System.Collections.Generic.IEnumerable<Aspose.Imaging.Exif.MakerNote> dstIter) {
                         ////.. extended slice with iterable object
                         using var itr = dstIter.GetEnumerator();
                         if (itr != null) {

@@ -169,17 +169,11 @@ namespace Aspose.WrpGen.Generic
                     ? GenericMarshaler.ToNotNullInstance((*srcPtr).Value)
                     : ((ISiApiStruct)(GenericMarshaler.ToNotNullInstance((*srcPtr).Value))).Target;
 
-                // Self-assignment case: the array is its own source. A negative step is taken to
-                // mean the whole array reversed, so it is reversed in place. Any other step leaves
-                // the contents as they are. start and length are ignored here.
+                // Self-assignment case: the array is its own source, so it is read from a copy
+                // taken before any element is written.
                 if (objList == src)
                 {
-                    if (step < 0)
-                        System.Array.Reverse(objList);
-                    else
-                        for (int i = 0; i < objList.Length; i++)
-                            objList[i] = objList[i];
-                    return 1;
+                    src = (EmfText[])objList.Clone();
                 }
 
                 var srcEnumerable = src as System.Collections.Generic.IEnumerable<EmfText>;

@@ -142,24 +142,10 @@ namespace Aspose.WrpGen.Generic
                 // wrapper, and its Target is used.
                 var src = srcPtr->Kind == 0 ? GenericMarshaler.ToNotNullInstance(srcPtr->Value) : ((global::Aspose.PyGC.ISiApiStruct)GenericMarshaler.ToNotNullInstance(srcPtr->Value)).Target;
 
-                // Self-assignment is handled on the whole array. A negative step reverses every
-                // element regardless of start and length.
+                // Self-assignment reads the source from a copy taken before any element is written.
                 if (dest == src)
                 {
-                    if (step < 0)
-                    {
-                        System.Array.Reverse(dest);
-                    }
-                    else
-                    {
-                        // For a non-negative step, copying each element onto itself leaves the
-                        // array unchanged.
-                        for (int i = 0; i < dest.Length; ++i)
-                        {
-                            dest[i] = dest[i];
-                        }
-                    }
-                    return 1;
+                    src = (global::Aspose.Imaging.RectangleF[])dest.Clone();
                 }
 
                 var e = src as System.Collections.Generic.IEnumerable<global::Aspose.Imaging.RectangleF>;

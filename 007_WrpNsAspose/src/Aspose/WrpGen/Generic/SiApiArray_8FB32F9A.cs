@@ -203,20 +203,11 @@ namespace Aspose.WrpGen.Generic
                     ((ISiApiStruct)((GCHandle.FromIntPtr((*srcPtr).Value)).Target)).Target :
                     (GCHandle.FromIntPtr((*srcPtr).Value)).Target;
 
-                // When the source is this same array, it is handled before enumerating. A negative
-                // step reverses the array in place, and any other step leaves the contents as they
-                // are.
+                // When the source is this same array, it is read from a copy taken before any
+                // element is written.
                 if (object.ReferenceEquals(list, srcObj))
                 {
-                    // handle simple cases of self-assignment (short-circuit)
-                    if (step < 0)
-                        Array.Reverse(list);
-                    else
-                    {
-                        for (int i = 0; i < list.Length; ++i)
-                            list[i] = list[i];
-                    }
-                    return 1; // ok
+                    srcObj = (Complex[])list.Clone();
                 }
 
                 // Return 0 for a source that is not a sequence of Complex, so the runtime can try

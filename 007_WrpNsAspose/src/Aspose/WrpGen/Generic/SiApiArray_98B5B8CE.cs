@@ -147,25 +147,11 @@ namespace Aspose.WrpGen.Generic
                 // an ISiApiStruct wrapper whose Target holds the sequence.
                 var src = srcPtr->Kind == 0 ? GenericMarshaler.ToNotNullInstance(srcPtr->Value) : ((global::Aspose.PyGC.ISiApiStruct)GenericMarshaler.ToNotNullInstance(srcPtr->Value)).Target;
 
-                // Assigning the array to a slice of itself would read items as it overwrites them.
-                // This case is handled as a whole-array copy or reversal, and start and length are
-                // ignored.
+                // Assigning the array to a slice of itself would read items as it overwrites them,
+                // so the source is read from a copy taken before any element is written.
                 if (dest == src)
                 {
-                    if (step < 0)
-                    {
-                        // Any negative step reverses the entire array, whatever start and length
-                        // say.
-                        System.Array.Reverse(dest);
-                    }
-                    else
-                    {
-                        for (int i = 0; i < dest.Length; ++i)
-                        {
-                            dest[i] = dest[i];
-                        }
-                    }
-                    return 1;
+                    src = (global::Aspose.Imaging.Image[])dest.Clone();
                 }
 
                 var e = src as System.Collections.Generic.IEnumerable<global::Aspose.Imaging.Image>;

@@ -160,23 +160,13 @@ public static class SiApiArray_9A223DA2
 			var target = (Aspose.Imaging.FileFormats.Emf.Emf.Objects.EmfFormat[])handle.Target;
 			var value = srcPtr->Kind == ValueKind.ObjRef ? GenericMarshaler.ToNotNullInstance(srcPtr->Value) : ((ISiApiStruct)GenericMarshaler.ToNotNullInstance(srcPtr->Value)).Target;
 			// When the source is the target array itself, copying element by element could
-			// overwrite items before they are read. So a negative step reverses in place, and any
-			// other step leaves the contents unchanged.
+			// overwrite items before they are read. So the source is read from a copy taken before
+			// any element is written.
 			if (ReferenceEquals(target, value))
 			{
-				if (step < 0)
-				{
-					Array.Reverse(target);
-				}
-				else
-				{
-					for (int i = 0; i < target.Length; i++)
-					{
-						target[i] = target[i];
-					}
-				}
+				value = (Aspose.Imaging.FileFormats.Emf.Emf.Objects.EmfFormat[])target.Clone();
 			}
-			else if (!(value is IEnumerable<Aspose.Imaging.FileFormats.Emf.Emf.Objects.EmfFormat> dgsrc) || (dgsrcSetIterator = dgsrc.GetEnumerator()) is null)
+			if (!(value is IEnumerable<Aspose.Imaging.FileFormats.Emf.Emf.Objects.EmfFormat> dgsrc) || (dgsrcSetIterator = dgsrc.GetEnumerator()) is null)
 			{
 				return 0;
 			}

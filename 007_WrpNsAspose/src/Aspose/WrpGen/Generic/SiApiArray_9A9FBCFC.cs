@@ -152,24 +152,14 @@ public static class SiApiArray_9A9FBCFC
 			var handle = GCHandle.FromIntPtr(listPtr);
 			var target = (Aspose.Imaging.FileFormats.Djvu.DjvuPage[])handle.Target;
 			var value = srcPtr->Kind == ValueKind.ObjRef ? GenericMarshaler.ToNotNullInstance(srcPtr->Value) : ((ISiApiStruct)GenericMarshaler.ToNotNullInstance(srcPtr->Value)).Target;
-			// When the source is the target array itself, an element-wise copy would read values
-			// it has already overwritten. A negative step is therefore handled as an in-place
-			// reverse, and other steps leave the array unchanged.
+			// When the source is the target array itself, an element-wise copy would read values it
+			// has already overwritten. The source is therefore read from a copy taken before any
+			// element is written.
 			if (ReferenceEquals(target, value))
 			{
-				if (step < 0)
-				{
-					Array.Reverse(target);
-				}
-				else
-				{
-					for (int i = 0; i < target.Length; i++)
-					{
-						target[i] = target[i];
-					}
-				}
+				value = (Aspose.Imaging.FileFormats.Djvu.DjvuPage[])target.Clone();
 			}
-			else if (!(value is IEnumerable<Aspose.Imaging.FileFormats.Djvu.DjvuPage> dgsrc) || (dgsrcSetIterator = dgsrc.GetEnumerator()) is null)
+			if (!(value is IEnumerable<Aspose.Imaging.FileFormats.Djvu.DjvuPage> dgsrc) || (dgsrcSetIterator = dgsrc.GetEnumerator()) is null)
 			{
 				return 0;
 			}

@@ -136,19 +136,11 @@ public static class SiApiArray_9B1ED8D1 {
             // wrapper, and its Target is unwrapped.
             var insrc = (*srcPtr).Kind == VariantArg.KindObject ? GenericMarshaler.ToNotNullInstance((*srcPtr).Value)
                 : ((ISiApiStruct)GenericMarshaler.ToNotNullInstance((*srcPtr).Value)).Target;
-            // Self-assignment is handled separately, because enumerating the array while writing
-            // into it would read values that were already overwritten. This branch assumes the
-            // slice covers the whole array, so a negative step means a full reverse.
+            // Self-assignment reads the source from a copy taken before any element is written,
+            // because enumerating the array while writing into it would read values that were
+            // already overwritten.
             if (siArray == insrc) {
-                if (step < 0) {
-                    Array.Reverse(siArray);
-                }
-                else {
-                    for (int i = 0; i < siArray.Length; ++i) {
-                        siArray[i] = siArray[i];
-                    }
-                }
-                return 1;
+                insrc = (Aspose.Imaging.Xmp.XmpPackage[])siArray.Clone();
             }
             // A source that is not an enumerable of the element type returns 0. This signals that
             // the caller should take another path, which is different from the -1 error result.

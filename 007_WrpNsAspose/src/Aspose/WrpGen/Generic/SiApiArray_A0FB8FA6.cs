@@ -130,18 +130,10 @@ public static class SiApiArray_A0FB8FA6 {
             Aspose.Imaging.Shape[] siArray = (Aspose.Imaging.Shape[])gchArray.Target;
             var insrc = (*srcPtr).Kind == VariantArg.KindObject ? GenericMarshaler.ToNotNullInstance((*srcPtr).Value)
                 : ((ISiApiStruct)GenericMarshaler.ToNotNullInstance((*srcPtr).Value)).Target;
-            // Aliasing the target with the source would read values that were already written. The
-            // whole-array assumption lets a negative step become an in-place reverse.
+            // Aliasing the target with the source would read values that were already written, so
+            // the source is read from a copy taken before any element is written.
             if (siArray == insrc) {
-                if (step < 0) {
-                    Array.Reverse(siArray);
-                }
-                else {
-                    for (int i = 0; i < siArray.Length; ++i) {
-                        siArray[i] = siArray[i];
-                    }
-                }
-                return 1;
+                insrc = (Aspose.Imaging.Shape[])siArray.Clone();
             }
             // A source of the wrong element type returns 0 rather than -1, so the caller can fall
             // back instead of raising.

@@ -179,22 +179,12 @@ namespace Aspose.WrpGen.Generic
 				// ISiApiStruct to reach the underlying object.
 				object obj = (((*srcPtr).Kind == 0) ? GCHandle.FromIntPtr((*srcPtr).Value).Target : ((ISiApiStruct)GCHandle.FromIntPtr((*srcPtr).Value).Target).Target);
 				// When the source is the target array itself, enumerating it while writing would
-				// read values already overwritten, so this case is handled without enumeration.
+				// read values already overwritten, so the source is read from a copy taken before
+				// any element is written.
 				if (target == obj)
 				{
-					if (step < 0)
-					{
-						Array.Reverse(target);
-					}
-					else
-					{
-						for (int i = 0; i < target.Length; i++)
-						{
-							target[i] = target[i];
-						}
-					}
+					obj = (PointD[])target.Clone();
 				}
-				else
 				{
 					IEnumerable<PointD> enumerable = obj as IEnumerable<PointD>;
 					if (enumerable == null)

@@ -181,23 +181,12 @@ namespace Aspose.WrpGen.Generic
 					src = ((ISiApiStruct)srcItem.Target).Target;
 				}
 
-				// Assigning the array to itself is handled without enumeration, so values are not
-				// read after being overwritten.
+				// Assigning the array to itself reads the source from a copy taken before any
+				// element is written, so values are not read after being overwritten.
 				if (dst == src)
 				{
-					if (step < 0)
-					{
-						Array.Reverse(dst);
-					}
-					else
-					{
-						for (int putIt = 0; putIt < dst.Length; ++putIt)
-						{
-							dst[putIt] = dst[putIt];
-						}
-					}
+					src = (int[])dst.Clone();
 				}
-				else
 				{
 					var enumrb = src as IEnumerable<int>;
 					it = enumrb?.GetEnumerator();

@@ -194,24 +194,14 @@ namespace Aspose.WrpGen.Generic
                                     0
                     ? GenericMarshaler.ToNotNullInstance((*srcPtr).Value)
                     : ((ISiApiStruct)GenericMarshaler.ToNotNullInstance((*srcPtr).Value)).Target;
-                // Self-assignment from the same array is handled apart from the general path,
-                // since reading through an enumerator while writing into the same array could see
-                // values already overwritten. A negative step is treated as a whole-array reverse.
+                // Self-assignment from the same array reads the source from a copy taken before any
+                // element is written, since reading through an enumerator while writing into the
+                // same array could see values already overwritten.
                 if (destList == sourceList)
                 {
-                    if (step < 0)
-                    {
-                        System.Array.Reverse(destList);
-                    }
-                    else
-                    {
-                        for (int i = 0; i < destList.Length; i++)
-                        {
-                            destList[i] = destList[i];
-                        }
-                    }
+                    sourceList = (float[])destList.Clone();
                 }
-                else if (sourceList is IEnumerable<float> src)
+                if (sourceList is IEnumerable<float> src)
                 {
                     aSourceEnm = src.GetEnumerator();
                     if (aSourceEnm == null) return 0;                    

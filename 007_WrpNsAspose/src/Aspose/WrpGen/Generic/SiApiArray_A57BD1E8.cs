@@ -299,26 +299,11 @@ namespace Aspose.WrpGen.Generic
                     src = gh.Target;
                 }
             
-                // When src is the same array as the target, the extended-slice path is skipped
-                // entirely. A negative step reverses the whole array and any other step leaves it
-                // as it was. The start and length arguments are ignored in this case.
+                // When src is the same array as the target, it is read from a copy taken before any
+                // element is written.
                 if(ReferenceEquals(targetOri, src))
                 {
-                    if(step < 0)
-                    {
-                        Array.Reverse(targetOri);
-                        return 1;
-                    }
-                    else
-                    {
-                        // This loop assigns each element to itself, so the array contents are
-                        // unchanged.
-                        for(int i = 0; i < targetOri.Length; i++)
-                        {
-                            targetOri[i] = targetOri[i];
-                        }
-                        return 1;
-                    }
+                    src = (global::Aspose.Imaging.FileFormats.Emf.Emf.Consts.EmfPointEnum[])targetOri.Clone();
                 }                
 
                 // The enumerator is kept so it can be disposed in finally, including when a length

@@ -213,23 +213,11 @@ namespace Aspose.WrpGen.Generic
                     src = gh.Target;
                 }
             
-                // When the source is this same array, the rest is skipped. A negative step
-                // reverses the whole array and any other step changes nothing.
+                // When the source is this same array, it is read from a copy taken before any
+                // element is written.
                 if(ReferenceEquals(targetOri, src))
                 {
-                    if(step < 0)
-                    {
-                        Array.Reverse(targetOri);
-                        return 1;
-                    }
-                    else
-                    {
-                        for(int i = 0; i < targetOri.Length; i++)
-                        {
-                            targetOri[i] = targetOri[i];
-                        }
-                        return 1;
-                    }
+                    src = (global::Aspose.Imaging.Masking.Result.IMaskingLayer[])targetOri.Clone();
                 }                
 
                 if(src is IEnumerable<global::Aspose.Imaging.Masking.Result.IMaskingLayer> srcColl)

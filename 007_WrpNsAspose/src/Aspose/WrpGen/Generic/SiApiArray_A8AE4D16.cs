@@ -188,26 +188,13 @@ namespace Aspose.WrpGen.Generic
 					src = handle.Target;
 				}
 				// When the array is assigned to a slice of itself, reading from it while writing
-				// would see values that were already overwritten. This case is handled whole-array
-				// instead.
+				// would see values that were already overwritten, so the source is read from a copy
+				// taken before any element is written.
 				if (list == src)
 				{
-					// optimize for list == seq
-					if (step < 0)
-					{
-						// A negative step is treated as a full reverse, which matches list[::-1] =
-						// list.
-						Array.Reverse(list);
-					}
-					else
-					{
-						for (int index = 0; index < list.Length; index++)
-						{
-							list[index] = list[index];
-						}
-					}
+					src = (Aspose.Imaging.Exif.MakerNote[])list.Clone();
 				}
-				else if (src is IEnumerable<Aspose.Imaging.Exif.MakerNote> seq)
+				if (src is IEnumerable<Aspose.Imaging.Exif.MakerNote> seq)
 				{
 					using IEnumerator<Aspose.Imaging.Exif.MakerNote> srcIter = seq.GetEnumerator();
 					if (srcIter == null)

@@ -175,23 +175,12 @@ namespace Aspose.WrpGen.Generic
                 // An Object source is used directly; any other kind is unwrapped through
                 // ISiApiStruct.Target.
                 Object                    tmp_3_l3 = srcPtr->Kind == Constants.KindP0Object ? GenericMarshaler.ToNotNullInstance(srcPtr->Value) : ((ISiApiStruct)GenericMarshaler.ToNotNullInstance(srcPtr->Value)).Target;
-                // Self-assignment is handled separately so the enumerator never reads slots the
-                // loop is overwriting.
+                // Self-assignment reads the source from a copy taken before any element is written,
+                // so the enumerator never reads slots the loop is overwriting.
                 if (insta_l3 == tmp_3_l3)
                 {
-                    if (step < 0)
-                    {
-                        Array.Reverse(insta_l3);
-                    }
-                    else
-                    {
-                        for (int i = 0; i < insta_l3.Length; i++)
-                        {
-                            insta_l3[i] = insta_l3[i];
-                        }
-                    }
+                    tmp_3_l3 = (ulong[ ])insta_l3.Clone();
                 }
-                else
                 {
                     System.Collections.Generic.IEnumerable<ulong>  tmp_e4_3 = tmp_3_l3 as System.Collections.Generic.IEnumerable<ulong>;
                     if (tmp_e4_3 == null)

@@ -135,19 +135,11 @@ public unsafe static int MpSetItems(IntPtr listPtr, VariantArg* srcPtr,
         var other = srcPtr->Kind == TypeMappingKind.Proto
                 ? GenericMarshaler.ToNotNullInstance(srcPtr->Value)
                 : (object) ((ISiApiStruct) GenericMarshaler.ToNotNullInstance(srcPtr->Value)).Target;
-        // Self-assignment is handled first: a negative step reverses the array and a forward step
-        // leaves it as it is.
+        // Self-assignment reads the source from a copy taken before any element is written.
         if (arr == other) {
-            if (step < 0)
-                Array.Reverse(arr);
-            else {
-                for (int i = 0; i < arr.Length; ++i) {
-                    var val = arr[i];
-                    arr[i] = val;
-                }
-            }
+            other = (Aspose.Imaging.CmykColor[]) arr.Clone();
         }
-        else if (other is IEnumerable<Aspose.Imaging.CmykColor> seq && seq.GetEnumerator() is var enm && enm != null) {
+        if (other is IEnumerable<Aspose.Imaging.CmykColor> seq && seq.GetEnumerator() is var enm && enm != null) {
             using var iter = enm;
             // The source must yield exactly length items, and elements written before a mismatch
             // stay written.

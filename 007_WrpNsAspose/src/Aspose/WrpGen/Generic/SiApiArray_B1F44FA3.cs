@@ -177,23 +177,11 @@ namespace Aspose.WrpGen.Generic
 					value = ((ISiApiStruct)GenericMarshaler.ToNotNullInstance((*srcPtr).Value)).Target;
 				}
 				// When the source is the destination, reading while writing would corrupt the
-				// result. A negative step is treated as a full reversal, and a positive step as an
-				// identity copy. This assumes the slice covers the whole array.
+				// result, so the source is read from a copy taken before any element is written.
 				if (dest == value)
 				{
-					if (0 > step)
-					{
-						Array.Reverse(dest);
-					}
-					else
-					{
-						for (int index = 0; index < dest.Length; index++)
-						{
-							dest[index] = dest[index];
-						}
-					}
+					value = (PathResource[])dest.Clone();
 				}
-				else
 				{
 					IEnumerable<PathResource> srcEnumerable;
 					if ((srcEnumerable = (value as IEnumerable<PathResource>)) == null)

@@ -165,24 +165,12 @@ namespace Aspose.WrpGen.Generic
 				{
 					value = ((ISiApiStruct)GenericMarshaler.ToNotNullInstance((*srcPtr).Value)).Target;
 				}
-				// Assigning an array to a slice of itself is handled without enumeration. A
-				// negative step reverses the whole array, and otherwise the contents are left as
-				// they are.
+				// Assigning an array to a slice of itself reads the source from a copy taken
+				// before any element is written.
 				if (dest == value)
 				{
-					if (0 > step)
-					{
-						Array.Reverse(dest);
-					}
-					else
-					{
-						for (int index = 0; index < dest.Length; index++)
-						{
-							dest[index] = dest[index];
-						}
-					}
+					value = (ShapeSegment[])dest.Clone();
 				}
-				else
 				{
 					IEnumerable<ShapeSegment> srcEnumerable;
 					if ((srcEnumerable = (value as IEnumerable<ShapeSegment>)) == null)

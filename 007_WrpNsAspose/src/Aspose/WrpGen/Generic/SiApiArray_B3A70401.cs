@@ -167,17 +167,11 @@ namespace Aspose.WrpGen.Generic
                 object src = (*srcPtr).Kind == VariantArgKind.Array
                     ? GenericMarshaler.ToNotNullInstance((*srcPtr).Value)
                     : ((Aspose.PyGC.ISiApiStruct)GenericMarshaler.ToNotNullInstance((*srcPtr).Value)).Target;
-                // Assigning the array's own slice to itself: a negative step reverses the whole
-                // array and any other step leaves it unchanged, and start and length are not
-                // consulted.
+                // Assigning the array's own slice to itself reads the source from a copy taken
+                // before any element is written.
                 if (object.ReferenceEquals(list, src))
                 {
-                    if (step < 0)
-                        System.Array.Reverse(list);
-                    else
-                        for (int i = 0; i < list.Length; i++)
-                            list[i] = list[i];
-                    return 1;
+                    src = (System.String[])list.Clone();
                 }
                 // A source that does not yield strings returns 0 with the target untouched.
                 IEnumerable<System.String> objEnumerable = src as IEnumerable<System.String>;

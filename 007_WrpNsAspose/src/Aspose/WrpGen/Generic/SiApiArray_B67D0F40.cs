@@ -199,23 +199,12 @@ namespace Aspose.WrpGen.Generic
                     src_v = ((ISiApiStruct)System_Runtime_InteropServices_GCHandle.FromIntPtr(srcPtr->Value).Target).Target;
                 else
                     src_v = System_Runtime_InteropServices_GCHandle.FromIntPtr(srcPtr->Value).Target;
-                // When the source is this same array, elements are not copied one by one: a
-                // negative step means the slice reverses the whole array in place, and any other
-                // step leaves contents unchanged. This avoids reading elements that earlier writes
-                // in the loop have already overwritten.
+                // When the source is this same array, it is read from a copy taken before any
+                // element is written. This avoids reading elements that earlier writes in the loop
+                // have already overwritten.
                 if (list == src_v)
                 {
-                    if (step < 0)
-                    {
-                        Array.Reverse(list);
-                        return 1;
-                    }
-                    for (int i = 0; i < list.Length; i++)
-                    {
-                        // Assign by self is wasteful but correct
-                        list[i] = list[i];
-                    }
-                    return 1;
+                    src_v = (EmfPlusBlendBase_arr)list.Clone();
                 }
                 // A source that is not a sequence of blend records returns 0 without touching the
                 // array, which differs from the -1 error result.

@@ -161,16 +161,11 @@ namespace Aspose.WrpGen.Generic
                 object src = (*srcPtr).Kind == VariantArgKind.Array
                     ? GenericMarshaler.ToNotNullInstance((*srcPtr).Value)
                     : ((Aspose.PyGC.ISiApiStruct)GenericMarshaler.ToNotNullInstance((*srcPtr).Value)).Target;
-                // Self-assignment ignores start and length: a negative step reverses the array,
-                // otherwise nothing changes.
+                // Self-assignment reads the source from a copy taken before any element is
+                // written.
                 if (object.ReferenceEquals(list, src))
                 {
-                    if (step < 0)
-                        System.Array.Reverse(list);
-                    else
-                        for (int i = 0; i < list.Length; i++)
-                            list[i] = list[i];
-                    return 1;
+                    src = (Aspose.Imaging.EmbeddedImage[])list.Clone();
                 }
                 IEnumerable<Aspose.Imaging.EmbeddedImage> objEnumerable = src as IEnumerable<Aspose.Imaging.EmbeddedImage>;
                 if (objEnumerable == null)

@@ -189,26 +189,11 @@ namespace Aspose.WrpGen.Generic
                 // A Kind of 0 holds the object directly. Any other kind wraps it in an
                 // ISiApiStruct, whose Target holds the real value.
                 var obj = srcPtr[0].Kind == 0 ? GenericMarshaler.ToNotNullInstance(srcPtr[0].Value) : ((ISiApiStruct)GenericMarshaler.ToNotNullInstance(srcPtr[0].Value)).Target;
-                // Assigning the array to a slice of itself is handled apart from the general path.
-                // A negative step reverses the whole array, and any other step leaves it as it is.
-                // Start and length are not used on this path.
+                // Assigning the array to a slice of itself reads the source from a copy taken
+                // before any element is written.
                 if (dest == obj)
                 {
-                    if (step < 0)
-                    {
-                        System.Array.Reverse(dest);
-
-                    }
-                    else
-                    {
-                        for (int i = 0; i < dest.Length; i++)
-                        {
-                            dest[i] = dest[i];
-                        }
-
-                    }
-
-                    return 1;
+                    obj = (Aspose.Imaging.FileFormats.Gif.IGifBlock[])dest.Clone();
                 }
 
                 // Any IEnumerable of IGifBlock is accepted. Values are read lazily, one by one,

@@ -175,25 +175,11 @@ namespace Aspose.WrpGen.Generic
                 // A Kind of 0 holds the object directly. Any other kind wraps it in an
                 // ISiApiStruct, whose Target holds the value.
                 var obj = srcPtr[0].Kind == 0 ? GenericMarshaler.ToNotNullInstance(srcPtr[0].Value) : ((ISiApiStruct)GenericMarshaler.ToNotNullInstance(srcPtr[0].Value)).Target;
-                // Assigning to itself: a negative step reverses the whole array, and any other
-                // step leaves it as it is, whatever start and length are.
+                // Assigning to itself reads the source from a copy taken before any element is
+                // written.
                 if (dest == obj)
                 {
-                    if (step < 0)
-                    {
-                        System.Array.Reverse(dest);
-
-                    }
-                    else
-                    {
-                        for (int i = 0; i < dest.Length; i++)
-                        {
-                            dest[i] = dest[i];
-                        }
-
-                    }
-
-                    return 1;
+                    obj = (Aspose.Imaging.FileFormats.Svg.AsposeSvgNode[])dest.Clone();
                 }
 
                 if (!(obj is IEnumerable<Aspose.Imaging.FileFormats.Svg.AsposeSvgNode> src))

@@ -164,22 +164,13 @@ namespace Aspose.WrpGen.Generic
                 var src = (*srcPtr).Kind == 0
                     ? GenericMarshaler.ToNotNullInstance((*srcPtr).Value)
                     : ((ISiApiStruct)GenericMarshaler.ToNotNullInstance((*srcPtr).Value)).Target;
-                // When the source is this same array, element-by-element copying could read
-                // already overwritten slots, so the self case is handled in place: a negative step
-                // reverses the whole array, any other step leaves the contents as they are.
+                // When the source is this same array, element-by-element copying could read already
+                // overwritten slots, so the source is read from a copy taken before any element is
+                // written.
                 if (ReferenceEquals(targetArray, src))
                 {
-                    if (step < 0)
-                    {
-                        Array.Reverse(targetArray);
-                    }
-                    else
-                    {
-                        for (int i = 0; i < targetArray.Length; ++i)
-                            targetArray[i] = targetArray[i];
-                    }
+                    src = (PointD[])targetArray.Clone();
                 }
-                else
                 {
                     // A source that does not enumerate PointD values returns 0 with nothing
                     // written, which differs from the -1 used for errors.

@@ -198,21 +198,13 @@ namespace Aspose.WrpGen.Generic
                     handle = GCHandle.FromIntPtr(srcPtr->Value);
                     src = handle.Target;
                 }
-                // Assigning an array to a slice of itself is handled by reference. A negative step
-                // reverses it in place, and a positive one leaves the contents as they are.
+                // Assigning an array to a slice of itself reads the source from a copy taken before
+                // any element is written.
                 if (items == src)
                 {
-                    if (step < 0)
-                    {
-                        System.Array.Reverse(items);
-                    }
-                    else
-                    {
-                        for (int i = 0; i < items.Length; ++i)
-                            items[i] = items[i];
-                    }
+                    src = (Figure[])items.Clone();
                 }
-                else if ((src is IEnumerable<Figure> sequence) && (sequence.GetEnumerator() is IEnumerator<Figure> iter))
+                if ((src is IEnumerable<Figure> sequence) && (sequence.GetEnumerator() is IEnumerator<Figure> iter))
                 {
                     using (iter)
                     {

@@ -218,18 +218,12 @@ namespace Aspose.WrpGen.Generic
 				(*srcPtr).Kind == VariantKind.Instance ?
 				GenericMarshaler.ToNotNullInstance((*srcPtr).Value) :
 				((ISiApiStruct)GenericMarshaler.ToNotNullInstance((*srcPtr).Value)).Target;
-				// When the source is this same array, a negative step is taken as a full reversal
-				// and any other step leaves the contents unchanged; start, length and step are not
-				// used in that case.
+				// When the source is this same array, it is read from a copy taken before any
+				// element is written.
 				if (lst == src) {
-					if (step < 0)
-					Array.Reverse(lst);
-					else {
-						for (int i = 0; i < lst.Length; i++) {
-							lst[i] = (EmfPointEnum)lst[i];
-						}
-					}
-				} else if (src is IEnumerable<EmfPointEnum> enuInst && (enu = enuInst.GetEnumerator()) != null) {
+					src = (EmfPointEnum[])lst.Clone();
+				}
+				if (src is IEnumerable<EmfPointEnum> enuInst && (enu = enuInst.GetEnumerator()) != null) {
 					// The source must yield exactly length items: too few throws on MoveNext
 					// failing here, too many throws after the loop, and both are reported and
 					// return -1. Items written before the throw stay written.

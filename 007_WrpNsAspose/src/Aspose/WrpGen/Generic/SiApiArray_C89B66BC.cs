@@ -191,21 +191,13 @@ namespace Aspose.WrpGen.Generic
                     handle = GCHandle.FromIntPtr(srcPtr->Value);
                     src = handle.Target;
                 }
-                // Self-assignment is detected by reference. A negative step reverses the array in
-                // place, and otherwise the contents are kept.
+                // Self-assignment is detected by reference, and the source is then read from a copy
+                // taken before any element is written.
                 if (items == src)
                 {
-                    if (step < 0)
-                    {
-                        System.Array.Reverse(items);
-                    }
-                    else
-                    {
-                        for (int i = 0; i < items.Length; ++i)
-                            items[i] = items[i];
-                    }
+                    src = (TiffRational[])items.Clone();
                 }
-                else if ((src is IEnumerable<TiffRational> sequence) && (sequence.GetEnumerator() is IEnumerator<TiffRational> iter))
+                if ((src is IEnumerable<TiffRational> sequence) && (sequence.GetEnumerator() is IEnumerator<TiffRational> iter))
                 {
                     using (iter)
                     {

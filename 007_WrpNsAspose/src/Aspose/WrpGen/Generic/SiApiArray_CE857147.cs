@@ -191,25 +191,13 @@ namespace Aspose.WrpGen.Generic
                 // Kind 0 means the argument wraps the object directly; any other kind is treated
                 // as an ISiApiStruct wrapper, and its Target is compared and enumerated instead.
                 object srcInstance = (*srcPtr).Kind == 0 ? GenericMarshaler.ToNotNullInstance((*srcPtr).Value) : ((ISiApiStruct)GenericMarshaler.ToNotNullInstance((*srcPtr).Value)).Target;
-                // Assigning an array to a slice of itself is done in place, with no enumerator. A
-                // negative step reverses the whole array, and any other step leaves the contents
-                // as they were. In both cases start and length are ignored.
+                // Assigning an array to a slice of itself reads the source from a copy taken before
+                // any element is written.
                 if (target == srcInstance)
                 {
-                    if (step < 0)
-                    {
-                        Array.Reverse(target);
-                    }
-                    else
-                    {
-                        for (int i = 0; i < target.Length; ++i)
-                        {
-                            target[i] = target[i];
-                        }
-                    }
-                    return 1;
+                    srcInstance = (Aspose.Imaging.FileFormats.Emf.Emf.Objects.EmfTriVertex[])target.Clone();
                 }
-                else if (srcInstance is IEnumerable<Aspose.Imaging.FileFormats.Emf.Emf.Objects.EmfTriVertex> srcEnumerable)
+                if (srcInstance is IEnumerable<Aspose.Imaging.FileFormats.Emf.Emf.Objects.EmfTriVertex> srcEnumerable)
                 {
                     // The slice must match the source exactly: for start=1, step=2, length=3 the
                     // writes go to indices 1, 3 and 5, and a source with fewer or more than three

@@ -181,21 +181,12 @@ namespace Aspose.WrpGen.Generic
                 else
                     src = GCHandle.FromIntPtr(srcPtr->Value).Target;
                 // Assigning an array to a slice of itself would read elements while they are being
-                // overwritten. This branch reverses the array when step is negative and otherwise
-                // leaves it unchanged; start and length are not consulted.
+                // overwritten, so the source is read from a copy taken before any element is
+                // written.
                 if (list == src)
                 {
-                    if (step < 0)
-                    {
-                        Array.Reverse(list);
-                    }
-                    else
-                    {
-                        for (int i = 0; i < list.Length; i++)
-                            list[i] = list[i];
-                    }
+                    src = (Point[]) list.Clone();
                 }
-                else
                 {
                     if (!(src is IEnumerable<Point> itSrc))
                     {

@@ -187,18 +187,12 @@ namespace Aspose.WrpGen.Generic
                 else
                     valueObj = ((ISiApiStruct)GenericMarshaler.ToNotNullInstance((*srcPtr).Value)).Target;
 
-                // When the source is this same array, start, length and step are ignored: a
-                // negative step reverses the whole array, and any other step assigns each element
-                // to itself, leaving the contents unchanged.
+                // When the source is this same array, it is read from a copy taken before any
+                // element is written.
                 if (ReferenceEquals(list, valueObj))
                 {
-                    if (step < 0)
-                        Array.Reverse(list);
-                    else
-                        for (int i = 0; i < list.Length; i++)
-                            list[i] = list[i];
+                    valueObj = (Impl[])list.Clone();
                 }
-                else
                 {
                     if (!(valueObj is IEnumerable<Impl> collection))
                         return 0;

@@ -133,16 +133,13 @@ namespace Aspose.WrpGen.Generic
                 // Kind 0 carries the object itself. Any other kind is a struct wrapper whose
                 // Target holds the source.
                 object srcData = srcPtr->Kind == 0 ? GenericMarshaler.ToNotNullInstance(srcPtr->Value) : (Object)((ISiApiStruct)GenericMarshaler.ToNotNullInstance(srcPtr->Value)).Target;
-                // Assigning the array to itself takes a separate path. Enumerating it while
-                // writing into it would read elements that were already overwritten.
+                // Assigning the array to itself reads the source from a copy taken before any
+                // element is written. Enumerating it while writing into it would read elements
+                // that were already overwritten.
                 if (dstArray == srcData)
                 {
-                    // With a negative step, self-assignment can only be a full reversed slice, so
-                    // the whole array is reversed in place.
-                    if (step < 0) Array.Reverse(dstArray);
-                    else { for (Int32 i = 0; i < dstArray.Length; ++i) { dstArray[i] = dstArray[i]; } }
+                    srcData = (Aspose.Imaging.IImageLoaderDescriptor[])dstArray.Clone();
                 }
-                else
                 {
                     IEnumerable<Aspose.Imaging.IImageLoaderDescriptor> srcList = srcData as IEnumerable<Aspose.Imaging.IImageLoaderDescriptor>;
                     if (srcList == null) return 0;

@@ -122,13 +122,11 @@ namespace Aspose.WrpGen.Generic
                 Aspose.Imaging.FileFormats.OpenDocument.OdObject[] dstArray = (Aspose.Imaging.FileFormats.OpenDocument.OdObject[])handle.Target;
                 object srcData = srcPtr->Kind == 0 ? GenericMarshaler.ToNotNullInstance(srcPtr->Value) : (Object)((ISiApiStruct)GenericMarshaler.ToNotNullInstance(srcPtr->Value)).Target;
                 // Self-assignment would otherwise read slots that had already been overwritten, so
-                // it is handled as a reverse or as a no-op copy.
+                // the source is read from a copy taken before any element is written.
                 if (dstArray == srcData)
                 {
-                    if (step < 0) Array.Reverse(dstArray);
-                    else { for (Int32 i = 0; i < dstArray.Length; ++i) { dstArray[i] = dstArray[i]; } }
+                    srcData = (Aspose.Imaging.FileFormats.OpenDocument.OdObject[])dstArray.Clone();
                 }
-                else
                 {
                     IEnumerable<Aspose.Imaging.FileFormats.OpenDocument.OdObject> srcList = srcData as IEnumerable<Aspose.Imaging.FileFormats.OpenDocument.OdObject>;
                     // Returning 0 tells the caller that the source is not an OdObject sequence and

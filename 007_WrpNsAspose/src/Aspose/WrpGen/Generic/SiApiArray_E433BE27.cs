@@ -185,16 +185,11 @@ namespace Aspose.WrpGen.Generic
                         : ((ISiApiStruct)(srcPtr -> Value).ToNotNullInstance())
                         .Target);
             
-                // Self-assignment is handled in place, so the array is never read while it is
-                // being overwritten.
+                // Self-assignment reads the source from a copy taken before any element is written,
+                // so the array is never read while it is being overwritten.
                 if (ReferenceEquals(list, src))
                 {
-                    if (step < 0)
-                        Array.Reverse(list);
-                    else
-                        for (var i = 0; i < list.Length; i++)
-                            list[i] = list[i];
-                    return 1;
+                    src = (Aspose.Imaging.FileFormats.Cdr.Objects.CdrText[])list.Clone();
                 }
             
                 if (src is not IEnumerable<Aspose.Imaging.FileFormats.Cdr.Objects.CdrText> frame)

@@ -209,14 +209,7 @@ namespace Aspose.WrpGen.Generic
 
                 if (target == srcObj)
                 {
-                    if (step < 0)
-                        Array.Reverse(target);
-                    else
-                    {
-                        for (int i = 0; i < target.Length; ++i)
-                            target[i] = target[i];
-                    }
-                    return 1;
+                    srcObj = (Aspose.Imaging.ImageOptions.VectorRasterizationOptions[])target.Clone();
                 }
                
                 if (srcObj is not System.Collections.Generic.IEnumerable<Aspose.Imaging.ImageOptions.VectorRasterizationOptions> iterableSrc)

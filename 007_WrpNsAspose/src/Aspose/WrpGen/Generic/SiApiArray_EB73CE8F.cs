@@ -163,19 +163,13 @@ namespace Aspose.WrpGen.Generic
                 // Target is the value to compare and enumerate.
                 object rhs = srcPtr->Kind == 0 ? GenericMarshaler.ToNotNullInstance(srcPtr->Value) : ((ISiApiStruct)GenericMarshaler.ToNotNullInstance(srcPtr->Value)).Target;
                 // When the source is the same array, reading and writing through the enumerator
-                // would overlap. A negative step over the whole array is a reversal, and any other
-                // step writes back the same values.
+                // would overlap, so the source is read from a copy taken before any element is
+                // written.
                 if(nativeList == rhs)
                 {
-                    if(step < 0)
-                        Array.Reverse(nativeList);
-                    else
-                    {
-                        for(int i = 0; i < nativeList.Length; ++i)
-                            nativeList[i] = nativeList[i];
-                    }
+                    rhs = (IGifBlockLoaderDescriptor[])nativeList.Clone();
                 }
-                else if(rhs is IEnumerable<IGifBlockLoaderDescriptor>)
+                if(rhs is IEnumerable<IGifBlockLoaderDescriptor>)
                 {
                     // A null enumerator is reported as "not handled" (0), not as an error.
                     if((enumerator = ((IEnumerable<IGifBlockLoaderDescriptor>)rhs).GetEnumerator()) == null)

@@ -173,24 +173,12 @@ namespace Aspose.WrpGen.Generic
                 // Values of kind Other are taken as the .NET object itself. Other kinds are
                 // wrapped structs, and the array is read from their Target.
                 var source = (*srcPtr).Kind == VariantKind.Other ? GenericMarshaler.ToNotNullInstance((*srcPtr).Value) : ((ISiApiStruct)GenericMarshaler.ToNotNullInstance((*srcPtr).Value)).Target;
-                // Assigning an array to a slice of itself reads and writes the same storage. A
-                // negative step is treated as a full reversal, and any other step leaves the
-                // contents unchanged. The slice bounds are ignored in this branch.
+                // Assigning an array to a slice of itself reads and writes the same storage, so the
+                // source is read from a copy taken before any element is written.
                 if(self == source)
                 {
-                    if(step < 0)
-                    {
-                        Array.Reverse(self);
-                    }
-                    else
-                    {
-                        for(var index = 0; index < self.Length; index++)
-                        {
-                            self[index] = self[index];
-                        }
-                    }
+                    source = (global::Aspose.Imaging.FileFormats.Emf.Emf.Objects.EmfGradientRectangle[])self.Clone();
                 }
-                else
                 {
                     if(!(source is IEnumerable<global::Aspose.Imaging.FileFormats.Emf.Emf.Objects.EmfGradientRectangle> seq))
                     {

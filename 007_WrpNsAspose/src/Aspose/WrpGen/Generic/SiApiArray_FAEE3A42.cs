@@ -140,19 +140,12 @@ public unsafe static int MpSetItems(IntPtr listPtr, VariantArg* srcPtr,
         var other = srcPtr->Kind == TypeMappingKind.Proto
                 ? GenericMarshaler.ToNotNullInstance(srcPtr->Value)
                 : (object) ((ISiApiStruct) GenericMarshaler.ToNotNullInstance(srcPtr->Value)).Target;
-        // Assigning the array to a slice of itself is handled before the enumerator path, so a
-        // full forward slice leaves the array as it is and a negative step reverses it.
+        // Assigning the array to a slice of itself reads the source from a copy taken before any
+        // element is written.
         if (arr == other) {
-            if (step < 0)
-                Array.Reverse(arr);
-            else {
-                for (int i = 0; i < arr.Length; ++i) {
-                    var val = arr[i];
-                    arr[i] = val;
-                }
-            }
+            other = (Int16[]) arr.Clone();
         }
-        else if (other is IEnumerable<Int16> seq && seq.GetEnumerator() is var enm && enm != null) {
+        if (other is IEnumerable<Int16> seq && seq.GetEnumerator() is var enm && enm != null) {
             using var iter = enm;
             // The source must yield exactly length items; both a short and a long source throw,
             // although elements written before the mismatch stay written.

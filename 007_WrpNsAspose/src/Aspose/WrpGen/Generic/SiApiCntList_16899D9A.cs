@@ -342,26 +342,11 @@ namespace Aspose.WrpGen.Generic
                 var targetList = (IList<Aspose.Imaging.FileFormats.Cmx.ObjectModel.CmxLayer>)listObjHandle.Target;
                 var src = (*srcPtr).Kind == 0 ? GenericMarshaler.ToNotNullInstance((*srcPtr).Value) : ((ISiApiStruct)GenericMarshaler.ToNotNullInstance((*srcPtr).Value)).Target;
 
-                // When the source is the target list itself, the slice is taken to span the whole
-                // list. A negative step means the list is being assigned its own reverse, and
-                // otherwise every item is written back to its own place.
+                // When the source is the target list itself, it is read from a copy taken before
+                // any element is written.
                 if (object.ReferenceEquals(targetList, src))
                 {
-                    // Reversing in place gives the same result as reading the source backwards,
-                    // with no need to copy it first.
-                    if (0 > step)
-                    {
-                        ReverseFromSrc(targetList);
-                    }
-                    else
-                    {
-                        for (int index = 0; index < targetList.Count; index++)
-                        {
-                            targetList[index] = targetList[index];
-                        }
-                    }
-
-                    return 1;
+                    src = new List<Aspose.Imaging.FileFormats.Cmx.ObjectModel.CmxLayer>(targetList);
                 }
 
                 var typedSrc = src as System.Collections.Generic.IEnumerable<Aspose.Imaging.FileFormats.Cmx.ObjectModel.CmxLayer>;

@@ -308,18 +308,11 @@ public static class SiApiCntList_3E18B79F
                 ((ISiApiStruct)GenericMarshaler.ToNotNullInstance(srcPtr->Value)).Target;
             
             // The source and the target are the same list, so writing element by element while
-            // enumerating would read already overwritten values; a negative step over the whole
-            // list is handled as an in-place reverse, any other step as an identity assignment.
+            // enumerating would read already overwritten values; the source is therefore read from
+            // a copy taken before any element is written.
             if (ReferenceEquals(list, source))
             {
-                if (step < 0)
-                    ReverseFromSrc(list);
-                else
-                {
-                    for (int i = 0; i < list.Count; i++)
-                        list[i] = list[i];
-                }
-                return 1;
+                source = new List<CmxPage>(list);
             }
             
             IEnumerable<CmxPage> src_iterable = source as IEnumerable<CmxPage>;

@@ -317,18 +317,11 @@ GenericMarshaler.ToNotNullInstance((*srcPtr).Value) : (object)((ISiApiStruct)Gen
         var list = (IList<Aspose.Imaging.Xmp.Types.IXmpType>)listOrg.Target;
         var src = (*srcPtr).Kind == 0?
 GenericMarshaler.ToNotNullInstance((*srcPtr).Value) : (object)((ISiApiStruct)GenericMarshaler.ToNotNullInstance((*srcPtr).Value)).Target;
-        // When the source is the list itself, a negative step reverses it in place and any other
-        // step writes each item back to its own slot.
+        // When the source is the list itself, it is read from a copy taken before any element is
+        // written.
         if(list == src)
         {
-          if(step < 0)
-            ReverseFromSrc(list);
-          else
-          {
-            for(int i = 0; i < list.Count; i++)
-              list[i] = list[i];
-          }
-          return 1;
+          src = new List<Aspose.Imaging.Xmp.Types.IXmpType>(list);
         }
 
         {

@@ -346,24 +346,11 @@ namespace Aspose.WrpGen.Generic
             {
                 var dest = (twin_t)GCHandle.FromIntPtr(listPtr).Target;
                 var r = (*srcPtr).Kind == 0 ? (object?)GenericMarshaler.ToNotNullInstance((*srcPtr).Value) : ((ISiApiStruct)GenericMarshaler.ToNotNullInstance((*srcPtr).Value)!).Target;
-                // Assigning a list to a slice of itself cannot be done while enumerating it, so a
-                // negative step is taken to mean a full reversed slice and a positive one leaves
-                // the items as they are.
+                // Assigning a list to a slice of itself cannot be done while enumerating it, so
+                // the source is read from a copy taken before any element is written.
                 if (ReferenceEquals(dest, r))
                 {
-                    if (step < 0)
-                    {
-                        ReverseFromSrc(dest);
-                    }
-                    else
-                    {
-                        for (var i = 0; i < dest.Count; i++)
-                        {
-                            dest[i] = dest[i];
-                        }
-                    }
-    
-                    return 1;
+                    r = new List<twin_tiarg>(dest);
                 }
 
                 if (r is not IEnumerable<twin_tiarg> srcEnumerable)

@@ -464,20 +464,12 @@ namespace Aspose.WrpGen.Generic
                     ? GCHandle.FromIntPtr(srcPtr->Value).Target
                     : ((ISiApiStruct)GCHandle.FromIntPtr(srcPtr->Value).Target).Target;
 
-                // Assigning a list to a slice of itself: a negative step is treated as reversal,
-                // and otherwise the elements are written back unchanged. This avoids enumerating
-                // the list while it is being written.
+                // Assigning a list to a slice of itself reads the source from a copy taken before
+                // any element is written. This avoids enumerating the list while it is being
+                // written.
                 if (list == objSrc)
                 {
-                    if (step < 0)
-                        list.Reverse();
-                    else
-                    {
-                        for (int i = 0; i < list.Count; i++)
-                            list[i] = list[i];
-                    }
-
-                    return 1;
+                    objSrc = new List<Matrix>(list);
                 }
 
                 if (!(objSrc is IEnumerable<Matrix> enumerable))

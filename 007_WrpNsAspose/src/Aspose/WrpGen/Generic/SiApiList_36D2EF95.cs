@@ -466,22 +466,11 @@ namespace Aspose.WrpGen.Generic
 					? GenericMarshaler.ToNotNullInstance((*srcPtr).Value)
 					: ((ISiApiStruct)GenericMarshaler.ToNotNullInstance((*srcPtr).Value)).Target;
 				
-				// Assigning the list to a slice of itself: a negative step reverses the list, and
-				// any other step keeps the current order.
+				// Assigning the list to a slice of itself reads the source from a copy taken
+				// before any element is written.
 				if (ReferenceEquals(list, src))
 				{
-					if (step < 0)
-					{
-						list.Reverse();
-					}
-					else
-					{
-						for (int i = 0; i < list.Count; i++)
-						{
-							list[i] = list[i];
-						}
-					}
-					return 1;
+					src = new List<AssumedObjectData>(list);
 				}
 
 				IEnumerable<AssumedObjectData> srcEnum = src as IEnumerable<AssumedObjectData>;

@@ -447,25 +447,12 @@ namespace Aspose.WrpGen.Generic
                 var list = (List<VectorPathRecord>)goref.Target;
                 
                 var src = (*@srcPtr).Kind == 0 ? GenericMarshaler.ToNotNullInstance((*@srcPtr).Value) : ((ISiApiStruct)GenericMarshaler.ToNotNullInstance((*@srcPtr).Value)).Target;
-                // Assigning a list to a slice of itself never reads the enumerator, so the list is
-                // not changed while it is being read; a negative step means a full reversal.
+                // Assigning a list to a slice of itself reads the source from a copy taken before
+                // any element is written, so the list is not changed while it is being read.
                 if (ReferenceEquals(list , src))
                 {
-                    if (step < 0)
-                    {
-                        list.Reverse();
-                    }
-                    else
-                    {
-                        // Writing each item back onto its own slot leaves the contents as they
-                        // are.
-                        for (var t = 0; t < list.Count; ++t)
-                        {
-                            list[t] = list[t];
-                        }
-                    }
+                    src = new List<VectorPathRecord>(list);
                 }
-                else
                 {
                     switch (src)
                     {

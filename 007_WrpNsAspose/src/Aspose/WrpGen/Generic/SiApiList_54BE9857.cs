@@ -506,21 +506,8 @@ namespace Aspose.WrpGen.Generic
              
                 if (ReferenceEquals(dstList, srcObj))
                 {
-                    if (step < 0)
-                    {
-                        dstList.Reverse();
-                    }
-                    else
-                    {
-                        var i = 0;
-                        while (i < dstList.Count)
-                        {
-                            dstList[i] = dstList[i];
-                            i++;
-                        }
-                    }
+                    srcObj = new List<Matrix>(dstList);
                 }
-                else
                 {
                     if (srcObj is IEnumerable<Matrix> enumerableT)
                     {

@@ -511,23 +511,11 @@ public static unsafe class SiApiList_78C1ECB3
                 ? GenericMarshaler.ToNotNullInstance(sarg_1.Value)
                 : ((ISiApiStruct)GenericMarshaler.ToNotNullInstance(sarg_1.Value)).Target;
 
-            // When the list is its own source, a negative step reverses it and any other step
-            // leaves the items unchanged. Start and length are ignored on this path.
+            // When the list is its own source, it is read from a copy taken before any element is
+            // written.
             if (sself == sassi)
             {
-                if (step < 0)
-                {
-                    sself.Reverse();
-                }
-                else
-                {
-                    for (var i = 0; i < sself.Count; i++)
-                    {
-                        sself[i] = sself[i];
-                    }
-                }
-
-                return 1;
+                sassi = new List<Point?>(sself);
             }
 
             if (sassi is not System.Collections.Generic.IEnumerable<Point?> ge)

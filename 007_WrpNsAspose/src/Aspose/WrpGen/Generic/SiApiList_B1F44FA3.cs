@@ -485,23 +485,11 @@ namespace Aspose.WrpGen.Generic
                 Object src = (*pSrc).Kind == VariantKind.Undefined ? 
                     GenericMarshaler.ToNotNullInstance((*pSrc).Value) : 
                     ((ISiApiStruct)GenericMarshaler.ToNotNullInstance((*pSrc).Value)).Target;
-                // Assigning a list to a slice of itself: a negative step is treated as a full
-                // reversal, otherwise each element is written back unchanged, so no enumeration of
-                // the changing list is needed.
+                // Assigning a list to a slice of itself reads the source from a copy taken before
+                // any element is written, so no enumeration of the changing list is needed.
                 if (self == src)
                 {
-                    if (step < 0)
-                    {
-                        self.Reverse();
-                    }
-                    else
-                    {
-                        for (int i = 0; i < self.Count; i += 1)
-                        {
-                            self[i] = self[i];
-                        }
-                    }
-                    return 1;
+                    src = new List<global::Aspose.Imaging.FileFormats.Tiff.PathResources.PathResource>(self);
                 }
 
                 IEnumerable<global::Aspose.Imaging.FileFormats.Tiff.PathResources.PathResource> srcEnumerable = src as IEnumerable<global::Aspose.Imaging.FileFormats.Tiff.PathResources.PathResource>;

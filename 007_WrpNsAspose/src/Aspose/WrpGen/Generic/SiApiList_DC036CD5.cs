@@ -283,19 +283,11 @@ namespace Aspose.WrpGen.Generic
                     GenericMarshaler.ToNotNullInstance(srcPtr->Value) :
                     ((ISiApiStruct)GenericMarshaler.ToNotNullInstance(srcPtr->Value)).Target);
 
-                // When the source is the list itself, a negative step is handled as a full reverse
-                // and any other step as a copy onto itself, without reading the slice bounds.
+                // When the source is the list itself, it is read from a copy taken before any
+                // element is written.
                 if ((object)list == src)
                 {
-                    if (step < 0)
-                    {
-                        list.Reverse();
-                    }
-                    else
-                    {
-                        for(int i = 0; i < list.Count; i++) { list[i] = list[i]; }
-                    }
-                    return (int)1;
+                    src = new List<Aspose.Imaging.FileFormats.OpenDocument.OdObject>(list);
                 }
 
                 // Returns 0 when the source is not an enumerable of OdObject, so nothing in the

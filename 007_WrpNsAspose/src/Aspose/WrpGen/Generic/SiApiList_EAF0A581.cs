@@ -479,27 +479,12 @@ namespace Aspose.WrpGen.Generic
                 var gcHandle = GCHandle.FromIntPtr(listPtr);
                 var inst = (List<global::Aspose.Imaging.FileFormats.Cdr.Types.CdrGradientStop>)gcHandle.Target;
                 object src = srcPtr->Kind == 0 ? GenericMarshaler.ToNotNullInstance(srcPtr->Value) : ((BTCORE.ISiApiStruct)GenericMarshaler.ToNotNullInstance(srcPtr->Value)).Target;
-                // Assigning the list to a slice of itself is handled without enumerating it, since
-                // writing into a list while its own enumerator runs makes the next MoveNext throw.
-                // A negative step reverses the whole list and any other step keeps the order.
-                // start and length are not used on this path.
+                // Assigning the list to a slice of itself reads the source from a copy taken before
+                // any element is written, since writing into a list while its own enumerator runs
+                // makes the next MoveNext throw.
                 if (ReferenceEquals(inst, src))
                 {
-                    if (step < 0)
-                    {
-                        inst.Reverse();
-                    }
-                    else
-                    {
-                        // Each element is written back to its own slot, so the contents stay the
-                        // same.
-                        for (int i = 0; i < inst.Count; i++)
-                        {
-                            inst[i] = inst[i];
-                        }
-                    }
-
-                    return 1;
+                    src = new List<global::Aspose.Imaging.FileFormats.Cdr.Types.CdrGradientStop>(inst);
                 }
                 switch (src)
                 {

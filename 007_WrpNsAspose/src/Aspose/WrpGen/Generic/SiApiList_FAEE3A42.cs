@@ -509,20 +509,8 @@ public static class SiApiList_FAEE3A42
             
             if (Object.ReferenceEquals(thisList, that))
             {
-                
-                if (step < 0)
-                {
-                    thisList.Reverse();
-                    return 1;
-                }
-
-                for (int i = 0; i < thisList.Count; ++i)
-                {
-                    thisList[i] = thisList[i];
-                }
-
+                that = new global::System.Collections.Generic.List<short>(thisList);
             }
-            else
             {
                 if (that is not global::System.Collections.Generic.IEnumerable<short> enumerable)
                 {

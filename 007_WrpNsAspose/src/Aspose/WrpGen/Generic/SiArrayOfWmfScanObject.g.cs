@@ -134,12 +134,8 @@ namespace Aspose.WrpGen.Generic
           GCHandle.FromIntPtr(srcPtr->Value).Target :
           ((ISiApiStruct)GCHandle.FromIntPtr(srcPtr->Value).Target).Target;
         if(ReferenceEquals(tmpSrc, tmpDst))
-          if (step < 0)
-            Array.Reverse(tmpSrc);
-          else
-            for (int tmpIdx = 0; tmpIdx < tmpSrc.Length; tmpIdx++)
-              tmpSrc[tmpIdx] = tmpSrc[tmpIdx];
-        else if (!(tmpDst is IEnumerable<global::Aspose.Imaging.FileFormats.Wmf.Objects.WmfScanObject> tmpSeq))
+          tmpDst = (global::Aspose.Imaging.FileFormats.Wmf.Objects.WmfScanObject[])tmpSrc.Clone();
+        if (!(tmpDst is IEnumerable<global::Aspose.Imaging.FileFormats.Wmf.Objects.WmfScanObject> tmpSeq))
           return 0;
         else
           using(IEnumerator<global::Aspose.Imaging.FileFormats.Wmf.Objects.WmfScanObject> tmpIt = tmpSeq.GetEnumerator())

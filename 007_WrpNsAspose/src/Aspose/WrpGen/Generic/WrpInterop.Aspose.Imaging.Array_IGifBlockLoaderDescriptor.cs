@@ -173,19 +173,12 @@ namespace Aspose.WrpGen.Generic
                 object source = srcPtr->Kind != 0 ? 
                     ((Aspose.PyGC.ISiApiStruct)GCHandle.FromIntPtr(srcPtr->Value).Target).Target :
                     GCHandle.FromIntPtr(srcPtr->Value).Target;
-                // When the source is this same array, only a negative step changes anything: it
-                // reverses the whole array.
+                // When the source is this same array, it is read from a copy taken before any
+                // element is written.
                 if (list == source)
                 {
-                    if (step < 0)
-                        Array.Reverse(list);
-                    else
-                    {
-                        for (int i = 0; i < list.Length; i++)
-                            list[i] = list[i];
-                    }
+                    source = (Aspose.Imaging.FileFormats.Gif.IGifBlockLoaderDescriptor[])list.Clone();
                 }
-                else
                 {
                     if (!(source is IEnumerable<Aspose.Imaging.FileFormats.Gif.IGifBlockLoaderDescriptor> sourceAsIEnum))
                         return 0;

@@ -181,22 +181,12 @@ namespace Aspose.WrpGen.Generic
                 object source = srcPtr->Kind != 0 ? 
                     ((Aspose.PyGC.ISiApiStruct)GCHandle.FromIntPtr(srcPtr->Value).Target).Target :
                     GCHandle.FromIntPtr(srcPtr->Value).Target;
-                // Compares by reference: the slice source is this same array. The array is updated
-                // in place without reading the slice bounds, and the result is only a full
-                // reversal when step is negative.
+                // Compares by reference: the slice source is this same array, so it is read from a
+                // copy taken before any element is written.
                 if (list == source)
                 {
-                    if (step < 0)
-                        Array.Reverse(list);
-                    else
-                    {
-                        // Assigning each element to itself changes nothing. This branch leaves the
-                        // array as it was.
-                        for (int i = 0; i < list.Length; i++)
-                            list[i] = list[i];
-                    }
+                    source = (Aspose.Imaging.FileFormats.Tiff.TiffFrame[])list.Clone();
                 }
-                else
                 {
                     // A source that is not an IEnumerable of TiffFrame is declined with 0 before
                     // any element is written.

@@ -132,14 +132,7 @@ namespace Aspose.WrpGen.Generic {
                     ((ISiApiStruct)((GenericMarshaler.ToNotNullInstance((*srcPtr).Value)))).Target;
                 // ATTENTION: don't compare to null
                 if (object.ReferenceEquals(dstObj,srcObj)) {
-                    if (step < 0) {
-                        Array.Reverse(dstObj);
-                    } else {
-                        for(int n = 0; n < dstObj.Length; ++n) {
-                            dstObj[n] = dstObj[n];
-                        }
-                    }
-                    return 1;
+                    srcObj = (global::Aspose.Imaging.IImageCreatorDescriptor[])dstObj.Clone();
                 }
                 var srcEnm = (srcObj as IEnumerable<global::Aspose.Imaging.IImageCreatorDescriptor>);
                 // 0 means the source does not enumerate this element type, which is distinct from
