@@ -174,15 +174,8 @@ namespace Aspose.WrpGen.Generic
                 var src					= (srcPtr->Kind == ArgKind.Object) ? GenericMarshaler.ToNotNullInstance(srcPtr->Value) : ((ISiApiStruct)GenericMarshaler.ToNotNullInstance(srcPtr->Value)).Target;
                 if (ReferenceEquals(this_t, src))
                 {
-                    if (step < 0)
-                        Array.Reverse(this_t);
-                    else
-                    {
-                        for (int i = 0; i < this_t.Length; i++)
-                            this_t[i]		= this_t[i];
-                    }
+                    src = (Aspose.PSD.FileFormats.Psd.Resources.GuideResource[])this_t.Clone();
                 }
-                else
                 {
                     var src_e			= src as IEnumerable<Aspose.PSD.FileFormats.Psd.Resources.GuideResource>;
                     if (src_e == null)

@@ -186,25 +186,13 @@ namespace Aspose.WrpGen.Generic
                     var st = (ISiApiStruct)GenericMarshaler.ToNotNullInstance(srcPtr->Value);
                     src = st.Target;
                 }
-                // When the source is this same array, the slice covers the whole array: a negative
-                // step means reversing it in place, otherwise assigning each element to itself
-                // leaves it unchanged. Copying element by element from an enumerator over the
-                // array being written would read values already overwritten.
+                // When the source is this same array, it is read from a copy taken before any
+                // element is written. Copying element by element from an enumerator over the array
+                // being written would read values already overwritten.
                 if (lst == src)
                 {
-                    if (step < 0)
-                    {
-                        Array.Reverse(lst);
-                    }
-                    else
-                    {
-                        for (int i = 0; i < lst.Length; ++i)
-                        {
-                            lst[i] = lst[i];
-                        }
-                    }
+                    src = (Aspose.PSD.FileFormats.Psd.Layers.SmartFilters.SmartFilter[])lst.Clone();
                 }
-                else
                 {
                     var seq = src as IEnumerable<Aspose.PSD.FileFormats.Psd.Layers.SmartFilters.SmartFilter>;
                     // A source that is not a sequence of SmartFilter returns 0 without writing

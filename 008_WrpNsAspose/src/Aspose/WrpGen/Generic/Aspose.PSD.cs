@@ -183,22 +183,14 @@ namespace Aspose.WrpGen.Generic
                 // wrapper whose Target holds the value; any other kind makes the cast throw and
                 // the call reports -1.
                 object objSrc = srcPtr->Kind == 0 ? GCHandle.FromIntPtr(srcPtr->Value).Target : ((ISiApiStruct)GCHandle.FromIntPtr(srcPtr->Value).Target).Target;
-                // Assigning a slice from the same array: elements are read and written in place,
-                // so no enumerator is used; a negative step reverses the whole array, and a
-                // positive step leaves every element as it was.
+                // Assigning a slice from the same array: the source is read from a copy taken
+                // before any element is written, so the enumerator never sees a value already
+                // overwritten.
                 if (object.ReferenceEquals(self, objSrc))
                 {
-                    if (step < 0)
-                    {
-                        Array.Reverse(self);
-                    }
-                    else
-                    {
-                        for (int i = 0 ; i < self.Length ; ++i)
-                            self[i] = self[i];
-                    }
+                    objSrc = (Aspose.PSD.Shape[])self.Clone();
                 }
-                else if (objSrc is IEnumerable<Aspose.PSD.Shape> srcSeq && (srcEnumerator = srcSeq.GetEnumerator()) != null)
+                if (objSrc is IEnumerable<Aspose.PSD.Shape> srcSeq && (srcEnumerator = srcSeq.GetEnumerator()) != null)
                 {
                     // Writes exactly length elements at start, start+step, start+2*step and so on;
                     // with start 4, step -2 and length 3 it writes indices 4, 2 and 0. The caller
@@ -716,21 +708,13 @@ namespace Aspose.WrpGen.Generic
                 // The source is either a raw object handle (Kind 0) or a handle to a struct
                 // wrapper whose Target holds the value.
                 object objSrc = srcPtr->Kind == 0 ? GCHandle.FromIntPtr(srcPtr->Value).Target : ((ISiApiStruct)GCHandle.FromIntPtr(srcPtr->Value).Target).Target;
-                // When the source is this same array, it is changed in place: a negative step
-                // reverses the whole array, and otherwise every element keeps its value.
+                // When the source is this same array, it is read from a copy taken before any
+                // element is written.
                 if (object.ReferenceEquals(self, objSrc))
                 {
-                    if (step < 0)
-                    {
-                        Array.Reverse(self);
-                    }
-                    else
-                    {
-                        for (int i = 0 ; i < self.Length ; ++i)
-                            self[i] = self[i];
-                    }
+                    objSrc = (Aspose.PSD.FileFormats.Psd.Resources.GuideResource[])self.Clone();
                 }
-                else if (objSrc is IEnumerable<Aspose.PSD.FileFormats.Psd.Resources.GuideResource> srcSeq && (srcEnumerator = srcSeq.GetEnumerator()) != null)
+                if (objSrc is IEnumerable<Aspose.PSD.FileFormats.Psd.Resources.GuideResource> srcSeq && (srcEnumerator = srcSeq.GetEnumerator()) != null)
                 {
                     // Writes length elements at start, start+step, and so on; an index outside the
                     // array throws, and the call then returns -1.

@@ -167,17 +167,12 @@ namespace Aspose.WrpGen.Generic
                 object source = srcPtr->Kind == 0
                     ? GenericMarshaler.ToNotNullInstance(srcPtr->Value)
                     : (object)((global::Aspose.PyGC.ISiApiStruct)GenericMarshaler.ToNotNullInstance(srcPtr->Value)).Target;
-                // When the source is this same array, elements are not copied; a negative step
-                // only reverses it in place, so a self-assignment with a positive step leaves the
-                // array unchanged.
+                // When the source is this same array, it is read from a copy taken before any
+                // element is written.
                 if (ReferenceEquals(array, source))
                 {
-                    if (step < 0)
-                    {
-                        Array.Reverse(array);
-                    }
+                    source = (global::Aspose.PSD.FileFormats.Psd.Layers.FillSettings.IGradientTransparencyPoint[])array.Clone();
                 }
-                else
                 {
                     var items = source as IEnumerable<global::Aspose.PSD.FileFormats.Psd.Layers.FillSettings.IGradientTransparencyPoint>;
                     // A source that is not a sequence of gradient transparency points returns 0

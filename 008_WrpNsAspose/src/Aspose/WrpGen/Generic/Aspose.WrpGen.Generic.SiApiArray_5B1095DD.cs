@@ -181,21 +181,13 @@ namespace Aspose.WrpGen.Generic
                            : (object)((ISiApiStruct)GenericMarshaler.ToNotNullInstance((*srcPtr).Value)).Target;
 
                 // This is a reference comparison. The branch runs only when the array is assigned
-                // to itself. With a negative step the whole array is reversed, and start and
-                // length are ignored.
+                // to itself. The source is then read from a copy taken before any element is
+                // written.
                 if (proto == source)
                 {
-                    if (step < 0)
-                    {
-                        Array.Reverse(proto);
-                    }
-                    else
-                    {
-                        for (int i = 0; i < proto.Length; ++i)
-                            proto[i] = proto[i];
-                    }
+                    source = (__INTEROP_ARRAY)proto.Clone();
                 }
-                else if (source is IEnumerable<__INTEROP_TYPE> seq && (iter = seq.GetEnumerator()) != null)
+                if (source is IEnumerable<__INTEROP_TYPE> seq && (iter = seq.GetEnumerator()) != null)
                 {
                     // The source must yield exactly length items. A short source throws partway
                     // through, after earlier slots have already been overwritten. Those writes are

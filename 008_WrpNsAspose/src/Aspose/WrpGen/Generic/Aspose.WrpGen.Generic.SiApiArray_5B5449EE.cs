@@ -172,21 +172,13 @@ namespace Aspose.WrpGen.Generic
                            ? GenericMarshaler.ToNotNullInstance((*srcPtr).Value)
                            : (object)((ISiApiStruct)GenericMarshaler.ToNotNullInstance((*srcPtr).Value)).Target;
 
-                // Reached only on self-assignment, found by reference comparison. A negative step
-                // reverses the whole array.
+                // Reached only on self-assignment, found by reference comparison. The source is
+                // read from a copy taken before any element is written.
                 if (proto == source)
                 {
-                    if (step < 0)
-                    {
-                        Array.Reverse(proto);
-                    }
-                    else
-                    {
-                        for (int i = 0; i < proto.Length; ++i)
-                            proto[i] = proto[i];
-                    }
+                    source = (__INTEROP_ARRAY)proto.Clone();
                 }
-                else if (source is IEnumerable<__INTEROP_TYPE> seq && (iter = seq.GetEnumerator()) != null)
+                if (source is IEnumerable<__INTEROP_TYPE> seq && (iter = seq.GetEnumerator()) != null)
                 {
                     // The source must yield exactly length items. Slots written before a shortfall
                     // stay written.

@@ -190,25 +190,12 @@ public static class SiApiArray_66FCE243
                         ? GenericMarshaler.ToNotNullInstance((*srcPtr).Value)
                         : (object)((ISiApiStruct)GenericMarshaler.ToNotNullInstance((*srcPtr).Value)).Target;
                 // Python allows assigning a slice from the same array, as in a[::-1] = a. Reading
-                // from the array while writing into it would see values already overwritten, so
-                // that case is handled without enumerating the source.
+                // from the array while writing into it would see values already overwritten, so in
+                // that case the source is read from a copy taken before any element is written.
                 if (srcArray == src)
                 {
-                    // Assigning an array to itself over a negative step gives the reversed array,
-                    // which Array.Reverse produces in place.
-                    if (step < 0)
-                    {
-                        Array.Reverse(srcArray);
-                    }
-                    else
-                    {
-                        for (var i = 0; i < srcArray.Length; i++)
-                        {
-                            srcArray[i] = srcArray[i];
-                        }
-                    }
+                    src = (global::Aspose.PSD.FileFormats.Psd.Layers.BlendRange[])srcArray.Clone();
                 }
-                else
                 {
                     var srcSeq = src as IEnumerable<global::Aspose.PSD.FileFormats.Psd.Layers.BlendRange>;
                     // A source that is not a sequence of BlendRange leaves the array unchanged and

@@ -195,24 +195,12 @@ namespace Aspose.WrpGen.Generic
                     srcObj = argHandle.Target;
                 }
             
-                // When the source is this same array, elements are not copied one by one, since
-                // reading and writing overlapping positions would overwrite values still to be
-                // read; a negative step reverses the whole array and any other step leaves it
-                // unchanged, whatever start and length say.
+                // When the source is this same array, it is read from a copy taken before any
+                // element is written, since reading and writing overlapping positions would
+                // overwrite values still to be read.
                 if (listObj == srcObj)
                 {
-                    if (step < 0)
-                    {
-                        Array.Reverse(listObj);
-                    }
-                    else
-                    {
-                        for (int index = 0; index < listObj.Length; ++index)
-                        {
-                            listObj[index] = listObj[index];
-                        }
-                    }
-                    return 1;
+                    srcObj = (global::Aspose.PSD.FileFormats.Core.VectorPaths.VectorPathRecord[])listObj.Clone();
                 }
             
                 // Any enumerable of records can be the source; anything else returns 0 without

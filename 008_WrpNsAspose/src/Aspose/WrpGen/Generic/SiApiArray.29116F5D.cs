@@ -152,19 +152,12 @@ namespace Aspose.WrpGen.Generic {
 					src = hnd.Target;
 				}
 			
-				// When the slice source is the array itself, elements are not copied one by one,
-				// which would read values already overwritten. Only the full-slice cases are
-				// handled: a negative step reverses the array in place, and any other step leaves
-				// it as it is.
+				// When the slice source is the array itself, it is read from a copy taken before
+				// any element is written, so no value is read after it has been overwritten.
 				if(array == src) {
-					if(step < 0) {
-						System.Array.Reverse(array);
-					} else {
-						for(int i = 0; i < array.Length; i++) {
-							array[i] = array[i];
-						}
-					}
-				} else {
+					src = (global::Aspose.PSD.FileFormats.Tiff.TiffRational[])array.Clone();
+				}
+				{
 					var srcSeq = src as IEnumerable<global::Aspose.PSD.FileFormats.Tiff.TiffRational>;
 					if(srcSeq == null) {
 						return 0;

@@ -138,17 +138,12 @@ namespace Aspose.WrpGen.Generic {
 					src = hnd.Target;
 				}
 			
-				// When the source is this same array, the overlap is handled as a whole-array
-				// case. A negative step reverses it, and any other step leaves it unchanged.
+				// When the source is this same array, it is read from a copy taken before any
+				// element is written.
 				if(array == src) {
-					if(step < 0) {
-						System.Array.Reverse(array);
-					} else {
-						for(int i = 0; i < array.Length; i++) {
-							array[i] = array[i];
-						}
-					}
-				} else {
+					src = (global::Aspose.PSD.FileFormats.Psd.Layers.LayerResources.ColorRangeHsl[])array.Clone();
+				}
+				{
 					var srcSeq = src as IEnumerable<global::Aspose.PSD.FileFormats.Psd.Layers.LayerResources.ColorRangeHsl>;
 					if(srcSeq == null) {
 						return 0;

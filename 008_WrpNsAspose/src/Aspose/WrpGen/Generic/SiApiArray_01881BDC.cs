@@ -146,16 +146,12 @@ public static class SiApiArray_01881BDC {
 				GenericMarshaler.ToNotNullInstance(srcPtr->Value) :
 				((Aspose.PyGC.ISiApiStruct)GenericMarshaler.ToNotNullInstance(srcPtr->Value)).Target;
 			// Self-assignment, as in a[::-1] = a. Enumerating tgt while writing into it would read
-			// already overwritten slots, so this case is handled in place. A negative step is
-			// assumed to cover the whole array.
+			// already overwritten slots, so the source is read from a copy taken before any element
+			// is written.
 			if (tgt == src) {
-				if (step < 0)
-					Array.Reverse(tgt);
-				else
-					for (var i = 0; i < tgt.Length; ++i)
-						tgt[i] = tgt[i];  
+				src = (Aspose.PSD.FileFormats.Tiff.Enums.TiffSampleFormats[])tgt.Clone();
 				}
-			else {
+			{
 				// The enumerator is disposed on every path, including the throws below.
 				using var enr = (src as System.Collections.Generic.IEnumerable<Aspose.PSD.FileFormats.Tiff.Enums.TiffSampleFormats>)?.GetEnumerator();
 				if (enr == null)

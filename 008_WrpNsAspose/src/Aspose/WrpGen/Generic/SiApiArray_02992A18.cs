@@ -167,20 +167,11 @@ namespace Aspose.WrpGen.Generic
 				// unwrapped first.
 				var _src = (((*srcPtr).Kind != 0) ? ((ISiApiStruct)(gch = (GCHandle)((*srcPtr).Value)).Target).Target : ((gch = (GCHandle)((*srcPtr).Value)).Target));
 				// Assigning an array to itself must not read items that earlier steps in the same
-				// pass have already overwritten. A negative step is taken to be a full reversed
-				// slice, so the array is reversed in place.
+				// pass have already overwritten, so the source is read from a copy taken before
+				// any element is written.
 				if (_list == _src)
 				{
-					if (step < 0)
-					{
-						Array.Reverse(_list);
-						return 1;
-					}
-					for (int i = 0; i < _list.Length; ++i)
-					{
-						_list[i] = _list[i];
-					}
-					return 1;
+					_src = (LayerState[])_list.Clone();
 				}
 				if (!(_src is IEnumerable<LayerState> __enumeratble))
 				{

@@ -139,16 +139,12 @@ public static class SiApiArray_0379DE6E {
 			var src = srcPtr->Kind == VariantArgKind.Simple ?
 				GenericMarshaler.ToNotNullInstance(srcPtr->Value) :
 				((Aspose.PyGC.ISiApiStruct)GenericMarshaler.ToNotNullInstance(srcPtr->Value)).Target;
-			// Self-assignment is handled in place so that enumerating tgt does not read slots
-			// already overwritten.
+			// Self-assignment reads the source from a copy so that enumerating it does not read
+			// slots already overwritten.
 			if (tgt == src) {
-				if (step < 0)
-					Array.Reverse(tgt);
-				else
-					for (var i = 0; i < tgt.Length; ++i)
-						tgt[i] = tgt[i];
+				src = (Aspose.PSD.Xmp.XmpPackage[])tgt.Clone();
 				}
-			else {
+			{
 				using var enr = (src as System.Collections.Generic.IEnumerable<Aspose.PSD.Xmp.XmpPackage>)?.GetEnumerator();
 				if (enr == null)
 					return 0;

@@ -221,25 +221,14 @@ namespace Aspose.WrpGen.Generic
                     srcPtr->Kind != VariantArg.KindCode.ImplObject ?
                     ((ISiApiStruct)GCHandle.FromIntPtr(srcPtr->Value).Target).Target :
                     GCHandle.FromIntPtr(srcPtr->Value).Target);
-                // Assigning an array to a slice of itself is handled without enumerating it,
-                // because writing into the array while enumerating it could read values that were
-                // just overwritten. A negative step reverses the whole array, whatever start and
-                // length say, and any other step leaves every element where it is.
+                // Assigning an array to a slice of itself reads the source from a copy taken before
+                // any element is written, because writing into the array while enumerating it could
+                // read values that were just overwritten.
                 if (arr == src)
                 {
-                    if (step < 0)
-                    {
-                        Array.Reverse(arr);
-                    }
-                    else
-                    {
-                        for (Int32 i = 0; i < arr.Length; ++i)
-                        {
-                            arr[i] = arr[i];
-                        }
-                    }
+                    src = (ILayerEffect[])arr.Clone();
                 }
-                else if (
+                if (
                     src is IEnumerable<ILayerEffect> enumerable &&
                     (proxyenum = enumerable.GetEnumerator()) != null)
                 {

@@ -162,16 +162,12 @@ namespace Aspose.WrpGen.Generic
                         GenericMarshaler.ToNotNullInstance(srcPtr->Value):
                         ((Aspose.PyGC.ISiApiStruct)GenericMarshaler.ToNotNullInstance(srcPtr->Value)).Target;
 
-                // When the source is this same array, no element copy is made: a negative step
-                // reverses it in place and any other step leaves the contents as they are.
+                // When the source is this same array, it is read from a copy taken before any
+                // element is written.
                 if(list == iarg_0) {
-                    if(step < 0) {
-                    Array.Reverse(list);
-                    }else {
-                        for(int idx = 0; idx < list.Length; ++idx)
-                            list[idx] = list[idx];
-                    }
-                }else {
+                    iarg_0 = (btp_TwinTy)list.Clone();
+                }
+                {
                     IEnumerable<btp_TwinEl> seq = iarg_0 as IEnumerable<btp_TwinEl>;
                     // A source that is not a sequence of layer effects returns 0 and changes
                     // nothing, which the caller can tell apart from success (1) and error (-1).

@@ -165,22 +165,13 @@ namespace Aspose.WrpGen.Generic
 					_ => (object)((Aspose.PyGC.ISiApiStruct)GenericMarshaler.ToNotNullInstance(srcPtr->Value)).Target
 				};
 				// If the source is this same array, values cannot be copied one at a time without
-				// overwriting ones still to be read. A negative step therefore reverses the whole
-				// array in place.
+				// overwriting ones still to be read. The source is therefore read from a copy taken
+				// before any element is written.
 				if (dstList == srcSeq)
 				{
-					if (step < 0)
-					{
-						Array.Reverse(dstList);
-					}
-					else {
-						for (int i = 0; i < dstList.Length; i++)
-						{
-							dstList[i] = dstList[i];
-						}
-					}
+					srcSeq = (Aspose.PSD.IImageCreatorDescriptor[])dstList.Clone();
 				}
-				else if (srcSeq is IEnumerable<Aspose.PSD.IImageCreatorDescriptor> srcEnumer && (srcEnum = srcEnumer.GetEnumerator()) != null)
+				if (srcSeq is IEnumerable<Aspose.PSD.IImageCreatorDescriptor> srcEnumer && (srcEnum = srcEnumer.GetEnumerator()) != null)
 				{
 					// Writes exactly length items, starting at start and moving by step. For
 					// example, start 1, step 2 and length 3 write indexes 1, 3 and 5.

@@ -166,16 +166,11 @@ namespace Aspose.WrpGen.Generic {
                 // ISiApiStruct to the object it holds, so both forms can be compared with the
                 // target array below.
                 object? srcSequence = srcPtr->Kind == VariantArg.VarantKind.ObjInstance ? GenericMarshaler.ToNotNullInstance(srcPtr->Value) : ((Aspose.PyGC.ISiApiStruct)GenericMarshaler.ToNotNullInstance(srcPtr->Value)).Target;
-                // This is a reference check. Assigning the array to a slice of itself never goes
-                // through the enumerator, so no element is read after an earlier write in the same
-                // call has overwritten it.
+                // This is a reference check. When the array is assigned to a slice of itself, the
+                // enumerator reads a copy taken before any element is written, so no element is
+                // read after an earlier write in the same call has overwritten it.
                 if (xdArray == srcSequence) { 
-                    if (step < 0) { Array.Reverse(xdArray); } else {
-                        for(int xt = 0; xt < xdArray.Length; xt++) { 
-                            xdArray[xt] = xdArray[xt];
-                        }
-                    }
-                    return 1;
+                    srcSequence = (Aspose.PSD.FileFormats.Psd.Layers.LayerResources.IPathShape[])xdArray.Clone();
                 }
                 // Return code 0 means the source cannot be treated as a sequence of IPathShape. It
                 // is kept apart from -1, which means an error was reported.

@@ -186,21 +186,13 @@ namespace Aspose.WrpGen.Generic
                         GenericMarshaler.ToNotNullInstance(srcPtr->Value) :
                         ((ISiApiStruct)GenericMarshaler.ToNotNullInstance(srcPtr->Value)).Target;
                 
-                // Assigning the array to its own slice: a negative step is taken as a full
-                // reversal, otherwise the contents already match.
+                // Assigning the array to its own slice: the source is read from a copy taken before
+                // any element is written.
                 if (_this == valArg)
                 {
-                    if (step < 0)
-                    {
-                        System.Array.Reverse(_this);
-                    }
-                    else
-                    {
-                        for (int i = 0; i < _this.Length; i++)
-                            _this[i] = _this[i];
-                    }
+                    valArg = (ColorRangeHsl[])_this.Clone();
                 }
-                else if (!(valArg is IEnumerable<ColorRangeHsl> src) || ((e = src.GetEnumerator()) == null))
+                if (!(valArg is IEnumerable<ColorRangeHsl> src) || ((e = src.GetEnumerator()) == null))
                 {
                     // Returning 0 lets the caller tell a type mismatch apart from a reported
                     // error.

@@ -177,21 +177,13 @@ namespace Aspose.WrpGen.Generic
                         GenericMarshaler.ToNotNullInstance(srcPtr->Value) :
                         ((ISiApiStruct)GenericMarshaler.ToNotNullInstance(srcPtr->Value)).Target;
                 
-                // Self-assignment: a negative step is taken as a full reversal, otherwise nothing
-                // changes.
+                // Self-assignment: the source is read from a copy taken before any element is
+                // written.
                 if (_this == valArg)
                 {
-                    if (step < 0)
-                    {
-                        System.Array.Reverse(_this);
-                    }
-                    else
-                    {
-                        for (int i = 0; i < _this.Length; i++)
-                            _this[i] = _this[i];
-                    }
+                    valArg = (TiffRational[])_this.Clone();
                 }
-                else if (!(valArg is IEnumerable<TiffRational> src) || ((e = src.GetEnumerator()) == null))
+                if (!(valArg is IEnumerable<TiffRational> src) || ((e = src.GetEnumerator()) == null))
                 {
                     // A type mismatch returns 0 without reporting, unlike real errors.
                     return 0;

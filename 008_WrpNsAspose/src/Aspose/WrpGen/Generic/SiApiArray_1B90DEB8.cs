@@ -178,19 +178,13 @@ namespace Aspose.WrpGen.Generic
                 GCHandle handle = GCHandle.FromIntPtr(listPtr);
                 var dst = (ShapeSegment[])handle.Target;
                 var src = (*srcPtr).Kind == 0 ? GenericMarshaler.ToNotNullInstance((*srcPtr).Value) : (object)((ISiApiStruct)GenericMarshaler.ToNotNullInstance((*srcPtr).Value)).Target;
-                // Assigning an array to a slice of itself: a negative step is treated as a full
-                // reverse, and any other step leaves the contents unchanged.
+                // Assigning an array to a slice of itself: the source is read from a copy taken
+                // before any element is written.
                 if (dst == src)
                 {
-                    if (step < 0)
-                        Array.Reverse(dst);
-                    else
-                    {
-                        for (int i = 0; i < dst.Length; i++)
-                            dst[i] = dst[i];
-                    }
+                    src = (ShapeSegment[])dst.Clone();
                 }
-                else if (!(src is IEnumerable<ShapeSegment> en && (e = en.GetEnumerator()) != null))
+                if (!(src is IEnumerable<ShapeSegment> en && (e = en.GetEnumerator()) != null))
                     return 0;
                 else
                 {

@@ -309,23 +309,12 @@ namespace Aspose.WrpGen.Generic
                         src = gch.Target;
                     }
                 }
-                // Assigning the array to itself is handled without enumerating it, so it is never
-                // read while being written; a negative step reverses the whole array.
+                // Assigning the array to itself reads the source from a copy taken before any
+                // element is written, so it is never read while being written.
                 if(ReferenceEquals(dst, src))
                 {
-                    if(step < 0)
-                    {
-                        Array.Reverse(dst);
-                    }
-                    else
-                    {
-                        for(Int32 i = 0; i < dst.Length; i++)
-                        {
-                            dst[i] = dst[i];
-                        }
-                    }
+                    src = (BtDouble[])dst.Clone();
                 }
-                else
                 {
                     IEnumerable<BtDouble> enSrc = src as IEnumerable<BtDouble>;
                     if(enSrc == null)

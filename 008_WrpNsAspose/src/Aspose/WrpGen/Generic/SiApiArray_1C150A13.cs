@@ -162,19 +162,13 @@ namespace Aspose.WrpGen.Generic
                 GCHandle handle = GCHandle.FromIntPtr(listPtr);
                 var dst = (int[])handle.Target;
                 var src = (*srcPtr).Kind == 0 ? GenericMarshaler.ToNotNullInstance((*srcPtr).Value) : (object)((ISiApiStruct)GenericMarshaler.ToNotNullInstance((*srcPtr).Value)).Target;
-                // Self-assignment: a negative step reverses the whole array, and any other step
-                // changes nothing.
+                // Self-assignment: the source is read from a copy taken before any element is
+                // written.
                 if (dst == src)
                 {
-                    if (step < 0)
-                        Array.Reverse(dst);
-                    else
-                    {
-                        for (int i = 0; i < dst.Length; i++)
-                            dst[i] = dst[i];
-                    }
+                    src = (int[])dst.Clone();
                 }
-                else if (!(src is IEnumerable<int> en && (e = en.GetEnumerator()) != null))
+                if (!(src is IEnumerable<int> en && (e = en.GetEnumerator()) != null))
                     return 0;
                 else
                 {

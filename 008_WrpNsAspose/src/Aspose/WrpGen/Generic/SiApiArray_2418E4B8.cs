@@ -190,18 +190,12 @@ namespace Aspose.WrpGen.Generic
                              GenericMarshaler.ToNotNullInstance((*srcPtr).Value) :
                              ((ISiApiStruct)GenericMarshaler.ToNotNullInstance((*srcPtr).Value)).Target;
                 // Reference comparison. When the source is this same array, reading it while
-                // writing would see half-written data, so the result is computed directly instead.
+                // writing would see half-written data, so the source is read from a copy taken
+                // before any element is written.
                 if (list == srcVal)
                 {
-                    // emulate reverse
-                    if (step < 0)
-                        Array.Reverse(list);
-                    else
-                        for (var i = 0; i < list.Length; i++)
-                            // emulate self assignment
-                            list[i] = list[i];
+                    srcVal = (Aspose.PSD.FileFormats.Psd.Layers.LayerResources.TypeToolLineInfo[])list.Clone();
                 }
-                else
                 {
                     // A source that cannot be enumerated as this element type gives 0 rather than
                     // an error, and the array is left unchanged.

@@ -185,20 +185,13 @@ public static class SiApiArray_25FFBED7
             var baseObject = (Aspose.PSD.Xmp.XmpPackage[])GCHandle.FromIntPtr(listPtr).Target;
             var srcObject =(*srcPtr).Kind != VariantArg.BasUnmanaged ? ((ISiApiStruct)GCHandle.FromIntPtr((*srcPtr).Value).Target).Target :
                                          GCHandle.FromIntPtr((*srcPtr).Value).Target;
-            // When the array is assigned into itself it is not enumerated; a negative step
-            // reverses it.
+            // When the array is assigned into itself, the source is read from a copy taken before
+            // any element is written.
             if (ReferenceEquals(baseObject ,srcObject))
             {
-                if (step < 0)
-                    Array.Reverse(baseObject);
-                else 
-                {
-                    for (int i = 0; i < baseObject.Length; i ++)
-                        baseObject[i] = baseObject[i];
-                        
-                }
+                srcObject = (Aspose.PSD.Xmp.XmpPackage[])baseObject.Clone();
             }
-            else if (srcObject is IEnumerable<Aspose.PSD.Xmp.XmpPackage> enumerable )
+            if (srcObject is IEnumerable<Aspose.PSD.Xmp.XmpPackage> enumerable )
             {
                 using(var enumerator = enumerable.GetEnumerator () ) 
                 {

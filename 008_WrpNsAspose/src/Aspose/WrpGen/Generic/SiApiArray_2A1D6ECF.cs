@@ -204,18 +204,12 @@ namespace Aspose.WrpGen.Generic
                 
 
 
-                // When the source is the array itself, the elements are never enumerated. A
-                // negative step reverses the whole array, and otherwise the contents stay as they
-                // are.
+                // When the source is the array itself, it is read from a copy taken before any
+                // element is written.
                 if (instance == src_obj)
                 {
-                    if (step < 0)
-                        Array.Reverse(instance);
-                    else
-                        for (int i = 0; i < instance.Length; i++)
-                            instance[i] = instance[i];
+                    src_obj = (System.Drawing.PointF[])instance.Clone();
                 }
-                else
                 {
                     var src = src_obj as IEnumerable<System.Drawing.PointF>;
                     if (src == null) return 0;

@@ -184,15 +184,8 @@ namespace Aspose.WrpGen.Generic
                 // not clash.
                 if (list == srcVal)
                 {
-                    // emulate reverse
-                    if (step < 0)
-                        Array.Reverse(list);
-                    else
-                        for (var i = 0; i < list.Length; i++)
-                            // emulate self assignment
-                            list[i] = list[i];
+                    srcVal = (float[][])list.Clone();
                 }
-                else
                 {
                     var srcEnumerable = srcVal as IEnumerable<float[]>;
                     if (srcEnumerable == null)

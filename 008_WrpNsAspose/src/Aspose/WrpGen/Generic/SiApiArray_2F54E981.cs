@@ -197,17 +197,12 @@ namespace Aspose.WrpGen.Generic
                 
 
 
-                // When the source is the same array, it is not enumerated. A negative step
-                // reverses the whole array, and otherwise nothing changes.
+                // When the source is the same array, it is read from a copy taken before any
+                // element is written.
                 if (instance == src_obj)
                 {
-                    if (step < 0)
-                        Array.Reverse(instance);
-                    else
-                        for (int i = 0; i < instance.Length; i++)
-                            instance[i] = instance[i];
+                    src_obj = (Aspose.PSD.IImageExporterDescriptor[])instance.Clone();
                 }
-                else
                 {
                     var src = src_obj as IEnumerable<Aspose.PSD.IImageExporterDescriptor>;
                     if (src == null) return 0;

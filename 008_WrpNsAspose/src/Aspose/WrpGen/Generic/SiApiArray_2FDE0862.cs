@@ -199,19 +199,9 @@ namespace Aspose.WrpGen.Generic
                 // listPtr[start:start+step*length:step] = src
                 if (targetArr == src)
                 {
-                    // same object, optimize execution
-                    if (step < 0)
-                        Array.Reverse(targetArr); // reverse list only if extended sclice using negative stap
-                    else
-                    {
-                        // we should have to copy elements in special order in range method is used
-                        // however array is used, so we can copy elements in any order by index of collection
-                        // re-assigning to self adds unnecessary checks for each element, assignment to self instead
-                        for (int i = 0; i < targetArr.Length; i++)
-                            targetArr[i] = targetArr[i];
-                    }
+                    src = (Aspose.PSD.FileFormats.Psd.Layers.LayerResource[])targetArr.Clone();
                 }
-                else if (src is IEnumerable<Aspose.PSD.FileFormats.Psd.Layers.LayerResource> enu)
+                if (src is IEnumerable<Aspose.PSD.FileFormats.Psd.Layers.LayerResource> enu)
                 {
                     // The source must give exactly length items. If it runs short or has extra
                     // items, ArgumentException is raised and the call returns -1, but items

@@ -204,19 +204,9 @@ namespace Aspose.WrpGen.Generic
                     GCHandle.FromIntPtr(srcPtr->Value).Target;
                 // Get parameter for set
                 if (obj == src) {
-                    // NOTE: We have to reverse in-directly.
-                    if (step < 0) {
-                        // Only a negative step on self-assignment is treated as reversal; start,
-                        // length and step are otherwise ignored in this branch.
-                        Array.Reverse(obj);
-                    } else {
-                        for (int i = 0; i < obj.Length; i++) {
-                            // A self-assignment is a no-op, so the array comes out unchanged.
-                            obj[i] = obj[i]; 
-                        }
-                        // no changes
-                    }                    
-                } else if (src is IEnumerable<Color> enumerable) {
+                    src = (Color[])obj.Clone();
+                }
+                if (src is IEnumerable<Color> enumerable) {
                     // x['a':'b:'c'] = [a,b,c] or x['a':'b:'c'] = [a,b,c]
                     enumerator = enumerable.GetEnumerator();
                     // A null enumerator counts as an unassignable source, reported with 0 rather

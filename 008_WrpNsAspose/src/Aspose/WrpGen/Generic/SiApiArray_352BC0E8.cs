@@ -190,18 +190,9 @@ namespace Aspose.WrpGen.Generic
                     GCHandle.FromIntPtr(srcPtr->Value).Target;
                 // Get parameter for set
                 if (obj == src) {
-                    // NOTE: We have to reverse in-directly.
-                    if (step < 0) {
-                        // On self-assignment a negative step means reversal; the slice bounds are
-                        // not applied in this branch.
-                        Array.Reverse(obj);
-                    } else {
-                        for (int i = 0; i < obj.Length; i++) {
-                            obj[i] = obj[i]; 
-                        }
-                        // no changes
-                    }                    
-                } else if (src is IEnumerable<AiLayerSection> enumerable) {
+                    src = (AiLayerSection[])obj.Clone();
+                }
+                if (src is IEnumerable<AiLayerSection> enumerable) {
                     // x['a':'b:'c'] = [a,b,c] or x['a':'b:'c'] = [a,b,c]
                     enumerator = enumerable.GetEnumerator();
                     if (enumerator == null) {

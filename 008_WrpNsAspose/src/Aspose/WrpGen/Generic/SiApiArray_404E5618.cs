@@ -180,23 +180,12 @@ namespace Aspose.WrpGen.Generic
                     rawSource = gch.Target;
                 }
                 // When the source is this same array, copying element by element would read values
-                // already overwritten, so a negative step is handled by reversing in place and any
-                // other step leaves the contents as they are.
+                // already overwritten, so the source is read from a copy taken before any element
+                // is written.
                 if ((object)seq == rawSource)
                 {
-                    if (step < 0)
-                    {
-                        Array.Reverse(seq);
-                    }
-                    else
-                    {
-                        for (int i = 0; i < seq.Length; i++)
-                        {
-                            seq[i] = seq[i];
-                        }
-                    }
+                    rawSource = (Aspose.PSD.FileFormats.Psd.Layers.BlendRange[])seq.Clone();
                 }
-                else
                 {
                     var srcSeq = rawSource as System.Collections.Generic.IEnumerable<Aspose.PSD.FileFormats.Psd.Layers.BlendRange>;
                     // A source that is not a BlendRange sequence returns 0 without reporting

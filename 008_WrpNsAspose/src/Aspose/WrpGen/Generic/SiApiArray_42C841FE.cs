@@ -147,17 +147,12 @@ namespace Aspose.WrpGen.Generic
                 else
                     src = GCHandle.FromIntPtr(srcPtr->Value).Target!;
 
-                // When the source is this same array, the call returns 1 without writing the
-                // requested slice: a negative step reverses the whole array and a non-negative
-                // step leaves every element where it was, whatever start and length say.
+                // When the source is this same array, it is read from a copy taken before any
+                // element is written, and the requested slice is then written as for any other
+                // source.
                 if (list == src)
                 {
-                    if (step < 0)
-                        Array.Reverse(list);
-                    else
-                        for (var i = 0; i < list.Length; i++)
-                            list[i] = list[i];
-                    return 1;
+                    src = (TypeToolLineInfo[])list.Clone();
                 }
 
                 // A source that is not a sequence of this element type returns 0 and leaves the

@@ -172,26 +172,11 @@ public static class SiApiArray_4657BD20
                 ?GenericMarshaler.ToNotNullInstance((*srcPtr).Value)
                 :((ISiApiStruct)GenericMarshaler.ToNotNullInstance((*srcPtr).Value)).Target);
                 
-            // When the source is this same array, the slice covers the whole array, so the
-            // elements are already in place; only a negative step needs work, and reversing the
-            // array in place gives the result of writing it backwards into itself.
+            // When the source is this same array, it is read from a copy taken before any element
+            // is written.
             if(twinListInst==srcTwinInst)
             {
-                if(step<0)
-                {
-                    Array.Reverse(list);// reverse for change on exception accord by 'set system'
-                }
-                else
-                {
-                    for(int i=0; i<list.Length; ++i)
-                    { // need by 'set system' if twins the same
-                        // The self-assignment keeps a write pass over every element even though no
-                        // value changes; removing it leaves the same-array, non-negative-step path
-                        // with no writes at all.
-                        list[i]=list[i];
-                    }
-                }
-                return 1;
+                srcTwinInst = (global::Aspose.PSD.FileFormats.Psd.Layers.IGradientColorPoint[])list.Clone();
             }
             IEnumerable<global::Aspose.PSD.FileFormats.Psd.Layers.IGradientColorPoint> srcEnumerable = (srcTwinInst as IEnumerable<global::Aspose.PSD.FileFormats.Psd.Layers.IGradientColorPoint>);
             // Returning 0 without reporting an exception tells the host the source was not an

@@ -193,19 +193,8 @@ namespace Aspose.WrpGen.Generic
                 }
                 if (list == srcObj)
                 {
-                    if (step < 0)
-                    {
-                        Array.Reverse(list);
-                    }
-                    else
-                    {
-                        for (Int32 i = 0; i < list.Length; ++i)
-                        {
-                            list[i] = list[i];
-                        }
-                    }
+                    srcObj = (TiffDataType[])list.Clone();
                 }
-                else
                 {
                     IEnumerable<TiffDataType> srcSeq = srcObj as IEnumerable<TiffDataType>;
                     if (srcSeq == null)

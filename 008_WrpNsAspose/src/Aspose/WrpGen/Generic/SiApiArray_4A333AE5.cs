@@ -186,19 +186,8 @@ namespace Aspose.WrpGen.Generic
                 }
                 if (list == srcObj)
                 {
-                    if (step < 0)
-                    {
-                        Array.Reverse(list);
-                    }
-                    else
-                    {
-                        for (Int32 i = 0; i < list.Length; ++i)
-                        {
-                            list[i] = list[i];
-                        }
-                    }
+                    srcObj = (AiRasterImageSection[])list.Clone();
                 }
-                else
                 {
                     IEnumerable<AiRasterImageSection> srcSeq = srcObj as IEnumerable<AiRasterImageSection>;
                     if (srcSeq == null)

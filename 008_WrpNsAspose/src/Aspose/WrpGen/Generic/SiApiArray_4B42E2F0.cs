@@ -184,24 +184,13 @@ namespace Aspose.WrpGen.Generic
                 // A TypeObj handle is unwrapped directly. Any other kind is expected to be an
                 // ISiApiStruct wrapper, and its Target is compared and enumerated instead.
                 object src = ((*srcPtr).Kind == Aspose.WrpGen.Interop.TwinApiHandleKind.TypeObj ? Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance((*srcPtr).Value) : (object)((Aspose.PyGC.ISiApiStruct)(Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance((*srcPtr).Value))).Target);
-                // Assigning an array to a slice of itself is handled without enumerating it, so no
-                // source is read while it is being overwritten. Only the sign of step is used
-                // here, and start and length are ignored.
+                // Assigning an array to a slice of itself reads the source from a copy taken before
+                // any element is written, so no source is read while it is being overwritten.
                 if(list == src)
                 {
-                    if (step < 0)
-                    {
-                        Array.Reverse(list);
-                    }
-                    else
-                    {
-                        for (int i = 0; i < list.Length; i++)
-                        {
-                            list[i] = list[i];
-                        }
-                    }
+                    src = (Aspose.PSD.FileFormats.Core.VectorPaths.BezierKnotRecord[])list.Clone();
                 }
-                else if(!(src is IEnumerable<Aspose.PSD.FileFormats.Core.VectorPaths.BezierKnotRecord> enumerable && (enumerator = enumerable.GetEnumerator()) !=null))
+                if(!(src is IEnumerable<Aspose.PSD.FileFormats.Core.VectorPaths.BezierKnotRecord> enumerable && (enumerator = enumerable.GetEnumerator()) !=null))
                 {
                     return 0;
                 }

@@ -179,25 +179,14 @@ public static class SiApiArray_4B6EE0B1
       // Non-native variants wrap their value in an ISiApiStruct whose Target is the real
       // collection. Native variants hold the collection directly.
       var src = (*srcPtr).Kind != VariantKind.Native ? (((ISiApiStruct)GCHandle.FromIntPtr((*srcPtr).Value).Target).Target) : (GCHandle.FromIntPtr((*srcPtr).Value).Target);
-      // Assigning the array to a slice of itself is handled without enumerating. Enumerating the
-      // source while writing into it would read values that were already overwritten.
+      // Assigning the array to a slice of itself enumerates a copy taken before any element is
+      // written. Enumerating the source while writing into it would read values that were already
+      // overwritten.
       if (ReferenceEquals(array, src))
       {
-        // Only the sign of step is used here, and start and length are ignored. A negative step is
-        // treated as reversing the whole array.
-        if (step < 0)
-        {
-          Array.Reverse(array);
-        }
-        else
-        {
-          for(var i = 0; i < array.Length; i++)
-          {
-            array[i] = array[i];
-          }
-        }
+        src = (Aspose.PSD.FileFormats.Psd.ResourceBlock[])array.Clone();
       }
-      else if (src is IEnumerable<Aspose.PSD.FileFormats.Psd.ResourceBlock> e)
+      if (src is IEnumerable<Aspose.PSD.FileFormats.Psd.ResourceBlock> e)
       {
         IEnumerator<Aspose.PSD.FileFormats.Psd.ResourceBlock> enumerator = null;
         try

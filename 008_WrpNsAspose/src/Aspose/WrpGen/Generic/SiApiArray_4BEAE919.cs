@@ -169,23 +169,13 @@ namespace Aspose.WrpGen.Generic
                 var gch = System.Runtime.InteropServices.GCHandle.FromIntPtr(listPtr);
                 Aspose.PSD.IImageLoaderDescriptor[] list = (((Aspose.PSD.IImageLoaderDescriptor[])gch.Target));
                 object src = ((*srcPtr).Kind == Aspose.WrpGen.Interop.TwinApiHandleKind.TypeObj ? Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance((*srcPtr).Value) : (object)((Aspose.PyGC.ISiApiStruct)(Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance((*srcPtr).Value))).Target);
-                // The self-assignment case is detected by reference identity and only step is
-                // used. A negative step reverses the whole array.
+                // The self-assignment case is detected by reference identity, and the source is
+                // then read from a copy taken before any element is written.
                 if(list == src)
                 {
-                    if (step < 0)
-                    {
-                        Array.Reverse(list);
-                    }
-                    else
-                    {
-                        for (int i = 0; i < list.Length; i++)
-                        {
-                            list[i] = list[i];
-                        }
-                    }
+                    src = (Aspose.PSD.IImageLoaderDescriptor[])list.Clone();
                 }
-                else if(!(src is IEnumerable<Aspose.PSD.IImageLoaderDescriptor> enumerable && (enumerator = enumerable.GetEnumerator()) !=null))
+                if(!(src is IEnumerable<Aspose.PSD.IImageLoaderDescriptor> enumerable && (enumerator = enumerable.GetEnumerator()) !=null))
                 {
                     return 0;
                 }

@@ -165,23 +165,13 @@ public static class SiApiArray_4D7B425D
       var listHandle = GCHandle.FromIntPtr(listPtr);
       var array = (Aspose.PSD.ShapeSegment[])listHandle.Target;
       var src = (*srcPtr).Kind != VariantKind.Native ? (((ISiApiStruct)GCHandle.FromIntPtr((*srcPtr).Value).Target).Target) : (GCHandle.FromIntPtr((*srcPtr).Value).Target);
-      // Self-assignment skips enumeration, so no slot is read after it has been overwritten. A
-      // negative step is treated as reversing the whole array.
+      // Self-assignment enumerates a copy taken before any element is written, so no slot is read
+      // after it has been overwritten.
       if (ReferenceEquals(array, src))
       {
-        if (step < 0)
-        {
-          Array.Reverse(array);
-        }
-        else
-        {
-          for(var i = 0; i < array.Length; i++)
-          {
-            array[i] = array[i];
-          }
-        }
+        src = (Aspose.PSD.ShapeSegment[])array.Clone();
       }
-      else if (src is IEnumerable<Aspose.PSD.ShapeSegment> e)
+      if (src is IEnumerable<Aspose.PSD.ShapeSegment> e)
       {
         IEnumerator<Aspose.PSD.ShapeSegment> enumerator = null;
         try

@@ -171,23 +171,12 @@ namespace Aspose.WrpGen.Generic
                 var self = (ushort[])h.Target;
                 var other = srcPtr->Kind==0 ? GenericMarshaler.ToNotNullInstance(srcPtr->Value) : ((ISiApiStruct)GenericMarshaler.ToNotNullInstance(srcPtr->Value)).Target;
 
-                // Same self-assignment shortcut as for the loader array: a negative step reverses
-                // the whole array and any other step leaves it unchanged.
+                // Same self-assignment handling as for the loader array: the source is read from a
+                // copy taken before any element is written.
                 if (self == other )
                 {
-                    if ( step < 0 )
-                    {
-                        Array.Reverse( self );
-                    }
-                    else
-                    {
-                        for (int i = 0; i < self.Length; ++i )
-                        {
-                            self[i] = self[i];
-                        }
-                    }
+                    other = (ushort[])self.Clone();
                 }
-                else
                 {
                     if (!(other is IEnumerable<ushort> iter))
                     {

@@ -191,18 +191,12 @@ namespace Aspose.WrpGen.Generic
                     source = handle.Target;
                 }
 
-                // Assigning the array to itself is special-cased so the source is not read while
-                // it is being overwritten. A negative step reverses the whole array regardless of
-                // start and length. Otherwise the array is left as it is.
+                // Assigning the array to itself is special-cased so the source is not read while it
+                // is being overwritten: it is read from a copy taken before any element is written.
                 if (arr == source)
                 {
-                    if (step < 0)
-                        Array.Reverse(arr);
-                    else
-                        for (int i = 0; i < arr.Length; i++)
-                            arr[i] = arr[i];
+                    source = (Frame[])arr.Clone();
                 }
-                else
                 {
                     if (!(source is IEnumerable<Frame> sequence))
                         return 0;

@@ -191,24 +191,12 @@ namespace Aspose.WrpGen.Generic
 					source = GCHandle.FromIntPtr((IntPtr)(srcPtr)->Value);
 					target = source.Target;
 				}
-				// When the source is this same array, it is not read through an enumerator while
-				// being written. A negative step is handled as a full reverse, and any other step
-				// leaves the contents as they are.
+				// When the source is this same array, it is read from a copy taken before any
+				// element is written, not through an enumerator over the array being written.
 				if (array == target)
 				{
-					if (step < 0)
-					{
-						System.Array.Reverse(array);
-					}
-					else
-					{
-						for (int i = 0; i < array.Length; i++)
-						{
-							array[i] = array[i];
-						}
-					}
+					target = (System.UInt16[])array.Clone();
 				}
-				else
 				{
 					var eItems = target as System.Collections.Generic.IEnumerable<System.UInt16>;
 					if (eItems == null)

@@ -187,23 +187,11 @@ namespace Aspose.WrpGen.Generic
 					target = typedPtr.Target;
 				}
 				// Reference comparison of the target against the destination array, so
-				// self-assignment is never enumerated.
+				// self-assignment enumerates a copy instead.
 				if (array == target)
 				{
-					if (step < 0)
-					{
-						System.Array.Reverse(array);
-					}
-					else
-					{
-						for (int i = 0; i < array.Length; i++)
-						{
-							Aspose.PSD.ImageOptions.VectorRasterizationOptions item = array[i];
-							array[i] = item;
-						}
-					}
+					target = (Aspose.PSD.ImageOptions.VectorRasterizationOptions[])array.Clone();
 				}
-				else
 				{
 					var eItems = target as System.Collections.Generic.IEnumerable<Aspose.PSD.ImageOptions.VectorRasterizationOptions>;
 					if (eItems == null)

@@ -203,24 +203,12 @@ namespace Aspose.WrpGen.Generic
                     handle = GCHandle.FromIntPtr((*srcPtr).Value);
                     pySources = handle.Target;
                 }
-                // When the source is this same array, the slice is treated as the whole array. A
-                // negative step reverses it in place. Otherwise every element is written back onto
-                // itself, so the contents do not change.
+                // When the source is this same array, it is read from a copy taken before any
+                // element is written.
                 if (ReferenceEquals(list, pySources))
                 {
-                    if (step < 0)
-                    {
-                        Array.Reverse(list);
-                    }
-                    else
-                    {
-                        for (int index = 0; index < list.Length; index++)
-                        {
-                            list[index] = list[index];
-                        }
-                    }
+                    pySources = (IImageLoaderDescriptor[])list.Clone();
                 }
-                else
                 {
                     if (pySources is not IEnumerable<IImageLoaderDescriptor> enumerables) return 0;
                     enumerator = enumerables.GetEnumerator();

@@ -181,23 +181,13 @@ namespace Aspose.WrpGen.Generic
                 // Kind 0 carries a plain object. Any other kind carries an ISiApiStruct wrapper
                 // whose Target is compared and enumerated.
                 var sobj = srcPtr->Kind == 0 ? GenericMarshaler.ToNotNullInstance(srcPtr->Value) : ((ISiApiStruct)GenericMarshaler.ToNotNullInstance(srcPtr->Value)).Target;
-                // The source is the same array as the target. A negative step reverses the whole
-                // array, and any other step leaves the contents as they are.
+                // The source is the same array as the target. It is read from a copy taken before
+                // any element is written.
                 if (array == sobj)
                 {
-                    if (step < 0)
-                    {
-                        System.Array.Reverse(array);
-                    }
-                    else
-                    {
-                        for (int i = 0; i < array.Length; ++i)
-                        {
-                            array[i] = array[i]; // Emulate an deepcopy for iterating
-                        }
-                    }
+                    sobj = (Aspose.PSD.FileFormats.Psd.ResourceBlock[])array.Clone();
                 }
-                else if(sobj is IEnumerable<Aspose.PSD.FileFormats.Psd.ResourceBlock> eelems && (eso = eelems.GetEnumerator()) != null)
+                if(sobj is IEnumerable<Aspose.PSD.FileFormats.Psd.ResourceBlock> eelems && (eso = eelems.GetEnumerator()) != null)
                 {
                     // Writes length elements starting at start and moving by step. For example,
                     // start 1, step 2 and length 3 write indexes 1, 3 and 5.

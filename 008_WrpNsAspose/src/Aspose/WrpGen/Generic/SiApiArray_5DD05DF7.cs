@@ -199,23 +199,11 @@ namespace Aspose.WrpGen.Generic
                     handle = GCHandle.FromIntPtr((*srcPtr).Value);
                     pySources = handle.Target;
                 }
-                // Self-assignment is not read through an enumerator. A negative step reverses the
-                // whole array and any other step leaves it unchanged.
+                // Self-assignment reads the source from a copy taken before any element is written.
                 if (ReferenceEquals(list, pySources))
                 {
-                    if (step < 0)
-                    {
-                        Array.Reverse(list);
-                    }
-                    else
-                    {
-                        for (int index = 0; index < list.Length; index++)
-                        {
-                            list[index] = list[index];
-                        }
-                    }
+                    pySources = (BezierKnotRecord[])list.Clone();
                 }
-                else
                 {
                     if (pySources is not IEnumerable<BezierKnotRecord> enumerables) return 0;
                     enumerator = enumerables.GetEnumerator();

@@ -174,23 +174,13 @@ namespace Aspose.WrpGen.Generic
                 // Kind 0 is a plain object. Other kinds are unwrapped from ISiApiStruct before the
                 // comparison and the enumeration.
                 var sobj = srcPtr->Kind == 0 ? GenericMarshaler.ToNotNullInstance(srcPtr->Value) : ((ISiApiStruct)GenericMarshaler.ToNotNullInstance(srcPtr->Value)).Target;
-                // The source is the same array as the target. A negative step reverses the whole
-                // array, and any other step leaves it unchanged.
+                // The source is the same array as the target. It is read from a copy taken before
+                // any element is written.
                 if (array == sobj)
                 {
-                    if (step < 0)
-                    {
-                        System.Array.Reverse(array);
-                    }
-                    else
-                    {
-                        for (int i = 0; i < array.Length; ++i)
-                        {
-                            array[i] = array[i]; // Emulate an deepcopy for iterating
-                        }
-                    }
+                    sobj = (Aspose.PSD.CmykColor[])array.Clone();
                 }
-                else if(sobj is IEnumerable<Aspose.PSD.CmykColor> eelems && (eso = eelems.GetEnumerator()) != null)
+                if(sobj is IEnumerable<Aspose.PSD.CmykColor> eelems && (eso = eelems.GetEnumerator()) != null)
                 {
                     // Writes slots start, start+step, and so on, length times. For example, start
                     // 0, step 3 and length 2 write indexes 0 and 3.

@@ -105,19 +105,13 @@ namespace Aspose.WrpGen.Generic
                 // Kind 0 carries the object itself, while other kinds wrap it in an ISiApiStruct
                 // whose Target is the value to use.
                 object arg0 = (*srcPtr).Kind == 0 ? GenericMarshaler.ToNotNullInstance((*srcPtr).Value) : ((PyGC.ISiApiStruct)GenericMarshaler.ToNotNullInstance((*srcPtr).Value)).Target;
-                // Assigning the array to a slice of itself is caught by reference. For a negative
-                // step the code reverses the whole array, whatever start and length say.
+                // Assigning the array to a slice of itself is caught by reference. The source is
+                // then read from a copy taken before any element is written.
                 if (m == arg0)
                 {
-                    if (step < 0)
-                        Array.Reverse(m);
-                    else
-                    {
-                        for (int i = 0; i < m.Length; ++i)
-                            m[i] = m[i];
-                    }
+                    arg0 = (TiffDataType[])m.Clone();
                 }
-                else if (arg0 is IEnumerable<TiffDataType> seq && (enumr = seq.GetEnumerator()) != null)
+                if (arg0 is IEnumerable<TiffDataType> seq && (enumr = seq.GetEnumerator()) != null)
                 {
                     // j advances by step from start, so a negative step fills backwards. The
                     // source must yield exactly length items: too few throws inside the loop and

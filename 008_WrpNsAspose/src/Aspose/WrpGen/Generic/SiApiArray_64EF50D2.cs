@@ -156,24 +156,12 @@ namespace Aspose.WrpGen.Generic
         var target_array = (Aspose.PSD.FileFormats.Psd.Layers.Animation.LayerState[])listHandle.Target;
         // source
         var src_obj = (*srcPtr).Kind == 0 ? GenericMarshaler.ToNotNullInstance((*srcPtr).Value) : (object)((ISiApiStruct)GenericMarshaler.ToNotNullInstance((*srcPtr).Value)).Target;
-        // When the source is this same array, elements are never copied one by one: a negative
-        // step reverses the array in place, any other step leaves it as is, and start, length and
-        // step are not read.
+        // When the source is this same array, it is read from a copy taken before any element is
+        // written.
         if (target_array == src_obj)
         {
-          if (step < 0)
-          {
-            Array.Reverse(target_array);
-          }
-          else
-          {
-            for (int i = 0; i < target_array.Length; ++i)
-            {
-              target_array[i] = target_array[i];
-            }
-          }
+          src_obj = (Aspose.PSD.FileFormats.Psd.Layers.Animation.LayerState[])target_array.Clone();
         }
-        else
         {
           // A source that is not a sequence of LayerState is left unapplied and reported as 0, not
           // as an error.

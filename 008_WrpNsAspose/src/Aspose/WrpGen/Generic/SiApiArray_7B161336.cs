@@ -156,16 +156,7 @@ namespace Aspose.WrpGen.Generic
                 // directly.
                 if (object.ReferenceEquals(list, value))
                 {
-                    // A negative step with the array as its own source reverses it; a non-negative
-                    // step writes each element back onto itself, leaving the contents unchanged.
-                    if(step < 0)
-                        Array.Reverse(list);
-                    else
-                    {
-                        for(int i = 0; i < list.Length; i++)
-                            list[i] = list[i];
-                    }
-                    return 1;
+                    value = (Aspose.PSD.FileFormats.Psd.Layers.SmartFilters.SmartFilter[])list.Clone();
                 }
                 // A source that does not enumerate SmartFilter values gives 0 without touching the
                 // array.

@@ -170,22 +170,11 @@ namespace Aspose.WrpGen.Generic
                 // holds the real source.
                 var srcObj = srcPtr->Kind == ArgKind.ObjInstance ? GenericMarshaler.ToNotNullInstance(srcPtr->Value) : (((ISiApiStruct)(GenericMarshaler.ToNotNullInstance(srcPtr->Value))).Target);
                 // When the source is this same array, the element-by-element copy below would read
-                // slots it has already overwritten, so this case is handled separately.
+                // slots it has already overwritten, so the source is read from a copy taken before
+                // any element is written.
                 if (list == (srcObj as Aspose.PSD.FileFormats.Psd.Layers.Text.ITextPortion[]))
                 {
-                    if (step < 0)
-                    {
-                        Array.Reverse(list);
-                    }
-                    else
-                    {
-                        for (int i = 0; i < list.Length; i++)
-                        {
-                            list[i] = list[i];
-                        }
-                    }
-                    
-                    return 1;
+                    srcObj = (Aspose.PSD.FileFormats.Psd.Layers.Text.ITextPortion[])list.Clone();
                 }
                 
                 var srcEnum = (srcObj as IEnumerable<Aspose.PSD.FileFormats.Psd.Layers.Text.ITextPortion>)?.GetEnumerator();

@@ -169,25 +169,14 @@ namespace Aspose.WrpGen.Generic
                 object srcValue = srcPtr->Kind == VariantType.NotVariant ?
                     GenericMarshaler.ToNotNullInstance(srcPtr->Value) :
                     ((ISiApiStruct)GenericMarshaler.ToNotNullInstance(srcPtr->Value)).Target;
-                // Assigning an array to a slice of itself cannot be done element by element,
-                // because the source would change while it is read. A negative step reverses the
-                // array in place, which matches a[::-1] = a. Any other step leaves the contents as
-                // they were.
+                // Assigning an array to a slice of itself cannot read the array element by element,
+                // because the source would change while it is read, so the source is read from a
+                // copy taken before any element is written.
                 if (object.ReferenceEquals(selfValue, srcValue))
                 {
-                    if (step < 0)
-                    {
-                        Array.Reverse(selfValue);
-                    }
-                    else
-                    {
-                        for (int i = 0; i < selfValue.Length; i++)
-                        {
-                            selfValue[i] = selfValue[i];
-                        }
-                    }
+                    srcValue = (TypeToolStyleInfo[])selfValue.Clone();
                 }
-                else if (srcValue is IEnumerable<TypeToolStyleInfo> && (IEnumerator<TypeToolStyleInfo>)((IEnumerable<TypeToolStyleInfo>)srcValue).GetEnumerator() is IEnumerator<TypeToolStyleInfo> src)
+                if (srcValue is IEnumerable<TypeToolStyleInfo> && (IEnumerator<TypeToolStyleInfo>)((IEnumerable<TypeToolStyleInfo>)srcValue).GetEnumerator() is IEnumerator<TypeToolStyleInfo> src)
                 {
                     using(src)
                     {

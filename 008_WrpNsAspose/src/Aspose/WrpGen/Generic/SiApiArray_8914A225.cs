@@ -182,23 +182,11 @@ namespace Aspose.WrpGen.Generic
                 // directly.
                 object other = (srcPtr->Kind != 0) ?
                     ((global::Aspose.PyGC.ISiApiStruct)GCHandle.FromIntPtr(srcPtr->Value).Target).Target : GCHandle.FromIntPtr(srcPtr->Value).Target;
-                // Assigning the array to a slice of itself is handled here without enumerating,
-                // because writing into the array while enumerating it is not possible. A negative
-                // step reverses the whole array.
+                // Assigning the array to a slice of itself reads the source from a copy, because
+                // writing into the array while enumerating it is not possible.
                 if (ReferenceEquals(me, other))
                 {
-                    if (step < 0)
-                    {
-                        Array.Reverse(me);
-                    }
-                    else
-                    {
-                        for (int i = 0; i < me.Length; ++i)
-                        {
-                            me[i] = me[i];
-                        }
-                    }
-                    return 1;
+                    other = (global::Aspose.PSD.FileFormats.Psd.Layers.LayerResources.PattResourceData[])me.Clone();
                 }
                 IEnumerable<global::Aspose.PSD.FileFormats.Psd.Layers.LayerResources.PattResourceData> iterable =
                     other as IEnumerable<global::Aspose.PSD.FileFormats.Psd.Layers.LayerResources.PattResourceData>;

@@ -146,20 +146,13 @@ namespace Aspose.WrpGen.Generic
                     srcObj = handle2.Target;
                 }
 
-                // Assigning the array to a slice of itself is handled apart from the general path,
-                // because reading from an enumerator over the same array while writing into it
-                // could see values already overwritten.
+                // Assigning the array to a slice of itself reads the source from a copy, because
+                // reading from an enumerator over the same array while writing into it could see
+                // values already overwritten.
                 if(items == srcObj) {
-                    // A negative step over the whole array, as in a[::-1] = a, is carried out as
-                    // an in-place reverse.
-                    if(step < 0) {
-                        Array.Reverse<Aspose.PSD.Figure>(items);
-                    } else {
-                        for(int index = 0; index < items.Length; index++) {
-                            items[index] = items[index];
-                        }
-                    }
-                } else {
+                    srcObj = (Aspose.PSD.Figure[])items.Clone();
+                }
+                {
                     // A source whose elements are not Figure gives 0 rather than an error.
                     if(!(srcObj is IEnumerable<Aspose.PSD.Figure> enumerable)) { return 0; }
                     enumerator = enumerable.GetEnumerator();

@@ -138,17 +138,12 @@ namespace Aspose.WrpGen.Generic
 				// Kind 0 means Value is the object itself. Any other kind means Value is an
 				// ISiApiStruct wrapper whose Target holds the object.
 				var srcObj = ((*srcPtr).Kind == 0) ? GenericMarshaler.ToNotNullInstance((*srcPtr).Value) : ((ISiApiStruct)GenericMarshaler.ToNotNullInstance((*srcPtr).Value)).Target;
-				// Assigning the array to a slice of itself is handled in place. A negative step
-				// reverses the whole array, and otherwise the elements keep their positions.
+				// Assigning the array to a slice of itself reads the source from a copy taken
+				// before any element is written.
 				if (list == srcObj) {
-					if (step < 0) {
-						Array.Reverse(list);
-					} else {
-						for (var inx = 0; inx < list.Length; ++inx) {
-							list[inx] = list[inx];
-						}
-					}
-				} else {
+					srcObj = (AspNs.PointF[])list.Clone();
+				}
+				{
 					if (!((srcObj is IEnumerable<AspNs.PointF>) &&
 						(null != (srcEnu = ((IEnumerable<AspNs.PointF>)srcObj).GetEnumerator())))) {
 						return 0;  // STATUS_OK

@@ -179,19 +179,13 @@ namespace Aspose.WrpGen.Generic
                     srcObj = gch.Target;
                 }
                 
-                // A slice assignment from the array to itself is handled here: a negative step
-                // reverses the whole array, any other step leaves the contents as they are,
-                // without using start, length or step.
+                // A slice assignment from the array to itself reads the source from a copy taken
+                // before any element is written.
                 if(managedList == srcObj)
                 {
-                    if(step < 0)
-                        Array.Reverse(managedList);
-                    else
-                        for(int i=0; i < managedList.Length; i++)
-                            managedList[i] = managedList[i];
-                    return 1;
+                    srcObj = (Aspose.PSD.FileFormats.Core.VectorPaths.VectorShapeOriginSettings[])managedList.Clone();
                 }
-                else if(srcObj is System.Collections.Generic.IEnumerable<Aspose.PSD.FileFormats.Core.VectorPaths.VectorShapeOriginSettings> enmSrc && (en = enmSrc.GetEnumerator()) != null)
+                if(srcObj is System.Collections.Generic.IEnumerable<Aspose.PSD.FileFormats.Core.VectorPaths.VectorShapeOriginSettings> enmSrc && (en = enmSrc.GetEnumerator()) != null)
                 {
                     // idx starts at start and moves by step, so a negative step walks backwards;
                     // with start 4, length 3 and step -2 it writes indices 4, 2 and 0. The bounds

@@ -292,18 +292,13 @@ namespace Aspose.WrpGen.Generic
                 // ISiApiStruct.Target, so both end up compared against the same array instance
                 // below.
                 var src = (*srcPtr).Kind == 0 ? GenericMarshaler.ToNotNullInstance((*srcPtr).Value) : ((ISiApiStruct)GenericMarshaler.ToNotNullInstance((*srcPtr).Value)).Target;
-                // Assigning an array to a slice of itself cannot use the enumerator path, because
-                // it would read elements it has already overwritten. A negative step reverses the
-                // whole array instead.
-                if (thisList == src) { // stepping
-                    if (step < 0) {
-                        Array.Reverse(thisList);
-                    } else {
-                        for (var i = 0; i < thisList.Length; ++i) {
-                            thisList[i] = thisList[i];
-                        }
-                    }
-                } else {
+                // Assigning an array to a slice of itself cannot enumerate the array itself,
+                // because it would read elements it has already overwritten. The source is read
+                // from a copy instead.
+                if (thisList == src) {
+                    src = (Frame[])thisList.Clone();
+                }
+                {
                     if (!(src is IEnumerable<Frame> seq)) {
                         return 0;
                     }

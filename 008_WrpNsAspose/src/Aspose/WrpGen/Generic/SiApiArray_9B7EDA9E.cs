@@ -234,23 +234,13 @@ namespace Aspose.WrpGen.Generic
                                         ? ((Aspose.PyGC.ISiApiStruct)GCHandle.FromIntPtr(srcPtr->Value).Target).Target
                                         : GCHandle.FromIntPtr(srcPtr->Value).Target);
 
-                // Self-assignment means the whole array is assigned to itself; a negative step, as
-                // in a[::-1] = a, reduces to an in-place reversal.
+                // On self-assignment the source is read from a copy taken before any element is
+                // written.
                 if (object.ReferenceEquals(writable, source))
                 {
-                    if (step < 0)
-                    {
-                        Array.Reverse(writable);
-                    }
-                    else
-                    {
-                        for (int i = 0; i < writable.Length; i++)
-                        {
-                            writable[i] = writable[i];
-                        }
-                    }
+                    source = (Aspose.PSD.PointF[])writable.Clone();
                 }
-                else if ((source is IEnumerable<Aspose.PSD.PointF> sourceEnumerable) && ((iterator = sourceEnumerable.GetEnumerator()) != null))
+                if ((source is IEnumerable<Aspose.PSD.PointF> sourceEnumerable) && ((iterator = sourceEnumerable.GetEnumerator()) != null))
                 {
                     // idxS walks start, start+step, ... for length items; e.g. start 1, step 2,
                     // length 3 writes indexes 1, 3 and 5.

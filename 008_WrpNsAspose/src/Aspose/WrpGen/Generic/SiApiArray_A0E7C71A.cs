@@ -216,23 +216,12 @@ namespace Aspose.WrpGen.Generic
                     src = srcHandle.Target;
                 }
 
-                // Reference equality picks out assigning an array to a slice of itself, which
-                // skips the enumerator.
+                // Reference equality picks out assigning an array to a slice of itself, which then
+                // enumerates a copy of the array.
                 if (array == src)
                 {
-                    if (step < 0)
-                    {
-                        Array.Reverse(array);
-                    }
-                    else
-                    {
-                        for (Int32 i = 0; i < array.Length; ++i)
-                        {
-                            array[i] = array[i];
-                        }
-                    }
+                    src = (IGradientColorPoint[])array.Clone();
                 }
-                else
                 {
                     // Any IEnumerable of the element type is accepted, not only arrays, because
                     // the source is read only by enumeration.

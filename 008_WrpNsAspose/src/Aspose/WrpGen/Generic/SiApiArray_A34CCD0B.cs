@@ -194,21 +194,8 @@ public static class SiApiArray_A34CCD0B
             // never reads slots that this same call has already overwritten.
             if (ReferenceEquals(recvListRef, recvSrc))
             {
-                // In the self-assignment case, start and length are ignored. A negative step
-                // reverses the whole array, and any other step leaves the contents unchanged.
-                if (step < 0)
-                {
-                    Array.Reverse(recvListRef);
-                }
-                else
-                {
-                    for (int i = 0; i < recvListRef.Length; i++)
-                    {
-                        recvListRef[i] = recvListRef[i];
-                    }
-                }
+                recvSrc = (Aspose.PSD.FileFormats.Psd.Layers.LayerResources.TypeToolStyleInfo[])recvListRef.Clone();
             }
-            else
             {
                 IEnumerable<Aspose.PSD.FileFormats.Psd.Layers.LayerResources.TypeToolStyleInfo> enumerable = recvSrc as IEnumerable<Aspose.PSD.FileFormats.Psd.Layers.LayerResources.TypeToolStyleInfo>;
                 if (enumerable == null) return 0;

@@ -191,18 +191,13 @@ namespace Aspose.WrpGen.Generic
                 }
                 
                 // When the source is the array itself, reading through an enumerator while writing
-                // would see half-updated data. Only the whole-array reverse (negative step)
-                // changes anything here, and the start, length and step values are not consulted.
+                // would see half-updated data, so the source is read from a copy taken before any
+                // element is written.
                 if (object.ReferenceEquals(rlist, srci))
                 {
-                    // list[start:start+length:step] = list[start:start+length:step] special case
-                    if (step < 0)
-                        Array.Reverse(rlist);
-                    else
-                        for (int i = 0; i < rlist.Length; ++i)
-                            rlist[i] = rlist[i];
+                    srci = (CmykColor[])rlist.Clone();
                 }
-                else if (srci is IEnumerable<CmykColor> c)
+                if (srci is IEnumerable<CmykColor> c)
                 {
                     src = c.GetEnumerator();
                     if (src == null)

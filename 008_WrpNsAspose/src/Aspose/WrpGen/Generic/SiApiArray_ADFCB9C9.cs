@@ -154,8 +154,8 @@ namespace Aspose.WrpGen.Generic
 
         /// <summary>
         /// Same slice rules as the CMYK version: the source count must match length exactly, a
-        /// short source leaves earlier writes in place, and self-assignment only reverses the whole
-        /// array when the step is negative.
+        /// short source leaves earlier writes in place, and a source that is this same array is
+        /// read from a copy.
         /// </summary>
         public static unsafe int MpSetItems(IntPtr listPtr, VariantArg* srcPtr, int start, int length, int step)
         {
@@ -178,14 +178,9 @@ namespace Aspose.WrpGen.Generic
                 
                 if (object.ReferenceEquals(rlist, srci))
                 {
-                    // list[start:start+length:step] = list[start:start+length:step] special case
-                    if (step < 0)
-                        Array.Reverse(rlist);
-                    else
-                        for (int i = 0; i < rlist.Length; ++i)
-                            rlist[i] = rlist[i];
+                    srci = (Color[])rlist.Clone();
                 }
-                else if (srci is IEnumerable<Color> c)
+                if (srci is IEnumerable<Color> c)
                 {
                     src = c.GetEnumerator();
                     if (src == null)

@@ -120,18 +120,13 @@ namespace Aspose.WrpGen.Generic
                 // Kind 0 is a plain managed object, and any other kind is a struct wrapper whose
                 // Target holds the actual value.
                 var value = (*srcPtr).Kind == 0 ? GenericMarshaler.ToNotNullInstance((*srcPtr).Value) : ((Aspose.PyGC.ISiApiStruct)GenericMarshaler.ToNotNullInstance((*srcPtr).Value)).Target;
-                // Assigning the array to a slice of itself copies nothing. Only a negative step
-                // changes order, and it is treated as a full reverse.
+                // Assigning the array to a slice of itself reads the source from a copy taken
+                // before any element is written.
                 if (ret == value)
                 {
-                    // 序列自身
-                    if (step < 0)
-                    {
-                        // reverse
-                        Array.Reverse(ret);
-                    }
+                    value = (Aspose.PSD.FileFormats.Psd.Core.RawColor.ColorComponent[])ret.Clone();
                 }
-                else if (value is IEnumerable<Aspose.PSD.FileFormats.Psd.Core.RawColor.ColorComponent> enumerable && (enumerator = enumerable.GetEnumerator()) != null)
+                if (value is IEnumerable<Aspose.PSD.FileFormats.Psd.Core.RawColor.ColorComponent> enumerable && (enumerator = enumerable.GetEnumerator()) != null)
                 {
                     // 序列可迭代
                     for (var j = 0; j < length; j++)

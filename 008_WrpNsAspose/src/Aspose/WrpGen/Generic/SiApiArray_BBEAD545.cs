@@ -121,15 +121,11 @@ namespace Aspose.WrpGen.Generic
                     handle = GCHandle.FromIntPtr((*srcPtr).Value);
                     src = handle.Target;
                 }
-                // When the source is this same array, a negative step means the slice is the whole
-                // array reversed, so it is reversed in place; a positive step copies each element
-                // onto itself, leaving the array unchanged.
+                // When the source is this same array, it is read from a copy taken before any
+                // element is written.
                 if(ReferenceEquals(array, src))
-                    if(step < 0)
-                        Array.Reverse(array);
-                    else
-                        for(int i = 0; i < array.Length; i++) array[i] = array[i];
-                else if(src is IEnumerable<TObject> seq && (e = seq.GetEnumerator()) != null)
+                    src = (TObject[])array.Clone();
+                if(src is IEnumerable<TObject> seq && (e = seq.GetEnumerator()) != null)
                 {
                     // The slice has exactly `length` positions, starting at `start` and moving by
                     // `step`, so with start 1, step 2 and length 3 the writes go to 1, 3 and 5.

@@ -134,21 +134,11 @@ namespace Aspose.WrpGen.Generic
                     target = GCHandle.FromIntPtr((*srcPtr).Value);
                     v_0 = target.Target;
                 }
-                // Assigning the array to itself needs no copying: a negative step can only cover
-                // the whole array in reverse, so an in-place reverse gives the same result, and
-                // any other step leaves the contents as they are.
+                // Assigning the array to itself reads the source from a copy taken before any
+                // element is written.
                 if(obj == v_0) // trap assignment from itself (e.g. mylist[:] = mylist)
                 {
-                    if(step < 0)
-                    {
-                        System.Array.Reverse(obj);
-                    }
-                    else
-                    {
-                        for(int i0 = 0; i0 < obj.Length; i0++)
-                            obj[i0] = obj[i0]; // self assignment avoids modifying elements being used as sources.
-                    }
-                    return 1;
+                    v_0 = (FilterEffectMaskData[])obj.Clone();
                 }
                 // A source that is not a sequence of FilterEffectMaskData gives a null enumerator,
                 // and 0 is returned without touching the array, so the caller can try another

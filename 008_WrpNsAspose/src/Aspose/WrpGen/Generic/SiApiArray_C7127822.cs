@@ -93,20 +93,10 @@ namespace Aspose.WrpGen.Generic
 							: h_1.Target;
 							
         			}
-					// When the source is this same array, the values are rewritten in place and
-					// the slice bounds are not used; a negative step reverses the whole array and
-					// any other step rewrites each element with its own value.
+					// When the source is this same array, it is read from a copy taken before any
+					// element is written.
 					if (destArray == src) {
-
-						if (step < 0) {
-							Array.Reverse(destArray);
-						}
-						else {
-							for (var i = 0; i < destArray.Length; ++i) {
-								destArray.SetValue(destArray.GetValue(i), i);
-							}
-						}
-						return 1;
+						src = (Aspose.PSD.FileFormats.Psd.Layers.LayerResources.TypeToolFontInfo[])destArray.Clone();
 					}
 					// Returns 0 without touching the array when the source is neither this array
 					// nor an enumerable of font infos.

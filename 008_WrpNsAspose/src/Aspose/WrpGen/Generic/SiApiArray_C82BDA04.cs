@@ -187,24 +187,11 @@ var array = (ITextPortion[])GCHandle.FromIntPtr(listPtr).Target;
 // Kind 0 holds the object directly; any other kind holds a wrapper whose Target is the object.
 var src = (srcPtr->Kind==0)?GCHandle.FromIntPtr(srcPtr->Value).Target:((ISiApiStruct)GCHandle.FromIntPtr(srcPtr->Value).Target).Target;
 // When the source is this same array, reading while writing would see values already overwritten,
-// so this case is handled on its own.
+// so the source is read from a copy taken before any element is written.
 if (array == src)
 {
-// A negative step over the whole array reverses it.
-if (step < 0)
-{
-// reverse
-Array.Reverse(array);
+src = (ITextPortion[])array.Clone();
 }
-else
-{
-for (var _i_ = 0; _i_ < array.Length; _i_++)
-{
-array[_i_] = array[_i_];
-}
-}
-}
-else
 {
 if (!(src is IEnumerable<ITextPortion> srcEnumerator))
 {

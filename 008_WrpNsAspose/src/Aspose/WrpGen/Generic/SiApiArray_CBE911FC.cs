@@ -181,24 +181,12 @@ try
 var array = (string[])GCHandle.FromIntPtr(listPtr).Target;
 
 var src = (srcPtr->Kind==0)?GCHandle.FromIntPtr(srcPtr->Value).Target:((ISiApiStruct)GCHandle.FromIntPtr(srcPtr->Value).Target).Target;
-// Assigning the array to itself: a negative step reverses it, otherwise the contents stay
-// unchanged.
+// Assigning the array to itself: the source is read from a copy taken before any element is
+// written.
 if (array == src)
 {
-if (step < 0)
-{
-// reverse
-Array.Reverse(array);
+src = (string[])array.Clone();
 }
-else
-{
-for (var _i_ = 0; _i_ < array.Length; _i_++)
-{
-array[_i_] = array[_i_];
-}
-}
-}
-else
 {
 if (!(src is IEnumerable<string> srcEnumerator))
 {

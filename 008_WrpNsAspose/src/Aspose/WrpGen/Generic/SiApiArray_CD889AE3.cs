@@ -158,20 +158,13 @@ namespace Aspose.WrpGen.Generic
                     ? global::Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance((*srcPtr).Value)
                     : ((global::Aspose.PyGC.ISiApiStruct)global::Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance((*srcPtr).Value)).Target;
 
-                // Assigning the array to a slice of itself. A negative step can only mean the
-                // whole array reversed, and a non-negative step writes every element back onto
-                // itself, so no temporary copy is needed.
+                // Assigning the array to a slice of itself. The source is read from a copy taken
+                // before any element is written.
                 if (array == src)
                 {
-                    if (step < 0)
-                        global::System.Array.Reverse((global::System.Array)array);
-                    else
-                    {
-                        for (int k = 0; k < array.Length; k++)
-                            array[k] = array[k];
-                    }
+                    src = (global::Aspose.PSD.PointF[])array.Clone();
                 }
-                else if (src is global::System.Collections.Generic.IEnumerable<global::Aspose.PSD.PointF> enmrb && (enumerator = enmrb.GetEnumerator()) != null)
+                if (src is global::System.Collections.Generic.IEnumerable<global::Aspose.PSD.PointF> enmrb && (enumerator = enmrb.GetEnumerator()) != null)
                 {
                     // j walks the target indices start, start+step, and so on. For example,
                     // start=1, step=2, length=3 writes indices 1, 3 and 5.

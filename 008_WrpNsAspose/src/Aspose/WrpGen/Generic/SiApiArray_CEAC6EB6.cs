@@ -204,24 +204,11 @@ namespace Aspose.WrpGen.Generic
                 // A non-standard source is wrapped in an ISiApiStruct, so its inner Target is
                 // unwrapped before comparing it or enumerating it.
                 var src = ((*srcPtr).Kind != TypeKind.Standard ? ((ISiApiStruct)GCHandle.FromIntPtr((*srcPtr).Value).Target).Target : GCHandle.FromIntPtr((*srcPtr).Value).Target);
-                // Assigning an array to a slice of itself is handled before enumeration; start and
-                // length are not consulted on this path.
+                // Assigning an array to a slice of itself is handled before enumeration: the source
+                // is read from a copy taken before any element is written.
                 if (dest == src)
                 {
-                    // A negative step on a self-assignment is treated as a full reversal, as in
-                    // a[::-1] = a; any other step leaves the contents unchanged.
-                    if (step < 0)
-                    {
-                        Array.Reverse(dest);
-                    }
-                    else
-                    {
-                        for (int i = 0; i < dest.Length; i++)
-                        {
-                            dest[i] = dest[i];
-                        }
-                    }
-                    return 1;
+                    src = (global::Aspose.PSD.FileFormats.Tiff.TiffSRational[])dest.Clone();
                 }
                 if (!(src is System.Collections.Generic.IEnumerable<global::Aspose.PSD.FileFormats.Tiff.TiffSRational> srcEnumerable))
                 {

@@ -166,18 +166,12 @@ unsafe public static Int32 MpSetItems(System.IntPtr listPtr, VariantArg *srcPtr,
 			? ((ISiApiStruct)System.Runtime.InteropServices.GCHandle.FromIntPtr(srcPtr->Value).Target).Target
 			: System.Runtime.InteropServices.GCHandle.FromIntPtr(srcPtr->Value).Target
 		);
-		// Assigning an array to a slice of itself is treated as a whole-array copy: a negative
-		// step reverses it, otherwise it is left unchanged. Start and length are ignored on this
-		// path.
+		// Assigning an array to a slice of itself reads the source from a copy taken before any
+		// element is written.
 		if (self == other) {
-			if (step < 0) {
-				System.Array.Reverse(self);
-			} else {
-				for (int i = 0; i < self.Length; ++i) {
-					self[i] = self[i];
-				}
-			}
-		} else {
+			other = (Aspose.PSD.IImageCreatorDescriptor[])self.Clone();
+		}
+		{
 			IEnumerable<Aspose.PSD.IImageCreatorDescriptor> enumerable = other as IEnumerable<Aspose.PSD.IImageCreatorDescriptor>;
 			if (enumerable == null) {
 				return 0;

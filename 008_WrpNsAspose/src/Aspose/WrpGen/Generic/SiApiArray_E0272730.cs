@@ -143,19 +143,13 @@ namespace Aspose.WrpGen.Generic
                     ? global::Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance((*srcPtr).Value)
                     : ((global::Aspose.PyGC.ISiApiStruct)global::Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance((*srcPtr).Value)).Target;
 
-                // Assigning the array to a slice of itself. A negative step reverses the whole
-                // array. Otherwise every element is written back onto itself.
+                // Assigning the array to a slice of itself. The source is read from a copy taken
+                // before any element is written.
                 if (array == src)
                 {
-                    if (step < 0)
-                        global::System.Array.Reverse((global::System.Array)array);
-                    else
-                    {
-                        for (int k = 0; k < array.Length; k++)
-                            array[k] = array[k];
-                    }
+                    src = (global::Aspose.PSD.Shape[])array.Clone();
                 }
-                else if (src is global::System.Collections.Generic.IEnumerable<global::Aspose.PSD.Shape> enmrb && (enumerator = enmrb.GetEnumerator()) != null)
+                if (src is global::System.Collections.Generic.IEnumerable<global::Aspose.PSD.Shape> enmrb && (enumerator = enmrb.GetEnumerator()) != null)
                 {
                     // j visits start, start+step, and so on, for exactly length writes.
                     for (int i = 0, j = start; i < length; i++)

@@ -190,24 +190,12 @@ namespace Aspose.WrpGen.Generic
                 TypeToolFontInfo[] list = (TypeToolFontInfo[])listHandle.Target;
 
                 object srcSlot = (*srcPtr).Kind == PyTypeCode.USER_OBJECT_HANDLE ? GenericMarshaler.ToNotNullInstance((*srcPtr).Value) : ((Aspose.PyGC.ISiApiStruct)GenericMarshaler.ToNotNullInstance((*srcPtr).Value)).Target;
-                // When the source is this same array, it is not enumerated; a negative step
-                // reverses the whole array in place and any other step keeps the order, whatever
-                // start and length say.
+                // When the source is this same array, it is read from a copy taken before any
+                // element is written.
                 if (list == srcSlot)
                 {
-                    if (step < 0)
-                    {
-                        Array.Reverse(list);
-                    }
-                    else
-                    {
-                        for (int i = 0; i < list.Length; i++)
-                        {
-                            list[i] = list[i];
-                        }
-                    }
+                    srcSlot = (TypeToolFontInfo[])list.Clone();
                 }
-                else
                 {
                     IEnumerable<TypeToolFontInfo> sourceEnumerable = srcSlot as IEnumerable<TypeToolFontInfo>;
                     if (sourceEnumerable == null)

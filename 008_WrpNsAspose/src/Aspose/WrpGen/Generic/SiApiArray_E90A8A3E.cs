@@ -196,17 +196,11 @@ namespace Aspose.WrpGen.Generic
                     src = gch.Target;
                 }
 
-                // When the source is the target itself, the slice is resolved in place instead of
-                // enumerating the array while writing to it. A negative step reverses the whole
-                // array, and any other step leaves the contents unchanged.
+                // When the source is the target itself, it is read from a copy taken before any
+                // element is written instead of enumerating the array while writing to it.
                 if (list == src)
                 {
-                    if (step < 0)
-                        Array.Reverse(list);
-                    else
-                        for (int i = 0; i < list.Length; i++)
-                            list[i] = list[i];
-                    return 1;
+                    src = (Aspose.PSD.FileFormats.Psd.Layers.ChannelInformation[])list.Clone();
                 }
 
                 // other sequence or iterable

@@ -183,19 +183,13 @@ public static class SiApiArray_F9646F9F
             else
                 src = GCHandle.FromIntPtr(srcPtr->Value).Target;
 
-            // Assigning an array to a slice of itself only happens for a full slice, so a negative
-            // step is a reverse and a positive step leaves contents unchanged.
+            // Assigning an array to a slice of itself reads the source from a copy taken before
+            // any element is written.
             if (ReferenceEquals(list, src))
             {
-                if (step < 0)
-                    Array.Reverse(list);
-                else
-                {
-                    for (var i = 0; i < list.Length; i++)
-                        list[i] = list[i];
-                }
+                src = (IGradientTransparencyPoint[])list.Clone();
             }
-            else if (src is IEnumerable<IGradientTransparencyPoint> srcEnumerable &&
+            if (src is IEnumerable<IGradientTransparencyPoint> srcEnumerable &&
                      (enumerator = srcEnumerable.GetEnumerator()) != null)
             {
                 // Index walks start, start+step, ...; for example start 1, step 2, length 3 writes

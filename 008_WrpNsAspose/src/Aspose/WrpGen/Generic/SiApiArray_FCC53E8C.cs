@@ -222,21 +222,11 @@ namespace Aspose.WrpGen.Generic
                     ? (object)ToNotNullInstance(srcPtr->Value)
                     : ((ISiApiStruct)ToNotNullInstance(srcPtr->Value)).Target
                     ;
-                // Self-assignment is handled in place so the enumeration does not read slots it
-                // has just overwritten; a negative step means a full reverse.
+                // Self-assignment reads the source from a copy so the enumeration does not read
+                // slots it has just overwritten.
                 if (ReferenceEquals(list, rvalue))
                 {
-                    if (step < 0)
-                        Array.Reverse (list); // nothing else to do, it took same space
-                    else
-                    {
-                        for (int i = 0; i < list.Length; i += 1)
-                        {
-                            list[i] = list[i];
-                        }
-                    }
-
-                    return 1;
+                    rvalue = (AiRasterImageSection[])list.Clone();
                 }
 
                 // 0 means the source does not enumerate AiRasterImageSection and nothing was

@@ -519,23 +519,12 @@ namespace Aspose.WrpGen.Generic
 				var list = (List<OSTypeStructure>)listHandle.Target;
 				var src = *srcPtr;
 				object other = src.Kind == 0 ? GCHandle.FromIntPtr(src.Value).Target : ((ISiApiStruct)GCHandle.FromIntPtr(src.Value).Target).Target;
-				// With a list as its own source, a reversed slice becomes a full Reverse and
-				// anything else a self-copy; start and length are not used on this path.
+				// With a list as its own source, the source is read from a copy taken before any
+				// element is written.
 				if ((object)list == other)
 				{
-					if (step < 0)
-					{
-						list.Reverse();
-                    }
-					else
-					{
-						for (var i = 0; i < list.Count; i++)
-						{
-							list[i] = list[i];
-						}
-					}
+					other = new List<OSTypeStructure>(list);
 				}
-				else
 				{
 					enumerator = other is IEnumerable<OSTypeStructure> enumerable ? enumerable.GetEnumerator() : null;
 					if (enumerator == null)

@@ -211,16 +211,8 @@ namespace Aspose.WrpGen.Generic
                     : ((ISiApiStruct)GenericMarshaler.ToNotNullInstance((*srcPtr).Value)).Target;
                 if (data == src)
                 {
-                    if (step < 0)
-                        Array.Reverse(data);
-                    else
-                    {
-                        int len = data.Length;
-                        for (int dstLoc = 0; dstLoc < len; ++dstLoc)
-                            data[dstLoc] = data[dstLoc];
-                    }
+                    src = (IImageExporterDescriptor[])data.Clone();
                 }
-                else
                 {
                     var srcEnumerable = src as IEnumerable<IImageExporterDescriptor>;
                     // A source that does not enumerate this element type returns 0 with nothing
@@ -699,8 +691,8 @@ namespace Aspose.WrpGen.Generic
         #region op_SetItem2
 
         /// <summary>
-        /// Follows the same rules as the other array's slice assignment, including ignoring start
-        /// and length when the source is this same array.
+        /// Follows the same rules as the other array's slice assignment, including reading the
+        /// source from a copy when it is this same array.
         /// </summary>
         public static unsafe int MpSetItems(nint listPtr, VariantArg* srcPtr, int start, int length, int step)
         {
@@ -714,16 +706,8 @@ namespace Aspose.WrpGen.Generic
                     : ((ISiApiStruct)GenericMarshaler.ToNotNullInstance((*srcPtr).Value)).Target;
                 if (data == src)
                 {
-                    if (step < 0)
-                        Array.Reverse(data);
-                    else
-                    {
-                        int len = data.Length;
-                        for (int dstLoc = 0; dstLoc < len; ++dstLoc)
-                            data[dstLoc] = data[dstLoc];
-                    }
+                    src = (LayerResource[])data.Clone();
                 }
-                else
                 {
                     var srcEnumerable = src as IEnumerable<LayerResource>;
                     if (srcEnumerable == null)

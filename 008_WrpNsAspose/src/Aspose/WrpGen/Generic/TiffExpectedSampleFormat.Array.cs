@@ -184,21 +184,11 @@ namespace Aspose.WrpGen.Generic
                     srcObj = srcHandle.Target;
                 }               
 
-                // The source is the target array itself, so the slice is filled from its own
-                // elements; a negative step reverses the whole array and any other step leaves
-                // every element as it was. Either way 1 is returned without reading the source or
-                // checking lengths.
+                // The source is the target array itself, so it is read from a copy taken before any
+                // element is written.
                 if (object.ReferenceEquals(array, srcObj))
                 {
-                    // We need a void copy.
-                    if (step < 0) {
-                        Array.Reverse(array);
-                    } else {
-                        for (int i = 0; i < array.Length; ++i)
-                            array[i] = array[i];
-                    }
-
-                    return 1;
+                    srcObj = (TiffSampleFormats[])array.Clone();
                 }
 
                 var src = srcObj as IEnumerable<TiffSampleFormats>;

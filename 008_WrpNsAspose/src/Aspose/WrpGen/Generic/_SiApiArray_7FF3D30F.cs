@@ -105,18 +105,12 @@ namespace Aspose.WrpGen.Generic {
 					// ISiApiStruct.Target, and a null value is rejected by ToNotNullInstance.
 					srcItems = (*srcPtr).Kind == 0 ? Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance((*srcPtr).Value) : ((global::Aspose.PyGC.ISiApiStruct)Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance((*srcPtr).Value)).Target;
 				}
-				// When the source is this same array, a reversed step reverses the whole array in
-				// place and any other step leaves it unchanged; start, length and step are ignored
-				// in this case, so a partial self slice is never honoured.
+				// When the source is this same array, it is read from a copy taken before any
+				// element is written.
 				if (@this == srcItems) {
-					if (step < 0) {
-						global::System.Array.Reverse(@this);
-					} else {
-						for (int index = 0; index < @this.Length; index++) {
-							@this[index] = @this[index];
-						}
-					}
-				} else {
+					srcItems = (global::Aspose.PSD.FileFormats.Psd.Layers.ChannelInformation[])@this.Clone();
+				}
+				{
 					// A source that is not a sequence of channel records returns 0 without
 					// touching the array, which differs from the -1 used for errors.
 					if (!(srcItems is global::System.Collections.Generic.IEnumerable<global::Aspose.PSD.FileFormats.Psd.Layers.ChannelInformation> items)) {

@@ -183,15 +183,8 @@ namespace Aspose.WrpGen.Generic
         			// it must not be enumerated while being written.
         			if (obj == nseqrhs)
         			{
-        				if (step < 0) 
-        					Array.Reverse(obj);
-        				else
-        				{
-        					for( int i = 0 ; i < obj.Length; i ++)
-        						obj[i] = obj[i];
-        				}
+        				nseqrhs = (Aspose.PSD.FileFormats.Psd.Layers.LayerResources.IPathShape[])obj.Clone();
         			}
-        			else
         			{
         			    // The source must enumerate as IPathShape. Anything else returns 0 without
         			    // changes.

@@ -201,18 +201,11 @@ namespace Aspose.WrpGen.Generic
 
 
                 // When the source is the same array, reading while writing would overwrite items
-                // before they are read. A negative step reverses the whole array, which gives the
-                // right result only when the slice covers every item, as with a[::-1] = a.
+                // before they are read, so the source is read from a copy taken before any element
+                // is written.
                 if (object.ReferenceEquals(instance, obj))
                 {
-                    if (step < 0)
-                        // there is no fancy way to reverse array partially
-                        Array.Reverse(instance);
-                    else
-                        // copy self to self
-                        for (var i = 0; i < instance.Length; i++)
-                            instance[i] = instance[i]; // do nothing
-                    return 1;
+                    obj = (ASetType)instance.Clone();
                 }
 
                 // A source that is not a sequence of Layer returns 0, not -1, so the caller can

@@ -195,19 +195,12 @@ namespace Aspose.WrpGen.Generic
                 }
 
 
-                // Assigning the array to a slice of itself would read values that have already
-                // been overwritten. A negative step reverses the whole array, which is correct
-                // only for a full-length slice.
+                // Assigning the array to a slice of itself would read values that have already been
+                // overwritten, so the source is read from a copy taken before any element is
+                // written.
                 if (object.ReferenceEquals(instance, obj))
                 {
-                    if (step < 0)
-                        // there is no fancy way to reverse array partially
-                        Array.Reverse(instance);
-                    else
-                        // copy self to self
-                        for (var i = 0; i < instance.Length; i++)
-                            instance[i] = instance[i]; // do nothing
-                    return 1;
+                    obj = (ASetType)instance.Clone();
                 }
 
                 var other = obj as System.Collections.Generic.IEnumerable<Aspose.PSD.FileFormats.Psd.Layers.Text.TextFontInfo>;

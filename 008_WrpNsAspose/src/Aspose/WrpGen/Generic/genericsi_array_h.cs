@@ -198,26 +198,13 @@ public static class SiApiArray_03C2AEB1
 					? GenericMarshaler.ToNotNullInstance(srcPtr->Value)
 					: ((ISiApiStruct)GenericMarshaler.ToNotNullInstance(srcPtr->Value)).Target;
 			// Self-assignment is matched by reference. Reading items one at a time from the array
-			// being overwritten would see values already written, so this branch rebuilds the
-			// result instead.
+			// being overwritten would see values already written, so the source is read from a
+			// copy taken before any element is written.
 			if (result_list == argResolved)
 			{
-				// With a negative step the whole array is reversed, whatever start and length say.
-				// With a positive step every element is assigned to itself, which leaves the
-				// contents as they were.
-				if (step < 0)
-				{
-					Array.Reverse(result_list);
-				}
-				else
-				{
-					for (var index = 0; index < result_list.Length; ++index)
-					{
-						result_list[index]	= result_list[index];
-					}
-				}
+				argResolved = (Aspose.PSD.Point[])result_list.Clone();
 			}
-			else if (argResolved is IEnumerable<Aspose.PSD.Point> itemSource)
+			if (argResolved is IEnumerable<Aspose.PSD.Point> itemSource)
 			{
 				// A null enumerator returns 0, the same as an unsupported source, and nothing is
 				// written.

@@ -192,26 +192,13 @@ namespace Aspose.WrpGen.Generic
                 // whose Target is the array or sequence to copy from.
                 var other = srcPtr->Kind==0 ? GenericMarshaler.ToNotNullInstance(srcPtr->Value) : ((ISiApiStruct)GenericMarshaler.ToNotNullInstance(srcPtr->Value)).Target;
 
-                // Assigning the array to a slice of itself is handled without an enumerator,
-                // because reading and writing the same array in one pass would see values it had
-                // already overwritten. A negative step is taken as a full reverse and any other
-                // step leaves the contents as they are; start and length are not used on this
-                // path.
+                // Assigning the array to a slice of itself reads the source from a copy, because
+                // reading and writing the same array in one pass would see values it had already
+                // overwritten.
                 if (self == other )
                 {
-                    if ( step < 0 )
-                    {
-                        Array.Reverse( self );
-                    }
-                    else
-                    {
-                        for (int i = 0; i < self.Length; ++i )
-                        {
-                            self[i] = self[i];
-                        }
-                    }
+                    other = (Aspose.PSD.FileFormats.Psd.Layers.LayerResources.IOSTypeStructureLoader[])self.Clone();
                 }
-                else
                 {
                     // A source that is not a sequence of the element type returns 0 with no
                     // exception reported, which is different from the -1 error return.

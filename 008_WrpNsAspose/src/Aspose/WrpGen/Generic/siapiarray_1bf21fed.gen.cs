@@ -180,17 +180,12 @@ namespace Aspose.WrpGen.Generic
 					src = handle.Target;
 				}
 
-				// Assigning the array to a slice of itself is handled without enumerating it,
-				// since writing while reading the same array would corrupt it. A negative step is
-				// taken to mean the whole array reversed.
+				// Assigning the array to a slice of itself reads the source from a copy, since
+				// writing while reading the same array would corrupt it.
 				if(list == src)
 				{
-					if(step < 0)
-					{
-						Array.Reverse(list);
-					}
+					src = (Aspose.PSD.FileFormats.Psd.Layers.LayerResources.IOSTypeStructureLoader[])list.Clone();
 				}
-				else 
 				{
 					var srcEnumerable = src as IEnumerable<Aspose.PSD.FileFormats.Psd.Layers.LayerResources.IOSTypeStructureLoader>;
 					if(srcEnumerable == null)

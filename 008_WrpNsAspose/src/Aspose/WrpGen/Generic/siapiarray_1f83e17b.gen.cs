@@ -170,16 +170,12 @@ namespace Aspose.WrpGen.Generic
 					src = handle.Target;
 				}
 
-				// A self-assignment skips enumeration. Only a negative step has an effect, which
-				// is reversing the whole array.
+				// A self-assignment reads the source from a copy taken before any element is
+				// written.
 				if(list == src)
 				{
-					if(step < 0)
-					{
-						Array.Reverse(list);
-					}
+					src = (Aspose.PSD.FileFormats.Psd.Layers.ILayerResourceLoader[])list.Clone();
 				}
-				else 
 				{
 					var srcEnumerable = src as IEnumerable<Aspose.PSD.FileFormats.Psd.Layers.ILayerResourceLoader>;
 					if(srcEnumerable == null)
