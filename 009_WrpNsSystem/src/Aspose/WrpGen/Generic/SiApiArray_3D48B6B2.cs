@@ -357,22 +357,13 @@ public unsafe static int MpSetItems(IntPtr listPtr, VariantArg* srcPtr, int star
                 src_tmp = (*srcPtr).Kind != 0 ? ((ISiApiStruct)GCHandle.FromIntPtr((*srcPtr).Value).Target).Target : GCHandle.FromIntPtr((*srcPtr).Value).Target;
 
 
-                // Assigning an array into itself is handled without reading start, length or step:
-                // a negative step reverses the whole array, and any other step leaves the contents
-                // as they are.
+                // Assigning an array into itself reads the source from a copy taken before any
+                // element is written.
                 if (Object.ReferenceEquals(target_arr_tmp, src_tmp))
                 {
-                    if (step < 0)
-                        Array.Reverse(target_arr_tmp);
-
-                    else//move on the same place
-                    {
-                        for (int i = 0; i < target_arr_tmp.Length; ++i)
-                            target_arr_tmp[i] = target_arr_tmp[i];
-                    }
-
+                    src_tmp = (System.Drawing.FontFamily[])target_arr_tmp.Clone();
                 }
-                else if (src_tmp is System.Collections.Generic.IEnumerable<System.Drawing.FontFamily>
+                if (src_tmp is System.Collections.Generic.IEnumerable<System.Drawing.FontFamily>
                     && (iter_tmp = ((IEnumerable<System.Drawing.FontFamily>)src_tmp).GetEnumerator()) != null)
                 {
                     // Writes length items at start, start + step, start + 2*step and so on; for

@@ -336,21 +336,13 @@ public unsafe static int MpSetItems(IntPtr listPtr, VariantArg* srcPtr, int star
                 src_tmp = (*srcPtr).Kind != 0 ? ((ISiApiStruct)GCHandle.FromIntPtr((*srcPtr).Value).Target).Target : GCHandle.FromIntPtr((*srcPtr).Value).Target;
 
 
-                // When the source is this same array, a negative step reverses it in full and any
-                // other step leaves it unchanged; start, length and step are not used.
+                // When the source is this same array, it is read from a copy taken before any
+                // element is written.
                 if (Object.ReferenceEquals(target_arr_tmp, src_tmp))
                 {
-                    if (step < 0)
-                        Array.Reverse(target_arr_tmp);
-
-                    else//move on the same place
-                    {
-                        for (int i = 0; i < target_arr_tmp.Length; ++i)
-                            target_arr_tmp[i] = target_arr_tmp[i];
-                    }
-
+                    src_tmp = (System.Guid[])target_arr_tmp.Clone();
                 }
-                else if (src_tmp is System.Collections.Generic.IEnumerable<System.Guid>
+                if (src_tmp is System.Collections.Generic.IEnumerable<System.Guid>
                     && (iter_tmp = ((IEnumerable<System.Guid>)src_tmp).GetEnumerator()) != null)
                 {
                     // Writes at start, start + step and so on, length times; for example start 4,

@@ -189,21 +189,11 @@ namespace Aspose.WrpGen.Generic
                     _ => (object)((ISiApiStruct)GenericMarshaler.ToNotNullInstance((*srcPtr).Value)).Target,
                 };
 
-                // Self-assignment is decided by reference. A negative step reverses the whole
-                // array, and any other step leaves it as it is.
+                // Self-assignment is decided by reference. The source is then read from a copy
+                // taken before any element is written.
                 if (listObj == srcObj)
                 {
-                    if (step < 0)
-                    {
-                        global::System.Array.Reverse(listObj);
-                    }
-                    else
-                    {
-                        for (int i = 0; i < listObj.Length; i++)
-                            listObj[i] = listObj[i];
-                    }
-
-                    return 1;
+                    srcObj = (global::System.Drawing.FontFamily[])listObj.Clone();
                 }
 
                 using var e = (srcObj as IEnumerable<global::System.Drawing.FontFamily>)?.GetEnumerator();

@@ -187,23 +187,12 @@ namespace Aspose.WrpGen.Generic
                 object src = (*srcPtr).Kind == VariantKinds.Dynamic 
                     ? GenericMarshaler.ToNotNullInstance((*srcPtr).Value)
                     : ((ISiApiStruct)GenericMarshaler.ToNotNullInstance((*srcPtr).Value)).Target;
-                // Self-assignment is handled in place rather than by enumerating the array while
-                // it is being written.
+                // On self-assignment the source is read from a copy taken before any element is
+                // written, rather than by enumerating the array while it is being written.
                 if (ReferenceEquals(dest, src))
                 {
-                    if (step < 0)
-                    {
-                        // Any negative step reverses the whole array regardless of start and
-                        // length.
-                        Array.Reverse(dest);
-                    }
-                    else
-                    {
-                        for (int i = 0; i < dest.Length; i++)
-                            dest[i] = dest[i];
-                    }
+                    src = (EncoderParameter[])dest.Clone();
                 }
-                else
                 {
                     if (!(src is IEnumerable<EncoderParameter> g))
                         return 0;

@@ -171,23 +171,13 @@ namespace Aspose.WrpGen.Generic
                 var rightObj = srcPtr->Kind == VariantArg.kind.a_obj ?
                     GenericMarshaler.ToNotNullInstance(srcPtr->Value) :
                     ((ISiApiStruct)GenericMarshaler.ToNotNullInstance(srcPtr->Value)).Target;
-                // Self-assignment is handled apart so that the enumerator does not read elements
-                // already overwritten. A negative step reverses the whole array.
+                // On self-assignment the enumerator reads a copy taken before any element is
+                // written, so it does not read elements already overwritten.
                 if (v == rightObj)
                 {
-                    if (step < 0)
-                    {
-                       Array.Reverse(v);
-                    }
-                    else
-                    {
-                        for (int i = 0; i < v.Length; ++i)
-                        {
-                            v[i] = v[i];
-                        }
-                    }
+                    rightObj = (PropertyItem[])v.Clone();
                 }
-                else if (rightObj is IEnumerable<PropertyItem> iterable && (rightEnumerator = iterable.GetEnumerator()) is not null)
+                if (rightObj is IEnumerable<PropertyItem> iterable && (rightEnumerator = iterable.GetEnumerator()) is not null)
                 {
                     // The indexes come from a slice that the caller has already normalised. A
                     // length mismatch throws after a partial write, so the assignment is not

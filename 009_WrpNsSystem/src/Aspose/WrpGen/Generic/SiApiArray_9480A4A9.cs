@@ -175,21 +175,12 @@ namespace Aspose.WrpGen.Generic
                 // Kind 0 means a plain object handle. Any other kind is a struct wrapper, and its
                 // Target is unwrapped before use.
                 Object src = srcPtr->Kind == 0 ? GenericMarshaler.ToNotNullInstance(srcPtr->Value) : (Object)((ISiApiStruct)GenericMarshaler.ToNotNullInstance(srcPtr->Value)).Target;
-                // When the array is assigned to itself, start and length are ignored and the whole
-                // array is handled in place. A negative step reverses it; otherwise the contents
-                // stay as they are.
+                // When the array is assigned to itself, the source is read from a copy taken
+                // before any element is written.
                 if (object.ReferenceEquals(list, src))
                 {
-                    if (step < 0)
-                        Array.Reverse(list);
-                    else
-                    {
-                        for (Int32 cursor = 0; cursor < list.Length; ++cursor)
-                            list[cursor] = list[cursor];
-                    }
-                    return 1;
+                    src = (PreviewPageInfo[])list.Clone();
                 }
-                else
                 {
                     var it = src as IEnumerable<PreviewPageInfo>;
                     if (it == null)

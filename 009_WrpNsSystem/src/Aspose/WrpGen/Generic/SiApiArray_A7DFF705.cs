@@ -148,18 +148,12 @@ namespace Aspose.WrpGen.Generic
                     ? S.ToNotNullInstance(srcPtr->Value)
                     : ((Aspose.PyGC.ISiApiStruct)S.ToNotNullInstance(srcPtr->Value)).Target;
 
-                // Assigning an array to a slice of itself is handled without enumerating it, since
-                // writes would change what is being read. A negative step only reverses the whole
-                // array, without using start or length.
+                // Assigning an array to a slice of itself enumerates a copy taken before any
+                // element is written, since writes would change what is being read.
                 if (self == src) {
-                    if (step < 0) {
-                        Array.Reverse(self);
-                    } else {
-                        for (int j = 0; j < self.Length; j++) {
-                            self[j] = self[j];
-                        }
-                    }
-                } else {
+                    src = (sarray)self.Clone();
+                }
+                {
                     if (!(src is IEnumerable<System.Drawing.Imaging.ImageCodecInfo> generator)) {
                         return 0;
                     }

@@ -178,18 +178,12 @@ namespace Aspose.WrpGen.Generic
 				object src = (*srcPtr).Kind == VariantKind.Inst
 								? GenericMarshaler.ToNotNullInstance((*srcPtr).Value)
 								: ((Aspose.PyGC.ISiApiStruct)GenericMarshaler.ToNotNullInstance((*srcPtr).Value)).Target;
-				// When the source is this same array, it is reversed in place for a negative step
-				// and otherwise rewritten with its own values, so the reading and writing below
-				// never overlap.
+				// When the source is this same array, it is read from a copy taken before any
+				// element is written, so the reading and writing below never overlap.
 				if (array == src)
 				{
-					if (step < 0)
-						System.Array.Reverse(array);
-					else
-						for (int i = 0; i < array.Length; ++i)
-							array[i] = array[i];
+					src = (System.Drawing.Region[])array.Clone();
 				}
-				else
 				{
 					System.Collections.Generic.IEnumerable<System.Drawing.Region> t = src as System.Collections.Generic.IEnumerable<System.Drawing.Region>;
 					// A source that is not a sequence of regions returns 0 and changes nothing.

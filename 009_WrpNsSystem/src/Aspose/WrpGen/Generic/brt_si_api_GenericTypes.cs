@@ -174,24 +174,12 @@ namespace Aspose.WrpGen.Generic
                 object src = ((*srcPtr).Kind == 0) ? GenericMarshaler.ToNotNullInstance((*srcPtr).Value) :
                        ((ISiApiStruct)GenericMarshaler.ToNotNullInstance((*srcPtr).Value)).Target;
                 // When the source is this same array, copying element by element in step order
-                // would read already-overwritten slots, so only full reversal (negative step) or
-                // an identity copy is handled here; start, length and step are not consulted on
-                // this path.
+                // would read already-overwritten slots, so the source is read from a copy taken
+                // before any element is written.
                 if (thisArr == src)
                 {
-                    if (step < 0)
-                    {
-                        Array.Reverse(thisArr);
-                    }
-                    else
-                    {
-                        for( int i = 0; i < thisArr.Length; ++i)
-                        {
-                            thisArr[i] = thisArr[i];
-                        }
-                    }
+                    src = (Guid[])thisArr.Clone();
                 }
-                else
                 {
                     // A source that is not a sequence of this element type returns 0 without
                     // touching the array, separate from -1, which means an exception was reported.
@@ -627,19 +615,9 @@ namespace Aspose.WrpGen.Generic
                        ((ISiApiStruct)GenericMarshaler.ToNotNullInstance((*srcPtr).Value)).Target;
                 if (thisArr == src)
                 {
-                    if (step < 0)
-                    {
-                        Array.Reverse(thisArr);
-                    }
-                    else
-                    {
-                        for( int i = 0; i < thisArr.Length; ++i)
-                        {
-                            thisArr[i] = thisArr[i];
-                        }
-                    }
+                    // The source is read from a copy taken before any element is written.
+                    src = (RectangleF[])thisArr.Clone();
                 }
-                else
                 {
                     if (!(src is IEnumerable<RectangleF>))
                     {
