@@ -193,17 +193,9 @@ namespace Aspose.WrpGen.Generic
         			// into it would read slots that the loop has already overwritten.
         			if (obj == nseqrhs)
         			{
-        				// In the self-assignment case, any negative step is treated as a full
-        				// reversal. start and length are not consulted here.
-        				if (step < 0) 
-        					Array.Reverse(obj);
-        				else
-        				{
-        					for( int i = 0 ; i < obj.Length; i ++)
-        						obj[i] = obj[i];
-        				}
+        				// The source is read from a copy taken before any element is written.
+        				nseqrhs = (uint[])obj.Clone();
         			}
-        			else
         			{
         			    // A source that is not a uint sequence leaves the array untouched and
         			    // reports 0, not an error.

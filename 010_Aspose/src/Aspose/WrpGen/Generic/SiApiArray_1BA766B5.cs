@@ -162,19 +162,12 @@ public static class SiApiArray_1BA766B5 {
                 (handle = GCHandle.FromIntPtr(srcPtr->Value), handle.Target);
 
             // When the source is the array itself, writing while reading would overwrite items
-            // before they are read, so this case is handled in place. A negative step reverses the
-            // whole array, and any other step leaves it unchanged.
+            // before they are read, so the source is read from a copy taken before any element is
+            // written.
             if (arr == src) {
-                // note: do not use arr.Reverse() extension method
-
-                if (step < 0) {
-                    System.Array.Reverse(arr);
-
-                } else {
-                    for (int k = 0; k < arr.Length; ++k) { arr[k] = arr[k]; }
-                }
-
-            } else if (src is /*unboxable source: no system*/global::System.Collections.Generic.IEnumerable<double> en) {
+                src = (double[])arr.Clone();
+            }
+            if (src is /*unboxable source: no system*/global::System.Collections.Generic.IEnumerable<double> en) {
                 using (var enumerator = en.GetEnumerator()) {
                     if (enumerator != null) {
                         // Example: start=4, length=3, step=-2 writes arr[4], arr[2] and arr[0].

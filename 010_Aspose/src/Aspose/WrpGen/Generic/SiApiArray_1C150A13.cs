@@ -172,22 +172,14 @@ namespace Aspose.WrpGen.Generic
 				var currPtrData = GCHandle.FromIntPtr(listPtr);
 				var currListPtr = (int[])currPtrData.Target;
 				var arg = ((*srcPtr).Kind == 0 ? GenericMarshaler.ToNotNullInstance((*srcPtr).Value) : ((global::Aspose.PyGC.ISiApiStruct)GenericMarshaler.ToNotNullInstance((*srcPtr).Value)).Target);
-				// Assigning an array to its own full reversed slice cannot be done by streaming
-				// its own enumerator, because earlier writes would change values still to be read;
-				// reversing in place gives the same result.
-				if (currListPtr == arg && step < 0)
+				// Assigning an array to a slice of itself cannot be done by streaming its own
+				// enumerator, because earlier writes would change values still to be read; the
+				// source is read from a copy taken before any element is written.
+				if (currListPtr == arg)
 				{
-					Array.Reverse(currListPtr);
+					arg = (int[])currListPtr.Clone();
 				}
-				else if (currListPtr == arg)
-				{
-					var len = currListPtr.Length;
-					for (var i = 0; i < len; ++i)
-					{
-						currListPtr[i] = currListPtr[i];
-					}
-				}
-				else if (arg is IEnumerable<int> { } seq)
+				if (arg is IEnumerable<int> { } seq)
 				{
 					enumerator = seq.GetEnumerator();
 					if (enumerator == null)

@@ -187,22 +187,8 @@ public static unsafe class SiApiArray_23DE84C0 // double[]
             // or exactly the same object
             if ((object)list == src)
             {
-                // list known to be a proper list object here
-                if (step < 0)
-                {
-                    // Self-assignment with a negative step is taken as a full reversal, and start
-                    // and length are not read.
-                    Array.Reverse(list);
-                }
-                else
-                {
-                    // With a non-negative step, self-assignment leaves the contents unchanged.
-                    for (var index = 0; index < list.Length; index++)
-                    {
-                        list[index] = list[index];
-                    }
-                }
-                return 1; // success
+                // The source is read from a copy taken before any element is written.
+                src = (double[])list.Clone();
             }
             // src can be another literal
             if (!(src is IEnumerable<double> enumerable_args))

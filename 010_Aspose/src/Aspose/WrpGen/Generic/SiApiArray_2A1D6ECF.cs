@@ -205,23 +205,13 @@ namespace Aspose.WrpGen.Generic
                 }
 
                 // When the source is the destination itself, a reading enumerator would see its
-                // own writes. Only the full-reverse case is changed; a forward self-assignment
-                // leaves the contents as they were.
+                // own writes, so the source is read from a copy taken before any element is
+                // written.
                 if (ReferenceEquals(dstArr, src))
                 {
-                    if (step < 0)
-                    {
-                        Array.Reverse(dstArr);
-                    }
-                    else
-                    {
-                        for (var i = 0; i < dstArr.Length; i++)
-                        {
-                            dstArr[i] = dstArr[i];
-                        }
-                    }
+                    src = (DrwCorePointF[])dstArr.Clone();
                 }
-                else if (src is IEnumerable<DrwCorePointF> ie &&
+                if (src is IEnumerable<DrwCorePointF> ie &&
                          (enumerator = ie.GetEnumerator()) != null)
                 {
                     var i = 0;

@@ -204,20 +204,12 @@ public static class SiApiArray_2A2B9FCC
                 ((Aspose.PyGC.ISiApiStruct)GenericMarshaler.ToNotNullInstance(
                  (*srcPtr).Value)).Target;
 
-            // Assigning the array to itself is handled without enumeration: a negative step
-            // reverses it, and any other step keeps it as it is.
+            // Assigning the array to itself reads the source from a copy taken before any element
+            // is written.
             if (dst == src)
             {
-                if (step < 0)
-                    Array.Reverse(dst);
-                else
-                {
-                    // Each element is assigned its own value, so the array is not changed.
-                    for (int __i = 0; __i < dst.Length; __i++)
-                        dst[__i] = dst[__i];
-                }
+                src = (float[][])dst.Clone();
             }
-            else
             {
                 if (!(src is System.Collections.Generic.IEnumerable<
                        float[]>) ||

@@ -219,20 +219,8 @@ namespace Aspose.WrpGen.Generic
                 // overwritten.
                 if (pList == items)
                 {
-                    // value is self, need reverse
-                    if (step < 0)
-                    {
-                        // A negative step on self is taken as a full reversal, for example
-                        // `l[::-1] = l`; start and length are not used in this branch.
-                        System.Array.Reverse(pList);
-                    }
-                    else
-                    {
-                        // or even steps object such `l[::] = l`, this weird grammar meaningless, but not an error
-                        for (int i = 0; i < pList.Length; ++i)
-                            pList[i] = pList[i];
-                    }
-                    return 1;
+                    // The source is read from a copy taken before any element is written.
+                    items = (System.Boolean[])pList.Clone();
                 }
 
                 // Returns 0 rather than -1 when the source is not a bool sequence, so the caller

@@ -208,22 +208,11 @@ namespace Aspose.WrpGen.Generic
                     _ => (object)((ISiApiStruct)GenericMarshaler.ToNotNullInstance((*srcPtr).Value)).Target,
                 };
 
-                // Assigning an array to a slice of itself is handled before enumeration. This
-                // branch treats a negative step as a full reverse and any other step as a no-op.
-                // It does not look at start or length.
+                // Assigning an array to a slice of itself is handled before enumeration: the source
+                // is read from a copy taken before any element is written.
                 if (listObj == srcObj)
                 {
-                    if (step < 0)
-                    {
-                        global::System.Array.Reverse(listObj);
-                    }
-                    else
-                    {
-                        for (int i = 0; i < listObj.Length; i++)
-                            listObj[i] = listObj[i];
-                    }
-
-                    return 1;
+                    srcObj = (global::System.Drawing.Color[])listObj.Clone();
                 }
 
                 // Disposes the enumerator even when the length check throws.

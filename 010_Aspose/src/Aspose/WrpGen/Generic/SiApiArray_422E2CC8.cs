@@ -176,19 +176,10 @@ namespace Aspose.WrpGen.Generic
                     ? GenericMarshaler.ToNotNullInstance((*srcPtr).Value)
                     : ((ISiApiStruct)GenericMarshaler.ToNotNullInstance((*srcPtr).Value)).Target;
 
-                // Self-assignment handles only the whole array: a negative step reverses it and
-                // otherwise nothing changes. start and length are ignored on this path.
+                // The source is read from a copy taken before any element is written.
                 if (dstArr == srcObj)
                 {
-                    if (step < 0)
-                        Array.Reverse(dstArr);
-                    else
-                    {
-                        for (Int32 j = 0; j < dstArr.Length; j++)
-                            dstArr[j] = dstArr[j];
-                    }
-
-                    return 1;
+                    srcObj = (Boolean[])dstArr.Clone();
                 }
 
                 if (!(srcObj is IEnumerable<Boolean> srcCol))

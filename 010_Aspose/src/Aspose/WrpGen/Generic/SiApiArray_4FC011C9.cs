@@ -193,23 +193,14 @@ namespace Aspose.WrpGen.Generic
                 object src = (*srcPtr).Kind == global::Aspose.WrpGen.Interop.VariantArgKind.Object
                         ? global::Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance((*srcPtr).Value)
                         : ((global::Aspose.PyGC.ISiApiStruct)global::Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance((*srcPtr).Value)).Target;
-                // Assigning an array to a slice of itself is handled apart from the general path,
-                // so the source is never read while it is being overwritten.
+                // Assigning an array to a slice of itself reads the source from a copy taken before
+                // any element is written, so the source is never read while it is being
+                // overwritten.
                 if (dest == src)
                 {
-                    if (step < 0)
-                    {
-                        global::System.Array.Reverse(dest);
-                    }
-                    else
-                    {
-                        for (int i = 0; i < dest.Length; ++i)
-                        {
-                            dest[i] = dest[i];
-                        }
-                    }
+                    src = (ushort[])dest.Clone();
                 }
-                else if (src is global::System.Collections.Generic.IEnumerable<ushort> enumerable && (enum0 = enumerable.GetEnumerator()) != null)
+                if (src is global::System.Collections.Generic.IEnumerable<ushort> enumerable && (enum0 = enumerable.GetEnumerator()) != null)
                 {
                     // j starts at start and moves by step, which may be negative. With start=4,
                     // step=-2 and length=3, the indices written are 4, 2 and 0.

@@ -169,17 +169,13 @@ namespace Aspose.WrpGen.Generic
 					srcHandle = global::System.Runtime.InteropServices.GCHandle.FromIntPtr((*srcPtr).Value);
 					srcVal = srcHandle.Target;
 				}
-				// Self-assignment: a negative step reverses, any other step leaves the array
-				// unchanged.
+				// Self-assignment: the source is read from a copy taken before any element is
+				// written.
 				if (object.ReferenceEquals(dstVal, srcVal))
 				{
-					if (step < 0)
-						global::System.Array.Reverse(dstVal);
-					else
-						for (int i = 0; i < dstVal.Length; i ++)
-							dstVal[i] = dstVal[i];
+					srcVal = (ushort[])dstVal.Clone();
 				}
-				else if (srcVal is global::System.Collections.Generic.IEnumerable<ushort> item && (srcEnumerator = item.GetEnumerator()) != null)
+				if (srcVal is global::System.Collections.Generic.IEnumerable<ushort> item && (srcEnumerator = item.GetEnumerator()) != null)
 				{	
 					// For start 0, step 3, length 2 the slice covers slots 0 and 3; the source
 					// must yield exactly length items.

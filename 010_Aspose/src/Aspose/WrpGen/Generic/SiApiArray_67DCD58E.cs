@@ -157,14 +157,13 @@ namespace Aspose.WrpGen.Generic
                 object src = srcPtr->Kind == VariantArg.Kinds.PyObjPointer
                     ? GenericMarshaler.ToNotNullInstance(srcPtr->Value) 
                     : ((ISiApiStruct)GenericMarshaler.ToNotNullInstance(srcPtr->Value)).Target;
-                // Assigning the array to itself changes nothing for a forward step, and a negative
-                // step only makes sense as a full reversal, so reversing in place is all that is
-                // done.
+                // Assigning the array to itself reads the source from a copy taken before any
+                // element is written.
                 if (dst == src)
                 {
-                    if (step < 0) Array.Reverse(dst);
+                    src = (DateTime[])dst.Clone();
                 }
-                else if (src is IEnumerable<DateTime> srcEnu
+                if (src is IEnumerable<DateTime> srcEnu
                     && (enumerator = srcEnu.GetEnumerator()) != null)
                 {
                     // Writes length items from start, moving by step each time; for example start

@@ -199,24 +199,12 @@ namespace Aspose.WrpGen.Generic
                 object src = (*srcPtr).Kind == VariantKinds.Dynamic 
                     ? GenericMarshaler.ToNotNullInstance((*srcPtr).Value)
                     : ((ISiApiStruct)GenericMarshaler.ToNotNullInstance((*srcPtr).Value)).Target;
-                // When the source is the destination itself, elements are permuted in place
-                // instead of read from an enumerator over the array being written.
+                // When the source is the destination itself, the source is read from a copy taken
+                // before any element is written.
                 if (ReferenceEquals(dest, src))
                 {
-                    if (step < 0)
-                    {
-                        // A negative step is treated as a full reversal; start and length are
-                        // ignored in this branch.
-                        Array.Reverse(dest);
-                    }
-                    else
-                    {
-                        // A non-negative step with itself as source leaves the contents unchanged.
-                        for (int i = 0; i < dest.Length; i++)
-                            dest[i] = dest[i];
-                    }
+                    src = (byte[][])dest.Clone();
                 }
-                else
                 {
                     if (!(src is IEnumerable<byte[]> g))
                         return 0;

@@ -194,24 +194,13 @@ namespace Aspose.WrpGen.Generic
                     listHandle = GCHandle.FromIntPtr((*srcPtr).Value);
                     srcObj = listHandle.Target;
                 }
-                // The source being the same array is handled apart from the rest, so the
-                // enumerator never reads slots while they are being overwritten.
+                // When the source is the same array, it is read from a copy taken before any
+                // element is written, so the enumerator never reads slots while they are being
+                // overwritten.
                 if (list == srcObj)
                 {
-                    // With a negative step the whole array is reversed, and start and length are
-                    // not used.
-                    if (step < 0)
-                    {
-                        Array.Reverse<System.Byte[]>(list);
-                    }
-                    else
-                    {
-                        for (int i = 0; i < list.Length; i++)
-                            list[i] = list[i];
-                    }
-                    return 1;
+                    srcObj = (System.Byte[][])list.Clone();
                 }
-                else
                 {
                     // Any source that does not enumerate byte[] is refused with 0, and nothing is
                     // written.

@@ -145,16 +145,9 @@ namespace Aspose.WrpGen.Generic
                 // Assigning the array to a slice of itself is special-cased, because enumerating
                 // the same array while writing into it could read values already overwritten.
                 if(items == srcObj) {
-                    // A negative step over the whole array, as in a[::-1] = a, becomes an in-place
-                    // reverse.
-                    if(step < 0) {
-                        Array.Reverse<System.Drawing.Imaging.ColorMap>(items);
-                    } else {
-                        for(int index = 0; index < items.Length; index++) {
-                            items[index] = items[index];
-                        }
-                    }
-                } else {
+                    srcObj = (System.Drawing.Imaging.ColorMap[])items.Clone();
+                }
+                {
                     // A source whose elements are not ColorMap gives 0 rather than an error.
                     if(!(srcObj is IEnumerable<System.Drawing.Imaging.ColorMap> enumerable)) { return 0; }
                     enumerator = enumerable.GetEnumerator();

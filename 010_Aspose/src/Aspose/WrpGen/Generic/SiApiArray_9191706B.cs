@@ -182,24 +182,12 @@ namespace Aspose.WrpGen.Generic
                     ((ISiApiStruct)GenericMarshaler.ToNotNullInstance(srcPtr->Value)).Target;
                 // Assigning the array to a slice of itself. Reading from an enumerator over the
                 // same array while writing to it would overwrite values before they are read, so
-                // this case is handled apart. A negative step is treated as a full reversal, for
-                // example v[::-1] = v.
+                // the source is read from a copy taken before any element is written.
                 if (v == rightObj)
                 {
-                    if (step < 0)
-                    {
-                       Array.Reverse(v);
-                    }
-                    else
-                    {
-                        // A forward self-assignment leaves the contents unchanged.
-                        for (int i = 0; i < v.Length; ++i)
-                        {
-                            v[i] = v[i];
-                        }
-                    }
+                    rightObj = (PointF[])v.Clone();
                 }
-                else if (rightObj is IEnumerable<PointF> iterable && (rightEnumerator = iterable.GetEnumerator()) is not null)
+                if (rightObj is IEnumerable<PointF> iterable && (rightEnumerator = iterable.GetEnumerator()) is not null)
                 {
                     // start, length and step describe an extended slice that the caller has
                     // already normalised. For start 1, step 2 and length 3, this writes indexes 1,

@@ -177,22 +177,12 @@ namespace Aspose.WrpGen.Generic
                 // A nonzero Kind means the source handle wraps an ISiApiStruct, so its inner
                 // Target is the real object to compare and enumerate.
                 var valueRef = ((srcPtr->Kind != 0) ? ((global::Aspose.PyGC.ISiApiStruct)GCHandle.FromIntPtr(srcPtr->Value).Target).Target : GCHandle.FromIntPtr(srcPtr->Value).Target);
-                // When a slice is assigned from the array itself, there is no enumeration while it
-                // is being written. A negative step is treated as a full reverse, and otherwise
-                // the contents stay as they are.
+                // When a slice is assigned from the array itself, the source is read from a copy
+                // taken before any element is written.
                 if (value == valueRef)
                 {
-                    if (step < 0)
-                    {
-                        System.Array.Reverse(value);
-                    }
-                    else
-                    for (int i = 0; i < value.Length; i++)
-                    {
-                        value[i] = value[i];
-                    }
+                    valueRef = (System.DateTime[])value.Clone();
                 }
-                else
                 {
                     // A source that is not an IEnumerable of DateTime returns 0 rather than -1, so
                     // the caller can try another path.

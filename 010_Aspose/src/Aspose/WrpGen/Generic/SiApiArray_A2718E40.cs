@@ -214,19 +214,8 @@ namespace Aspose.WrpGen.Generic
                 // Reference equality picks out assigning an array to a slice of itself.
                 if (array == src)
                 {
-                    if (step < 0)
-                    {
-                        Array.Reverse(array);
-                    }
-                    else
-                    {
-                        for (int i = 0; i < array.Length; ++i)
-                        {
-                            array[i] = array[i];
-                        }
-                    }
+                    src = (short[])array.Clone();
                 }
-                else
                 {
                     // Any IEnumerable<short> can be the source. Other element types, such as int
                     // collections, return 0.

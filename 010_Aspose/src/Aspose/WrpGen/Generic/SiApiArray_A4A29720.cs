@@ -184,24 +184,12 @@ public static class SiApiArray_A4A29720
                 recvSrc = pinListHandle.Target;
             }
 
-            // Self-assignment bypasses the enumerator so the method never reads slots it has
-            // already overwritten. A negative step reverses the whole array, and any other step
-            // leaves it unchanged.
+            // Self-assignment reads the source from a copy taken before any element is written,
+            // so the method never reads slots it has already overwritten.
             if (ReferenceEquals(recvListRef, recvSrc))
             {
-                if (step < 0)
-                {
-                    Array.Reverse(recvListRef);
-                }
-                else
-                {
-                    for (int i = 0; i < recvListRef.Length; i++)
-                    {
-                        recvListRef[i] = recvListRef[i];
-                    }
-                }
+                recvSrc = (System.Int32[])recvListRef.Clone();
             }
-            else
             {
                 IEnumerable<System.Int32> enumerable = recvSrc as IEnumerable<System.Int32>;
                 if (enumerable == null) return 0;

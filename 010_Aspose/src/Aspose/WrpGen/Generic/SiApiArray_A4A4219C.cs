@@ -170,20 +170,12 @@ namespace Aspose.WrpGen.Generic
                 // Kind 0 is an object handle. Any other kind is unwrapped through
                 // ISiApiStruct.Target.
                 Object src = srcPtr->Kind == 0 ? GenericMarshaler.ToNotNullInstance(srcPtr->Value) : (Object)((ISiApiStruct)GenericMarshaler.ToNotNullInstance(srcPtr->Value)).Target;
-                // Assigning to itself does not use start or length. A negative step reverses the
-                // whole array; otherwise the values stay as they are.
+                // Assigning to itself reads the source from a copy taken before any element is
+                // written.
                 if (object.ReferenceEquals(list, src))
                 {
-                    if (step < 0)
-                        Array.Reverse(list);
-                    else
-                    {
-                        for (Int32 cursor = 0; cursor < list.Length; ++cursor)
-                            list[cursor] = list[cursor];
-                    }
-                    return 1;
+                    src = (float[])list.Clone();
                 }
-                else
                 {
                     var it = src as IEnumerable<float>;
                     if (it == null)

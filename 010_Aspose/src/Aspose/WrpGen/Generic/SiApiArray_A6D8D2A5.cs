@@ -196,23 +196,12 @@ namespace Aspose.WrpGen.Generic
 				handle       = GCHandle.FromIntPtr((*srcPtr).Value);
 				src = handle.Target;
 			}
-			// Self-assignment is handled only as a full reversal (step < 0) or as an identity
-			// copy.
+			// Self-assignment reads the source from a copy taken before any element is
+			// written.
 			if (Object.ReferenceEquals(seq, src))
 			{
-				if(step < 0)
-				{
-					Array.Reverse(seq);
-				}
-				else
-				{
-					for(int i = 0; i < seq.Length; i++)
-					{
-						seq[i] = seq[i];
-					}
-				}
+				src = (char[])seq.Clone();
 			}
-			else
 			{
 				var srcEnumerable = src as IEnumerable<char>;
 				if (srcEnumerable != null)

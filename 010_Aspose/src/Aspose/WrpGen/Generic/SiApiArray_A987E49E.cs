@@ -180,23 +180,13 @@ namespace Aspose.WrpGen.Generic
                 // An Object source is used as is; any other kind is expected to wrap its value in
                 // an ISiApiStruct, and its Target is used.
                 Object                    tmp_3_l3 = srcPtr->Kind == Constants.KindP0Object ? GenericMarshaler.ToNotNullInstance(srcPtr->Value) : ((ISiApiStruct)GenericMarshaler.ToNotNullInstance(srcPtr->Value)).Target;
-                // Assigning an array to a slice of itself is handled apart, so the enumerator
-                // never reads elements that the same loop is overwriting.
+                // Assigning an array to a slice of itself reads the source from a copy taken before
+                // any element is written, so the enumerator never reads elements that the same loop
+                // is overwriting.
                 if (insta_l3 == tmp_3_l3)
                 {
-                    if (step < 0)
-                    {
-                        Array.Reverse(insta_l3);
-                    }
-                    else
-                    {
-                        for (int i = 0; i < insta_l3.Length; i++)
-                        {
-                            insta_l3[i] = insta_l3[i];
-                        }
-                    }
+                    tmp_3_l3 = (uint[ ])insta_l3.Clone();
                 }
-                else
                 {
                     // Any IEnumerable<uint> is accepted as a source, including a List<uint> or
                     // another uint[].

@@ -182,22 +182,11 @@ namespace Aspose.WrpGen.Generic
                 var list = GCHandle.FromIntPtr(listPtr);
                 var target = (object[])list.Target;
                 var obj = srcPtr->Kind == VariantArgKind.Object ? GenericMarshaler.ToNotNullInstance(srcPtr->Value) : ((ISiApiStruct)GenericMarshaler.ToNotNullInstance(srcPtr->Value)).Target;
-                // When the source is this same array, start and length are ignored. A negative
-                // step reverses it all, and any other step leaves it unchanged.
+                // When the source is this same array, it is read from a copy taken before any
+                // element is written.
                 if (ReferenceEquals(target, obj))
                 {
-                    if (step < 0)
-                    {
-                        Array.Reverse(target);
-                    }
-                    else
-                    {
-                        for (var i = 0; i < target.Length; i++)
-                        {
-                            target[i] = target[i];
-                        }
-                    }
-                    return 1;
+                    obj = (object[])target.Clone();
                 }
                 // Arrays of value types, such as int[], are not IEnumerable<object>, so they
                 // return 0 with nothing written.

@@ -195,21 +195,9 @@ namespace Aspose.WrpGen.Generic
                 if (obj == srcObject)
                 {
                     // source is self
-                    if (step < 0)
-                    {
-                        // Self-assignment with a negative step is treated as a full reverse of the
-                        // array.
-                        Array.Reverse(obj);
-                    }
-                    else
-                    {
-                        for (int i = 0; i < obj.Length; i++)
-                        {
-                            obj[i] = obj[i];
-                        }
-                    }
+                    // The source is read from a copy taken before any element is written.
+                    srcObject = (System.Drawing.Color[])obj.Clone();
                 }
-                else
                 {
                     IEnumerable<System.Drawing.Color> srcEnumerable = srcObject as IEnumerable<System.Drawing.Color>;
                     if (srcEnumerable == null)

@@ -112,17 +112,13 @@ namespace Aspose.WrpGen.Generic
                 var listHandle = GCHandle.FromIntPtr(listPtr);
                 var ret = (System.Drawing.Imaging.ColorMap[])listHandle.Target;
                 var value = (*srcPtr).Kind == 0 ? GenericMarshaler.ToNotNullInstance((*srcPtr).Value) : ((Aspose.PyGC.ISiApiStruct)GenericMarshaler.ToNotNullInstance((*srcPtr).Value)).Target;
-                // Self-assignment copies nothing. A negative step reverses the whole array.
+                // Self-assignment reads the source from a copy taken before any element is written.
                 if (ret == value)
                 {
                     // 序列自身
-                    if (step < 0)
-                    {
-                        // reverse
-                        Array.Reverse(ret);
-                    }
+                    value = (System.Drawing.Imaging.ColorMap[])ret.Clone();
                 }
-                else if (value is IEnumerable<System.Drawing.Imaging.ColorMap> enumerable && (enumerator = enumerable.GetEnumerator()) != null)
+                if (value is IEnumerable<System.Drawing.Imaging.ColorMap> enumerable && (enumerator = enumerable.GetEnumerator()) != null)
                 {
                     // 序列可迭代
                     for (var j = 0; j < length; j++)

@@ -203,23 +203,12 @@ namespace Aspose.WrpGen.Generic
                          GenericMarshaler.ToNotNullInstance((*srcPtr).Value) :
                         ((ISiApiStruct)GenericMarshaler.ToNotNullInstance((*srcPtr).Value)).Target;
 
-                // Assigning the array to itself is handled on its own, because reading src while
-                // writing into the same array would see values already overwritten.
+                // Assigning the array to itself reads src from a copy taken before any element is
+                // written, because reading src while writing into the same array would see values
+                // already overwritten.
                 if (list == src)
                 {
-                    // Only the step sign is used here: a negative step is taken as a full reversed
-                    // slice, so start and length are ignored.
-                    if (step < 0)
-                    {
-                        Array.Reverse(list);
-                    }
-                    else
-                    {
-                        for (int i = 0; i < list.Length; ++i)
-                            list[i] = list[i];
-                    }
-
-                    return 1;
+                    src = (string[])list.Clone();
                 }
 
                 var enumerable = src as IEnumerable<string>;

@@ -165,24 +165,12 @@ namespace Aspose.WrpGen.Generic
                     // underlying array.
                     srcTarget = ((global::Aspose.PyGC.ISiApiStruct)global::Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(srcPtr->Value)).Target;
                 }
-                // When the source is the array itself, the result depends only on the step's sign:
-                // a negative step reverses the whole array and a positive step leaves it as it
-                // was, whatever start and length say.
+                // When the source is the array itself, it is read from a copy taken before any
+                // element is written.
                 if (selfListArry == srcTarget)
                 {
-                    if (step < 0)
-                    {
-                        global::System.Array.Reverse(selfListArry);
-                    }
-                    else
-                    {
-                        for (int index = 0; index < selfListArry.Length; ++index)
-                        {
-                            selfListArry[index] = selfListArry[index];
-                        }
-                    }
+                    srcTarget = (global::System.Int64[])selfListArry.Clone();
                 }
-                else
                 {
                     if (srcTarget is global::System.Collections.Generic.IEnumerable<global::System.Int64> seqEnumablePtr)
                     {

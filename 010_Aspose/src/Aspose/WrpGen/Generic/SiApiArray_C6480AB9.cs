@@ -122,12 +122,8 @@ namespace Aspose.WrpGen.Generic
 					object? right = ((ISiApiStruct)rhs.Target).Target;
 					if ((object) tis == right)
 					{
-						if (step < 0)
-							System.Array.Reverse(tis);
-						else
-							for (int i = 0; i < tis.Length; i++) { tis[i] = tis[i]; }
+						right = (System.Type[])tis.Clone();
 					}
-					else
 					{
 						IEnumerable<System.Type> tableObj = right as IEnumerable<System.Type>;
 						if (tableObj == null)
@@ -153,12 +149,8 @@ namespace Aspose.WrpGen.Generic
 					object? right = rhs.Target;
 					if ((object) tis == right)
 					{
-						if (step < 0)
-							System.Array.Reverse(tis);
-						else
-							for (int i = 0; i < tis.Length; i++) { tis[i] = tis[i]; }
+						right = (System.Type[])tis.Clone();
 					}
-					else
 					{
 						IEnumerable<System.Type> tableObj = right as IEnumerable<System.Type>;
 						if (tableObj == null)

@@ -191,23 +191,12 @@ namespace Aspose.WrpGen.Generic
                     GCHandle __objHandle = GCHandle.FromIntPtr((*srcPtr).Value);
                     val_src = __objHandle.Target;
                 }
-                // Self-assignment is resolved by step sign alone: a negative step reverses the
-                // whole array, and any other step leaves it unchanged.
+                // Self-assignment reads the source from a copy taken before any element is
+                // written.
                 if (val_src == list)
                 {
-                    if (step < 0)
-                    {
-                        Array.Reverse(list);
-                    }
-                    else
-                    {
-                        for (int idx = 0; idx < list.Length; ++idx)
-                        {
-                            list[idx] = list[idx];
-                        }
-                    }
+                    val_src = (string[])list.Clone();
                 }
-                else
                 {
                     var srcEnumerable = val_src as IEnumerable<string>;
                     if (srcEnumerable == null)

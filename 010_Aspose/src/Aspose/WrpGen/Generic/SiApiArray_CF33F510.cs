@@ -192,20 +192,8 @@ namespace Aspose.WrpGen.Generic
                 // it would read values that were already overwritten.
                 if (dest == src)
                 {
-                    // A negative step on a self-assignment reverses the whole array, whatever
-                    // start and length are.
-                    if (step < 0)
-                    {
-                        Array.Reverse(dest);
-                    }
-                    else
-                    {
-                        for (int i = 0; i < dest.Length; i++)
-                        {
-                            dest[i] = dest[i];
-                        }
-                    }
-                    return 1;
+                    // The source is read from a copy taken before any element is written.
+                    src = (global::System.SByte[])dest.Clone();
                 }
                 if (!(src is System.Collections.Generic.IEnumerable<global::System.SByte> srcEnumerable))
                 {

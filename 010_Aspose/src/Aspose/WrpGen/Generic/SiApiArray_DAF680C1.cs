@@ -164,21 +164,12 @@ namespace Aspose.WrpGen.Generic
                     src = ((PyGC.ISiApiStruct) GCHandle.FromIntPtr(srcPtr->Value).Target).Target;
                 else
                     src = GCHandle.FromIntPtr(srcPtr->Value).Target;
-                // Self-assignment is compared by reference: it reverses the array when step is
-                // negative and otherwise changes nothing.
+                // Self-assignment is compared by reference: the source is then read from a copy
+                // taken before any element is written.
                 if (list == src)
                 {
-                    if (step < 0)
-                    {
-                        Array.Reverse(list);
-                    }
-                    else
-                    {
-                        for (int i = 0; i < list.Length; i++)
-                            list[i] = list[i];
-                    }
+                    src = (int[][])list.Clone();
                 }
-                else
                 {
                     if (!(src is IEnumerable<int[]> itSrc))
                     {

@@ -202,15 +202,11 @@ namespace Aspose.WrpGen.Generic
                         .Target);
             
                 // When a slice is assigned from the array itself, enumerating it while writing
-                // would read values already overwritten. This case is therefore handled in place.
+                // would read values already overwritten. The source is therefore read from a copy
+                // taken before any element is written.
                 if (ReferenceEquals(list, src))
                 {
-                    if (step < 0)
-                        Array.Reverse(list);
-                    else
-                        for (var i = 0; i < list.Length; i++)
-                            list[i] = list[i];
-                    return 1;
+                    src = (System.Int32[][])list.Clone();
                 }
             
                 // Returns 0 rather than raising, so the caller can fall back to another assignment

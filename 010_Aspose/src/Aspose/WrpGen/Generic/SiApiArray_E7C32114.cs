@@ -147,17 +147,12 @@ unsafe public static Int32 MpSetItems(System.IntPtr listPtr, VariantArg *srcPtr,
 			? ((ISiApiStruct)System.Runtime.InteropServices.GCHandle.FromIntPtr(srcPtr->Value).Target).Target
 			: System.Runtime.InteropServices.GCHandle.FromIntPtr(srcPtr->Value).Target
 		);
-		// A self-assignment reverses the array for a negative step and otherwise leaves it
-		// unchanged.
+		// A self-assignment reads the source from a copy taken before any element is
+		// written.
 		if (self == other) {
-			if (step < 0) {
-				System.Array.Reverse(self);
-			} else {
-				for (int i = 0; i < self.Length; ++i) {
-					self[i] = self[i];
-				}
-			}
-		} else {
+			other = (Int64[])self.Clone();
+		}
+		{
 			IEnumerable<Int64> enumerable = other as IEnumerable<Int64>;
 			if (enumerable == null) {
 				return 0;

@@ -184,16 +184,10 @@ namespace Aspose.WrpGen.Generic
                     src = gch.Target;
                 }
 
-                // Self-assignment is handled in place. A negative step reverses the whole array;
-                // otherwise the contents are left unchanged.
+                // Self-assignment reads the source from a copy taken before any element is written.
                 if (list == src)
                 {
-                    if (step < 0)
-                        Array.Reverse(list);
-                    else
-                        for (int i = 0; i < list.Length; i++)
-                            list[i] = list[i];
-                    return 1;
+                    src = (float[][])list.Clone();
                 }
 
                 // other sequence or iterable

@@ -157,23 +157,12 @@ namespace Aspose.WrpGen.Generic
                 var handle = GCHandle.FromIntPtr(listPtr);
                 var self = (sbyte[])handle.Target;
                 var source = (*srcPtr).Kind == VariantKind.Other ? GenericMarshaler.ToNotNullInstance((*srcPtr).Value) : ((ISiApiStruct)GenericMarshaler.ToNotNullInstance((*srcPtr).Value)).Target;
-                // A self-assignment ignores the slice bounds. A negative step reverses the whole
-                // array, and any other step leaves it unchanged.
+                // A self-assignment reads the source from a copy taken before any element is
+                // written.
                 if(self == source)
                 {
-                    if(step < 0)
-                    {
-                        Array.Reverse(self);
-                    }
-                    else
-                    {
-                        for(var index = 0; index < self.Length; index++)
-                        {
-                            self[index] = self[index];
-                        }
-                    }
+                    source = (sbyte[])self.Clone();
                 }
-                else
                 {
                     if(!(source is IEnumerable<sbyte> seq))
                     {

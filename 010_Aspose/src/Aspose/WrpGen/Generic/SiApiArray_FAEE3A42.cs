@@ -231,22 +231,11 @@ namespace Aspose.WrpGen.Generic
                     : ((ISiApiStruct)ToNotNullInstance(srcPtr->Value)).Target
                     ;
                 // When the source is the array itself, writing items while enumerating the same
-                // array would read values already overwritten, so this case is handled in place.
+                // array would read values already overwritten, so the source is read from a copy
+                // taken before any element is written.
                 if (ReferenceEquals(list, rvalue))
                 {
-                    // A negative step on the whole array as its own source is taken as a full
-                    // reversal; start and length are not used on this path.
-                    if (step < 0)
-                        Array.Reverse (list); // nothing else to do, it took same space
-                    else
-                    {
-                        for (int i = 0; i < list.Length; i += 1)
-                        {
-                            list[i] = list[i];
-                        }
-                    }
-
-                    return 1;
+                    rvalue = (short[])list.Clone();
                 }
 
                 // 0 means the source is not a sequence of short, and no item has been written.

@@ -175,15 +175,13 @@ namespace Aspose.WrpGen.Generic
                     _ => ((Aspose.PyGC.ISiApiStruct)System.Runtime.InteropServices.GCHandle.FromIntPtr(srcPtr->Value).Target).Target
                 };
 
-                // When the source is the target array itself, the array is reversed if step is
-                // negative and left as it is otherwise. This avoids reading elements that the loop
-                // has already overwritten.
+                // When the source is the target array itself, it is read from a copy taken before
+                // any element is written. This avoids reading elements that the loop has already
+                // overwritten.
                 if (list == src)
                 {
-                    if (step < 0) Array.Reverse(list);
-                    else for (int i = 0; i < list.Length; ++i) list[i] = list[i]; // do nothing!
+                    src = (float[])list.Clone();
                 }
-                else
                 {
                     // A source that is not a float sequence returns 0 without an error being
                     // reported.

@@ -288,19 +288,12 @@ namespace Aspose.WrpGen.Generic {
         IList<string> list = (IList<string>)h.Target;
         h = srcPtr->Kind == 0 ? GCHandle.FromIntPtr(srcPtr->Value) : GCHandle.FromIntPtr(srcPtr->Value);
         object src = srcPtr->Kind == 0 ? h.Target : ((Aspose.PyGC.ISiApiStruct)h.Target).Target;
-        // Assigning a list to its own slice is handled apart from the general path, so the list is
-        // never read through an enumerator while it is being written.
+        // Assigning a list to its own slice reads the source from a copy taken before any element
+        // is written, so the list is never read through an enumerator while it is being written.
         if ((object)src == (object)list) {
-          if (step < 0) {
-            SiApiCntList_CBE911FC.ReverseFromSrc(list);
-          }
-          else {
-            for (int i = 0; i < list.Count; ++i) {
-              list[i] = (string)list[i];
-            }
-          }
+          src = new List<string>(list);
         }
-        else {
+        {
           IEnumerable<string> en = src as IEnumerable<string>;
           if (en != null) {
             it = en.GetEnumerator();

@@ -480,22 +480,11 @@ namespace Aspose.WrpGen.Generic
                 List<T> list = (List<T>)target.Target;
                 object obj = ( (((*srcPtr).Kind == 0) ? GenericMarshaler.ToNotNullInstance((*srcPtr).Value) : ((ISiApiStruct)GenericMarshaler.ToNotNullInstance((*srcPtr).Value)).Target));
                 
-                // Assigning a list to its own slice is treated as whole-list self-assignment: a
-                // negative step reverses it, otherwise nothing changes.
+                // Assigning a list to its own slice reads the source from a copy taken before any
+                // element is written.
                 if (list == obj)
                 {
-                    if (step < 0)
-                    {
-                        list.Reverse();
-                    }
-                    else
-                    {
-                        for (int i = 0; i < list.Count; i++)
-                        {
-                            list[i] = list[i];
-                        }
-                    }
-                    return 1;
+                    obj = new List<T>(list);
                 }
                 
                 if (!(obj is IEnumerable<T> enumerable))
