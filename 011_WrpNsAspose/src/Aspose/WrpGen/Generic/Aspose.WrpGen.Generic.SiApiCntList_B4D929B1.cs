@@ -322,22 +322,11 @@ namespace Aspose.WrpGen.Generic
                 object srcObj = srcPtr->Kind != 0
                     ? ((ISiApiStruct)GCHandle.FromIntPtr(srcPtr->Value).Target).Target
                     : GCHandle.FromIntPtr(srcPtr->Value).Target;
-                // Passing the list as its own source never reads start, length or step: a negative
-                // step reverses the whole list and any other step rewrites every slot with its own
-                // value. Both paths return 1.
+                // Passing the list as its own source reads it from a copy taken before any element
+                // is written, so start, length and step apply as for any other source.
                 if (object.ReferenceEquals(list, srcObj))
                 {
-                    if (step < 0)
-                        ReverseFromSrc(list);
-                    else
-                    {
-                        for (int indexPut = 0; indexPut < list.Count; ++indexPut)
-                        {
-                            list[indexPut] = list[indexPut]; // src assign to self
-                        }
-                    }
-
-                    return 1;
+                    srcObj = new List<Aspose.Svg.Rendering.GlyphInfo>(list);
                 }
 
                 IEnumerable<Aspose.Svg.Rendering.GlyphInfo> enumerable = srcObj as IEnumerable<Aspose.Svg.Rendering.GlyphInfo>;

@@ -363,24 +363,12 @@ namespace Aspose.WrpGen.Generic
                     ? GCHandle.FromIntPtr(((*srcPtr)).Value).Target
                     : ((ISiApiStruct)GCHandle.FromIntPtr(((*srcPtr)).Value).Target!).Target;
 
-                // When a list is assigned to a slice of itself, the slice bounds are not used. A
-                // negative step reverses the whole list, and otherwise each item is written back
-                // in place, so Count never changes.
+                // When a list is assigned to a slice of itself, the source is read from a copy
+                // taken before any element is written.
                 if (_inst_ == _src)
                 {
-                    if (step < 0)
-                    {
-                        ReverseFromSrc(_inst_);
-                    }
-                    else
-                    {
-                        for (int i = 0; i < _inst_.Count; i++)
-                        {
-                            _inst_[i] = _inst_[i];
-                        }
-                    }
+                    _src = new List<MutationRecord>(_inst_);
                 }
-                else
                 {
                     if (_src is not IEnumerable<MutationRecord> _seq)
                     {

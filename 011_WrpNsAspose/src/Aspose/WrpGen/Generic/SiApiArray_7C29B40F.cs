@@ -191,22 +191,12 @@ namespace Aspose.WrpGen.Generic
                 var src = srcPtr->Kind != VariantArgKind.Object
                     ? ((Aspose.PyGC.ISiApiStruct)(handle = GCHandle.FromIntPtr(srcPtr->Value)).Target).Target
                     : (handle = GCHandle.FromIntPtr(srcPtr->Value)).Target;
-                // Assigning the array to itself is handled without an enumerator. This avoids
-                // reading elements while they are being overwritten. A negative step reverses the
-                // whole array in place.
+                // Assigning the array to itself reads the source from a copy taken before any
+                // element is written, so elements are never read after being overwritten.
                 if (ReferenceEquals(list, src))
                 {
-                    if (step < 0)
-                    {
-                        Array.Reverse(list);
-                    }
-                    else
-                    {
-                        for (int i = 0; i < list.Length; ++i)
-                            list[i] = list[i];
-                    }
+                    src = (IInterpolationColor[])list.Clone();
                 }
-                else
                 {
                     if (!(src is IEnumerable<IInterpolationColor> enumerable))
                         return 0;

@@ -186,21 +186,12 @@ namespace Aspose.WrpGen.Generic
                 var src = srcPtr->Kind != VariantArgKind.Object
                     ? ((Aspose.PyGC.ISiApiStruct)(handle = GCHandle.FromIntPtr(srcPtr->Value)).Target).Target
                     : (handle = GCHandle.FromIntPtr(srcPtr->Value)).Target;
-                // Assigning to itself skips the enumerator, so elements are never read while being
-                // written. A negative step reverses in place.
+                // Assigning to itself: the source is read from a copy taken before any element is
+                // written, so no element is read after being overwritten.
                 if (ReferenceEquals(list, src))
                 {
-                    if (step < 0)
-                    {
-                        Array.Reverse(list);
-                    }
-                    else
-                    {
-                        for (int i = 0; i < list.Length; ++i)
-                            list[i] = list[i];
-                    }
+                    src = (Color[])list.Clone();
                 }
-                else
                 {
                     if (!(src is IEnumerable<Color> enumerable))
                         return 0;

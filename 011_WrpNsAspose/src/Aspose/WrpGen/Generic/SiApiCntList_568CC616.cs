@@ -423,22 +423,13 @@ namespace Aspose.WrpGen.Generic
                 objPtr_self = (IList<MessageHandler>)handle_self.Target;
                 handle_src = GCHandle.FromIntPtr((*srcPtr).Value);
                 objPtr_src = (*srcPtr).Kind == 0 ? handle_src.Target : ((Aspose.PyGC.ISiApiStruct)handle_src.Target).Target;
-                // When the source is this same list, the items are not read through an enumerator
-                // while the list is being written to.
+                // When the source is this same list, it is read from a copy taken before any
+                // element is written.
                 if ((object)objPtr_self == objPtr_src)
                 {
-                    if (step < 0)
-                    {
-                        ReverseFromSrc(objPtr_self);
-                        return 1;
-                    }
-                    for (int i = 0; i < objPtr_self.Count; i++)
-                    {
-                        objPtr_self[i] = objPtr_self[i];
-                    }
-                    return 1;
+                    objPtr_src = new List<MessageHandler>(objPtr_self);
                 }
-                else if (objPtr_src is IEnumerable<MessageHandler>)
+                if (objPtr_src is IEnumerable<MessageHandler>)
                 {
                     enumerator_src = ((IEnumerable<MessageHandler>)objPtr_src).GetEnumerator();
                 }

@@ -457,20 +457,11 @@ namespace Aspose.WrpGen.Generic
                     abh = GCHandle.FromIntPtr((*srcPtr).Value);
                     obj = abh.Target;
                 }
-                // Assigning a list to its own slice: a negative step is treated as a full reverse,
-                // and otherwise the list is left as it is.
+                // Assigning a list to its own slice: the source is read from a copy taken before
+                // any element is written.
                 if (object.ReferenceEquals(obj, lst))
                 {
-                    if (step < 0)
-                    {
-                        ReverseFromSrc(lst);
-                        return 1;
-                    }
-                    for (int i = 0; i < lst.Count; ++i)
-                    {
-                        lst[i] = lst[i];
-                    }
-                    return 1;
+                    obj = new System.Collections.Generic.List<global::Aspose.Svg.Net.MessageFilter>(lst);
                 }
                 // Unlike SqInplaceConcat, a bare enumerator is not accepted here.
                 var enm = (obj as System.Collections.Generic.IEnumerable<global::Aspose.Svg.Net.MessageFilter>);
