@@ -469,17 +469,12 @@ namespace Aspose.WrpGen.Generic
 
                 object? rhs = srcPtr->Kind == 0 ? (object?)GenericMarshaler.ToNotNullInstance(srcPtr->Value) : (object?)((ISiApiStruct)GenericMarshaler.ToNotNullInstance(srcPtr->Value)).Target;
                 // Assigning the list to a slice of itself does not read from an enumerator of the
-                // same list, since the list is written during the loop. A negative step reverses
-                // it in place, and any other step rewrites each element with itself.
+                // same list, since the list is written during the loop. The source is read from a
+                // copy taken before any element is written.
                 if(object.Equals(lhsObj, rhs))
 				{
-                    if(step < 0)
-                        lhsObj.Reverse();
-                    else
-                    for (int i = 0; i < lhsObj.Count; ++i)
-                        lhsObj[i] = lhsObj[i];
+                    rhs = new List<Aspose.Tasks.Filter>(lhsObj);
 				}
-                else
                 {
                     if (rhs is IEnumerable<Aspose.Tasks.Filter> enum1)
                     {

@@ -612,20 +612,11 @@ namespace Aspose.WrpGen.Generic
                     nativeSrcObj = ((Aspose.PyGC.ISiApiStruct)itemHandle.Target).Target;
                 }
                 
-                // When the list is assigned from itself, the source is never enumerated while the
-                // target is written. A negative step reverses the whole list. Any other step
-                // writes every item back unchanged.
+                // When the list is assigned from itself, the source is read from a copy taken
+                // before any element is written.
                 if((object)nativeDest==nativeSrcObj) {
-                    // avoid the recursion iteration while replacing items
-                    if(step < 0) {
-                        nativeDest.Reverse();
-                        
-                    } else {
-                        for(int i = 0; i < nativeDest.Count; i++)
-                            nativeDest[i] = nativeDest[i];
-                    }
+                    nativeSrcObj = new UTypeRef(nativeDest);
                 }
-                else 
                 {
                     System.Collections.Generic.IEnumerable<TaskBaseline> source = nativeSrcObj as System.Collections.Generic.IEnumerable<TaskBaseline>;
                     if (source == null)

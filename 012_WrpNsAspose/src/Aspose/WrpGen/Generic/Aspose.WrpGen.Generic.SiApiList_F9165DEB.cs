@@ -364,15 +364,12 @@ namespace Aspose.WrpGen.Generic {
 				var list = (System.Collections.Generic.List<Aspose.Tasks.ExtendedAttributeDefinition>)hnd.Target;
 				var src = ((*srcPtr).Kind == 0) ? GenericMarshaler.ToNotNullInstance((*srcPtr).Value) : ((Aspose.PyGC.ISiApiStruct)GenericMarshaler.ToNotNullInstance((*srcPtr).Value)).Target;
 
-				// Assigning the list to a slice of itself keeps its contents, and a negative step
-				// yields them in reverse order.
+				// Assigning the list to a slice of itself reads the source from a copy taken
+				// before any element is written.
 				if (list == src) {
-					if (step < 0) {
-						list.Reverse();
-						} else {
-						for (int i = 0; i < list.Count; i++) { list[i] = list[i]; } // Copy
-						}
-					} else {
+					src = new System.Collections.Generic.List<Aspose.Tasks.ExtendedAttributeDefinition>(list);
+					}
+					{
 					var seq = src as IEnumerable<Aspose.Tasks.ExtendedAttributeDefinition>;
 					if (seq == null) { return 0; }
 					enumerator = seq.GetEnumerator();

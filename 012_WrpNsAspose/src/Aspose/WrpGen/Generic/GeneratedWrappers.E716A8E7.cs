@@ -393,18 +393,8 @@ namespace Aspose.WrpGen.Generic
 
                 if (ReferenceEquals(list, src))
                 {
-                    if (step < 0)
-                    {
-                        list.Reverse();
-                    }
-                    else
-                    {
-                        for (int i = 0; i < list.Count; i++)
-                            list[i] = list[i];
-                    }
-                    return 1;
+                    src = new List<PrimaveraProjectInfo>(list);
                 }
-                else
                 {
                     enumerator = src is IEnumerable<PrimaveraProjectInfo> sEnum ?
                         sEnum.GetEnumerator() :

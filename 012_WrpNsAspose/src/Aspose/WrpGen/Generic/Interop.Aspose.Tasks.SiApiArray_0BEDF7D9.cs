@@ -185,24 +185,13 @@ namespace Aspose.WrpGen.Generic
                     other = handle.Target;
                 }
 
-                // The source is this same array. Enumerating it while writing into it would read
-                // values that were already overwritten, so this case is handled in place.
+                // The source is this same array. To avoid reading overwritten values, it is read
+                // from a copy taken before any element is written.
                 if (list == other)
                 {
-                    if (step < 0)
-                    {
-                        Array.Reverse(list);
-                    }
-                    else
-                    {
-                        for (int i = 0; i < list.Length; i++)
-                        {
-                            list[i] = list[i];
-                        }
-                    }
-                    return 1;
+                    other = (Aspose.Tasks.Visualization.PageLegendItem[])list.Clone();
                 }
-                else if (other is IEnumerable<Aspose.Tasks.Visualization.PageLegendItem> aenumerable && (enumerator = aenumerable.GetEnumerator()) != null)
+                if (other is IEnumerable<Aspose.Tasks.Visualization.PageLegendItem> aenumerable && (enumerator = aenumerable.GetEnumerator()) != null)
                 {
                     {
                         var max = length;

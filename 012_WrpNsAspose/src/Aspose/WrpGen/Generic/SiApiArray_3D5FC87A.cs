@@ -176,24 +176,13 @@ namespace Aspose.WrpGen.Generic
                     other = handle.Target;
                 }
 
-                // The source is this array. Reading from it while writing would see overwritten
-                // values, so this case is handled separately.
+                // The source is this array. Reading it while writing would see overwritten
+                // values, so it is read from a copy taken before any element is written.
                 if (list == other)
                 {
-                    if (step < 0)
-                    {
-                        Array.Reverse(list);
-                    }
-                    else
-                    {
-                        for (int i = 0; i < list.Length; i++)
-                        {
-                            list[i] = list[i];
-                        }
-                    }
-                    return 1;
+                    other = (Aspose.Tasks.Project[])list.Clone();
                 }
-                else if (other is IEnumerable<Aspose.Tasks.Project> aenumerable && (enumerator = aenumerable.GetEnumerator()) != null)
+                if (other is IEnumerable<Aspose.Tasks.Project> aenumerable && (enumerator = aenumerable.GetEnumerator()) != null)
                 {
                     {
                         var max = length;

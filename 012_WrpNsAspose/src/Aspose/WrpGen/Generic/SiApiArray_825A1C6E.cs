@@ -167,24 +167,12 @@ public static class SiApiArray_825A1C6E
 			// Kind 0 carries the object directly; any other kind wraps it in an ISiApiStruct whose
 			// Target is the real value.
 			object obj = ((*srcPtr).Kind == 0) ? global::Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance((*srcPtr).Value) : ((global::Aspose.PyGC.ISiApiStruct)global::Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance((*srcPtr).Value)).Target;
-			// Assigning the array to a slice of itself would read items already overwritten, so it
-			// is handled in place: a negative step reverses it, any other step leaves it
-			// unchanged.
+			// Assigning the array to a slice of itself would read items already overwritten, so
+			// the source is read from a copy taken before any element is written.
 			if (array == obj)
 			{
-				if (step < 0)
-				{
-					global::System.Array.Reverse(array);
-				}
-				else
-				{
-					for (int i = 0; i < array.Length; i++)
-					{
-						array[i] = array[i];
-					}
-				}
+				obj = (global::Aspose.Tasks.SplitPart[])array.Clone();
 			}
-			else
 			{
 				global::System.Collections.Generic.IEnumerable<global::Aspose.Tasks.SplitPart> enumerable = obj as global::System.Collections.Generic.IEnumerable<global::Aspose.Tasks.SplitPart>;
 				if (enumerable == null)

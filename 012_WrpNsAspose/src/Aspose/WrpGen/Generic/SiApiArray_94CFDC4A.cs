@@ -173,23 +173,12 @@ public static class SiApiArray_94CFDC4A
 			object src = srcPtr->Kind == VariantArg.Generic
 						? GenericMarshaler.ToNotNullInstance(srcPtr->Value)
 						: (object)((ISiApiStruct)GenericMarshaler.ToNotNullInstance(srcPtr->Value)).Target;
-			// Assigning the array to a slice of itself is handled apart from the enumerator path.
-			// With a negative step the whole array is reversed.
+			// When the array is assigned to a slice of itself, the source is read from a copy
+			// taken before any element is written.
 			if (typedThis == src)
 			{
-				if (step < 0)
-				{
-					Array.Reverse<PageLegendItem>(typedThis);
-				}
-				else
-				{
-					for (int i = 0; i < typedThis.Length; i++)
-					{
-						typedThis[i] = typedThis[i];
-					}
-				}
+				src = (PageLegendItem[])typedThis.Clone();
 			}
-			else
 			{
 				IEnumerable<PageLegendItem> sourceList = src as IEnumerable<PageLegendItem>;
 				// A source that is not a sequence of PageLegendItem returns 0 without reporting

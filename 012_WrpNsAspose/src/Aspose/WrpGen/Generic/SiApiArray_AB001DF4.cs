@@ -172,23 +172,12 @@ public static class SiApiArray_AB001DF4
             object src = srcPtr->Kind == VariantArg.Generic
                         ? GenericMarshaler.ToNotNullInstance(srcPtr->Value)
                         : (object)((ISiApiStruct)GenericMarshaler.ToNotNullInstance(srcPtr->Value)).Target;
-            // The self-assignment case is handled by reference identity. With a negative step the
-            // whole array is reversed.
+            // The self-assignment case is found by reference identity. The source is read from a
+            // copy taken before any element is written.
             if (typedThis == src)
             {
-                if (step < 0)
-                {
-                    Array.Reverse<object>(typedThis);
-                }
-                else
-                {
-                    for (int i = 0; i < typedThis.Length; i++)
-                    {
-                        typedThis[i] = typedThis[i];
-                    }
-                }
+                src = (object[])typedThis.Clone();
             }
-            else
             {
                 IEnumerable<object> sourceList = src as IEnumerable<object>;
                 // A source that is not an IEnumerable<object> returns 0 without reporting.

@@ -142,21 +142,12 @@ namespace Aspose.WrpGen.Generic {
                 // Kind 0 is a plain object; any other kind is a struct wrapper whose Target holds
                 // the real value.
                 object src = (*srcPtr).Kind == 0 ? GenericMarshaler.ToNotNullInstance((*srcPtr).Value) : ((ISiApiStruct)GenericMarshaler.ToNotNullInstance((*srcPtr).Value)).Target;
-                // Assigning a list to a slice of itself must not read from elements it has already
-                // overwritten, so this case is handled apart from the general loop.
+                // Assigning a list to a slice of itself must not read overwritten elements, so the
+                // source is read from a copy taken before any element is written.
                 if (object.ReferenceEquals(list, src)) {
-                    //  incoming value is the same as the one assigned to, allow replacing parts of its contents with itself
-                    if (step < 0 ) {
-                        // A negative step over the whole self slice is handled by reversing the
-                        // array in place; start and length are not consulted.
-                        Array.Reverse(list);
-                        return 1;
-                    } else {
-                        for (var i = 0; i < list.Length; i++) {
-                            list[i] = list[i];      //  no op
-                        }
-                    }
-                } else {
+                    src = (Project[])list.Clone();
+                }
+                {
                     var enumerable = src as System.Collections.Generic.IEnumerable<Project>;
                     if (enumerable != null) {
                         srcEnumerator = enumerable.GetEnumerator();

@@ -341,22 +341,11 @@ public static unsafe class SiApiCntList_058C53E9
             var src_dirty = ((*srcPtr).Kind == 0)
                 ? GCHandle.FromIntPtr((*srcPtr).Value).Target
                 : ((ISiApiStruct)GCHandle.FromIntPtr((*srcPtr).Value).Target).Target;
-            // When the source is this same list, it is handled without enumerating it, since
-            // writing during enumeration would invalidate the enumerator.
+            // When the source is this same list, it is read from a copy taken before any
+            // element is written, as writing would invalidate its enumerator.
             if(object.ReferenceEquals(list, src_dirty))
             {
-                if(step < 0)
-                {
-                    ReverseFromSrc(list);
-                }
-                else
-                {
-                    for(int i =0; i < list.Count; i++)
-                    {
-                        list[i] = list[i];
-                    }
-                }
-                return 1;
+                src_dirty = new List<CalendarException>(list);
             }
             IEnumerable<global::Aspose.Tasks.CalendarException> enumerable = src_dirty as IEnumerable<global::Aspose.Tasks.CalendarException>;
             if(enumerable == null)

@@ -342,22 +342,11 @@ public static unsafe class SiApiCntList_060D0079
             var src_dirty = ((*srcPtr).Kind == 0)
                 ? GCHandle.FromIntPtr((*srcPtr).Value).Target
                 : ((ISiApiStruct)GCHandle.FromIntPtr((*srcPtr).Value).Target).Target;
-            // When the source is this same list, it is handled without taking an enumerator, since
-            // writes during enumeration would invalidate it.
+            // When the source is this same list, it is read from a copy taken before any element
+            // is written, since writes during enumeration would invalidate the enumerator.
             if(object.ReferenceEquals(list, src_dirty))
             {
-                if(step < 0)
-                {
-                    ReverseFromSrc(list);
-                }
-                else
-                {
-                    for(int i =0; i < list.Count; i++)
-                    {
-                        list[i] = list[i];
-                    }
-                }
-                return 1;
+                src_dirty = new List<ExtendedAttributeDefinition>(list);
             }
             IEnumerable<global::Aspose.Tasks.ExtendedAttributeDefinition> enumerable = src_dirty as IEnumerable<global::Aspose.Tasks.ExtendedAttributeDefinition>;
             if(enumerable == null)

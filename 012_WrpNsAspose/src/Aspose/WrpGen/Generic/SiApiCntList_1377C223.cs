@@ -394,21 +394,9 @@ namespace Aspose.WrpGen.Generic
         srcObj= ((*srcPtr).Kind == 0 ? GCHandle.FromIntPtr((*srcPtr).Value).Target : ((ISiApiStruct) GCHandle.FromIntPtr((*srcPtr).Value).Target).Target);
         if (object.ReferenceEquals(list, srcObj))
         {
-          // When the source is the list itself, only a full-slice assignment is expected: a
-          // negative step means a[::-1] = a, which is a reversal.
-          if (step < 0)
-          {
-            ReverseFromSrc(list);
-          }
-          else
-          {
-            for (int i = 0; i < list.Count; i++)
-            {
-              list[i]= list[i];
-            }
-          }
+          // The source is read from a copy taken before any element is written.
+          srcObj = new List<VbaModuleAttribute>(list);
         }
-        else
         {
           if (srcObj is IEnumerable<VbaModuleAttribute>)
           {

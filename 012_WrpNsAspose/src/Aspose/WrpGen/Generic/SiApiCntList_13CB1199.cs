@@ -378,20 +378,9 @@ namespace Aspose.WrpGen.Generic
         srcObj= ((*srcPtr).Kind == 0 ? GCHandle.FromIntPtr((*srcPtr).Value).Target : ((ISiApiStruct) GCHandle.FromIntPtr((*srcPtr).Value).Target).Target);
         if (object.ReferenceEquals(list, srcObj))
         {
-          // A self-source with a negative step is taken as a full reversal.
-          if (step < 0)
-          {
-            ReverseFromSrc(list);
-          }
-          else
-          {
-            for (int i = 0; i < list.Count; i++)
-            {
-              list[i]= list[i];
-            }
-          }
+          // The source is read from a copy taken before any element is written.
+          srcObj = new List<OutlineValue>(list);
         }
-        else
         {
           if (srcObj is IEnumerable<OutlineValue>)
           {

@@ -108,11 +108,10 @@ namespace Aspose.WrpGen.Generic
         { try
           { GCHandle handle = GCHandle.FromIntPtr(listPtr);IList<WorkWeek> list = (IList<WorkWeek>)handle.Target;
             object src = ((*srcPtr).Kind == 0 ? GenericMarshaler.ToNotNullInstance((*srcPtr).Value) : ((ISiApiStruct)GenericMarshaler.ToNotNullInstance((*srcPtr).Value)).Target);
-            // Assigning a list to its own slice either reverses it for a negative step or rewrites
-            // each item in place.
+            // Assigning a list to its own slice reads the source from a copy taken before any
+            // element is written.
             if (Object.ReferenceEquals(list, src))
-            { if (step < 0) { ReverseFromSrc(list); } else { for (int i = 0; i < list.Count; ++i) { list[i] = list[i]; } } }
-            else
+            { src = new List<WorkWeek>(list); }
             {IEnumerable<WorkWeek> list2 = (src as IEnumerable<WorkWeek>);
              using (IEnumerator<WorkWeek> ienum = (list2 != null ? list2.GetEnumerator() : null))
              { if (ienum == null) { return + 0; } for (int i = 0; i < length; ++i) { if (!ienum.MoveNext()) { throw new ArgumentException("the length of extended slice not equal to sequence length"); } list[start] = (WorkWeek)ienum.Current; start += step; } if (ienum.MoveNext()) { throw new ArgumentException("the length of extended slice not equal to sequence length"); } } }

@@ -228,17 +228,12 @@ namespace Aspose.WrpGen.Generic {
 				GCHandle gch = GCHandle.FromIntPtr(listPtr);
 				IList<global::Aspose.Tasks.ResourceAssignment> list = (IList<global::Aspose.Tasks.ResourceAssignment>)gch.Target;
 				Object src = srcPtr->Kind == 0 ? GenericMarshaler.ToNotNullInstance(srcPtr->Value) : ((global::Aspose.PyGC.ISiApiStruct)GenericMarshaler.ToNotNullInstance(srcPtr->Value)).Target;
-				// When the source is this list, a negative step stands for a full reversal and any
-				// other step keeps it as is, so no enumeration of a list while writing into it.
+				// When the source is this list, it is read from a copy taken before any element is
+				// written, so no enumeration of a list while writing into it.
 				if (list == src) {
-					if (step < 0) {
-						ReverseFromSrc(list);
-					} else {
-						for (int i = 0; i < list.Count; ++i) {
-							list[i] = list[i];
-						}
-					}
-				} else {
+					src = new List<global::Aspose.Tasks.ResourceAssignment>(list);
+				}
+				{
 					var src_enu = src as IEnumerable<global::Aspose.Tasks.ResourceAssignment>;
 					if (src_enu == null || (enr = src_enu.GetEnumerator()) == null) {
 						return 0;

@@ -202,8 +202,8 @@ namespace Aspose.WrpGen.Generic {
 		}
 		/// <summary>
 		/// The source must supply exactly length items, otherwise ArgumentException and -1, with
-		/// items already assigned kept. A list assigned to itself is reversed for a negative step
-		/// and otherwise left in order.
+		/// items already assigned kept. A list assigned to itself is read from a copy taken
+		/// before any element is written.
 		/// </summary>
 		public static unsafe int MpSetItems(IntPtr listPtr, VariantArg* srcPtr, int start, int length, int step) {
 			IEnumerator<global::Aspose.Tasks.GroupCriterion> enr = null;
@@ -212,14 +212,9 @@ namespace Aspose.WrpGen.Generic {
 				IList<global::Aspose.Tasks.GroupCriterion> list = (IList<global::Aspose.Tasks.GroupCriterion>)gch.Target;
 				Object src = srcPtr->Kind == 0 ? GenericMarshaler.ToNotNullInstance(srcPtr->Value) : ((global::Aspose.PyGC.ISiApiStruct)GenericMarshaler.ToNotNullInstance(srcPtr->Value)).Target;
 				if (list == src) {
-					if (step < 0) {
-						ReverseFromSrc(list);
-					} else {
-						for (int i = 0; i < list.Count; ++i) {
-							list[i] = list[i];
-						}
-					}
-				} else {
+					src = new List<global::Aspose.Tasks.GroupCriterion>(list);
+				}
+				{
 					var src_enu = src as IEnumerable<global::Aspose.Tasks.GroupCriterion>;
 					if (src_enu == null || (enr = src_enu.GetEnumerator()) == null) {
 						return 0;

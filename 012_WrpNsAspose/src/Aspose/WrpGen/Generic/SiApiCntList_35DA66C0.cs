@@ -290,19 +290,12 @@ namespace Aspose.WrpGen.Generic
                 var srcObj = srcPtr->Kind == VariantKind.Common
                     ? GenericMarshaler.ToNotNullInstance(srcPtr->Value)
                     : ((ISiApiStruct)GenericMarshaler.ToNotNullInstance(srcPtr->Value)).Target;
-                // When the source is this same list, a negative step reverses the whole list and
-                // any other step leaves the items in place.
+                // When the source is this same list, it is read from a copy taken before any
+                // element is written.
                 if (ReferenceEquals(list, srcObj))
                 {
-                    if (step < 0)
-                        ReverseFromSrc(list);
-                    else
-                    {
-                        for (int i = 0; i < list.Count; ++i)
-                            list[i] = list[i];
-                    }
+                    srcObj = new System.Collections.Generic.List<global::Aspose.Tasks.Calendar>(list);
                 }
-                else
                 {
                     if (!(srcObj is System.Collections.Generic.IEnumerable<global::Aspose.Tasks.Calendar>))
                         return 0;

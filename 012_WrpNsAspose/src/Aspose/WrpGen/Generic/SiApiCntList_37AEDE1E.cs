@@ -295,20 +295,12 @@ namespace Aspose.WrpGen.Generic
                 var srcObj = srcPtr->Kind == VariantKind.Common
                     ? GenericMarshaler.ToNotNullInstance(srcPtr->Value)
                     : ((ISiApiStruct)GenericMarshaler.ToNotNullInstance(srcPtr->Value)).Target;
-                // When the source is the list itself, a negative step is handled as a full
-                // reversal. Otherwise each item is assigned back to its own place. This avoids
-                // reading from a list that is being overwritten.
+                // When the source is the list itself, it is read from a copy taken before any
+                // element is written, so the list is never read while it is being overwritten.
                 if (ReferenceEquals(list, srcObj))
                 {
-                    if (step < 0)
-                        ReverseFromSrc(list);
-                    else
-                    {
-                        for (int i = 0; i < list.Count; ++i)
-                            list[i] = list[i];
-                    }
+                    srcObj = new System.Collections.Generic.List<global::Aspose.Tasks.OutlineCodeDefinition>(list);
                 }
-                else
                 {
                     if (!(srcObj is System.Collections.Generic.IEnumerable<global::Aspose.Tasks.OutlineCodeDefinition>))
                         return 0;

@@ -293,20 +293,12 @@ namespace Aspose.WrpGen.Generic
                     ? GenericMarshaler.ToNotNullInstance(srcPtr->Value)
                     : ((ISiApiStruct)GenericMarshaler.ToNotNullInstance(srcPtr->Value)).Target;
                         
-                // When a slice of the list is assigned from the same list, it cannot be read while
-                // being written. A negative step is treated as a reversal, and otherwise each
-                // element is written back to itself.
+                // When a slice of the list is assigned from the same list, the source is read from
+                // a copy taken before any element is written.
                 if (ReferenceEquals(@this, other)) {
-                    if (step < 0) {
-                        ReverseFromSrc(@this); 
-                    }
-                    else {
-                        for (int i = 0; i < @this.Count; i++) {
-                            @this[i] = @this[i];
-                        } 
-                    }
+                    other = new List<Aspose.Tasks.WeekDay>(@this);
                 }
-                else {
+                {
                     // Return code 0 tells the caller the source is not a sequence of WeekDay.
                     if (!(other is IEnumerable<Aspose.Tasks.WeekDay> enumerable)) {
                         return 0;

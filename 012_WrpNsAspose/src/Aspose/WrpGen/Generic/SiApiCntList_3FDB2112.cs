@@ -372,24 +372,12 @@ namespace Aspose.WrpGen.Generic
                 GCHandle gcHandle = GCHandle.FromIntPtr(listPtr);
                 IList<ResourceUsageViewField> list = (IList<ResourceUsageViewField>)gcHandle.Target;
                 object srcObject = (srcPtr->Kind == 0) ? GenericMarshaler.ToNotNullInstance(srcPtr->Value) : ((ISiApiStruct)GenericMarshaler.ToNotNullInstance(srcPtr->Value)).Target;
-                // When the source is the list itself, the slice is assumed to cover the whole
-                // list. A negative step then means a reversal. Otherwise every element is written
-                // back in place, which leaves the list as it was.
+                // When the source is the list itself, it is read from a copy taken before any
+                // element is written.
                 if (list == srcObject)
                 {
-                    if (step < 0)
-                    {
-                        ReverseFromSrc(list);
-                    }
-                    else
-                    {
-                        for(int i = 0; i < list.Count; i++)
-                        {
-                            list[i] = list.ElementAt(i);
-                        }
-                    }
+                    srcObject = new List<ResourceUsageViewField>(list);
                 }
-                else
                 {
                     var enumerable = srcObject as IEnumerable<ResourceUsageViewField>;
                     e = enumerable != null ? enumerable.GetEnumerator() : null;

@@ -318,21 +318,11 @@ public static int MpSetItems(IntPtr listPtr, VariantArg* srcPtr, int start, int 
     {
         IList<Masterex.AvailabilityPeriod> ctx = (IList<Masterex.AvailabilityPeriod>)GCHandle.FromIntPtr(listPtr).Target;
         object list = (srcPtr->Kind == 0 ? GCHandle.FromIntPtr(srcPtr->Value).Target : ((ISiApiStruct)GCHandle.FromIntPtr(srcPtr->Value).Target).Target);
-        // When the source is this same list, only a full-slice assignment is handled, and reading
-        // from it while writing would corrupt it. A negative step reverses the list, and any other
-        // step leaves the contents as they are.
+        // When the source is this same list, reading from it while writing would corrupt it, so it
+        // is read from a copy taken before any element is written.
         if(ctx == list)
         {
-            if (step < 0)
-            {
-                ReverseFromSrc(ctx);
-                return 1;
-            }
-            for (int i = 0; i < ctx.Count; i ++)
-            {
-                ctx[i] = ctx[i];
-            }
-            return 1;
+            list = new List<Masterex.AvailabilityPeriod>(ctx);
         }
 
         if (!(list is IEnumerable<Masterex.AvailabilityPeriod> srcList))

@@ -307,21 +307,12 @@ namespace Aspose.WrpGen.Generic {
                 // enumerator is not accepted and returns 0.
                 object src = ((*srcPtr).Kind == 0) ? GenericMarshaler.ToNotNullInstance((*srcPtr).Value) : 
                     ((ISiApiStruct)GenericMarshaler.ToNotNullInstance((*srcPtr).Value)).Target;
-                // When a slice is assigned from the list itself, the list is not enumerated. A
-                // negative step reverses the list in place, and any other step rewrites each
-                // element with itself.
+                // When a slice is assigned from the list itself, the list is not enumerated;
+                // the source is read from a copy taken before any element is written.
                 if (object.ReferenceEquals(list, src)) {
-                    // reverse argument for self
-                    if (step < 0) {
-                        ReverseFromSrc(list);
-                        return 1;
-                    } else {
-                        for (int i = 0; i < list.Count; ++i) {
-                            list[i] = list[i];
-                        }
-                        return 1;
-                    }
-				} else {
+                    src = new List<Aspose.Tasks.OleObject>(list);
+				}
+				{
                     IEnumerable<Aspose.Tasks.OleObject> iterable = src as IEnumerable<Aspose.Tasks.OleObject>;
                     if (iterable != null) {
                         e = iterable.GetEnumerator();

@@ -308,20 +308,11 @@ public static int MpSetItems(IntPtr listPtr, VariantArg* srcPtr, int start, int 
     {
         IList<Masterex.VbaReference> ctx = (IList<Masterex.VbaReference>)GCHandle.FromIntPtr(listPtr).Target;
         object list = (srcPtr->Kind == 0 ? GCHandle.FromIntPtr(srcPtr->Value).Target : ((ISiApiStruct)GCHandle.FromIntPtr(srcPtr->Value).Target).Target);
-        // Self-assignment cannot safely stream from the same list. A negative step reverses the
-        // list, and otherwise it is left unchanged.
+        // Self-assignment cannot safely stream from the same list, so the source is read from a
+        // copy taken before any element is written.
         if(ctx == list)
         {
-            if (step < 0)
-            {
-                ReverseFromSrc(ctx);
-                return 1;
-            }
-            for (int i = 0; i < ctx.Count; i ++)
-            {
-                ctx[i] = ctx[i];
-            }
-            return 1;
+            list = new List<Masterex.VbaReference>(ctx);
         }
 
         if (!(list is IEnumerable<Masterex.VbaReference> srcList))

@@ -320,18 +320,12 @@ namespace Aspose.WrpGen.Generic
                     obj = GCHandle.FromIntPtr((*srcPtr).Value).Target;
                 else
                     obj = ((ISiApiStruct)GCHandle.FromIntPtr((*srcPtr).Value).Target).Target;
-                // Assigning a list to a slice of itself is handled without enumerating it. A
-                // negative step is treated as a full reversal and any other step leaves the
-                // contents unchanged, so this path assumes the slice covers the whole list.
+                // Assigning a list to a slice of itself reads the source from a copy taken
+                // before any element is written.
                 if ((object)result == obj)
                 {
-                    if (step < 0)
-                        ReverseFromSrc(result);
-                    else
-                        for (int i = 0; i < result.Count; i++)
-                            result[i] = result[i];
+                    obj = new List<ResourceUsageViewField>(result);
                 }
-                else
                 {
                     IEnumerable<ResourceUsageViewField> enumerable = obj as IEnumerable<ResourceUsageViewField>;
                     if (enumerable == null || (enumerator = enumerable.GetEnumerator()) == null)

@@ -344,19 +344,11 @@ namespace Aspose.WrpGen.Generic
                : ((ISiApiStruct)GenericMarshaler.ToNotNullInstance((*srcPtr).Value)).Target
                );
 
-            // Assigning a list to a slice of itself: with a negative step the host's slice covers
-            // the whole list backwards, so reversing in place gives the result; otherwise every
-            // entry keeps its value.
+            // Assigning a list to a slice of itself: the source is read from a copy taken before
+            // any element is written.
             if (ReferenceEquals(list, src))
             {
-               if (step < 0)
-                  ReverseFromSrc(list);
-               else
-               {
-                  for (int i = 0; i < list.Count; i++)
-                     list[i] = list[i];
-               }
-               return 1;
+               src = new List<Aspose.Tasks.TimephasedData>(list);
             }
 
             src_ = (src as IEnumerable<Aspose.Tasks.TimephasedData>)?.GetEnumerator();

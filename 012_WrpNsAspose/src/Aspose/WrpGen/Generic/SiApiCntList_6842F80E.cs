@@ -328,23 +328,11 @@ namespace Aspose.WrpGen.Generic
 				var srcInstance = srcPtr->Kind == VariantKind.ObjectReference
 					? GenericMarshaler.ToNotNullInstance(srcPtr->Value)
 					: ((ISiApiStruct)GenericMarshaler.ToNotNullInstance(srcPtr->Value)).Target;
-				// Assigning a list to its own full slice leaves the list in place, or reverses it
-				// when the step is negative.
+				// Assigning a list to its own slice reads the source from a copy taken before any
+				// element is written.
 				if (list == srcInstance)
 				{
-					if (step < 0)
-					{
-						ReverseFromSrc(list);
-					}
-					else
-					{
-						for (var x = 0; x < list.Count; x++)
-						{
-							list[x] = list[x];
-						}
-					}
-
-					return 1;
+					srcInstance = new List<WBSCodeMask>(list);
 				}
 
 				srcEnumerator = (srcInstance as IEnumerable<WBSCodeMask>)?.GetEnumerator();

@@ -307,23 +307,11 @@ namespace Aspose.WrpGen.Generic
 				var srcInstance = srcPtr->Kind == VariantKind.ObjectReference
 					? GenericMarshaler.ToNotNullInstance(srcPtr->Value)
 					: ((ISiApiStruct)GenericMarshaler.ToNotNullInstance(srcPtr->Value)).Target;
-				// When the slice is assigned from the list itself, the list is either kept or
-				// reversed, depending on the sign of the step.
+				// When the slice is assigned from the list itself, the source is read from a
+				// copy taken before any element is written.
 				if (list == srcInstance)
 				{
-					if (step < 0)
-					{
-						ReverseFromSrc(list);
-					}
-					else
-					{
-						for (var x = 0; x < list.Count; x++)
-						{
-							list[x] = list[x];
-						}
-					}
-
-					return 1;
+					srcInstance = new List<TaskLink>(list);
 				}
 
 				srcEnumerator = (srcInstance as IEnumerable<TaskLink>)?.GetEnumerator();

@@ -302,20 +302,12 @@ namespace Aspose.WrpGen.Generic
 			{
 				var list = (IList<ResourceAssignment>)GCHandle.FromIntPtr(listPtr).Target;
 				var src = srcPtr->Kind != 0 ? ((ISiApiStruct)GCHandle.FromIntPtr(srcPtr->Value).Target).Target : GCHandle.FromIntPtr(srcPtr->Value).Target;
-				// Assigning a list to a slice of itself is handled without enumerating it, because
-				// writing into the list would invalidate its own enumerator. A negative step
-				// reverses the whole list; any other step rewrites every slot with its own value,
-				// leaving the contents unchanged.
+				// Assigning a list to a slice of itself does not enumerate it, because writing
+				// into the list would invalidate its own enumerator. The source is read from a
+				// copy taken before any element is written.
 				if (list == src)
 				{
-					if (step < 0)
-						ReverseFromSrc(list);
-					else
-					{
-						for (int i = 0; i < list.Count; i++)
-							list[i] = list[i];
-					}
-					return 1;
+					src = new List<ResourceAssignment>(list);
 				}
 				var iter = src as IEnumerable<ResourceAssignment>;
 				if (iter == null)

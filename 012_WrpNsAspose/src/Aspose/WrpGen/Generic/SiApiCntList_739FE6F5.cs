@@ -281,18 +281,11 @@ namespace Aspose.WrpGen.Generic
 			{
 				var list = (IList<Baseline>)GCHandle.FromIntPtr(listPtr).Target;
 				var src = srcPtr->Kind != 0 ? ((ISiApiStruct)GCHandle.FromIntPtr(srcPtr->Value).Target).Target : GCHandle.FromIntPtr(srcPtr->Value).Target;
-				// The self-assignment case avoids enumerating the list while writing into it. A
-				// negative step reverses the list, and any other step leaves it unchanged.
+				// The self-assignment case avoids enumerating the list while writing into it.
+				// The source is read from a copy taken before any element is written.
 				if (list == src)
 				{
-					if (step < 0)
-						ReverseFromSrc(list);
-					else
-					{
-						for (int i = 0; i < list.Count; i++)
-							list[i] = list[i];
-					}
-					return 1;
+					src = new List<Baseline>(list);
 				}
 				var iter = src as IEnumerable<Baseline>;
 				if (iter == null)

@@ -342,25 +342,13 @@ namespace Aspose.WrpGen.Generic
                 var list = (IList<GanttBarShowFor>)(gch.Target);
                 var src = srcPtr->Kind == CpNumType.bt_Instance ? GenericMarshaler.ToNotNullInstance(srcPtr->Value) : ((ISiApiStruct)GenericMarshaler.ToNotNullInstance(srcPtr->Value)).Target;
 
-                // When source and target are the same object, the items in place are the new
-                // values: a negative step stands for a full reversed assignment, otherwise each
-                // slot is written with its own value.
+                // When source and target are the same object, the source is read from a copy
+                // taken before any element is written.
                 if (list == src)
                 {
-                    if (step < 0)
-                    {
-                        ReverseFromSrc(list);
-                    }
-                    else
-                    {
-                        for (int i = 0; i < list.Count; i++)
-                        {
-                            list[i] = list[i];
-                        }
-                    }
-                    return 1;
+                    src = new List<GanttBarShowFor>(list);
                 }
-                else if (src is IEnumerable<GanttBarShowFor> e)
+                if (src is IEnumerable<GanttBarShowFor> e)
                 {
                     srcIter = e.GetEnumerator();
                     if (srcIter == null)

@@ -320,17 +320,8 @@ namespace Aspose.WrpGen.Generic
                 // being written.
                 if (ReferenceEquals(list, obj))
                 {
-                    if (step < 0)
-                        ReverseFromSrc(list);
-                    else
-                    {
-                        for (int i = 0; i < list.Count; ++i)
-                        {
-                            list[i] = list[i];
-                        }
-                    }
+                    obj = new List<DayType>(list);
                 }
-                else
                 {
                     IEnumerable<DayType> seq = obj as IEnumerable<DayType>;
                     if (seq == null) return 0;

@@ -310,17 +310,8 @@ namespace Aspose.WrpGen.Generic
                 object obj = (*srcPtr).Kind == VariantInlineTypeKind.Generic ? GenericMarshaler.ToNotNullInstance((*srcPtr).Value) : ((ISiApiStruct)GenericMarshaler.ToNotNullInstance((*srcPtr).Value)).Target;
                 if (ReferenceEquals(list, obj))
                 {
-                    if (step < 0)
-                        ReverseFromSrc(list);
-                    else
-                    {
-                        for (int i = 0; i < list.Count; ++i)
-                        {
-                            list[i] = list[i];
-                        }
-                    }
+                    obj = new List<SplitPart>(list);
                 }
-                else
                 {
                     IEnumerable<SplitPart> seq = obj as IEnumerable<SplitPart>;
                     if (seq == null) return 0;

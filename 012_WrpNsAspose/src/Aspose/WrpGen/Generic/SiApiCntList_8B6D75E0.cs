@@ -301,24 +301,12 @@ namespace Aspose.WrpGen.Generic
                 var srcObj = (*srcPtr).Kind == VariantArgKind.ValueKind ?
                     GenericMarshaler.ToNotNullInstance((*srcPtr).Value) :
                     ((ISiApiStruct)(GenericMarshaler.ToNotNullInstance((*srcPtr).Value))).Target;
-                // Assigning the list to a slice of itself is handled without enumerating it,
-                // because writing through dest while reading it would change the source midway. A
-                // negative step is taken as the full reversed slice, and otherwise every entry is
-                // written back unchanged.
+                // Assigning the list to a slice of itself does not enumerate it directly, because
+                // writing through dest while reading it would change the source midway. The
+                // source is read from a copy taken before any element is written.
                 if (object.ReferenceEquals(dest, srcObj))
                 {
-                    if (step < 0)
-                    {
-                        ReverseFromSrc(dest);
-                    }
-                    else
-                    {
-                        for (int i = 0; i < dest.Count; i++)
-                        {
-                            dest[i] = dest[i];
-                        }
-                    }
-                    return 1;
+                    srcObj = new List<WorkingTime>(dest);
                 }
                 if (srcObj is IEnumerable<WorkingTime> e)
                 {

@@ -413,20 +413,7 @@ namespace Aspose.WrpGen.Generic
                      ((ISiApiStruct)GenericMarshaler.ToNotNullInstance((*srcPtr).Value)).Target;
         if (ReferenceEquals(list, src))
         {
-          if (step < 0) 
-          {
-            ReverseFromSrc(list);
-          }
-          else
-          {
-            for (int i = 0; i < list.Count; i++) 
-            {
-              var item = list[i];
-              list[i] = item;
-            }
-          }
-
-          return 1;
+          src = new List<Aspose.Tasks.TaskUsageViewField>(list);
         }
 
         var srcEnumerable = src as IEnumerable<Aspose.Tasks.TaskUsageViewField>;

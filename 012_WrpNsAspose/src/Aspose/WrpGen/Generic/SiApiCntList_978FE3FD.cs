@@ -319,16 +319,7 @@ namespace Aspose.WrpGen.Generic
                 var srcObj = (*srcPtr).Kind == VariantArgKind.Direct ? GenericMarshaler.ToNotNullInstance((*srcPtr).Value) : ((ISiApiStruct)GenericMarshaler.ToNotNullInstance((*srcPtr).Value)).Target;
                 if (dstObj == srcObj)
                 {
-                    if (step < 0)
-                    {
-                        ReverseFromSrc(dstObj);
-                    }
-                    else
-                    {
-                        for (int i = 0; i < dstObj.Count; i++)
-                            dstObj[i] = dstObj[i];
-                    }
-                    return 1;
+                    srcObj = new List<Tasks.AssignmentBaseline>(dstObj);
                 }
 
                 var srcSeq = srcObj as IEnumerable<Tasks.AssignmentBaseline>;

@@ -310,22 +310,12 @@ namespace Aspose.WrpGen.Generic
                 GCHandle hList = GCHandle.FromIntPtr(listPtr);
                 IList<TaskBaseline> list = (IList<TaskBaseline>)hList.Target;
                 object src = ((*srcPtr).Kind == VariantArg.ValueTypeId.StdObject ? GCHandle.FromIntPtr((*srcPtr).Value).Target : ((ISiApiStruct)GCHandle.FromIntPtr((*srcPtr).Value).Target).Target);
-                // When assigning a list to itself, only the reverse step changes the order, and
-                // the whole list is reversed regardless of start and length. A forward step
-                // rewrites every element in place.
+                // When assigning a list to itself, the source is read from a copy taken before
+                // any element is written.
                 if (object.ReferenceEquals(list, src))
                 {
-                    if (step < 0)
-                    {
-                        ReverseFromSrc(list);
-                    }
-                    else
-                    {
-                        for (int nIndex = 0; nIndex < list.Count; nIndex++)
-                            list[nIndex] = list[nIndex];
-                    }
+                    src = new List<TaskBaseline>(list);
                 }
-                else
                 {
                     IEnumerable<TaskBaseline> enm = src as IEnumerable<TaskBaseline>;
                     if (enm == null)

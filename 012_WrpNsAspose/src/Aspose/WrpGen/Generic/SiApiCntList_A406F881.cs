@@ -297,21 +297,12 @@ namespace Aspose.WrpGen.Generic
                 GCHandle hList = GCHandle.FromIntPtr(listPtr);
                 IList<DayType> list = (IList<DayType>)hList.Target;
                 object src = ((*srcPtr).Kind == VariantArg.ValueTypeId.StdObject ? GCHandle.FromIntPtr((*srcPtr).Value).Target : ((ISiApiStruct)GCHandle.FromIntPtr((*srcPtr).Value).Target).Target);
-                // For a self-assignment, a negative step reverses the whole list and ignores start
-                // and length.
+                // For a self-assignment, the source is read from a copy taken before any element
+                // is written.
                 if (object.ReferenceEquals(list, src))
                 {
-                    if (step < 0)
-                    {
-                        ReverseFromSrc(list);
-                    }
-                    else
-                    {
-                        for (int nIndex = 0; nIndex < list.Count; nIndex++)
-                            list[nIndex] = list[nIndex];
-                    }
+                    src = new List<DayType>(list);
                 }
-                else
                 {
                     IEnumerable<DayType> enm = src as IEnumerable<DayType>;
                     if (enm == null)

@@ -329,24 +329,12 @@ public static class SiApiCntList_BC70A199
             System.Runtime.InteropServices.GCHandle h = System.Runtime.InteropServices.GCHandle.FromIntPtr(listPtr);
             System.Collections.Generic.IList<Aspose.Tasks.ExtendedAttribute> list = (System.Collections.Generic.IList<Aspose.Tasks.ExtendedAttribute>)h.Target;
             object src = (*srcPtr).Kind == 0 ? GenericMarshaler.ToNotNullInstance((*srcPtr).Value) : ((Aspose.PyGC.ISiApiStruct)GenericMarshaler.ToNotNullInstance((*srcPtr).Value)).Target;
-            // Assigning a list to a slice of itself is handled without enumeration, because the
-            // writes would disturb the enumerator. A negative step stands for the reversed whole
-            // list.
+            // Assigning a list to a slice of itself does not enumerate the list directly,
+            // because the writes would disturb the enumerator. The source is read from a copy
+            // taken before any element is written.
             if (System.Object.ReferenceEquals(list, src))
             {
-                if (step < 0)
-                {
-                    ReverseFromSrc(list);
-                }
-                else
-                {
-                    int j;
-                    for (j = 0; j < list.Count; ++j)
-                    {
-                        list[j] = list[j];
-                    }
-                }
-                return 1;
+                src = new System.Collections.Generic.List<Aspose.Tasks.ExtendedAttribute>(list);
             }
             System.Collections.Generic.IEnumerable<Aspose.Tasks.ExtendedAttribute> ie;
             if ((ie = src as System.Collections.Generic.IEnumerable<Aspose.Tasks.ExtendedAttribute>) != null)

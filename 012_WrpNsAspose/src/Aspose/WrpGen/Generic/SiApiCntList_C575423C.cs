@@ -247,19 +247,8 @@ namespace Aspose.WrpGen.Generic
                 // assign the same list
                 if (object.ReferenceEquals(list, src))
                 {
-                    // When the source is this same list with a negative step, the whole list is
-                    // reversed; start and length are not used here.
-                    if (step < 0)
-                        ReverseFromSrc(list);
-                    else
-                    {
-                        // Each item is written back to its own slot, so the contents stay the same
-                        // but every position is still assigned through the indexer.
-                        for (int i = 0; i < list.Count; i++)
-                            list[i] = list[i];
-                    }
-
-                    return 1;
+                    // The source is read from a copy taken before any element is written.
+                    src = new List<Resource>(list);
                 }
 
                 IEnumerable<Resource> srcEnumerable = src as IEnumerable<Resource>;

@@ -260,18 +260,12 @@ namespace Aspose.WrpGen.Generic
 				GCHandle handle = GCHandle.FromIntPtr(listPtr);
 				var list = (IList<Task>) handle.Target;
 				var instance2 = (*srcPtr).Kind == ArgKinds.Var ? GenericMarshaler.ToNotNullInstance((*srcPtr).Value) : ((ISiApiStruct)GenericMarshaler.ToNotNullInstance((*srcPtr).Value)).Target;
-				// When the source is the list itself, a negative step is taken to mean a full
-				// reversed slice and is done in place. The start and length values are ignored
-				// here.
+				// When the source is the list itself, it is read from a copy taken before any
+				// element is written.
 				if (list == instance2) {
-					if (step < 0) {
-						ReverseFromSrc(list);
-					} else {
-						for (var j = 0; j < list.Count; ++j) {
-							list[j] = list[j];
-						}
-					}
-				} else {
+					instance2 = new List<Task>(list);
+				}
+				{
 					var enumerable = instance2 as IEnumerable<Task>;
 					if (enumerable != null) {
 						srcIterator = enumerable.GetEnumerator();

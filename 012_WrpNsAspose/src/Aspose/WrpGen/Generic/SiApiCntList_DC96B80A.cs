@@ -254,18 +254,12 @@ namespace Aspose.WrpGen.Generic
 				GCHandle handle = GCHandle.FromIntPtr(listPtr);
 				var list = (IList<VbaModuleAttribute>) handle.Target;
 				var instance2 = (*srcPtr).Kind == ArgKinds.Var ? GenericMarshaler.ToNotNullInstance((*srcPtr).Value) : ((ISiApiStruct)GenericMarshaler.ToNotNullInstance((*srcPtr).Value)).Target;
-				// With the list as its own source, a negative step reverses the whole list in
-				// place and any other step leaves the contents unchanged. The start and length
-				// values are not used.
+				// With the list as its own source, it is read from a copy taken before any
+				// element is written.
 				if (list == instance2) {
-					if (step < 0) {
-						ReverseFromSrc(list);
-					} else {
-						for (var j = 0; j < list.Count; ++j) {
-							list[j] = list[j];
-						}
-					}
-				} else {
+					instance2 = new List<VbaModuleAttribute>(list);
+				}
+				{
 					var enumerable = instance2 as IEnumerable<VbaModuleAttribute>;
 					if (enumerable != null) {
 						srcIterator = enumerable.GetEnumerator();

@@ -391,22 +391,9 @@ namespace Aspose.WrpGen.Generic
                 var value = srcPtr->Kind == VariantArg.KeyValueKind.PrefHandle
                     ? GCHandle.FromIntPtr(srcPtr->Value).Target
                     : (((ISiApiStruct)GCHandle.FromIntPtr(srcPtr->Value).Target).Target);
-                // Self-assignment is handled without copying. A negative step is treated as a full
-                // reverse, and any other step leaves the contents as they are. This matches
-                // l[::-1] = l and l[:] = l.
+                // A self-assigned source is read from a copy taken before any element is written.
                 if (ReferenceEquals(list, value))
-                    if (step < 0)
-                        //temp = list |an; list[::-1] = temp |
-                        ReverseFromSrc(list); // not memory consuming implementation
-                    else
-                    {
-                        //temp = list |an; list[start::step] = temp |
-                        for (int i = 0; i < list.Count; i++)
-                        {
-                            list[i] = list[i];
-                        }   // not memory consuming implementation
-                    }
-                else
+                    value = new List<ApiObjType>(list);
                 {
                     // Only a sequence of this item type is accepted here. An enumerator, which
                     // SqInplaceConcat allows, gives 0.

@@ -322,20 +322,12 @@ namespace Aspose.WrpGen.Generic
                     ? GenericMarshaler.ToNotNullInstance((*srcPtr).Value)
                     : ((ISiApiStruct)GenericMarshaler.ToNotNullInstance((*srcPtr).Value)).Target);
 
-                // Assigning a list to a slice of itself is special-cased: a negative step is
-                // treated as a full reverse, otherwise items are written back unchanged.
+                // Assigning a list to a slice of itself reads the source from a copy taken
+                // before any element is written.
                 if (list == src)
                 {
-                    if (step < 0)
-                    {
-                        ReverseFromSrc(list);
-                        return 1;
-                    }
-
-                    for (int j = 0; j < list.Count; j++)
-                        list[j] = list[j];
+                    src = new List<Aspose.Tasks.TableField>(list);
                 }
-                else
                 {
                     if ((srcEnumerator = (src as IEnumerable<Aspose.Tasks.TableField>)?.GetEnumerator()) == null)
                         return 0;

@@ -305,20 +305,12 @@ namespace Aspose.WrpGen.Generic
                     ? GenericMarshaler.ToNotNullInstance((*srcPtr).Value)
                     : ((ISiApiStruct)GenericMarshaler.ToNotNullInstance((*srcPtr).Value)).Target);
 
-                // Self-assignment to a slice: a negative step reverses the whole list, otherwise
-                // each item is rewritten with itself.
+                // Self-assignment to a slice: the source is read from a copy taken before any
+                // element is written.
                 if (list == src)
                 {
-                    if (step < 0)
-                    {
-                        ReverseFromSrc(list);
-                        return 1;
-                    }
-
-                    for (int j = 0; j < list.Count; j++)
-                        list[j] = list[j];
+                    src = new List<Aspose.Tasks.TaskBaseline>(list);
                 }
-                else
                 {
                     if ((srcEnumerator = (src as IEnumerable<Aspose.Tasks.TaskBaseline>)?.GetEnumerator()) == null)
                         return 0;

@@ -384,23 +384,12 @@ namespace Aspose.WrpGen.Generic
 						((ISiApiStruct)GenericMarshaler.ToNotNullInstance((*srcPtr).Value)).Target;
 
 				
-				// Assigning the list to its own slice is taken as a whole-list copy: a negative
-				// step reverses it, otherwise every slot is written back unchanged.
+				// Assigning the list to its own slice reads the source from a copy taken before
+				// any element is written.
 				if(ReferenceEquals(list, srcInst))
 				{
-					if(step < 0)
-					{
-						ReverseFromSrc(list);
-					}
-					else
-					{
-						for(int i = 0; i < list.Count; ++i)
-						{
-							list[i] = list[i];
-						}
-					}
+					srcInst = new List<OutlineCode>(list);
 				}
-				else 
 				{
 					var srcSequence = srcInst as IEnumerable<OutlineCode>;
 					if(srcSequence == null)

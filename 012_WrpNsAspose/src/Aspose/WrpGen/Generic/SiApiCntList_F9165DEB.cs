@@ -384,23 +384,12 @@ namespace Aspose.WrpGen.Generic
 						((ISiApiStruct)GenericMarshaler.ToNotNullInstance((*srcPtr).Value)).Target;
 
 				
-				// When the source is this very list, only a reverse (negative step) or an identity
-				// rewrite is done, which suits a full-list slice.
+				// When the source is this very list, it is read from a copy taken before any
+				// element is written.
 				if(ReferenceEquals(list, srcInst))
 				{
-					if(step < 0)
-					{
-						ReverseFromSrc(list);
-					}
-					else
-					{
-						for(int i = 0; i < list.Count; ++i)
-						{
-							list[i] = list[i];
-						}
-					}
+					srcInst = new List<ExtendedAttributeDefinition>(list);
 				}
-				else 
 				{
 					var srcSequence = srcInst as IEnumerable<ExtendedAttributeDefinition>;
 					if(srcSequence == null)

@@ -277,18 +277,10 @@ namespace Aspose.WrpGen.Generic
             {
                 var list = (IList<global::Aspose.Tasks.OutlineValue>)GCHandle.FromIntPtr(listPtr).Target;
                 var srcObj  = srcPtr->Kind == (int)ObjectKind.Instance ? GenericMarshaler.ToNotNullInstance(srcPtr->Value) : ((ISiApiStruct)GenericMarshaler.ToNotNullInstance(srcPtr->Value)).Target;
-                // Assigning a list to a slice of itself never goes through the enumerator, since
-                // writing into the list during enumeration would invalidate it.
+                // Assigning a list to a slice of itself never enumerates the list being written;
+                // the source is read from a copy taken before any element is written.
                 if ((object)list == srcObj) {
-                    if (step < 0) {
-                        ReverseFromSrc(list);
-                    }
-                    else {
-                        var len = list.Count;
-                        for (int i = 0;i < len;i++)
-                            list[i] = list[i];
-                    }
-                    return 1;
+                    srcObj = new List<global::Aspose.Tasks.OutlineValue>(list);
                 }
                 var enumerable = srcObj as IEnumerable<global::Aspose.Tasks.OutlineValue>;
                 enumPart = enumerable != null ? enumerable.GetEnumerator() : null;
@@ -712,18 +704,10 @@ namespace Aspose.WrpGen.Generic
             {
                 var list = (IList<global::Aspose.Tasks.CalendarException>)GCHandle.FromIntPtr(listPtr).Target;
                 var srcObj  = srcPtr->Kind == (int)ObjectKind.Instance ? GenericMarshaler.ToNotNullInstance(srcPtr->Value) : ((ISiApiStruct)GenericMarshaler.ToNotNullInstance(srcPtr->Value)).Target;
-                // Assigning a list to a slice of itself never goes through the enumerator, since
-                // writing into the list during enumeration would invalidate it.
+                // Assigning a list to a slice of itself never enumerates the list being written;
+                // the source is read from a copy taken before any element is written.
                 if ((object)list == srcObj) {
-                    if (step < 0) {
-                        ReverseFromSrc(list);
-                    }
-                    else {
-                        var len = list.Count;
-                        for (int i = 0;i < len;i++)
-                            list[i] = list[i];
-                    }
-                    return 1;
+                    srcObj = new List<global::Aspose.Tasks.CalendarException>(list);
                 }
                 var enumerable = srcObj as IEnumerable<global::Aspose.Tasks.CalendarException>;
                 enumPart = enumerable != null ? enumerable.GetEnumerator() : null;

@@ -460,18 +460,7 @@ namespace Aspose.WrpGen.Generic
                 object srcArg = ((*srcPtr).Kind == 0 ? Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance((*srcPtr).Value) : ((ISiApiStruct) Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance((*srcPtr).Value)).Target);
                 if (target == srcArg) // support list[start:stop] = list
                 {
-                    if (step < 0)
-                    {
-                        target.Reverse();
-                    }
-                    else
-                    {
-                        for (int i = 0; i < target.Count; ++i)
-                        {
-                            target[i] = target[i];
-                        }
-                    }
-                    return 1 /* ok */;
+                    srcArg = new System.Collections.Generic.List<global::Aspose.Tasks.TaskBaseline>(target);
                 }
                 if (srcArg is System.Collections.Generic.IEnumerable<global::Aspose.Tasks.TaskBaseline> iEnm) 
                 {

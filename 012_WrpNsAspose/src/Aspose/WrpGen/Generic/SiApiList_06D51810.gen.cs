@@ -491,22 +491,11 @@ namespace Aspose.WrpGen.Generic
                 var listHnd = GCHandle.FromIntPtr(listPtr);
                 var thisList = (List<Aspose.Tasks.GraphicalIndicatorCriteria>)listHnd.Target;
                 object srcObj = (*srcPtr).Kind == 0 ? GenericMarshaler.ToNotNullInstance((*srcPtr).Value) : ((ISiApiStruct)GenericMarshaler.ToNotNullInstance((*srcPtr).Value)).Target;
-                // Assigning a slice from the same list keeps its contents for a forward step, or
-                // reverses them for a negative step, and never touches start, length or step.
+                // Assigning a slice from the same list reads the source from a copy taken before
+                // any element is written.
                 if (System.Object.ReferenceEquals(thisList, srcObj))
                 {
-                    if (step < 0)
-                    {
-                        thisList.Reverse();
-                    }
-                    else
-                    {
-                        for (int i = 0; i < thisList.Count; ++i)
-                        {
-                            thisList[i] = thisList[i];
-                        }
-                    }
-                    return 1;
+                    srcObj = new List<Aspose.Tasks.GraphicalIndicatorCriteria>(thisList);
                 }
 
                 if (srcObj is IEnumerable<Aspose.Tasks.GraphicalIndicatorCriteria> senm)

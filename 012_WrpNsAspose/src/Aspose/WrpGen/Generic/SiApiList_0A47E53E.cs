@@ -472,23 +472,12 @@ namespace Aspose.WrpGen.Generic
                 object obj = srcPtr->Kind == 0 ?
                     GenericMarshaler.ToNotNullInstance(srcPtr->Value) :
                     (object)((global::Aspose.PyGC.ISiApiStruct)GenericMarshaler.ToNotNullInstance(srcPtr->Value)).Target;
-                // When the source is the list itself, only the order can change. A negative step
-                // means the whole list is assigned reversed.
+                // When the source is the list itself, it is read from a copy taken before any
+                // element is written.
                 if (thisObj == obj)
                 {
-                    if (step < 0)
-                    {
-                        thisObj.Reverse();
-                    }
-                    else
-                    {   //Keep the original list, replace each value
-                        for (int i = 0; i < thisObj.Count; ++i)
-                        {
-                            thisObj[i] = thisObj[i];
-                        }
-                    }
+                    obj = new List<global::Aspose.Tasks.View>(thisObj);
                 }
-                else
                 {
                     if (!(obj is IEnumerable<global::Aspose.Tasks.View> seq))
                     {

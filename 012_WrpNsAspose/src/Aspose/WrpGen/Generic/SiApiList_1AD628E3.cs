@@ -439,26 +439,9 @@ namespace Aspose.WrpGen.Generic
 				object obj = (*srcPtr).Kind == VariantArgKind.Scalar ? GenericMarshaler.ToNotNullInstance((*srcPtr).Value) : ((ISiApiStruct)(GenericMarshaler.ToNotNullInstance((*srcPtr).Value))).Target;
 				if ((object)ls == (object)obj)
 				{
-					// When the source is the list itself, the start, length and step values are
-					// not used. A negative step reverses the whole list and any other step leaves
-					// it as it is.
-					if (step < 0)
-					{
-						ls.Reverse();
-					}
-					else
-					{
-						for (int i = 0; i < ls.Count; i++)
-						{
-							// Writing each item back to its own slot leaves the list unchanged.
-							// When a list is assigned to a slice of itself with a positive step,
-							// only the source-equals-target case reaches here, so the list keeps
-							// its order.
-							ls[i] = ls[i];
-						}
-					}
+					// The source is read from a copy taken before any element is written.
+					obj = new List<Aspose.Tasks.WorkWeek>(ls);
 				}
-				else
 				{
                     IEnumerable<Aspose.Tasks.WorkWeek> gei = obj as IEnumerable<Aspose.Tasks.WorkWeek>;
                     if(gei == null)

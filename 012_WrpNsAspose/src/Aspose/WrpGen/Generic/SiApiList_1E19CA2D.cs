@@ -459,7 +459,10 @@ namespace Aspose.WrpGen.Generic
                 var list = (List<ResourceAssignment>)objHandle.Target;
                 object val = ((*srcPtr).Kind == 0) ? GenericMarshaler.ToNotNullInstance((*srcPtr).Value)
                     : ((ISiApiStruct)GenericMarshaler.ToNotNullInstance((*srcPtr).Value)).Target;
-                if (!ReferenceEquals(list, val))
+                if (ReferenceEquals(list, val))
+                {
+                    val = new List<ResourceAssignment>(list);
+                }
                 {
                     var enumerable = val as IEnumerable<ResourceAssignment>;
                     if (enumerable == null)
@@ -480,23 +483,6 @@ namespace Aspose.WrpGen.Generic
                     if (iterator.MoveNext())
                         throw new ArgumentException("the length of extended slice not equal to sequence length");
 
-                    return 1;
-                }
-                else
-                {
-                    // The source is the list itself. A negative step reverses it, and any other
-                    // step leaves every item where it was.
-                    if (step < 0)
-                    {
-                        list.Reverse();
-                    }
-                    else
-                    {
-                        for (int i = 0; i < list.Count; ++i)
-                        {
-                            list[i] = list[i];
-                        }
-                    }
                     return 1;
                 }
             }

@@ -355,19 +355,12 @@ namespace Aspose.WrpGen.Generic {
 			try {
 				List<GroupCriterion> list2 = (List<GroupCriterion>)GCHandle.FromIntPtr(listPtr).Target;
 				object obj = ((srcPtr->Kind == 0) ? GenericMarshaler.ToNotNullInstance(srcPtr->Value) : ((ISiApiStruct)GenericMarshaler.ToNotNullInstance(srcPtr->Value)).Target);
-				// When the source is the list itself, a negative step reverses the whole list.
-				// Otherwise each item is assigned to itself.
+				// When the source is the list itself, it is read from a copy taken before any
+				// element is written.
 				if(list2 == obj) {
-					if(step < 0) {
-						list2.Reverse();
-					}
-					else {
-						for(int i = 0; i < list2.Count; i++) {
-							list2[i] = list2[i];
-						}
-					}
+					obj = new List<GroupCriterion>(list2);
 				}
-				else {
+				{
 					if(!(obj is IEnumerable<GroupCriterion> enumerable2)) {
 						return 0;
 					}

@@ -363,13 +363,8 @@ namespace Aspose.WrpGen.Generic
 				object src = srcPtr->Kind == 0 ? GenericMarshaler.ToNotNullInstance(srcPtr->Value) : ((ISiApiStruct)GenericMarshaler.ToNotNullInstance(srcPtr->Value)).Target;
 				if (ReferenceEquals(list, src))
 				{
-					if (0 > step) list.Reverse();
-					else for (int p = 0; p < list.Count; ++p)
-						{
-							list[p] = list[p];
-						}
+					src = new List<DayType>(list);
 				}
-				else
 				{
 					var generic = src as IEnumerable<DayType>;
 					if (generic != null)

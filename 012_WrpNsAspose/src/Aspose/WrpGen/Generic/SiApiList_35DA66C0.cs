@@ -505,23 +505,11 @@ namespace Aspose.WrpGen.Generic
                     ? GenericMarshaler.ToNotNullInstance(srcPtr->Value)
                     : ((ISiApiStruct)GenericMarshaler.ToNotNullInstance(srcPtr->Value)).Target;
 
-                // When the list is assigned to its own slice, a negative step is handled as a full
-                // reversal and any other step leaves the contents unchanged. start and length are
-                // not used on this path.
+                // When the list is assigned to its own slice, the source is read from a copy taken
+                // before any element is written.
                 if (ReferenceEquals(list, srcObj))
                 {
-                    if (step < 0)
-                    {
-                        list.Reverse();
-                    }
-                    else
-                    {
-                        for (int index = 0; index < list.Count; index++)
-                        {
-                            list[index] = list[index];
-                        }
-                    }
-                    return 1;
+                    srcObj = new List<global::Aspose.Tasks.Calendar>(list);
                 }
 
                 if (!(srcObj is IEnumerable<global::Aspose.Tasks.Calendar> enumerable))

@@ -339,17 +339,12 @@ namespace Aspose.WrpGen.Generic
                 var ptr = GCHandle.FromIntPtr(listPtr);
                 var self = (List<Aspose.Tasks.OutlineCodeDefinition>)ptr.Target;
                 var obj = (*srcPtr).Kind == 0 ? GenericMarshaler.ToNotNullInstance((*srcPtr).Value) : ((ISiApiStruct)GenericMarshaler.ToNotNullInstance((*srcPtr).Value)).Target;
-                // Assigning a list to its own full slice: a negative step means the reversed
-                // order, otherwise the contents stay as they were.
+                // Assigning a list to its own slice: the source is read from a copy taken
+                // before any element is written.
                 if( (object)self == obj ) {
-                    if( step < 0 ) { 
-                        self.Reverse();
-                    } else {
-                        for( int i = 0; i < self.Count; ++i) {
-                            self[i] = self[i];
-                        }
-                    }
-                } else  {
+                    obj = new List<Aspose.Tasks.OutlineCodeDefinition>(self);
+                }
+                {
                     var seq = obj as IEnumerable<Aspose.Tasks.OutlineCodeDefinition>;
                     if( seq == null ) return 0;
                     etor = seq.GetEnumerator();

@@ -456,25 +456,12 @@ namespace Aspose.WrpGen.Generic
 				var gch = GCHandle.FromIntPtr( listPtr );
 				var list = (List<Aspose.Tasks.Baseline>)gch.Target;
 				var src = (*srcPtr).Kind == VariantKind.PyObject ? GenericMarshaler.ToNotNullInstance( (*srcPtr).Value ) : ((Aspose.PyGC.ISiApiStruct)GenericMarshaler.ToNotNullInstance( (*srcPtr).Value )).Target;
-				// Assigning a list to a slice of itself is treated as a whole-list assignment: a
-				// negative step reverses it, and otherwise every element is written back
-				// unchanged.
+				// Assigning a list to a slice of itself reads the source from a copy taken
+				// before any element is written.
 				if( (object)list == src )
 				{
-					if( step < 0 )
-					{
-						list.Reverse();
-					}
-					else
-					{
-						for( int i = 0; i < list.Count; i++ )
-						{
-							list[i] = list[i];
-						}
-					}
-					return 1;
+					src = new List<Aspose.Tasks.Baseline>(list);
 				}
-				else
 				{
 					var enuro = (src as IEnumerable<Aspose.Tasks.Baseline>);
 					if( enuro == null )

@@ -471,27 +471,13 @@ namespace Aspose.WrpGen.Generic
                 GCHandle handle = GCHandle.FromIntPtr(listPtr);
                 List<TableTextStyle> list = (List<TableTextStyle>)handle.Target;
                 object src = (srcPtr->Kind == VariantArg.VarKind.Instance) ? GenericMarshaler.ToNotNullInstance(srcPtr->Value) : ((ISiApiStruct)GenericMarshaler.ToNotNullInstance(srcPtr->Value)).Target;
-                // Assigning a list into a slice of itself is handled apart from the general path,
-                // because enumerating the list while writing into it would read values that have
-                // already been overwritten.
+                // When a list is assigned into a slice of itself, the source is read from a copy
+                // taken before any element is written, because enumerating the list while writing
+                // into it would read values that have already been overwritten.
                 if (list == src)
                 {
-                    // When the list is its own source, a negative step reverses it in place;
-                    // otherwise every element is written back unchanged and the list keeps its
-                    // order.
-                    if (step < 0)
-                    {
-                        list.Reverse();
-                    }
-                    else
-                    {
-                        for (int i = 0; i < list.Count; ++i)
-                        {
-                            list[i] = list[i];
-                        }
-                    }
+                    src = new List<TableTextStyle>(list);
                 }
-                else
                 {
                     // Only an IEnumerable of TableTextStyle is accepted as a slice source here;
                     // any other object returns 0, which the host reads as unsupported rather than

@@ -454,23 +454,12 @@ namespace Aspose.WrpGen.Generic
 				GCHandle t_gch = GCHandle.FromIntPtr(listPtr);
 				List<WeekDay> lst_this = (List<WeekDay>)t_gch.Target;
 				object obj = srcPtr->Kind == 0 ? GenericMarshaler.ToNotNullInstance(srcPtr->Value) : ((Aspose.PyGC.ISiApiStruct)GenericMarshaler.ToNotNullInstance(srcPtr->Value)).Target;
-				// Assigning the list to a slice of itself reverses it when step is negative.
-				// Otherwise its contents stay the same.
+				// Assigning the list to a slice of itself reads the source from a copy taken
+				// before any element is written.
 				if (object.ReferenceEquals(lst_this, obj))
 				{
-					if (step < 0)
-					{
-						lst_this.Reverse();
-					}
-					else
-					{
-						for (int i = 0; i < lst_this.Count; ++i)
-						{
-							lst_this[i] = lst_this[i];
-						}
-					}
+					obj = new List<WeekDay>(lst_this);
 				}
-				else
 				{
 					IEnumerable<WeekDay> enumerableT = obj as IEnumerable<WeekDay>;
 					if (enumerableT == null)

@@ -407,18 +407,12 @@ namespace Aspose.WrpGen.Generic
                 GHandle llistHnd = GHandle.FromIntPtr(listPtr);
                 L list = (L)llistHnd.Target;
                 object src = srcPtr->Kind == 0 ? GenericMarshaler.ToNotNullInstance(srcPtr->Value) : ((ISiApiStruct)GenericMarshaler.ToNotNullInstance(srcPtr->Value)).Target;
-                // When the slice source is the list itself, the code assumes the slice covers the
-                // whole list, so a negative step is a full reversal and a positive step is a no-op
-                // self-assignment; start and length are not used on this path.
+                // When the slice source is the list itself, it is read from a copy taken before
+                // any element is written.
                 if((object)list == src)
                 {
-                    if(step < 0)
-                        list.Reverse();
-                    else
-                        for(int i = 0; i < list.Count; i++)
-                            list[i] = list[i];
+                    src = new L(list);
                 }
-                else
                 {
                     I enumerable = src as I;
                     if(enumerable is null)

@@ -326,26 +326,12 @@ namespace Aspose.WrpGen.Generic
 				GCHandle sourceHandle = GCHandle.FromIntPtr(listPtr);
 				List<Aspose.Tasks.VbaReference> list = (List<Aspose.Tasks.VbaReference>)(sourceHandle.Target);
 				object srcObj = (srcPtr->Kind == VariantType.SiRef) ? GCHandle.FromIntPtr(srcPtr->Value).Target : ((ISiApiStruct)(GCHandle.FromIntPtr(srcPtr->Value).Target)).Target;
-				// Assigning a list to a slice of itself is handled apart from the enumerator path,
-				// because enumerating the list while writing into it would break the List
-				// enumerator on its first change. A negative step means a full reversed slice, so
-				// the list is reversed in place.
+				// Assigning a list to a slice of itself does not enumerate the list being written,
+				// because that would break the List enumerator on its first change. The source is
+				// read from a copy taken before any element is written.
 				if (((object)list) == srcObj)
 				{
-					if (step < 0)
-					{
-						list.Reverse();
-					}
-					else
-					{
-						// Self-assignment with a forward step leaves the contents as they were;
-						// each slot is written back to itself.
-						for (int i = 0; i < list.Count; ++i)
-						{
-							list[i] = list[i];
-						}
-					}
-					return 1;
+					srcObj = new List<Aspose.Tasks.VbaReference>(list);
 				}
 
 				if (!(srcObj is IEnumerable<Aspose.Tasks.VbaReference>)) { return 0; }

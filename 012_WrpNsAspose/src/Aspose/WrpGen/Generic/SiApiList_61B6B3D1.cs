@@ -538,24 +538,11 @@ namespace Aspose.WrpGen.Generic
                 GCHandle typedListHandle = GCHandle.FromIntPtr(listPtr);
                 List<global::Aspose.Tasks.TimephasedData> typedList = (List<global::Aspose.Tasks.TimephasedData>)typedListHandle.Target;
                 object value = srcPtr->Kind == VariantArgTag.Slot ? GenericMarshaler.ToNotNullInstance(srcPtr->Value) : ((ISiApiStruct)GenericMarshaler.ToNotNullInstance(srcPtr->Value)).Target;
-                // When the list is assigned to its own slice, only step below 0 reverses it;
-                // otherwise every element is written back to itself. This assumes the slice covers
-                // the whole list and does not look at start or length.
+                // When the list is assigned to its own slice, the source is read from a copy taken
+                // before any element is written.
                 if ((object)typedList == value)
                 {
-                    if (step < 0)
-                    {
-                        typedList.Reverse();
-                    }
-                    else
-                    {
-                        for (int i = 0; i < typedList.Count; i++)
-                        {
-                            typedList[i] = typedList[i];
-                        }
-                    }
-
-                    return 1;
+                    value = new List<global::Aspose.Tasks.TimephasedData>(typedList);
                 }
 
                 IEnumerable<global::Aspose.Tasks.TimephasedData> iter = value as IEnumerable<global::Aspose.Tasks.TimephasedData>;

@@ -503,20 +503,8 @@ public static class SiApiList_6464CDA8
 
             if ((object)list == srcObj)
             {
-                if (step < 0)
-                {
-                    list.Reverse();
-                }
-                else
-                {
-                    // DEVNOTE: do not use Reverse/Reverse for possible exeptions when setup elements.	
-                    for (var i = 0; i < list.Count; ++i)
-                    {
-                        list[i] = list[i];
-                    }
-                }
+                srcObj = new System.Collections.Generic.List<Aspose.Tasks.Value>(list);
             }
-            else
             {
                 var srcEnumerable = srcObj as System.Collections.Generic.IEnumerable<Aspose.Tasks.Value>;
                 if (srcEnumerable != null)

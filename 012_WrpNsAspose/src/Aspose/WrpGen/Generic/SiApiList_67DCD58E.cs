@@ -478,26 +478,13 @@ namespace Aspose.WrpGen.Generic
                 self=GCHandle.FromIntPtr(listPtr);
                 list=(List<DateTime>)self.Target;
                 seq2Obj=((*srcPtr).Kind == VariantKind.Object) ? GenericMarshaler.ToNotNullInstance((*srcPtr).Value) : ((ISiApiStruct)GenericMarshaler.ToNotNullInstance((*srcPtr).Value)).Target;
-                // Assigning the list to a slice of itself is handled without enumerating it.
-                // Enumerating a List<T> while writing into it would fail with a version error. A
-                // negative step reverses the whole list, whatever start and length are. Any other
-                // step rewrites each element with its own value.
+                // Assigning the list to a slice of itself does not enumerate the list being
+                // written; enumerating a List<T> while writing into it would fail with a version
+                // error. The source is read from a copy taken before any element is written.
                 if(object.ReferenceEquals(list, seq2Obj))
                 {
-                    if(step<0)
-                    {
-                        list.Reverse();
-                    }
-                    else
-                    {
-                        for(k=0; k<list.Count; ++k)
-                        {
-                            DateTime tmp = list[(k)];
-                            list[(k)]=tmp;
-                        }
-                    }
+                    seq2Obj = new List<DateTime>(list);
                 }
-                else
                 {
                     enumerable=(seq2Obj as IEnumerable<DateTime>);
                     if(enumerable==null)

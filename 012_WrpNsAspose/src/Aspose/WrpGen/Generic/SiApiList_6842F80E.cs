@@ -505,22 +505,11 @@ namespace Aspose.WrpGen.Generic
                     GenericMarshaler.ToNotNullInstance((*srcPtr).Value) : 
                     ((Aspose.PyGC.ISiApiStruct)GenericMarshaler.ToNotNullInstance((*srcPtr).Value)).Target;
                 
-                // For self-assignment, a negative step is taken to cover the whole list in
-                // reverse, so it is reversed. Any other step leaves the contents unchanged.
+                // For self-assignment, the source is read from a copy taken before any
+                // element is written.
                 if (ReferenceEquals(self, src))
                 {
-     				if (step < 0)
-					{
-						self.Reverse();
-					}
-					else
-					{
-						for(var i = 0; i < self.Count; ++i)
-						{
-							self[i] = self[i];
-						}
-					}
-                    return 1;
+                    src = new List<Aspose.Tasks.WBSCodeMask>(self);
                 }
                 
                 if (src is IEnumerable<WBSCodeMask> ie)

@@ -378,12 +378,8 @@ namespace Aspose.WrpGen.Generic
           ToNotNullInstance((*srcPtr).Value) : (((ISiApiStruct)ToNotNullInstance((*srcPtr).Value)).Target);
         if ((object)vList == vSource)
         {
-          // With the list as its own source, a negative step is handled as a full reverse and any
-          // other step as an identity copy; start, length and step are not used on this path.
-          if (step < 0) { vList.Reverse(); return 1; }
-          for (int i = 0; i < vList.Count; i++)
-            vList[i] = vList[i];
-          return 1;
+          // The source is read from a copy taken before any element is written.
+          vSource = new List<TaskLink>(vList);
         }
         if (!(vSource is IEnumerable<TaskLink> vEnumerable))
         {

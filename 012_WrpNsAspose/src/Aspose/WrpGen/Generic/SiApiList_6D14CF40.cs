@@ -431,22 +431,11 @@ public static class SiApiList_6D14CF40
          object obj = srcPtr->Kind == VariantArgKind.Instance 
              ? GenericMarshaler.ToNotNullInstance(srcPtr->Value)
              :((siapi::ISiApiStruct)GenericMarshaler.ToNotNullInstance(srcPtr->Value)).Target;
-         // When the source is this same list, read and write sides are one object, so the slice is
-         // handled without enumerating it: a negative step reverses the whole list and any other
-         // step rewrites each item onto itself. This relies on the host passing a slice that
-         // covers the whole list in that case.
+         // When the source is this same list, read and write sides are one object, so the source
+         // is read from a copy taken before any element is written.
          if(object.ReferenceEquals(list, obj))
          {
-            if(step < 0)
-            {
-               list.Reverse();
-            }
-            else
-            {
-               for(int i = 0; i < list.Count; ++i)
-                  list[i] = list[i];
-            }
-            return 1;  
+            obj = new List<Aspose.Tasks.Visualization.GanttBarStyle>(list);
          } 
          IEnumerable<Aspose.Tasks.Visualization.GanttBarStyle> asEnumerable =  obj as IEnumerable<Aspose.Tasks.Visualization.GanttBarStyle>;
          if(asEnumerable == null)

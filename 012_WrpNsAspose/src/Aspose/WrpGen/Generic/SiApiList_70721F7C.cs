@@ -275,18 +275,11 @@ namespace Aspose.WrpGen.Generic {
                     ? GenericMarshaler.ToNotNullInstance((*srcPtr).Value)
                     : ((ISiApiStruct)GenericMarshaler.ToNotNullInstance((*srcPtr).Value)).Target;
 
-                // When the source is this same list, the values are not read one by one while
-                // writing, since each write would overwrite elements still to be read; a negative
-                // step reverses the list instead, and any other step leaves the content as it is.
+                // When the source is this same list, the values are not read from it while
+                // writing, since each write would overwrite elements still to be read; the source
+                // is read from a copy taken before any element is written.
                 if (ReferenceEquals(list, src)) {
-                    if (step < 0) {
-                        list.Reverse();
-                    }
-                    else {
-                        for (var j = 0; j < list.Count; j++)
-                            list[j] = list[j];
-                    }
-                    return 1;
+                    src = new List<ViewColumn>(list);
                 }
 
                 var enumerable = src as IEnumerable<ViewColumn>;

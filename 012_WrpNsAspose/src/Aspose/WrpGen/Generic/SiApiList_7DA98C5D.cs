@@ -518,28 +518,11 @@ namespace Aspose.WrpGen.Generic
                     GenericMarshaler.ToNotNullInstance((*srcPtr).Value) :
                     ((ISiApiStruct)GenericMarshaler.ToNotNullInstance((*srcPtr).Value)).Target;
 
-                // When the source is this list itself, a negative step is treated as a full
-                // reversal and any other step leaves the contents as they are. Slice bounds are
-                // not used in this case.
+                // When the source is this list itself, it is read from a copy taken before any
+                // element is written.
                 if (adapter == src)
                 {
-                    // special case
-
-                    if(step < 0)
-                    {
-                        // reverse
-                        adapter.Reverse();
-                    }
-                    else
-                    {
-                        // do nothing
-                        for(int i = 0; i < adapter.Count; i++)
-                        {
-                            adapter[i] = adapter[i];
-                        }
-                    }
-
-                    return 1;
+                    src = new List<Gridline >(adapter);
                 }
 
                 if (src is IEnumerable<Gridline > enumerable)

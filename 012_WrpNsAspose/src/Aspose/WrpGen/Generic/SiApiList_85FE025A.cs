@@ -481,17 +481,12 @@ namespace Aspose.WrpGen.Generic
                 object src = ((*srcPtr)).Kind == 0 
                                 ? GCHandle.FromIntPtr(((*srcPtr)).Value).Target 
                                 : ((ISiApiStruct) GCHandle.FromIntPtr(  ((*srcPtr)).Value).Target).Target;
-                // Self-assignment: items are written to their own positions for step >= 0, and the
-                // list is reversed for a negative step. This assumes the slice covers the whole
-                // list.
+                // Self-assignment: the source is read from a copy taken before any element is
+                // written.
                 if(object.ReferenceEquals(inst, src))
                 {
-                    if(step < 0) inst.Reverse();
-                    else
-                        for(var i = 0; i < inst.Count; ++i)
-                            inst[i] = inst[i];
+                    src = new List<TaskLink>(inst);
                 }
-                else
                 {
                     var tmpgi = src as IEnumerable<TaskLink>;
                     if(tmpgi == null) return 0;

@@ -500,24 +500,12 @@ namespace Aspose.WrpGen.Generic
                     : ((ISiApiStruct)GenericMarshaler.ToNotNullInstance(srcPtr->Value)).Target
                     ;
 
-                // When a list is assigned to a slice of itself, only the step direction matters. A
-                // negative step reverses the list, and any other step writes each item back to its
-                // own slot, which leaves the order unchanged.
+                // When a list is assigned to a slice of itself, the source is read from a copy
+                // taken before any element is written.
                 if (ReferenceEquals(targ, srcObj))
                 {
-                    if (step < 0)
-                    {
-                        targ.Reverse();
-                    }
-                    else
-                    {
-                        for (int i = 0; i < targ.Count; i++)
-                        {
-                            targ[i] = targ[i];
-                        }
-                    }
+                    srcObj = new List<Gridlines>(targ);
                 }
-                else
                 {
                     // get enumerator
                     var collSrc = srcObj as IEnumerable<Gridlines>;

@@ -369,14 +369,9 @@ namespace Aspose.WrpGen.Generic {
                     ((ISiApiStruct)GenericMarshaler.ToNotNullInstance((*srcPtr).Value)).Target;
 
                 if ((object)list == (object)obj) {
-                    if (step < 0) {
-                        list.Reverse();
-                    } else {
-                        for (int i = 0; i < list.Count; i += 1) {
-                            list[i] = list[i];
-                        }
-                    }
-                } else {
+                    obj = new List<TextStyle>(list);
+                }
+                {
                     var newdata = obj as IEnumerable<TextStyle>;
                     if (newdata == null) {
                         return 0;

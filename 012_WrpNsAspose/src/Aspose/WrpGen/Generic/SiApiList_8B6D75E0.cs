@@ -354,18 +354,12 @@ namespace Aspose.WrpGen.Generic {
 				var list = (System.Collections.Generic.List<global::Aspose.Tasks.WorkingTime>)listHandle.Target;
 
 				var collectionObj = ((srcPtr)->Kind == 0 ? GenericMarshaler.ToNotNullInstance((srcPtr)->Value) : ((ISiApiStruct)GenericMarshaler.ToNotNullInstance((srcPtr)->Value)).Target);
-				// Assigning a list to a slice of itself only handles the full-slice case: a
-				// negative step reverses it and any other step leaves the contents unchanged.
+				// Assigning a list to a slice of itself reads the source from a copy taken
+				// before any element is written.
 				if (Object.ReferenceEquals(list, collectionObj))
 				{
-					// list[*] = list;
-					if (step < 0)
-						list.Reverse();
-					else
-						for (var j = 0; j < list.Count; ++j)
-							list[j] = list[j];
+					collectionObj = new System.Collections.Generic.List<global::Aspose.Tasks.WorkingTime>(list);
 				}
-				else
 				{
 					var enumerableObj = collectionObj as System.Collections.Generic.IEnumerable<global::Aspose.Tasks.WorkingTime>;
 					if (enumerableObj == null) {

@@ -429,17 +429,11 @@ namespace Aspose.WrpGen.Generic
 				GCHandle handle = GCHandle.FromIntPtr(listPtr);
 				System.Collections.Generic.List<Aspose.Tasks.AssignmentBaseline> list = (System.Collections.Generic.List<Aspose.Tasks.AssignmentBaseline>)handle.Target;
 				object value = ((*srcPtr).Kind == 0) ? GenericMarshaler.ToNotNullInstance((*srcPtr).Value) : ((ISiApiStruct)GenericMarshaler.ToNotNullInstance((*srcPtr).Value)).Target;
-				// Assigning the list to a slice of itself would enumerate it while writing to it.
-				// This case is handled in place instead: a negative step reverses the list, and
-				// any other step writes each item back to its own position.
+				// Assigning the list to a slice of itself would enumerate it while writing to it,
+				// so the source is read from a copy taken before any element is written.
 				if (object.ReferenceEquals(list, value))
 				{
-				    if (step < 0)
-				        list.Reverse();
-				    else
-				        for (Int32 i = 0; i < list.Count; ++i)
-				            list[i] = list[i];
-				    return 1;
+				    value = new System.Collections.Generic.List<Aspose.Tasks.AssignmentBaseline>(list);
 				}
 				System.Collections.Generic.IEnumerable<Aspose.Tasks.AssignmentBaseline> enumerable = value as System.Collections.Generic.IEnumerable<Aspose.Tasks.AssignmentBaseline>;
 				if (enumerable == null) return 0;

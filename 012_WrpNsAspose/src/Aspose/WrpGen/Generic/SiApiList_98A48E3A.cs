@@ -491,21 +491,11 @@ namespace Aspose.WrpGen.Generic
                 object src = srcPtr->Kind == ApiArgKind.Instance ? GenericMarshaler.ToNotNullInstance(srcPtr->Value) : ((ISiApiStruct)GenericMarshaler.ToNotNullInstance(srcPtr->Value)).Target;
 
                 // When the source is this same list, the values are not read through an
-                // enumerator; a negative step reverses the whole list, any other step writes each
-                // element back onto itself, and start, length and step are ignored either way.
+                // enumerator of the list being written; the source is read from a copy taken
+                // before any element is written.
                 if (list == (object)src) // A[0:2] = A
                 {
-                    if (step < 0)
-                    {
-                        list.Reverse();
-                        return 1;
-                    }
-
-                    for (int i = 0; i < list.Count; ++i)
-                    {
-                        list[i] = list[i];
-                    }
-                    return 1;
+                    src = new List<Aspose.Tasks.VbaModule>(list);
                 }
 
                 if (src is IEnumerable<Aspose.Tasks.VbaModule> enumerable)

@@ -330,21 +330,10 @@ namespace Aspose.WrpGen.Generic
                              : ((ISiApiStruct)GenericMarshaler.ToNotNullInstance((*srcPtr).Value)).Target;
                 if (ReferenceEquals(list, rhs))
                 {
-                    // Assigning a list to its own slice only gets this far for a full slice: a
-                    // negative step stands for the whole list read backwards, so reversing in
-                    // place gives the same result without reading items that are being
-                    // overwritten.
-                    if (step < 0) {
-                        list.Reverse();
-                    } else {
-                        // Assigning each slot to itself leaves the contents unchanged but still
-                        // goes through the indexer, so a list assigned to its own full slice stays
-                        // as it is.
-                        for (int i = 0; i < list.Count; i++)
-                            list[i] = list[i];
-                    }
+                    // The source is read from a copy taken before any element is written.
+                    rhs = new List<Aspose.Tasks.Group>(list);
                 }
-                else if (rhs is not IEnumerable<Aspose.Tasks.Group> enumerableT
+                if (rhs is not IEnumerable<Aspose.Tasks.Group> enumerableT
                     || (iterator = enumerableT.GetEnumerator()) == null)
                 {
                     return 0;

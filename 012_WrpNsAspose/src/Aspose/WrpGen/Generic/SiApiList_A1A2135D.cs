@@ -386,20 +386,8 @@ namespace Aspose.WrpGen.Generic
                 var sqSrc = srcPtr->Kind == 0 ? GenericMarshaler.ToNotNullInstance(srcPtr->Value) : ((ISiApiStruct)GenericMarshaler.ToNotNullInstance(srcPtr->Value)).Target;
                 if (object.ReferenceEquals(list, sqSrc))
                 {
-                    // A negative step on a self-assignment maps the list onto itself in reverse
-                    // order, which is the same as reversing it in place.
-                    if (step < 0)
-                        list.Reverse();
-                    else
-                    {
-                        // When the source is the list itself and the step is not negative, the
-                        // slice assignment leaves every element where it was, so each slot is
-                        // written back with its own value and the call reports success without
-                        // enumerating.
-                        for (int i = 0; i < list.Count; i++)
-                            list[i] = list[i];
-                    }
-                    return 1;
+                    // The source is read from a copy taken before any element is written.
+                    sqSrc = new List<VbaReference>(list);
                 }
 
                 if (!(sqSrc is IEnumerable<VbaReference> seq)) return 0;  // py::Qnot_implemented as SQ_STATUS_NOT_IMPLEMENTED;

@@ -476,22 +476,11 @@ namespace Aspose.WrpGen.Generic
                 var gch = GCHandle.FromIntPtr(listPtr);
                 var list = (BarStyleList)gch.Target;
                 var source = (*srcPtr).Kind == VariantArgKind.PythonObject ? GenericMarshaler.ToNotNullInstance((*srcPtr).Value) : (object)((ISiApiStruct)GenericMarshaler.ToNotNullInstance((*srcPtr).Value)).Target;
-                // Assigning a list to a slice of itself is handled without enumerating it, since
-                // writing into the list during enumeration would invalidate the enumerator.
+                // Assigning a list to a slice of itself does not enumerate the list being
+                // written; the source is read from a copy taken before any element is written.
                 if ((object)list == source)
                 {
-                    // A negative step over the list's own contents yields the reversed order, so
-                    // Reverse produces that result directly.
-                    if (step < 0)
-                    {
-                        list.Reverse();
-                        return 1;
-                    }
-                    for (int i = 0; i < list.Count; i++)
-                    {
-                        list[i] = list[i];
-                    }
-                    return 1;
+                    source = new BarStyleList(list);
                 }
                 {
                     var ie = source as System.Collections.Generic.IEnumerable<Aspose.Tasks.Visualization.BarStyle>;

@@ -351,18 +351,10 @@ namespace Aspose.WrpGen.Generic
                     ((ISiApiStruct)GenericMarshaler.ToNotNullInstance((*srcPtr).Value)).Target);
 
                 if(list == tempObj) {
-                    // Assigning a list to its own slice copies nothing: a negative step only
-                    // reverses the list in place, and a positive step writes each element back to
-                    // its own slot. This keeps the source and target from being read and written
-                    // through the same enumerator.
-                    if(step < 0)
-                        list.Reverse();
-                    else {
-                        for(int x = 0; x < list.Count; ++x)
-                            list[x] = list[x];
-                    }
+                    // The source is read from a copy taken before any element is written.
+                    tempObj = new List<global::Aspose.Tasks.Resource>(list);
                 }
-                else {
+                {
                     var enumerable = tempObj as IEnumerable<global::Aspose.Tasks.Resource>;
                     if(enumerable != null) {
                         srcEnumeratorToDispose = enumerable.GetEnumerator();

@@ -481,20 +481,9 @@ namespace Aspose.WrpGen.Generic
 				var src = ((*srcPtr).Kind == (int)Aspose.WrpGen.Interop.VariantKind.INSTANCE) ? Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance((*srcPtr).Value) : ((Aspose.PyGC.ISiApiStruct)Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance((*srcPtr).Value)).Target;
 				if (ReferenceEquals(ori, src))
 				{
-					// self copy - special case
-					if (step < 0)
-					{
-						ori.Reverse();
-					}
-					else
-					{
-						for (int f = 0; f < ori.Count; f ++) 
-						{
-							ori[f] = ori[f];
-						}
-					}
+					// The source is read from a copy taken before any element is written.
+					src = new System.Collections.Generic.List<Aspose.Tasks.Rate>(ori);
 				}
-				else
 				{
 					var curEnumarable = src as System.Collections.Generic.IEnumerable<Aspose.Tasks.Rate>;
 					if (curEnumarable != null)

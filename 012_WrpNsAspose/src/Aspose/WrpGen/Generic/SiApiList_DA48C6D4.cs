@@ -478,25 +478,12 @@ namespace Aspose.WrpGen.Generic
                     ? GenericMarshaler.ToNotNullInstance((*srcPtr).Value)
                     : ((ISiApiStruct)GenericMarshaler.ToNotNullInstance((*srcPtr).Value)).Target;
 
-                // Assigning a list to a slice of itself is handled without enumerating the source.
-                // A negative step becomes a full reverse and any other step leaves the contents as
-                // they are. Start, length and step are not used on this path.
+                // Assigning a list to a slice of itself does not enumerate the list being written.
+                // The source is read from a copy taken before any element is written.
                 if ((object)list == srcObj)
                 {
-                    if (step < 0)
-                    {
-                        list.Reverse();
-                    }
-                    else
-                    {
-                        // Writing each element back onto its own slot leaves the contents
-                        // unchanged. It still goes through the indexer, the same way the
-                        // enumerating path below does.
-                        for (int i = 0; i < list.Count; ++i)
-                            list[i] = list[i];
-                    }
+                    srcObj = new List<Task>(list);
                 }
-                else
                 {
                     IEnumerable<Task> srcEnumerable = srcObj as IEnumerable<Task>;
                     srcEnumerator = (srcEnumerable != null) ? srcEnumerable.GetEnumerator() : null;

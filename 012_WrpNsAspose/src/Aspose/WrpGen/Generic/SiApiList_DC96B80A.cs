@@ -425,21 +425,12 @@ namespace Aspose.WrpGen.Generic
 				object srcObj = (*srcPtr).Kind == 0
 				    ? GenericMarshaler.ToNotNullInstance((*srcPtr).Value)
 				    : (Object)((ISiApiStruct) GenericMarshaler.ToNotNullInstance((*srcPtr).Value)).Target;
-				// When the slice source is the list itself, a negative step reverses the whole
-				// list and any other step writes each element back in place. Enumerating the list
-				// as its own source would be broken by the indexer writes.
+				// When the slice source is the list itself, it is read from a copy taken before
+				// any element is written. Enumerating the list as its own source would be broken
+				// by the indexer writes.
 				if ((Object)list == srcObj)
 				{
-					if (step < 0)
-						list.Reverse();
-					else
-					{
-						for (int i = 0; i < list.Count; ++i)
-						{
-							list[i] = list[i];
-						}
-					}
-					return 1;
+					srcObj = new List<VbaModuleAttribute>(list);
 				}
 				IEnumerable<VbaModuleAttribute> srcBc = srcObj as IEnumerable<VbaModuleAttribute>;
 				if (null == srcBc)

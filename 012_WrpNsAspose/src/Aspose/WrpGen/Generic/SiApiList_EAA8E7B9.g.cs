@@ -415,18 +415,7 @@ namespace Aspose.WrpGen.Generic
                 var src = srcPtr->Kind == VariantArg.ArgType.Object ? GenericMarshaler.ToNotNullInstance(srcPtr->Value) : ((global::Aspose.PyGC.ISiApiStruct)GenericMarshaler.ToNotNullInstance(srcPtr->Value)).Target;
                 if (originList == src)
                 {
-                    if (step < 0)
-                    {
-                        originList.Reverse();
-                    }
-                    else
-                    {
-                        for (var i = 0; i < originList.Count; ++i)
-                        {
-                            originList[i] = originList[i];
-                        }
-                    }
-                    return 1;
+                    src = new List<global::Aspose.Tasks.CalendarException>(originList);
                 }
                 if (!(src is IEnumerable<global::Aspose.Tasks.CalendarException> enumerable))
                 {

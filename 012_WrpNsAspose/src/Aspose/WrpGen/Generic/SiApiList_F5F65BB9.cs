@@ -505,19 +505,8 @@ namespace Aspose.WrpGen.Generic
                 var src = (srcPtr)->Kind == global::Aspose.WrpGen.Interop.VariantArg.VariantKind.ObjInstance ? global::System.Runtime.InteropServices.GCHandle.FromIntPtr((srcPtr)->Value).Target : ((global::Aspose.PyGC.ISiApiStruct)global::System.Runtime.InteropServices.GCHandle.FromIntPtr((srcPtr)->Value).Target).Target;
                 if (ReferenceEquals(iconSelf, src))
                 {
-                    if (step < 0)
-                    {
-                        iconSelf.Reverse();
-                    }
-                    else
-                    {
-                        for (int index = 0; index < iconSelf.Count; index++)
-                        {
-                            iconSelf[index] = iconSelf[index];
-                        }
-                    }
+                    src = new global::System.Collections.Generic.List<global::Aspose.Tasks.WorkWeek>(iconSelf);
                 }
-                else
                 {
                     if (!(src is global::System.Collections.Generic.IEnumerable<global::Aspose.Tasks.WorkWeek> enumerable1 ? (enumerator1 = enumerable1.GetEnumerator()) == null : (enumerator1 = src as global::System.Collections.Generic.IEnumerator<global::Aspose.Tasks.WorkWeek>) == null))
                     {

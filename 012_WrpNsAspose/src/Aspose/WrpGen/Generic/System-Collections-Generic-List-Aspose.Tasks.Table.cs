@@ -402,23 +402,12 @@ GCHandle listHandle = GCHandle.FromIntPtr(listPtr);
 System.Collections.Generic.List<Aspose.Tasks.Table> list = (System.Collections.Generic.List<Aspose.Tasks.Table>)listHandle.Target;
 System.Object sourceObj = srcPtr->Kind == VariantKindTag.Value ? GenericMarshaler.ToNotNullInstance(srcPtr->Value)
 	: ((Aspose.PyGC.ISiApiStruct)GenericMarshaler.ToNotNullInstance(srcPtr->Value)).Target;
-// Assigning a list to a slice of itself is only handled by reversing for a negative step or
-// rewriting each slot for a positive one; start and length are not used on this path.
+// Assigning a list to a slice of itself reads the source from a copy taken before any
+// element is written.
 if ((System.Object)list == sourceObj)
 {
-if (step < 0)
-{
-list.Reverse();
+sourceObj = new System.Collections.Generic.List<Aspose.Tasks.Table>(list);
 }
-else
-{
-for (int i = 0; i < list.Count; ++i)
-{
-list[i] = list[i];
-}
-}
-}
-else
 {
 System.Collections.Generic.IEnumerable<Aspose.Tasks.Table> sourceEnumerable = sourceObj as System.Collections.Generic.IEnumerable<Aspose.Tasks.Table>;
 if (sourceEnumerable == null)

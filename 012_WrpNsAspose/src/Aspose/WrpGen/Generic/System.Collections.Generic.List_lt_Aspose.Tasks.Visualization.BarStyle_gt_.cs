@@ -523,22 +523,12 @@ namespace Aspose.WrpGen.Generic
                 GCHandle self = GCHandle.FromIntPtr(listPtr);
                 List<global::Aspose.Tasks.Visualization.BarStyle> list = (List<global::Aspose.Tasks.Visualization.BarStyle>)self.Target;
                 object otherObj = (*srcPtr).Kind == 0 ? GCHandle.FromIntPtr((*srcPtr).Value).Target : (object)((ISiApiStruct)GCHandle.FromIntPtr((*srcPtr).Value).Target).Target;
-                // When the source is the list itself, enumerating it while writing would throw. A
-                // negative step is taken to mean the whole list reversed, and any other step
-                // rewrites every element with itself; start and length are not used on this path.
+                // When the source is the list itself, enumerating it while writing would throw,
+                // so the source is read from a copy taken before any element is written.
                 if (ReferenceEquals(list, otherObj))
                 {
-                    if (step < 0)
-                    {
-                        list.Reverse();
-                    }
-                    else
-                    {
-                        for (int i = 0; i < list.Count; i++)
-                            list[i] = list[i];
-                    }
+                    otherObj = new List<global::Aspose.Tasks.Visualization.BarStyle>(list);
                 }
-                else
                 {
                     IEnumerable<global::Aspose.Tasks.Visualization.BarStyle> otherIt = otherObj as IEnumerable<global::Aspose.Tasks.Visualization.BarStyle>;
                     if (otherIt == null)

@@ -436,22 +436,11 @@ namespace Aspose.WrpGen.Generic
 				object rhs = srcPtr->Kind == 0
 					   ? GenericMarshaler.ToNotNullInstance(srcPtr->Value)
 					   : (object)((ISiApiStruct)GenericMarshaler.ToNotNullInstance(srcPtr->Value)).Target;
-				// Assigning a list to a slice of itself: a negative step leaves it reversed, any
-				// other step leaves it as it was.
+				// Assigning a list to a slice of itself: the source is read from a copy taken
+				// before any element is written.
 				if (ReferenceEquals(lst0691, rhs))
 				{
-					if (step < 0)
-					{
-						lst0691.Reverse();
-					}
-					else
-					{
-						for (int i = 0; i < lst0691.Count; i++)
-						{
-							lst0691[i] = lst0691[i];
-						}
-					}
-					return 1;
+					rhs = new List<OleObject>(lst0691);
 				}
 				if (!(rhs is IEnumerable<OleObject> genums))
 				{

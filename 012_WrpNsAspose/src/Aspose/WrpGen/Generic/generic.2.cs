@@ -305,18 +305,7 @@ namespace Aspose.WrpGen.Generic
         }
         if (object.ReferenceEquals(list, srcTaget))
         {
-          if (step < 0)
-          {
-            ReverseFromSrc(list);
-          }
-          else
-          {
-            for (int i = 0; i < list.Count; i++)
-            {
-              list[i] = list[i];
-            }
-          }
-          return 1;
+          srcTaget = new global::System.Collections.Generic.List<global::Aspose.Tasks.WorkWeek>(list);
         }
         global::System.Collections.Generic.IEnumerable<global::Aspose.Tasks.WorkWeek> enumerable = srcTaget as global::System.Collections.Generic.IEnumerable<global::Aspose.Tasks.WorkWeek>;
         if (enumerable == null)

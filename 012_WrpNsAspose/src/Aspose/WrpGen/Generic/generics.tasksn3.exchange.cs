@@ -306,22 +306,13 @@ namespace Aspose.WrpGen.Generic
 					? GenericMarshaler.ToNotNullInstance((*srcPtr).Value)
 					: ((ISiApiStruct)GenericMarshaler.ToNotNullInstance((*srcPtr).Value)).Target);
 
-				// Assigning a list to a slice of itself is handled before enumerating, because
-				// enumerating a list while writing into it would read values already overwritten.
-				// A negative step is treated as a full reversal and any other step as a no-op
-				// rewrite, so start and length are not used on this path.
+				// Assigning a list to a slice of itself does not enumerate the list being
+				// written, because that would read values already overwritten. The source is read
+				// from a copy taken before any element is written.
 				if (btp_this == src)
 				{
-					// a[::-1] = a
-					if (step < 0) ReverseFromSrc(btp_this);
-					// a[::1] = a
-					else
-					{
-						for (int i = 0; i < btp_this.Count; i++)
-							btp_this[i] = btp_this[i];
-					}
+					src = new System.Collections.Generic.List<OutlineMask>(btp_this);
 				}
-				else
 				{
 					if (src is System.Collections.Generic.IEnumerable<OutlineMask> enumerable)
 						enumerator = enumerable.GetEnumerator();
@@ -793,22 +784,13 @@ namespace Aspose.WrpGen.Generic
 					? GenericMarshaler.ToNotNullInstance((*srcPtr).Value)
 					: ((ISiApiStruct)GenericMarshaler.ToNotNullInstance((*srcPtr).Value)).Target);
 
-				// Assigning a list to a slice of itself is handled before enumerating, because
-				// enumerating a list while writing into it would read values already overwritten.
-				// A negative step is treated as a full reversal and any other step as a no-op
-				// rewrite, so start and length are not used on this path.
+				// Assigning a list to a slice of itself does not enumerate the list being
+				// written, because that would read values already overwritten. The source is read
+				// from a copy taken before any element is written.
 				if (btp_this == src)
 				{
-					// a[::-1] = a
-					if (step < 0) ReverseFromSrc(btp_this);
-					// a[::1] = a
-					else
-					{
-						for (int i = 0; i < btp_this.Count; i++)
-							btp_this[i] = btp_this[i];
-					}
+					src = new System.Collections.Generic.List<Baseline>(btp_this);
 				}
-				else
 				{
 					if (src is System.Collections.Generic.IEnumerable<Baseline> enumerable)
 						enumerator = enumerable.GetEnumerator();
