@@ -357,18 +357,11 @@ namespace Aspose.WrpGen.Generic
                 var gch1 = GCHandle.FromIntPtr(listPtr);
                 System.Collections.Generic.IList<Aspose.ThreeD.Render.ITextureUnit> tgtLst = (System.Collections.Generic.IList<Aspose.ThreeD.Render.ITextureUnit>)gch1.Target;
                 var src = (*srcPtr).Kind == 0 ? (System.Object)ToNotNullInstance((*srcPtr).Value) : (System.Object)((Aspose.PyGC.ISiApiStruct)ToNotNullInstance((*srcPtr).Value)).Target;
-                // Assigning a list to a slice of itself is handled here rather than through
-                // enumeration. A negative step is treated as a full reversal; otherwise each
-                // element is written back to its own position. start and length are not consulted
-                // on this path.
+                // Assigning a list to a slice of itself reads the source from a copy taken before
+                // any element is written, so start, length and step apply as usual.
                 if (tgtLst == src)
                 {
-                    if (step < 0)
-                        ReverseFromSrc(tgtLst);
-                    else
-                        for (int i = 0; i < tgtLst.Count; ++i)
-                            tgtLst[i] = tgtLst[i];
-                    return 1;
+                    src = new System.Collections.Generic.List<Aspose.ThreeD.Render.ITextureUnit>(tgtLst);
                 }
                 var concatSrcEnu = src as System.Collections.Generic.IEnumerable<Aspose.ThreeD.Render.ITextureUnit>;
                 // Unlike SqInplaceConcat, this method only accepts an IEnumerable source, not a

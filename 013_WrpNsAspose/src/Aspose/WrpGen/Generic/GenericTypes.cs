@@ -171,25 +171,11 @@ namespace Aspose.WrpGen.Generic
 				// A Kind of 0 carries the source object directly; any other Kind carries a boxed
 				// struct wrapper whose Target is the real source.
 				var src = srcPtr->Kind == 0 ? GenericMarshaler.ToNotNullInstance(srcPtr->Value) : ((ISiApiStruct)GenericMarshaler.ToNotNullInstance(srcPtr->Value)).Target;
-				// Assigning an array to a slice of itself is handled apart, before any enumerator
-				// is opened over the same array it writes into.
+				// Assigning an array to a slice of itself reads the source from a copy taken
+				// before any element is written.
 				if (object.ReferenceEquals(list, src))
 				{
-					// A negative step with the array as its own source reverses the whole array in
-					// place.
-					if (step < 0)
-					{
-						Array.Reverse(list);
-						return 1;
-					}
-					else
-					{
-						for (int i = 0; i < list.Length; i++)
-						{
-							list[i] = list[i];
-						}
-						return 1;
-					}
+					src = (Vector3[])list.Clone();
 				}
 				// A source that does not enumerate Vector3 values returns 0, which differs from
 				// the -1 used for reported errors.

@@ -163,22 +163,12 @@ namespace Aspose.WrpGen.Generic
                 var arr = (double[])arrH.Target;
                 // note: it's either a list or other object, but it is never an array
                 var src = (*srcPtr).Kind != 0 ? ((ISiApiStruct)GCHandle.FromIntPtr((*srcPtr).Value).Target).Target : GCHandle.FromIntPtr((*srcPtr).Value).Target;
-                // Assigning the array to itself: a negative step is taken as a full reverse, and
-                // any other step leaves the contents as they are.
+                // Assigning the array to itself: the source is read from a copy taken before any
+                // element is written.
                 if (arr == src)
                 {
-                    if (step < 0)
-                    {
-                        Array.Reverse(arr);
-                        return 1;
-                    }
-                    for (int i = 0; i < arr.Length; i++)
-                    {
-                        arr[i] = arr[i];
-                    }
-                    return 1;
+                    src = (double[])arr.Clone();
                 }
-                else
                 {
                     // Returning 0 tells the caller the source type is not supported, as opposed to
                     // -1 for an error.

@@ -158,21 +158,11 @@ namespace Aspose.WrpGen.Generic
                 var iterator = (*srcPtr).Kind == VariantData.KindObj
                     ? GenericMarshaler.ToNotNullInstance((*srcPtr).Value)
                     : ((ISiApiStruct)GenericMarshaler.ToNotNullInstance((*srcPtr).Value)).Target;
-                // When the source is this same array, the slice is applied in place: a negative
-                // step reverses the whole array and any other step leaves every element where it
-                // is.
+                // When the source is this same array, it is read from a copy taken before any
+                // element is written.
                 if (sequence == iterator)
                 {
-                    if (step < 0)
-                    {
-                        Array.Reverse(sequence);
-                        return 1;
-                    }
-                    for (int i = 0; i < sequence.Length; ++i)
-                    {
-                        sequence[i] = sequence[i];
-                    }
-                    return 1;
+                    iterator = (Aspose.ThreeD.Render.ITextureDecoder[])sequence.Clone();
                 }
                 if (iterator is IEnumerable<Aspose.ThreeD.Render.ITextureDecoder> enumerable)
                 {

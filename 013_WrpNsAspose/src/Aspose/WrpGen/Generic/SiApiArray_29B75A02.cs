@@ -143,18 +143,10 @@ namespace Aspose.WrpGen.Generic {
 					GCHandle srcHandle = GCHandle.FromIntPtr(srcArg.Value);
 					src = srcHandle.Target;
 				}
-				// When the source is this same array, the slice is handled without reading the
-				// enumerator: a negative step reverses the whole array and any other step leaves
-				// it unchanged, and start, length and step are not used.
+				// When the source is this same array, it is read from a copy taken before any
+				// element is written, so start, length and step apply as for any other source.
 				if(_this == src) {
-					if(step < 0) {
-						Array.Reverse(_this);
-					} else {
-						for(var i = 0; i < _this.Length; ++i) {
-							_this[i] = _this[i];
-						}
-					}
-					return 1;
+					src = (Vector4[])_this.Clone();
 				}
 				IEnumerable<Vector4> otherSeq = src as IEnumerable<Vector4>;
 				if(otherSeq == null) {

@@ -174,26 +174,12 @@ namespace Aspose.WrpGen.Generic
                 (*srcPtr).Kind != 0 ?
                 ((ISiApiStruct)GCHandle.FromIntPtr((*srcPtr).Value).Target).Target :
                 GCHandle.FromIntPtr((*srcPtr).Value).Target;
-                // When the source is this same array, a negative step reverses it in place instead
-                // of copying element by element, so reads never see values already overwritten by
-                // this assignment.
+                // When the source is this same array, it is read from a copy taken before any
+                // element is written, so reads never see values overwritten by this assignment.
                 if (ReferenceEquals(list_0, val_1))
                 {
-                    if (step < 0)
-                    {
-                        Array.Reverse(list_0);
-                    }
-                    else
-                    {
-                        for (int ix = 0; ix < list_0.Length; ix++)
-                        {
-                            // Self-assignment with a non-negative step leaves every element as it
-                            // was; the loop writes each value back to its own slot.
-                            list_0[ix] = list_0[ix];
-                        }
-                    }
+                    val_1 = (global::Aspose.ThreeD.Utilities.Vector3[])list_0.Clone();
                 }
-                else
                 {
                     using (IEnumerator<global::Aspose.ThreeD.Utilities.Vector3> src = (val_1 as IEnumerable<global::Aspose.ThreeD.Utilities.Vector3>)?.GetEnumerator())
                     {

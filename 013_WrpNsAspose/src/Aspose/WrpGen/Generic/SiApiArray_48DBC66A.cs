@@ -175,17 +175,13 @@ namespace Aspose.WrpGen.Generic
 					srcHandle = global::System.Runtime.InteropServices.GCHandle.FromIntPtr((*srcPtr).Value);
 					srcVal = srcHandle.Target;
 				}
-				// Assigning an array to a slice of itself: a negative step reverses it, otherwise
-				// it stays as it is.
+				// Assigning an array to a slice of itself: the source is read from a copy taken
+				// before any element is written.
 				if (object.ReferenceEquals(dstVal, srcVal))
 				{
-					if (step < 0)
-						global::System.Array.Reverse(dstVal);
-					else
-						for (int i = 0; i < dstVal.Length; i ++)
-							dstVal[i] = dstVal[i] ;
+					srcVal = (global::Aspose.ThreeD.Render.ITextureDecoder[])dstVal.Clone();
 				}
-				else if (srcVal is global::System.Collections.Generic.IEnumerable<global::Aspose.ThreeD.Render.ITextureDecoder> item && (srcEnumerator = item.GetEnumerator()) != null)
+				if (srcVal is global::System.Collections.Generic.IEnumerable<global::Aspose.ThreeD.Render.ITextureDecoder> item && (srcEnumerator = item.GetEnumerator()) != null)
 				{	
 					// j walks the slice as start, start+step, and so on; for start 1, step 2,
 					// length 3 it writes slots 1, 3 and 5.

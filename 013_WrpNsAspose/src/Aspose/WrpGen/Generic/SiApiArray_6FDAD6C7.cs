@@ -195,23 +195,13 @@ namespace Aspose.WrpGen.Generic
                 object src = (*srcPtr).Kind == global::Aspose.WrpGen.Interop.VariantArgKind.Object
                         ? global::Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance((*srcPtr).Value)
                         : ((global::Aspose.PyGC.ISiApiStruct)global::Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance((*srcPtr).Value)).Target;
-                // Assigning the array to a slice of itself takes a separate path, so the source is
-                // not read while it is being overwritten.
+                // Assigning the array to a slice of itself reads the source from a copy taken
+                // before any element is written.
                 if (dest == src)
                 {
-                    if (step < 0)
-                    {
-                        global::System.Array.Reverse(dest);
-                    }
-                    else
-                    {
-                        for (int i = 0; i < dest.Length; ++i)
-                        {
-                            dest[i] = dest[i];
-                        }
-                    }
+                    src = (global::Aspose.ThreeD.Utilities.Vector4[])dest.Clone();
                 }
-                else if (src is global::System.Collections.Generic.IEnumerable<global::Aspose.ThreeD.Utilities.Vector4> enumerable && (enum0 = enumerable.GetEnumerator()) != null)
+                if (src is global::System.Collections.Generic.IEnumerable<global::Aspose.ThreeD.Utilities.Vector4> enumerable && (enum0 = enumerable.GetEnumerator()) != null)
                 {
                     // j moves from start by step, which may be negative. With start=4, step=-2 and
                     // length=3, the indices written are 4, 2 and 0.

@@ -192,15 +192,11 @@ namespace Aspose.WrpGen.Generic
                     gcHandle = GCHandle.FromIntPtr((*srcPtr).Value);
                     srcObj = gcHandle.Target;
                 }
-                // When the source is the array itself, it is not enumerated while being written.
-                // The array is reversed when step is negative and otherwise left unchanged.
+                // When the source is the array itself, it is read from a copy taken before any
+                // element is written.
                 if (arr == srcObj) // a b b a case
                 {
-                    if (step < 0)
-                        Array.Reverse(arr);
-                    else for (var i = 0; i < arr.Length; i++)
-                            arr[i] = arr[i];
-                    return 1;
+                    srcObj = (Mesh[])arr.Clone();
                 }
                 if (!(srcObj is IEnumerable<Mesh> miSrc))
                     return 0; // miss matched type, can not golden compare

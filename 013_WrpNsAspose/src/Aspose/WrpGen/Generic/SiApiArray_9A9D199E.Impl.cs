@@ -184,15 +184,11 @@ namespace Aspose.WrpGen.Generic
                     gcHandle = GCHandle.FromIntPtr((*srcPtr).Value);
                     srcObj = gcHandle.Target;
                 }
-                // When the source is the same array, the array is reversed if step is negative and
-                // otherwise left as it is. It is never enumerated while being written.
+                // When the source is the same array, it is read from a copy taken before any
+                // element is written.
                 if (arr == srcObj) // a b b a case
                 {
-                    if (step < 0)
-                        Array.Reverse(arr);
-                    else for (var i = 0; i < arr.Length; i++)
-                            arr[i] = arr[i];
-                    return 1;
+                    srcObj = (ITextureEncoder[])arr.Clone();
                 }
                 if (!(srcObj is IEnumerable<ITextureEncoder> miSrc))
                     return 0; // miss matched type, can not golden compare

@@ -161,19 +161,8 @@ namespace Aspose.WrpGen.Generic
 				var src = srcPtr->Kind == 0 ? GenericMarshaler.ToNotNullInstance(srcPtr->Value) : ((ISiApiStruct)GenericMarshaler.ToNotNullInstance(srcPtr->Value)).Target;
 				if (object.ReferenceEquals(list, src))
 				{
-					if (step < 0)
-					{
-						Array.Reverse(list);
-						return 1;
-					}
-					else
-					{
-						for (int i = 0; i < list.Length; i++)
-						{
-							list[i] = list[i];
-						}
-						return 1;
-					}
+					// The source is read from a copy taken before any element is written.
+					src = (string[])list.Clone();
 				}
 				if (!(src is IEnumerable<string> srcEble))
 					return 0;

@@ -172,23 +172,12 @@ namespace Aspose.WrpGen.Generic
                                     : ((ISiApiStruct)GenericMarshaler.ToNotNullInstance(srcPtr->Value)).Target
                                     ;
 
-                // Assigning an array to a slice of itself cannot be enumerated while writing, so
-                // only the full forward and full reversed cases are handled; a negative step
-                // reverses in place.
+                // Assigning an array to a slice of itself reads the source from a copy taken
+                // before any element is written.
                 if (array == srcObj)
                 {
-                    if (step < 0)
-                    {
-                        Array.Reverse(array);
-                    }
-                    else
-                    {
-                        // Self-assignment with a forward step leaves contents unchanged.
-                        for (int i = 0; i < array.Length; ++i)
-                            array[i] = array[i];
-                    }
+                    srcObj = (Mesh[])array.Clone();
                 }
-                else
                 {
                     using (var sequence = (srcObj as IEnumerable<Mesh>)?.GetEnumerator())
                     {

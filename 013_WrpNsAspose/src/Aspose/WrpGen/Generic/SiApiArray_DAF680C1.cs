@@ -176,22 +176,12 @@ namespace Aspose.WrpGen.Generic
 				// Kind 0 means the handle targets the object itself. Any other kind means the
 				// handle holds a struct wrapper whose Target is the real object.
 				var src_ = (((*srcPtr).Kind == 0) ? (global::System.Runtime.InteropServices.GCHandle.FromIntPtr((*srcPtr).Value).Target) : (((global::Aspose.PyGC.ISiApiStruct)global::System.Runtime.InteropServices.GCHandle.FromIntPtr((*srcPtr).Value).Target).Target));
-				// When the source is the list itself, elements are not enumerated while being
-				// overwritten. A negative step is handled by reversing the whole array.
+				// When the source is the list itself, it is read from a copy taken before any
+				// element is written.
 				if ((list == src_))
 				{
-					if (step < 0)
-					{
-						System.Array.Reverse(list);
-						return 1;
-					}
-
-					for (var i = 0; i < list.Length; ++i)
-					{
-						list[i] = list[i];
-					}
+					src_ = (int[][])list.Clone();
 				}
-				else
 				{
 					if (!(src_ is global::System.Collections.Generic.IEnumerable<int[]> ienumerable_src)) { return 0; }
 					enumerator_src_0 = (ienumerable_src.GetEnumerator());

@@ -176,21 +176,12 @@ namespace Aspose.WrpGen.Generic
                                     : ((ISiApiStruct)GenericMarshaler.ToNotNullInstance(srcPtr->Value)).Target
                                     ;
 
-                // Assigning an array to a slice of itself is handled only as a whole: a negative
-                // step reverses in place, otherwise contents stay as they are.
+                // Assigning an array to a slice of itself reads the source from a copy taken
+                // before any element is written.
                 if (array == srcObj)
                 {
-                    if (step < 0)
-                    {
-                        Array.Reverse(array);
-                    }
-                    else
-                    {
-                        for (int i = 0; i < array.Length; ++i)
-                            array[i] = array[i];
-                    }
+                    srcObj = (int[][])array.Clone();
                 }
-                else
                 {
                     using (var sequence = (srcObj as IEnumerable<int[]>)?.GetEnumerator())
                     {

@@ -272,21 +272,12 @@ namespace Aspose.WrpGen.Generic
                 var list = (IList<Aspose.ThreeD.Animation.KeyFrame>)gh.Target;
                 var src = srcPtr->Kind == 0 ? GenericMarshaler.ToNotNullInstance(srcPtr->Value)
                         : (object)((Aspose.PyGC.ISiApiStruct)GenericMarshaler.ToNotNullInstance(srcPtr->Value)).Target;
-                // Assigning a list to a slice of itself cannot be read from a live enumerator
-                // while writing. A negative step is treated as a full reverse and any other step
-                // as writing each item back to its own slot. Only whole-list slices match these
-                // cases.
+                // Assigning a list to a slice of itself reads the source from a copy taken
+                // before any element is written, never from a live enumerator over the list.
                 if (ReferenceEquals(list, src))
                 {
-                    if (step < 0)
-                        ReverseFromSrc(list);
-                    else
-                    {
-                        for (int i = 0; i < list.Count; i++)
-                            list[i] = list[i];
-                    }
+                    src = new List<Aspose.ThreeD.Animation.KeyFrame>(list);
                 }
-                else
                 {
                     iter = (src as IEnumerable<Aspose.ThreeD.Animation.KeyFrame>)?.GetEnumerator();
                     if (iter == null)

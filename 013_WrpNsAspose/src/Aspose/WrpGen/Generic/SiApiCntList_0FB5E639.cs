@@ -299,17 +299,12 @@ namespace Aspose.WrpGen.Generic {
 					? __MgrType_0.ToNotNullInstance((*srcPtr).Value) 
 					: ((ISiApiStruct)__MgrType_0.ToNotNullInstance((*srcPtr).Value)).Target;
 
-				// When the source is the list itself, a negative step reverses the list. Otherwise
-				// every item is written back to its own index.
+				// When the source is the list itself, it is read from a copy taken before any
+				// element is written.
 				if (mg_dstList == mg_src) {
-					if (step < 0) {
-						ReverseFromSrc(mg_dstList);
-					}else {
-						for(int i = 0; i < mg_dstList.Count; ++i) {
-							mg_dstList[i] = mg_dstList[i];
-						}
-					}
-				}else {
+					mg_src = new List<Deformer>(mg_dstList);
+				}
+				{
 
 					{
 

@@ -354,23 +354,11 @@ namespace Aspose.WrpGen.Generic
                 tsource = srcPtr->Kind == ExchangeKind.Object
                         ? GenericMarshaler.ToNotNullInstance(srcPtr->Value)
                         : ((Aspose.PyGC.ISiApiStruct)GenericMarshaler.ToNotNullInstance(srcPtr->Value)!).Target;
-                // Assigning a slice from the list itself: a negative step is treated as a full
-                // reversal and any other step as rewriting every item in place, so the source is
-                // never enumerated while being written.
+                // Assigning a slice from the list itself: the source is read from a copy taken
+                // before any element is written, so the list itself is never enumerated.
                 if ((object?)list == tsource)
                 {
-                    if (step < 0)
-                    {
-                        ReverseFromSrc(list);
-                    }
-                    else
-                    {
-                        for (int i = 0; i < list.Count; i++)
-                        {
-                            list[i] = list[i];
-                        }
-                    }
-                    return 1;
+                    tsource = new List<Aspose.ThreeD.CustomObject>(list);
                 }
                 IEnumerable<Aspose.ThreeD.CustomObject>? t = (tsource) as IEnumerable<Aspose.ThreeD.CustomObject>;
                 if (t == null)

@@ -365,22 +365,11 @@ namespace Aspose.WrpGen.Generic
                 object srcObj = (srcPtr->Kind == 0)
                     ? GenericMarshaler.ToNotNullInstance(srcPtr->Value)
                     : ((ISiApiStruct)GenericMarshaler.ToNotNullInstance(srcPtr->Value)).Target;
-                // Assigning a list to a slice of itself is handled here, a negative step reversing
-                // it and otherwise rewriting every item with its own value.
+                // Assigning a list to a slice of itself reads the source from a copy taken before
+                // any element is written.
                 if (object.ReferenceEquals(listDrv, srcObj))
                 {
-                    if (step < 0)
-                    {
-                        ReverseFromSrc(listDrv);
-                    }
-                    else
-                    {
-                        for (int i = 0; i < listDrv.Count; i++)
-                        {
-                            listDrv[i] = listDrv[i];
-                        }
-                    }
-                    return 1;
+                    srcObj = new List<PostProcessing>(listDrv);
                 }
                 IEnumerable<PostProcessing> srcCollection = srcObj as IEnumerable<PostProcessing>;
                 if (srcCollection == null)

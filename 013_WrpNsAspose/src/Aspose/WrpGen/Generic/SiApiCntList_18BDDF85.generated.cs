@@ -345,27 +345,12 @@ namespace Aspose.WrpGen.Generic
 					srcHandle = GCHandle.FromIntPtr((*srcPtr).Value);
 					src = ((ISiApiStruct)srcHandle.Target).Target;
 				}
-				// Assigning a list to its own slice keeps the contents, and a negative step gives
-				// them in reverse order. The whole list is taken as the slice here, and start and
-				// length are ignored.
+				// Assigning a list to its own slice reads the source from a copy taken before any
+				// element is written, so start, length and step apply as for any other source.
 				if ((Object)list == src)
 				{
-					if (step < 0)
-					{
-						ReverseFromSrc(list);
-					}
-					else
-					{
-						var cnt = list.Count;
-						for (var i=0;i<cnt;++i)
-						{
-							// Self-assignment leaves the contents unchanged, though each element
-							// still goes through the setter.
-							list[i] = list[i];
-						}
-					}
+					src = new System.Collections.Generic.List<Aspose.ThreeD.Render.ITextureUnit>(list);
 				}
-				else
 				{
 					var ea = src as IEnumerable<Aspose.ThreeD.Render.ITextureUnit>;
 					if (ea == null)

@@ -330,18 +330,12 @@ namespace Aspose.WrpGen.Generic
                 var src = (*srcPtr).Kind == (byte)VarArgKind.Primitive ? GenericMarshaler.ToNotNullInstance((*srcPtr).Value) : 
                     (object)((Aspose.PyGC.ISiApiStruct)GenericMarshaler.ToNotNullInstance((*srcPtr).Value)).Target;
 
-                // Slice assignment from the list itself is reached only when the slice covers the
-                // whole list. A negative step then reverses the list, and a positive step writes
-                // every element back to its own place.
+                // Slice assignment from the list itself reads the source from a copy taken before
+                // any element is written.
                 if ((object)list == src)
                 {
-                    if (step < 0) { ReverseFromSrc(list); }
-                    else 
-                    { 
-                        for (var d = 0; d < list.Count; d++) list[d] = list[d]; 
-                    }
+                    src = new List<Aspose.ThreeD.Shading.ShaderTechnique>(list);
                 }
-                else
                 {
                     var enumerable = src as IEnumerable<Aspose.ThreeD.Shading.ShaderTechnique>;
                     if (enumerable == null) 

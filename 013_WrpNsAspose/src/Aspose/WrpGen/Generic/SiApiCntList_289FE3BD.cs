@@ -382,24 +382,11 @@ namespace Aspose.WrpGen.Generic
 
 				object src = (*srcPtr).Kind == VariantKind.Object ? GenericMarshaler.ToNotNullInstance((*srcPtr).Value) : ((ISiApiStruct)GenericMarshaler.ToNotNullInstance((*srcPtr).Value)).Target;
 
-				// When a list is assigned to a slice of itself, a negative step reverses the whole
-				// list instead of walking the slice.
+				// When a list is assigned to a slice of itself, the source is read from a copy
+				// taken before any element is written.
 				if (ReferenceEquals(getList, src))
 				{
-					if (step < 0)
-					{
-						ReverseFromSrc(getList);
-					}
-					else
-					{
-						//src不是一个真正的切片创建出来，不能保证不会改变getlist，因此材用正序简单循环避免元素克隆
-						for (var i = 0; i < getList.Count; i++)
-						{
-							getList[i] = getList[i];
-						}
-					}
-
-					return (int)MpSliceResult.Success;
+					src = new List<Aspose.ThreeD.Formats.GLTF.StructuralMetadata.EnumValue>(getList);
 				}
 
 				if (src is IEnumerable<Aspose.ThreeD.Formats.GLTF.StructuralMetadata.EnumValue> enumerable)

@@ -298,19 +298,11 @@ namespace Aspose.WrpGen.Generic
                 object ext = ((*srcPtr).Kind == ArgKind.ExtObj) ?
                     GCHandle.FromIntPtr((*srcPtr).Value).Target :
                     ((ISiApiStruct)GCHandle.FromIntPtr((*srcPtr).Value).Target).Target;
-                // When a slice is assigned from the list itself, the elements are not read through
-                // an enumerator over that list. A negative step reverses the list in place.
-                // Otherwise each item is written back to its own slot.
+                // When a slice is assigned from the list itself, the elements are read through an
+                // enumerator over a copy taken before any element is written.
                 if (object.ReferenceEquals(list, ext))
                 {
-                    if (step < 0)
-                        ReverseFromSrc(list);
-                    else
-                    {
-                        for (int i = 0; i < list.Count; ++i)
-                            list[i] = list[i];
-                    }
-                    return 1;
+                    ext = new List<Aspose.ThreeD.Animation.KeyframeSequence>(list);
                 }
                 if (!(ext is IEnumerable<Aspose.ThreeD.Animation.KeyframeSequence> enumerable))
                     return 0;

@@ -316,17 +316,11 @@ namespace Aspose.WrpGen.Generic
                 object srcPtrObj = (srcPtr->Kind == VariantKind.ChrPtr) ?
                                    GCHandle.FromIntPtr(srcPtr->Value).Target :
                                    ((ISiApiStruct)GCHandle.FromIntPtr(srcPtr->Value).Target).Target;
-                // A slice assigned from the list itself is treated as covering the whole list: a
-                // negative step reverses it in place, any other step leaves the contents
-                // unchanged, and start and length are ignored.
+                // A slice assigned from the list itself reads the source from a copy taken
+                // before any element is written.
                 if (ReferenceEquals(destList, srcPtrObj))
                 {
-                    if (step < 0) // reverse iteration
-                        ReverseFromSrc(destList);
-                    else
-                        for (int i = 0; i < destList.Count; ++i) // copy
-                            destList[i] = destList[i];
-                    return 1;
+                    srcPtrObj = new List<Vector4>(destList);
                 }
 
                 if ((srcPtrObj as IEnumerable<Vector4>) == null)

@@ -286,18 +286,11 @@ namespace Aspose.WrpGen.Generic
                     (object)GenericMarshaler.ToNotNullInstance((*srcPtr).Value)
                     : ((Aspose.PyGC.ISiApiStruct)GenericMarshaler.ToNotNullInstance((*srcPtr).Value)).Target;
 
-                // The source is the target list itself. With a negative step, the whole list is
-                // reversed. Otherwise, each item is written back to its own slot.
+                // The source is the target list itself. It is read from a copy taken before any
+                // element is written.
                 if (ReferenceEquals(list, src0))
                 {
-                    if (step < 0)
-                        ReverseFromSrc(list);
-                    else
-                    {
-                        for (var i = 0; i < list.Count; ++i)
-                            list[i] = list[i];
-                    }
-                    return 1;
+                    src0 = new List<Aspose.ThreeD.A3DObject>(list);
                 }
                 if (!(src0 is IEnumerable<Aspose.ThreeD.A3DObject> enumerable
                     && (srcEnumerator = enumerable.GetEnumerator()) != null))

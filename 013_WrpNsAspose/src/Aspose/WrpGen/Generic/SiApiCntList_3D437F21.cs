@@ -304,24 +304,12 @@ namespace Aspose.WrpGen.Generic
                 GCHandle listHandle = GCHandle.FromIntPtr(listPtr);
                 IList<NMspBase.Group> mspTar = (IList<NMspBase.Group>)listHandle.Target;
                 object mspSrc = (*srcPtr).Kind == 0 ? GenericMarshaler.ToNotNullInstance((*srcPtr).Value) : ((ISiApiStruct)GenericMarshaler.ToNotNullInstance((*srcPtr).Value)).Target;
-                // Assigning a list to a slice of itself. A negative step is treated as a full
-                // reverse and a positive step as rewriting every slot with its own value; start,
-                // length and step are not consulted on this path.
+                // Assigning a list to a slice of itself. The source is read from a copy taken
+                // before any element is written.
                 if ((object)mspTar == mspSrc)
                 {
-                    if (step < 0)
-                    {
-                        ReverseFromSrc(mspTar);
-                    }
-                    else
-                    {
-                        for (int i = 0; i < mspTar.Count; i++)
-                        {
-                            mspTar[i] = mspTar[i];
-                        }
-                    }
+                    mspSrc = new List<NMspBase.Group>(mspTar);
                 }
-                else
                 {
                     IEnumerable<NMspBase.Group> enuSrc = mspSrc as IEnumerable<NMspBase.Group>;
                     if (enuSrc == null)

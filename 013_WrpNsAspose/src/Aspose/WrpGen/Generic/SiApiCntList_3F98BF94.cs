@@ -263,19 +263,11 @@ namespace Aspose.WrpGen.Generic
                 var handle = GCHandle.FromIntPtr(listPtr);
                 var list = (IList<Aspose.ThreeD.Formats.GLTF.StructuralMetadata.Property>)handle.Target;
                 var src = (*srcPtr).Kind == Aspose.WrpGen.Interop.VariantKind.Instance ? Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance((*srcPtr).Value) : ((Aspose.PyGC.ISiApiStruct)Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance((*srcPtr).Value)).Target;
-                // When the slice source is the list itself, a negative step reverses the whole
-                // list, and any other step writes each element back to its own slot. In both cases
-                // no enumerator is opened over a list being written.
+                // When the slice source is the list itself, it is read from a copy taken before
+                // any element is written, so no enumerator is opened over a list being written.
                 if (object.ReferenceEquals(list, src))
                 {
-                    if (step < 0)
-                        ReverseFromSrc(list);
-                    else
-                    {
-                        for (Int32 i = 0; i < list.Count; ++i)
-                            list[i] = list[i];
-                    }
-                    return 1;
+                    src = new List<Aspose.ThreeD.Formats.GLTF.StructuralMetadata.Property>(list);
                 }
                 enu = (src as IEnumerable<Aspose.ThreeD.Formats.GLTF.StructuralMetadata.Property>)?.GetEnumerator();
                 // 0 means the source is not an enumerable of this element type, which is kept

@@ -319,21 +319,12 @@ namespace Aspose.WrpGen.Generic
             object srcObj = (*srcPtr).Kind == AgKind.ObjInstRef ?
                   GenericMarshaler.ToNotNullInstance((*srcPtr).Value) :
                   ((Aspose.PyGC.ISiApiStruct)GenericMarshaler.ToNotNullInstance((*srcPtr).Value)).Target;
-            // When the source is the list itself, no enumerator is taken over the list while it is
-            // being written.
+            // When the source is the list itself, it is read from a copy taken before any element
+            // is written, so no enumerator is taken over the list while it is being written.
             if (Object.ReferenceEquals(listObj, srcObj))
             {
-               if (step < 0)
-               {
-                  ReverseFromSrc(listObj);
-               }
-               else
-               {
-                  for (int index = 0; index < listObj.Count; index++)
-                     listObj[index] = listObj[index];
-               }
+               srcObj = new System.Collections.Generic.List<Aspose.ThreeD.Entities.VertexElement>(listObj);
             }
-            else
             {
                var srcIterable = srcObj as
                   System.Collections.Generic.IEnumerable<Aspose.ThreeD.Entities.VertexElement>;

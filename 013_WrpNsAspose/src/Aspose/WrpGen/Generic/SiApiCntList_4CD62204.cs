@@ -358,22 +358,11 @@ namespace Aspose.WrpGen.Generic
                         GenericMarshaler.ToNotNullInstance(srcPtr->Value) : 
                         ((ISiApiStruct)GenericMarshaler.ToNotNullInstance(srcPtr->Value)).Target);
                 // Assigning a list to a slice of itself would read items while they are
-                // overwritten, so this path only reverses for a negative step or writes each item
-                // back in place, without using start, length or step.
+                // overwritten, so the source is instead read from a copy taken before any element
+                // is written.
                 if(ReferenceEquals(list, src))
                 {
-                    if(step < 0)
-                    {
-                        ReverseFromSrc(list);
-                    }
-                    else
-                    {
-                        for(repeatIdx = 0; repeatIdx < list.Count; ++repeatIdx)
-                        {
-                            list[repeatIdx] = list[repeatIdx];
-                        }
-                    }
-                    return 1;
+                    src = new List<Aspose.ThreeD.Scene>(list);
                 }
                 // here guarantee src != dst
                 srcGenEnumer = src as IEnumerable<Aspose.ThreeD.Scene>;

@@ -319,26 +319,13 @@ namespace Aspose.WrpGen.Generic
                     GCHandle.FromIntPtr((*srcPtr).Value).Target :
                     ((Aspose.PyGC.ISiApiStruct)GCHandle.FromIntPtr((*srcPtr).Value).Target).Target;
 
-                // Assigning a list to a slice of itself uses no enumerator: a negative step is
-                // treated as a full reversal and any other step leaves the items in place, so
-                // start, length and step are not used on this path.
+                // Assigning a list to a slice of itself reads the source from a copy taken
+                // before any element is written, so no enumerator is opened over the list
+                // being written.
                 if (object.ReferenceEquals(list, src_obj))
                 {
-                    if (step < 0)
-                    {
-                        ReverseFromSrc(list);
-                    }
-                    else
-                    {
-                        // Each item is written back over itself, so the list keeps its contents
-                        // while the host still sees a completed slice assignment.
-                        for (int i = 0; i < list.Count; i++)
-                        {
-                            list[i] = list[i];
-                        }
-                    }
+                    src_obj = new List<global::Aspose.ThreeD.Entity>(list);
                 }
-                else
                 {
                     if (src_obj is IEnumerable<global::Aspose.ThreeD.Entity> src_enumerable)
                     {

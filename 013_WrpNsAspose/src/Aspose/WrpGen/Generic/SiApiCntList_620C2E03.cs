@@ -326,24 +326,12 @@ namespace Aspose.WrpGen.Generic
                 var gch = GCHandle.FromIntPtr(listPtr);
                 var list = (System.Collections.Generic.IList<Aspose.ThreeD.Animation.AnimationClip>)gch.Target;
                 object srcObj = srcPtr->Kind == ArgKind.Info ? GenericMarshaler.ToNotNullInstance(srcPtr->Value) : ((ISiApiStruct)GenericMarshaler.ToNotNullInstance(srcPtr->Value)).Target;
-                // Assigning a list to a slice of itself with a negative step reverses the list;
-                // any other step leaves it unchanged. Here start and length are not used, so the
-                // result matches only when the slice spans the whole list.
+                // Assigning a list to a slice of itself reads the source from a copy taken
+                // before any element is written.
                 if (object.ReferenceEquals(list, srcObj))
                 {
-                    if (step < 0)
-                    {
-                        ReverseFromSrc(list);
-                    }
-                    else
-                    {
-                        for (var i = 0; i < list.Count; ++i)
-                        {
-                            list[i] = list[i];
-                        }
-                    }
+                    srcObj = new System.Collections.Generic.List<Aspose.ThreeD.Animation.AnimationClip>(list);
                 }
-                else
                 {
                     var siEnumerable = srcObj as System.Collections.Generic.IEnumerable<Aspose.ThreeD.Animation.AnimationClip>;
                     if(siEnumerable == null)

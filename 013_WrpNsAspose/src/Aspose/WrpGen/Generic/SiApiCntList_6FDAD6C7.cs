@@ -275,28 +275,12 @@ namespace Aspose.WrpGen.Generic
                 IList<Aspose.ThreeD.Utilities.Vector4> dst = (IList<Aspose.ThreeD.Utilities.Vector4>)__gch.Target;
                 object src_ = (*srcPtr).Kind == 0 ? GenericMarshaler.ToNotNullInstance((*srcPtr).Value) : ((Aspose.PyGC.ISiApiStruct)GenericMarshaler.ToNotNullInstance((*srcPtr).Value)).Target;
 
-                // When a list is assigned into its own slice, the list is handled here and its
-                // enumerator is never used, because the list would be read while it is being
-                // written.
+                // When a list is assigned into its own slice, its own enumerator is never
+                // used, because the list would be read while it is being written. The source
+                // is read from a copy taken before any element is written.
                 if(object.ReferenceEquals(dst, src_))
                 {
-                    // A negative step with itself as the source is treated as a full reverse. The
-                    // slice bounds are ignored on this path.
-                    if(step < 0)
-                    {  // in-place reverse
-                        ReverseFromSrc(dst);
-                    }
-                    else
-                    {
-                        // Copy for in-place loop
-                        for(int x = 0; x < dst.Count; ++x)
-                        {
-                            // Writes each item back to its own index and leaves the contents
-                            // unchanged.
-                            dst[x] = dst[x];
-                        }
-                    }
-                    return 1;
+                    src_ = new List<Aspose.ThreeD.Utilities.Vector4>(dst);
                 }
 
                 IEnumerable<Aspose.ThreeD.Utilities.Vector4> src2 = src_ as IEnumerable<Aspose.ThreeD.Utilities.Vector4>;

@@ -314,14 +314,11 @@ namespace Aspose.WrpGen.Generic
                 var gCHandle = GCHandle.FromIntPtr(listPtr);
                 var list = (IList<global::Aspose.ThreeD.BonePose>)gCHandle.Target;
                 var source = srcPtr->Kind == 0 ? global::Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(srcPtr->Value):((ISiApiStruct)global::Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(srcPtr->Value)).Target;
-                // Assigning a list to a slice of itself is handled without enumerating it while
-                // writing into it. A negative step reverses the whole list. Any other step writes
-                // each item back in place.
+                // Assigning a list to a slice of itself never enumerates the list while writing
+                // into it: the source is read from a copy taken before any element is written.
                 if (ReferenceEquals(list, source))
                 {
-                    if (step < 0) ReverseFromSrc(list);
-                    else for (int i = 0; i < list.Count; i++) list[i] = list[i];
-                    return 1;
+                    source = new List<global::Aspose.ThreeD.BonePose>(list);
                 } 
                 if (source is IEnumerable<global::Aspose.ThreeD.BonePose> entm)
                 {

@@ -241,16 +241,8 @@ namespace Aspose.WrpGen.Generic
             IList<Bone> list = (IList<Bone>)handle.Target;
             object src = (srcPtr->Kind == 0) ? GenericMarshaler.ToNotNullInstance(srcPtr->Value) : ((ISiApiStruct)GenericMarshaler.ToNotNullInstance(srcPtr->Value)).Target;
             if (ReferenceEquals(list, src)) {
-                if (step < 0) {
-                    // Appending a list to itself is handled as doubling; enumerating the list
-                    // while adding to it would throw or never end.
-                    ReverseFromSrc(list);
-                } else {
-                    for (int index = 0; index < list.Count; ++index) {
-                        list[index] = list[index];
-                    }
-                }
-                return 1;
+                // The source is read from a copy taken before any element is written.
+                src = new List<Bone>(list);
             }
 
             IEnumerable<Bone> srcEnumerable = src as IEnumerable<Bone>;

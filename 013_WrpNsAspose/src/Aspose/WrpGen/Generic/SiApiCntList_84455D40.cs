@@ -309,22 +309,12 @@ namespace Aspose.WrpGen.Generic
                 hdlTarget = GCHandle.FromIntPtr(listPtr);
                 listTarget = (IList<Aspose.ThreeD.Animation.AnimationNode>)hdlTarget.Target;
                 srcInst = (((*srcPtr).Kind == VariantArg.Kind_VarInst)?GenericMarshaler.ToNotNullInstance((*srcPtr).Value):((ISiApiStruct)GenericMarshaler.ToNotNullInstance((*srcPtr).Value)).Target);
-                // A slice assigned from the list itself is handled without an enumerator, so the
-                // list is never read while it is being written.
+                // A slice assigned from the list itself is read from a copy taken before any
+                // element is written, so the list is never read while it is being written.
                 if (object.ReferenceEquals(listTarget, srcInst))
                 {
-                    // A negative step with the list as its own source is treated as a full
-                    // reversal. Any other step rewrites each element with its own value, leaving
-                    // the contents unchanged.
-                    if (step < 0)
-                        ReverseFromSrc(listTarget);
-                    else
-                    {
-                        for (int i = 0; i < listTarget.Count; i++)
-                            listTarget[i] = listTarget[i];
-                    }
+                    srcInst = new List<Aspose.ThreeD.Animation.AnimationNode>(listTarget);
                 }
-                else
                 {
                     srcTargetEnable = srcInst as IEnumerable<Aspose.ThreeD.Animation.AnimationNode>;
                     if (srcTargetEnable == null)

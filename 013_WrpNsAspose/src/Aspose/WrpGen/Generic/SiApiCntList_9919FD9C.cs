@@ -315,24 +315,11 @@ public static unsafe int MpSetItems(System.IntPtr listPtr, VariantArg* srcPtr, S
         System.Runtime.InteropServices.GCHandle listHandle = GCHandle.FromIntPtr(listPtr);
         System.Collections.Generic.IList<Aspose.ThreeD.Entity> lhs = (System.Collections.Generic.IList<Aspose.ThreeD.Entity>)listHandle.Target;
         object val_1 = ((*srcPtr).Kind == 0) ? GenericMarshaler.ToNotNullInstance((*srcPtr).Value) : (object)((Aspose.PyGC.ISiApiStruct)GenericMarshaler.ToNotNullInstance((*srcPtr).Value)).Target;
-        // When the source is this same list, the items already equal the target, so a full-range
-        // assignment is kept as is, or reversed for a negative step; this assumes the slice spans
-        // the whole list.
+        // When the source is this same list, it is read from a copy taken before any element is
+        // written, so the list is never read while being written.
         if ((object)lhs == val_1)
         {
-            if (step < 0)
-            { 
-                ReverseFromSrc(lhs);
-            }
-            else
-            {
-                for (int i = 0; i < lhs.Count; ++i)
-                {
-                    lhs[i] = lhs[i];
-                }
-            }
-
-            return 1;
+            val_1 = new System.Collections.Generic.List<Aspose.ThreeD.Entity>(lhs);
         }
 
         System.Collections.Generic.IEnumerable<Aspose.ThreeD.Entity> val_2 = val_1 as System.Collections.Generic.IEnumerable<Aspose.ThreeD.Entity>;

@@ -308,24 +308,11 @@ namespace Aspose.WrpGen.Generic
                     GenericMarshaler.ToNotNullInstance(srcPtr->Value) :
                     ((ISiApiStruct)GenericMarshaler.ToNotNullInstance(srcPtr->Value)).Target;
 
-                // Assigning a list to a slice of itself is handled without reading from it while
-                // writing; a negative step reverses the whole list in place, otherwise each
-                // element is written back unchanged, and start, length and step are ignored on
-                // this path.
+                // Assigning a list to a slice of itself reads the source from a copy taken
+                // before any element is written, so the list is never read while it is written.
                 if (list == srcTarget)
                 {
-                    if (step < 0)
-                    {
-                        ReverseFromSrc(list);
-                    }
-                    else
-                    {
-                        for(int i = 0; i < list.Count; i++)
-                        {
-                            list[i] = list[i];
-                        }
-                    }
-                    return 1;
+                    srcTarget = new List<BindPoint>(list);
                 }
 
                 IEnumerable<BindPoint> srcAsEnumerable = srcTarget as IEnumerable<BindPoint>;

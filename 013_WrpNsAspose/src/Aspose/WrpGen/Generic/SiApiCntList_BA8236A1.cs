@@ -372,20 +372,8 @@ namespace Aspose.WrpGen.Generic
 				
 				if ((object?)list == arg)
 				{
-					if (step < 0)
-					{
-						ReverseFromSrc(list);
-						}
-					else
-					{
-						for (int i = 0; i < list.Count; i++)
-						{
-							list[i] = list[i];
-							}
-						
-						}
-					
-					return 1;
+					// The source is read from a copy taken before any element is written.
+					arg = new List<Aspose.ThreeD.Node>(list);
 					}
 				
 				if (!(arg is IEnumerable<Aspose.ThreeD.Node> src))

@@ -317,25 +317,12 @@ namespace Aspose.WrpGen.Generic
                     Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance((*srcPtr).Value) :
                     ((Aspose.PyGC.ISiApiStruct)GenericMarshaler.ToNotNullInstance((*srcPtr).Value)).Target;
                 // Assigning a list to a slice of itself cannot read and write the same storage in
-                // one pass, so only the whole-list cases are handled: a negative step reverses it
-                // and any other step leaves the contents unchanged.
+                // one pass, so the source is read from a copy taken before any element is written
+                // to the list.
                 if (object.ReferenceEquals(list, src))
                 {
-                    if (step < 0)
-                    {
-                        ReverseFromSrc(list);
-                    }
-                    else
-                    {
-                        for (int i = 0; i < list.Count; i++)
-                        {
-                            // Each element is written back to its own position, which leaves the
-                            // contents as they were.
-                            list[i] = list[i];
-                        }
-                    }
+                    src = new List<Aspose.ThreeD.Render.Viewport>(list);
                 }
-                else
                 {
                     System.Collections.Generic.IEnumerable<Aspose.ThreeD.Render.Viewport> srcList = src as System.Collections.Generic.IEnumerable<Aspose.ThreeD.Render.Viewport>;
                     if (srcList == null)

@@ -313,16 +313,8 @@ namespace Aspose.WrpGen.Generic
                 // check same instance
                 if (object.ReferenceEquals(instance, src))
                 {
-                    if (step<0)
-                    {
-                        ReverseFromSrc(instance);
-                    }
-                    else
-                    {
-                        for (int i=0; i<instance.Count; ++i)
-                            instance[i] = instance[i];
-                    }
-                    return 1;
+                    // The source is read from a copy taken before any element is written.
+                    src = new List<Material>(instance);
                 }
 
                 // get enumerator

@@ -341,27 +341,12 @@ namespace Aspose.WrpGen.Generic
                     ? GenericMarshaler.ToNotNullInstance((*srcPtr).Value)
                     : (object)((ISiApiStruct)GenericMarshaler.ToNotNullInstance((*srcPtr).Value)).Target;
 
-                // Assigning a list to a slice of itself: a negative step is treated as a full
-                // reversal and any other step leaves the order unchanged, with every item stored
-                // again in place.
+                // Assigning a list to a slice of itself: the source is read from a copy taken
+                // before any element is written.
                 if ((object)list == src)
                 {
-                    if (step < 0)
-                    {
-                        ReverseFromSrc(list);
-                    }
-                    else
-                    {
-                        // src is this list itself, so every item is stored again in place
-                        for (int i = 0; i < list.Count; i++)
-                        {
-                            list[i] = list[i];
-                        }
-                    }
-
-                    return 1;
+                    src = new List<Shape>(list);
                 }
-                else
                 {
                     var src_enumerable = src as IEnumerable<Shape>;
                     if (src_enumerable == null)

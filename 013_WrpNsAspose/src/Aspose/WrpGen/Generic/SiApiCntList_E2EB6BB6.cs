@@ -357,21 +357,11 @@ namespace Aspose.WrpGen.Generic
                     GenericMarshaler.ToNotNullInstance((*srcPtr).Value) :
                     ((ISiApiStruct)GenericMarshaler.ToNotNullInstance((*srcPtr).Value)).Target;
 
-                // When the source is the list itself, nothing is copied from it. A negative step
-                // reverses the whole list, and any other step rewrites each element with its own
-                // value.
+                // When the source is the list itself, it is read from a copy taken before any
+                // element is written.
                 if (object.ReferenceEquals(dstList, src))
                 {
-                    if (step < 0)
-                    {
-                        ReverseFromSrc(dstList);
-                    }
-                    else
-                    {
-                        for (int i = 0; i < dstList.Count; i++)
-                            dstList[i] = dstList[i];
-                    }
-                    return 1;
+                    src = new List<int[]>(dstList);
                 }
 
                 //

@@ -392,25 +392,13 @@ namespace Aspose.WrpGen.Generic
                     hThisList = GCHandle.FromIntPtr(srcPtr->Value);
                     src = hThisList.Target;
                 }
-                // In the self-assignment case the slice bounds are not used. It is handled as the
-                // whole list being assigned to itself, reversed when step is negative, so the list
-                // is never read while it is being written.
+                // In the self-assignment case the source is read from a copy taken before any
+                // element is written, so the list is never read while it is being written.
                 if(ReferenceEquals(_this,src))
                 {
-                    if(step<0)
-                    {
-                        ReverseFromSrc( _this );
-                    }
-                    else
-                    {
-                        for(int k=0; k<_this.Count; k++)
-                        {
-                            _this[k] = _this[k];
-                        }
-                    }
-                    return 1;
+                    src = new List<Aspose.ThreeD.Animation.AnimationClip>(_this);
                 }
-                else if(src is IEnumerable<Aspose.ThreeD.Animation.AnimationClip> gen_enum)
+                if(src is IEnumerable<Aspose.ThreeD.Animation.AnimationClip> gen_enum)
                 {
                     enumerator = gen_enum.GetEnumerator();
                 }

@@ -288,21 +288,12 @@ namespace Aspose.WrpGen.Generic
                 GCHandle gch = GCHandle.FromIntPtr(listPtr);
                 IList<global::Aspose.ThreeD.Deformers.MorphTargetChannel> dest = (IList<global::Aspose.ThreeD.Deformers.MorphTargetChannel>)(gch.Target);
                 object src = ((*srcPtr).Kind == VariantKind.Object) ? GenericMarshaler.ToNotNullInstance((*srcPtr).Value) : ((ISiApiStruct)(GenericMarshaler.ToNotNullInstance((*srcPtr).Value))).Target;
-                // When the source is this same list, the slice assignment is resolved without
-                // enumerating it, since reading and writing one list at once would see its own
-                // changes. A negative step reverses the whole list, and any other step writes
-                // every item back onto itself.
+                // When the source is this same list, it is read from a copy taken before any
+                // element is written, since reading and writing one list at once would see its
+                // own changes.
                 if (Object.ReferenceEquals(dest, src))
                 {
-                    if (step < 0)
-                    {
-                        ReverseFromSrc(dest);
-                    }
-                    else
-                    {
-                        for (int k = 0; k < dest.Count; ++k) dest[k] = dest[k];
-                    }
-                    return 1;
+                    src = new List<global::Aspose.ThreeD.Deformers.MorphTargetChannel>(dest);
                 }
                 IEnumerable<global::Aspose.ThreeD.Deformers.MorphTargetChannel> srcIter1 = src as IEnumerable<global::Aspose.ThreeD.Deformers.MorphTargetChannel>;
                 if (srcIter1 == null)

@@ -332,24 +332,10 @@ namespace Aspose.WrpGen.Generic
 
 				object src = srcPtr->Kind == 0 ? global::Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(srcPtr->Value) : ((ISiApiStruct)global::Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(srcPtr->Value)).Target;
 
-				// Self list may be a "non-light" ReverseIterator, it quite complex here
-				// so we just first reverse it
+				// The source is read from a copy taken before any element is written.
 				if (list == src)
 				{
-					if (step < 0)
-					{
-						ReverseFromSrc(list);
-					}
-					else
-					{
-						// We only need to copy the list as src == list here
-						// just assign every item in place
-						for(int i=0;i<list.Count;++i)
-						{
-							list[i] = list[i];
-						}
-					}
-					return 1; // done.
+					src = new List<global::Aspose.ThreeD.FileFormat>(list);
 				}
 				
 

@@ -195,15 +195,12 @@ namespace Aspose.WrpGen.Generic {
                 IList<FVector4> pSelf = (IList<FVector4>)hSelf.Target;
                 object? srcSelf =  (*srcPtr).Kind == VariantArg_t.ArgTypes_t.Instance ? GenericMarshaler.ToNotNullInstance((*srcPtr).Value) :
                     ((ISiApiStruct)GenericMarshaler.ToNotNullInstance((*srcPtr).Value)).Target;
-                // When assigning the list to a slice of itself, a negative step is handled as a
-                // full reversal, and any other step rewrites each item in place.
+                // When assigning the list to a slice of itself, the source is read from a copy
+                // taken before any element is written.
                 if (ReferenceEquals(pSelf, srcSelf)) {
-                    if (step < 0) { ReverseFromSrc(pSelf); }
-                    else {
-                        for(int i=0; i<pSelf.Count; i++) { pSelf[i] = pSelf[i]; }
-                    }
+                    srcSelf = new List<FVector4>(pSelf);
                 }
-                else {
+                {
                     IEnumerable<FVector4>? srcEnamurable = srcSelf as IEnumerable<FVector4>;
                     if (srcEnamurable is null) return 0;
                     src = srcEnamurable.GetEnumerator();

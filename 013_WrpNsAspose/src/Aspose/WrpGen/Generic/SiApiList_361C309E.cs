@@ -322,17 +322,12 @@ namespace Aspose.WrpGen.Generic
                     ? Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(srcPtr->Value)
                     : (object)((Aspose.PyGC.ISiApiStruct)Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(
                             srcPtr->Value)).Target;
-                // Self-assignment is handled without enumerating the list while it is being
-                // written to. A negative step with the same list is treated as a full reversal.
+                // Self-assignment does not enumerate the list while it is being written to; the
+                // source is read from a copy taken before any element is written.
                 if (object.ReferenceEquals(v, obj))
                 {
-                    if (step < 0) { v.Reverse(); }
-                    else
-                    {
-                        for (int i = 0; i < v.Count; ++i) { v[i] = v[i]; }
-                    }
+                    obj = new System.Collections.Generic.List<Aspose.ThreeD.Entities.Curve>(v);
                 }
-                else
                 {
                     System.Collections.Generic.IEnumerable<Aspose.ThreeD.Entities.Curve> en = obj as System.Collections.Generic.IEnumerable<Aspose.ThreeD.Entities.Curve>;
                     if (en == null) { return 0; }

@@ -375,15 +375,9 @@ namespace Aspose.WrpGen.Generic
         object inst = ((*srcPtr).Kind != 0 ? ((Aspose.PyGC.ISiApiStruct)Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance((*srcPtr).Value)).Target : Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance((*srcPtr).Value));
         if (object.ReferenceEquals((object)list, inst))
         {
-          if (step < 0)
-            list.Reverse();
-          else
-          {
-            for (int index = 0; index < list.Count; ++index)
-              list[index] = list[index];
-          }
+          // The source is read from a copy taken before any element is written.
+          inst = new System.Collections.Generic.List<global::Aspose.ThreeD.Entities.CompositeCurve.Segment>(list);
         }
-        else
         {
           System.Collections.Generic.IEnumerable<global::Aspose.ThreeD.Entities.CompositeCurve.Segment> segments = inst as System.Collections.Generic.IEnumerable<global::Aspose.ThreeD.Entities.CompositeCurve.Segment>;
           if (segments != null)

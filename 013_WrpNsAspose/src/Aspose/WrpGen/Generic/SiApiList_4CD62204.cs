@@ -551,19 +551,9 @@ namespace Aspose.WrpGen.Generic
 
                 if ((object)list == source)
                 {
-                    if (step < 0)
-                    {
-                        list.Reverse();
-                    }
-                    else
-                    {
-                        for (int i = 0; i < list.Count; i++)
-                        {
-                            list[i] = list[i];
-                        }
-                    }
+                    // The source is read from a copy taken before any element is written.
+                    source = new List<Aspose.ThreeD.Scene>(list);
                 }
-                else
                 {
                     var srcList = source as IEnumerable<Aspose.ThreeD.Scene>;
 

@@ -528,25 +528,12 @@ namespace Aspose.WrpGen.Generic
     
                 List<byte[]> selfList = (List<byte[]>)iobjHandle__.Target;
                 var src = srcPtr->Kind == 0 ? GenericMarshaler.ToNotNullInstance(srcPtr->Value) : ((ISiApiStruct)GenericMarshaler.ToNotNullInstance(srcPtr->Value)).Target;
-                // Assigning a list to a slice of itself is handled without enumerating it. With a
-                // negative step the whole list is reversed; otherwise every element is written
-                // back onto itself, which leaves the contents unchanged. This branch assumes the
-                // slice covers the whole list.
+                // Assigning a list to a slice of itself reads the source from a copy taken before
+                // any element is written, so the list is not enumerated while it changes.
                 if (object.ReferenceEquals(selfList, src))
                 {
-                    if(step < 0)
-                    {
-                        selfList.Reverse();
-                    }
-                    else
-                    {
-                        for(int i = 0; i < selfList.Count; ++i)
-                        {
-                            selfList[i] = selfList[i];
-                        }
-                    }
+                    src = new List<byte[]>(selfList);
                 }
-                else
                 {
                     if (src is IEnumerable<byte[]> srcEnum)
                     {

@@ -407,14 +407,8 @@ namespace Aspose.WrpGen.Generic
                         ? GCHandle.FromIntPtr((*srcPtr).Value).Target
                         : ((ISiApiStruct) GCHandle.FromIntPtr((*srcPtr).Value).Target).Target;
                 if (typedRef == src) {
-                    if (step < 0) {
-                        typedRef.Reverse();
-                    } else {
-                        for (int i = 0; i < typedRef.Count; i++) {
-                            typedRef[i] = typedRef[i];
-                        }
-                    }
-                    return 1;
+                    // The source is read from a copy taken before any element is written.
+                    src = new List<PropertyTable>(typedRef);
                 }
                 // generic enumerate
                 IEnumerable<PropertyTable> enumerable = src as IEnumerable<PropertyTable>;

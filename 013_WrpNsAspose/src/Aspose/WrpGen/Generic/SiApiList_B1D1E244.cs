@@ -548,25 +548,12 @@ namespace Aspose.WrpGen.Generic
 
                 var sourceObjRef = srcArg.Kind == 0 ? GenericMarshaler.ToNotNullInstance(srcArg.Value) : ((ISiApiStruct)GenericMarshaler.ToNotNullInstance(srcArg.Value)).Target;
 
-                // Assigning a slice of the list from the list itself is handled without
-                // enumerating it, because writing into the list while enumerating it would
-                // invalidate the enumerator. A negative step reverses the list. Otherwise every
-                // item is written back to the same position.
+                // Assigning a slice of the list from the list itself reads a copy taken before
+                // any element is written, because writing into the list while enumerating it
+                // would invalidate the enumerator.
                 if (ReferenceEquals(list, sourceObjRef))
                 {
-                    if (step < 0)
-                    {
-                        list.Reverse();
-                    }
-                    else
-                    {
-                        for (int idx = 0; idx < list.Count; ++idx)
-                        {
-                            list[idx] = list[idx];
-                        }
-                    }
-
-                    return 1;
+                    sourceObjRef = new List<Aspose.ThreeD.Formats.GLTF.StructuralMetadata.PropertyTable>(list);
                 }
 
                 // Unlike concatenation, an already open enumerator is not accepted as a slice

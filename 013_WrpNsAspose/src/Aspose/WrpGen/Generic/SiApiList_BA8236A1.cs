@@ -483,23 +483,11 @@ namespace Aspose.WrpGen.Generic
                 var src = (*srcPtr).Kind == VariantArgKindEnum.Com
                     ? GenericMarshaler.ToNotNullInstance((*srcPtr).Value)
                     : ((PyGC.ISiApiStruct)GenericMarshaler.ToNotNullInstance((*srcPtr).Value)).Target;
-                // Assigning a list to a slice of itself is handled here rather than by enumerating
-                // it. A negative step reverses the whole list, and any other step leaves the list
-                // as it was.
+                // Assigning a list to a slice of itself reads the source from a copy taken before
+                // any element is written, rather than enumerating the list being written.
                 if (list == src)
                 {
-                    if (step < 0)
-                    {
-                        list.Reverse();
-                    }
-                    else
-                    {
-                        for (var i = 0; i < list.Count; ++i)
-                        {
-                            list[i] = list[i];
-                        }
-                    }
-                    return 1;
+                    src = new List<Node>(list);
                 }
                         var listOfNode = src as System.Collections.Generic.IEnumerable<Node>;
                     if (listOfNode == null)

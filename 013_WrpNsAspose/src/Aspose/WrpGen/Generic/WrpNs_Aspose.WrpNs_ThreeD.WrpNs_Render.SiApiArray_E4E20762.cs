@@ -184,20 +184,13 @@ public static class SiApiArray_E4E20762
 			// A twin argument is used directly, and anything else is unwrapped from its struct
 			// wrapper, so both forms can be compared to the target array.
 			var src = srcPtr->Kind == VariantArg.ArgKind.AKND_TWIN ? GenericMarshaler.ToNotNullInstance(srcPtr->Value) : ((ISiApiStruct)GenericMarshaler.ToNotNullInstance(srcPtr->Value)).Target;
-			// Assigning an array to a slice of itself only works for full-length slices. A
-			// negative step reverses the whole array, and start and length are ignored.
+			// Assigning an array to a slice of itself reads the source from a copy taken
+			// before any element is written.
 			if(arr == src)
 			{
-				if (step < 0)
-					Array.Reverse(arr);
-				else {
-					for (int i = 0; i < arr.Length; ++i)
-					{
-						arr[i] = arr[i];
-					}
-				}
+				src = (Aspose.ThreeD.Render.ITextureEncoder[])arr.Clone();
 			}
-			else if (src is IEnumerable<Aspose.ThreeD.Render.ITextureEncoder> srcIE && (it = srcIE.GetEnumerator()) != null)
+			if (src is IEnumerable<Aspose.ThreeD.Render.ITextureEncoder> srcIE && (it = srcIE.GetEnumerator()) != null)
 			{
 				// Indexes follow start, start+step and so on. For example, start 1, step 2 and
 				// length 3 write positions 1, 3 and 5.
