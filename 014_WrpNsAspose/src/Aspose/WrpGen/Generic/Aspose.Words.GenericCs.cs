@@ -375,24 +375,11 @@ namespace Aspose.WrpGen.Generic
                     : ((ISiApiStruct)GenericMarshaler.ToNotNullInstance(srcPtr->Value)).Target;
 
                 // When the slice source is the list itself, its items are read from a snapshot of
-                // the same contents. A negative step is treated as a full reversal, and any other
-                // step writes each element back onto itself. This branch ignores start, length and
-                // step.
+                // the same contents, taken before any element is written.
                 if (object.ReferenceEquals(list, srcObj))
                 {
-                    if (step < 0)
-                    {
-                        ReverseFromSrc(list);
-                    }
-                    else
-                    {
-                        for (int index = 0; index < list.Count; index++)
-                        {
-                            list[index] = list[index];
-                        }
-                    }
+                    srcObj = new List<global::Aspose.Words.Bibliography.Source>(list);
                 }
-                else
                 {
                     var srcEnum = srcObj as IEnumerable<global::Aspose.Words.Bibliography.Source>;
 

@@ -174,17 +174,9 @@ namespace Aspose.WrpGen.Generic
                 // array while writing into it would see half-updated data.
                 if (list == src)
                 {
-                    // A negative step on the array itself is taken as a full reversal, as with
-                    // a[::-1] = a.
-                    if (step < 0)
-                        Array.Reverse(list);
-                    else
-                    {
-                        for (int i = 0; i < list.Length; i++)
-                            list[i] = list[i];
-                    }
+                    // The source is read from a copy taken before any element is written.
+                    src = (System.Int32[])list.Clone();
                 }
-                else
                 {
                     // A source of the wrong element type returns 0 rather than throwing, leaving
                     // the array unchanged.

@@ -166,23 +166,12 @@ namespace Aspose.WrpGen.Generic
                 var handle = GCHandle.FromIntPtr(listPtr);
                 var target = (Aspose.Words.HeaderFooter[])handle.Target;
                 var item = srcPtr->Kind == VariantArg.RawObjPtr ? GenericMarshaler.ToNotNullInstance(srcPtr->Value) : ((ISiApiStruct)GenericMarshaler.ToNotNullInstance(srcPtr->Value)).Target;
-                // Assigning an array to a slice of itself is handled without enumerating it,
+                // Assigning an array to a slice of itself reads from a copy of the array,
                 // because the loop below would read elements it has already overwritten.
                 if (target == item)
                 {
-                    // A negative step on a self-assignment is treated as a full reversal; a
-                    // non-negative step leaves every element where it was.
-                    if (step < 0)
-                    {
-                        Array.Reverse(target);
-                    }
-                    else
-                    {
-                        for (int i = 0; i < target.Length; i++)
-                            target[i] = target[i];
-                    }
+                    item = (Aspose.Words.HeaderFooter[])target.Clone();
                 }
-                else
                 {
                     // Any other source must enumerate HeaderFooter items, or 0 is returned and
                     // nothing is written.

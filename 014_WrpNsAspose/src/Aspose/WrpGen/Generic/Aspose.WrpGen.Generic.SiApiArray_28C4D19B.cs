@@ -157,19 +157,12 @@ namespace Aspose.WrpGen.Generic
                 var src = srcPtr->Kind == 0
                     ? GenericMarshaler.ToNotNullInstance(srcPtr->Value)
                     : ((ISiApiStruct)GenericMarshaler.ToNotNullInstance(srcPtr->Value)).Target;
-                // Self-assignment is handled apart so the array is not enumerated while being
-                // written; a negative step reverses it.
+                // Self-assignment reads from a copy taken before any element is written, so
+                // the array is not enumerated while being written.
                 if (list == src)
                 {
-                    if (step < 0)
-                        Array.Reverse(list);
-                    else
-                    {
-                        for (int i = 0; i < list.Length; i++)
-                            list[i] = list[i];
-                    }
+                    src = (Aspose.Words.TabStop[])list.Clone();
                 }
-                else
                 {
                     if (src is not IEnumerable<Aspose.Words.TabStop> en)
                         return 0;

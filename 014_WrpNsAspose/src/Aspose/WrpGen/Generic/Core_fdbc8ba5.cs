@@ -189,21 +189,9 @@ namespace Aspose.WrpGen.Generic
                 // being written.
                 if (dest == src)
                 {
-                    // A self-assignment with a negative step is handled as a full reversal. The
-                    // start and length values are ignored on this path.
-                    if (step < 0)
-                    {
-                        System.Array.Reverse(dest);
-                    }
-                    else
-                    {
-                        // With a non-negative step, self-assignment rewrites each slot with its
-                        // own value and the array does not change.
-                        for (int i = 0; i < dest.Length; ++i)
-                            dest[i] = dest[i];
-                    }
+                    // The source is read from a copy taken before any element is written.
+                    src = (Aspose.Words.Paragraph[])dest.Clone();
                 }
-                else
                 {
                     var data = src as System.Collections.Generic.IEnumerable<Aspose.Words.Paragraph>;
                     // A source that is not a sequence of this element type returns 0 with nothing
@@ -640,17 +628,8 @@ namespace Aspose.WrpGen.Generic
 
                 if (dest == src)
                 {
-                    if (step < 0)
-                    {
-                        System.Array.Reverse(dest);
-                    }
-                    else
-                    {
-                        for (int i = 0; i < dest.Length; ++i)
-                            dest[i] = dest[i];
-                    }
+                    src = (Aspose.Words.Node[])dest.Clone();
                 }
-                else
                 {
                     var data = src as System.Collections.Generic.IEnumerable<Aspose.Words.Node>;
                     if (data == null)

@@ -186,21 +186,13 @@ public static class SiApiArray_8EA6BF33
                 ? GenericMarshaler.ToNotNullInstance((*srcPtr).Value)
                 : ((ISiApiStruct)GenericMarshaler.ToNotNullInstance((*srcPtr).Value)).Target;
 
-            // When the source is this same array, the slice is handled as a whole-array reversal
-            // (negative step) or as left as it is, without reading start and length.
+            // When the source is this same array, the slice is read from a copy taken before any
+            // element is written.
             if (items == other)
             {
-                if (step < 0)
-                {
-                    Array.Reverse(items);
-                }
-                else
-                {
-                    for (int i = 0; i < items.Length; i++)
-                        items[i] = items[i];
-                }
+                other = (Aspose.Words.Run[])items.Clone();
             }
-            else if (other is IEnumerable<Aspose.Words.Run> otherSeq && (otherSeqEnum = otherSeq.GetEnumerator()) != null)
+            if (other is IEnumerable<Aspose.Words.Run> otherSeq && (otherSeqEnum = otherSeq.GetEnumerator()) != null)
             {
                 // Writes length elements at start, start+step and so on. For example, start 1,
                 // length 3 and step 2 fill indices 1, 3 and 5.

@@ -186,21 +186,13 @@ namespace Aspose.WrpGen.Generic
                     var listHandleOther = GCHandle.FromIntPtr(srcPtr->Value);
                     other = listHandleOther.Target;
                 }
-                // Self-assignment is handled without enumerating the array. A negative step
-                // reverses the whole array, and start and length are ignored.
+                // Self-assignment enumerates a copy of the array, taken before any element
+                // is written.
                 if (list == other)
                 {
-                    if (step < 0)
-                        Array.Reverse(list);
-                    else
-                    {
-                        for (var i = 0; i < list.Length; i++)
-                        {
-                            list[i] = list[i];
-                        }
-                    }
+                    other = (Aspose.Words.BuildingBlocks.BuildingBlock[])list.Clone();
                 }
-                else if ((other as System.Collections.Generic.IEnumerable<Aspose.Words.BuildingBlocks.BuildingBlock>)?.GetEnumerator() is var otherE && otherE != null)
+                if ((other as System.Collections.Generic.IEnumerable<Aspose.Words.BuildingBlocks.BuildingBlock>)?.GetEnumerator() is var otherE && otherE != null)
                 {
                     enumerator = otherE;
                     // Index j is not bounds-checked here. An out-of-range slice throws partway

@@ -198,21 +198,13 @@ namespace Aspose.WrpGen.Generic
                     other = listHandleOther.Target;
                 }
                 // Assigning the array to itself is handled apart, because enumerating it while
-                // writing into it would read slots that had already been overwritten. A negative
-                // step is treated as a full reverse, and start and length are not consulted.
+                // writing into it would read slots that had already been overwritten. The source
+                // is read from a copy taken before any element is written.
                 if (list == other)
                 {
-                    if (step < 0)
-                        Array.Reverse(list);
-                    else
-                    {
-                        for (var i = 0; i < list.Length; i++)
-                        {
-                            list[i] = list[i];
-                        }
-                    }
+                    other = (Aspose.Words.Tables.Row[])list.Clone();
                 }
-                else if ((other as System.Collections.Generic.IEnumerable<Aspose.Words.Tables.Row>)?.GetEnumerator() is var otherE && otherE != null)
+                if ((other as System.Collections.Generic.IEnumerable<Aspose.Words.Tables.Row>)?.GetEnumerator() is var otherE && otherE != null)
                 {
                     enumerator = otherE;
                     // j is not checked against the array bounds, so start, step and length must

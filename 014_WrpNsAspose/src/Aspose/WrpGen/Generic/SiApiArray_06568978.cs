@@ -170,22 +170,10 @@ namespace Aspose.WrpGen.Generic
                 // real object.
                 var realsrc = (*srcPtr).Kind == VariantArg.EArgMode.ValueArgument ? GenericMarshaler.ToNotNullInstance((*srcPtr).Value) : ((Aspose.PyGC.ISiApiStruct)GenericMarshaler.ToNotNullInstance((*srcPtr).Value)).Target;
                 // Assigning the array to a slice of itself; reading while writing would corrupt
-                // items, so a negative step becomes a full reverse.
+                // items, so the source is read from a copy taken first.
                 if (objInstance == realsrc)
                 {
-                    if (step < 0)
-                    {
-                        Array.Reverse(objInstance);
-                    }
-                    else
-                    {
-                        // Self-assignment with a nonnegative step keeps contents unchanged.
-                        for (var i = 0; i < objInstance.Length; i++)
-                        {
-                            objInstance[i] = objInstance[i];
-                        }
-                    }
-                    return 1;
+                    realsrc = (Aspose.Words.Section[])objInstance.Clone();
                 }
 
                 var seq = realsrc as IEnumerable<Aspose.Words.Section>;

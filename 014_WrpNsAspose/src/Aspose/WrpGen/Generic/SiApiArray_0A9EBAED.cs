@@ -169,23 +169,11 @@ namespace Aspose.WrpGen.Generic
                 // A reference-style argument arrives wrapped in a struct; its Target holds the
                 // actual source.
                 var realsrc = (*srcPtr).Kind == VariantArg.EArgMode.ValueArgument ? GenericMarshaler.ToNotNullInstance((*srcPtr).Value) : ((Aspose.PyGC.ISiApiStruct)GenericMarshaler.ToNotNullInstance((*srcPtr).Value)).Target;
-                // The source is this same array, so it is handled without enumerating while
-                // writing; a negative step means a full reverse.
+                // The source is this same array, so it is read from a copy rather than
+                // enumerated while writing.
                 if (objInstance == realsrc)
                 {
-                    if (step < 0)
-                    {
-                        Array.Reverse(objInstance);
-                    }
-                    else
-                    {
-                        // A nonnegative step over itself leaves contents unchanged.
-                        for (var i = 0; i < objInstance.Length; i++)
-                        {
-                            objInstance[i] = objInstance[i];
-                        }
-                    }
-                    return 1;
+                    realsrc = (Aspose.Words.Tables.Table[])objInstance.Clone();
                 }
 
                 var seq = realsrc as IEnumerable<Aspose.Words.Tables.Table>;

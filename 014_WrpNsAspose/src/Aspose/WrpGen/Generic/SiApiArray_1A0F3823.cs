@@ -159,7 +159,6 @@ namespace Aspose.WrpGen.Generic
             Aspose.Words.Section[] list;
             object srcObj;
             System.Runtime.InteropServices.GCHandle gch;
-            int i;
             IEnumerable<Aspose.Words.Section> helperSrcEnum;
             int result;
             
@@ -184,25 +183,13 @@ namespace Aspose.WrpGen.Generic
                     gch = System.Runtime.InteropServices.GCHandle.FromIntPtr((*srcPtr).Value);
                     srcObj = gch.Target;
                 }
-                // When the slice is assigned from the array itself, a negative step is handled as
-                // a whole-array reverse, and a non-negative step leaves the elements as they are.
-                // Neither case reads from a source that is being overwritten while it is read.
+                // When the slice is assigned from the array itself, the source is read from a
+                // copy taken before any element is written, so it is never overwritten while it
+                // is read.
                 if (object.ReferenceEquals(list, srcObj))
                 {
-                    if (step < 0)
-                    {
-                        Array.Reverse(list);
-                    }
-                    else
-                    {
-                        for (i = 0; i < list.Length; i++)
-                        {
-                            list[i] = list[i];
-                        }
-                    }
-                    result = 1;
+                    srcObj = (Aspose.Words.Section[])list.Clone();
                 }
-                else
                 {
                     // A source that is not an IEnumerable of sections returns 0, which tells the
                     // host to fall back to its own conversion.

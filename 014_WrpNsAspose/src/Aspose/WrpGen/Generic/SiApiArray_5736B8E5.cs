@@ -131,19 +131,12 @@ public static class SiApiArray_5736B8E5 {
         ? GenericMarshaler.ToNotNullInstance(srcPtr->Value)
         : ((ISiApiStruct)GenericMarshaler.ToNotNullInstance(srcPtr->Value)).Target;
       // When the source is the same array, enumerating it while writing into it would read values
-      // that have already been overwritten. So this case is handled in place, and a negative step
-      // means a full reverse.
+      // that have already been overwritten. So in this case a copy taken before any element is
+      // written is enumerated instead.
       if (Object.ReferenceEquals(array, src)) {
-        if (step < 0) {
-          Array.Reverse(array);
-        }
-        else {
-          for (int pos = 0; pos < array.Length; pos += 1) {
-            array[pos] = array[pos];
-          }
-        }
+        src = (Aspose.Words.Shaping.Cluster[][])array.Clone();
       }
-      else {
+      {
         // A source that does not yield Cluster[] elements returns 0, leaving the host to decide
         // what to do. No exception is reported in this case.
         if (!(src is IEnumerable<Aspose.Words.Shaping.Cluster[]> extEnumObj)) {

@@ -134,19 +134,12 @@ public static class SiApiArray_5A1B6A26 {
       object src = (srcPtr->Kind == VARG_POINTER)
         ? GenericMarshaler.ToNotNullInstance(srcPtr->Value)
         : ((ISiApiStruct)GenericMarshaler.ToNotNullInstance(srcPtr->Value)).Target;
-      // Assigning an array to itself is handled without enumerating. Otherwise the writes would
-      // feed back into the values being read, and a negative step reverses the whole array.
+      // Assigning an array to itself enumerates a copy of it. Otherwise the writes would feed
+      // back into the values being read.
       if (Object.ReferenceEquals(array, src)) {
-        if (step < 0) {
-          Array.Reverse(array);
-        }
-        else {
-          for (int pos = 0; pos < array.Length; pos += 1) {
-            array[pos] = array[pos];
-          }
-        }
+        src = (Aspose.Words.Fonts.FontSourceBase[])array.Clone();
       }
-      else {
+      {
         // A source that is not an IEnumerable of FontSourceBase returns 0 without reporting
         // anything.
         if (!(src is IEnumerable<Aspose.Words.Fonts.FontSourceBase> extEnumObj)) {

@@ -195,22 +195,11 @@ namespace Aspose.WrpGen.Generic
                     ? GenericMarshaler.ToNotNullInstance((*srcPtr).Value)
                     : ((ISiApiStruct)(GenericMarshaler.ToNotNullInstance((*srcPtr).Value))).Target;
                 // Assigning an array to a slice of itself would read items already overwritten, so
-                // this case is handled in place: a negative step reverses the whole array.
+                // this case reads from a copy taken before any element is written.
                 if (ReferenceEquals(target, src))
                 {
-                    if (step < 0)
-                    {
-                        Array.Reverse(target);
-                    }
-                    else
-                    {
-                        for (var i = 0; i < target.Length; ++i)
-                        {
-                            target[i] = target[i];
-                        }
-                    }
+                    src = (ThisListType)target.Clone();
                 }
-                else
                 {
                     enumer = (src as IEnumerable<Aspose.Words.Paragraph>)?.GetEnumerator();
                     if (enumer == null)

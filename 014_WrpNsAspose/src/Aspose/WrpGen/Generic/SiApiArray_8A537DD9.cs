@@ -181,23 +181,12 @@ namespace Aspose.WrpGen.Generic
                 var src = (*srcPtr).Kind == VariantArgKind.Direct
                     ? GenericMarshaler.ToNotNullInstance((*srcPtr).Value)
                     : ((ISiApiStruct)(GenericMarshaler.ToNotNullInstance((*srcPtr).Value))).Target;
-                // Self-assignment is handled in place so that items are not read after being
-                // overwritten; a negative step reverses the whole array.
+                // Self-assignment reads from a copy so that items are not read after being
+                // overwritten.
                 if (ReferenceEquals(target, src))
                 {
-                    if (step < 0)
-                    {
-                        Array.Reverse(target);
-                    }
-                    else
-                    {
-                        for (var i = 0; i < target.Length; ++i)
-                        {
-                            target[i] = target[i];
-                        }
-                    }
+                    src = (ThisListType)target.Clone();
                 }
-                else
                 {
                     enumer = (src as IEnumerable<Stream>)?.GetEnumerator();
                     if (enumer == null)

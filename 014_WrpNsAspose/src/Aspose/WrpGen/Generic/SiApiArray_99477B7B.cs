@@ -150,17 +150,8 @@ namespace Aspose.WrpGen.Generic
             // writing the same storage through the enumerator would overwrite items before they
             // are read.
             if (d == b) {
-                // Any negative step on a self-assignment reverses the whole array; start and
-                // length are not consulted in this branch.
-                if (step < 0) {
-                    Array.Reverse(d);
-                    return 1;
-                }
-                // A positive-step self-assignment writes each item back onto its own index, so the
-                // array ends up unchanged.
-                for (int i = 0; i < d.Length; i++)
-                    d.SetValue(d.GetValue(i), i);
-                return 1;
+                // The source is read from a copy taken before any element is written.
+                b = (System.Array)d.Clone();
             }
             var en = b as System.Collections.Generic.IEnumerable<HeaderFooter>;
             if (en != null) {

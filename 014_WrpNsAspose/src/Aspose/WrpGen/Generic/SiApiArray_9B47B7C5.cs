@@ -221,22 +221,11 @@ namespace Aspose.WrpGen.Generic
                     h = GCHandle.FromIntPtr(srcPtr->Value);
                     src = (h.Target);
                 }
-                // For self-assignment, a negative step is taken as a full reverse and any other
-                // step leaves the order unchanged. Both ignore start and length, so they match
-                // a[::-1] and a[:] only.
+                // For self-assignment, the source is read from a copy taken before any element
+                // is written.
                 if (arr == src)
                 {
-                    if (step < 0)
-                    {
-                        Array.Reverse(arr);
-                        return 1;
-                    }
-                    int i;
-                    for (i = 0; i < arr.Length; i++)
-                    {
-                        arr[i] = arr[i];
-                    }
-                    return 1;
+                    src = (Aspose.Words.Shaping.Cluster[][])arr.Clone();
                 }
                 // A source of another element type returns 0 with nothing written, so the caller
                 // can try another path.

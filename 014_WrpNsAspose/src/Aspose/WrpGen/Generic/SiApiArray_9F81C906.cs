@@ -168,19 +168,12 @@ namespace Aspose.WrpGen.Generic
                 // Kind 0 carries a plain object. Any other kind wraps a struct, and its Target is
                 // what gets compared and enumerated.
                 var src = (*srcPtr).Kind == 0 ? GenericMarshaler.ToNotNullInstance((*srcPtr).Value) : (object)((ISiApiStruct)GenericMarshaler.ToNotNullInstance((*srcPtr).Value)).Target;
-                // When src is this same array, it is not enumerated while being written. A
-                // negative step is treated as a full reverse.
+                // When src is this same array, it is not enumerated while being written; a
+                // copy is enumerated instead.
                 if (self == src)
                 {
-                    if (step < 0)
-                        System.Array.Reverse(self);
-                    else
-                    {
-                        for(var i = 0; i < self.Length; ++i)
-                            self[i] = self[i];
-                    }
+                    src = (Node[])self.Clone();
                 }
-                else
                 {
                     var sequence = src as IEnumerable<Node>;
                     if (sequence == null)

@@ -187,8 +187,8 @@ namespace Aspose.WrpGen.Generic
         #region Mp Methods
 
         /// <summary>
-        /// Assigns an extended slice. Self-assignment reverses everything for a negative step and
-        /// otherwise does nothing, whatever start and length are.
+        /// Assigns an extended slice. Self-assignment reads from a copy taken before any element
+        /// is written.
         /// </summary>
         public static unsafe int MpSetItems(IntPtr listPtr, VariantArg* srcPtr, int start, int length, int step)
         {
@@ -212,17 +212,7 @@ namespace Aspose.WrpGen.Generic
                 // it.
                 if (arr == src)
                 {
-                    if (step < 0)
-                    {
-                        Array.Reverse(arr);
-                        return 1;
-                    }
-                    int i;
-                    for (i = 0; i < arr.Length; i++)
-                    {
-                        arr[i] = arr[i];
-                    }
-                    return 1;
+                    src = (Aspose.Words.Run[])arr.Clone();
                 }
                 if (!(src is IEnumerable<Aspose.Words.Run> srcT))
                 {

@@ -191,15 +191,7 @@ namespace Aspose.WrpGen.Generic
                 // array, so it never reads through an enumerator over the array it is writing.
                 if (array == srcValue)
                 {
-                    if (step < 0)
-                    {
-                        Array.Reverse(array);
-                        return 1;
-                    }
-
-                    for (int i = 0; i < array.Length; i++)
-                        array[i] = array[i];
-                    return 1;
+                    srcValue = (int[])array.Clone();
                 }
 
                 // Returning 0, not -1, tells the host that the source type is unsupported and that

@@ -181,15 +181,7 @@ namespace Aspose.WrpGen.Generic
                 // array.
                 if (array == srcValue)
                 {
-                    if (step < 0)
-                    {
-                        Array.Reverse(array);
-                        return 1;
-                    }
-
-                    for (int i = 0; i < array.Length; i++)
-                        array[i] = array[i];
-                    return 1;
+                    srcValue = (Table[])array.Clone();
                 }
 
                 // Returning 0 tells the host the source type is unsupported and that nothing was

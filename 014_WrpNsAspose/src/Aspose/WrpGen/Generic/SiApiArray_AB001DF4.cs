@@ -154,19 +154,12 @@ namespace Aspose.WrpGen.Generic
             {
                 var self = (Object[])GCHandle.FromIntPtr(listPtr).Target;
                 var src = (*srcPtr).Kind == 0 ? GenericMarshaler.ToNotNullInstance((*srcPtr).Value) : (object)((ISiApiStruct)GenericMarshaler.ToNotNullInstance((*srcPtr).Value)).Target;
-                // On a self-assignment with a negative step, the whole array is reversed,
-                // regardless of start and length.
+                // On a self-assignment, the source is read from a copy taken before any
+                // element is written.
                 if (self == src)
                 {
-                    if (step < 0)
-                        System.Array.Reverse(self);
-                    else
-                    {
-                        for(var i = 0; i < self.Length; ++i)
-                            self[i] = self[i];
-                    }
+                    src = (Object[])self.Clone();
                 }
-                else
                 {
                     var sequence = src as IEnumerable<Object>;
                     if (sequence == null)

@@ -126,15 +126,11 @@ namespace Aspose.WrpGen.Generic
 				if (srcPtr->Kind != VariantObjectKind.Object) {
 					GCHandle rhs = GCHandle.FromIntPtr(srcPtr->Value);
 					object? right = ((ISiApiStruct)rhs.Target).Target;
-					// Assigning an array to its own slice is handled apart from enumerating it.
+					// Assigning an array to its own slice enumerates a copy of it instead.
 					if ((object) tis == right)
 					{
-						if (step < 0)
-							System.Array.Reverse(tis);
-						else
-							for (int i = 0; i < tis.Length; i++) { tis[i] = tis[i]; }
+						right = (Aspose.Words.Tables.Cell[])tis.Clone();
 					}
-					else
 					{
 						IEnumerable<Aspose.Words.Tables.Cell> tableObj = right as IEnumerable<Aspose.Words.Tables.Cell>;
 						if (tableObj == null)
@@ -159,12 +155,8 @@ namespace Aspose.WrpGen.Generic
 					object? right = rhs.Target;
 					if ((object) tis == right)
 					{
-						if (step < 0)
-							System.Array.Reverse(tis);
-						else
-							for (int i = 0; i < tis.Length; i++) { tis[i] = tis[i]; }
+						right = (Aspose.Words.Tables.Cell[])tis.Clone();
 					}
-					else
 					{
 						IEnumerable<Aspose.Words.Tables.Cell> tableObj = right as IEnumerable<Aspose.Words.Tables.Cell>;
 						if (tableObj == null)

@@ -165,20 +165,13 @@ public static unsafe class SiApiArray_B3A70401
 			src = (*srcPtr).Kind == 0
 				      ? GenericMarshaler.ToNotNullInstance((*srcPtr).Value)
 				      : ((PyGC.ISiApiStruct) GenericMarshaler.ToNotNullInstance((*srcPtr).Value)).Target;
-			// When the array is assigned to a slice of itself, the elements are not read through
-			// an enumerator. A negative step reverses the whole array, and any other step leaves
-			// the contents unchanged.
+			// When the array is assigned to a slice of itself, the elements are read through an
+			// enumerator over a copy taken before any element is written.
 			if (ReferenceEquals(_self, src))
 			{
-				if (step < 0)
-					System.Array.Reverse(_self);
-				else
-				{
-					for (int i = 0; i < _self.Length; i++)
-						_self[i] = _self[i];
-				}
+				src = (string[])_self.Clone();
 			}
-			else if (!(src is IEnumerable<string> enumerable))
+			if (!(src is IEnumerable<string> enumerable))
 			{
 				return 0;
 			}

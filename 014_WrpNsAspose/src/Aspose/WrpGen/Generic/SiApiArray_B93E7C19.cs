@@ -164,19 +164,13 @@ public static unsafe class SiApiArray_B93E7C19
 			src = (*srcPtr).Kind == 0
 				      ? GenericMarshaler.ToNotNullInstance((*srcPtr).Value)
 				      : ((PyGC.ISiApiStruct) GenericMarshaler.ToNotNullInstance((*srcPtr).Value)).Target;
-			// For self-assignment, a negative step reverses the whole array, and any other step
-			// leaves it as it is. No enumerator is used.
+			// For self-assignment, the source is read from a copy taken before any element is
+			// written.
 			if (ReferenceEquals(_self, src))
 			{
-				if (step < 0)
-					System.Array.Reverse(_self);
-				else
-				{
-					for (int i = 0; i < _self.Length; i++)
-						_self[i] = _self[i];
-				}
+				src = (Aspose.Words.Shaping.Glyph[])_self.Clone();
 			}
-			else if (!(src is IEnumerable<Aspose.Words.Shaping.Glyph> enumerable))
+			if (!(src is IEnumerable<Aspose.Words.Shaping.Glyph> enumerable))
 			{
 				return 0;
 			}

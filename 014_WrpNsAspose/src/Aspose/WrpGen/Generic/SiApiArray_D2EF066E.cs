@@ -186,24 +186,12 @@ namespace Aspose.WrpGen.Generic
                     ? GenericMarshaler.ToNotNullInstance(srcPtr->Value)
                     : ((ISiApiStruct)GenericMarshaler.ToNotNullInstance(srcPtr->Value)).Target;
                 // Assigning an array to a slice of itself must not read values it has just
-                // overwritten. A negative step is treated as a full reverse and any other step
-                // leaves the contents as they are, which only matches a slice that covers the
-                // whole array.
+                // overwritten, so the source is read from a copy taken before any element is
+                // written.
                 if (arrRef == src)
                 {
-                    if (step < 0)
-                    {
-                        Array.Reverse(arrRef);
-                    }
-                    else
-                    {
-                        for (int i = 0; i < arrRef.Length; i++)
-                        {
-                            arrRef[i] = arrRef[i];
-                        }
-                    }
+                    src = (global::Aspose.Words.BuildingBlocks.BuildingBlock[])arrRef.Clone();
                 }
-                else
                 {
                     switch (src)
                     {

@@ -173,17 +173,12 @@ namespace Aspose.WrpGen.Generic
                     valueArg = h.Target;
                 }
                 // Assigning an array to a slice of itself would read items while they are being
-                // overwritten, so that case is handled without an enumerator. A negative step
-                // reverses the array in place, and any other step leaves the contents unchanged.
+                // overwritten, so in that case the enumerator reads from a copy taken before any
+                // element is written.
                 if (listArg == valueArg)
                 {
-                    if (step < 0)// this situation  should be checked before this function
-                        Array.Reverse(listArg);
-                    else
-                        for (var i = 0; i < listArg.Length; i++)
-                            listArg[i] = listArg[i];
+                    valueArg = (TClr[])listArg.Clone();
                 }
-                else
                 {
                     var enArrTClr = valueArg as IEnumerable<TClr>;
                     // A source that does not enumerate as this element type returns 0, which is

@@ -166,14 +166,10 @@ public static class SiApiArray_E1453531
 					  ((Aspose.PyGC.ISiApiStruct)GenericMarshaler.ToNotNullInstance((*srcPtr).Value)).Target;
 			if(array == src)
 			{
-			    // When the source is the target array itself, a negative step reverses the whole
-			    // array in place.
-			    if (step < 0)
-					Array.Reverse(array);
-			    else for (int i = 0; i < array.Length; i++)
-						array[i] = array[i];
+			    // When the source is the target array itself, it is read from a copy taken
+			    // before any element is written.
+			    src = (Aspose.Words.Loading.LoadOptions[])array.Clone();
 			}
-			else
 			{
 				if((src as IEnumerable<Aspose.Words.Loading.LoadOptions>) is not {} enumerable)
 					return 0;

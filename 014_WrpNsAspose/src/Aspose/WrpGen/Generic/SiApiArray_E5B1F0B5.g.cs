@@ -168,21 +168,9 @@ public static class SiApiArray_E5B1F0B5
 
             if (ReferenceEquals(list, src))
             {
-                if (step < 0)
-                {
-                    Array.Reverse(list);
-                }
-                else
-                {
-                    for (var i = 0; i < list.Length; i++)
-                    {
-                        list[i] = list[i];
-                    }
-                }
-
-                return 1;
+                src = (Aspose.Words.Shaping.Glyph[])list.Clone();
             }
-            else if (src is IEnumerable<Aspose.Words.Shaping.Glyph> srcEnumerable && (e = srcEnumerable.GetEnumerator())is not null)
+            if (src is IEnumerable<Aspose.Words.Shaping.Glyph> srcEnumerable && (e = srcEnumerable.GetEnumerator())is not null)
             {
                 var k = 0;
 				var index = start;

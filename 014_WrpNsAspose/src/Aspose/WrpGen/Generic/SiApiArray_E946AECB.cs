@@ -165,14 +165,10 @@ public static class SiApiArray_E946AECB
 					  ((Aspose.PyGC.ISiApiStruct)GenericMarshaler.ToNotNullInstance((*srcPtr).Value)).Target;
 			if(array == src)
 			{
-			    // When the source is the target array itself, a negative step reverses the whole
-			    // array in place.
-			    if (step < 0)
-					Array.Reverse(array);
-			    else for (int i = 0; i < array.Length; i++)
-						array[i] = array[i];
+			    // When the source is the target array itself, it is read from a copy taken
+			    // before any element is written.
+			    src = (Aspose.Words.Shaping.Cluster[])array.Clone();
 			}
-			else
 			{
 				if((src as IEnumerable<Aspose.Words.Shaping.Cluster>) is not {} enumerable)
 					return 0;

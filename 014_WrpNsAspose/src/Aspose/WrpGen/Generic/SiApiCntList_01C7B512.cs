@@ -322,23 +322,12 @@ namespace Aspose.WrpGen.Generic
                 var sourceObj = ((*srcPtr).Kind == 0) ?
                     GenericMarshaler.ToNotNullInstance((*srcPtr).Value) : (((ISiApiStruct)GenericMarshaler.ToNotNullInstance((*srcPtr).Value)).Target);
                 // When the source is this same list, reading it while writing it would change the
-                // values being read; so a negative step reverses the whole list and any other step
-                // writes each item back to its own place.
+                // values being read; so the source is read from a copy taken before any element is
+                // written.
                 if ((object)list == sourceObj)
                 {
-                    if (step < 0)
-                    {
-                        ReverseFromSrc(list);
-                    }
-                    else
-                    {
-                        for(var ix = 0; ix < list.Count; ++ix)
-                        {
-                            list[ix] = list[ix];
-                        }
-                    }
+                    sourceObj = new List<Aspose.Words.Fonts.PhysicalFontInfo>(list);
                 }
-                else
                 {
                     var sourceSeq = sourceObj as IEnumerable<Aspose.Words.Fonts.PhysicalFontInfo>;
                     if (sourceSeq == null)

@@ -375,24 +375,11 @@ namespace Aspose.WrpGen.Generic
                     GenericMarshaler.ToNotNullInstance((*srcPtr).Value) : 
                     ((ISiApiStruct)GenericMarshaler.ToNotNullInstance((*srcPtr).Value)).Target;
 
-                // Assigning a list into a slice of itself is handled without enumerating it. A
-                // negative step reverses the whole list, and any other step leaves the contents as
-                // they were. The start, length and step arguments are not used on this path.
+                // Assigning a list into a slice of itself enumerates a copy of the list, taken
+                // before any element is written.
                 if (object.ReferenceEquals(list, src))
                 {
-                    if (step < 0)
-                    {
-                        ReverseFromSrc(list);
-                    }
-                    else
-                    {
-                        for (int i = 0; i < list.Count; i++)
-                        {
-                            // do loop step by step, for possible loops
-                            list[i] = list[i];
-                        }
-                    }
-                    return 1; //EXPLICT
+                    src = new System.Collections.Generic.List<Aspose.Words.Fields.FieldDatabaseDataRow>(list);
                 }
 
                 System.Collections.Generic.IEnumerable<Aspose.Words.Fields.FieldDatabaseDataRow> srcEnumerable = src as System.Collections.Generic.IEnumerable<Aspose.Words.Fields.FieldDatabaseDataRow>;

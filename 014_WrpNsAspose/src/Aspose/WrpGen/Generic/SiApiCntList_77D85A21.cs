@@ -330,25 +330,9 @@ namespace Aspose.WrpGen.Generic
 
                 if (ReferenceEquals(list, val))
                 {
-                    // A list assigned to a slice of itself with a negative step ends up reversed
-                    // in place, done by swapping rather than by enumerating the list while writing
-                    // into it.
-                    if (step < 0)
-                    {
-                        ReverseFromSrc(list);
-                    }
-                    else
-                    {
-                        // Self-assignment with a non-negative step rewrites every slot with its
-                        // own value, so the list is left unchanged; no enumerator is taken over a
-                        // list that is being written to.
-                        for (var i = 0; i < list.Count; ++i)
-                        {
-                            list[i] = list[i];
-                        }
-                    }
+                    // The source is read from a copy taken before any element is written.
+                    val = new List<Aspose.Words.MailMerging.MustacheTag>(list);
                 }
-                else
                 {
                     var ee = val as IEnumerable<Aspose.Words.MailMerging.MustacheTag>; if (ee == null)
                     {

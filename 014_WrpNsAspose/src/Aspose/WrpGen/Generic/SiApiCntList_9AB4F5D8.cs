@@ -179,13 +179,7 @@ public static class SiApiCntList_9AB4F5D8 {
             object src = (*srcPtr).Kind == VariantKind.Object ? GenericMarshaler.ToNotNullInstance((*srcPtr).Value) : ((ISiApiStruct)GenericMarshaler.ToNotNullInstance((*srcPtr).Value)).Target;
 
             if (object.ReferenceEquals(list, src)) {
-                if (step < 0)
-                    ReverseFromSrc(list);
-                else
-                    for (int i = 0 ; i < list.Count ; ++i){
-                        list[i] = list[i];
-                    }
-                return 1;
+                src = new List<Aspose.Words.MailMerging.MailMergeRegionInfo>(list);
             }
 
             IEnumerable<Aspose.Words.MailMerging.MailMergeRegionInfo> srcLst11 = src as IEnumerable<Aspose.Words.MailMerging.MailMergeRegionInfo>;

@@ -285,18 +285,7 @@ namespace Aspose.WrpGen.Generic
                 // Special case: self := self[a:b:c]
                 if (ReferenceEquals(self, src))
                 {
-                    if (step < 0)
-                    {
-                        ReverseFromSrc(self);
-                    }
-                    else
-                    {
-                        for (int i = 0; i < self.Count; i++)
-                        {
-                            self[i] = self[i];
-                        }
-                    }
-                    return 1;
+                    src = new List<Field>(self);
                 }
                 // A source that is not an enumerable of Field gives 0, so the host can raise its
                 // own type error.

@@ -343,22 +343,11 @@ namespace Aspose.WrpGen.Generic
                 var srcObj = srcPtr->Kind != 0
                     ? ((Aspose.PyGC.ISiApiStruct)handle.Target).Target
                     : handle.Target;
-                // When the target and source are the same list, a negative step is treated as a
-                // full reversal. Otherwise the items are written back over themselves.
+                // When the target and source are the same list, the source is read from a copy
+                // taken before any element is written.
                 if (ReferenceEquals(list, srcObj))
                 {
-                    if (step < 0)
-                    {
-                        ReverseFromSrc(list);
-                    }
-                    else
-                    {
-                        for (int i = 0; i < list.Count; ++i)
-                        {
-                            list[i] = list[i];
-                        }
-                    }
-                    return 1;
+                    srcObj = new List<_SrcTp>(list);
                 }
                 var enumrable = srcObj as IEnumerable<_SrcTp>;
                 if (enumrable == null)

@@ -636,27 +636,12 @@ namespace Aspose.WrpGen.Generic
                     srcObj = ((ISiApiStruct)(listHandle.Target)).Target;
                 }
 
-                // A self-assignment cannot be read and written at the same time, so a negative
-                // step is treated as a reverse and a non-negative step rewrites each item in
-                // place.
+                // A self-assignment cannot be read and written at the same time, so the source
+                // is read from a copy taken before any element is written.
                 if ((((object)(list)) == ((object)(srcObj))))
                 {
-                    // special case a[::-1] = a
-                    if ((step < 0))
-                    {
-                        ReverseFromSrc(list);
-                    }
-                    else
-                    {
-                        for (int i = 0 ; (i < list.Count); ++i)
-                        {
-                            list[i] = list[i];
-                        }
-
-                    }
-
+                    srcObj = new List<Aspose.Words.Bibliography.Source>(list);
                 }
-                else
                 {
                     {
                         var en = srcObj as IEnumerable<Aspose.Words.Bibliography.Source>;

@@ -412,19 +412,12 @@ try {
 GCHandle handle = GCHandle.FromIntPtr(listPtr);
 System.Collections.Generic.List<int> list = (System.Collections.Generic.List<int>)handle.Target;
 object src = (*srcPtr).Kind == 0 ? GenericMarshaler.ToNotNullInstance((*srcPtr).Value) : (object)((ISiApiStruct)GenericMarshaler.ToNotNullInstance((*srcPtr).Value)).Target;
-// Assigning a list to a slice of itself is only handled as the whole list: a negative step
-// reverses it, and otherwise the values stay as they are.
+// Assigning a list to a slice of itself reads from a copy taken before any element is
+// written.
 if ((object)list == src) {
-if (step < 0) {
-list.Reverse();
+src = new System.Collections.Generic.List<int>(list);
 }
-else { 
-for (int i = 0; i < list.Count; i++) {
-list[i] = list[i];
-}
-}
-}
-else {
+{
 System.Collections.Generic.IEnumerable<int> asIteratble = src as System.Collections.Generic.IEnumerable<int>;
 if (asIteratble == null) {
 return 0;
