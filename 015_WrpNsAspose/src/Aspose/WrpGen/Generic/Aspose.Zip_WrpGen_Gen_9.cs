@@ -247,23 +247,10 @@ namespace Aspose.WrpGen.Generic
 					: ((ISiApiStruct)GenericMarshaler.ToNotNullInstance((*srcPtr).Value)).Target
 					;
 
-				// Assigning a list to a slice of itself leaves it unchanged for a forward step and
-				// reversed for a negative one. This path ignores start and length, so it assumes
-				// the slice covers the whole list.
+				// Assigning a list to a slice of itself reads from a copy taken before any element
+				// is written.
 				if (ReferenceEquals(list, srcVal)) {
-					if (step < 0) {
-						ReverseFromSrc(list);
-						return 1;
-					}
-					else {
-						// Each element is written back to its own slot, keeping the contents
-						// unchanged while still going through the setter.
-						for (int sIndex = 0; sIndex < list.Count; ++sIndex) {
-							var val = list[sIndex];
-							list[sIndex] = val;
-						}
-						return 1;
-					}
+					srcVal = new List<btp.Wim.WimDirectoryEntry>(list);
 				}
 
 				IEnumerable<btp.Wim.WimDirectoryEntry> enumerable;

@@ -339,20 +339,13 @@ namespace Aspose.WrpGen.Generic {
                     GenericMarshaler.ToNotNullInstance((*srcPtr).Value) :
                     (object)((ISiApiStruct)GenericMarshaler.ToNotNullInstance((*srcPtr).Value)).Target;
 
-                // When the source is the list itself, its items are read straight from the list
-                // rather than through an enumerator, which would be disturbed by the writes.
+                // When the source is the list itself, its items are read from a copy of the
+                // list rather than through an enumerator over it, which would be disturbed by
+                // the writes.
                 if (object.ReferenceEquals(list, src))
                 {
-                    if (step < 0)
-                        ReverseFromSrc(list);
-
-                    else
-                    {
-                        for (int i = 0; i < list.Count; i++)
-                            list[i] = list[i];
-                    }
+                    src = new List<Aspose.Zip.Wim.WimEntry>(list);
                 }
-                else
                 {
                     var asEnumerable = src as IEnumerable<Aspose.Zip.Wim.WimEntry>;
                     if (asEnumerable == null)

@@ -245,17 +245,12 @@ public static class SiApiCntList_3FC23F9E {
          var h = GCHandle.FromIntPtr(listPtr);
          var list = (IList<Aspose.Zip.SevenZip.SevenZipArchiveEntry>)h.Target;
          var src = (*srcPtr).Kind == VariantKind.ARG_INSTANCE ? GenericMarshaler.ToNotNullInstance((*srcPtr).Value) : ((ISiApiStruct)GenericMarshaler.ToNotNullInstance((*srcPtr).Value)).Target;
-         // Assigning a list to a slice of itself does not enumerate it. A negative step reverses
-         // the whole list, and otherwise each item is written back in place.
+         // Assigning a list to a slice of itself does not enumerate it; a copy taken before any
+         // element is written is enumerated instead.
          if (ReferenceEquals(list, src)) {
-            if (step < 0) {
-               ReverseFromSrc(list);
-            } else {
-               for (int i = 0; i < list.Count; ++i) {
-                  list[i] = list[i];
-               }
-            }
-         } else {
+            src = new List<Aspose.Zip.SevenZip.SevenZipArchiveEntry>(list);
+         }
+         {
             if (!(src is IEnumerable<Aspose.Zip.SevenZip.SevenZipArchiveEntry> enumerable)) return 0;
             iter = enumerable.GetEnumerator();
             if (iter is null) return 0;

@@ -340,22 +340,12 @@ namespace Aspose.WrpGen.Generic
 
                 object src = ((*srcPtr).Kind == VariantKind.Default ? GenericMarshaler.ToNotNullInstance((*srcPtr).Value)
                                                                   : ((ISiApiStruct)GenericMarshaler.ToNotNullInstance((*srcPtr).Value)).Target);
-                // When the source is the list itself, only full-list self assignment is handled. A
-                // negative step gives the reversed list, and any other step rewrites each slot
-                // with its own value.
+                // When the source is the list itself, it is read from a copy taken before any
+                // element is written.
                 if (ReferenceEquals(list, src)) // self assign
                 {
-                    if (step < 0)
-                        ReverseFromSrc(list);
-                    else // self assign
-                    {
-                        for (int i = 0; i < list.Count; i++)
-                        {
-                            list[i] = list[i];
-                        }
-                    }
+                    src = new List<global::Aspose.Zip.Cab.CabEntry>(list);
                 }
-                else
                 {
                     // try to iterate by IEnumerator/IEnumerable protocol
                     IEnumerable<global::Aspose.Zip.Cab.CabEntry> enumerable = src as IEnumerable<global::Aspose.Zip.Cab.CabEntry>;

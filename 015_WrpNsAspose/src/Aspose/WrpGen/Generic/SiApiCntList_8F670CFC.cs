@@ -260,17 +260,10 @@ namespace Aspose.WrpGen.Generic {
         GCHandle h = GCHandle.FromIntPtr(listPtr);
         IList<Aspose.Zip.Arj.ArjEntryPlain> list = (IList<Aspose.Zip.Arj.ArjEntryPlain>)h.Target;
         Object src2 = (*srcPtr).Kind == 0? GenericMarshaler.ToNotNullInstance((*srcPtr).Value) : ((ISiApiStruct)GenericMarshaler.ToNotNullInstance((*srcPtr).Value)).Target;
-        // When the source is the target itself, this covers only the full-slice cases: a negative
-        // step reverses, and any other step rewrites every element with its own value.
+        // When the source is the target itself, it is read from a copy taken before any element
+        // is written.
         if(list == src2) {
-          if(step < 0) {
-            ReverseFromSrc(list);
-          } else {
-            for(int i = 0; i < list.Count; ++i) {
-              list[i] = list[i];
-            }
-          }
-          return 1;
+          src2 = new List<Aspose.Zip.Arj.ArjEntryPlain>(list);
         }
         if(!(src2 is IEnumerable<Aspose.Zip.Arj.ArjEntryPlain>)) {
           return 0;

@@ -238,17 +238,9 @@ namespace Aspose.WrpGen.Generic {
         GCHandle h = GCHandle.FromIntPtr(listPtr);
         IList<Aspose.Zip.Tar.TarEntry> list = (IList<Aspose.Zip.Tar.TarEntry>)h.Target;
         Object src2 = (*srcPtr).Kind == 0? GenericMarshaler.ToNotNullInstance((*srcPtr).Value) : ((ISiApiStruct)GenericMarshaler.ToNotNullInstance((*srcPtr).Value)).Target;
-        // Self-assignment is handled only as the full slice: a negative step reverses, and
-        // otherwise elements are rewritten unchanged.
+        // Self-assignment reads from a copy taken before any element is written.
         if(list == src2) {
-          if(step < 0) {
-            ReverseFromSrc(list);
-          } else {
-            for(int i = 0; i < list.Count; ++i) {
-              list[i] = list[i];
-            }
-          }
-          return 1;
+          src2 = new List<Aspose.Zip.Tar.TarEntry>(list);
         }
         if(!(src2 is IEnumerable<Aspose.Zip.Tar.TarEntry>)) {
           return 0;

@@ -301,19 +301,12 @@ namespace Aspose.WrpGen.Generic {
 
                 object src = ((*srcPtr).Kind == 0 ? GenericMarshaler.ToNotNullInstance((*srcPtr).Value) : (object)((ISiApiStruct)GenericMarshaler.ToNotNullInstance((*srcPtr).Value)).Target);
                 // Assigning a list to a slice of itself would read values that are being
-                // overwritten, so it is handled without enumeration: a negative step reverses, and
-                // any other step leaves contents as they are.
+                // overwritten, so the source is read from a copy taken before any element is
+                // written.
                 if (list == src) {
-                    if (step < 0) {
-                        ReverseFromSrc(list);
-                    }
-                    else {
-                        for (var i = 0; i < list.Count; i++) {
-                            list[i] = list[i];
-                        }
-                    }
+                    src = new List<ArchiveEntry>(list);
                 }
-                else {
+                {
                     if (!(src is IEnumerable<ArchiveEntry> srcEnumerable)) { // case seq or itd
                         return 0;
                     }

@@ -268,8 +268,8 @@ namespace Aspose.WrpGen.Generic {
         }
 
         /// <summary>
-        /// Writes length items from start by step. Self-assignment reverses for a negative step and
-        /// leaves contents as they are otherwise; other sources must yield exactly length items.
+        /// Writes length items from start by step. The source must yield exactly length items; when
+        /// it is the list itself, it is read from a copy taken before any element is written.
         /// </summary>
         public static unsafe int MpSetItems(nint listPtr, VariantArg* srcPtr, int start, int length, int step) {
             IEnumerator<IsoEntry> seqEnumerator = null;
@@ -280,16 +280,9 @@ namespace Aspose.WrpGen.Generic {
 
                 object src = ((*srcPtr).Kind == 0 ? GenericMarshaler.ToNotNullInstance((*srcPtr).Value) : (object)((ISiApiStruct)GenericMarshaler.ToNotNullInstance((*srcPtr).Value)).Target);
                 if (list == src) {
-                    if (step < 0) {
-                        ReverseFromSrc(list);
-                    }
-                    else {
-                        for (var i = 0; i < list.Count; i++) {
-                            list[i] = list[i];
-                        }
-                    }
+                    src = new List<IsoEntry>(list);
                 }
-                else {
+                {
                     if (!(src is IEnumerable<IsoEntry> srcEnumerable)) { // case seq or itd
                         return 0;
                     }

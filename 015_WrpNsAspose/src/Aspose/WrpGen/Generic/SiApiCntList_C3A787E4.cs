@@ -294,18 +294,11 @@ namespace Aspose.WrpGen.Generic
 				var handle = global::System.Runtime.InteropServices.GCHandle.FromIntPtr(listPtr);
 				var list = (global::System.Collections.Generic.IList<global::Aspose.Zip.Wim.WimFileEntry> )handle.Target;
 				var srcInst = srcPtr->Kind == global::Aspose.WrpGen.Interop.VariantArg.VariantKind.ObjectInstance ? global::Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(srcPtr->Value) : ((global::Aspose.PyGC.ISiApiStruct)global::Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(srcPtr->Value)).Target;
-				// When the source is the list itself, the values come from the list being written.
-				// A negative step is handled as a full reversal.
+				// When the source is the list itself, the values come from a copy taken before any
+				// element is written.
 				if (object.ReferenceEquals(list, srcInst))
 				{
-					if (step < 0)
-					{
-						ReverseFromSrc(list);
-						return 1;
-					}
-					for (var i = 0; i < list.Count; i++)
-						list[i] = list[i];
-					return 1;
+					srcInst = new global::System.Collections.Generic.List<global::Aspose.Zip.Wim.WimFileEntry>(list);
 				}
 				if (srcInst is global::System.Collections.Generic.IEnumerable<global::Aspose.Zip.Wim.WimFileEntry> srcEnmb)
 					srcEnumerator = srcEnmb.GetEnumerator();

@@ -276,17 +276,10 @@ namespace Aspose.WrpGen.Generic
 				var list = (global::System.Collections.Generic.IList<global::Aspose.Zip.Alz.AlzEntry> )handle.Target;
 				var srcInst = srcPtr->Kind == global::Aspose.WrpGen.Interop.VariantArg.VariantKind.ObjectInstance ? global::Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(srcPtr->Value) : ((global::Aspose.PyGC.ISiApiStruct)global::Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(srcPtr->Value)).Target;
 				// When the source is the list itself, no enumerator is opened over the list being
-				// written. A negative step reverses the list.
+				// written; a copy of it is enumerated instead.
 				if (object.ReferenceEquals(list, srcInst))
 				{
-					if (step < 0)
-					{
-						ReverseFromSrc(list);
-						return 1;
-					}
-					for (var i = 0; i < list.Count; i++)
-						list[i] = list[i];
-					return 1;
+					srcInst = new global::System.Collections.Generic.List<global::Aspose.Zip.Alz.AlzEntry>(list);
 				}
 				if (srcInst is global::System.Collections.Generic.IEnumerable<global::Aspose.Zip.Alz.AlzEntry> srcEnmb)
 					srcEnumerator = srcEnmb.GetEnumerator();

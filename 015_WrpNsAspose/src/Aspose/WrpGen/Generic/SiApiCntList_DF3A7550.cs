@@ -375,23 +375,11 @@ index] = (global::Aspose.Zip.Rar.RarArchiveEntry)GenericMarshaler.ToObjInstance(
                 global::System.Collections.Generic.IList<Aspose.Zip.Rar.RarArchiveEntry> dest = (global::System.Collections.Generic.IList<Aspose.Zip.Rar.RarArchiveEntry>)System.Runtime.InteropServices.GCHandle.FromIntPtr(listPtr).Target;
                 var obj = ((*srcPtr).Kind == 0) ? global::Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance((*srcPtr).Value)
                         : ((global::Aspose.PyGC.ISiApiStruct)global::Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance((*srcPtr).Value)).Target;
-                // When the list is assigned to itself, no enumerator is taken over it. A negative
-                // step reverses the list, and any other step keeps the items as they are. This
-                // assumes the slice covers the whole list.
+                // When the list is assigned to itself, no enumerator is taken over it; the source
+                // is read from a copy taken before any element is written.
                 if (ReferenceEquals(dest, obj))
                 {
-                    if (step < 0)
-                    {
-                        ReverseFromSrc(dest);
-                    }
-                    else
-                    {
-                        for (int i = 0; i < dest.Count; i++)
-                        {
-                            dest[i] = dest[i];
-                        }
-                    }
-                    return 1;
+                    obj = new global::System.Collections.Generic.List<Aspose.Zip.Rar.RarArchiveEntry>(dest);
                 }
                 System.Collections.Generic.IEnumerable<Aspose.Zip.Rar.RarArchiveEntry> iterable = obj as System.Collections.Generic.IEnumerable<Aspose.Zip.Rar.RarArchiveEntry>;
                 if (iterable == null)

@@ -362,22 +362,11 @@ index] = (global::Aspose.Zip.Egg.EggEntry)GenericMarshaler.ToObjInstance(iarg_0)
                 global::System.Collections.Generic.IList<Aspose.Zip.Egg.EggEntry> dest = (global::System.Collections.Generic.IList<Aspose.Zip.Egg.EggEntry>)System.Runtime.InteropServices.GCHandle.FromIntPtr(listPtr).Target;
                 var obj = ((*srcPtr).Kind == 0) ? global::Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance((*srcPtr).Value)
                         : ((global::Aspose.PyGC.ISiApiStruct)global::Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance((*srcPtr).Value)).Target;
-                // Assigning a list to itself: a negative step reverses it, and any other step
-                // leaves the items unchanged.
+                // Assigning a list to itself: the source is read from a copy taken before any
+                // element is written.
                 if (ReferenceEquals(dest, obj))
                 {
-                    if (step < 0)
-                    {
-                        ReverseFromSrc(dest);
-                    }
-                    else
-                    {
-                        for (int i = 0; i < dest.Count; i++)
-                        {
-                            dest[i] = dest[i];
-                        }
-                    }
-                    return 1;
+                    obj = new global::System.Collections.Generic.List<Aspose.Zip.Egg.EggEntry>(dest);
                 }
                 System.Collections.Generic.IEnumerable<Aspose.Zip.Egg.EggEntry> iterable = obj as System.Collections.Generic.IEnumerable<Aspose.Zip.Egg.EggEntry>;
                 if (iterable == null)

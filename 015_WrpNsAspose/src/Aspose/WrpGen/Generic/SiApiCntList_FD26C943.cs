@@ -347,19 +347,8 @@ namespace Aspose.WrpGen.Generic
                 // enumerated while it is being written.
                 if (object.ReferenceEquals(list, obj))
                 {
-                    // A negative step is taken to mean a reversed full slice, so the list is
-                    // reversed in place.
-                    if (step < 0)
-                    {
-                        ReverseFromSrc(list);
-                    }
-                    else
-                    {
-                        int pos;
-                        for (pos = 0; pos < list.Count; ++pos)
-                            list[pos] = list[pos];
-                    }
-                    return 1;
+                    // The source is read from a copy taken before any element is written.
+                    obj = new List<global::Aspose.Zip.SevenZip.SevenZipArchiveEntry>(list);
                 }
                 var wrpObj = obj as IEnumerable<global::Aspose.Zip.SevenZip.SevenZipArchiveEntry>;
                 if (wrpObj == null)

@@ -335,21 +335,10 @@ namespace Aspose.WrpGen.Generic
 				object notNullInstance = ((srcPtr->Kind == 0) ? GenericMarshaler.ToNotNullInstance(srcPtr->Value) : ((Aspose.PyGC.ISiApiStruct)GenericMarshaler.ToNotNullInstance(srcPtr->Value)).Target);
 				if (list == notNullInstance)
 				{
-					// Assigning a list to its own slice: a negative step can only be the full
-					// reverse slice, so the list is reversed; otherwise it is left as is.
-					if (step < 0)
-					{
-						ReverseFromSrc(list);
-					}
-					else
-					{
-						for (int i = 0; i < list.Count; i++)
-						{
-							list[i] = list[i];
-						}
-					}
+					// Assigning a list to its own slice: the source is read from a copy taken
+					// before any element is written.
+					notNullInstance = new List<Aspose.Zip.Apple.AppleArchiveEntry>(list);
 				}
-				else
 				{
 					IEnumerable<Aspose.Zip.Apple.AppleArchiveEntry> enumerable = notNullInstance as IEnumerable<Aspose.Zip.Apple.AppleArchiveEntry>;
 					if (enumerable == null)

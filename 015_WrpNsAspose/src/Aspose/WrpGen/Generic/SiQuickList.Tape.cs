@@ -335,23 +335,12 @@ namespace Aspose.WrpGen.Generic
 				IList<global::Aspose.Zip.Lzx.LzxArchiveEntry> list = (IList<global::Aspose.Zip.Lzx.LzxArchiveEntry>)gchandle.Target;
 				object src = (srcPtr->Kind == 0) ? GenericMarshaler.ToNotNullInstance(srcPtr->Value)
 					: ((ISiApiStruct)GenericMarshaler.ToNotNullInstance(srcPtr->Value)).Target;
-				// When the source is the list itself, the slice bounds are ignored: a negative
-				// step reverses the whole list, and otherwise the list is left unchanged.
+				// When the source is the list itself, it is read from a copy taken before any
+				// element is written.
 				if (ReferenceEquals(list, src))
 				{
-					if (step < 0)
-					{
-						ReverseFromSrc(list);
-					}
-					else
-					{
-						for(int i = 0; i < list.Count; i++)
-						{
-							list[i] = list[i];
-						}
-					}
+					src = new List<global::Aspose.Zip.Lzx.LzxArchiveEntry>(list);
 				}
-				else
 				{
 					IEnumerable<global::Aspose.Zip.Lzx.LzxArchiveEntry> src_list = src as IEnumerable<global::Aspose.Zip.Lzx.LzxArchiveEntry>;
 					if (src_list == null)

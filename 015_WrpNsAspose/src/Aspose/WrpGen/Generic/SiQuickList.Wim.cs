@@ -357,24 +357,12 @@ namespace Aspose.WrpGen.Generic
 				IList<global::Aspose.Zip.Wim.WimImage> list = (IList<global::Aspose.Zip.Wim.WimImage>)gchandle.Target;
 				object src = (srcPtr->Kind == 0) ? GenericMarshaler.ToNotNullInstance(srcPtr->Value)
 					: ((ISiApiStruct)GenericMarshaler.ToNotNullInstance(srcPtr->Value)).Target;
-				// When the source is the list itself, the slice bounds are ignored: a negative
-				// step reverses the whole list, and any other step writes each item back to its
-				// own position.
+				// When the source is the list itself, it is read from a copy taken before any
+				// element is written.
 				if (ReferenceEquals(list, src))
 				{
-					if (step < 0)
-					{
-						ReverseFromSrc(list);
-					}
-					else
-					{
-						for(int i = 0; i < list.Count; i++)
-						{
-							list[i] = list[i];
-						}
-					}
+					src = new List<global::Aspose.Zip.Wim.WimImage>(list);
 				}
-				else
 				{
 					IEnumerable<global::Aspose.Zip.Wim.WimImage> src_list = src as IEnumerable<global::Aspose.Zip.Wim.WimImage>;
 					if (src_list == null)

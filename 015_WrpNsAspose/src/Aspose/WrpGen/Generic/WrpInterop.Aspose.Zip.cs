@@ -307,18 +307,12 @@ namespace Aspose.WrpGen.Generic
                 object source = (*srcPtr).Kind == 0 ?
                     Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance((*srcPtr).Value) :
                             ((Aspose.PyGC.ISiApiStruct)Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance((*srcPtr).Value)).Target;
-                // When the source is the list itself, the slice is treated as covering the whole
-                // list: a negative step reverses it in place and any other step keeps the order.
-                // The start, length and step are not used on this path.
+                // When the source is the list itself, it is read from a copy taken before any
+                // element is written.
                 if (list == source)
                 {
-                    if (step < 0)
-                        ReverseFromSrc(list);
-                    else
-                        for (int i = 0; i < list.Count; i++)
-                            list[i] = list[i];
+                    source = new List<Aspose.Zip.Shar.SharEntry>(list);
                 }
-                else
                 {
                     IEnumerable<Aspose.Zip.Shar.SharEntry> enumerable = source as IEnumerable<Aspose.Zip.Shar.SharEntry>;
                     if (enumerable == null)
@@ -788,18 +782,12 @@ namespace Aspose.WrpGen.Generic
                 object source = (*srcPtr).Kind == 0 ?
                     Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance((*srcPtr).Value) :
                             ((Aspose.PyGC.ISiApiStruct)Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance((*srcPtr).Value)).Target;
-                // When the source is the list itself, a negative step reverses it and any other
-                // step leaves the order unchanged. Start, length and step are ignored on this
-                // path.
+                // When the source is the list itself, it is read from a copy taken before any
+                // element is written.
                 if (list == source)
                 {
-                    if (step < 0)
-                        ReverseFromSrc(list);
-                    else
-                        for (int i = 0; i < list.Count; i++)
-                            list[i] = list[i];
+                    source = new List<Aspose.Zip.Lha.LhaArchiveEntry>(list);
                 }
-                else
                 {
                     IEnumerable<Aspose.Zip.Lha.LhaArchiveEntry> enumerable = source as IEnumerable<Aspose.Zip.Lha.LhaArchiveEntry>;
                     if (enumerable == null)
