@@ -392,7 +392,7 @@ namespace Aspose.WrpGen.Generic
             {
                 var list = (IList<Aspose.ThreeD.Shading.ShaderTechnique>)GCHandle.FromIntPtr(listPtr).Target;
                 // Every RemoveAt shifts later items down by one, so step has to account for the
-                // shift. With step 1 the same index is removed length times, which removes a
+                // shift. With step 0 the same index is removed length times, which removes a
                 // contiguous run.
                 for (int i = 0, d = start; i < length; i++) { list.RemoveAt(d); d += step; }
             }

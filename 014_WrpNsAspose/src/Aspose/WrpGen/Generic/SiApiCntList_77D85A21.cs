@@ -389,7 +389,7 @@ namespace Aspose.WrpGen.Generic
                 var list = (IList<Aspose.Words.MailMerging.MustacheTag>)GCHandle.FromIntPtr(listPtr).Target;
                 {
                     // Each RemoveAt shifts later items down by one, so start plus step lands on an
-                    // index already adjusted for earlier removals. With step 1 the same position
+                    // index already adjusted for earlier removals. With step 0 the same position
                     // is removed length times; for example start 2, length 3 removes the items at
                     // original indexes 2, 3 and 4.
                     for (var index = 0; index < length; ++index)

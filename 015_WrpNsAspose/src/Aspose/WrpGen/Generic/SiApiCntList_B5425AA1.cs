@@ -323,7 +323,7 @@ namespace Aspose.WrpGen.Generic {
         }
 
         /// <summary>
-        /// Every removal shifts the tail left, so with step 1 start stays the same index; the
+        /// Every removal shifts the tail left, so with step 0 start stays the same index; the
         /// caller must supply step accordingly.
         /// </summary>
         public static void MpRemoveItems(nint listPtr, int start, int length, int step) {
