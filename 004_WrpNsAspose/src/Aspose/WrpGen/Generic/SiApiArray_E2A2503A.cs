@@ -171,7 +171,7 @@ namespace Aspose.WrpGen.Generic
 				if (object.ReferenceEquals(list, src)) {
 				    src = (CustomPiovtFieldGroupItem[])list.Clone();
 				}
-				if (!object.ReferenceEquals(list, src)) {
+				{
 				    if (src is IEnumerable<CustomPiovtFieldGroupItem> seq) {
 				        using var iter = seq.GetEnumerator();
 				        if (iter is not null) {

@@ -367,7 +367,6 @@ namespace Aspose.WrpGen.Generic
                     srcObj = new List<Aspose.Cells.Ods.OdsCellField>(list);
 
                 /* assign/delete slice with different sequence */
-                if (!object.ReferenceEquals(list, srcObj))
                 {
                     // The slot positions are start, start+step, and so on, for length items. With
                     // start 1, step 2 and length 3, slots 1, 3 and 5 are written.
@@ -392,8 +391,6 @@ namespace Aspose.WrpGen.Generic
 
                     return 1;
                 }
-
-                return 1;
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException)
             {

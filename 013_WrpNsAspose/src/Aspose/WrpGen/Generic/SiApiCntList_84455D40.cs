@@ -338,7 +338,6 @@ namespace Aspose.WrpGen.Generic
                         throw new ArgumentException("the length of extended slice not equal to sequence length");
                     return 1;
                 }
-                return 1;
             }
             catch (PyInterruptContextException)
             {

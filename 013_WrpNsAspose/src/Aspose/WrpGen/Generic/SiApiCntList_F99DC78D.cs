@@ -217,7 +217,6 @@ namespace Aspose.WrpGen.Generic {
                     if (src.MoveNext()) throw new ArgumentException("the length of extended slice not equal to sequence length");
                     return 1;
                 }
-                return 1;
             }
             catch (PyInterruptContextException) { return -1; } catch (Exception e) { ExchangeHost.ReportException(e); return -1; }
             finally { src?.Dispose(); }
