@@ -48,9 +48,8 @@ namespace Aspose.WrpGen.Generic
 				var item_0 = GenericMarshaler.ToBytes(arg_0);
 				for (int i = 0; i < listObj.Length; i++)
 				{
-					// The default comparer for byte[] compares references, and ToBytes yields a
-					// separate array. So equal content alone is not enough for a match.
-					if (EqualityComparer<byte[]>.Default.Equals(listObj[i], item_0))
+					// ToBytes yields a separate array, so items are compared by content.
+					if (BytesEqual(listObj[i], item_0))
 						return 1;
 				}
 				return 0;
@@ -210,19 +209,34 @@ namespace Aspose.WrpGen.Generic
 		}
 
 		// The `sort` method of `list`
-		private static IComparer<byte[]> btp_mHiToLoSort = new ReverseComparer<byte[]>(Comparer<byte[]>.Default);
+		private static IComparer<byte[]> btp_mLoToHiSort = Comparer<byte[]>.Create(CompareBytes);
+		private static IComparer<byte[]> btp_mHiToLoSort = new ReverseComparer<byte[]>(btp_mLoToHiSort);
+
+		private static int CompareBytes(byte[]? a, byte[]? b)
+		{
+			if (ReferenceEquals(a, b)) return 0;
+			if (a is null) return -1;
+			if (b is null) return 1;
+			return a.AsSpan().SequenceCompareTo(b);
+		}
+
+		private static bool BytesEqual(byte[]? a, byte[]? b)
+		{
+			if (ReferenceEquals(a, b)) return true;
+			if (a is null || b is null) return false;
+			return a.AsSpan().SequenceEqual(b);
+		}
 		[UnmanagedCallersOnly]
 		public static void Sort(IntPtr listPtr, int reverse)
 		{
 			try
 			{
 				var listObj = (byte[][])GCHandle.FromIntPtr(listPtr).Target!;
-				// Comparer<byte[]>.Default needs IComparable, and arrays do not implement it.
-				// Sorting more than one element therefore throws, and the error is reported.
+				// Arrays do not implement IComparable, so items are compared byte by byte.
 				if (reverse == 1)
 					Array.Sort(listObj, btp_mHiToLoSort);
 				else
-					Array.Sort(listObj);
+					Array.Sort(listObj, btp_mLoToHiSort);
 			}
 			catch (PyInterruptContextException) { }
 			catch (Exception ex)
@@ -259,9 +273,10 @@ namespace Aspose.WrpGen.Generic
 				}
 				if (end > listObj.Length)
 					end = listObj.Length;
-				// Array.IndexOf uses reference equality for byte[], like SqContains.
+				// Compares by content, as in SqContains.
+				var item_0 = GenericMarshaler.ToBytes(arg_0);
 				if (start < end)
-					return Array.IndexOf(listObj, GenericMarshaler.ToBytes(arg_0), start, end - start);
+					return Array.FindIndex(listObj, start, end - start, item => BytesEqual(item, item_0));
 				return -1; // not found
 			}
 			catch (PyInterruptContextException) { return -1; }
@@ -279,12 +294,12 @@ namespace Aspose.WrpGen.Generic
 			try
 			{
 				var listObj = (byte[][])GCHandle.FromIntPtr(listPtr).Target!;
-				// Uses reference equality, as in SqContains.
+				// Compares by content, as in SqContains.
 				var targetObj = GenericMarshaler.ToBytes(arg_0);
 				int count = 0;
 				for (int i = 0; i < listObj.Length; ++i)
 				{
-					if (EqualityComparer<byte[]>.Default.Equals(listObj[i], targetObj))
+					if (BytesEqual(listObj[i], targetObj))
 						++count;
 				}
 				return count;
