@@ -86,6 +86,21 @@ namespace Tests
         }
 
         [Fact]
+        public void BytesInAListAreFoundCountedAndSortedByContent()
+        {
+            var items = new[] { new byte[] { 2, 1 }, new byte[] { 1 }, new byte[] { 2 } };
+            var list = GenericMarshaler.FromObjInstance(items);
+            var one = Host.BytesArg(new byte[] { 1 });
+            Assert.Equal(1, SiApiArray_8A028265.SqContains(list, &one));
+            Assert.Equal(1, SiApiArray_8A028265.IndexBy(list, 0, 0, 0, 0, &one));
+            Assert.Equal(1, SiApiArray_728689B6.CountOf(list, &one));
+            Host.Free(one);
+            SiApiArray_728689B6.Sort(list, 0);
+            Assert.Equal(new[] { new byte[] { 1 }, new byte[] { 2 }, new byte[] { 2, 1 } }, items);
+            Assert.Null(Host.LastError);
+        }
+
+        [Fact]
         public void FileModeValueIsCheckedAndOtherTypesFailTheCast()
         {
             var mode = Host.ObjArg(GenericMarshaler.FromObjInstance(FileMode.Open));

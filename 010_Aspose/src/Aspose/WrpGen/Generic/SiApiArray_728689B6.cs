@@ -16,7 +16,7 @@ namespace Aspose.WrpGen.Generic
         /// <summary>
         /// Descending comparer for Sort when reverse is 1, built once and shared by all calls.
         /// </summary>
-        private static IComparer<byte[]> btp_mHiToLoSort = new ReverseComparer<byte[]>(Comparer<byte[]>.Default);
+        private static IComparer<byte[]> btp_mHiToLoSort = new ReverseComparer<byte[]>(BytesComparer.Instance);
 
         /// <summary>
         /// Returns the element count, or -1 when the handle cannot be resolved or the call is
@@ -58,9 +58,8 @@ namespace Aspose.WrpGen.Generic
             
                 for (int i = 0; i < array.Length; i++)
                 {
-                    // The default comparer for byte[] compares references, so two arrays with
-                    // equal contents only match if they are the same instance.
-                    if (EqualityComparer<byte[]>.Default.Equals(array[i], value))
+                    // Arrays are compared by content, as Python compares bytes.
+                    if (BytesComparer.Instance.Equals(array[i], value))
                         return 1;
                 }
                 
@@ -281,7 +280,7 @@ namespace Aspose.WrpGen.Generic
                 if (reverse == 1) 
                     Array.Sort(array, btp_mHiToLoSort); 
                 else
-                    Array.Sort(array);
+                    Array.Sort(array, BytesComparer.Instance);
             }
             catch (PyInterruptContextException)
             {
@@ -333,7 +332,8 @@ namespace Aspose.WrpGen.Generic
                 // An empty or inverted window returns -1 without converting the value or
                 // searching.
                 if (start < end &&
-                    Array.IndexOf(array, GenericMarshaler.ToBytes(iarg_0), start, end - start) is var result
+                    GenericMarshaler.ToBytes(iarg_0) is var value &&
+                    Array.FindIndex(array, start, end - start, item => BytesComparer.Instance.Equals(item, value)) is var result
                     && result >= 0)
                 {
                     return result;
@@ -353,7 +353,7 @@ namespace Aspose.WrpGen.Generic
         }
 
         /// <summary>
-        /// Counts reference-equal matches; returns -1 on failure.
+        /// Counts matches by content; returns -1 on failure.
         /// </summary>
         public static unsafe int CountOf(IntPtr listPtr, PyBytesArg* iarg_0)
         {
@@ -365,7 +365,7 @@ namespace Aspose.WrpGen.Generic
                 var count = 0;
                 for (int i = 0; i < array.Length; ++i)
                 {
-                    if (EqualityComparer<byte[]>.Default.Equals(array[i], value))
+                    if (BytesComparer.Instance.Equals(array[i], value))
                     {
                         ++count;
                     }

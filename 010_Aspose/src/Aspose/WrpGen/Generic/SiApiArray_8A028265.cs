@@ -35,9 +35,7 @@ namespace Aspose.WrpGen.Generic
         }
 
         /// <summary>
-        /// Default equality on byte[] is reference equality. A freshly converted bytes argument
-        /// therefore matches only a slot holding that same array object, not one with equal
-        /// contents.
+        /// A freshly converted bytes argument matches a slot with equal contents.
         /// </summary>
         public unsafe static int SqContains(System.IntPtr listPtr, PyBytesArg* arg_0)
         {
@@ -49,7 +47,7 @@ namespace Aspose.WrpGen.Generic
                 System.Byte[] value_0 = GenericMarshaler.ToBytes(arg_0);
 
                 for (int i = 0; i < list.Length; i++)
-                    if (EqualityComparer<System.Byte[]>.Default.Equals(list[i], value_0))
+                    if (BytesComparer.Instance.Equals(list[i], value_0))
                         return 1;
 
                 return 0;
@@ -270,12 +268,11 @@ namespace Aspose.WrpGen.Generic
         /// A descending comparer, built once and reused by every reverse sort.
         /// </summary>
         private static System.Collections.Generic.IComparer<System.Byte[]> btp_mHiToLoSort =
-            new ReverseComparer<System.Byte[]>(Comparer<System.Byte[]>.Default);
+            new ReverseComparer<System.Byte[]>(BytesComparer.Instance);
 
         /// <summary>
         /// Sorts in place, descending only when reverse is 1. byte[] does not implement
-        /// IComparable, so sorting two or more elements throws in Array.Sort and the error is
-        /// reported.
+        /// IComparable, so the items are compared by content.
         /// </summary>
         public static void Sort(IntPtr listPtr, Int32 reverse)
         {
@@ -286,7 +283,7 @@ namespace Aspose.WrpGen.Generic
                 if (reverse == 1)
                     Array.Sort(list, btp_mHiToLoSort);
                 else
-                    Array.Sort(list);
+                    Array.Sort(list, BytesComparer.Instance);
             }
             catch (PyInterruptContextException)
             {
@@ -298,8 +295,8 @@ namespace Aspose.WrpGen.Generic
         }
 
         /// <summary>
-        /// The same window rules as the ISlideText version. Matching is by reference, because
-        /// byte[] uses default equality.
+        /// The same window rules as the ISlideText version. Matching is by content, as in
+        /// SqContains.
         /// </summary>
         public unsafe static int IndexBy(IntPtr listPtr, Int32 hasStart, Int32 start, Int32 hasEnd, Int32 end, PyBytesArg* arg_0)
         {
@@ -331,7 +328,7 @@ namespace Aspose.WrpGen.Generic
                 // If the window is empty, the result is -1 with no search. That is the same value
                 // returned on failure.
                 if (start < end)
-                    return Array.IndexOf(list, value_0, start, end - start);
+                    return Array.FindIndex(list, start, end - start, item => BytesComparer.Instance.Equals(item, value_0));
                 else
                     return -1;
             }
@@ -347,8 +344,8 @@ namespace Aspose.WrpGen.Generic
         }
 
         /// <summary>
-        /// Counts slots holding the same array reference as the argument. The result is 0 for an
-        /// empty array and -1 on failure.
+        /// Counts slots with the same contents as the argument. The result is 0 for an empty
+        /// array and -1 on failure.
         /// </summary>
         public unsafe static int CountOf(System.IntPtr listPtr, PyBytesArg* arg_0)
         {
@@ -360,7 +357,7 @@ namespace Aspose.WrpGen.Generic
                 System.Byte[] value_0 = GenericMarshaler.ToBytes(arg_0);
                 int result = 0;
                 for (int i = 0; i < list.Length; i++)
-                    if (EqualityComparer<System.Byte[]>.Default.Equals(list[i], value_0))
+                    if (BytesComparer.Instance.Equals(list[i], value_0))
                         result++;
 
                 return result;
