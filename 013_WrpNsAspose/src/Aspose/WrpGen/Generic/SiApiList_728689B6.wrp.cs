@@ -67,9 +67,7 @@ namespace Aspose.WrpGen.Generic
     
         /// <summary>
         /// Removes the first element equal to the argument. Returns 1 when one was removed, 0 when
-        /// none matched, -1 on error. Equality is EqualityComparer&lt;byte[]&gt;.Default, which for
-        /// arrays compares references, so a freshly marshalled argument matches only if ToBytes
-        /// hands back an array already in the list.
+        /// none matched, -1 on error. Arrays are compared by content, as Python compares bytes.
         /// </summary>
         public static int Remove(IntPtr listPtr, PyBytesArg* iarg_0)
         {
@@ -78,11 +76,12 @@ namespace Aspose.WrpGen.Generic
                 GCHandle iobjHandle__ = GCHandle.FromIntPtr(listPtr);
     
                 List<byte[]> selfList = (List<byte[]>)iobjHandle__.Target;
-                // List.Remove gives no result here, so removal is detected by comparing counts
-                // before and after.
-                int oldLength = selfList.Count;
-                selfList.Remove(GenericMarshaler.ToBytes(iarg_0));
-                return selfList.Count < oldLength ? 1 : 0;
+                var value = GenericMarshaler.ToBytes(iarg_0);
+                int index = selfList.FindIndex(item => BytesComparer.Instance.Equals(item, value));
+                if (index < 0)
+                    return 0;
+                selfList.RemoveAt(index);
+                return 1;
             }
             catch (PyInterruptContextException)
             {
@@ -114,7 +113,7 @@ namespace Aspose.WrpGen.Generic
             }
         }
         /// <summary>
-        /// Returns 1 when present, 0 when absent, -1 on error; the same reference equality as
+        /// Returns 1 when present, 0 when absent, -1 on error; the same content equality as
         /// Remove applies.
         /// </summary>
         public static int SqContains(IntPtr listPtr, PyBytesArg* iarg_0)
@@ -123,7 +122,7 @@ namespace Aspose.WrpGen.Generic
             {
                 GCHandle iobjHandle__ = GCHandle.FromIntPtr(listPtr);
     
-                return ((List<byte[]>)iobjHandle__.Target).Contains(GenericMarshaler.ToBytes(iarg_0)) ? 1 : 0;
+                return ((List<byte[]>)iobjHandle__.Target).Contains(GenericMarshaler.ToBytes(iarg_0), BytesComparer.Instance) ? 1 : 0;
     
             }
             catch (PyInterruptContextException)
@@ -640,10 +639,9 @@ namespace Aspose.WrpGen.Generic
 
         /// <summary>
         /// Python sort(reverse=True) maps to this descending comparer.
-        /// Comparer&lt;byte[]&gt;.Default needs IComparable, which byte[] does not implement, so
-        /// sorting two or more elements throws and is reported.
+        /// byte[] does not implement IComparable, so the items are compared by content.
         /// </summary>
-        private static IComparer<byte[]> btp_mHiToLoSort = new ReverseComparer<byte[]>(Comparer<byte[]>.Default);
+        private static IComparer<byte[]> btp_mHiToLoSort = new ReverseComparer<byte[]>(BytesComparer.Instance);
         public static void Sort(IntPtr listPtr, int reverse)
         {
             try
@@ -658,7 +656,7 @@ namespace Aspose.WrpGen.Generic
                 }
                 else
                 {
-                    selfList.Sort();
+                    selfList.Sort(BytesComparer.Instance);
                 }
                 return;
             }
@@ -711,7 +709,8 @@ namespace Aspose.WrpGen.Generic
                 }
                 if(start < end)
                 {
-                    return selfList.IndexOf(GenericMarshaler.ToBytes(iarg_0), (int)start, (int)(end - start));
+                    var value = GenericMarshaler.ToBytes(iarg_0);
+                    return selfList.FindIndex((int)start, (int)(end - start), item => BytesComparer.Instance.Equals(item, value));
                 }
                 return -1;
             }
@@ -727,8 +726,7 @@ namespace Aspose.WrpGen.Generic
         }
     
         /// <summary>
-        /// Counts matches with EqualityComparer&lt;byte[]&gt;.Default, which is reference equality
-        /// for arrays. Returns -1 on error.
+        /// Counts matches by content, as Python compares bytes. Returns -1 on error.
         /// </summary>
         public static int CountOf(IntPtr listPtr, PyBytesArg* iarg_0)
         {
@@ -738,7 +736,7 @@ namespace Aspose.WrpGen.Generic
                 List<byte[]> selfList = (List<byte[]>)iobjHandle__.Target;
                 var value = GenericMarshaler.ToBytes(iarg_0);
                 int count = 0;
-                var comparer = EqualityComparer<byte[]>.Default;
+                var comparer = BytesComparer.Instance;
                 for(int i = 0; i < selfList.Count; ++i)
                 {
                     if (comparer.Equals(selfList[i], value))
