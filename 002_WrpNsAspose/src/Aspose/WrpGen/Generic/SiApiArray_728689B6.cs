@@ -33,7 +33,7 @@ namespace Aspose.WrpGen.Generic
 	var data = (byte[][])GCHandle.FromIntPtr(listPtr).Target;
 	var argument = GenericMarshaler.ToBytes(iarg_0);
 	for (int i = 0; i < data.Length; i++)
-		if (EqualityComparer<byte[]>.Default.Equals(data[i], argument))
+		if (BytesComparer.Instance.Equals(data[i], argument))
 			return 1;
 	return 0;
 	} catch (PyInterruptContextException) {
@@ -174,7 +174,7 @@ namespace Aspose.WrpGen.Generic
 	if (reverse == 1)
 		Array.Sort(dst, btp_mHiToLoSort);
 	else
-		Array.Sort(dst);
+		Array.Sort(dst, BytesComparer.Instance);
 	} catch (PyInterruptContextException) {
 			return;
 	} catch (Exception e) {
@@ -205,8 +205,9 @@ namespace Aspose.WrpGen.Generic
 					end = data.Length;
 				// An empty or inverted range finds nothing and returns -1, the same value used for
 				// errors.
+				var value = GenericMarshaler.ToBytes(iarg_0);
 				if (start < end)
-					return Array.IndexOf(data, GenericMarshaler.ToBytes(iarg_0), start, end - start);
+					return Array.FindIndex(data, start, end - start, item => BytesComparer.Instance.Equals(item, value));
 				return -1;
 			} catch (PyInterruptContextException) {
 				return -1;
@@ -220,11 +221,11 @@ namespace Aspose.WrpGen.Generic
 		{
 			 try {
 	var data = (byte[][])GCHandle.FromIntPtr(listPtr).Target;
-	// Counting uses reference equality for byte arrays, like the containment check.
+	// Counting compares byte arrays by content, like the containment check.
 	var value = GenericMarshaler.ToBytes(iarg_0);
 	var count = 0;
 	for (int i = 0; i < data.Length; i++)
-		if (EqualityComparer<byte[]>.Default.Equals(data[i], value))
+		if (BytesComparer.Instance.Equals(data[i], value))
 			++count;
 	return count;
 	} catch (PyInterruptContextException) {
@@ -269,9 +270,9 @@ namespace Aspose.WrpGen.Generic
 			throw new System.NotImplementedException();
 		}
 		/// <summary>
-		/// Wraps the default comparer so a reverse sort orders items from high to low.
+		/// Wraps the content comparer so a reverse sort orders items from high to low.
 		/// </summary>
-		private static System.Collections.Generic.IComparer<byte[]> btp_mHiToLoSort = new Aspose.WrpGen.Interop.ReverseComparer<byte[]>(Comparer<byte[]>.Default);
+		private static System.Collections.Generic.IComparer<byte[]> btp_mHiToLoSort = new Aspose.WrpGen.Interop.ReverseComparer<byte[]>(BytesComparer.Instance);
 		public static unsafe int btp_CastTo(VariantArg* iarg_0, IntPtr* oarg_1)
 		{
 			 try {
