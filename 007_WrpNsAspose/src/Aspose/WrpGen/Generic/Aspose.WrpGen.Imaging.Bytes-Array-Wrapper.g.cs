@@ -47,7 +47,7 @@ namespace Aspose.WrpGen.Generic
                 var hnd = GCHandle.FromIntPtr(listPtr);
                 var arr = (Byte[][])hnd.Target!;
                 var item = GenericMarshaler.ToBytes(iarg_0);
-                var comparer = EqualityComparer<Byte[]>.Default;
+                var comparer = BytesComparer.Instance;
                 for (int i = 0; i < arr.Length; i++)
                 {
                     if (comparer.Equals(arr[i], item))
@@ -212,7 +212,7 @@ namespace Aspose.WrpGen.Generic
                 }
                 else
                 {
-                    Array.Sort(arr);
+                    Array.Sort(arr, BytesComparer.Instance);
                 }
             }
             catch (PyInterruptContextException)
@@ -250,7 +250,8 @@ namespace Aspose.WrpGen.Generic
                 }
                 if (start < end)
                 {
-                    return Array.IndexOf(arr, GenericMarshaler.ToBytes(iarg_0), start, end - start);
+                    var item = GenericMarshaler.ToBytes(iarg_0);
+                    return Array.FindIndex(arr, start, end - start, other => BytesComparer.Instance.Equals(other, item));
                 }
                 return -1;
             }
@@ -271,7 +272,7 @@ namespace Aspose.WrpGen.Generic
                 var hnd = GCHandle.FromIntPtr(listPtr);
                 var arr = (Byte[][])hnd.Target!;
                 var item = GenericMarshaler.ToBytes(iarg_0);
-                var comparer = EqualityComparer<Byte[]>.Default;
+                var comparer = BytesComparer.Instance;
                 int count = 0;
                 for (int i = 0; i < arr.Length; i++)
                 {
@@ -417,6 +418,6 @@ namespace Aspose.WrpGen.Generic
                 return 0;
             }
         }
-        private static IComparer<Byte[]> btp_mHiToLoSort = new ReverseComparer<Byte[]>(Comparer<Byte[]>.Default);
+        private static IComparer<Byte[]> btp_mHiToLoSort = new ReverseComparer<Byte[]>(BytesComparer.Instance);
     }
 }
