@@ -49,7 +49,7 @@ namespace Aspose.WrpGen.Generic
 				for (int i = 0; i < listObj.Length; i++)
 				{
 					// ToBytes yields a separate array, so items are compared by content.
-					if (BytesEqual(listObj[i], item_0))
+					if (BytesComparer.Instance.Equals(listObj[i], item_0))
 						return 1;
 				}
 				return 0;
@@ -209,23 +209,7 @@ namespace Aspose.WrpGen.Generic
 		}
 
 		// The `sort` method of `list`
-		private static IComparer<byte[]> btp_mLoToHiSort = Comparer<byte[]>.Create(CompareBytes);
-		private static IComparer<byte[]> btp_mHiToLoSort = new ReverseComparer<byte[]>(btp_mLoToHiSort);
-
-		private static int CompareBytes(byte[]? a, byte[]? b)
-		{
-			if (ReferenceEquals(a, b)) return 0;
-			if (a is null) return -1;
-			if (b is null) return 1;
-			return a.AsSpan().SequenceCompareTo(b);
-		}
-
-		private static bool BytesEqual(byte[]? a, byte[]? b)
-		{
-			if (ReferenceEquals(a, b)) return true;
-			if (a is null || b is null) return false;
-			return a.AsSpan().SequenceEqual(b);
-		}
+		private static IComparer<byte[]> btp_mHiToLoSort = new ReverseComparer<byte[]>(BytesComparer.Instance);
 		[UnmanagedCallersOnly]
 		public static void Sort(IntPtr listPtr, int reverse)
 		{
@@ -236,7 +220,7 @@ namespace Aspose.WrpGen.Generic
 				if (reverse == 1)
 					Array.Sort(listObj, btp_mHiToLoSort);
 				else
-					Array.Sort(listObj, btp_mLoToHiSort);
+					Array.Sort(listObj, BytesComparer.Instance);
 			}
 			catch (PyInterruptContextException) { }
 			catch (Exception ex)
@@ -276,7 +260,7 @@ namespace Aspose.WrpGen.Generic
 				// Compares by content, as in SqContains.
 				var item_0 = GenericMarshaler.ToBytes(arg_0);
 				if (start < end)
-					return Array.FindIndex(listObj, start, end - start, item => BytesEqual(item, item_0));
+					return Array.FindIndex(listObj, start, end - start, item => BytesComparer.Instance.Equals(item, item_0));
 				return -1; // not found
 			}
 			catch (PyInterruptContextException) { return -1; }
@@ -299,7 +283,7 @@ namespace Aspose.WrpGen.Generic
 				int count = 0;
 				for (int i = 0; i < listObj.Length; ++i)
 				{
-					if (BytesEqual(listObj[i], targetObj))
+					if (BytesComparer.Instance.Equals(listObj[i], targetObj))
 						++count;
 				}
 				return count;
