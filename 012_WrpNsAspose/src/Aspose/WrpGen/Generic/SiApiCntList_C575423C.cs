@@ -289,7 +289,7 @@ namespace Aspose.WrpGen.Generic
             {
                 var list = (IList<Resource>)GCHandle.FromIntPtr(listPtr).Target;
                 // Each RemoveAt shifts later items down one place, so step is applied to the
-                // shifted list. For start 0, length 3, step 1, index 0 is removed three times, and
+                // shifted list. For start 0, length 3, step 0, index 0 is removed three times, and
                 // items 0, 1 and 2 of the original list are dropped.
                 for (int i = 0, idx = start; i < length; i++)
                 {
