@@ -320,7 +320,7 @@ try
     }
     /// <summary>
     /// Indexes are taken after each earlier removal has shifted the list, so the caller must supply
-    /// a step that accounts for the shift. With start 1, length 3, step 1, the removed original
+    /// a step that accounts for the shift. With start 1, length 3, step 0, the removed original
     /// items are 1, 2 and 3.
     /// </summary>
     public static void MpRemoveItems(System.IntPtr listPtr, int start, int length, int step) {
