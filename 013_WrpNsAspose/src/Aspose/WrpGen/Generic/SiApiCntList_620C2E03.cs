@@ -391,7 +391,7 @@ namespace Aspose.WrpGen.Generic
             {
                 var list = (System.Collections.Generic.IList<Aspose.ThreeD.Animation.AnimationClip>)GCHandle.FromIntPtr(listPtr).Target;
                 // Each RemoveAt moves the later items one place down, so j must be kept in the
-                // shifted positions. With step 1, start 2 and length 3, index 2 is removed three
+                // shifted positions. With step 0, start 2 and length 3, index 2 is removed three
                 // times.
                 for (int i = 0, j = start; i < length; ++i)
                 {
