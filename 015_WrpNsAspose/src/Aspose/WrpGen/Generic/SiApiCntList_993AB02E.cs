@@ -347,7 +347,7 @@ namespace Aspose.WrpGen.Generic {
         }
 
         /// <summary>
-        /// Each RemoveAt shifts later items down one place, so with step 1 the same start index is
+        /// Each RemoveAt shifts later items down one place, so with step 0 the same start index is
         /// removed length times. The caller must supply start and step with that shift in mind.
         /// </summary>
         public static void MpRemoveItems(nint listPtr, int start, int length, int step) {
