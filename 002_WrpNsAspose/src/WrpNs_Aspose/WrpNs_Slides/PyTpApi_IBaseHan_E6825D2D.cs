@@ -1,4 +1,4 @@
-// Written from its callers (WrpInterop.Aspose.Slides.3.cs): the host callbacks through which a reverse wrapper reaches the
+// Written from its callers (RwpCs.IBackdropBackgroundAndHeaderFooter.cs): the host callbacks through which a reverse wrapper reaches the
 // Python object it stands for. Delegate shapes follow the call sites; slots are numbered in the
 // order the members first appear there.
 using System;

@@ -1,4 +1,4 @@
-// Written from its callers (22035214-a810-4f15-bf00-6ba94e1b934f.cs): the host callbacks through which a reverse wrapper reaches the
+// Written from its callers (RwpCs.IBasePortionFormatAndIBaseShapeLock.cs): the host callbacks through which a reverse wrapper reaches the
 // Python object it stands for. Delegate shapes follow the call sites; slots are numbered in the
 // order the members first appear there.
 using System;
