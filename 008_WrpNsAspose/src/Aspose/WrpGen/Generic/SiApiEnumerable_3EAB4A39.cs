@@ -1,4 +1,4 @@
-// Moved out of __gen.btp.cs: this class also stands in 010_Aspose (built there), so this copy stays out of
+// Moved out of Enumerables.cs: this class also stands in 010_Aspose (built there), so this copy stays out of
 // the part's build.
 using Aspose.WrpGen.Interop;
 

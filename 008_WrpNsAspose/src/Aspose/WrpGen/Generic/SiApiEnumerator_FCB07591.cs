@@ -1,4 +1,4 @@
-// Moved out of Generic_B918CD148FDE530F6C12129AB687795DB0934869400F2B72B633D7CEC8C48A9A.cs: this class also stands in 010_Aspose (built there), so this copy stays out of
+// Moved out of SiApiEnumerator_F9646F9F.cs: this class also stands in 010_Aspose (built there), so this copy stays out of
 // the part's build.
 using System;
 using System.Runtime.CompilerServices;
