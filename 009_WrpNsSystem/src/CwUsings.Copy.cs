@@ -1,1 +1,0 @@
-using Aspose.WrpGen.Interop;
