@@ -44,8 +44,7 @@ public static class WrpCs_MotionCmdPath
             // the interrupt origin, so the catch below returns quietly instead of reporting them
             // twice.
             var arg_0Obj = Aspose.WrpGen.Generic.SiApiArray_2A1D6ECF.ToProtoArray(arg_0, PyExceptionOrigin.PyInterrupt);
-            // The cast assumes the converter produced a Single[]. Any other array type throws and
-            // is reported.
+            // The converter produces a PointF[], the type of Points, so it is assigned as it is.
             arg_selfObj.Points = (arg_0Obj);
             
         }
